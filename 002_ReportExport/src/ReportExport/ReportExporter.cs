@@ -15,6 +15,11 @@ namespace ReportExport
             : base()
         {
         }
+
+        private static void Main(string[] args)
+        {
+            ServeReportDocument(args);
+        }
         
         /// <summary>
         /// Only the first argument is read, as a serialized request. Any exception is passed to

@@ -1,0 +1,250 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Linq;
+using MySqlConnector;
+using Utilities;
+
+namespace Database
+{
+    /// <summary>
+    /// The session's connection values (set at sign-in, or from a named configuration) and the data access every screen
+    /// uses: record sets, values, counts and statements, run on MariaDB through MySqlConnector (SqlCommandRunner).
+    /// </summary>
+    public partial class DatabaseHandlers
+    {
+        #region Session values
+
+        public static MelroNexInterfaces.ConnectionTypes ConnectionType;
+        public static string ServerName = "";
+        public static string DatabaseName = "";
+        public static bool AuthenticateSQL;
+        public static string DatabaseUserID = "";
+        public static string DatabasePassword = "";
+        public static string ServerIPAddress = "";
+        public static string ServerPort = "";
+        public static string DataSourceName = "";
+        /// <summary>Command timeout, seconds.</summary>
+        public static int TimeoutDuration = 600;
+        /// <summary>When set, used in place of the connection string built from the values above.</summary>
+        public static string DirectConnectionString = "";
+        public static string LocalPathOfMappedWorkDrive = "";
+
+        /// <summary>The signed-in company's record number.</summary>
+        public static int CompanyCode;
+        public static string USERID = "";
+        public static string USERPWD = "";
+
+        /// <summary>Rows the last statement changed (or a select returned).</summary>
+        public static int RowsAffected;
+        /// <summary>The last SQL run, as sent to the server.</summary>
+        public static string QueryExecuted = "";
+
+        /// <summary>The MySqlConnector connection string for the session's values (127.0.0.1:3306 unless they say otherwise).</summary>
+        public static string ConnectionString
+        {
+            get
+            {
+                if (!string.IsNullOrWhiteSpace(DirectConnectionString)) { return DirectConnectionString; }
+                string host = (ServerIPAddress ?? "").Trim();
+                if (host.Length == 0)
+                {
+                    host = (ServerName ?? "").Trim();
+                    int slash = host.IndexOfAny(new[] { '\\', ',' });
+                    if (slash >= 0) { host = host.Substring(0, slash); }
+                    if (host == "" || host == "." || host.Equals("(local)", StringComparison.OrdinalIgnoreCase)) { host = "127.0.0.1"; }
+                }
+                uint port;
+                MySqlConnectionStringBuilder b = new MySqlConnectionStringBuilder
+                {
+                    Server = host,
+                    Port = uint.TryParse((ServerPort ?? "").Trim(), out port) && port > 0 ? port : 3306,
+                    Database = DatabaseName ?? "",
+                    UserID = DatabaseUserID ?? "",
+                    Password = DatabasePassword ?? "",
+                    AllowUserVariables = true,
+                    ConvertZeroDateTime = true,
+                    DefaultCommandTimeout = (uint)Math.Max(TimeoutDuration, 30)
+                };
+                return b.ConnectionString;
+            }
+        }
+
+        /// <summary>true when the session's values open a connection.</summary>
+        public static bool IsSuccessfulConnection()
+        {
+            try
+            {
+                using (MySqlConnection c = new MySqlConnection(ConnectionString)) { c.Open(); }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                ErrorLogger.LogError(ex);
+                return false;
+            }
+        }
+
+        #endregion
+
+        private MySqlConnection _connection;
+
+        public DatabaseHandlers()
+        {
+        }
+
+        /// <summary>
+        /// Opens the named connection configuration the sign-in saved (ConnectionSettings) and makes it the session's
+        /// connection. Throws when no such configuration exists or the server refuses it.
+        /// </summary>
+        public DatabaseHandlers(FocusFAPInterfaces.ConnectionTypes connectionType, string connectionName)
+        {
+            ConnectionSettings settings = ConnectionSettings.LoadRequired(connectionName);
+            settings.ApplyToSession();
+            ConnectionType = (MelroNexInterfaces.ConnectionTypes)(int)connectionType;
+            _connection = new MySqlConnection(ConnectionString);
+            _connection.Open();
+        }
+
+        /// <summary>This handler's open connection (opened on first use).</summary>
+        public DbConnection CurrentConnection
+        {
+            get { return Connection; }
+        }
+
+        private MySqlConnection Connection
+        {
+            get
+            {
+                if (_connection == null) { _connection = new MySqlConnection(ConnectionString); }
+                if (_connection.State != ConnectionState.Open)
+                {
+                    _connection.Close();
+                    _connection.ConnectionString = ConnectionString;
+                    _connection.Open();
+                }
+                return _connection;
+            }
+        }
+
+        public bool HasDatabaseConnection
+        {
+            get
+            {
+                try { return Connection.State == ConnectionState.Open; }
+                catch (Exception ex) { ErrorLogger.LogError(ex); return false; }
+            }
+        }
+
+        private MySqlCommand Command(string sql)
+        {
+            MySqlCommand command = new MySqlCommand(sql, Connection);
+            QueryHandler.BindIssued(command);
+            return command;
+        }
+
+        #region Reading
+
+        /// <summary>The rows the SQL selects.</summary>
+        public DataSet GetRecordset(string sql)
+        {
+            using (MySqlCommand command = Command(sql)) { return SqlCommandRunner.Fill(command); }
+        }
+
+        /// <summary>The first table of the SQL's result (empty when it returns none).</summary>
+        public DataTable GetDataTable(string sql)
+        {
+            DataSet ds = GetRecordset(sql);
+            return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
+        }
+
+        /// <summary>The first column of the first row the SQL returns (null when none).</summary>
+        public object GetValue(string sql)
+        {
+            using (MySqlCommand command = Command(sql))
+            {
+                object value = SqlCommandRunner.ExecuteScalar(command);
+                return value == DBNull.Value ? null : value;
+            }
+        }
+
+        /// <summary>The field of the first row of the table that the WHERE condition selects (null when none).</summary>
+        public object GetValue(string tableName, string fieldName, string whereClause)
+        {
+            return GetValue(string.Format("SELECT {0} FROM {1}{2} LIMIT 1", fieldName, tableName, Where(whereClause)));
+        }
+
+        private static string Where(string whereClause)
+        {
+            return string.IsNullOrWhiteSpace(whereClause) ? "" : " WHERE " + whereClause;
+        }
+
+        /// <summary>The number of rows of the table that the condition selects.</summary>
+        public int getRecordCount(string tableName, string whereClause)
+        {
+            return SharedRoutines.ToInteger(GetValue(string.Format("SELECT COUNT(*) FROM {0}{1}", tableName, Where(whereClause))));
+        }
+
+        /// <summary>true when the table has a row matching the condition.</summary>
+        public bool ExistsAny(string tableName, string whereClause)
+        {
+            return GetValue(string.Format("SELECT 1 FROM {0}{1} LIMIT 1", tableName, Where(whereClause))) != null;
+        }
+
+        #endregion
+
+        #region Writing
+
+        public bool ExecuteQuery(string sql)
+        {
+            return ExecuteQuery(sql, true);
+        }
+
+        /// <summary>Runs the statement; false (the error handled, shown when showError) when it fails.</summary>
+        public bool ExecuteQuery(string sql, bool showError)
+        {
+            try
+            {
+                using (MySqlCommand command = Command(sql)) { SqlCommandRunner.ExecuteNonQuery(command); }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Commons.CommonRoutines.HandleError(ex, showError);
+                return false;
+            }
+        }
+
+        public bool ExecuteQuery(QueryHandler query)
+        {
+            return ExecuteTransaction(new List<QueryHandler> { query });
+        }
+
+        /// <summary>Runs the handlers' statements in one transaction: all or none. False (error handled) when one fails.</summary>
+        public bool ExecuteTransaction(IEnumerable<QueryHandler> queries)
+        {
+            MySqlTransaction transaction = null;
+            try
+            {
+                transaction = Connection.BeginTransaction();
+                int rows = 0;
+                foreach (QueryHandler q in queries.Where(q => q != null))
+                {
+                    using (MySqlCommand command = q.CreateCommand(Connection, transaction)) { rows += SqlCommandRunner.ExecuteNonQuery(command); }
+                }
+                transaction.Commit();
+                RowsAffected = rows;
+                return true;
+            }
+            catch (Exception ex)
+            {
+                try { if (transaction != null) { transaction.Rollback(); } } catch { }
+                Commons.CommonRoutines.HandleError(ex, true);
+                return false;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+
+namespace EventClasses
+{
+    /// <summary>
+    /// A key with its display text, used as event data and as a list item (designer code sets Key, Text, Tag, Image).
+    /// </summary>
+    public class Tupple : EventArgs
+    {
+        public Tupple()
+        {
+        }
+
+        public Tupple(object key, string text)
+        {
+            Key = key;
+            Text = text;
+        }
+
+        public Tupple(object key, object text)
+            : this(key, text == null ? null : text.ToString())
+        {
+        }
+
+        /// <summary>The value the item stands for (an account code, a record number...).</summary>
+        public object Key { get; set; }
+
+        /// <summary>Same as Key: callers read the code of the chosen record through either name.</summary>
+        public object Code
+        {
+            get { return Key; }
+            set { Key = value; }
+        }
+
+        public string Text { get; set; }
+
+        public object Tag { get; set; }
+
+        public System.Drawing.Image Image { get; set; }
+
+        public override string ToString()
+        {
+            return Text ?? (Key == null ? "" : Key.ToString());
+        }
+    }
+}

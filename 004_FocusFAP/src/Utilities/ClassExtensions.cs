@@ -1,0 +1,43 @@
+using System;
+using System.Globalization;
+
+namespace Utilities
+{
+    /// <summary>The SharedRoutines conversions and a few string helpers as extension methods.</summary>
+    public static class ClassExtensions
+    {
+        public static int ToInteger(this object value) { return SharedRoutines.ToInteger(value); }
+        public static long ToLong(this object value) { return SharedRoutines.ToLong(value); }
+        public static double ToDouble(this object value) { return SharedRoutines.ToDouble(value); }
+        public static decimal ToDecimal(this object value) { return SharedRoutines.ToDecimal(value); }
+        public static bool ToBoolean(this object value) { return SharedRoutines.ToBoolean(value); }
+        public static DateTime ToDateTime(this object value) { return SharedRoutines.ToDateTime(value); }
+        public static bool IsNumeric(this object value) { return SharedRoutines.IsNumeric(value); }
+        public static string Left(this string text, int length) { return SharedRoutines.Left(text, length); }
+
+        /// <summary>The text with single quotes doubled, for use between quotes in SQL.</summary>
+        public static string AsSQLQuoted(this object value)
+        {
+            return (value == null || value == DBNull.Value ? "" : value.ToString()).Replace("'", "''");
+        }
+
+        /// <summary>The date as SQL date-time text, yyyy-MM-dd HH:mm:ss (for use between quotes).</summary>
+        public static string AsSQLFormat(this DateTime value)
+        {
+            return value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>"first letter capital, the rest lower case".</summary>
+        public static string ToSentenceCase(this string text)
+        {
+            if (string.IsNullOrEmpty(text)) { return text ?? ""; }
+            return char.ToUpper(text[0], CultureInfo.CurrentCulture) + text.Substring(1).ToLower(CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>The text after the first separator (the whole text when there is none).</summary>
+        public static string StripFirstPart(this string text, string separator)
+        {
+            return SharedRoutines.StripText(text, separator, true, true);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace Utilities
+{
+    /// <summary>The sections (message kinds) of EDI trading; other names are the same values under the names callers use.</summary>
+    public enum EDISectionTypes
+    {
+        /// <summary>No section given: the section is read from the file.</summary>
+        None = 0,
+        Acknowledgement = 1,
+        Invoice = 2,
+        CreditDebit = 3,
+        DespatchAdvice = 4,
+        INVOICE_AND_CREDIT = 5,
+        ProductionCompany = 6,
+        ACKNOWLEDGEMENT = Acknowledgement,
+        In_ACKS = Acknowledgement,
+        INVOICE = Invoice,
+        OUT_INV = Invoice,
+        OUT_CRN = CreditDebit,
+        DELIVERY = DespatchAdvice,
+        OUT_DEL = DespatchAdvice
+    }
+}

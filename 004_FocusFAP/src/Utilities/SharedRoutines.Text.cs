@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Net;
+using System.Text;
+
+namespace Utilities
+{
+    public static partial class SharedRoutines
+    {
+        #region Strings
+
+        /// <summary>The first length characters (all of a shorter text; "" for null).</summary>
+        public static string Left(string text, int length)
+        {
+            if (string.IsNullOrEmpty(text) || length <= 0) { return ""; }
+            return text.Length <= length ? text : text.Substring(0, length);
+        }
+
+        public static string Right(string text, int length)
+        {
+            if (string.IsNullOrEmpty(text) || length <= 0) { return ""; }
+            return text.Length <= length ? text : text.Substring(text.Length - length);
+        }
+
+        /// <summary>length characters from the 1-based start (as Visual Basic's Mid); "" beyond the end.</summary>
+        public static string Mid(string text, int start, int length)
+        {
+            if (string.IsNullOrEmpty(text) || start < 1 || start > text.Length || length <= 0) { return ""; }
+            return text.Substring(start - 1, Math.Min(length, text.Length - start + 1));
+        }
+
+        public static bool IsNumeric(object value)
+        {
+            double d;
+            string s = Text(value);
+            return s.Length > 0 && (double.TryParse(s, NumberStyles.Any, CultureInfo.CurrentCulture, out d) || double.TryParse(s, NumberStyles.Any, CultureInfo.InvariantCulture, out d));
+        }
+
+        /// <summary>The digits of the value only ("A12-3" gives "123").</summary>
+        public static string StripOff_NonDigits(object value)
+        {
+            return new string(Text(value).Where(char.IsDigit).ToArray());
+        }
+
+        /// <summary>
+        /// The part of the text before (or, when after, after) the first separator; the whole text when the separator is
+        /// absent and keepWhole, else "".
+        /// </summary>
+        public static string StripText(string text, string separator, bool after, bool keepWhole)
+        {
+            text = text ?? "";
+            int i = string.IsNullOrEmpty(separator) ? -1 : text.IndexOf(separator, StringComparison.Ordinal);
+            if (i < 0) { return keepWhole ? text : ""; }
+            return after ? text.Substring(i + separator.Length) : text.Substring(0, i);
+        }
+
+        public static string StripText(string text, string separator)
+        {
+            return StripText(text, separator, false, true);
+        }
+
+        public static string HTMLEncode(object value)
+        {
+            return WebUtility.HtmlEncode(Text(value));
+        }
+
+        public static string HTMLDecode(object value)
+        {
+            return WebUtility.HtmlDecode(Text(value));
+        }
+
+        /// <summary>The values joined with the separator, each between prefix and suffix ("'a','b'" for "'", ",", "'").</summary>
+        public static string ConcatenateValues(IEnumerable<string> values, string separator, string prefix, string suffix)
+        {
+            return string.Join(separator ?? "", (values ?? new string[0]).Select(v => (prefix ?? "") + v + (suffix ?? "")));
+        }
+
+        #endregion
+
+        #region Numbers and dates
+
+        /// <summary>The amount with two decimals and thousands separators.</summary>
+        public static string FormatAmount(object amount)
+        {
+            return ToDecimal(amount).ToString("#,##0.00", CultureInfo.CurrentCulture);
+        }
+
+        public static double Round(double value, int decimals)
+        {
+            return Math.Round(value, decimals, MidpointRounding.AwayFromZero);
+        }
+
+        public static decimal Round(decimal value, int decimals)
+        {
+            return Math.Round(value, decimals, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>The date as SQL date-time text, yyyy-MM-dd HH:mm:ss (for use between quotes).</summary>
+        public static string ToDateTimeSQL(object value)
+        {
+            return ToDateTime(value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,12 @@
+namespace Utilities
+{
+    /// <summary>The buttons a confirmation offers.</summary>
+    public enum csMessageButtons
+    {
+        OK = 0,
+        OKCancel = 1,
+        YesNo = 2,
+        YESNO = YesNo,
+        YES = 3
+    }
+}

@@ -1,0 +1,2 @@
+-- Tables of the company database, as the code reads and writes them. MariaDB (started with --sql-mode=MSSQL and
+-- --lower-case-table-names=1 by db/start.sh) stands in for SQL Server.

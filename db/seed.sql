@@ -1,0 +1,1 @@
+-- The plainest rows that a first sign-in needs.
