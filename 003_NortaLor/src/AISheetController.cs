@@ -1,4 +1,3 @@
-using Crystal_Functions;
 using Utilities;
 
 namespace NortaLor

@@ -1,6 +1,3 @@
-using Focus.ELDALOR.Library;
-using Focus.ELDALOR.Library.DataLibrarian;
-using Focus.ELDALOR.Library.DataObjectLibrarian;
 using Focus.ELDALOR.Utilities.Interfaces;
 using System;
 using System.Text;

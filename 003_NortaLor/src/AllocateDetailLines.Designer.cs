@@ -1,4 +1,3 @@
-using NortaLor.BackOffice;
 
 namespace NortaLor
 {

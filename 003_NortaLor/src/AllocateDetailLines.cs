@@ -1,7 +1,6 @@
 using Focus.FAP.CRM.Courses;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using NortaLor.BackOffice;
 using NortaLor.Events;
 using System;
 using System.Collections.Generic;

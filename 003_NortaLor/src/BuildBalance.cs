@@ -9,7 +9,6 @@ using Utilities;
 using Infragistics.Win.Misc;
 using EventClasses;
 using FocusFAPInterfaces;
-using DataLibrary;
 
 namespace NortaLor
 {

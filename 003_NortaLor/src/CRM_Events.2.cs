@@ -9,7 +9,6 @@ using Database;
 using FocusFAPInterfaces;
 using Utilities;
 using Focus.FAP.Library;
-using NortaLor.OASIS_Services;
 
 namespace NortaLor
 {

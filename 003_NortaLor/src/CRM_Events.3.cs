@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Database;
 using Library;
-using CalendarInterfaces;
 
 namespace NortaLor
 {
@@ -153,8 +152,8 @@ namespace NortaLor
 
         private void RaiseReLoadRequested()
         {
-            if (ka != null)
-                ka(this, EventArgs.Empty);
+            if (ReLoadRequested != null)
+                ReLoadRequested(this, EventArgs.Empty);
         }
         #endregion
 

@@ -11,12 +11,7 @@ using DevComponents.DotNetBar.SuperGrid;
 using EventClasses;
 using InputPrompt;
 using Library;
-using MetropolisForms;
-using RemotingProxy;
-using WindowUtilities;
 using Utilities;
-using BusinessRulesEngine;
-using Hierarchies;
 
 namespace NortaLor {
     /// <summary>

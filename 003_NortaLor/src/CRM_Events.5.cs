@@ -15,7 +15,6 @@ using InputPrompt;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar.Controls;
 using System.IO;
-using Focus.CRM.Controls;
 
 namespace NortaLor
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Utilities;
 using Library;
 
-using DataLibrary;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 

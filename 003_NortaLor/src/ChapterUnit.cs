@@ -14,7 +14,7 @@ namespace NortaLor
         private string _title;
         private string _pdfFile;
 
-        public ChapterUnit(string id, int index, string title, string pdfFile, double price, Action<ChapterUnit> synchronizer)
+        public ChapterUnit(string id, int index, string title, string pdfFile, double price, Action<ChapterUnit> synchronizer = null)
         {
             ID = id;
             Index = index;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Commons;
-using DateControl;
 using DevComponents.DotNetBar;
 using Utilities;
 using static Utilities.SharedRoutines;

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Utilities;
-using FormatControls;
-using FormatControls.DAM;
 
 namespace NortaLor {
 	/// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Focus_Windows_UI;
-using Tools;
 using Library;
 using EventClasses;
 using FocusFAPInterfaces;

@@ -220,11 +220,11 @@ namespace NortaLor
 
         private void dealers_ContactDetails1_OpenNewWindow(object sender, EventClasses.Tupple e)
         {
-            // When a host has subscribed to ws, the account opens there. Otherwise it replaces the
+            // When a host has subscribed to OpenNewWindow, the account opens there. Otherwise it replaces the
             // account in this screen.
-            if (this.ws != null)
+            if (this.OpenNewWindow != null)
             {
-                this.ws(this, e);
+                this.OpenNewWindow(this, e);
             }
             else
             {
@@ -342,12 +342,12 @@ namespace NortaLor
 
         private void txtCode_ItemSelected(object sender, EventArgs e)
         {
-            // The load runs before wr is raised, so wr receives the company name of the newly
+            // The load runs before AccountAccessed is raised, so it receives the company name of the newly
             // loaded record.
             this.loadAccount(this.txtCode.Value.ToString());
-            if (this.wr != null)
+            if (this.AccountAccessed != null)
             {
-                this.wr(this, new EventClasses.Tupple(this.txtCode.Value.ToString(), this.txtCompany.Text));
+                this.AccountAccessed(this, new EventClasses.Tupple(this.txtCode.Value.ToString(), this.txtCompany.Text));
             }
             this.txtCompany.Focus();
         }

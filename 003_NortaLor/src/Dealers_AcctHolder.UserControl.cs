@@ -9,7 +9,6 @@ using DevComponents.Tree;
 using DevComponents.DotNetBar;
 using System.IO;
 using Commons;
-using Usability;
 using InputPrompt;
 using Database;
 using EventClasses;

@@ -2,8 +2,6 @@ using DevComponents.DotNetBar;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using NortaLor.EventClasses;
-using NortaLor.Library;
 using NortaLor.Utilities;
 using Database;
 using FocusFAPInterfaces;

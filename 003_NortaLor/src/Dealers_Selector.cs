@@ -3,9 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinTree;
-using ListTools;
 using EventClasses;
-using ListTools.Interfaces;
 
 using FocusFAPInterfaces;
 using InputPrompt;

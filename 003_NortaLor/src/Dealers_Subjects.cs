@@ -10,8 +10,6 @@ using Infragistics.Win;
 using FocusFAPInterfaces;
 using Database;
 using EventClasses;
-using Common;
-using FocusFAPLibrary;
 using Infragistics.Win.UltraWinGrid;
 using ColumnHeader = EventClasses.ColumnHeader;
 

@@ -1,6 +1,5 @@
 using EventClasses;
 using Infragistics.Win.UltraWinListView;
-using Libraries.Utility;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -4,9 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using Database;
 using Infragistics.Win.UltraWinTree;
-using NortaLor.Common;
 using Utilities;
-using EDI;
 
 namespace NortaLor
 {

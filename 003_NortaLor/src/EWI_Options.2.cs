@@ -16,8 +16,6 @@ using Infragistics.Win.UltraWinToolbars;
 using EventClasses;
 using FocusFAPInterfaces;
 using Library;
-using InputPrompt = EventClasses.InputPrompt;
-using FAP_Client.Shared;
 
 #endregion
 

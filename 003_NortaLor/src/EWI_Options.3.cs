@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Library;
 using Infragistics.Win;
-using media = ELDALOR_Client.Shared.Classes;
 
 namespace NortaLor
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Commons;
 using Database;
 using Utilities;
-using WrappedLibraryWPF;
 
 
 namespace NortaLor

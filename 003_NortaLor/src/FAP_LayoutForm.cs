@@ -6,8 +6,6 @@ using DevComponents.DotNetBar;
 using Utilities;
 using Database;
 using Library;
-using Document;
-using Document.DBLibrary;
 using FocusFAPInterfaces;
 using InputPrompt;
 

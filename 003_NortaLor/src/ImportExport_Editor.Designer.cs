@@ -1,7 +1,3 @@
-using Library = Focus.FAP.Library;
-using EventClasses = Focus.FAP.EventClasses;
-using FocusFAPInterfaces = Focus.FAP.FocusFAPInterfaces;
-using InputPrompt = Focus.FAP.Utilities.InputPrompt;
 
 namespace NortaLor
 {

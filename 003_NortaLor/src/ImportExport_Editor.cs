@@ -1,9 +1,3 @@
-using Utilities = Focus.FAP.Utilities;
-using Library = Focus.FAP.Library;
-using Commons = Focus.Commons;
-using EventClasses = Focus.FAP.EventClasses;
-using FocusFAPInterfaces = Focus.FAP.FocusFAPInterfaces;
-using InputPrompt = Focus.FAP.Utilities.InputPrompt;
 using System;
 using System.Collections.Generic;
 using System.Linq;

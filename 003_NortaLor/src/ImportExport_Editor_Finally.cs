@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using XML;
 using Utilities;
 using Microsoft.CSharp;
 using System.CodeDom.Compiler;

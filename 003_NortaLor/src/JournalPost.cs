@@ -6,7 +6,6 @@ using Commons;
 using Utilities;
 using Database;
 using Library;
-using NortaLor.Database;
 using EventClasses;
 using System.Xml;
 

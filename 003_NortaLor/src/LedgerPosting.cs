@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Database;
 using Utilities;
-using Connection;
 using EventClasses;
-using ReportPack;
 using Infragistics.Win;
 using Library;
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using NortaLor.Utilities;
 using Microsoft.Win32;
 
 namespace NortaLor {

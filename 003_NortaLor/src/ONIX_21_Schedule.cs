@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using EventClasses;
-using WindowsApplication2;
 using Utilities;
 using Commons;
 using Database;

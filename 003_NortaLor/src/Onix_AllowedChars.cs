@@ -6,12 +6,9 @@ using System.Windows.Forms;
 using System.Threading;
 
 using Utilities;
-using Assemblers;
-using Downloader;
 using EventClasses;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using onlyconnect;
 using FocusFAPInterfaces;
 using Infragistics.Win.UltraWinEditors;
 #endregion

@@ -3,10 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Utilities = global::NortaLor.Utilities;
-using Library = global::NortaLor.Library;
-using EventClasses = global::NortaLor.EventClasses;
-using InputPrompt = global::NortaLor.InputPrompt;
 
 namespace NortaLor
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using NortaLor.Utilities;
 using Utilities;
 
 namespace NortaLor

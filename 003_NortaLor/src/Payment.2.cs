@@ -8,7 +8,6 @@ using Infragistics.Win;
 
 using Utilities;
 using DatabaseHandler = Database.DatabaseHandlers;
-using WPFControls = WrappedLibraryWPF;
 
 namespace NortaLor
 {
@@ -161,7 +160,7 @@ namespace NortaLor
                     if (this.txtFXRateNew.Enabled) chkAlloc.Checked = true;
                 }
 
-                ValueChanged(this, new EventArgs());
+                CurrencyChanged(this, new EventArgs());
 
             }
             catch (Exception)
@@ -187,7 +186,7 @@ namespace NortaLor
                 isBWDTrans = result.IsBackwardTransaction;
                 Year = result.Year;
 
-                DateChange(this, new EventArgs());
+                DateChanged(this, new EventArgs());
             }
             catch (Exception)
             {
@@ -216,7 +215,7 @@ namespace NortaLor
                 // allocation panel.
                 PmtAllocation.TransactionDate = result.Date;
 
-                DateChange(this, new EventArgs());
+                DateChanged(this, new EventArgs());
                 
             }
             catch (Exception)

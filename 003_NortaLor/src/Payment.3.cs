@@ -62,7 +62,7 @@ namespace NortaLor
             
                 this.ControlLedger.ShowDealerMemo(this.txtCode.Value.ToString(), SharedDialogs.ApplicationIcon);
 
-                this.yp(this, EventArgs.Empty);
+                this.AccountSelected(this, EventArgs.Empty);
             }
 
             catch (Exception)
@@ -560,6 +560,7 @@ namespace NortaLor
 
         #region ITabbedContent
 
+        private EventHandler yr;
         public event EventHandler PropertyValueChanged
         {
             add

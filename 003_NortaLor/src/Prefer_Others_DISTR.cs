@@ -6,12 +6,8 @@ using System.ComponentModel;
 using EventClasses;
 using Utilities;
 using System.Collections.Generic;
-using WrapperLibrary;
 using Database;
-using Dialogues;
 
-using NameContactIntegrations;
-using TypeLibrary;
 
 namespace NortaLor {
 	public class Prefer_Others_DISTR : System.Windows.Forms.UserControl {

@@ -5,8 +5,6 @@ using Database;
 using Utilities;
 using EntryClasses;
 using Commons;
-using SystemHrDbDataSetTableAdapters;
-using backend = SystemHrDbDataSetTableAdapters;
 using ReportEngineControls;
 
 // ADO.NET (for Data)

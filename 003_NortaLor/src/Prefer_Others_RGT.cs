@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using EventClasses;
-using FAP.DataEntryScreens;
 using FocusFAPInterfaces;
 
 namespace NortaLor

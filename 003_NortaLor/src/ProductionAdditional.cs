@@ -1,7 +1,6 @@
 namespace NortaLor
 {
     using DevComponents.DotNetBar;
-    using FAP.Bll.Shared;
     using FocusFAPInterfaces;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using MelroNexInterfaces;
 using EventClasses;
 using Infragistics.Win.UltraWinEditors;
-using EditorSet;
 
 namespace NortaLor
 {

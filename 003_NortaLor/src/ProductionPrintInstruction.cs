@@ -590,7 +590,7 @@ namespace NortaLor
                     {
                         DataSet ds = prod.getCustomsDocuments(purchOrder);
                         // The merge reads the customs rows just written, picked out by PO_OrdRef.
-                        _mailMerger.SetupData(recordTable: "Prod_Customs", data: ds!);
+                        _mailMerger.SetupData("Prod_Customs", ds!);
                         _mailMerger.Destination = MailDestinations.Printer;
                         _mailMerger.PrinterNameUsed = printerBox1.Text;
                         _mailMerger.RecordField1 = "PO_OrdRef";
@@ -615,7 +615,7 @@ namespace NortaLor
                     if (!string.IsNullOrWhiteSpace(customFileName))
                     {
                         DataSet ds = prod.getCustomsDocuments(purchOrder);
-                        _mailMerger.SetupData(recordTable: "Prod_Customs", data: ds!);
+                        _mailMerger.SetupData("Prod_Customs", ds!);
                         _mailMerger.Destination = MailDestinations.Email;
                         _mailMerger.PrinterNameUsed = printerBox1.Text;
                         _mailMerger.RecordField1 = "PO_OrdRef";

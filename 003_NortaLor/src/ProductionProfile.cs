@@ -1,4 +1,3 @@
-using Company.Library;
 using Commons;
 using Database;
 using Focus.FAP.Library.Library;

@@ -8,9 +8,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Library;
-using LibraryWPF;
 using NortaLor;
-using NortaLor.Resources;
 using NortaLor.Views;
 using System;
 using System.Collections.Generic;
@@ -19,7 +17,6 @@ using System.Security.Principal;
 using System.Windows;
 using System.Windows.Forms;
 
-using Utilities = Focus.FAP.Utilities;
 
 namespace NortaLor
 {
@@ -273,9 +270,9 @@ namespace NortaLor
 
         private void RaiseTemplateCreated(string parentSchedule, string title)
         {
-            if (abb != null)
+            if (TemplateCreated != null)
             {
-                abb(this, new EventClasses.Tupple(parentSchedule, title));
+                TemplateCreated(this, new EventClasses.Tupple(parentSchedule, title));
             }
         }
 
@@ -286,10 +283,10 @@ namespace NortaLor
 
         private void RaiseRecordCreated(string newCode)
         {
-            if (abc != null)
+            if (RecordCreated != null)
             {
                 // The new code is passed as both values of the tuple.
-                abc(this, new EventClasses.Tupple(newCode, newCode));
+                RecordCreated(this, new EventClasses.Tupple(newCode, newCode));
             }
         }
 

@@ -11,10 +11,8 @@ using Focus.FAP.CRM.Courses;
 using FocusFAPInterfaces;
 using GalaSoft.MvvmLight.Messaging;
 
-using FAP_Client.Business;
 using Microsoft.VisualBasic;
 using Utilities;
-using Wizard_Library;
 using EventClasses;
 using Library;
 using Focus.FAP.Library;

@@ -7,7 +7,6 @@ using DevComponents.DotNetBar.SuperGrid;
 using EventClasses;
 using Focus.FAP.CRM.Courses;
 using FocusFAPInterfaces;
-using HtmlEditor;
 using Infragistics.Win.UltraWinListBar;
 using InputPrompt;
 using Library;

@@ -8,9 +8,6 @@ using System.Data;
 using Database;
 using Library;
 using Utilities;
-using WPF_ProductionConcept.ViewModel;
-using OASISCommon.Engine;
-using NortaLor_Property;
 
 namespace NortaLor
 {
@@ -420,7 +417,7 @@ namespace NortaLor
 					_prod.SynchronizeProductFormsAsync(projectCode, null);
                 }
             };
-			var result = SharedDialogs.displayPopupModal("Assigning default tasks to schedules...", p,
+			var result = SharedDialogs.displayPopupModal("Assigning default tasks to schedules...", p, null,
 				new Size(304, 334));
             // This is read after the modal popup returns, once the OK handler has had its chance
             // to run.
@@ -457,7 +454,7 @@ namespace NortaLor
                     // again next time.
                     PreviousPubDate = currPubDate;
                 };
-                var result = SharedDialogs.displayPopupModal("publication date changed ...", p,
+                var result = SharedDialogs.displayPopupModal("publication date changed ...", p, null,
                     new Size(300, 250));
 
                 return dateChanged;

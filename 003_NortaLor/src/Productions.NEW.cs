@@ -510,6 +510,7 @@ namespace NortaLor
 
         #region IRecordBrowser Members
 
+        System.EventHandler ih;
 
         /// <summary>
         /// Lock-free add and remove. Each attempt builds a new delegate from the current value of

@@ -15,10 +15,7 @@ using WrapperLibrary2008;
 using Utilities;
 using EventClasses;
 using PubHouse = Library.Public.Main;
-using FocusSlider = FocusSlider;
 using Library.Public;
-using OSCAR.Data;
-using SwitchAccountSettings;
 using Commons.Runtime;
 using Commons.Helpers;
 using System.Threading.Tasks;
@@ -649,7 +646,7 @@ namespace NortaLor
                         }
                         catch
                         {
-                            if (displayProduction(stockcode) != null)
+                            if (displayProduction(stockcode, 0) != null)
                                 ReloadRecents();
                         }
                     }
@@ -862,7 +859,7 @@ namespace NortaLor
                     if (_sel.Trim() != "")
                         if (prod.ACCOUNT.CodeExists(_sel))
                         {
-                            displayVendor(_sel);
+                            displayVendor(_sel, 0);
                             ReloadRecents();
                         }
 

@@ -592,7 +592,7 @@ namespace NortaLor
 		}
         private void P_StockDisplayRequested(object sender, EventClasses.Tupple e)
         {
-            ig?.Invoke(this, e);
+            _StockDisplayRequested?.Invoke(this, e);
         }
 
         void p_RecordCreated(object sender, EventClasses.Tupple e)
@@ -783,12 +783,12 @@ namespace NortaLor
 
 		void p_OrderRequested(object sender, EventClasses.Tupple e)
 		{
-            ie?.Invoke(this, e);
+            _OrderRequested?.Invoke(this, e);
 		}
 
 		void p_CustomsLetterMerge(object sender, EventClasses.Tupple e)
 		{
-            ic?.Invoke(this, e);
+            _CustomsLetterMerge?.Invoke(this, e);
 		}
 
 		void p_StockCodeChanged(object sender, EventArgs e)

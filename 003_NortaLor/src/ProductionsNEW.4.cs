@@ -10,10 +10,6 @@ namespace NortaLor
         /// Callback signatures; any method passed as one of these must match its parameter list and
         /// order exactly.
         /// </summary>
-        private delegate void AddRecentTitle_CallBack(string StockCode, string title, bool insertDB);
-
-        private delegate void AddRecentVendor_CallBack(string acctCode, string title, bool insertDB);
-
         private delegate void displayGridDataCallBack(GridReport gridReport, DataSet dataSet, string nodeKey);
 
         private delegate void displayProgressCallBack(string nodeKey, int progressValue);

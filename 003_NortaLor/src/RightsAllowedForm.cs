@@ -1,4 +1,3 @@
-using WrappedLibraryWPF.Rights.Views;
 
 namespace NortaLor
 {
@@ -59,7 +58,7 @@ namespace NortaLor
         /// Initializes a new instance of the <see cref="RightsAllowedForm" /> class.
         /// </summary>
         /// <param name="filterFlag">The filter flag.</param>
-        public RightsAllowedForm(RIGHTSFLAGS filterFlag) : base(filterFlag)
+        public RightsAllowedForm(RIGHTSFLAGS filterFlag = RIGHTSFLAGS.RGT_SHOW_ALL) : base(filterFlag)
         {
             InitializeComponent();
             // Subscribed after InitializeComponent, because that is where rightsAllowedView1 is

@@ -11,7 +11,6 @@ using Focus.FAP.Interfaces;
 using Infragistics.Win.Misc;
 using EventClasses;
 using Utilities;
-using WrappedLibraryWPF.Rights.Views;
 
 namespace NortaLor
 {

@@ -9,8 +9,6 @@ using Database;
 using EventClasses;
 using Library;
 using System.Threading;
-using MelroNex.Utilities.Interfaces;
-using MelroNex.Utilities;
 
 namespace NortaLor
 {

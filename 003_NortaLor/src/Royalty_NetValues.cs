@@ -10,11 +10,8 @@ using Database;
 using System.IO;
 
 using InputPrompt;
-using MessagePrompt;
 using EventClasses;
 
-using MelroNex.Utilities;
-using MelroNex.Utilities.Interfaces;
 
 namespace NortaLor
 {

@@ -1,7 +1,6 @@
 using Database;
 using Focus.FAP.Utilities.Interfaces;
 using Infragistics.Win.UltraWinTabControl;
-using OASIS_BusinessObjects;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,7 +8,6 @@ using System.Drawing;
 using System.Text;
 using System.Web;
 using System.Windows.Forms;
-using WrappedLibraryWPF;
 
 namespace NortaLor
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Utilities;
-using Publisher_UI_Sheets;
 using Library;
 using DraraNo;
 using System.ComponentModel;

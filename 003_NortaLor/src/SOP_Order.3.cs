@@ -11,22 +11,17 @@ using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using System.Data.Common;
 using Commons;
-using FAP_Client.Shared;
-using PayPal_Routines;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinComboEditor;
 using Infragistics.Win.UltraWinToolbars;
-using ReservationFramework;
 
 using System.Collections.Generic;
 using Library;
 using Utilities;
 using EventClasses;
-using DataHelperCoreVB;
 using System.ComponentModel;
-using ViewModel;
 using XeroHelperApi;
 
 #endregion
@@ -101,7 +96,7 @@ namespace NortaLor
                     // A blank result from getSupercededBy keeps the code as typed. A different
                     // code, compared without case, replaces the cell value so the line carries the
                     // superseding code.
-                    stockCode = new SharedDialogs().getSupercededBy(stockCode);
+                    stockCode = new SharedDialogs().getSupercededBy(stockCode, gridEditor1);
 
                     if (stockCode.Trim() == "")
                         stockCode = e.ColumnValue.ToString();

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using Utilities;
 using Library;
-using NortaLor.Configurations;
 using Infragistics.Win.UltraWinEditors;
-using NortaLor.Index;
 using Library.AddressLookup;
 using Database;
 
@@ -369,12 +367,12 @@ namespace NortaLor
         }
 
         /// <summary>
-        /// Subscribers are stored on acg.
+        /// Subscribers are stored on additionalHandler.
         /// </summary>
         public event EventHandler PropertyValueChanged
         {
-            add { this.acg += value; }
-            remove { this.acg -= value; }
+            add { this.additionalHandler += value; }
+            remove { this.additionalHandler -= value; }
         }
 
         /// <summary>

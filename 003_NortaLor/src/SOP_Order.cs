@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
-using HtmlEditor;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -156,7 +155,6 @@ namespace NortaLor
         private NortaLor.Views.SOP_Order_LoadInvoice loadInvoice;
         private NortaLor.Views.SOP_Order_WeightPostage weightPostage;
         private Tuple<decimal, decimal> _PostageByArea;
-        private System.ComponentModel.IContainer components;
         private DevComponents.DotNetBar.PanelEx panelEx2;
         private Library.EntryPack mskDateReqdBy;
         private Library.RecordFinder txtCode;

@@ -9,7 +9,6 @@ using Database;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using Library;
-using Enumerations;
 #endregion
 
 

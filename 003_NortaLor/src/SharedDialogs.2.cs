@@ -928,7 +928,7 @@ namespace NortaLor
 
         //-----------------------------------------------------------
 
-        internal static void Prompt_SOP_Release(PaperTypes docType, Control Anchor, string SelectedOrders, bool isElectronic)
+        internal static void Prompt_SOP_Release(PaperTypes docType, Control Anchor, string SelectedOrders = "", bool isElectronic = false)
         {
             Prompt_SOP_Release(docType, Anchor, SelectedOrders, isElectronic, false);
         }
@@ -1787,7 +1787,7 @@ namespace NortaLor
                 KeyUp(null,e);
         }
 
-        internal static void ShowEmailForm(string emailTo, string subject, string[] files, string body)
+        internal static void ShowEmailForm(string emailTo, string subject = "", string[] files = null, string body = "")
         {
             ShowEmailForm(emailTo, subject, files, body, true);
         }

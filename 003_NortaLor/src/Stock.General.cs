@@ -5,11 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using MelroNexInterfaces;
-using Utilities = MelroNex.Utilities;
-using Library = MelroNex.Library;
-using Database = MelroNex.Database;
-using EventClasses = MelroNex.Events;
-using InputPrompt = MelroNex.InputPrompt;
 
 using Infragistics.Win;
 

@@ -1,10 +1,6 @@
 using System;
 using System.ComponentModel;
 
-using Library = MelroNex.Library;
-using EventClasses = MelroNex.Events;
-using Utilities = MelroNex.Utilities;
-using InputPrompt = MelroNex.InputPrompt;
 
 using Infragistics.Win;
 

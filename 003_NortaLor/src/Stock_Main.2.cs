@@ -388,9 +388,9 @@ namespace NortaLor
         void RaiseOpenNewWindow(Tupple e)
         {
             // The event is raised only when a handler is attached.
-            if (aea != null)
+            if (OpenNewWindow != null)
             {
-                aea(this, e);
+                OpenNewWindow(this, e);
             }
         }
 
@@ -610,9 +610,9 @@ namespace NortaLor
                 (txtCode.Value) = strSuperceded;
             loadAccount((txtCode.Value).ToString());
             // This is raised after loadAccount, so the title passed is the one just loaded.
-            if (adz != null)
+            if (AccountAccessed != null)
             {
-                adz(this, new Tupple((txtCode.Value).ToString(), txtTitle.Text));
+                AccountAccessed(this, new Tupple((txtCode.Value).ToString(), txtTitle.Text));
             }
             txtTitle.Focus();
         }
@@ -658,7 +658,7 @@ namespace NortaLor
         {
             try
             {
-                adw(this, EventArgs.Empty);
+                StartProgress(this, EventArgs.Empty);
             }
             catch (Exception) { }
         }
@@ -668,7 +668,7 @@ namespace NortaLor
             try
             {
                 ProgressEvent ev = new ProgressEvent(value, max);
-                adx(this, ev);
+                Progressed(this, ev);
                 return ev.Cancel;
             }
             catch (Exception) { return false; }
@@ -678,7 +678,7 @@ namespace NortaLor
         {
             try
             {
-                ady(this, EventArgs.Empty);
+                EndProgress(this, EventArgs.Empty);
             }
             catch (Exception) { }
         }

@@ -601,6 +601,7 @@ namespace NortaLor
 			_RecordAccess.NotifySharedAccessInfo(Database.DatabaseHandlers.USERID, AccessRecordTables.Stock_Rec, ((String)txtCode.Value)?.ToString() , this);
 		}
 
+		private EventHandler aeb;
 		public event EventHandler PropertyValueChanged {add{	aeb += value; }remove{aeb -= value; }}
 		public bool PrintingEnabled{get{ return this.ContainsDataList;}}
 		public bool PreviewEnabled{get{ return this.ContainsDataList;}}

@@ -2,19 +2,10 @@
 #pragma warning disable CS0642
 #region Namespaces
 using System.Windows.Forms;
-using DataAccessLayer;
-using Focus.Data;
 using Infragistics.Win;
 using System.Threading.Tasks; // in order to run background tasks that don't hold up the message loop / UI interaction 
-using NortaLor.Extensions;
-using stdole; // required by TreeView designer
 using Utilities;
-using Table = Focus.Data.Table;
 using Infragistics.Win.UltraWinGrid;
-using static Focus.Data.Tables;
-using static Focus.Data.Definition;
-using Column = Focus.Data.Column;
-using NortaLor.Classes;
 
 #endregion
 

@@ -10,7 +10,6 @@ using Library;
 using InputPrompt;
 using Database;
 using FocusFAPInterfaces;
-using FocusProcessor;
 
 namespace NortaLor
 {

@@ -185,6 +185,10 @@ namespace NortaLor
                 fieldValue5 = value;
             }
         }
-        private DateTime _selDate;
+        private DateTime _selDate = DateTime.Now;
+        /// <summary>
+        /// Extension is optional. Defaults to *.xml.
+        /// </summary>
+        public string FileExtension { get; set; } = "*.xml";
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using FocusFAPClasses;
 using EventClasses;
 using FocusFAPInterfaces;
 using Database;
@@ -379,6 +378,7 @@ namespace NortaLor
         #endregion
     }
     
+#if false // repeat of ToDoProperty (ToDoProperty.cs is the copy built)
     /// <summary>
     /// Table and column names plus values for one task. DataTableName, DataFieldName_ID and
     /// DataFieldName_Task are used in every load, save and delete. The other column names are
@@ -446,4 +446,5 @@ namespace NortaLor
         public string FileExtension { get; set; } = "*.xml";
         
     }
+#endif
 }

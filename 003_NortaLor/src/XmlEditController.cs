@@ -20,7 +20,7 @@ namespace NortaLor
         /// allowDuplicate comes before allowDelete here, unlike the field order; positional callers
         /// must keep this order.
         /// </summary>
-        public XmlEditController(string nodeName, string attrName, bool readOnly, bool allowDuplicate, bool allowDelete, bool useAsTreeNodeName, DataSet menuItems)
+        public XmlEditController(string nodeName, string attrName, bool readOnly, bool allowDuplicate, bool allowDelete, bool useAsTreeNodeName, DataSet menuItems = null)
         {
             this._NodeName = nodeName;
             this._AttributeName = attrName;

@@ -4,14 +4,9 @@ using System.Windows.Forms;
 
 using Commons;
 using Utilities;
-using XML;
 using Database;
-using Zenberia_ObjectDataset;
 using Library;
-using Exceptions;
 
-using WrapperData;
-using WrappedLibraryWPF;
 using System.Windows.Forms.Integration;
 
 namespace NortaLor

@@ -7,9 +7,6 @@ using FocusFAPInterfaces;
 using InputPrompt;
 using EventClasses;
 using Library;
-using SQLExpress;
-using Excel;
-using GenericFunctions;
 using Utilities;
 
 namespace NortaLor

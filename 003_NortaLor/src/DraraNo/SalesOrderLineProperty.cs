@@ -1,6 +1,5 @@
 namespace DraraNo {
     using System;
-    using Interfaces;
     using Utilities;
 
     /// <summary>

@@ -23,6 +23,13 @@ namespace DraraNo {
         private bool _multiLine;
 
         /// <summary>
+        /// TextboxPropertyEditor with no length limit, single line.
+        /// </summary>
+        public TextboxPropertyEditor()
+        {
+        }
+
+        /// <summary>
         /// TextboxPropertyEditor
         /// </summary>
         /// <param name="maxLength">maxLength</param>

@@ -1,5 +1,4 @@
 namespace DraraNo {
-    using Launch;
     using System.ComponentModel;
     using System.Text;
     using System.Threading;

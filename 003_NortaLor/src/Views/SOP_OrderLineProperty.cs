@@ -43,7 +43,7 @@ namespace NortaLor.Views
                 // needs a constructor that takes the order line. Type.GetType with no assembly
                 // name searches only this assembly and mscorlib. If it finds nothing,
                 // CreateInstance throws.
-                IOrderLineProperty custom = (IOrderLineProperty)Activator.CreateInstance(
+                IOrderLineProperty custom = (IOrderLineProperty)System.Activator.CreateInstance(
                     Type.GetType(string.Format("DraraNo.OrderLineProperty_{0}", this._SelectedObject.DocumentType)),
                     this._SelectedObject);
 

@@ -13,10 +13,6 @@ namespace NortaLor.Views
 
     using EventClasses;
     using Library;
-    using Constants = NortaLor.Utilities.Constants;
-    using Utilities = NortaLor.Utilities;
-    using Messages = NortaLor.Utilities.Messages;
-    using NortaLor.Utilities;
 
     /// <summary>
     /// Stock_ELibrary_Manage_Unit.

@@ -179,7 +179,7 @@ namespace NortaLor.Views
             ErrorLogger.Prompt("As a new company, you must establish your preferences before using this application.\r\nThank you.");
         }
 
-        private void CloseAllWindows(Form ExceptMe)
+        private void CloseAllWindows(Form ExceptMe = null)
         {
             // The WPF window is not an MDI child, so it is closed separately. A null ExceptMe
             // closes every child.

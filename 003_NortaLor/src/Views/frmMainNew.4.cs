@@ -8,15 +8,8 @@ using Infragistics.Win.UltraWinTabbedMdi;
 using Focus.FAP.Library;
 using Utilities;
 using Commons;
-using Modules;
-using Modules_Misc;
-using Modules_MaintAccounts;
-using Modules_Distrib;
-using Modules_Accounts;
 using Focus.FAP.CRM.Courses;
 using System.Collections.Generic;
-using ModulesProduction;
-using Marketing;
 using Timer = System.Threading.Timer;
 
 namespace NortaLor.Views

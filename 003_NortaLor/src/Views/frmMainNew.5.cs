@@ -9,7 +9,6 @@ using NortaLor;
 using Utilities;
 using Library;
 
-using FAP_Client.Views;
 
 namespace NortaLor.Views
 {

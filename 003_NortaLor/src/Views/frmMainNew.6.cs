@@ -7,7 +7,6 @@ using System.Data;
 using System.Diagnostics;
 using DevComponents.DotNetBar;
 using GalaSoft.MvvmLight.Messaging;
-using WPF_ProductionConcept;
 using Utilities;
 using Infragistics.Win.UltraWinGrid;
 using EventClasses;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Focus.FAP.Library;
 using Focus.FAP.Utilities;
-using FAP_Client.Shared;
 using Commons;
 using DevComponents.DotNetBar;
 using Utilities;
