@@ -1,4 +1,4 @@
-using Focus.ELDALOR.Utilities.Interfaces;
+using Focus.FAP.Utilities.Interfaces;
 using System;
 using System.Text;
 using System.Windows.Forms;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NortaLor_Property;
+using DraraNo;
 
 namespace NortaLor
 {

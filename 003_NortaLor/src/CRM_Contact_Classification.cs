@@ -6,7 +6,7 @@ namespace NortaLor
     using Infragistics.Win;
     using Infragistics.Win.Misc;
     using Library;
-    using NortaLor.Utilities;
+    using Utilities;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

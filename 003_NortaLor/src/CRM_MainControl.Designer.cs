@@ -60,7 +60,7 @@ namespace NortaLor
             Library.TreeExNode treeExNode31 = new Library.TreeExNode();
             Library.TreeExNode treeExNode32 = new Library.TreeExNode();
             Library.TreeExNode treeExNode33 = new Library.TreeExNode();
-            NortaLor.Utilities.CRM_Handler crM_Handler1 = new NortaLor.Utilities.CRM_Handler();
+            Utilities.CRM_Handler crM_Handler1 = new Utilities.CRM_Handler();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CRM_Main));
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.tvCRM = new Library.TreeViewEx();

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Database;
-using Focus.ELDALOR.CRM.Courses.Interfaces;
-using Focus.ELDALOR.CRM.Courses.Model;
+using Focus.FAP.CRM.Courses.Interfaces;
+using Focus.FAP.CRM.Courses.Model;
 using Utilities;
 
 namespace NortaLor

@@ -7,7 +7,6 @@ using Infragistics.Win.Misc;
 using Utilities;
 using Infragistics.Win;
 using Microsoft.VisualBasic;
-using Library.CRM_Contact;
 
 namespace NortaLor
 {

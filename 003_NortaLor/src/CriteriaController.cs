@@ -1,7 +1,7 @@
 using System.Data;
 using Database;
 using EventClasses;
-using Focus.ELDALOR.Utilities.Interfaces;
+using Focus.FAP.Utilities.Interfaces;
 using Library;
 
 namespace NortaLor

@@ -17,6 +17,7 @@ using Library;
 using Utilities;
 using Database;
 using Focus.FAP.Library.Library;
+using WaitCursor_WinForm = Library.WaitCursor_WinForm;
 using EventClasses;
 using FocusFAPInterfaces;
 

@@ -182,7 +182,7 @@ namespace NortaLor
                             DigitalAsset_Panel dam_Panel = null;
                             dam_Panel = new DigitalAsset_Panel();
                             dam_Panel.IgnoreFolders = true;
-                            dam_Panel.ThumbnailSize = NortaLor_Property.ThumbnailSizes.MEDIUM;
+                            dam_Panel.ThumbnailSize = DraraNo.ThumbnailSizes.MEDIUM;
                             dam_Panel.PageCountPerDisplay = 0;
                             dam_Panel.Dock = DockStyle.Fill;
                             dam_Panel.PropertyChanged += dam_Panel_PropertyChanged;

@@ -24,32 +24,32 @@ namespace NortaLor
 
         private void InitializeComponent()
         {
-            NortaLor.EventClasses.ColumnHeader columnHeader3 = new NortaLor.EventClasses.ColumnHeader();
-            NortaLor.EventClasses.ColumnHeader columnHeader4 = new NortaLor.EventClasses.ColumnHeader();
-            NortaLor.EventClasses.ColumnHeader columnHeader5 = new NortaLor.EventClasses.ColumnHeader();
-            NortaLor.EventClasses.ColumnHeader columnHeader6 = new NortaLor.EventClasses.ColumnHeader();
-            NortaLor.EventClasses.ColumnHeader columnHeader7 = new NortaLor.EventClasses.ColumnHeader();
-            NortaLor.EventClasses.ColumnHeader columnHeader8 = new NortaLor.EventClasses.ColumnHeader();
-            NortaLor.EventClasses.ColumnHeader columnHeader9 = new NortaLor.EventClasses.ColumnHeader();
-            NortaLor.EventClasses.ColumnHeader columnHeader10 = new NortaLor.EventClasses.ColumnHeader();
+            EventClasses.ColumnHeader columnHeader3 = new EventClasses.ColumnHeader();
+            EventClasses.ColumnHeader columnHeader4 = new EventClasses.ColumnHeader();
+            EventClasses.ColumnHeader columnHeader5 = new EventClasses.ColumnHeader();
+            EventClasses.ColumnHeader columnHeader6 = new EventClasses.ColumnHeader();
+            EventClasses.ColumnHeader columnHeader7 = new EventClasses.ColumnHeader();
+            EventClasses.ColumnHeader columnHeader8 = new EventClasses.ColumnHeader();
+            EventClasses.ColumnHeader columnHeader9 = new EventClasses.ColumnHeader();
+            EventClasses.ColumnHeader columnHeader10 = new EventClasses.ColumnHeader();
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab1 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab2 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab3 = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            NortaLor.EventClasses.ColumnHeader columnHeader2 = new NortaLor.EventClasses.ColumnHeader();
-            NortaLor.EventClasses.ColumnHeader columnHeader1 = new NortaLor.EventClasses.ColumnHeader();
+            EventClasses.ColumnHeader columnHeader2 = new EventClasses.ColumnHeader();
+            EventClasses.ColumnHeader columnHeader1 = new EventClasses.ColumnHeader();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Dealers_RightsProfile));
             this.panelEx1 = new DevComponents.DotNetBar.PanelEx();
-            this.tvLanguages = new NortaLor.Library.TreeRecorder();
-            this.tvPeople = new NortaLor.Library.TreeRecorder();
-            this.txtComments = new NortaLor.Library.EntryPack();
-            this.txtProfile = new NortaLor.Library.EntryPack();
+            this.tvLanguages = new Library.TreeRecorder();
+            this.tvPeople = new Library.TreeRecorder();
+            this.txtComments = new Library.EntryPack();
+            this.txtProfile = new Library.EntryPack();
             this.ultraTabControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
             this.ultraTabSharedControlsPage1 = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
             this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.ultraTabPageControl2 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.ultraTabPageControl3 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-            this.tvTerr = new NortaLor.Library.TreeRecorder();
-            this.tvRights = new NortaLor.Library.TreeRecorder();
+            this.tvTerr = new Library.TreeRecorder();
+            this.tvRights = new Library.TreeRecorder();
             this.panelEx1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ultraTabControl1)).BeginInit();
             this.ultraTabControl1.SuspendLayout();
@@ -95,11 +95,11 @@ namespace NortaLor
             columnHeader3.DecimalPlaces = 2;
             columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
             columnHeader3.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader3.DropdownValues")));
-            columnHeader3.Editor = NortaLor.EventClasses.EditControl.ComboBox;
+            columnHeader3.Editor = EventClasses.EditControl.ComboBox;
             columnHeader3.Enabled = true;
             columnHeader3.File_Filter = "*";
             columnHeader3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
-            columnHeader3.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader3.FinderType = EventClasses.FinderPadType.None;
             columnHeader3.HasDecimalPlaces = false;
             columnHeader3.Lookup_CanCreate = false;
             columnHeader3.Lookup_CodeFieldName = "";
@@ -114,14 +114,14 @@ namespace NortaLor
             columnHeader3.SelectedIndex = -1;
             columnHeader3.TabStop = true;
             columnHeader3.Text = "Language";
-            columnHeader3.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader3.TextAlignment = EventClasses.Alignment.Left;
             columnHeader3.TextColor = System.Drawing.Color.Maroon;
             columnHeader3.TextDefault = "";
             columnHeader3.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
             columnHeader3.UseInDeleteHandler = true;
             columnHeader3.Visible = true;
             columnHeader3.Width = 300;
-            this.tvLanguages.ColumnHeaders = new NortaLor.EventClasses.ColumnHeader[] {
+            this.tvLanguages.ColumnHeaders = new EventClasses.ColumnHeader[] {
         columnHeader3};
             this.tvLanguages.ColumnsVisible = true;
             this.tvLanguages.DataSource = null;
@@ -134,7 +134,7 @@ namespace NortaLor
             this.tvLanguages.FooterHeight = 0;
             this.tvLanguages.FooterVisible = false;
             this.tvLanguages.HeaderHeight = 21;
-            this.tvLanguages.HiddenHeaders = new NortaLor.EventClasses.ColumnHeader[0];
+            this.tvLanguages.HiddenHeaders = new EventClasses.ColumnHeader[0];
             this.tvLanguages.HorizontalScrollVisible = true;
             this.tvLanguages.Location = new System.Drawing.Point(0, 0);
             this.tvLanguages.MinimumHeight = 0;
@@ -172,11 +172,11 @@ namespace NortaLor
             columnHeader4.DecimalPlaces = 2;
             columnHeader4.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
             columnHeader4.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader4.DropdownValues")));
-            columnHeader4.Editor = NortaLor.EventClasses.EditControl.ComboBox;
+            columnHeader4.Editor = EventClasses.EditControl.ComboBox;
             columnHeader4.Enabled = true;
             columnHeader4.File_Filter = "*";
             columnHeader4.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
-            columnHeader4.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader4.FinderType = EventClasses.FinderPadType.None;
             columnHeader4.HasDecimalPlaces = false;
             columnHeader4.Lookup_CanCreate = false;
             columnHeader4.Lookup_CodeFieldName = "";
@@ -191,7 +191,7 @@ namespace NortaLor
             columnHeader4.SelectedIndex = -1;
             columnHeader4.TabStop = true;
             columnHeader4.Text = "Title";
-            columnHeader4.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader4.TextAlignment = EventClasses.Alignment.Left;
             columnHeader4.TextColor = System.Drawing.Color.Maroon;
             columnHeader4.TextDefault = "";
             columnHeader4.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
@@ -207,11 +207,11 @@ namespace NortaLor
             columnHeader5.DecimalPlaces = 2;
             columnHeader5.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
             columnHeader5.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader5.DropdownValues")));
-            columnHeader5.Editor = NortaLor.EventClasses.EditControl.TextBox;
+            columnHeader5.Editor = EventClasses.EditControl.TextBox;
             columnHeader5.Enabled = true;
             columnHeader5.File_Filter = "*";
             columnHeader5.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
-            columnHeader5.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader5.FinderType = EventClasses.FinderPadType.None;
             columnHeader5.HasDecimalPlaces = false;
             columnHeader5.Lookup_CanCreate = false;
             columnHeader5.Lookup_CodeFieldName = "";
@@ -226,7 +226,7 @@ namespace NortaLor
             columnHeader5.SelectedIndex = -1;
             columnHeader5.TabStop = true;
             columnHeader5.Text = "First Name";
-            columnHeader5.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader5.TextAlignment = EventClasses.Alignment.Left;
             columnHeader5.TextColor = System.Drawing.Color.Maroon;
             columnHeader5.TextDefault = "";
             columnHeader5.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
@@ -242,11 +242,11 @@ namespace NortaLor
             columnHeader6.DecimalPlaces = 2;
             columnHeader6.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
             columnHeader6.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader6.DropdownValues")));
-            columnHeader6.Editor = NortaLor.EventClasses.EditControl.TextBox;
+            columnHeader6.Editor = EventClasses.EditControl.TextBox;
             columnHeader6.Enabled = true;
             columnHeader6.File_Filter = "*";
             columnHeader6.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
-            columnHeader6.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader6.FinderType = EventClasses.FinderPadType.None;
             columnHeader6.HasDecimalPlaces = false;
             columnHeader6.Lookup_CanCreate = false;
             columnHeader6.Lookup_CodeFieldName = "";
@@ -261,7 +261,7 @@ namespace NortaLor
             columnHeader6.SelectedIndex = -1;
             columnHeader6.TabStop = true;
             columnHeader6.Text = "Last Name";
-            columnHeader6.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader6.TextAlignment = EventClasses.Alignment.Left;
             columnHeader6.TextColor = System.Drawing.Color.Maroon;
             columnHeader6.TextDefault = "";
             columnHeader6.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
@@ -277,11 +277,11 @@ namespace NortaLor
             columnHeader7.DecimalPlaces = 2;
             columnHeader7.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
             columnHeader7.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader7.DropdownValues")));
-            columnHeader7.Editor = NortaLor.EventClasses.EditControl.ComboBox;
+            columnHeader7.Editor = EventClasses.EditControl.ComboBox;
             columnHeader7.Enabled = true;
             columnHeader7.File_Filter = "*";
             columnHeader7.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
-            columnHeader7.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader7.FinderType = EventClasses.FinderPadType.None;
             columnHeader7.HasDecimalPlaces = false;
             columnHeader7.Lookup_CanCreate = false;
             columnHeader7.Lookup_CodeFieldName = "";
@@ -296,7 +296,7 @@ namespace NortaLor
             columnHeader7.SelectedIndex = -1;
             columnHeader7.TabStop = true;
             columnHeader7.Text = "Position";
-            columnHeader7.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader7.TextAlignment = EventClasses.Alignment.Left;
             columnHeader7.TextColor = System.Drawing.Color.Maroon;
             columnHeader7.TextDefault = "";
             columnHeader7.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
@@ -312,11 +312,11 @@ namespace NortaLor
             columnHeader8.DecimalPlaces = 2;
             columnHeader8.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
             columnHeader8.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader8.DropdownValues")));
-            columnHeader8.Editor = NortaLor.EventClasses.EditControl.TextBox;
+            columnHeader8.Editor = EventClasses.EditControl.TextBox;
             columnHeader8.Enabled = true;
             columnHeader8.File_Filter = "*";
             columnHeader8.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
-            columnHeader8.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader8.FinderType = EventClasses.FinderPadType.None;
             columnHeader8.HasDecimalPlaces = false;
             columnHeader8.Lookup_CanCreate = false;
             columnHeader8.Lookup_CodeFieldName = "";
@@ -331,7 +331,7 @@ namespace NortaLor
             columnHeader8.SelectedIndex = -1;
             columnHeader8.TabStop = true;
             columnHeader8.Text = "Email";
-            columnHeader8.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader8.TextAlignment = EventClasses.Alignment.Left;
             columnHeader8.TextColor = System.Drawing.Color.Maroon;
             columnHeader8.TextDefault = "";
             columnHeader8.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
@@ -347,11 +347,11 @@ namespace NortaLor
             columnHeader9.DecimalPlaces = 2;
             columnHeader9.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
             columnHeader9.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader9.DropdownValues")));
-            columnHeader9.Editor = NortaLor.EventClasses.EditControl.TextBox;
+            columnHeader9.Editor = EventClasses.EditControl.TextBox;
             columnHeader9.Enabled = true;
             columnHeader9.File_Filter = "*";
             columnHeader9.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
-            columnHeader9.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader9.FinderType = EventClasses.FinderPadType.None;
             columnHeader9.HasDecimalPlaces = false;
             columnHeader9.Lookup_CanCreate = false;
             columnHeader9.Lookup_CodeFieldName = "";
@@ -366,7 +366,7 @@ namespace NortaLor
             columnHeader9.SelectedIndex = -1;
             columnHeader9.TabStop = true;
             columnHeader9.Text = "Phone";
-            columnHeader9.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader9.TextAlignment = EventClasses.Alignment.Left;
             columnHeader9.TextColor = System.Drawing.Color.Maroon;
             columnHeader9.TextDefault = "";
             columnHeader9.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
@@ -382,11 +382,11 @@ namespace NortaLor
             columnHeader10.DecimalPlaces = 2;
             columnHeader10.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
             columnHeader10.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader10.DropdownValues")));
-            columnHeader10.Editor = NortaLor.EventClasses.EditControl.TextBox;
+            columnHeader10.Editor = EventClasses.EditControl.TextBox;
             columnHeader10.Enabled = true;
             columnHeader10.File_Filter = "*";
             columnHeader10.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
-            columnHeader10.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader10.FinderType = EventClasses.FinderPadType.None;
             columnHeader10.HasDecimalPlaces = false;
             columnHeader10.Lookup_CanCreate = false;
             columnHeader10.Lookup_CodeFieldName = "";
@@ -401,14 +401,14 @@ namespace NortaLor
             columnHeader10.SelectedIndex = -1;
             columnHeader10.TabStop = true;
             columnHeader10.Text = "Fax";
-            columnHeader10.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader10.TextAlignment = EventClasses.Alignment.Left;
             columnHeader10.TextColor = System.Drawing.Color.Maroon;
             columnHeader10.TextDefault = "";
             columnHeader10.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
             columnHeader10.UseInDeleteHandler = true;
             columnHeader10.Visible = true;
             columnHeader10.Width = 100;
-            this.tvPeople.ColumnHeaders = new NortaLor.EventClasses.ColumnHeader[] {
+            this.tvPeople.ColumnHeaders = new EventClasses.ColumnHeader[] {
         columnHeader4,
         columnHeader5,
         columnHeader6,
@@ -426,7 +426,7 @@ namespace NortaLor
             this.tvPeople.FooterHeight = 0;
             this.tvPeople.FooterVisible = false;
             this.tvPeople.HeaderHeight = 21;
-            this.tvPeople.HiddenHeaders = new NortaLor.EventClasses.ColumnHeader[0];
+            this.tvPeople.HiddenHeaders = new EventClasses.ColumnHeader[0];
             this.tvPeople.HorizontalScrollVisible = true;
             this.tvPeople.Location = new System.Drawing.Point(9, 12);
             this.tvPeople.MinimumHeight = 0;
@@ -455,7 +455,7 @@ namespace NortaLor
             this.txtComments.BackColor = System.Drawing.Color.Transparent;
             this.txtComments.Canceled = false;
             this.txtComments.CheckList = false;
-            this.txtComments.ContentOrientation = NortaLor.Library.Orientation.Horizontal;
+            this.txtComments.ContentOrientation = Library.Orientation.Horizontal;
             this.txtComments.Customizable = false;
             this.txtComments.DataFieldName = "Comments";
             this.txtComments.DataFieldType = FocusFAPInterfaces.FieldType.Text;
@@ -470,10 +470,10 @@ namespace NortaLor
             this.txtComments.FileFilter = "All File (*.*)|*.*";
             this.txtComments.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.txtComments.FinderCriteriaFieldNames = null;
-            this.txtComments.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            this.txtComments.FinderType = EventClasses.FinderPadType.None;
             this.txtComments.InitialFolder = "C:\\";
-            this.txtComments.ISBN_Type = NortaLor.Library.ISBN_Types.ISBN13;
-            this.txtComments.Items = new NortaLor.EventClasses.Tupple[0];
+            this.txtComments.ISBN_Type = Library.ISBN_Types.ISBN13;
+            this.txtComments.Items = new EventClasses.Tupple[0];
             this.txtComments.Key = null;
             this.txtComments.LabelText = "Comments";
             this.txtComments.LabelVisible = true;
@@ -499,7 +499,7 @@ namespace NortaLor
             this.txtComments.NumericMaximum = ((long)(2147483647));
             this.txtComments.NumericMinimum = ((long)(-2147483647));
             this.txtComments.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Integer;
-            this.txtComments.Orientation = NortaLor.Library.Orientation.Vertical;
+            this.txtComments.Orientation = Library.Orientation.Vertical;
             this.txtComments.ReadOnly = false;
             this.txtComments.RestrictedChars = "";
             this.txtComments.SelectedIndex = -1;
@@ -520,7 +520,7 @@ namespace NortaLor
             this.txtProfile.BackColor = System.Drawing.Color.Transparent;
             this.txtProfile.Canceled = false;
             this.txtProfile.CheckList = false;
-            this.txtProfile.ContentOrientation = NortaLor.Library.Orientation.Horizontal;
+            this.txtProfile.ContentOrientation = Library.Orientation.Horizontal;
             this.txtProfile.Customizable = false;
             this.txtProfile.DataFieldName = "CompanyProfile";
             this.txtProfile.DataFieldType = FocusFAPInterfaces.FieldType.Text;
@@ -535,10 +535,10 @@ namespace NortaLor
             this.txtProfile.FileFilter = "All File (*.*)|*.*";
             this.txtProfile.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.txtProfile.FinderCriteriaFieldNames = null;
-            this.txtProfile.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            this.txtProfile.FinderType = EventClasses.FinderPadType.None;
             this.txtProfile.InitialFolder = "C:\\";
-            this.txtProfile.ISBN_Type = NortaLor.Library.ISBN_Types.ISBN13;
-            this.txtProfile.Items = new NortaLor.EventClasses.Tupple[0];
+            this.txtProfile.ISBN_Type = Library.ISBN_Types.ISBN13;
+            this.txtProfile.Items = new EventClasses.Tupple[0];
             this.txtProfile.Key = null;
             this.txtProfile.LabelText = "Company Profile";
             this.txtProfile.LabelVisible = true;
@@ -564,7 +564,7 @@ namespace NortaLor
             this.txtProfile.NumericMaximum = ((long)(2147483647));
             this.txtProfile.NumericMinimum = ((long)(-2147483647));
             this.txtProfile.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Integer;
-            this.txtProfile.Orientation = NortaLor.Library.Orientation.Vertical;
+            this.txtProfile.Orientation = Library.Orientation.Vertical;
             this.txtProfile.ReadOnly = false;
             this.txtProfile.RestrictedChars = "";
             this.txtProfile.SelectedIndex = -1;
@@ -642,11 +642,11 @@ namespace NortaLor
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
             columnHeader2.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader2.DropdownValues")));
-            columnHeader2.Editor = NortaLor.EventClasses.EditControl.ComboBox;
+            columnHeader2.Editor = EventClasses.EditControl.ComboBox;
             columnHeader2.Enabled = true;
             columnHeader2.File_Filter = "*";
             columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
-            columnHeader2.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader2.FinderType = EventClasses.FinderPadType.None;
             columnHeader2.HasDecimalPlaces = false;
             columnHeader2.Lookup_CanCreate = false;
             columnHeader2.Lookup_CodeFieldName = "";
@@ -661,14 +661,14 @@ namespace NortaLor
             columnHeader2.SelectedIndex = -1;
             columnHeader2.TabStop = true;
             columnHeader2.Text = "Territory";
-            columnHeader2.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader2.TextAlignment = EventClasses.Alignment.Left;
             columnHeader2.TextColor = System.Drawing.Color.Maroon;
             columnHeader2.TextDefault = "";
             columnHeader2.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
             columnHeader2.UseInDeleteHandler = true;
             columnHeader2.Visible = true;
             columnHeader2.Width = 300;
-            this.tvTerr.ColumnHeaders = new NortaLor.EventClasses.ColumnHeader[] {
+            this.tvTerr.ColumnHeaders = new EventClasses.ColumnHeader[] {
         columnHeader2};
             this.tvTerr.ColumnsVisible = true;
             this.tvTerr.DataSource = null;
@@ -681,7 +681,7 @@ namespace NortaLor
             this.tvTerr.FooterHeight = 0;
             this.tvTerr.FooterVisible = false;
             this.tvTerr.HeaderHeight = 21;
-            this.tvTerr.HiddenHeaders = new NortaLor.EventClasses.ColumnHeader[0];
+            this.tvTerr.HiddenHeaders = new EventClasses.ColumnHeader[0];
             this.tvTerr.HorizontalScrollVisible = true;
             this.tvTerr.Location = new System.Drawing.Point(0, 0);
             this.tvTerr.MinimumHeight = 0;
@@ -718,11 +718,11 @@ namespace NortaLor
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
             columnHeader1.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader1.DropdownValues")));
-            columnHeader1.Editor = NortaLor.EventClasses.EditControl.ComboBox;
+            columnHeader1.Editor = EventClasses.EditControl.ComboBox;
             columnHeader1.Enabled = true;
             columnHeader1.File_Filter = "*";
             columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
-            columnHeader1.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader1.FinderType = EventClasses.FinderPadType.None;
             columnHeader1.HasDecimalPlaces = false;
             columnHeader1.Lookup_CanCreate = false;
             columnHeader1.Lookup_CodeFieldName = "";
@@ -737,14 +737,14 @@ namespace NortaLor
             columnHeader1.SelectedIndex = -1;
             columnHeader1.TabStop = true;
             columnHeader1.Text = "Type of Rights";
-            columnHeader1.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader1.TextAlignment = EventClasses.Alignment.Left;
             columnHeader1.TextColor = System.Drawing.Color.Maroon;
             columnHeader1.TextDefault = "";
             columnHeader1.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
             columnHeader1.UseInDeleteHandler = true;
             columnHeader1.Visible = true;
             columnHeader1.Width = 300;
-            this.tvRights.ColumnHeaders = new NortaLor.EventClasses.ColumnHeader[] {
+            this.tvRights.ColumnHeaders = new EventClasses.ColumnHeader[] {
         columnHeader1};
             this.tvRights.ColumnsVisible = true;
             this.tvRights.DataSource = null;
@@ -757,7 +757,7 @@ namespace NortaLor
             this.tvRights.FooterHeight = 0;
             this.tvRights.FooterVisible = false;
             this.tvRights.HeaderHeight = 21;
-            this.tvRights.HiddenHeaders = new NortaLor.EventClasses.ColumnHeader[0];
+            this.tvRights.HiddenHeaders = new EventClasses.ColumnHeader[0];
             this.tvRights.HorizontalScrollVisible = true;
             this.tvRights.Location = new System.Drawing.Point(0, 0);
             this.tvRights.MinimumHeight = 0;
@@ -798,16 +798,16 @@ namespace NortaLor
         #endregion
 
         private DevComponents.DotNetBar.PanelEx panelEx1;
-        private NortaLor.Library.EntryPack txtProfile;
-        private NortaLor.Library.TreeRecorder tvPeople;
-        private NortaLor.Library.EntryPack txtComments;
-        private NortaLor.Library.TreeRecorder tvLanguages;
+        private Library.EntryPack txtProfile;
+        private Library.TreeRecorder tvPeople;
+        private Library.EntryPack txtComments;
+        private Library.TreeRecorder tvLanguages;
         private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
         private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl3;
-        private NortaLor.Library.TreeRecorder tvTerr;
-        private NortaLor.Library.TreeRecorder tvRights;
+        private Library.TreeRecorder tvTerr;
+        private Library.TreeRecorder tvRights;
     }
 }

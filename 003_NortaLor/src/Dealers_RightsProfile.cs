@@ -2,7 +2,7 @@ using DevComponents.DotNetBar;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using NortaLor.Utilities;
+using Utilities;
 using Database;
 using FocusFAPInterfaces;
 using DevComponents.AdvTree;
@@ -23,7 +23,7 @@ namespace NortaLor
             tvPeople.setDropdownValues(3, Utilities.SharedRoutines.getMiscCodeList(Utilities.MiscCodeTypes.Position));
             tvLanguages.setDropdownValues(0, Utilities.SharedRoutines.getMiscCodeList(Utilities.MiscCodeTypes.Language));
             tvTerr.setDropdownValues(0, Utilities.SharedRoutines.getMiscCodeList(Utilities.MiscCodeTypes.Country));
-            tvRights.setDropdownValues(0, new NortaLor.Utilities.Rights().getRightsTypes());
+            tvRights.setDropdownValues(0, new Utilities.Rights().getRightsTypes());
 
 
             _processor = new EntryProcessor(this);
@@ -78,7 +78,7 @@ namespace NortaLor
             { return ControlLedger.ForSalesLedger; }
             set
             {
-                ControlLedger = new NortaLor.Utilities.Ledger(value);
+                ControlLedger = new Utilities.Ledger(value);
             }
         }
 
@@ -112,7 +112,7 @@ namespace NortaLor
             }
         }
 
-        private void FillRightsItemsHandler(List<QueryHandler> qhs, TreeRecorder tv, Rights_AcctItemType itemType)
+        private void FillRightsItemsHandler(List<QueryHandler> qhs, Library.TreeRecorder tv, Rights_AcctItemType itemType)
         {
             //clear
             qhs.Add(ControlLedger.ClearDealerRightsProfileItems(AccountCode, itemType));

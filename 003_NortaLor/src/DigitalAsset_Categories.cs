@@ -115,7 +115,7 @@ namespace NortaLor
             MultipleRecorder mr = new MultipleRecorder();
 
             ColumnHeader[] ch = { new ColumnHeader("User Level", 
-                                    NortaLor.EventClasses.EditControl.ComboList, 150, "PwdLevel", 
+                                    EventClasses.EditControl.ComboList, 150, "PwdLevel", 
                                     FieldType.AggregateObject, "", Infragistics.Win.DropDownStyle.DropDownList,
                                     SharedRoutines.getPwdLevelTitles()),
                               new ColumnHeader("ID", EventClasses.EditControl.Label, 100, "Item_ID",FieldType.AggregateObject,""),
@@ -134,7 +134,7 @@ namespace NortaLor
             // Each permission row is saved with the key of the row it was opened under as
             // Parent_Item.
             mr.HiddenHeaders = new ColumnHeader[] { new ColumnHeader("Parent_Item", FieldType.AggregateObject, parentKey),
-                                                    new ColumnHeader("CompanyRecNo", NortaLor.FocusFAPInterfaces.FieldType.UnsignedNumeric, DatabaseHandlers.CompanyCode)};
+                                                    new ColumnHeader("CompanyRecNo", FocusFAPInterfaces.FieldType.UnsignedNumeric, DatabaseHandlers.CompanyCode)};
             mr.DataSource = dam.getPermissions(parentKey.ToString());
             mr.AfterNewLineAdded +=new EventHandler<LineAdded_Event>(mrList_AfterNewLineAdded);
             return mr;
@@ -148,7 +148,7 @@ namespace NortaLor
             mr.SetColumnTitle(0,title);
 
             mr.ParentKey = parentKey;
-            mr.HiddenHeaders = new ColumnHeader[] { new ColumnHeader("Parent_Item", FieldType.AggregateObject, parentKey), new ColumnHeader("CompanyRecNo", NortaLor.FocusFAPInterfaces.FieldType.UnsignedNumeric, DatabaseHandlers.CompanyCode) };
+            mr.HiddenHeaders = new ColumnHeader[] { new ColumnHeader("Parent_Item", FieldType.AggregateObject, parentKey), new ColumnHeader("CompanyRecNo", FocusFAPInterfaces.FieldType.UnsignedNumeric, DatabaseHandlers.CompanyCode) };
             mr.DataSource = dam.getCategories(parentKey.ToString(), "", false);
             mr.AfterNewLineAdded +=new EventHandler<LineAdded_Event>(mrList_AfterNewLineAdded);
             mr.GetLineEditor +=new EventHandler<LineExpand_Event>(mr_GetSubCategoryEditor);
@@ -255,13 +255,13 @@ namespace NortaLor
         /// </summary>
         private void InitializeComponent()
         {
-            NortaLor.EventClasses.ColumnHeader columnHeader1 = new NortaLor.EventClasses.ColumnHeader();
+            EventClasses.ColumnHeader columnHeader1 = new EventClasses.ColumnHeader();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DigitalAsset_Categories));
-            NortaLor.EventClasses.ColumnHeader columnHeader2 = new NortaLor.EventClasses.ColumnHeader();
+            EventClasses.ColumnHeader columnHeader2 = new EventClasses.ColumnHeader();
             this.panel1 = new System.Windows.Forms.Panel();
             this.btnOk = new Infragistics.Win.Misc.UltraButton();
-            this.mrList = new NortaLor.Library.TreeRecorder();
-            this.chkSame = new NortaLor.Library.EntryPack();
+            this.mrList = new Library.TreeRecorder();
+            this.chkSame = new Library.EntryPack();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -294,16 +294,16 @@ namespace NortaLor
             columnHeader1.AutoSearchFields = null;
             columnHeader1.Compulsory = false;
             columnHeader1.DataFieldName = "Item_Name";
-            columnHeader1.DataFieldType = NortaLor.FocusFAPInterfaces.FieldType.AggregateObject;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.AggregateObject;
             columnHeader1.DateDefault = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
             columnHeader1.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader1.DropdownValues")));
-            columnHeader1.Editor = NortaLor.EventClasses.EditControl.Text;
+            columnHeader1.Editor = EventClasses.EditControl.Text;
             columnHeader1.Enabled = true;
             columnHeader1.File_Filter = "*";
-            columnHeader1.FileSelectionType = NortaLor.FocusFAPInterfaces.FileSelectorType.none;
-            columnHeader1.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.none;
+            columnHeader1.FinderType = EventClasses.FinderPadType.None;
             columnHeader1.HasDecimalPlaces = false;
             columnHeader1.Lookup_CanCreate = false;
             columnHeader1.Lookup_CodeFieldName = "";
@@ -318,7 +318,7 @@ namespace NortaLor
             columnHeader1.SelectedIndex = -1;
             columnHeader1.TabStop = true;
             columnHeader1.Text = "Area (or Site) Name";
-            columnHeader1.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader1.TextAlignment = EventClasses.Alignment.Left;
             columnHeader1.TextColor = System.Drawing.Color.Maroon;
             columnHeader1.TextDefault = "";
             columnHeader1.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
@@ -328,16 +328,16 @@ namespace NortaLor
             columnHeader2.AutoSearchFields = null;
             columnHeader2.Compulsory = false;
             columnHeader2.DataFieldName = "Item_ID";
-            columnHeader2.DataFieldType = NortaLor.FocusFAPInterfaces.FieldType.AggregateObject;
+            columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.AggregateObject;
             columnHeader2.DateDefault = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
             columnHeader2.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader2.DropdownValues")));
-            columnHeader2.Editor = NortaLor.EventClasses.EditControl.Label;
+            columnHeader2.Editor = EventClasses.EditControl.Label;
             columnHeader2.Enabled = true;
             columnHeader2.File_Filter = "*";
-            columnHeader2.FileSelectionType = NortaLor.FocusFAPInterfaces.FileSelectorType.none;
-            columnHeader2.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.none;
+            columnHeader2.FinderType = EventClasses.FinderPadType.None;
             columnHeader2.HasDecimalPlaces = false;
             columnHeader2.Lookup_CanCreate = false;
             columnHeader2.Lookup_CodeFieldName = "";
@@ -352,14 +352,14 @@ namespace NortaLor
             columnHeader2.SelectedIndex = -1;
             columnHeader2.TabStop = true;
             columnHeader2.Text = "ID";
-            columnHeader2.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader2.TextAlignment = EventClasses.Alignment.Left;
             columnHeader2.TextColor = System.Drawing.Color.Maroon;
             columnHeader2.TextDefault = "";
             columnHeader2.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
             columnHeader2.UseInDeleteHandler = true;
             columnHeader2.Visible = false;
             columnHeader2.Width = 150;
-            this.mrList.ColumnHeaders = new NortaLor.EventClasses.ColumnHeader[] {
+            this.mrList.ColumnHeaders = new EventClasses.ColumnHeader[] {
         columnHeader1,
         columnHeader2};
             this.mrList.ColumnsVisible = true;
@@ -373,7 +373,7 @@ namespace NortaLor
             this.mrList.FooterHeight = 0;
             this.mrList.FooterVisible = false;
             this.mrList.HeaderHeight = 21;
-            this.mrList.HiddenHeaders = new NortaLor.EventClasses.ColumnHeader[0];
+            this.mrList.HiddenHeaders = new EventClasses.ColumnHeader[0];
             this.mrList.HorizontalScrollVisible = true;
             this.mrList.Location = new System.Drawing.Point(0, 22);
             this.mrList.MinimumHeight = 0;
@@ -401,21 +401,21 @@ namespace NortaLor
             this.chkSame.CheckList = false;
             this.chkSame.Customizable = false;
             this.chkSame.DataFieldName = "";
-            this.chkSame.DataFieldType = NortaLor.FocusFAPInterfaces.FieldType.AggregateObject;
+            this.chkSame.DataFieldType = FocusFAPInterfaces.FieldType.AggregateObject;
             this.chkSame.DataTableName = "";
             this.chkSame.DecimalPlaces = 2;
             this.chkSame.Dock = System.Windows.Forms.DockStyle.Top;
             this.chkSame.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
             this.chkSame.EditorLeftMargin = 91;
             this.chkSame.EditorTopMargin = 15;
-            this.chkSame.FieldType = NortaLor.InputPrompt.EntryType.Flag;
+            this.chkSame.FieldType = InputPrompt.EntryType.Flag;
             this.chkSame.FileFilter = "All File (*.*)|*.*";
-            this.chkSame.FileSelectionType = NortaLor.FocusFAPInterfaces.FileSelectorType.none;
+            this.chkSame.FileSelectionType = FocusFAPInterfaces.FileSelectorType.none;
             this.chkSame.FinderCriteriaFieldNames = null;
-            this.chkSame.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            this.chkSame.FinderType = EventClasses.FinderPadType.None;
             this.chkSame.InitialFolder = "C:\\";
-            this.chkSame.ISBN_Type = NortaLor.Library.ISBN_Types.ISBN_10;
-            this.chkSame.Items = new NortaLor.EventClasses.Tupple[0];
+            this.chkSame.ISBN_Type = Library.ISBN_Types.ISBN_10;
+            this.chkSame.Items = new EventClasses.Tupple[0];
             this.chkSame.Key = null;
             this.chkSame.LabelText = "Use Same Categories for all Areas (or Sites)";
             this.chkSame.LabelVisible = false;
@@ -439,7 +439,7 @@ namespace NortaLor
             this.chkSame.NumericMaximum = ((long)(2147483647));
             this.chkSame.NumericMinimum = ((long)(-2147483647));
             this.chkSame.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Integer;
-            this.chkSame.Orientation = NortaLor.Library.Orientation.Vertical;
+            this.chkSame.Orientation = Library.Orientation.Vertical;
             this.chkSame.ReadOnly = false;
             this.chkSame.SelectedIndex = -1;
             this.chkSame.Size = new System.Drawing.Size(516, 22);

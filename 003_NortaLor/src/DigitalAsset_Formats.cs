@@ -73,7 +73,7 @@ namespace NortaLor
                 EventClasses.MultipleRecorder me = (EventClasses.MultipleRecorder)(object)mrList.getRowEditor(e.RowIndex);
                 if (me != null)
                 {
-                    if (e.ColumnIndex == 2 && NortaLor.Utilities.SharedRoutines.ToBoolean(e.ColumnText))
+                    if (e.ColumnIndex == 2 && Utilities.SharedRoutines.ToBoolean(e.ColumnText))
                     {
                         me.setColumnsVisible(0, 1, false);
                         me.setColumnsVisible(4, 5, true);
@@ -97,10 +97,10 @@ namespace NortaLor
             }
         }
 
-        private void mrList_GetLineEditor(object sender, NortaLor.EventClasses.LineExpand_Event e)
+        private void mrList_GetLineEditor(object sender, EventClasses.LineExpand_Event e)
         {
             // Original lines get no editor, so they never expand.
-            if (NortaLor.Utilities.SharedRoutines.ToBoolean(mrList.getRowValue(e.RowIndex, 1)))
+            if (Utilities.SharedRoutines.ToBoolean(mrList.getRowValue(e.RowIndex, 1)))
                 return;
 
             // Create a line editor
@@ -117,7 +117,7 @@ namespace NortaLor
 
             // Column visibility here must match mrList_LineValueChanged, or a newly built editor
             // and an already open one would show different fields.
-            if (NortaLor.Utilities.SharedRoutines.ToBoolean(mrList.getRowValue(e.RowIndex, 2)))
+            if (Utilities.SharedRoutines.ToBoolean(mrList.getRowValue(e.RowIndex, 2)))
             {
                 column_headers[0].Visible = false;
                 column_headers[1].Visible = false;

@@ -313,7 +313,7 @@ namespace NortaLor
             this.digitalAsset_FuncUnit1.Location = new System.Drawing.Point(0, 0);
             this.digitalAsset_FuncUnit1.Name = "digitalAsset_FuncUnit1";
             this.digitalAsset_FuncUnit1.SelectedCategoryNames = "";
-            this.digitalAsset_FuncUnit1.SelectedRoutine = NortaLor.Utilities.AssetRoutines.FTP;
+            this.digitalAsset_FuncUnit1.SelectedRoutine = Utilities.AssetRoutines.FTP;
             this.digitalAsset_FuncUnit1.Size = new System.Drawing.Size(742, 443);
             this.digitalAsset_FuncUnit1.TabIndex = 0;
             // 

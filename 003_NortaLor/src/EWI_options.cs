@@ -5,8 +5,8 @@ using Infragistics.Win;
 using System.Linq;
 using System.Data;
 
-using NortaLor.Commons;
-using NortaLor.Utilities;
+using Commons;
+using Utilities;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using Focus.FAP.Library;

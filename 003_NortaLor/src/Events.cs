@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using NortaLor_Property;
+using DraraNo;
 using System.IO;
 using Utilities;
 

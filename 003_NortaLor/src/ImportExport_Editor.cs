@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
 using Infragistics.Win.UltraWinTabControl;
-using Focus.FAP.Utilities;
+using Utilities;
 
 namespace NortaLor
 {
@@ -189,7 +189,7 @@ namespace NortaLor
 
                     ftp.OkButtonClicked += new EventHandler(FTPprotocol_OkButtonClicked);
 
-                    DialogResult dr = Utilities.SharedDialogs.displayPopupModal("FTP Protocol", ftp, null, new System.Drawing.Size(500, 259));
+                    DialogResult dr = SharedDialogs.displayPopupModal("FTP Protocol", ftp, null, new System.Drawing.Size(500, 259));
 
                     break;
 

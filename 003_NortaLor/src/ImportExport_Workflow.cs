@@ -256,12 +256,12 @@ namespace NortaLor
         {
             if (String.IsNullOrWhiteSpace(this.SelectedId))
             {
-                NortaLor.Utilities.ErrorLogger.Prompt("No selected workflow.");
+                Utilities.ErrorLogger.Prompt("No selected workflow.");
                 return;
             }
             if (this.csvMain.IsWorkflowRunning)
             {
-                NortaLor.Utilities.ErrorLogger.Prompt("Workflow is still executing tasks.");
+                Utilities.ErrorLogger.Prompt("Workflow is still executing tasks.");
                 return;
             }
             if (!Utilities.ErrorLogger.ConfirmTrue("About to save and run the selected workflow. Proceed?"))

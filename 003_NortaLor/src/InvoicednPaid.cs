@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using NortaLor.Library;
+using Library;
 using Database;
 using Utilities;
 using EventClasses;

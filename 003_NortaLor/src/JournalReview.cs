@@ -212,7 +212,7 @@ namespace NortaLor
             for (int i = 1; i < e.Layout.Bands[0].Columns.Count; i++)
             {
                 e.Layout.Bands[0].Columns[i].CellActivation = Activation.NoEdit;
-                e.Layout.Bands[0].Columns[i].CellClickAction = CellClickAction.RowSelect;
+                e.Layout.Bands[0].Columns[i].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
             }
         }
 

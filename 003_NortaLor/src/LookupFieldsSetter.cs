@@ -10,7 +10,7 @@ namespace NortaLor
 {
     public partial class LookupFieldsSetter : UserControl
     {
-        private Database.DatabaseHandlers db = new global::NortaLor.Database.DatabaseHandlers();
+        private Database.DatabaseHandlers db = new global::Database.DatabaseHandlers();
         FinderSynchroniser synch = new NortaLor.FinderSynchroniser();
 
         public LookupFieldsSetter()

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Utilities;
 using Microsoft.Win32;
 
 namespace NortaLor {

@@ -24,7 +24,7 @@ namespace NortaLor
         private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
-        private NortaLor.Library.TreeViewEx tvUpdates;
+        private Library.TreeViewEx tvUpdates;
 
 		public ONIX_21_Schedule()
 		{
@@ -231,7 +231,7 @@ namespace NortaLor
             this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.oniX_Specifier2 = new NortaLor.ONIX_Specifier();
             this.ultraTabPageControl2 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-            this.tvUpdates = new NortaLor.Library.TreeViewEx();
+            this.tvUpdates = new Library.TreeViewEx();
             this.ultraGroupBox1 = new Infragistics.Win.Misc.UltraGroupBox();
             this.ultraTabControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
             this.ultraTabSharedControlsPage1 = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
@@ -300,7 +300,7 @@ namespace NortaLor
             treeExNode3.Image_Right = null;
             treeExNode3.Items = new EventClasses.Tupple[0];
             treeExNode3.Key = "";
-            treeExNode3.Nodes = new NortaLor.Library.TreeExNode[0];
+            treeExNode3.Nodes = new Library.TreeExNode[0];
             treeExNode3.NodeType = InputPrompt.EntryType.OptionButton;
             treeExNode3.SourceFields = null;
             treeExNode3.SourceFilter = null;
@@ -322,20 +322,20 @@ namespace NortaLor
             treeExNode5.Image_Right = null;
             treeExNode5.Items = new EventClasses.Tupple[0];
             treeExNode5.Key = "";
-            treeExNode5.Nodes = new NortaLor.Library.TreeExNode[0];
+            treeExNode5.Nodes = new Library.TreeExNode[0];
             treeExNode5.NodeType = InputPrompt.EntryType.ComboBox;
             treeExNode5.SourceFields = null;
             treeExNode5.SourceFilter = null;
             treeExNode5.SourceTable = "Stock_Rec";
             treeExNode5.Text = "<select>";
-            treeExNode4.Nodes = new NortaLor.Library.TreeExNode[] {
+            treeExNode4.Nodes = new Library.TreeExNode[] {
         treeExNode5};
             treeExNode4.NodeType = InputPrompt.EntryType.OptionButton;
             treeExNode4.SourceFields = null;
             treeExNode4.SourceFilter = null;
             treeExNode4.SourceTable = null;
             treeExNode4.Text = "All stock in the criteria below.";
-            treeExNode2.Nodes = new NortaLor.Library.TreeExNode[] {
+            treeExNode2.Nodes = new Library.TreeExNode[] {
         treeExNode3,
         treeExNode4};
             treeExNode2.NodeType = InputPrompt.EntryType.CheckBox;
@@ -367,27 +367,27 @@ namespace NortaLor
             treeExNode8.Image_Right = null;
             treeExNode8.Items = new EventClasses.Tupple[0];
             treeExNode8.Key = "emails";
-            treeExNode8.Nodes = new NortaLor.Library.TreeExNode[0];
+            treeExNode8.Nodes = new Library.TreeExNode[0];
             treeExNode8.NodeType = InputPrompt.EntryType.TextBox;
             treeExNode8.SourceFields = null;
             treeExNode8.SourceFilter = null;
             treeExNode8.SourceTable = null;
             treeExNode8.Text = "";
-            treeExNode7.Nodes = new NortaLor.Library.TreeExNode[] {
+            treeExNode7.Nodes = new Library.TreeExNode[] {
         treeExNode8};
             treeExNode7.NodeType = InputPrompt.EntryType.RichText;
             treeExNode7.SourceFields = null;
             treeExNode7.SourceFilter = null;
             treeExNode7.SourceTable = null;
             treeExNode7.Text = "Recipient email addresses (separated by semi-colons)";
-            treeExNode6.Nodes = new NortaLor.Library.TreeExNode[] {
+            treeExNode6.Nodes = new Library.TreeExNode[] {
         treeExNode7};
             treeExNode6.NodeType = InputPrompt.EntryType.CheckBox;
             treeExNode6.SourceFields = null;
             treeExNode6.SourceFilter = null;
             treeExNode6.SourceTable = null;
             treeExNode6.Text = "Send onix report by email";
-            this.tvUpdates.NodesEx = new NortaLor.Library.TreeExNode[] {
+            this.tvUpdates.NodesEx = new Library.TreeExNode[] {
         treeExNode2,
         treeExNode6};
             this.tvUpdates.Size = new System.Drawing.Size(502, 172);

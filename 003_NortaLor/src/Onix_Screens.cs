@@ -7,6 +7,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Utilities;
+using ColumnHeader = EventClasses.ColumnHeader;
 
 namespace NortaLor {
     internal abstract partial class Onix_Screens {

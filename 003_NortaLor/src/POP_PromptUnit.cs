@@ -24,14 +24,14 @@ namespace NortaLor
             txtNumber.ValueChanged += new System.EventHandler(this.txtNumber_ValueChanged);
             // Replaces the date set at design time with today's date.
             txtDate.Value = DateTime.Today.ToString();
-            mrLines.LineValueChanged += new System.EventHandler<NortaLor.EventClasses.RecLine_Event>(this.mrLines_LineValueChanged);
+            mrLines.LineValueChanged += new System.EventHandler<EventClasses.RecLine_Event>(this.mrLines_LineValueChanged);
 
             mrLines.LineRemoving += new EventHandler<EventClasses.RecLine_CancelEvent>(mrLines_LineRemoving);
         }
 
         void mrLines_LineRemoving(object sender, EventClasses.RecLine_CancelEvent e)
         {
-            if (NortaLor.Utilities.ErrorLogger.ConfirmTrue("About to cancel this order line. Proceed?"))
+            if (Utilities.ErrorLogger.ConfirmTrue("About to cancel this order line. Proceed?"))
             {
                 // The grid keeps the row unless CancelOrderLine reports success, so a failed
                 // cancel leaves the line shown.
@@ -44,7 +44,7 @@ namespace NortaLor
             }
         }
 
-        private void mrLines_LineValueChanged(object sender, NortaLor.EventClasses.RecLine_Event e)
+        private void mrLines_LineValueChanged(object sender, EventClasses.RecLine_Event e)
         {
             // Indexes follow the ColumnHeaders order: 0 is Quantity and 1 is Weight. Reordering
             // the headers changes which edits get saved.
@@ -58,19 +58,19 @@ namespace NortaLor
                     // A quantity is saved only when the line has a non-blank location.
                     if (_loc == null || _loc.ToString().Trim() == "")
                     {
-                        NortaLor.Utilities.ErrorLogger.Prompt("Sorry, no location specified.");
+                        Utilities.ErrorLogger.Prompt("Sorry, no location specified.");
                         // Puts the stored quantity back in the cell, so the rejected entry is not
                         // shown as if saved.
                         e.ColumnValue = pop.getLineQuantity(_recNo);
                         return;
                     }
 
-                    var res_qty = pop.SetLineQuantity(_recNo, NortaLor.Utilities.SharedRoutines.ToInteger(e.ColumnValue));
+                    var res_qty = pop.SetLineQuantity(_recNo, Utilities.SharedRoutines.ToInteger(e.ColumnValue));
                     break;
 
                 case 1: //Wt
                     object _recNo2 = mrLines.GetCellValue(e.RowIndex, "RecNo");
-                    var res_qty2 = pop.SetLineWeight(_recNo2, NortaLor.Utilities.SharedRoutines.ToDouble(e.ColumnValue));
+                    var res_qty2 = pop.SetLineWeight(_recNo2, Utilities.SharedRoutines.ToDouble(e.ColumnValue));
                     break;
 
                 default:
@@ -139,9 +139,9 @@ namespace NortaLor
             EventClasses.ColumnHeader columnHeader7 = new EventClasses.ColumnHeader();
             EventClasses.ColumnHeader columnHeader8 = new EventClasses.ColumnHeader();
             EventClasses.ColumnHeader columnHeader9 = new EventClasses.ColumnHeader();
-            this.mrLines = new NortaLor.Library.TreeRecorder();
-            this.txtDate = new NortaLor.Library.EntryPack();
-            this.txtNumber = new NortaLor.Library.EntryPack();
+            this.mrLines = new Library.TreeRecorder();
+            this.txtDate = new Library.EntryPack();
+            this.txtNumber = new Library.EntryPack();
             this.SuspendLayout();
             // 
             // mrLines
@@ -156,16 +156,16 @@ namespace NortaLor
             columnHeader1.AutoSearchFields = null;
             columnHeader1.Compulsory = false;
             columnHeader1.DataFieldName = "";
-            columnHeader1.DataFieldType = NortaLor.FocusFAPInterfaces.FieldType.Number;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.Number;
             columnHeader1.DateDefault = "";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
             columnHeader1.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader1.DropdownValues")));
-            columnHeader1.Editor = NortaLor.EventClasses.EditControl.SearchBox;
+            columnHeader1.Editor = EventClasses.EditControl.SearchBox;
             columnHeader1.Enabled = true;
             columnHeader1.File_Filter = "*";
-            columnHeader1.FileSelectionType = NortaLor.FocusFAPInterfaces.FileSelectorType.OpenFile;
-            columnHeader1.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
+            columnHeader1.FinderType = EventClasses.FinderPadType.None;
             columnHeader1.HasDecimalPlaces = false;
             columnHeader1.Lookup_CanCreate = false;
             columnHeader1.Lookup_CodeFieldName = "";
@@ -180,7 +180,7 @@ namespace NortaLor
             columnHeader1.SelectedIndex = -1;
             columnHeader1.TabStop = true;
             columnHeader1.Text = "Quantity";
-            columnHeader1.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader1.TextAlignment = EventClasses.Alignment.Left;
             columnHeader1.TextColor = System.Drawing.Color.Maroon;
             columnHeader1.TextDefault = "0";
             columnHeader1.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
@@ -190,16 +190,16 @@ namespace NortaLor
             columnHeader2.AutoSearchFields = null;
             columnHeader2.Compulsory = false;
             columnHeader2.DataFieldName = "";
-            columnHeader2.DataFieldType = NortaLor.FocusFAPInterfaces.FieldType.Number;
+            columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.Number;
             columnHeader2.DateDefault = "";
             columnHeader2.DecimalPlaces = 4;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
             columnHeader2.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader2.DropdownValues")));
-            columnHeader2.Editor = NortaLor.EventClasses.EditControl.SearchBox;
+            columnHeader2.Editor = EventClasses.EditControl.SearchBox;
             columnHeader2.Enabled = true;
             columnHeader2.File_Filter = "*";
-            columnHeader2.FileSelectionType = NortaLor.FocusFAPInterfaces.FileSelectorType.OpenFile;
-            columnHeader2.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
+            columnHeader2.FinderType = EventClasses.FinderPadType.None;
             columnHeader2.HasDecimalPlaces = true;
             columnHeader2.Lookup_CanCreate = false;
             columnHeader2.Lookup_CodeFieldName = "";
@@ -214,7 +214,7 @@ namespace NortaLor
             columnHeader2.SelectedIndex = -1;
             columnHeader2.TabStop = true;
             columnHeader2.Text = "Weight (Kg)";
-            columnHeader2.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader2.TextAlignment = EventClasses.Alignment.Left;
             columnHeader2.TextColor = System.Drawing.Color.Maroon;
             columnHeader2.TextDefault = "0.00";
             columnHeader2.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
@@ -224,16 +224,16 @@ namespace NortaLor
             columnHeader3.AutoSearchFields = null;
             columnHeader3.Compulsory = false;
             columnHeader3.DataFieldName = "";
-            columnHeader3.DataFieldType = NortaLor.FocusFAPInterfaces.FieldType.Number;
+            columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.Number;
             columnHeader3.DateDefault = "";
             columnHeader3.DecimalPlaces = 2;
             columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
             columnHeader3.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader3.DropdownValues")));
-            columnHeader3.Editor = NortaLor.EventClasses.EditControl.None;
+            columnHeader3.Editor = EventClasses.EditControl.None;
             columnHeader3.Enabled = true;
             columnHeader3.File_Filter = "*";
-            columnHeader3.FileSelectionType = NortaLor.FocusFAPInterfaces.FileSelectorType.OpenFile;
-            columnHeader3.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
+            columnHeader3.FinderType = EventClasses.FinderPadType.None;
             columnHeader3.HasDecimalPlaces = false;
             columnHeader3.Lookup_CanCreate = false;
             columnHeader3.Lookup_CodeFieldName = "";
@@ -248,7 +248,7 @@ namespace NortaLor
             columnHeader3.SelectedIndex = -1;
             columnHeader3.TabStop = true;
             columnHeader3.Text = "P.O. Number";
-            columnHeader3.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader3.TextAlignment = EventClasses.Alignment.Left;
             columnHeader3.TextColor = System.Drawing.Color.Maroon;
             columnHeader3.TextDefault = "";
             columnHeader3.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
@@ -258,16 +258,16 @@ namespace NortaLor
             columnHeader4.AutoSearchFields = null;
             columnHeader4.Compulsory = false;
             columnHeader4.DataFieldName = "";
-            columnHeader4.DataFieldType = NortaLor.FocusFAPInterfaces.FieldType.Number;
+            columnHeader4.DataFieldType = FocusFAPInterfaces.FieldType.Number;
             columnHeader4.DateDefault = "";
             columnHeader4.DecimalPlaces = 2;
             columnHeader4.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
             columnHeader4.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader4.DropdownValues")));
-            columnHeader4.Editor = NortaLor.EventClasses.EditControl.None;
+            columnHeader4.Editor = EventClasses.EditControl.None;
             columnHeader4.Enabled = true;
             columnHeader4.File_Filter = "*";
-            columnHeader4.FileSelectionType = NortaLor.FocusFAPInterfaces.FileSelectorType.OpenFile;
-            columnHeader4.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader4.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
+            columnHeader4.FinderType = EventClasses.FinderPadType.None;
             columnHeader4.HasDecimalPlaces = false;
             columnHeader4.Lookup_CanCreate = false;
             columnHeader4.Lookup_CodeFieldName = "";
@@ -282,7 +282,7 @@ namespace NortaLor
             columnHeader4.SelectedIndex = -1;
             columnHeader4.TabStop = true;
             columnHeader4.Text = "Stock Code";
-            columnHeader4.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader4.TextAlignment = EventClasses.Alignment.Left;
             columnHeader4.TextColor = System.Drawing.Color.Maroon;
             columnHeader4.TextDefault = "";
             columnHeader4.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
@@ -292,16 +292,16 @@ namespace NortaLor
             columnHeader5.AutoSearchFields = null;
             columnHeader5.Compulsory = false;
             columnHeader5.DataFieldName = "";
-            columnHeader5.DataFieldType = NortaLor.FocusFAPInterfaces.FieldType.Number;
+            columnHeader5.DataFieldType = FocusFAPInterfaces.FieldType.Number;
             columnHeader5.DateDefault = "";
             columnHeader5.DecimalPlaces = 2;
             columnHeader5.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
             columnHeader5.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader5.DropdownValues")));
-            columnHeader5.Editor = NortaLor.EventClasses.EditControl.None;
+            columnHeader5.Editor = EventClasses.EditControl.None;
             columnHeader5.Enabled = true;
             columnHeader5.File_Filter = "*";
-            columnHeader5.FileSelectionType = NortaLor.FocusFAPInterfaces.FileSelectorType.OpenFile;
-            columnHeader5.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader5.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
+            columnHeader5.FinderType = EventClasses.FinderPadType.None;
             columnHeader5.HasDecimalPlaces = false;
             columnHeader5.Lookup_CanCreate = false;
             columnHeader5.Lookup_CodeFieldName = "";
@@ -316,7 +316,7 @@ namespace NortaLor
             columnHeader5.SelectedIndex = -1;
             columnHeader5.TabStop = true;
             columnHeader5.Text = "Description";
-            columnHeader5.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader5.TextAlignment = EventClasses.Alignment.Left;
             columnHeader5.TextColor = System.Drawing.Color.Maroon;
             columnHeader5.TextDefault = "0";
             columnHeader5.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
@@ -326,16 +326,16 @@ namespace NortaLor
             columnHeader6.AutoSearchFields = null;
             columnHeader6.Compulsory = false;
             columnHeader6.DataFieldName = "";
-            columnHeader6.DataFieldType = NortaLor.FocusFAPInterfaces.FieldType.Number;
+            columnHeader6.DataFieldType = FocusFAPInterfaces.FieldType.Number;
             columnHeader6.DateDefault = "";
             columnHeader6.DecimalPlaces = 2;
             columnHeader6.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
             columnHeader6.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader6.DropdownValues")));
-            columnHeader6.Editor = NortaLor.EventClasses.EditControl.None;
+            columnHeader6.Editor = EventClasses.EditControl.None;
             columnHeader6.Enabled = true;
             columnHeader6.File_Filter = "*";
-            columnHeader6.FileSelectionType = NortaLor.FocusFAPInterfaces.FileSelectorType.OpenFile;
-            columnHeader6.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader6.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
+            columnHeader6.FinderType = EventClasses.FinderPadType.None;
             columnHeader6.HasDecimalPlaces = false;
             columnHeader6.Lookup_CanCreate = false;
             columnHeader6.Lookup_CodeFieldName = "";
@@ -350,7 +350,7 @@ namespace NortaLor
             columnHeader6.SelectedIndex = -1;
             columnHeader6.TabStop = true;
             columnHeader6.Text = "ISBN";
-            columnHeader6.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader6.TextAlignment = EventClasses.Alignment.Left;
             columnHeader6.TextColor = System.Drawing.Color.Maroon;
             columnHeader6.TextDefault = "";
             columnHeader6.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
@@ -360,16 +360,16 @@ namespace NortaLor
             columnHeader7.AutoSearchFields = null;
             columnHeader7.Compulsory = false;
             columnHeader7.DataFieldName = "";
-            columnHeader7.DataFieldType = NortaLor.FocusFAPInterfaces.FieldType.Number;
+            columnHeader7.DataFieldType = FocusFAPInterfaces.FieldType.Number;
             columnHeader7.DateDefault = "";
             columnHeader7.DecimalPlaces = 2;
             columnHeader7.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
             columnHeader7.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader7.DropdownValues")));
-            columnHeader7.Editor = NortaLor.EventClasses.EditControl.None;
+            columnHeader7.Editor = EventClasses.EditControl.None;
             columnHeader7.Enabled = true;
             columnHeader7.File_Filter = "*";
-            columnHeader7.FileSelectionType = NortaLor.FocusFAPInterfaces.FileSelectorType.OpenFile;
-            columnHeader7.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader7.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
+            columnHeader7.FinderType = EventClasses.FinderPadType.None;
             columnHeader7.HasDecimalPlaces = false;
             columnHeader7.Lookup_CanCreate = false;
             columnHeader7.Lookup_CodeFieldName = "";
@@ -384,7 +384,7 @@ namespace NortaLor
             columnHeader7.SelectedIndex = -1;
             columnHeader7.TabStop = true;
             columnHeader7.Text = "Location";
-            columnHeader7.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader7.TextAlignment = EventClasses.Alignment.Left;
             columnHeader7.TextColor = System.Drawing.Color.Maroon;
             columnHeader7.TextDefault = "";
             columnHeader7.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
@@ -394,16 +394,16 @@ namespace NortaLor
             columnHeader8.AutoSearchFields = null;
             columnHeader8.Compulsory = false;
             columnHeader8.DataFieldName = "";
-            columnHeader8.DataFieldType = NortaLor.FocusFAPInterfaces.FieldType.Number;
+            columnHeader8.DataFieldType = FocusFAPInterfaces.FieldType.Number;
             columnHeader8.DateDefault = "";
             columnHeader8.DecimalPlaces = 2;
             columnHeader8.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
             columnHeader8.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader8.DropdownValues")));
-            columnHeader8.Editor = NortaLor.EventClasses.EditControl.None;
+            columnHeader8.Editor = EventClasses.EditControl.None;
             columnHeader8.Enabled = true;
             columnHeader8.File_Filter = "*";
-            columnHeader8.FileSelectionType = NortaLor.FocusFAPInterfaces.FileSelectorType.OpenFile;
-            columnHeader8.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader8.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
+            columnHeader8.FinderType = EventClasses.FinderPadType.None;
             columnHeader8.HasDecimalPlaces = false;
             columnHeader8.Lookup_CanCreate = false;
             columnHeader8.Lookup_CodeFieldName = "";
@@ -418,7 +418,7 @@ namespace NortaLor
             columnHeader8.SelectedIndex = -1;
             columnHeader8.TabStop = true;
             columnHeader8.Text = "Cost Code";
-            columnHeader8.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader8.TextAlignment = EventClasses.Alignment.Left;
             columnHeader8.TextColor = System.Drawing.Color.Maroon;
             columnHeader8.TextDefault = "";
             columnHeader8.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
@@ -428,16 +428,16 @@ namespace NortaLor
             columnHeader9.AutoSearchFields = null;
             columnHeader9.Compulsory = false;
             columnHeader9.DataFieldName = "";
-            columnHeader9.DataFieldType = NortaLor.FocusFAPInterfaces.FieldType.Number;
+            columnHeader9.DataFieldType = FocusFAPInterfaces.FieldType.Number;
             columnHeader9.DateDefault = "";
             columnHeader9.DecimalPlaces = 2;
             columnHeader9.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
             columnHeader9.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader9.DropdownValues")));
-            columnHeader9.Editor = NortaLor.EventClasses.EditControl.None;
+            columnHeader9.Editor = EventClasses.EditControl.None;
             columnHeader9.Enabled = true;
             columnHeader9.File_Filter = "*";
-            columnHeader9.FileSelectionType = NortaLor.FocusFAPInterfaces.FileSelectorType.OpenFile;
-            columnHeader9.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            columnHeader9.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
+            columnHeader9.FinderType = EventClasses.FinderPadType.None;
             columnHeader9.HasDecimalPlaces = false;
             columnHeader9.Lookup_CanCreate = false;
             columnHeader9.Lookup_CodeFieldName = "";
@@ -452,14 +452,14 @@ namespace NortaLor
             columnHeader9.SelectedIndex = -1;
             columnHeader9.TabStop = true;
             columnHeader9.Text = "RecNo";
-            columnHeader9.TextAlignment = NortaLor.EventClasses.Alignment.Left;
+            columnHeader9.TextAlignment = EventClasses.Alignment.Left;
             columnHeader9.TextColor = System.Drawing.Color.Maroon;
             columnHeader9.TextDefault = "";
             columnHeader9.TextFont = new System.Drawing.Font("Verdana", 7F, System.Drawing.FontStyle.Bold);
             columnHeader9.UseInDeleteHandler = true;
             columnHeader9.Visible = false;
             columnHeader9.Width = 150;
-            this.mrLines.ColumnHeaders = new NortaLor.EventClasses.ColumnHeader[] {
+            this.mrLines.ColumnHeaders = new EventClasses.ColumnHeader[] {
         columnHeader1,
         columnHeader2,
         columnHeader3,
@@ -479,7 +479,7 @@ namespace NortaLor
             this.mrLines.FooterHeight = 0;
             this.mrLines.FooterVisible = false;
             this.mrLines.HeaderHeight = 21;
-            this.mrLines.HiddenHeaders = new NortaLor.EventClasses.ColumnHeader[0];
+            this.mrLines.HiddenHeaders = new EventClasses.ColumnHeader[0];
             this.mrLines.HorizontalScrollVisible = true;
             this.mrLines.Location = new System.Drawing.Point(0, 56);
             this.mrLines.MinimumHeight = 0;
@@ -509,7 +509,7 @@ namespace NortaLor
             this.txtDate.CheckList = false;
             this.txtDate.Customizable = false;
             this.txtDate.DataFieldName = "";
-            this.txtDate.DataFieldType = NortaLor.FocusFAPInterfaces.FieldType.Number;
+            this.txtDate.DataFieldType = FocusFAPInterfaces.FieldType.Number;
             this.txtDate.DataTableName = "";
             this.txtDate.DecimalPlaces = 2;
             this.txtDate.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -518,11 +518,11 @@ namespace NortaLor
             this.txtDate.Enabled = false;
             this.txtDate.FieldType = InputPrompt.EntryType.DateType;
             this.txtDate.FileFilter = "All File (*.*)|*.*";
-            this.txtDate.FileSelectionType = NortaLor.FocusFAPInterfaces.FileSelectorType.OpenFile;
+            this.txtDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtDate.FinderCriteriaFieldNames = null;
-            this.txtDate.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            this.txtDate.FinderType = EventClasses.FinderPadType.None;
             this.txtDate.InitialFolder = "C:\\";
-            this.txtDate.Items = new NortaLor.EventClasses.Tupple[0];
+            this.txtDate.Items = new EventClasses.Tupple[0];
             this.txtDate.Key = null;
             this.txtDate.LabelText = "Delivery Date:";
             this.txtDate.LabelVisible = true;
@@ -543,7 +543,7 @@ namespace NortaLor
             this.txtDate.NumericMaximum = ((long)(2147483647));
             this.txtDate.NumericMinimum = ((long)(-2147483647));
             this.txtDate.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Integer;
-            this.txtDate.Orientation = NortaLor.Library.Orientation.Horizontal;
+            this.txtDate.Orientation = Library.Orientation.Horizontal;
             this.txtDate.ReadOnly = false;
             this.txtDate.SelectedIndex = -1;
             this.txtDate.Size = new System.Drawing.Size(598, 22);
@@ -562,7 +562,7 @@ namespace NortaLor
             this.txtNumber.CheckList = false;
             this.txtNumber.Customizable = false;
             this.txtNumber.DataFieldName = "";
-            this.txtNumber.DataFieldType = NortaLor.FocusFAPInterfaces.FieldType.Number;
+            this.txtNumber.DataFieldType = FocusFAPInterfaces.FieldType.Number;
             this.txtNumber.DataTableName = "";
             this.txtNumber.DecimalPlaces = 2;
             this.txtNumber.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -570,11 +570,11 @@ namespace NortaLor
             this.txtNumber.EditorTopMargin = 15;
             this.txtNumber.FieldType = InputPrompt.EntryType.SearchBox;
             this.txtNumber.FileFilter = "All File (*.*)|*.*";
-            this.txtNumber.FileSelectionType = NortaLor.FocusFAPInterfaces.FileSelectorType.OpenFile;
+            this.txtNumber.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtNumber.FinderCriteriaFieldNames = null;
-            this.txtNumber.FinderType = NortaLor.EventClasses.FinderPadType.None;
+            this.txtNumber.FinderType = EventClasses.FinderPadType.None;
             this.txtNumber.InitialFolder = "C:\\";
-            this.txtNumber.Items = new NortaLor.EventClasses.Tupple[0];
+            this.txtNumber.Items = new EventClasses.Tupple[0];
             this.txtNumber.Key = null;
             this.txtNumber.LabelText = "Delivery Number:";
             this.txtNumber.LabelVisible = true;
@@ -595,7 +595,7 @@ namespace NortaLor
             this.txtNumber.NumericMaximum = ((long)(2147483647));
             this.txtNumber.NumericMinimum = ((long)(-2147483647));
             this.txtNumber.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Integer;
-            this.txtNumber.Orientation = NortaLor.Library.Orientation.Horizontal;
+            this.txtNumber.Orientation = Library.Orientation.Horizontal;
             this.txtNumber.ReadOnly = false;
             this.txtNumber.SelectedIndex = -1;
             this.txtNumber.Size = new System.Drawing.Size(598, 22);

@@ -11,7 +11,7 @@ namespace NortaLor
 	/// </summary>
 	public class Prefer_Defaults_Codes_Misc : System.Windows.Forms.UserControl,Library.Uniformity
 	{
-        private Database.DatabaseHandlers db = new NortaLor.Database.DatabaseHandlers();
+        private Database.DatabaseHandlers db = new Database.DatabaseHandlers();
 
         public event EventHandler EntryModified;
         private Infragistics.Win.UltraWinTree.UltraTree tvCodes;

@@ -8,6 +8,7 @@ using DevComponents.DotNetBar;
 using Infragistics.Win.UltraWinTabControl;
 using System.Windows;
 using AlmenoFAPInterfaces;
+using Condition = FocusFAPInterfaces.Condition;
 using Database;
 
 namespace NortaLor
@@ -328,7 +329,7 @@ namespace NortaLor
 
         private void RaiseTimeSheetSaved()
         {
-            TimeSheetSaved(this, new NortaLor.EventClasses.Tupple(_apptID, _apptID));
+            TimeSheetSaved(this, new EventClasses.Tupple(_apptID, _apptID));
         }
 
         private void RaiseSnoozeReminder()

@@ -5,7 +5,7 @@ using Focus.FAP.Utilities;
 using FocusFAPInterfaces;
 using Infragistics.Win.UltraWinTabControl;
 using Library;
-using NortaLor.EventClasses;
+using EventClasses;
 using NortaLor.Events;
 using System;
 using System.Collections.Generic;

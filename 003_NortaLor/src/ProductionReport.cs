@@ -8,7 +8,7 @@ namespace NortaLor
     /// </summary>
     public class ProductionReport
     {
-        private NortaLor.Library.GridReport _grid;
+        private Library.GridReport _grid;
         private string _reportCode;
         private string _reportFilter;
         
@@ -16,7 +16,7 @@ namespace NortaLor
 
         private Utilities.Production prod = new Utilities.Production();
 
-        public ProductionReport(NortaLor.Library.GridReport gr,
+        public ProductionReport(Library.GridReport gr,
                                     string nodeKey,
                                     string repFilter)
         {
@@ -85,7 +85,7 @@ namespace NortaLor
 
         #region members
 
-        internal NortaLor.Library.GridReport DataGrid 
+        internal Library.GridReport DataGrid 
         {
             get { return _grid; }
         }

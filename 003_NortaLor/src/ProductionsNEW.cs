@@ -11,6 +11,7 @@ using DevComponents.DotNetBar;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinSchedule;
 using FocusFAPInterfaces;
+using Condition = FocusFAPInterfaces.Condition;
 using Focus.FAP.Library;
 using Library;
 using Commons;

@@ -93,7 +93,7 @@ namespace NortaLor
             {
                 // Without checkboxes the control picks its own root. With checkboxes the caller
                 // must set ReportFolder.
-                ReportFolder = NortaLor.Utilities.SharedRoutines.SalesDocumentRoot;
+                ReportFolder = Utilities.SharedRoutines.SalesDocumentRoot;
             }
         }
 

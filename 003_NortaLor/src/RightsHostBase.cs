@@ -1,4 +1,4 @@
-using NortaLor.Utilities;
+using Utilities;
 using NortaLor;
 using System;
 using System.Collections.Generic;

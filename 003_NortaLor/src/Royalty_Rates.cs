@@ -10,7 +10,6 @@ using EventClasses;
 using Database;
 using DevComponents.AdvTree;
 using Library;
-using SharedDialogs = Utilities.SharedDialogs;
 using ColumnHeader = EventClasses.ColumnHeader;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

@@ -22,8 +22,8 @@ namespace NortaLor {
             this.panel2 = new System.Windows.Forms.Panel();
             this.soP_Criteria1 = new NortaLor.SOP_Criteria();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.cboStatus = new NortaLor.Library.EntryPack();
-            this.cboType = new NortaLor.Library.EntryPack();
+            this.cboStatus = new Library.EntryPack();
+            this.cboType = new Library.EntryPack();
             this.explorerBarGroupItem2 = new DevComponents.DotNetBar.ExplorerBarGroupItem();
             this.controlContainerItem1 = new DevComponents.DotNetBar.ControlContainerItem();
             this.explorerBarGroupItem3 = new DevComponents.DotNetBar.ExplorerBarGroupItem();
@@ -79,9 +79,9 @@ namespace NortaLor {
             this.comboItem4 = new DevComponents.Editors.ComboItem();
             this.comboItem5 = new DevComponents.Editors.ComboItem();
             this.panel4 = new System.Windows.Forms.Panel();
-            this.grdOrders = new NortaLor.Library.GridReport();
+            this.grdOrders = new Library.GridReport();
             this.controlContainerItem2 = new DevComponents.DotNetBar.ControlContainerItem();
-            this.txtCode = new NortaLor.Library.RecordFinder();
+            this.txtCode = new Library.RecordFinder();
             this.splitter1 = new System.Windows.Forms.Splitter();
             this.contextMenuBar1 = new DevComponents.DotNetBar.ContextMenuBar();
             this.buttonItem4 = new DevComponents.DotNetBar.ButtonItem();
@@ -174,7 +174,7 @@ namespace NortaLor {
             this.soP_Criteria1.Expanded = false;
             this.soP_Criteria1.Location = new System.Drawing.Point(0, 0);
             this.soP_Criteria1.Name = "soP_Criteria1";
-            this.soP_Criteria1.Option_Types = new NortaLor.Utilities.CRITERIA_TYPE[0];
+            this.soP_Criteria1.Option_Types = new Utilities.CRITERIA_TYPE[0];
             this.soP_Criteria1.PanelColor = System.Drawing.Color.Black;
             this.soP_Criteria1.SingleOrderOnly = false;
             this.soP_Criteria1.Size = new System.Drawing.Size(224, 241);
@@ -201,7 +201,7 @@ namespace NortaLor {
             this.cboStatus.BackColor = System.Drawing.Color.Transparent;
             this.cboStatus.Canceled = false;
             this.cboStatus.CheckList = false;
-            this.cboStatus.ContentOrientation = NortaLor.Library.Orientation.Horizontal;
+            this.cboStatus.ContentOrientation = Library.Orientation.Horizontal;
             this.cboStatus.Customizable = false;
             this.cboStatus.DataFieldName = "";
             this.cboStatus.DataFieldType = FocusFAPInterfaces.FieldType.Text;
@@ -219,7 +219,7 @@ namespace NortaLor {
             this.cboStatus.FinderCriteriaFieldNames = null;
             this.cboStatus.FinderType = EventClasses.FinderPadType.Accounts;
             this.cboStatus.InitialFolder = "C:\\";
-            this.cboStatus.ISBN_Type = NortaLor.Library.ISBN_Types.ISBN13;
+            this.cboStatus.ISBN_Type = Library.ISBN_Types.ISBN13;
             this.cboStatus.Items = new EventClasses.Tupple[0];
             this.cboStatus.Key = null;
             this.cboStatus.LabelText = "Status:";
@@ -246,7 +246,7 @@ namespace NortaLor {
             this.cboStatus.NumericMaximum = ((long)(2147483647));
             this.cboStatus.NumericMinimum = ((long)(-2147483647));
             this.cboStatus.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Integer;
-            this.cboStatus.Orientation = NortaLor.Library.Orientation.Horizontal;
+            this.cboStatus.Orientation = Library.Orientation.Horizontal;
             this.cboStatus.ReadOnly = false;
             this.cboStatus.RestrictedChars = "";
             this.cboStatus.SelectedIndex = -1;
@@ -266,7 +266,7 @@ namespace NortaLor {
             this.cboType.BackColor = System.Drawing.Color.Transparent;
             this.cboType.Canceled = false;
             this.cboType.CheckList = false;
-            this.cboType.ContentOrientation = NortaLor.Library.Orientation.Horizontal;
+            this.cboType.ContentOrientation = Library.Orientation.Horizontal;
             this.cboType.Customizable = false;
             this.cboType.DataFieldName = "";
             this.cboType.DataFieldType = FocusFAPInterfaces.FieldType.Text;
@@ -284,7 +284,7 @@ namespace NortaLor {
             this.cboType.FinderCriteriaFieldNames = null;
             this.cboType.FinderType = EventClasses.FinderPadType.Accounts;
             this.cboType.InitialFolder = "C:\\";
-            this.cboType.ISBN_Type = NortaLor.Library.ISBN_Types.ISBN13;
+            this.cboType.ISBN_Type = Library.ISBN_Types.ISBN13;
             this.cboType.Items = new EventClasses.Tupple[0];
             this.cboType.Key = null;
             this.cboType.LabelText = "Order Type";
@@ -311,7 +311,7 @@ namespace NortaLor {
             this.cboType.NumericMaximum = ((long)(2147483647));
             this.cboType.NumericMinimum = ((long)(-2147483647));
             this.cboType.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Integer;
-            this.cboType.Orientation = NortaLor.Library.Orientation.Horizontal;
+            this.cboType.Orientation = Library.Orientation.Horizontal;
             this.cboType.ReadOnly = false;
             this.cboType.RestrictedChars = "";
             this.cboType.SelectedIndex = -1;
@@ -1114,11 +1114,11 @@ namespace NortaLor {
         private DevComponents.Editors.ComboItem comboItem3;
         private DevComponents.Editors.ComboItem comboItem4;
         private DevComponents.Editors.ComboItem comboItem5;
-        private NortaLor.Library.EntryPack cboStatus;
-        private NortaLor.Library.EntryPack cboType;
+        private Library.EntryPack cboStatus;
+        private Library.EntryPack cboType;
         private System.Windows.Forms.Panel panel1;
         private DevComponents.DotNetBar.ButtonItem btnRelPick;
-        private NortaLor.Library.GridReport grdOrders;
+        private Library.GridReport grdOrders;
         private DevComponents.DotNetBar.ButtonItem btnDelv;
         private DevComponents.DotNetBar.ButtonItem btnRelDelv;
         private DevComponents.DotNetBar.ButtonItem btnRelDelv_e;
@@ -1150,7 +1150,7 @@ namespace NortaLor {
         private DevComponents.DotNetBar.TextBoxItem txtPasteAcct;
         private DevComponents.DotNetBar.ButtonItem btnFind;
         private DevComponents.DotNetBar.ControlContainerItem controlContainerItem2;
-        private NortaLor.Library.RecordFinder txtCode;
+        private Library.RecordFinder txtCode;
         private DevComponents.DotNetBar.ButtonItem buttonItem3;
         private DevComponents.DotNetBar.ButtonItem btnSetReqByDate;
         private System.Windows.Forms.Splitter splitter1;

@@ -11,8 +11,8 @@ using DevComponents.Editors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
-using NortaLor.Utilities;
-using NortaLor.Library;
+using Utilities;
+using Library;
 
 namespace NortaLor {
     internal sealed partial class SOP_Maintenance : UserControl, RecordBrowser {

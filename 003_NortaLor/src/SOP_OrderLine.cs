@@ -297,7 +297,7 @@ namespace NortaLor
             }
             set
             {
-                Library.SharedDialogs.SetComboTreeValue(this.cboTax, value);
+                SharedDialogs.SetComboTreeValue(this.cboTax, value);
             }
         }
 
@@ -514,7 +514,7 @@ namespace NortaLor
             }
             set
             {
-                Library.SharedDialogs.SetComboTreeValue(this.cboReason, value);
+                SharedDialogs.SetComboTreeValue(this.cboReason, value);
             }
         }
         public string Language

@@ -560,7 +560,7 @@ namespace NortaLor
             try
             {
                 //if Xero plugin installed, then ensure auth, complaint sales orders
-                if(SharedRoutines.IsAvailableELDALORModule(ELDALOR_Modules.Xero))
+                if(SharedRoutines.IsAvailableFAPModule(FAP_Modules.Xero))
                     if(!SharedDialogs.IsXeroSignedIn())
                         return;
 
@@ -578,9 +578,9 @@ namespace NortaLor
                             DialogResult.Cancel)
                             return;
 
-                    using (new Focus.ELDALOR.Library.Library.WaitCursor_WinForm(this.FindForm()))
+                    using (new Focus.FAP.Library.Library.WaitCursor_WinForm(this.FindForm()))
                     {
-                        if(SharedRoutines.IsAvailableELDALORModule(ELDALOR_Modules.Xero))
+                        if(SharedRoutines.IsAvailableFAPModule(FAP_Modules.Xero))
                         {
                             // The Xero compliance check runs only for DocType 0 and 2. DocType 0
                             // also covers delivery and picking notes, as set in DocumentType.

@@ -96,10 +96,10 @@ namespace NortaLor
             this.soP_Criteria1.Expanded = false;
             this.soP_Criteria1.Location = new System.Drawing.Point(0, 18);
             this.soP_Criteria1.Name = "soP_Criteria1";
-            this.soP_Criteria1.Option_Types = new NortaLor.Utilities.CRITERIA_TYPE[] {
-        NortaLor.Utilities.CRITERIA_TYPE.Specific,
-        NortaLor.Utilities.CRITERIA_TYPE.Not_Picked,
-        NortaLor.Utilities.CRITERIA_TYPE.All_Movements};
+            this.soP_Criteria1.Option_Types = new Utilities.CRITERIA_TYPE[] {
+        Utilities.CRITERIA_TYPE.Specific,
+        Utilities.CRITERIA_TYPE.Not_Picked,
+        Utilities.CRITERIA_TYPE.All_Movements};
             this.soP_Criteria1.PanelColor = System.Drawing.Color.Transparent;
             this.soP_Criteria1.SingleOrderOnly = false;
             this.soP_Criteria1.Size = new System.Drawing.Size(192, 414);

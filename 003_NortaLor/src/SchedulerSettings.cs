@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using NortaLor.Utilities;
+using Utilities;
 using Commons;
 
 namespace NortaLor

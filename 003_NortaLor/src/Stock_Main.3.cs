@@ -78,7 +78,7 @@ namespace NortaLor
 							// Memo and Memo2 are shown joined with no separator, and only when
 							// together they are not blank.
 							if(string.Concat(dr["Memo"].ToString(),dr["Memo2"].ToString()).Trim() != "") {
-								SharedRoutines.DisplayMemo("Memo on " + code, dr["Memo"].ToString() + dr["Memo2"].ToString(), Utilities.SharedDialogs.ApplicationIcon);
+								SharedRoutines.DisplayMemo("Memo on " + code, dr["Memo"].ToString() + dr["Memo2"].ToString(), SharedDialogs.ApplicationIcon);
 							}
 						}
 					}
@@ -431,7 +431,7 @@ namespace NortaLor
 			bgw.DoWork += (s,ev)=>{Thread.Sleep(300);};
 			// RunWorkerCompleted runs on the UI thread, so after the 300 ms wait the General menu
 			// opens safely.
-			bgw.RunWorkerCompleted += (s,ev)=>{ tvMenus_NodeLinkClicked(tvMenus, new NortaLor.EventClasses.Tupple("GEN","General"));};
+			bgw.RunWorkerCompleted += (s,ev)=>{ tvMenus_NodeLinkClicked(tvMenus, new EventClasses.Tupple("GEN","General"));};
 			bgw.RunWorkerAsync();
 		}
 

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Microsoft.VisualBasic;
-using NortaLor.Utilities;
+using Utilities;
 using EventClasses;
 using Library;
 using InputPrompt;

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Library;
-using NortaLor.Utilities;
+using Utilities;
 
 namespace NortaLor.Views
 {

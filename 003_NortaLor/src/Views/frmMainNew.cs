@@ -53,7 +53,7 @@ namespace NortaLor.Views
 
         private int MaxRecent=21;
 
-        List<Database.Database_Chat> winChats = new List<Database_Chat>();
+        List<Database_Chat> winChats = new List<Database_Chat>();
         private string _NoticeForum = "";
 
         private WPF_Library.Win_DAM _wpfwindow;
@@ -423,7 +423,7 @@ namespace NortaLor.Views
         /// </summary>
         private void InitializeOthers()
         {
-            Library.MainRecordLoader.Subscribe(this);
+            MainRecordLoader.Subscribe(this);
 
             btnCloseAll.Image = NortaLor.Properties.Resources.windows_close_16;
             btnCloseAll2.Image = NortaLor.Properties.Resources.windows_close_32;

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 
 using System.Windows;
-using NortaLor.Utilities;
+using Utilities;
 using System.Net;
 
 namespace NortaLor.WPF.Model
