@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+using Utilities;
+
+namespace Commons
+{
+    /// <summary>What the screens use of a DropFileTarget.</summary>
+    public interface IDropFileTarget
+    {
+        object ProcessFiles { get; }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using FocusFAPInterfaces;
+using Utilities;
+
+namespace EventClasses
+{
+    /// <summary>Event data: AppointmentCopyEvent.</summary>
+    public class AppointmentCopyEvent : EventArgs
+    {
+        public AppointmentCopyEvent(object copyTo)
+        {
+            CopyTo = copyTo;
+        }
+
+        public object CopyTo { get; set; }
+    }
+}

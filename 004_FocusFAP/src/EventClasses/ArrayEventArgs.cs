@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using FocusFAPInterfaces;
+using Utilities;
+
+namespace EventClasses
+{
+    /// <summary>Event data: ArrayEventArgs.</summary>
+    public class ArrayEventArgs : EventArgs
+    {
+        public ArrayEventArgs(object selectedOrders)
+        {
+            Codes = selectedOrders;
+        }
+
+        public object Codes { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using FocusFAPInterfaces;
+using Utilities;
+
+namespace EventClasses
+{
+    /// <summary>Event data: CRM ActionEvent.</summary>
+    public class CRM_ActionEvent : EventArgs
+    {
+        public CRM_ActionEvent(string actionID, string conditionID, string description)
+        {
+            ActionID = actionID;
+            ConditionID = conditionID;
+            Description = description;
+        }
+
+        public string ActionID { get; set; }
+
+        public string ConditionID { get; set; }
+
+        public string Description { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using FocusFAPInterfaces;
+using Utilities;
+
+namespace EventClasses
+{
+    /// <summary>Event data: DataRequest Event.</summary>
+    public class DataRequest_Event : EventArgs
+    {
+        public DataRequest_Event()
+        {
+        }
+
+        public object ColumnControl { get; set; }
+
+        public double ColumnIndex { get; set; }
+
+        public object RowIndex { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using FocusFAPInterfaces;
+using Utilities;
+
+namespace EventClasses
+{
+    /// <summary>Event data: TransferCancelEvent.</summary>
+    public class TransferCancelEvent : EventArgs
+    {
+        public TransferCancelEvent()
+        {
+        }
+
+        public bool Cancel { get; set; }
+
+        public object ProgressMaximum { get; set; }
+
+        public object ProgressValue { get; set; }
+
+        public string[] RecordValues { get; set; }
+    }
+}

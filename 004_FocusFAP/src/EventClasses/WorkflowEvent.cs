@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using FocusFAPInterfaces;
+using Utilities;
+
+namespace EventClasses
+{
+    /// <summary>Event data: WorkflowEvent.</summary>
+    public class WorkflowEvent : EventArgs
+    {
+        public WorkflowEvent()
+        {
+        }
+
+        public object Result { get; set; }
+
+        public object StageId { get; set; }
+
+        public object TransitionId { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+using Utilities;
+
+namespace Focus.FAP.CRM.Courses.Model
+{
+    /// <summary>The M AutoFillResult routines the screens call.</summary>
+    public class M_AutoFillResult
+    {
+        public M_AutoFillResult(string row, string row2, string row3)
+        {
+        }
+
+        public object Code
+        {
+            get { throw new NotImplementedException("CRM_Listing"); }
+        }
+    }
+}

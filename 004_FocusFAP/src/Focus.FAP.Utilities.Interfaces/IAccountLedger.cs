@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+using Utilities;
+
+namespace Focus.FAP.Utilities.Interfaces
+{
+    /// <summary>What the screens use of a AccountLedger.</summary>
+    public interface IAccountLedger
+    {
+        bool CanDoBeyondUseGDPR(string accountCode, bool isSales);
+        bool CanDoFullDeletionGDPR(string accountCode, bool isSales);
+        object DeleteAccountGDPR(string accountCode);
+        object PutBeyondUseGDPR(string accountCode);
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+using Utilities;
+
+namespace Focus.FAP.Utilities.Interfaces
+{
+    /// <summary>What the screens use of a GDPRDeletionHost.</summary>
+    public interface IGDPRDeletionHost
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+
+namespace Library
+{
+    /// <summary>One choice of a <see cref="MenuButton"/>: its name, title and the control it shows when chosen.</summary>
+    public class MenuButtonItem : EventArgs
+    {
+        public MenuButtonItem() { }
+
+        public MenuButtonItem(string menuName, string menuTitle)
+        {
+            MenuName = menuName;
+            MenuTitle = menuTitle;
+        }
+
+        public string MenuName { get; set; } = "";
+        public string MenuTitle { get; set; } = "";
+        /// <summary>Shown in the button's ControlContainer while this choice is selected (may be null).</summary>
+        public Control MainControl { get; set; }
+
+        public override string ToString() => MenuTitle;
+    }
+}

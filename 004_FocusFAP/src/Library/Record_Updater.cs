@@ -1,0 +1,54 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Library
+{
+    /// <summary>
+    /// Edits the rows of a small code table (<see cref="OperationTable"/>) given as a DataSet: a title over an
+    /// editable grid whose <see cref="OperationField_Title"/> column is shown widest. Changes raise
+    /// <see cref="EntryModified"/>; the owner saves <see cref="Datasource"/>.
+    /// </summary>
+    public class Record_Updater : UserControl
+    {
+        private readonly Label _title = new Label { Dock = DockStyle.Top, Height = 20, Font = new Font(SystemFonts.DefaultFont, FontStyle.Bold) };
+        private readonly DataGridView _grid = new DataGridView { Dock = DockStyle.Fill, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, BackgroundColor = SystemColors.Window };
+        private DataSet _data;
+
+        public Record_Updater()
+        {
+            Size = new Size(400, 250);
+            Controls.Add(_grid);
+            Controls.Add(_title);
+            _grid.DataError += (s, e) => e.ThrowException = false;
+            _grid.CellValueChanged += (s, e) => EntryModified?.Invoke(this, EventArgs.Empty);
+            _grid.UserDeletedRow += (s, e) => EntryModified?.Invoke(this, EventArgs.Empty);
+            _grid.DataBindingComplete += (s, e) =>
+            {
+                foreach (DataGridViewColumn c in _grid.Columns)
+                    c.FillWeight = string.Equals(c.DataPropertyName, OperationField_Title, StringComparison.OrdinalIgnoreCase) ? 300 : 100;
+            };
+        }
+
+        public event EventHandler EntryModified;
+
+        public string OperationTitle { get { return _title.Text; } set { _title.Text = value ?? ""; } }
+        public string OperationTable { get; set; } = "";
+        public string OperationField_Title { get; set; } = "";
+        /// <summary>The saved layout of the grid (kept for the owner).</summary>
+        public string OperationLayoutXML { get; set; } = "";
+
+        /// <summary>The rows edited (edits in progress committed when read).</summary>
+        public DataSet Datasource
+        {
+            get { _grid.EndEdit(); return _data; }
+            set
+            {
+                _data = value;
+                _grid.DataSource = _data != null && _data.Tables.Count > 0 ? _data.Tables[0] : null;
+            }
+        }
+    }
+}

@@ -1,0 +1,724 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using EventClasses;
+
+namespace Library
+{
+    /// <summary>
+    /// A multi-line record editor: a title bar, a grid whose columns come from <see cref="ColumnHeaders"/> (hidden
+    /// key columns from <see cref="HiddenHeaders"/>) and a footer of column totals. Each line has a key; lines are
+    /// added, edited and removed by the user (when enabled) or by code, and every step raises its line event so the
+    /// owner can check it. <see cref="DataSource"/> loads the lines from a table by each header's DataFieldName.
+    /// </summary>
+    public class TreeRecorder : UserControl
+    {
+        private readonly Label _title = new Label { Dock = DockStyle.Top, Height = 20, TextAlign = ContentAlignment.MiddleLeft, Font = new Font(SystemFonts.DefaultFont, FontStyle.Bold) };
+        protected readonly DataGridView Grid = new DataGridView
+        {
+            Dock = DockStyle.Fill, AllowUserToResizeRows = false, RowHeadersWidth = 24, BackgroundColor = SystemColors.Window,
+            SelectionMode = DataGridViewSelectionMode.CellSelect, EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2
+        };
+        private readonly Label _footer = new Label { Dock = DockStyle.Bottom, Height = 20, TextAlign = ContentAlignment.MiddleRight };
+        private EventClasses.ColumnHeader[] _headers = new EventClasses.ColumnHeader[0], _hidden = new EventClasses.ColumnHeader[0];
+        private readonly Dictionary<int, object> _defaults = new Dictionary<int, object>();
+        private readonly Dictionary<int, string> _lookupFilters = new Dictionary<int, string>();
+        private object _dataSource;
+        private bool _loading;
+
+        public TreeRecorder()
+        {
+            Controls.Add(Grid);
+            Controls.Add(_editorPanel);
+            Controls.Add(_title);
+            Controls.Add(_footer);
+            _footer.Visible = false;
+            Grid.AllowUserToAddRows = false;
+            Grid.CellValueChanged += Grid_CellValueChanged;
+            Grid.RowValidating += Grid_RowValidating;
+            Grid.UserDeletingRow += (s, e) => e.Cancel = !RemoveLine(e.Row.Index, false);
+            Grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && Grid.Columns[e.ColumnIndex] is DataGridViewLinkColumn) LinkClicked?.Invoke(this, LineEvent(e.RowIndex, e.ColumnIndex)); };
+            Grid.CurrentCellDirtyStateChanged += (s, e) => { if (Grid.CurrentCell is DataGridViewCheckBoxCell || Grid.CurrentCell is DataGridViewComboBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            Grid.DataError += (s, e) => e.ThrowException = false;
+            Grid.KeyDown += Grid_KeyDown;
+            Grid.RowEnter += (s, e) =>
+            {
+                if (_loading) return;
+                LineEntered?.Invoke(this, LineEvent(e.RowIndex, 0));
+                if (_editorPanel.Visible) BeginInvokeSafe(() => ExpandLine(e.RowIndex));
+            };
+            Grid.RowHeaderMouseDoubleClick += (s, e) => ExpandLine(e.RowIndex);
+        }
+
+        /// <summary>A recorder with the columns, settings and lines of another.</summary>
+        public TreeRecorder(TreeRecorder source) : this()
+        {
+            if (source != null) CopyFrom(source);
+        }
+
+        private void CopyFrom(TreeRecorder source)
+        {
+            Title = source.Title;
+            DataTable = source.DataTable;
+            PrimaryKey = source.PrimaryKey;
+            SecondaryKey = source.SecondaryKey;
+            ParentKey = source.ParentKey;
+            EnableRowInsert = source.EnableRowInsert;
+            EnableRowDelete = source.EnableRowDelete;
+            UseLineEditor = source.UseLineEditor;
+            FooterVisible = source.FooterVisible;
+            _hidden = source._hidden;
+            ColumnHeaders = source._headers;
+            foreach (var d in source._defaults) _defaults[d.Key] = d.Value;
+            for (int c = 0; c < _headers.Length; c++)
+                if (source.Grid.Columns[c] is DataGridViewComboBoxColumn sc) setDropdownValues(c, sc.DataSource);
+            for (int r = 0; r < source.Grid.Rows.Count; r++)
+            {
+                int i = InsertRow(Enumerable.Range(0, _headers.Length).Select(c => source.Grid.Rows[r].Cells[c].Value).ToArray(), source.getRowKey(r));
+                foreach (var h in _hidden) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = source.Grid.Rows[r].Cells["h_" + FieldOf(h)].Value;
+            }
+        }
+
+        /// <summary>A copy of this recorder (columns, settings and lines).</summary>
+        public MultipleRecorder Clone()
+        {
+            var m = new MultipleRecorder();
+            m.CopyFrom(this);
+            return m;
+        }
+
+        #region Events
+        public event EventHandler<RecLine_CancelEvent> LineValidating;
+        public event EventHandler<RecLine_Event> LineValidated;
+        public event EventHandler<RecLine_CancelEvent> LineRemoving;
+        public event EventHandler<RecLine_Event> LineRemoved;
+        public event EventHandler<RecLine_Event> LineValueChanged;
+        public event EventHandler<RecLine_Event> DropDownSelected;
+        public event EventHandler<RecLine_Event> LinkClicked;
+        public event EventHandler<LineAdded_Event> AfterNewLineAdded;
+        public event EventHandler<LineExpand_Event> GetLineEditor;
+        /// <summary>Raised with the query a lookup column needs run; the owner fills Records.</summary>
+        public event EventHandler<Finder_Event> DoFinderQuery;
+        public event EventHandler CellValueChanged;
+        public event EventHandler<RecLine_Event> LineEntered;
+        public event EventHandler<RecLine_KeyEvent> LineKeyDown;
+        /// <summary>Raised before the user adds a line.</summary>
+        public event EventHandler<LineAdded_Event> BeforeNewLineAdded;
+        /// <summary>Raised when the user tries to move on from a line left blank.</summary>
+        public event EventHandler BlankEntryEvent;
+        #endregion
+
+        #region Layout settings
+        public string Title { get { return _title.Text; } set { _title.Text = value; } }
+        public bool TitleBarVisible { get { return _title.Visible; } set { _title.Visible = value; } }
+        public bool FooterVisible { get { return _footer.Visible; } set { _footer.Visible = value; if (value) ComputeFooterValues(); } }
+        public int FooterHeight { get { return _footer.Height; } set { _footer.Height = value; } }
+        public bool ColumnsVisible { get { return Grid.ColumnHeadersVisible; } set { Grid.ColumnHeadersVisible = value; } }
+        public int HeaderHeight
+        {
+            get { return Grid.ColumnHeadersHeight; }
+            set { if (value > 4) { Grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing; Grid.ColumnHeadersHeight = value; } }
+        }
+        public int RowHeight { get { return Grid.RowTemplate.Height; } set { if (value > 4) Grid.RowTemplate.Height = value; } }
+        public int MinimumHeight { get; set; }
+        public Point AnchorPoint { get; set; }
+        public bool HorizontalScrollVisible { get; set; } = true;
+        public bool VerticalScrollVisible { get; set; } = true;
+        public bool BorderVisible { get { return Grid.BorderStyle != BorderStyle.None; } set { Grid.BorderStyle = value ? BorderStyle.FixedSingle : BorderStyle.None; } }
+        public bool CancelButtonVisible { get; set; }
+        public bool UseLineEditor { get; set; }
+        public bool EnableRowInsert { get; set; } = true;
+        public bool EnableRowDelete { get { return Grid.AllowUserToDeleteRows; } set { Grid.AllowUserToDeleteRows = value; } }
+        public bool MultiSelectRows { get { return Grid.MultiSelect; } set { Grid.MultiSelect = value; } }
+        public bool DragDropEnabled { get; set; }
+        public bool DragDropFreely { get; set; }
+        public bool CanHandleQuery => DoFinderQuery != null;
+        #endregion
+
+        #region Data settings
+        /// <summary>The table the lines are saved to.</summary>
+        public string DataTable { get; set; }
+        /// <summary>Field that holds the owner's key (<see cref="ParentKey"/>) in <see cref="DataTable"/>.</summary>
+        public string PrimaryKey { get; set; } = "";
+        /// <summary>Field that holds each line's own key.</summary>
+        public string SecondaryKey { get; set; } = "";
+        public object ParentKey { get; set; }
+        public object ParentGrandKey { get; set; }
+        public object ParentGrandGrandKey { get; set; }
+
+        public EventClasses.ColumnHeader[] ColumnHeaders
+        {
+            get { return _headers; }
+            set { _headers = value ?? new EventClasses.ColumnHeader[0]; BuildColumns(); }
+        }
+
+        public EventClasses.ColumnHeader[] HiddenHeaders
+        {
+            get { return _hidden; }
+            set { _hidden = value ?? new EventClasses.ColumnHeader[0]; BuildColumns(); }
+        }
+
+        public int ColumnCount => _headers.Length;
+
+        /// <summary>Loads the lines from a DataTable, DataSet (first table) or DataView, matching columns by DataFieldName.</summary>
+        public object DataSource
+        {
+            get { return _dataSource; }
+            set
+            {
+                _dataSource = value;
+                DataTable t = value as DataTable ?? (value as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault() ?? (value as DataView)?.ToTable();
+                ClearRows();
+                if (t == null) return;
+                foreach (DataRow r in t.Rows)
+                {
+                    var vals = _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
+                    object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName) ? r[0] : null);
+                    int i = InsertRow(vals, key);
+                    foreach (var h in _hidden)
+                        if (FieldOf(h) != "" && t.Columns.Contains(FieldOf(h))) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = r[FieldOf(h)];
+                }
+                ComputeFooterValues();
+            }
+        }
+        #endregion
+
+        #region Columns
+        private static string FieldOf(EventClasses.ColumnHeader h) => h?.DataFieldName ?? "";
+
+        private void BuildColumns()
+        {
+            _loading = true;
+            Grid.Rows.Clear();
+            Grid.Columns.Clear();
+            for (int i = 0; i < _headers.Length; i++)
+            {
+                var h = _headers[i];
+                string editor = h.Editor.ToString();
+                DataGridViewColumn c;
+                if (editor.IndexOf("Check", StringComparison.OrdinalIgnoreCase) >= 0) c = new DataGridViewCheckBoxColumn();
+                else if (editor.IndexOf("Link", StringComparison.OrdinalIgnoreCase) >= 0) c = new DataGridViewLinkColumn();
+                else if (editor.IndexOf("Combo", StringComparison.OrdinalIgnoreCase) >= 0 || editor.IndexOf("Drop", StringComparison.OrdinalIgnoreCase) >= 0)
+                    c = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox, DisplayMember = "Text", ValueMember = "Key" };
+                else c = new DataGridViewTextBoxColumn();
+                c.Name = "c" + i;
+                c.HeaderText = h.Text;
+                c.Width = h.Width > 0 ? h.Width : 100;
+                c.Visible = h.Visible;
+                c.ReadOnly = !h.Enabled;
+                c.SortMode = DataGridViewColumnSortMode.NotSortable;
+                Grid.Columns.Add(c);
+            }
+            foreach (var h in _hidden)
+                Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "h_" + FieldOf(h), HeaderText = h.Text, Visible = false });
+            Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "__key", Visible = false });
+            _loading = false;
+        }
+
+        /// <summary>Adds a column header (shown after CreateColumns).</summary>
+        public void AddColumnHeader(EventClasses.ColumnHeader header) { _headers = _headers.Concat(new[] { header }).ToArray(); }
+
+        /// <summary>Builds the grid's columns from the headers added.</summary>
+        public void CreateColumns() { BuildColumns(); }
+
+        public void ClearHiddenColumns() { HiddenHeaders = new EventClasses.ColumnHeader[0]; }
+
+        public void SetColumnCompulsoryValue(int column, bool compulsory) { _headers[column].Compulsory = compulsory; }
+
+        /// <summary>Changes a column's editor (the lines are kept).</summary>
+        public void SetColumnEditor(int column, EditControl editor)
+        {
+            var rows = Enumerable.Range(0, Grid.Rows.Count).Select(r => Tuple.Create(Grid.Rows[r].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray())).ToList();
+            _headers[column].Editor = editor;
+            BuildColumns();
+            _loading = true;
+            foreach (var r in rows) { int i = Grid.Rows.Add(); for (int c = 0; c < r.Item1.Length && c < Grid.Columns.Count; c++) SetCell(Grid.Rows[i].Cells[c], r.Item1[c]); }
+            _loading = false;
+        }
+
+        /// <summary>The column widths and visibility, as &lt;LAYOUT&gt;&lt;COLUMN name width visible /&gt;&lt;/LAYOUT&gt; (names given, else the captions).</summary>
+        public string getLayoutXML(string[] names)
+        {
+            var sb = new System.Text.StringBuilder("<LAYOUT>");
+            for (int c = 0; c < _headers.Length; c++)
+                sb.AppendFormat("<COLUMN name=\"{0}\" width=\"{1}\" visible=\"{2}\" />", System.Security.SecurityElement.Escape(names != null && c < names.Length ? names[c] : _headers[c].Text), Grid.Columns[c].Width, Grid.Columns[c].Visible ? "true" : "false");
+            return sb.Append("</LAYOUT>").ToString();
+        }
+
+        /// <summary>Applies a layout made by getLayoutXML (columns matched by the names given, else the captions).</summary>
+        public void LoadLayoutXML(System.Xml.XmlNode layout, string[] names)
+        {
+            if (layout == null) return;
+            foreach (System.Xml.XmlElement e in layout.SelectNodes(".//COLUMN"))
+            {
+                string n = e.GetAttribute("name");
+                int c = names != null ? Array.IndexOf(names, n) : Array.FindIndex(_headers, h => h.Text == n);
+                if (c < 0 || c >= _headers.Length) continue;
+                int w;
+                if (int.TryParse(e.GetAttribute("width"), out w) && w > 0) Grid.Columns[c].Width = w;
+                if (e.HasAttribute("visible")) Grid.Columns[c].Visible = e.GetAttribute("visible") != "false";
+            }
+        }
+
+        public void SetColumnTitle(int column, string title) { _headers[column].Text = title; Grid.Columns[column].HeaderText = title; }
+        public void ShowColumn(int column) { Grid.Columns[column].Visible = true; }
+        public void HideColumn(int column) { Grid.Columns[column].Visible = false; }
+        public void setColumnsVisible(bool visible) { ColumnsVisible = visible; }
+        public void SetColumnDefaultValue(int column, object value) { _defaults[column] = value; }
+        public object getColumnDefaultValue(int column) { object v; return _defaults.TryGetValue(column, out v) ? v : null; }
+        public string getDataFieldName(int column) => FieldOf(_headers[column]);
+        public int getColumnIndex(string dataFieldName) => Array.FindIndex(_headers, h => string.Equals(FieldOf(h), dataFieldName, StringComparison.OrdinalIgnoreCase));
+
+        /// <summary>Gives a drop-down column its items (rows of a DataSet/DataTable: first column the key, second the text).</summary>
+        public void setDropdownValues(int column, object items)
+        {
+            if (!(Grid.Columns[column] is DataGridViewComboBoxColumn c))
+            {
+                var old = Grid.Columns[column];
+                c = new DataGridViewComboBoxColumn { Name = old.Name, HeaderText = old.HeaderText, Width = old.Width, Visible = old.Visible, DisplayMember = "Text", ValueMember = "Key", DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox };
+                int idx = old.Index;
+                Grid.Columns.RemoveAt(idx);
+                Grid.Columns.Insert(idx, c);
+            }
+            c.DataSource = ToTupples(items).ToList();
+        }
+
+        public void PopulateDropDownValues(int column, object items) { setDropdownValues(column, items); }
+
+        internal static IEnumerable<Tupple> ToTupples(object items)
+        {
+            DataTable t = items as DataTable ?? (items as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault();
+            if (t != null)
+                return t.Rows.Cast<DataRow>().Select(r => new Tupple(Convert.ToString(r[0]), t.Columns.Count > 1 ? Convert.ToString(r[1]) : Convert.ToString(r[0])));
+            if (items is IEnumerable<Tupple> tu) return tu;
+            if (items is IEnumerable<string> s) return s.Select(x => new Tupple(x, x));
+            return Enumerable.Empty<Tupple>();
+        }
+
+        /// <summary>Makes a column look its codes up in a table (code field first, then the text fields).</summary>
+        public void setLookupValues(int column, string table, string[] fields, string filter = "")
+        {
+            var h = _headers[column];
+            h.Lookup_TableName = table;
+            if (fields != null && fields.Length > 0) h.Lookup_CodeFieldName = fields[0];
+            if (fields != null && fields.Length > 1) h.Lookup_DescriptionFieldName = fields[1];
+            if (fields != null && fields.Length > 2) h.Lookup_OtherFieldNames = fields.Skip(2).ToArray();
+            if (!string.IsNullOrEmpty(filter)) setLookupFilter(column, filter);
+        }
+
+        public void setLookupFilter(int column, string filter) { _lookupFilters[column] = filter; _headers[column].Lookup_Filter = filter; }
+        #endregion
+
+        #region Lines
+        public int RowCount
+        {
+            get { return Grid.Rows.Count; }
+            set
+            {
+                _loading = true;
+                while (Grid.Rows.Count > value && Grid.Rows.Count > 0) Grid.Rows.RemoveAt(Grid.Rows.Count - 1);
+                _loading = false;
+                while (Grid.Rows.Count < value) AddRow(new string[0], null);
+            }
+        }
+
+        private int InsertRow(object[] values, object key)
+        {
+            _loading = true;
+            int i = Grid.Rows.Add();
+            var row = Grid.Rows[i];
+            for (int c = 0; c < _headers.Length; c++)
+            {
+                object v = values != null && c < values.Length && values[c] != null ? values[c] : getColumnDefaultValue(c);
+                if (v == null && _headers[c].TextDefault != null) v = _headers[c].TextDefault;
+                SetCell(row.Cells[c], v);
+            }
+            row.Cells["__key"].Value = key;
+            _loading = false;
+            return i;
+        }
+
+        private static void SetCell(DataGridViewCell cell, object v)
+        {
+            if (cell is DataGridViewCheckBoxCell) cell.Value = v != null && (v is bool b ? b : new[] { "1", "true", "-1", "y" }.Contains(Convert.ToString(v).Trim().ToLowerInvariant()));
+            else if (cell is DataGridViewComboBoxCell cb)
+            {
+                var list = ((DataGridViewComboBoxColumn)cell.OwningColumn).DataSource as List<Tupple>;
+                cell.Value = list == null ? null : list.FirstOrDefault(t => Convert.ToString(t.Key) == Convert.ToString(v))?.Key;
+            }
+            else cell.Value = v is DBNull ? null : v;
+        }
+
+        /// <summary>Adds a line with the given column values and key, raising AfterNewLineAdded; gives its index.</summary>
+        public int AddRow(string[] values, object key)
+        {
+            int i = InsertRow(values, key);
+            AfterNewLineAdded?.Invoke(this, new LineAdded_Event(i));
+            ComputeFooterValues();
+            return i;
+        }
+
+        public int AddRow(string[] values) => AddRow(values, null);
+
+        /// <summary>Adds the lines of a DataSet (first table) after those already there.</summary>
+        public void AddDataSource(DataSet data)
+        {
+            var t = data != null && data.Tables.Count > 0 ? data.Tables[0] : null;
+            if (t == null) return;
+            foreach (DataRow r in t.Rows)
+            {
+                var vals = _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
+                InsertRow(vals, SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : null);
+            }
+            ComputeFooterValues();
+        }
+
+        /// <summary>The current cell (null when none).</summary>
+        public RecorderCell ActiveCell
+        {
+            get
+            {
+                var c = Grid.CurrentCell;
+                if (c == null || c.ColumnIndex >= _headers.Length) return null;
+                var line = new RecorderLine(c.RowIndex, _headers.Length);
+                return line.Cells[c.ColumnIndex];
+            }
+        }
+
+        /// <summary>A cell of a recorder line.</summary>
+        public class RecorderCell
+        {
+            internal RecorderCell(RecorderLine parent) { Parent = parent; }
+            public RecorderLine Parent { get; }
+        }
+
+        /// <summary>A recorder line, with its cells.</summary>
+        public class RecorderLine
+        {
+            internal RecorderLine(int index, int columns)
+            {
+                Index = index;
+                Cells = Enumerable.Range(0, columns).Select(i => new RecorderCell(this)).ToList();
+            }
+
+            public int Index { get; }
+            public List<RecorderCell> Cells { get; }
+        }
+
+        public void ClearRows()
+        {
+            _loading = true;
+            Grid.Rows.Clear();
+            _loading = false;
+            ComputeFooterValues();
+        }
+
+        public void DeleteRows() { foreach (var i in Grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderByDescending(x => x).ToList()) RemoveLine(i, true); }
+
+        public void RemoveLinesWithTag(object tag)
+        {
+            for (int i = Grid.Rows.Count - 1; i >= 0; i--)
+                if (Equals(Grid.Rows[i].Tag, tag)) RemoveLine(i, true);
+        }
+
+        /// <summary>Removes a line unless a LineRemoving handler cancels; true when removed (or to be removed by the grid).</summary>
+        private bool RemoveLine(int row, bool remove)
+        {
+            var e = new RecLine_CancelEvent(row, 0, getRowValue(row, 0), getRowKey(row));
+            LineRemoving?.Invoke(this, e);
+            if (e.Cancel) return false;
+            var removed = LineEvent(row, 0);
+            if (remove) Grid.Rows.RemoveAt(row);
+            else BeginInvokeSafe(() => { LineRemoved?.Invoke(this, removed); ComputeFooterValues(); });
+            if (remove) { LineRemoved?.Invoke(this, removed); ComputeFooterValues(); }
+            return true;
+        }
+
+        private void BeginInvokeSafe(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
+
+        public object getRowKey(int row) => Grid.Rows[row].Cells["__key"].Value;
+        public void SetRowKey(int row, object key) { Grid.Rows[row].Cells["__key"].Value = key; }
+        public int getRowIndex(object key) => Grid.Rows.Cast<DataGridViewRow>().Where(r => Equals(Convert.ToString(r.Cells["__key"].Value), Convert.ToString(key))).Select(r => r.Index).DefaultIfEmpty(-1).First();
+
+        public object getRowValue(int row, int column)
+        {
+            object v = Grid.Rows[row].Cells[column].Value;
+            return v ?? "";
+        }
+
+        public object getRowValue(int row, string hiddenField) => Grid.Rows[row].Cells["h_" + hiddenField].Value ?? "";
+
+        public void setRowValue(int row, int column, object value) { SetCell(Grid.Rows[row].Cells[column], value); }
+
+        public void AddToRowValue(int row, int column, string value)
+        {
+            string cur = Convert.ToString(getRowValue(row, column));
+            setRowValue(row, column, cur.Length == 0 ? value : cur + "; " + value);
+        }
+
+        public object GetCellValue(int row, int column) => getRowValue(row, column);
+        public void SetCellValue(int column, int row, object value) { setRowValue(row, column, value); }
+
+        /// <summary>The index of a column by its caption or data field (hidden columns too).</summary>
+        private int ColumnOf(string name)
+        {
+            int i = Array.FindIndex(_headers, h => string.Equals(h.Text, name, StringComparison.OrdinalIgnoreCase) || string.Equals(FieldOf(h), name, StringComparison.OrdinalIgnoreCase));
+            if (i >= 0) return i;
+            var hidden = _hidden.FirstOrDefault(h => string.Equals(h.Text, name, StringComparison.OrdinalIgnoreCase) || string.Equals(FieldOf(h), name, StringComparison.OrdinalIgnoreCase));
+            if (hidden != null) return Grid.Columns["h_" + FieldOf(hidden)].Index;
+            throw new ArgumentException("No column named '" + name + "'.", nameof(name));
+        }
+
+        public object GetCellValue(int row, string column) => Grid.Rows[row].Cells[ColumnOf(column)].Value ?? "";
+        public void SetCellValue(string column, int row, object value) { SetCell(Grid.Rows[row].Cells[ColumnOf(column)], value); }
+        public string ActiveCellText => Grid.CurrentCell == null ? "" : Convert.ToString(Grid.CurrentCell.FormattedValue);
+
+        public void EnableCell(int column, int row, bool enabled)
+        {
+            var cell = Grid.Rows[row].Cells[column];
+            cell.ReadOnly = !enabled;
+            cell.Style.BackColor = enabled ? Color.Empty : SystemColors.Control;
+        }
+
+        public void disableCell(int column, int row) { EnableCell(column, row, false); }
+        public bool CellIsEnabled(int column, int row) => !Grid.Rows[row].Cells[column].ReadOnly;
+
+        public void setRowStyle(int row, Color backColor) { Grid.Rows[row].DefaultCellStyle.BackColor = backColor; }
+        public void clearRowStyle(int row) { Grid.Rows[row].DefaultCellStyle.BackColor = Color.Empty; }
+
+        public bool ValueExists(int column, object value) => Grid.Rows.Cast<DataGridViewRow>().Any(r => Convert.ToString(r.Cells[column].Value) == Convert.ToString(value));
+        public int FindValue(int column, object value) => Grid.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells[column].Value) == Convert.ToString(value)).Select(r => r.Index).DefaultIfEmpty(-1).First();
+        public int getFrequency(int column, object value) => Grid.Rows.Cast<DataGridViewRow>().Count(r => Convert.ToString(r.Cells[column].Value) == Convert.ToString(value));
+
+        public void SetFocus(int row, int column)
+        {
+            if (row >= Grid.Rows.Count) { if (!EnableRowInsert) return; AddRow(new string[0], null); row = Grid.Rows.Count - 1; }
+            if (row < 0 || column >= Grid.Columns.Count) return;
+            Grid.Focus();
+            Grid.CurrentCell = Grid.Rows[row].Cells[column];
+        }
+        #endregion
+
+        #region Totals and validation
+        public decimal getTotalValue(int column)
+        {
+            decimal sum = 0, d;
+            foreach (DataGridViewRow r in Grid.Rows)
+                if (decimal.TryParse(Convert.ToString(r.Cells[column].Value), NumberStyles.Any, CultureInfo.CurrentCulture, out d)) sum += d;
+            return sum;
+        }
+
+        public decimal getFooterValue(int column) => getTotalValue(column);
+
+        /// <summary>Shows the totals of the numeric columns in the footer.</summary>
+        public void ComputeFooterValues()
+        {
+            if (!_footer.Visible) return;
+            var parts = new List<string>();
+            for (int c = 0; c < _headers.Length; c++)
+                if (_headers[c].HasDecimalPlaces || _headers[c].DataFieldType.ToString().IndexOf("Dec", StringComparison.OrdinalIgnoreCase) >= 0 || _headers[c].DataFieldType.ToString().IndexOf("Money", StringComparison.OrdinalIgnoreCase) >= 0)
+                    parts.Add(_headers[c].Text + ": " + getTotalValue(c).ToString("N" + Math.Max(0, _headers[c].DecimalPlaces)));
+            _footer.Text = string.Join("    ", parts);
+        }
+
+        /// <summary>Runs LineValidating for every line; false as soon as one is refused.</summary>
+        public bool ValidateAll()
+        {
+            for (int i = 0; i < Grid.Rows.Count; i++) if (!ValidateLine(i)) return false;
+            return true;
+        }
+
+        public bool ValidateALL() => ValidateAll();
+
+        /// <summary>Checks that each compulsory column has a value, and throws naming the first that has not.</summary>
+        public void ValidateCompulsoryFieldsAndThrow()
+        {
+            for (int i = 0; i < Grid.Rows.Count; i++)
+                for (int c = 0; c < _headers.Length; c++)
+                    if (_headers[c].Compulsory && Convert.ToString(getRowValue(i, c)).Trim() == "")
+                        throw new InvalidOperationException(string.Format("'{0}' on line {1} must have a value.", _headers[c].Text, i + 1));
+        }
+
+        private bool ValidateLine(int row)
+        {
+            var e = new RecLine_CancelEvent(row, 0, getRowValue(row, 0), getRowKey(row));
+            LineValidating?.Invoke(this, e);
+            if (e.Cancel) return false;
+            LineValidated?.Invoke(this, LineEvent(row, 0));
+            return true;
+        }
+
+        private RecLine_Event LineEvent(int row, int column) => new RecLine_Event(row, column, getRowValue(row, column), getRowKey(row), Convert.ToString(getRowValue(row, column)));
+
+        private void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (_loading || e.RowIndex < 0 || e.ColumnIndex >= _headers.Length) return;
+            var ev = LineEvent(e.RowIndex, e.ColumnIndex);
+            LineValueChanged?.Invoke(this, ev);
+            if (Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn) DropDownSelected?.Invoke(this, ev);
+            CellValueChanged?.Invoke(this, EventArgs.Empty);
+            ComputeFooterValues();
+        }
+
+        private void Grid_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            if (_loading || e.RowIndex < 0 || e.RowIndex >= Grid.Rows.Count || !Grid.IsCurrentRowDirty) return;
+            if (!ValidateLine(e.RowIndex)) e.Cancel = true;
+        }
+
+        private bool LineIsBlank(int row) => Enumerable.Range(0, _headers.Length).All(c => Convert.ToString(getRowValue(row, c)).Trim().Length == 0 || Grid.Rows[row].Cells[c] is DataGridViewCheckBoxCell);
+
+        /// <summary>Adds a line for the user: BeforeNewLineAdded first, BlankEntryEvent instead when the last line is still blank.</summary>
+        private void UserAddsLine()
+        {
+            int last = Grid.Rows.Count - 1;
+            if (last >= 0 && LineIsBlank(last)) { BlankEntryEvent?.Invoke(this, EventArgs.Empty); return; }
+            if (last >= 0 && !ValidateLine(last)) return;
+            BeforeNewLineAdded?.Invoke(this, new LineAdded_Event(Grid.Rows.Count));
+            SetFocus(AddRow(new string[0], null), 0);
+        }
+
+        private void Grid_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (Grid.CurrentCell != null)
+            {
+                var k = new RecLine_KeyEvent(Grid.CurrentCell.RowIndex, Grid.CurrentCell.ColumnIndex, e.KeyCode);
+                LineKeyDown?.Invoke(this, k);
+            }
+            if (e.Handled) return;
+            if (e.KeyCode == Keys.Insert && EnableRowInsert) { UserAddsLine(); e.Handled = true; }
+            else if (e.KeyCode == Keys.Down && EnableRowInsert && Grid.CurrentCell != null && Grid.CurrentCell.RowIndex == Grid.Rows.Count - 1)
+            {
+                UserAddsLine();
+                e.Handled = true;
+            }
+            else if (e.KeyCode == Keys.F4 && Grid.CurrentCell != null) { LookupCell(Grid.CurrentCell.RowIndex, Grid.CurrentCell.ColumnIndex); e.Handled = true; }
+            else if (e.KeyCode == Keys.Enter && UseLineEditor && Grid.CurrentCell != null)
+            {
+                ExpandLine(Grid.CurrentCell.RowIndex);
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>Opens the finder pad for a lookup column and puts the chosen code in the cell.</summary>
+        private void LookupCell(int row, int column)
+        {
+            if (row < 0 || column >= _headers.Length) return;
+            var h = _headers[column];
+            if (string.IsNullOrEmpty(h.Lookup_TableName) || string.IsNullOrEmpty(h.Lookup_CodeFieldName)) return;
+            var f = new RecordFinder
+            {
+                Table_Name = h.Lookup_TableName, Code_Field = h.Lookup_CodeFieldName, Title_Field = h.Lookup_DescriptionFieldName,
+                Other_Fields = h.Lookup_OtherFieldNames ?? new string[0], Record_Filter = h.Lookup_Filter
+            };
+            f.QueryDatabase += (s, e) => DoFinderQuery?.Invoke(this, e);
+            f.ItemSelected += (s, e) => { setRowValue(row, column, f.Value); Grid_CellValueChanged(this, new DataGridViewCellEventArgs(column, row)); };
+            f.OpenDropDown(Convert.ToString(getRowValue(row, column)), null);
+        }
+
+        #endregion
+
+        #region Line editors
+        private readonly Dictionary<int, Control> _lineEditors = new Dictionary<int, Control>();
+        private readonly Panel _editorPanel = new Panel { Dock = DockStyle.Bottom, Height = 160, Visible = false, BorderStyle = BorderStyle.FixedSingle };
+
+        /// <summary>Raised before a line's editor opens; a handler may cancel.</summary>
+        public event EventHandler<RecLine_CancelEvent> LineExpanding;
+
+        /// <summary>The editor of a line's details, asked of the owner (GetLineEditor) the first time.</summary>
+        public Control getRowEditor(int row)
+        {
+            Control c;
+            if (_lineEditors.TryGetValue(row, out c) && !c.IsDisposed) return c;
+            var e = new LineExpand_Event(row, row < Grid.Rows.Count ? getRowKey(row) : null);
+            GetLineEditor?.Invoke(this, e);
+            c = e.Editor;
+            if (c != null) _lineEditors[row] = c;
+            return c;
+        }
+
+        public Control[] getAllEditors() => Enumerable.Range(0, Grid.Rows.Count).Select(getRowEditor).Where(c => c != null).ToArray();
+
+        /// <summary>The line editor of the cell's line.</summary>
+        public MultipleRecorder getMultiple_Recorder(RecorderCell cell) => cell == null ? null : getRowEditor(cell.Parent.Index) as MultipleRecorder;
+
+        public void RemoveLineEditor(int row)
+        {
+            Control c;
+            if (!_lineEditors.TryGetValue(row, out c)) return;
+            _lineEditors.Remove(row);
+            if (c.Parent == _editorPanel) { _editorPanel.Controls.Remove(c); _editorPanel.Visible = false; }
+        }
+
+        /// <summary>Shows a line's editor under the lines (LineExpanding may refuse).</summary>
+        public void ExpandLine(int row)
+        {
+            if (row < 0 || row >= Grid.Rows.Count) return;
+            var ce = new RecLine_CancelEvent(row, 0, getRowValue(row, 0), getRowKey(row));
+            LineExpanding?.Invoke(this, ce);
+            if (ce.Cancel) return;
+            Control c = getRowEditor(row);
+            if (c == null) return;
+            _editorPanel.Controls.Clear();
+            c.Dock = DockStyle.Fill;
+            _editorPanel.Controls.Add(c);
+            if (c.Height > 40) _editorPanel.Height = Math.Min(Math.Max(80, c.Height), Math.Max(80, Height / 2));
+            _editorPanel.Visible = true;
+        }
+
+        public void ExpandRow(int row) { ExpandLine(row); }
+
+        /// <summary>Loads the editor of every line and shows the current line's.</summary>
+        public void ExpandAll()
+        {
+            getAllEditors();
+            ExpandLine(Grid.CurrentCell?.RowIndex ?? 0);
+        }
+
+        public void CollapseAll() { _editorPanel.Visible = false; }
+
+        /// <summary>Marks a line as having (or not) details to expand.</summary>
+        public void showExpandButton(int row) { Grid.Rows[row].HeaderCell.Value = "+"; }
+        public void hideExpandButton(int row) { Grid.Rows[row].HeaderCell.Value = null; }
+
+        public void CloseEditorWindows()
+        {
+            Grid.EndEdit();
+            _editorPanel.Visible = false;
+        }
+        #endregion
+
+        #region Saving
+        /// <summary>
+        /// Adds to <paramref name="handlers"/> one insert of each line into <see cref="DataTable"/>: every column's
+        /// DataFieldName with the line's value, the hidden columns, and <see cref="PrimaryKey"/> set to ParentKey.
+        /// With <paramref name="deleteFirst"/> a delete of the parent's existing lines comes first.
+        /// </summary>
+        public void FillInsertHandlers(List<Database.QueryHandler> handlers, bool deleteFirst)
+        {
+            if (string.IsNullOrEmpty(DataTable)) throw new InvalidOperationException("The recorder has no DataTable to save its lines to.");
+            if (deleteFirst && !string.IsNullOrEmpty(PrimaryKey))
+            {
+                var del = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Delete);
+                del.AddWhereClause(FocusFAPInterfaces.Relation.None, FocusFAPInterfaces.Brackets.None, PrimaryKey, FocusFAPInterfaces.Condition.Equals, ParentKey);
+                handlers.Add(del);
+            }
+            for (int i = 0; i < Grid.Rows.Count; i++)
+            {
+                var q = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Insert);
+                if (!string.IsNullOrEmpty(PrimaryKey)) q.AddParameter(PrimaryKey, ParentKey);
+                for (int c = 0; c < _headers.Length; c++)
+                    if (FieldOf(_headers[c]) != "") q.AddParameter(FieldOf(_headers[c]), getRowValue(i, c));
+                foreach (var h in _hidden)
+                    if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey) q.AddParameter(FieldOf(h), Grid.Rows[i].Cells["h_" + FieldOf(h)].Value);
+                handlers.Add(q);
+            }
+        }
+        #endregion
+    }
+}

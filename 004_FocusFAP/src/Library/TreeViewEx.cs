@@ -1,0 +1,337 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using EventClasses;
+using Infragistics.Win.UltraWinTree;
+using InputPrompt;
+
+namespace Library
+{
+    /// <summary>
+    /// A tree of entries (<see cref="TreeExNode"/>), addressed by key: group captions, check boxes, links and value
+    /// fields. A value entry shows "caption: value"; when selected, its editor (an <see cref="EntryPack"/> of the
+    /// entry's kind) opens below the tree. Check boxes toggle with a click or Space, links raise NodeLinkClicked.
+    /// </summary>
+    public class TreeViewEx : UserControl
+    {
+        private readonly UltraTree _tree = new UltraTree { Dock = DockStyle.Fill, HideSelection = false, ShowNodeToolTips = true };
+        private readonly EntryPack _editor = new EntryPack { Dock = DockStyle.Bottom, Visible = false, Height = 24, EditorLeftMargin = 120 };
+        private TreeExNode[] _roots = new TreeExNode[0];
+        private TreeNode _editing;
+        private bool _loading;
+
+        public TreeViewEx()
+        {
+            Controls.Add(_tree);
+            Controls.Add(_editor);
+            Base.AfterSelect += Tree_AfterSelect;
+            Base.BeforeSelect += (s, e) => { if (_tree.SelectedNode != null) SelectedPreviousNode = _tree.SelectedNode as UltraTreeNode; };
+            Base.AfterCheck += (s, e) => { if (e.Node.Tag is TreeExNode x && x.Kind == EntryKind.CheckBox) Checked(e.Node, !_loading); };
+            Base.BeforeExpand += (s, e) => NodeExpanding?.Invoke(this, new Tupple(Entry(e.Node).Key, Entry(e.Node).Text));
+            Base.NodeMouseClick += (s, e) => { if (e.Button == MouseButtons.Left) Activate(e.Node, e.X < e.Node.Bounds.Left + 20); };
+            Base.KeyDown += (s, e) => { if ((e.KeyCode == Keys.Space || e.KeyCode == Keys.Enter) && _tree.SelectedNode != null) { Activate(_tree.SelectedNode, true); e.Handled = true; } };
+            _editor.ValueChanged += (s, e) => { if (!_loading && _editing != null) SetValue(_editing, _editor.Value, true); };
+            _editor.QueryDatabase += (s, e) => QueryDatabase?.Invoke(this, e);
+        }
+
+        #region Events
+        public event EventHandler<Tupple> NodeLinkClicked;
+        public event EventHandler<Tupple> NodeValueChanged;
+        public event EventHandler<Tupple> CheckStateChanged;
+        public event EventHandler<Tupple> NodeExpanding;
+        public event EventHandler<Finder_Event> QueryDatabase;
+        #endregion
+
+        #region Settings
+        public bool AllowNodeDrop { get { return _tree.AllowDrop; } set { _tree.AllowDrop = value; } }
+        public bool AutoBringNodeIntoView { get; set; } = true;
+        /// <summary>When true, checking an entry checks the entries below it.</summary>
+        public bool AutoCheckChildNodes { get; set; }
+
+        /// <summary>The top entries; setting rebuilds the tree.</summary>
+        public TreeExNode[] NodesEx
+        {
+            get { return _roots; }
+            set
+            {
+                _roots = value ?? new TreeExNode[0];
+                _tree.BeginUpdate();
+                Roots.Clear();
+                foreach (var n in _roots) Roots.Add(Build(n));
+                _tree.EndUpdate();
+            }
+        }
+
+        /// <summary>The tree's nodes (each node's Tag is its <see cref="TreeExNode"/>).</summary>
+        public TreeNodesCollection Nodes => _tree.Nodes;
+
+        private TreeNodeCollection Roots => ((TreeView)_tree).Nodes;
+
+        /// <summary>The tree as a plain TreeView (its own events).</summary>
+        private TreeView Base => _tree;
+
+        /// <summary>The node chosen before the current one.</summary>
+        public UltraTreeNode SelectedPreviousNode { get; private set; }
+        #endregion
+
+        #region Building
+        private static TreeExNode Entry(TreeNode n) => (TreeExNode)n.Tag;
+
+        private TreeNode Build(TreeExNode e)
+        {
+            var t = new UltraTreeNode(e.Key ?? "", e.Text) { Tag = e };
+            t.Checked = e.CheckedState == CheckState.Checked;
+            Refresh(t);
+            foreach (var c in (e.Nodes ?? new TreeExNode[0]).Where(c => c.Visible)) ((TreeNode)t).Nodes.Add(Build(c));
+            return t;
+        }
+
+        private void Refresh(TreeNode t)
+        {
+            var e = Entry(t);
+            string text;
+            switch (e.Kind)
+            {
+                case EntryKind.CheckBox: text = (t.Checked ? "[x] " : "[ ] ") + e.Text; break;
+                case EntryKind.Label: case EntryKind.Link: text = e.Text; break;
+                default: text = string.IsNullOrEmpty(e.Text) ? DisplayValue(e) : e.Text + ": " + DisplayValue(e); break;
+            }
+            t.Text = text;
+            t.ForeColor = !e.Enabled ? SystemColors.GrayText : e.Kind == EntryKind.Link ? Color.Blue : Color.Empty;
+            t.NodeFont = e.Bold ? new Font(_tree.Font, FontStyle.Bold) : null;
+            t.ToolTipText = e.Kind == EntryKind.Link ? e.Value : "";
+            if (e.Image_Left != null)
+            {
+                if (_tree.ImageList == null) _tree.ImageList = new ImageList { ColorDepth = ColorDepth.Depth32Bit };
+                string k = "i" + e.Image_Left.GetHashCode();
+                if (!_tree.ImageList.Images.ContainsKey(k)) _tree.ImageList.Images.Add(k, e.Image_Left);
+                t.ImageKey = t.SelectedImageKey = k;
+            }
+        }
+
+        private static string DisplayValue(TreeExNode e)
+        {
+            if (e.Kind == EntryKind.DropDown || e.Kind == EntryKind.List)
+                return string.Join("; ", (e.Value ?? "").Split(';').Select(k => e.Items?.FirstOrDefault(i => Convert.ToString(i.Key) == k)?.Text ?? k));
+            return e.Value ?? "";
+        }
+
+        private IEnumerable<TreeNode> All(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode n in nodes)
+            {
+                yield return n;
+                foreach (var c in All(n.Nodes)) yield return c;
+            }
+        }
+
+        private TreeNode Find(string key) => key == null ? null : All(Roots).FirstOrDefault(n => Entry(n).Key == key);
+
+        private TreeNode Need(string key) => Find(key) ?? throw new ArgumentException("No entry with key '" + key + "' in the tree.", nameof(key));
+        #endregion
+
+        #region Values
+        public string getNodeText(string key) => Entry(Need(key)).Kind == EntryKind.CheckBox ? Need(key).Checked.ToString() : Entry(Need(key)).Value;
+
+        public void setNodeText(string key, string value) { SetValue(Need(key), value, false); }
+
+        private void SetValue(TreeNode t, string value, bool byUser)
+        {
+            var e = Entry(t);
+            if (e.Kind == EntryKind.CheckBox)
+            {
+                var v = (value ?? "").Trim().ToLowerInvariant();
+                SetChecked(t, v == "true" || v == "1" || v == "-1" || v == "yes" ? CheckState.Checked : CheckState.Unchecked, byUser);
+                return;
+            }
+            e.Value = value ?? "";
+            Refresh(t);
+            if (t == _editing && !byUser) { _loading = true; _editor.Value = e.Value; _loading = false; }
+            if (byUser) NodeValueChanged?.Invoke(this, new Tupple(e.Key, e.Value));
+        }
+
+        private void SetChecked(TreeNode t, CheckState state, bool byUser)
+        {
+            bool was = _loading;
+            _loading = !byUser;
+            t.Checked = state == CheckState.Checked;
+            _loading = was;
+            Checked(t, false);
+        }
+
+        /// <summary>Brings an entry in line with its node's tick (set by the user, by code or through the node itself).</summary>
+        private void Checked(TreeNode t, bool byUser)
+        {
+            var e = Entry(t);
+            e.CheckedState = t.Checked ? CheckState.Checked : CheckState.Unchecked;
+            e.Value = t.Checked.ToString();
+            Refresh(t);
+            if (!byUser) return;
+            CheckStateChanged?.Invoke(this, new Tupple(e.Key, e.Value));
+            if (AutoCheckChildNodes)
+                foreach (TreeNode c in t.Nodes) if (Entry(c).Kind == EntryKind.CheckBox && Entry(c).Enabled && c.Checked != t.Checked) c.Checked = t.Checked;
+        }
+
+        public string getNodeLabel(string key) => Entry(Need(key)).Text;
+        public void setNodeLabel(string key, string label) { var t = Need(key); Entry(t).Text = label; Refresh(t); }
+        public void setNodeBold(string key, bool bold) { var t = Need(key); Entry(t).Bold = bold; Refresh(t); }
+
+        public void EnableNodeByKey(string key, bool enabled)
+        {
+            var t = Need(key);
+            Entry(t).Enabled = enabled;
+            Refresh(t);
+            if (t == _editing) _editor.ReadOnly = !enabled;
+        }
+
+        /// <summary>Gives a drop-down entry its items (DataSet/DataTable rows: code, text; or Tupples).</summary>
+        public void setDropdownValues(string key, object items)
+        {
+            var t = Need(key);
+            Entry(t).Items = TreeRecorder.ToTupples(items).ToArray();
+            Refresh(t);
+            if (t == _editing) _editor.Items = Entry(t).Items;
+        }
+
+        /// <summary>Makes an entry a finder over a table (code field, then text fields).</summary>
+        public void setLookupValues(string key, FinderPadType finderType, string table, string[] fields, string filter)
+        {
+            var e = Entry(Need(key));
+            e.FinderType = finderType;
+            e.SourceTable = table;
+            e.SourceFields = fields;
+            e.SourceFilter = filter;
+        }
+
+        public int CheckedCount => All(Roots).Count(n => Entry(n).Kind == EntryKind.CheckBox && n.Checked);
+
+        /// <summary>For each checked entry: its key followed by the values of the entries below it.</summary>
+        public List<string[]> CheckedSubValues =>
+            All(Roots).Where(n => Entry(n).Kind == EntryKind.CheckBox && n.Checked)
+                .Select(n => new[] { Entry(n).Key }.Concat(n.Nodes.Cast<TreeNode>().Select(c => Entry(c).Value ?? "")).ToArray()).ToList();
+        #endregion
+
+        #region Adding and removing
+        /// <summary>Adds an entry under the entry with the parent key (at the top for null).</summary>
+        public void AddTreeNode(string parentKey, TreeExNode node)
+        {
+            var t = Build(node);
+            var parent = Find(parentKey);
+            if (parent == null)
+            {
+                Roots.Add(t);
+                _roots = _roots.Concat(new[] { node }).ToArray();
+            }
+            else
+            {
+                parent.Nodes.Add(t);
+                Entry(parent).Nodes = (Entry(parent).Nodes ?? new TreeExNode[0]).Concat(new[] { node }).ToArray();
+            }
+            if (AutoBringNodeIntoView) t.EnsureVisible();
+        }
+
+        /// <summary>Adds a link entry (its value the link's target) under the parent entry.</summary>
+        public void AddLinkNode(string parentKey, string text, string linkKey, Image image = null)
+        {
+            AddTreeNode(parentKey, new TreeExNode(linkKey, text, EntryType.Link) { Value = linkKey, Image_Left = image });
+        }
+
+        public void RemoveNode(string key)
+        {
+            var t = Find(key);
+            if (t == null) return;
+            if (t.Parent != null) Entry(t.Parent).Nodes = Entry(t.Parent).Nodes.Where(n => n != Entry(t)).ToArray();
+            else _roots = _roots.Where(n => n != Entry(t)).ToArray();
+            if (t == _editing) CloseEditor();
+            t.Remove();
+        }
+
+        /// <summary>Removes the entries below the entry.</summary>
+        public void ClearNodeByKey(string key)
+        {
+            var t = Need(key);
+            if (_editing != null && All(t.Nodes).Contains(_editing)) CloseEditor();
+            t.Nodes.Clear();
+            Entry(t).Nodes = new TreeExNode[0];
+        }
+
+        /// <summary>The node of the entry with the key (null when none).</summary>
+        public UltraTreeNode getTreeNode(string key) => Find(key) as UltraTreeNode;
+        public int getChildNodeCount(string key) => Need(key).Nodes.Count;
+        public string getChildNodeKey(string key, int index) => Entry(Need(key).Nodes[index]).Key;
+
+        /// <summary>Hides an entry (taking it out of the tree) or shows it again in its place.</summary>
+        public void SetNodeVisibility(string key, bool visible)
+        {
+            var e = All(Roots).Select(Entry).FirstOrDefault(x => x.Key == key) ?? FindHidden(_roots, key);
+            if (e == null || e.Visible == visible) return;
+            e.Visible = visible;
+            NodesEx = _roots;
+        }
+
+        private static TreeExNode FindHidden(IEnumerable<TreeExNode> nodes, string key)
+        {
+            foreach (var n in nodes ?? new TreeExNode[0])
+            {
+                if (n.Key == key) return n;
+                var c = FindHidden(n.Nodes, key);
+                if (c != null) return c;
+            }
+            return null;
+        }
+        #endregion
+
+        #region Expanding
+        public void ExpandNodeByKey(string key) { Need(key).Expand(); }
+        public void ExpandAllNodeByKey(string key) { Need(key).ExpandAll(); }
+        public void CollapseNodeByKey(string key) { Need(key).Collapse(true); }
+        public void CollapseAllNodeByKey(string key) { Need(key).Collapse(false); }
+        public void CollapseAll() { _tree.CollapseAll(); }
+        public void ActivateNodeByKey(string key) { var t = Need(key); _tree.SelectedNode = t; Activate(t, false); }
+        #endregion
+
+        #region Editing
+        private void Tree_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            var x = Entry(e.Node);
+            if (x.Kind == EntryKind.Label || x.Kind == EntryKind.Link || x.Kind == EntryKind.CheckBox || x.Kind == EntryKind.Tree) { CloseEditor(); return; }
+            _loading = true;
+            _editing = e.Node;
+            _editor.FieldType = x.NodeType;
+            _editor.LabelText = x.Text;
+            _editor.Items = x.Items;
+            _editor.LookupTable = x.SourceTable ?? "";
+            _editor.LookupField1 = x.SourceFields != null && x.SourceFields.Length > 0 ? x.SourceFields[0] : "";
+            _editor.LookupField2 = x.SourceFields != null && x.SourceFields.Length > 1 ? x.SourceFields[1] : "";
+            _editor.LookupOtherFields = x.SourceFields?.Skip(2).ToArray();
+            _editor.LookupFilter = x.SourceFilter ?? "";
+            _editor.FinderType = x.FinderType;
+            _editor.FileSelectionType = x.FileSelectionMode;
+            _editor.FileFilter = string.IsNullOrEmpty(x.FileType) || x.FileType == "*" ? "All File (*.*)|*.*" : x.FileType + " files|*." + x.FileType.TrimStart('*', '.');
+            _editor.Value = x.Value;
+            _editor.ReadOnly = !x.Enabled;
+            _editor.Height = _editor.Kind == EntryKind.MultiLine || _editor.Kind == EntryKind.List ? 80 : 24;
+            _editor.Visible = true;
+            _loading = false;
+        }
+
+        private void CloseEditor()
+        {
+            _editing = null;
+            _editor.Visible = false;
+        }
+
+        /// <summary>A click or key on an entry: toggles a check box, follows a link.</summary>
+        private void Activate(TreeNode t, bool toggle)
+        {
+            var e = Entry(t);
+            if (!e.Enabled) return;
+            if (e.Kind == EntryKind.CheckBox && toggle) SetChecked(t, t.Checked ? CheckState.Unchecked : CheckState.Checked, true);
+            else if (e.Kind == EntryKind.Link) NodeLinkClicked?.Invoke(this, new Tupple(e.Key, e.Text));
+        }
+        #endregion
+    }
+}

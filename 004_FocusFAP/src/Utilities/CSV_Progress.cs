@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The CSV Progress routines the screens call.</summary>
+    public class CSV_Progress
+    {
+        public CSV_Progress()
+        {
+        }
+
+        public object Label
+        {
+            get { throw new NotImplementedException("ImportExportCSV"); }
+        }
+
+        public object Maximum
+        {
+            get { throw new NotImplementedException("ImportExportCSV"); }
+        }
+
+        public object ProcessID
+        {
+            get { throw new NotImplementedException("ImportExportCSV"); }
+        }
+
+        public object Value
+        {
+            get { throw new NotImplementedException("ImportExportCSV"); }
+        }
+    }
+}

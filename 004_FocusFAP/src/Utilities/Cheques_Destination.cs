@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The Cheques Destination routines the screens call.</summary>
+    public static class Cheques_Destination
+    {
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>Event data: DAM CategoryEvent.</summary>
+    public class DAM_CategoryEvent : EventArgs
+    {
+        public DAM_CategoryEvent(string folderID, string folderID2)
+        {
+            SelectedFolderID = folderID;
+            ParentFolderID = folderID2;
+        }
+
+        public DAM_CategoryEvent(string parentFolderID, string selectedFolderID, string selectedFolderName)
+        {
+            ParentFolderID = parentFolderID;
+            SelectedFolderID = selectedFolderID;
+            SelectedFolderName = selectedFolderName;
+        }
+
+        public string ParentFolderID { get; set; }
+
+        public string SelectedFolderID { get; set; }
+
+        public string SelectedFolderName { get; set; }
+    }
+}

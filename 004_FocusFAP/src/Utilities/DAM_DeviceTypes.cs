@@ -1,0 +1,8 @@
+namespace Utilities
+{
+    /// <summary>The kinds of dam devicetypes the screens pick from.</summary>
+    public enum DAM_DeviceTypes
+    {
+        Camera = 0
+    }
+}

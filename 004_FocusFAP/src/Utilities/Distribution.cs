@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The Distribution routines the screens call.</summary>
+    public class Distribution
+    {
+        public Distribution()
+        {
+        }
+
+        public bool AllStagesActioned(object ss, object _stage, object to)
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+
+        public void ApplyStageRules(object recnos)
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+
+        public object CancelDocuments(object reprintIssue, object ordRecNos)
+        {
+            throw new NotImplementedException("DIST_OrdersConsole");
+        }
+
+        public object DATABASE
+        {
+            get { throw new NotImplementedException("DISTR_Staged_Orders"); }
+        }
+
+        public object DisableStage(object @value, ORDER_STAGES packing)
+        {
+            throw new NotImplementedException("DIST_OrdersConsole");
+        }
+
+        public object DoCityLinkFile(string labelFolder, object dr)
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+
+        public bool IgnorePacking
+        {
+            get { throw new NotImplementedException("DIST_OrdersConsole"); }
+        }
+
+        public object InvoicingPosition
+        {
+            get { throw new NotImplementedException("DIST_OrdersConsole"); }
+        }
+
+        public bool MarkAsActioned(string[] ss, object sa)
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+
+        public bool MoveToNextStage(object ss, object _stage, object to)
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+
+        public void PerformRules(string filter)
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+
+        public object PerformRules_Async()
+        {
+            throw new NotImplementedException("DIST_OrdersConsole");
+        }
+
+        public event EventHandler<ProgressEvent> ProgressChanged;
+        public bool RemoveStageTrail(string[] orderRecNos, bool @value)
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+
+        public bool SOP
+        {
+            get { throw new NotImplementedException("DISTR_Staged_Orders"); }
+        }
+
+        public List<string> ToStringList(object to)
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+
+        public void UpdateOrderCourier(string invRefs, object despatchCarrier)
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+
+        public object getActionsToBeDone(List<string> ss, object _stage, object to)
+        {
+            throw new NotImplementedException("DIST_OrdersConsole");
+        }
+
+        public object getDefaultLabelFile(STAGE_LABELS small)
+        {
+            throw new NotImplementedException("DIST_OrdersConsole");
+        }
+
+        public object getFulfillmentRules()
+        {
+            throw new NotImplementedException("Prefer_Others_DISTR");
+        }
+
+        public void getIssuedDateRange(double count, ref DateTime dtStart, ref object dtFinish)
+        {
+            throw new NotImplementedException("DIST_OrdersConsole");
+        }
+
+        public object getLabelFolder(object despatchCarrier)
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+
+        public object getLabelStyle(object despatchCarrier)
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+
+        public object getNextStage(object _stage)
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+
+        public DataSet getOrderDocuments(string[] orderRecNos, bool @value = default)
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+
+        public object getOrderRecNosWithSameDocNos(object reprintIssue, object ordRecNos)
+        {
+            throw new NotImplementedException("DIST_OrdersConsole");
+        }
+
+        public object getSelectedDealerRecords(object selectedAccounts)
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+
+        public double getStageCount(object toStage)
+        {
+            throw new NotImplementedException("DIST_OrdersConsole");
+        }
+
+        public object getStageRecords(object _stage, object _amt, object _qty, object _lines, object _fulfill, object _filter)
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+    }
+}

@@ -1,0 +1,47 @@
+namespace Utilities
+{
+    /// <summary>The kinds of documenttypes the screens pick from.</summary>
+    public enum DocumentTypes
+    {
+        AuthConsignment = 0,
+        CreditorStatement = 1,
+        CRNOTE = 2,
+        Delivery_Note = 3,
+        DLTypeCashReceipt = 4,
+        DLTypeCreditNote = 5,
+        DLTypeInvoice = 6,
+        DLTypeMultiTitleStatement = 7,
+        DLTypePurchaseStatement = 8,
+        DLTypeRemittanceCheque = 9,
+        DLTypeReturnsNote = 10,
+        DLTypeRoyaltyStatement = 11,
+        DLTypeSalesStatement = 12,
+        DLTypeStatement = 13,
+        EmailConPDF = 14,
+        EmailPDF = 15,
+        FAP_INVOICE = 16,
+        INVOICE = 17,
+        Invoice = 18,
+        Order = 19,
+        PRINT_INSTRUCTION = 20,
+        PROD_POINST = 21,
+        PROD_POORDER = 22,
+        ProformaInvoice = 23,
+        PURCHASE_ORDER = 24,
+        PURCHASE_ORDERS = 25,
+        Receipt = 26,
+        RemittanceCheque = 27,
+        REVIEW_DOCUMENT = 28,
+        ReviewQueue = 29,
+        Royalty_Statement = 30,
+        Royalty_Statement_MultiTitle = 31,
+        RoyaltyBatchMulti = 32,
+        RoyaltyBatchSingle = 33,
+        RoyaltyStatMulti = 34,
+        RoyaltyStatSingle = 35,
+        Sales_Returns = 36,
+        StatementOfAccount = 37,
+        STOCK_GRN = 38,
+        SUPPLIER_STATEMENT = 39
+    }
+}

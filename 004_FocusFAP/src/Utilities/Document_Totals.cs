@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The Document Totals routines the screens call.</summary>
+    public class Document_Totals
+    {
+        public Document_Totals()
+        {
+        }
+    }
+}

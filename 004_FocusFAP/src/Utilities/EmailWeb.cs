@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The EmailWeb routines the screens call.</summary>
+    public class EmailWeb
+    {
+        public EmailWeb()
+        {
+        }
+
+        public static bool isValidEmail(string @value)
+        {
+            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
+        }
+
+        public DataSet DATABASE
+        {
+            get { throw new NotImplementedException("FAP_Outlook"); }
+        }
+
+        public bool MarkAsDeleted(object selectedItems)
+        {
+            throw new NotImplementedException("FAP_Outlook");
+        }
+
+        public bool Send(string emailTo, string emailBc, string emailCc, string emailSubject, string bodyHtml, bool @value, object attachedFiles)
+        {
+            throw new NotImplementedException("frmEmailEditor");
+        }
+
+        public void SendCalendar(string @value, string testExp, string findForm, object taskTitle, object selectedDate, object addSeconds, string @value2, string calRecurrence = default)
+        {
+            throw new NotImplementedException("ToDoTools");
+        }
+
+        public string SenderEmailAddress { get; set; }
+
+        public object SenderEmailAddressList
+        {
+            get { throw new NotImplementedException("frmEmailEditor"); }
+        }
+
+        public object getAttachments(object @value)
+        {
+            throw new NotImplementedException("FAP_Outlook");
+        }
+
+        public DataSet getMessageRecord(object selectedMails)
+        {
+            throw new NotImplementedException("FAP_Outlook");
+        }
+
+        public object getRecipientAddresses()
+        {
+            throw new NotImplementedException("frmEmailEditor");
+        }
+
+        public DataSet getSenderAddresses()
+        {
+            throw new NotImplementedException("FAP_Outlook");
+        }
+    }
+}

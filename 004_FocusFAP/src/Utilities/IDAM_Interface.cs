@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>What the screens use of a DAM Interface.</summary>
+    public interface IDAM_Interface
+    {
+        object CreateThumbnailFiles(object handler, string sql, object fromAssetIndex, object toAssetIndex);
+        bool DeleteAsset(List<string> assetIDs);
+        bool DeleteCategory(object _rightClickedNode, object deleteAssets);
+        bool ExecuteTransaction(object commands);
+        void ExportAsset(object handle, string destinationFolder, string assetID);
+        object GetRecordset(object queryString);
+        bool InsertCategory(string parentKey, string newFolderID, string newFolderName);
+        bool IsValidFile(string filenameNpath);
+        void SaveThumbnail(object assetID, string filenameNpath);
+        bool SaveToDatabase(object props, object offlineSaveHandler);
+        object SelectedCategory { get; set; }
+        void StartSynchronization();
+        object SupportedFileTypes { get; }
+        bool Sync_DeleteAssets(List<string> ids);
+        bool Sync_MakeDirectory(object newFolderParent, string newFolderName);
+        bool Sync_RemoveDirectory(string nodeNamePath, string _rightClickedNode);
+        bool UpdateCategoryTitle(object treeNode, string treeNode2, string path);
+        bool UseSameCategory { get; }
+        object getAssetCategoryFolders(string row);
+        double getAssetCount(string sql);
+        string getAssetCriteria(string _AreaID, string categoryID, string _SearchFilter, string _FormatFilter, bool _ignoreFolders, object selectedCategoryIDs);
+        DataSet getAssetRecord(string assetID);
+        DataSet getAssetRecords(string _AreaID, string categoryID, string _SearchFilter, string _FormatFilter, bool _ignoreFolders, string selectedCategoryIDs);
+        DataSet getCategories(string _AreaID, string _categoryFilter, bool @value);
+        string getCategoryFolderID(string categoryNames);
+        string getCategoryName(string _AreaID);
+        string getFullPreviewFile(DataRow assetRow);
+        object getImageFormatID(string selectedItem);
+        object getImageFormats();
+        string getPreviewFileName(double @value, string assetRow, string assetRow2);
+        string getThumbnailFile(DataRow assetRow);
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>Event data: ID CancelEvent.</summary>
+    public class ID_CancelEvent : EventArgs
+    {
+        public ID_CancelEvent()
+        {
+        }
+
+        public bool Cancel { get; set; }
+
+        public object ID { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>What the screens use of a PropertySaveHandler.</summary>
+    public interface IPropertySaveHandler
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>What the screens use of a TriggerHost.</summary>
+    public interface ITriggerHost
+    {
+        bool HandleContractDateTrigger();
+        void SetStarterFormAsPublished(string projectCode);
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The JobCosting routines the screens call.</summary>
+    public class JobCosting
+    {
+        public JobCosting()
+        {
+        }
+
+        public void CalculateUnitCosts(string txtCriteria)
+        {
+            throw new NotImplementedException("Job_CalcCost");
+        }
+
+        public object DATABASE
+        {
+            get { throw new NotImplementedException("Job_CostCodes"); }
+        }
+
+        public object DefaultCostCode
+        {
+            get { throw new NotImplementedException("Job_DirectTrans"); }
+        }
+
+        public void FillJobTransInsertHandler(object queries, object dIRECT, object transactionDate, object transactionReference, string i, object i2, object i3, string i4, string @value, string i5, object period, object year, string @value2)
+        {
+            throw new NotImplementedException("Job_DirectTrans");
+        }
+
+        public DataSet GetRecordSet(string queryString)
+        {
+            throw new NotImplementedException("Job_DirectTrans");
+        }
+
+        public bool IncludeIntoCalculation(string code)
+        {
+            throw new NotImplementedException("ProductionCosts");
+        }
+
+        public bool IsPrintingCategory(double catgID)
+        {
+            throw new NotImplementedException("ProductionCosts");
+        }
+
+        public bool IsPrintingCode(string costCode)
+        {
+            throw new NotImplementedException("ProductionPrintInstruction");
+        }
+
+        public bool IsSharedCode(string code)
+        {
+            throw new NotImplementedException("ProductionCosts");
+        }
+
+        public event EventHandler<EventClasses.Tupple> ReleaseAlert;
+        public event EventHandler ReleaseEnd;
+        public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
+        public event EventHandler ReleaseStart;
+        public bool UpdateCategory(double lineNo, string columnValue)
+        {
+            throw new NotImplementedException("Job_Category");
+        }
+
+        public bool UpdateIsSharedFlags()
+        {
+            throw new NotImplementedException("Job_CostCodes");
+        }
+
+        public object getCategories()
+        {
+            throw new NotImplementedException("Job_CostCodes");
+        }
+
+        public string getCategoryDescription(double catgID)
+        {
+            throw new NotImplementedException("ProductionCosts");
+        }
+
+        public double getCodeUnitRate(string columnValue, object profileID = default)
+        {
+            throw new NotImplementedException("Job_DirectTrans");
+        }
+
+        public object getCostCodes(object @value = default)
+        {
+            throw new NotImplementedException("Job_DirectTrans");
+        }
+
+        public object getJobCostRecords()
+        {
+            throw new NotImplementedException("Job_CostCodes");
+        }
+    }
+}

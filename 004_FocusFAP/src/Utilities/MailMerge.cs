@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The MailMerge routines the screens call.</summary>
+    public class MailMerge
+    {
+        public MailMerge(object parameters)
+        {
+        }
+
+        public static string DoNewMergeLetter(string @value)
+        {
+            throw new NotImplementedException("DIST_OrdersConsole");
+        }
+
+        public bool CreateMergeFile(object parameters)
+        {
+            throw new NotImplementedException("MailMerger");
+        }
+
+        public event EventHandler MergedFileSaved;
+        public event EventHandler ReleaseEnd;
+        public event EventHandler ReleaseInProgress;
+        public event EventHandler ReleasePaused;
+        public object SessionID
+        {
+            get { throw new NotImplementedException("MailMerger"); }
+        }
+    }
+}

@@ -1,0 +1,434 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The NominalLedger routines the screens call.</summary>
+    public class NominalLedger
+    {
+        public NominalLedger()
+        {
+        }
+
+        public bool AutoInsertCodeIntoChart(string lblAcct, object cboClass, object cboAcctClass, object cboAcctSubClass)
+        {
+            throw new NotImplementedException("NominalNewRec");
+        }
+
+        public void AutoInsertCodesIntoChart()
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public object BalanceSheetStockAccount
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public object BalanceSheetStockAccountWIP
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public string BankChargesControl
+        {
+            get { throw new NotImplementedException("Payment"); }
+        }
+
+        public bool CanCloseYear()
+        {
+            throw new NotImplementedException("FinancialEnding");
+        }
+
+        public object CheckFinancialDate(object cboDate)
+        {
+            throw new NotImplementedException("JournalPanel");
+        }
+
+        public object ClosingStockAccount
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public object ClosingStockAccountWIP
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public bool CodeExists(string txtCode)
+        {
+            throw new NotImplementedException("JournalPrepayments");
+        }
+
+        public object CodeFormat
+        {
+            get { throw new NotImplementedException("NominalNewRec"); }
+        }
+
+        public string ContraPostingControl
+        {
+            get { throw new NotImplementedException("ContraPosting"); }
+        }
+
+        public object CreateAccount(string lblAcct, object txtCode, object cboDept, object cboCost, object txtTitle, object cboCurrency, object cboClass, bool @value)
+        {
+            throw new NotImplementedException("NominalNewRec");
+        }
+
+        public string CreditorsControl
+        {
+            get { throw new NotImplementedException("Allocation"); }
+        }
+
+        public object DATABASE
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public string DebtorsControl
+        {
+            get { throw new NotImplementedException("Allocation"); }
+        }
+
+        public bool DeleteNominal(string txtCode)
+        {
+            throw new NotImplementedException("Nominals");
+        }
+
+        public bool DeleteRedundantClasses()
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public object DisabledStructuredAccts
+        {
+            get { throw new NotImplementedException("NominalNewRec"); }
+        }
+
+        public string EarningsControl
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public void FillNomTransInsertHandler(object qhs, long journalNo, string strDescr, object transactionDate, string debtorsControl, string @value, string details, string strRefNo, object m, object pmt, object nominalMonth, object nominalYear, bool @value2, object source, object accountCode, object transactionCurrency, decimal zeroPmt, decimal zeroPmt2, double currentRate, string @value3 = default)
+        {
+            throw new NotImplementedException("Allocation");
+        }
+
+        public object FillOBhandlers(object handlers, string sendCode, string recCode, decimal amt)
+        {
+            throw new NotImplementedException("OpeningBalances");
+        }
+
+        public bool InsertNominalLayout(string cboLayouts, object booleanValue)
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public double InsertNominalSubClass(string @value, string @value2, object type, object key, object tbl, object chartName)
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public double LastValuationAmount
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public double LastValuationAmountWIP
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public object LastValuationCriteria
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public object LastValuationCriteriaWIP
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public string LastValuationDate
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public string LastValuationDateWIP
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public object LastValuedBy
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public object LastValuedByWIP
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public long NextJournalNumber(bool @value)
+        {
+            throw new NotImplementedException("LedgerPosting_Single");
+        }
+
+        public object OpeningStockAccount
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public object OpeningStockAccountWIP
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public string OtherChargeAControl
+        {
+            get { throw new NotImplementedException("Payment"); }
+        }
+
+        public string OtherChargeBControl
+        {
+            get { throw new NotImplementedException("Payment"); }
+        }
+
+        public string OtherChargeCControl
+        {
+            get { throw new NotImplementedException("Payment"); }
+        }
+
+        public string ParentID { get; set; }
+
+        public object ParentType { get; set; }
+
+        public object Period
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public void PopulateCurrency(object cboCurrency)
+        {
+            throw new NotImplementedException("JournalPanel");
+        }
+
+        public object PostingMode
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public object PurchaseVATControl
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public string RecordID { get; set; }
+
+        public event EventHandler RecordSaved;
+        public bool RestoreAccountClasses(string cboLayouts)
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public bool RunRollOver()
+        {
+            throw new NotImplementedException("FinancialEnding");
+        }
+
+        public object SalesVATControl
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public object Source
+        {
+            get { throw new NotImplementedException("JournalPanel"); }
+        }
+
+        public object StartingYear
+        {
+            get { throw new NotImplementedException("JournalPanel"); }
+        }
+
+        public object StructureSeparator
+        {
+            get { throw new NotImplementedException("NominalNewRec"); }
+        }
+
+        public double ToString()
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public object TransactionDate
+        {
+            get { throw new NotImplementedException("JournalPanel"); }
+        }
+
+        public bool UpdateNominalLayout(string cboLayouts, object booleanValue)
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public void UpgradeAcctClass(string cboLayouts)
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public double Year
+        {
+            get { throw new NotImplementedException("FinancialEnding"); }
+        }
+
+        public object getAcctClasses(object cboClass)
+        {
+            throw new NotImplementedException("NominalNewRec");
+        }
+
+        public DataSet getAcctSubClassRanges(string lblAcct, object cboClass)
+        {
+            throw new NotImplementedException("NominalNewRec");
+        }
+
+        public object getAcctSubClasses(object cboClass, object cboAcctClass)
+        {
+            throw new NotImplementedException("NominalNewRec");
+        }
+
+        public object getActivity(string nominals, object all, object replace)
+        {
+            throw new NotImplementedException("Nominals");
+        }
+
+        public object getActivityLedger(string nomc, double p, object yr)
+        {
+            throw new NotImplementedException("ReportViewer_System");
+        }
+
+        public object getAllTopClasses()
+        {
+            throw new NotImplementedException("NominalNewRec");
+        }
+
+        public object getApplicableTopClasses(string lblAcct)
+        {
+            throw new NotImplementedException("NominalNewRec");
+        }
+
+        public object getAuditTrail(string sql1, string sql2)
+        {
+            throw new NotImplementedException("ReportViewer_System");
+        }
+
+        public object getBalanceSheetData(double p5, object yr3, string dept2)
+        {
+            throw new NotImplementedException("ReportViewer_System");
+        }
+
+        public object getBankNominalRecord()
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public object getCashBookBanks()
+        {
+            throw new NotImplementedException("CashBook_Main");
+        }
+
+        public object getCostCentres()
+        {
+            throw new NotImplementedException("Nominals");
+        }
+
+        public object getDepartments()
+        {
+            throw new NotImplementedException("Nominals");
+        }
+
+        public object getJournalAmount(object paymentRow, string bankControl)
+        {
+            throw new NotImplementedException("Payment");
+        }
+
+        public DataSet getJournalAmounts(object paymentRow, string bankControl)
+        {
+            throw new NotImplementedException("Payment");
+        }
+
+        public object getNominalAccounts(string replace = default)
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public string getNominalAcctType(string nominalCode)
+        {
+            throw new NotImplementedException("JournalPost");
+        }
+
+        public string getNominalCurrency(string nominalCode)
+        {
+            throw new NotImplementedException("JournalPost");
+        }
+
+        public DataSet getNominalLayouts()
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public DataSet getNominalRecord(string code)
+        {
+            throw new NotImplementedException("Nominals");
+        }
+
+        public object getNominalTopClass()
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public object getNominalTopClassName(object @value)
+        {
+            throw new NotImplementedException("NominalNewRec");
+        }
+
+        public double getOpeningBalance(string lowRange, string highRange)
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public object getPeriodBudgets(string txtCode)
+        {
+            throw new NotImplementedException("Nominals");
+        }
+
+        public object getProfitnLossData(double p6, object yr4, string dept3)
+        {
+            throw new NotImplementedException("ReportViewer_System");
+        }
+
+        public object getTrialBalance(double p3, object yr2, string dept)
+        {
+            throw new NotImplementedException("ReportViewer_System");
+        }
+
+        public object isDefaultLayout(string cboLayouts)
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public bool isProfitnLossItem(string nominalCode)
+        {
+            throw new NotImplementedException("JournalPost");
+        }
+
+        public bool isValidNominal(object debtorsControl)
+        {
+            throw new NotImplementedException("FinancialEnding");
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The NumberRange routines the screens call.</summary>
+    public class NumberRange
+    {
+        public NumberRange(object startStr, object finishStr)
+        {
+        }
+
+        public object ToString()
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+    }
+}

@@ -1,0 +1,210 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The ONIX2 1 routines the screens call.</summary>
+    public class ONIX2_1
+    {
+        public ONIX2_1()
+        {
+        }
+
+        public static object _STANDARD_BLURBS
+        {
+            get { throw new NotImplementedException("Prefer_Others_STK"); }
+        }
+
+        public static string getOnixConfigFile(ONIX_Sections product, OnixScreenType r21)
+        {
+            throw new NotImplementedException("Onix_Release_21");
+        }
+
+        public void AddDefaultRules(object accountCode, object hEADER)
+        {
+            throw new NotImplementedException("Onix_21_Section");
+        }
+
+        public bool AddRecipient(string code, object getReleaseType)
+        {
+            throw new NotImplementedException("ONIX_Shell");
+        }
+
+        public void BuildOnixFiles(string recipients, string stockFilter, object recentlyModifiedOnly, object onixType)
+        {
+            throw new NotImplementedException("ONIX_Shell");
+        }
+
+        public object ConvertToOnixCode(double id, object defaultOnixScreenType)
+        {
+            throw new NotImplementedException("Stock_Blurbs");
+        }
+
+        public bool DATABASE
+        {
+            get { throw new NotImplementedException("ONIX_Specifier"); }
+        }
+
+        public object DefaultOnixScreenType
+        {
+            get { throw new NotImplementedException("Stock_Blurbs"); }
+        }
+
+        public void ImportOnixCodes(object txtCodes)
+        {
+            throw new NotImplementedException("ONIX_21_Data");
+        }
+
+        public bool IsValidStock(string stock_code)
+        {
+            throw new NotImplementedException("Onix_21_Section");
+        }
+
+        public bool RecipientExists(string accountCode)
+        {
+            throw new NotImplementedException("Onix_21_Section");
+        }
+
+        public bool RecipientRulesExists(object accountCode, object getReleaseType)
+        {
+            throw new NotImplementedException("Onix_21_Section");
+        }
+
+        public event EventHandler<EventClasses.Tupple> ReleaseAlert;
+        public event EventHandler ReleaseEnd;
+        public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
+        public event EventHandler<EventClasses.Tupple> ReleaseStart;
+        public string SALES
+        {
+            get { throw new NotImplementedException("ONIX_Shell"); }
+        }
+
+        public string STOCK
+        {
+            get { throw new NotImplementedException("ONIX_Shell"); }
+        }
+
+        public bool SetNotificationType(object cboReset, object txtReset)
+        {
+            throw new NotImplementedException("ONIX_21_Data");
+        }
+
+        public string StockCode { get; set; }
+
+        public void Synchronize_to_ONIX(object formCode)
+        {
+            throw new NotImplementedException("ProductionStock");
+        }
+
+        public void Synchronize_to_ONIX_Async(string txtCode)
+        {
+            throw new NotImplementedException("Stock_Main");
+        }
+
+        public IEnumerable<DataRow> Tables
+        {
+            get { throw new NotImplementedException("Stock_Main"); }
+        }
+
+        public bool UpdateRecipient(object accountCode, object cboFolder, string file_Prefix, string file_Extension, bool file_Sequential, bool file_JulianDated, bool file_CalendarDated, object integerValue, object integerValue2, object txtDate, object integerValue3, object ftpAddress, object ftpFolder, object ftpUserName, object ftpPassword, bool @value, bool @value2, bool @value3, string cboEncode, object @value4, object booleanValue, object integerValue4, object booleanValue2, object txtEmailBody, bool file_OrdinalDated)
+        {
+            throw new NotImplementedException("Onix_21_Section");
+        }
+
+        public bool UpdateRecipientTagStyle(object accountCode, object integerValue)
+        {
+            throw new NotImplementedException("Onix_21_Section");
+        }
+
+        public event EventHandler ValidityEnd;
+        public event EventHandler<EventClasses.ProgressEvent> ValidityInProgress;
+        public DataSet getBlurbMappings(OnixScreenType product)
+        {
+            throw new NotImplementedException("Prefer_Others_STK");
+        }
+
+        public object getEpubExtensions()
+        {
+            throw new NotImplementedException("Prefer_Others_STK");
+        }
+
+        public object getEpubFormats()
+        {
+            throw new NotImplementedException("Stock_Main");
+        }
+
+        public object getEpubTypes()
+        {
+            throw new NotImplementedException("Stock_Main");
+        }
+
+        public DataSet getFTPlog(DateTime @value, DateTime to)
+        {
+            throw new NotImplementedException("ONIX_Shell");
+        }
+
+        public DataSet getFileLog(DateTime @value, DateTime to)
+        {
+            throw new NotImplementedException("ONIX_Shell");
+        }
+
+        public object getNotificationTypes()
+        {
+            throw new NotImplementedException("ONIX_Specifier");
+        }
+
+        public DataSet getONIXCodeList(double @value)
+        {
+            throw new NotImplementedException("Prefer_Others_STK");
+        }
+
+        public DataSet getOnixValidityReport(string criteria, object getReleaseType)
+        {
+            throw new NotImplementedException("ONIX_Shell");
+        }
+
+        public object getRecipientCodes()
+        {
+            throw new NotImplementedException("Prefer_Others_STK");
+        }
+
+        public string getRecipientTester()
+        {
+            throw new NotImplementedException("ONIX_Shell");
+        }
+
+        public object getRecipient_ID_Records(object accountCode)
+        {
+            throw new NotImplementedException("Onix_21_Section");
+        }
+
+        public object getRecipient_TagStyle(object accountCode)
+        {
+            throw new NotImplementedException("Onix_21_Section");
+        }
+
+        public DataRow[] getRecipients()
+        {
+            throw new NotImplementedException("ONIX_Specifier");
+        }
+
+        public object get_OnixRecipient_Chars(object accountCode)
+        {
+            throw new NotImplementedException("Onix_21_Section");
+        }
+
+        public object get_OnixRecipient_Rules(object accountCode, object getReleaseType)
+        {
+            throw new NotImplementedException("Onix_21_Section");
+        }
+
+        public DataSet get_OnixRecipients(object accountCode)
+        {
+            throw new NotImplementedException("Onix_21_Section");
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The PERSONNEL TYPES routines the screens call.</summary>
+    public static class PERSONNEL_TYPES
+    {
+    }
+}

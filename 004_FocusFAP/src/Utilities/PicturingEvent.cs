@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>Event data: PicturingEvent.</summary>
+    public class PicturingEvent : EventArgs
+    {
+        public PicturingEvent()
+        {
+        }
+
+        public void RotateImage(double @value)
+        {
+            throw new NotImplementedException("DAM_ScannerUI");
+        }
+    }
+}

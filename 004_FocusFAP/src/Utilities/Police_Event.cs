@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>Event data: Police Event.</summary>
+    public class Police_Event : EventArgs
+    {
+        public Police_Event()
+        {
+        }
+
+        public object Action { get; set; }
+
+        public object Message { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>Event data: ResizeHandleEvent.</summary>
+    public class ResizeHandleEvent : EventArgs
+    {
+        public ResizeHandleEvent()
+        {
+        }
+
+        public object Area { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The ResizerHandles routines the screens call.</summary>
+    public class ResizerHandles
+    {
+        public ResizerHandles(object size)
+        {
+        }
+
+        public event EventHandler<ResizeHandleEvent> AfterResizing;
+        public bool VisibleHandles { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The Returns Params routines the screens call.</summary>
+    public class Returns_Params
+    {
+        public Returns_Params(object row, object defaultCreditReason, double @value)
+        {
+        }
+
+        public Returns_Params(double @value, string acctCode, string stkLocn, string stkCode, string reason, double qty, string _DESCR_INDEX, string _CREF_INDEX, string _TAXC_INDEX, object _PRICE_INDEX, object _DISC_INDEX, object _POST_INDEX, object _DATE_INDEX, double qty2, object _UPDATE_INDEX)
+        {
+        }
+    }
+}

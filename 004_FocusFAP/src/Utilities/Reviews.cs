@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The Reviews routines the screens call.</summary>
+    public class Reviews
+    {
+        public Reviews()
+        {
+        }
+
+        public static event EventHandler<ProgressEvent> ReleaseInProgress;
+        public bool AccountExists(string moderator)
+        {
+            throw new NotImplementedException("JournalReview");
+        }
+
+        public void BuildDocuments(object v)
+        {
+            throw new NotImplementedException("JournalReview");
+        }
+
+        public event EventHandler<Tupple> ReleaseAlert;
+        public event EventHandler ReleaseEnd;
+        public event EventHandler ReleaseStart;
+        public string SalesAccount
+        {
+            get { throw new NotImplementedException("JournalReview"); }
+        }
+
+        public bool UpdateReviewHistory(string @value, string txtComment, object cHAR_TYPE, object selectedDocumentNos)
+        {
+            throw new NotImplementedException("JournalReview");
+        }
+
+        public bool UpdateReviewQuantity(string row, object row2)
+        {
+            throw new NotImplementedException("JournalReview");
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The ReviewsParameter routines the screens call.</summary>
+    public class ReviewsParameter
+    {
+        public ReviewsParameter(object doMailMerge, object ignorePreMailed, object accountCriteria, object interestCriteria, object stockCriteria, object stockLocation, object documentDate, string file, object printAfterBuild, object printerSetting, object campaignCode, object @value)
+        {
+        }
+
+        public object SessionID
+        {
+            get { throw new NotImplementedException("JournalReview"); }
+        }
+    }
+}

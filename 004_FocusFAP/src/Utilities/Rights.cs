@@ -1,0 +1,482 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The Rights routines the screens call.</summary>
+    public class Rights
+    {
+        public Rights()
+        {
+        }
+
+        public static object Interfaces
+        {
+            get { throw new NotImplementedException("Rights_Accounts_Title"); }
+        }
+
+        public static object Views
+        {
+            get { throw new NotImplementedException("Rights_Accounts_Title"); }
+        }
+
+        public object ACCOUNT
+        {
+            get { throw new NotImplementedException("Rights_QuickInput"); }
+        }
+
+        public object AdvanceNotPaid(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object AuthorCopySent(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public DataSet BuildMoreFeeInfoData(object feeRecordIds)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public bool ClearRightsAllowed(string stockCode)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object ContractConflicted(string stkCode, string rightsCode, string language, string exclusive, string nonexclusive, string excluding, string requestID)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object ConvertToContract(string requestId)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object ConvertToInterest(string requestId)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object CorrectDuplicateRefs(DataSet cds)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public double CountRightsAccounts()
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object CreateRightsRecord(string requestId, string stkCode, object accountCode)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public bool DATABASE
+        {
+            get { throw new NotImplementedException("Rights_RoyaltyIN"); }
+        }
+
+        public object DeleteRightsAllowed(long recordId)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public bool DeleteRightsRecord(string requestId)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public double Dues_Count(object rtype)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object EnableDrawnFeature
+        {
+            get { throw new NotImplementedException("RightsHostBase"); }
+        }
+
+        public object GetApplicableRoyaltyRates(string stockCode, string rightsCode, string territory, string language)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object GetContractDocumentFiles(string requestId)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object GetCurrencies()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object GetCurrencySymbol(string currencyCode)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public double GetDealsReport(object repType)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object GetDoReversionFromList()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object GetDurationTypes()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object GetFeeTypes()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object GetInstallmentMethods()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object GetPaymentOnStatuses()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object GetRightsOptions(string stockCode)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object GetRightsSold(string stockCode)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object GetRoyaltyInDueDays()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object GetStartPoints()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public bool InsertRightsAllowed(string stockCode, string innerText, string innerText2, string innerText3, string innerText4, string innerText5)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public bool InsertRightsInterest(string accountCode, string stkCode, object rightsCode, object language, object territory, string @value, string @value2, object interestType, object dateValue, object integerValue, object @value3, object @value4, object @value5)
+        {
+            throw new NotImplementedException("Rights_Interest");
+        }
+
+        public bool InsertRightsType(string @value, string @value2, string @value3)
+        {
+            throw new NotImplementedException("Rights_RoyaltyIN");
+        }
+
+        public object IsCanceled(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object IsClosed(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object IsCompleted(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object IsConfirmed(string requestId)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object IsCounterSigned(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object IsDrawn(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object IsExpired(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object IsFollowupFlagged(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object IsOption(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object IsSigned(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object LoadFullRightsData(string requestId)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object OptionConflicted(string stkCode, string rightsCode, string language, string exclusive, string nonexclusive, string excluding, string requestID)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object SOP
+        {
+            get { throw new NotImplementedException("RightsHostBase"); }
+        }
+
+        public object STOCK
+        {
+            get { throw new NotImplementedException("RightsHostBase"); }
+        }
+
+        public object SaveContractDocumentFiles(string requestId, List<string> contractFiles)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public void UpdateContractFees(string requestId, DataSet contractFees)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object UpdateContractGeneral(string requestId, string alternativeTitle, DateTime effectiveFromDate, DateTime expiryDate, string durationType, double licenseYears, string licenseStartPoint, double firstPubDeadlineMonths, DateTime manuscriptDueDate, DateTime manuscriptRecvDate, DateTime publicationDueDate, DateTime publicationActualDate, DateTime reversionDueDate, DateTime reversionActualDate, DateTime completeCopiesDueDate, DateTime completeCopiesRecvDate, double numberOfCompleteCopies, double copyrightYear, string iSBN, string doReversionFrom)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public bool UpdateContractLicenses(string requestId, bool licenseRenewed, bool licenseCancelled, DateTime licenseCancelledDate, string licenseCancellationReason, DataSet contractLicenses)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object UpdateContractProgress(string requestId, bool willContractBeDrawn, DateTime willContractBeDrawnDate, bool contractIsDrawn, DateTime contractIsDrawnDate, bool signedByLicensor, DateTime signedByLicensorDate, bool countersignedByLicensee, DateTime countersignedByLicenseeDate, string contractNumber, DateTime contractDate, bool workingCopiesSentToLicensee, DateTime @value, bool materialSentToLicensee, DateTime materialSentToLicenseeDate, bool electronicCopySent, DateTime electronicCopySentDate, bool sampleCopiesSentToAuthor, DateTime sampleCopiesSentToAuthorDate, bool sampleCopiesReceived, DateTime sampleCopiesReceivedDate, string royaltyInDueDay, bool invoiceIsSent, DateTime invoiceSentDate, bool advancePayReceived, DateTime advancePayReceivedDate, bool isFirstPublication, double firstPublicationQty, DateTime firstPublicationDate, bool isReprint1, double reprint1Qty, DateTime reprint1Date, bool isReprint2, double reprint2Qty, DateTime reprint2Date)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public bool UpdateFeeHeaderData(string requestId, string feeSpecifications, string feePaymentTerms, string feeTotal)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public bool UpdateInterestGeneral(string requestId, DateTime interestDate, string interestType, DateTime optionExpiryDate, string rightsCode, string language, string season, string @value, string exclusive, string nonExclusive, string excluding, bool useRevised, string exclusiveRevised, string nonExclusiveRevised, string excludingRevised, bool dontNotifyMyOption, bool dontNotifyOtherOption, bool dontNotifyMyContract, string subAgent)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public void UpdateInterestProgress(string requestId, bool forFollowup, DateTime followupDate, bool isCompleted, DateTime completedDate, bool isSent, DateTime sentDate, bool isReceived, DateTime receiptDate, bool isNegotiating, DateTime negotiationDate, bool isClosed, DateTime closedDate, bool isConfirmed, bool isDecisionMade, DateTime decisionMadeDate, string decisionType, string decisionComments)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public bool UpdateReadingCopies(string requestId, DataSet readingCopies)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public void UpgradeRightsRecords()
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object ValidateRightsAllowedStock(string stockCode)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object WillBeDrawn(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object getAgents()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object getAllowedLanguages(string stockCode, string rightsCode)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object getAllowedRights(string stockCode)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object getAllowedRightsRecords(string stockCode)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object getAllowedTerritories(string stockCode, string rightsCode, string language, object exclusive)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public DataSet getAllowedTitles(object selectedCriteria_STK)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object getDecisions()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public string getDuesQuery(object dt)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public DataSet getDuplicateRefs(object selectedFlag, object selectedCriteria_ACC)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object getExplorerData()
+        {
+            throw new NotImplementedException("Rights_Reporting");
+        }
+
+        public object getFlagColor(object row, object row2, object row3, object row4, object row5, object row6, object row7, object row8, object row9, object row10, object row11, object row12, object row13)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object getFormats()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object getInterestTypes()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public DataSet getLanguages()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object getMaterials()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public DataSet getPermissionReferences(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public DataSet getPermissionsAccts()
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object getPermitTitles(string permitID)
+        {
+            throw new NotImplementedException("Rights_Permit");
+        }
+
+        public DataSet getRightSalesRecords(string acctCode, object selectedFlag)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public DataSet getRightsAccounts(object _filterFlag)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object getRightsAllowed(string stkCode)
+        {
+            throw new NotImplementedException("Rights_Allowed");
+        }
+
+        public string getRightsAllowedXml(string stockCode)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object getRightsDescription(string trw)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
+
+        public object getRightsRec_Stock(string requestId)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object getRightsTitles(string accountCode, bool isConfirmed)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object getRightsTransactions(bool prmShowGenerated, object prmEarliest)
+        {
+            throw new NotImplementedException("Rights_Reporting");
+        }
+
+        public DataSet getRightsTypes()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object getRoyaltyINHandler(object txtCode, object objContractNum, long iValue, double iValue2, object dateValue, string txtStmtNo, object txtNarration, string pubID, string resID, string langID, string exclusive)
+        {
+            throw new NotImplementedException("Rights_RoyaltyIN");
+        }
+
+        public object getRoyaltyINdata(object txtCode, object @value, object sortBy)
+        {
+            throw new NotImplementedException("Rights_RoyaltyIN");
+        }
+
+        public object getSeasons()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public DataSet getTerritories()
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object geteSalesHandler(string txtStmtNo, object dateValue, string dr, object dr2, object dr3)
+        {
+            throw new NotImplementedException("Rights_RoyaltyIN");
+        }
+    }
+}

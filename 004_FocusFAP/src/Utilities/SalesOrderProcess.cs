@@ -1,0 +1,535 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The SalesOrderProcess routines the screens call.</summary>
+    public class SalesOrderProcess
+    {
+        public SalesOrderProcess(object @value)
+        {
+        }
+
+        public object ACCOUNT
+        {
+            get { throw new NotImplementedException("StockTransfer"); }
+        }
+
+        public bool AbortOrderLine(long toLong, bool @value)
+        {
+            throw new NotImplementedException("DealerProfile");
+        }
+
+        public object AllDayEvent
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object Allocate_n_Reserve
+        {
+            get { throw new NotImplementedException("SOP_Order_Header"); }
+        }
+
+        public event EventHandler AppointmentAdded;
+        public event EventHandler AppointmentCopied;
+        public event EventHandler AppointmentDeleted;
+        public event EventHandler AppointmentUpdated;
+        public object ApptDescription
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object ApptEnd
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object ApptLocation
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object ApptStart
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public string ApptSubject { get; set; }
+
+        public object AutoSaveOrder(string acct, List<string> stockCodes, List<int> quantities, List<string> order_refs, object cboLocn, object dateValue, object defaultOrderSource, object @value, DateTime today)
+        {
+            throw new NotImplementedException("Subscribers_AutoOrder");
+        }
+
+        public object BuildAddress(string dr, bool @value)
+        {
+            throw new NotImplementedException("SOP_Order_Header");
+        }
+
+        public string BuildCSVFile(string[] indexes, PaperTypes paperType)
+        {
+            throw new NotImplementedException("CreateXML");
+        }
+
+        public string BuildPickingFile(string[] indexes)
+        {
+            throw new NotImplementedException("CreateXML");
+        }
+
+        public object CRMObjectType { get; set; }
+
+        public object CRM_AssignedEmployee
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_Attendees
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_Company
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_Cost_Actual
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_Cost_Budget
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_Distributions
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_Priority
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_Purpose
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_RelatedContact
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_Response_Actual
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_Response_Budget
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_Revenue_Actual
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_Revenue_Budget
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_SharedUsers
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_Status
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_Tags
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_Type
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object CRM_Waves
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public bool CanExportCSV
+        {
+            get { throw new NotImplementedException("SOP_Order_Header"); }
+        }
+
+        public object CodeName
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public CRM_ContactTypes ContactType { get; set; }
+
+        public bool ConvertTo_Invoice(string[] ordRefs)
+        {
+            throw new NotImplementedException("SOP_Maintenance");
+        }
+
+        public object DATABASE
+        {
+            get { throw new NotImplementedException("SOP_Utility"); }
+        }
+
+        public object DefaultCSVExport
+        {
+            get { throw new NotImplementedException("SOP_Order_Header"); }
+        }
+
+        public object DefaultCreditReason
+        {
+            get { throw new NotImplementedException("SOP_ReturnsAdhoc"); }
+        }
+
+        public object DefaultOrderSource
+        {
+            get { throw new NotImplementedException("SOP_Order_Header"); }
+        }
+
+        public bool DeleteSelectedOrders(string orderRecNos)
+        {
+            throw new NotImplementedException("SOP_Maintenance");
+        }
+
+        public bool Delete_Returns(object txtCode)
+        {
+            throw new NotImplementedException("SOP_Returns");
+        }
+
+        public object DetectMinPostageWT(object cboAreas, object postalWeight, ref string courier, ref string wT_Band)
+        {
+            throw new NotImplementedException("SOP_Order_WeightPostage");
+        }
+
+        public long DuplicateOrder(object i, double nxtPaperType)
+        {
+            throw new NotImplementedException("SOP_Maintenance");
+        }
+
+        public bool EnableContactType { get; set; }
+
+        public void FillReturnsDetailHandler(object qhs, object i, long retn_Code, string i2, string i3, object i4, object i5, object i6, object i7, string i8, string i9, string i10, object i11, object i12, object i13, string i14, string i15, object i16, string i17, object i18, object totals)
+        {
+            throw new NotImplementedException("SOP_ReturnsSEL");
+        }
+
+        public void FillReturnsHeaderHandler(object lste, string accountId, long reference, object sopTotals, bool @value)
+        {
+            throw new NotImplementedException("SOP_Returns");
+        }
+
+        public object GroupOrdersBy_Mode
+        {
+            get { throw new NotImplementedException("SOP_Release"); }
+        }
+
+        public void InsertOrderDetail(object lst, string sopNumber, double orderNumber, string dealer, string subItems, string subItems2, object item, string subItems3, string subItems4, object subItems5, object subItems6, object subItems7, object subItems8, string @value, string subItems9, string subItems10, string @value2, string @value3, object subItems11, bool @value4, bool @value5, string curcode, string @value6, object subItems12, bool @value7, double d)
+        {
+            throw new NotImplementedException("SOP_Returns");
+        }
+
+        public void InsertOrderHeader(object lst, double orderNumber, string sopNumber, string dealer, object dealer2, object dealer3, object journalTypes, string @value, string @value2, string @value3, object defaultOrderSource, object dealer4, bool @value4, object dealer5, object dealer6, DateTime today, DateTime today2, DateTime today3, object dealer7, string @value5, double @value6, string @value7, string @value8, string @value9, string @value10, string @value11, bool @value12, double @value13, string @value14, string @value15, string @value16, bool @value17, decimal d_gross, object d_tax, object d_net, double d_weight, bool @value18, string curcode, string @value19)
+        {
+            throw new NotImplementedException("SOP_Returns");
+        }
+
+        public object IsForSubscriptions(object cboAcctType)
+        {
+            throw new NotImplementedException("SOP_Order_Header");
+        }
+
+        public bool NOMINAL
+        {
+            get { throw new NotImplementedException("SOP_OrderLine"); }
+        }
+
+        public bool OrderIsEditable(object i)
+        {
+            throw new NotImplementedException("frmMainNew");
+        }
+
+        public string ParentCode { get; set; }
+
+        public object ParentType { get; set; }
+
+        public void PopulateDeliveryAddresses(string dr, object cboDelvAddr)
+        {
+            throw new NotImplementedException("SOP_Order_Header");
+        }
+
+        public event EventHandler RecordDeleted;
+        public event EventHandler RecordSaved;
+        public string Record_ID { get; set; }
+
+        public event EventHandler ReleaseAlert;
+        public event EventHandler ReleaseEnd;
+        public event EventHandler ReleaseInProgress;
+        public object ReleaseOrders(object docType, PaperTypes orderType, object integerValue, object integerValue2, object dateValue, object booleanValue, object dateValue2, object booleanValue2, object booleanValue3, string sQL, bool subscribersOnly, object printerSetting, object booleanValue4, object integerValue3, bool @value, object mANUAL)
+        {
+            throw new NotImplementedException("SOP_Release");
+        }
+
+        public event EventHandler ReleaseStart;
+        public string ResolveTrackStatus(string txtStatus_ORD, double @value, DateTime today, double @value2, DateTime today2, string @value3, object today3, string @value4, string @value5, string @value6)
+        {
+            throw new NotImplementedException("EWI_options");
+        }
+
+        public bool ReturnsSavedToSOP(object txtCode)
+        {
+            throw new NotImplementedException("SOP_Returns");
+        }
+
+        public bool RunDeliveryNote
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public string STOCK
+        {
+            get { throw new NotImplementedException("SOP_ReturnsAdhoc"); }
+        }
+
+        public void SaveInvoiceDetail(object qhs, object authorConsignment, double @value, long invNo, double @value2, bool @value3, string foreignCur, double forexRate, string stkCode, string title, string ref_no, double qty, decimal price, double discRate, double @value4, double @value5, double @value6, string tax, string toLocation, bool @value7, string @value8, string @value9, bool @value10, bool @value11, string @value12, string @value13, string @value14, long refNo, object docTot, object rESERVING = default)
+        {
+            throw new NotImplementedException("StockTransfer");
+        }
+
+        public void SaveInvoiceHead(object qhs, object docTot, object authorConsignment, double @value, long invNo, object transDate, double @value2, string foreignCur, double forexRate, string acctCode, string @value3, string @value4, object shipperCode, object acctCode2, object getCONLayout, bool @value5, string stkLocn, string @value6, string @value7, bool @value8, double @value9, long refNo, object acctCode3, bool @value10)
+        {
+            throw new NotImplementedException("StockTransfer");
+        }
+
+        public bool SaveSOP_Errors(object code, string @value)
+        {
+            throw new NotImplementedException("SOP_Release");
+        }
+
+        public bool SpoolDocuments(string[] pIndexes, PaperTypes paperType, DocumentTypes documentType, object spoolType)
+        {
+            throw new NotImplementedException("CreateXML");
+        }
+
+        public object SpoolOutputType
+        {
+            get { throw new NotImplementedException("SOP_Release"); }
+        }
+
+        public IEnumerable<DataRow> Tables
+        {
+            get { throw new NotImplementedException("StockTransfer"); }
+        }
+
+        public object TransactionDate
+        {
+            get { throw new NotImplementedException("SOP_Release"); }
+        }
+
+        public object TransactionPeriod { get; set; }
+
+        public object TransactionYear { get; set; }
+
+        public void TransferOrderToAcct(long newOrder, string txtCode)
+        {
+            throw new NotImplementedException("SOP_Maintenance");
+        }
+
+        public bool UnReserveQty(string r, string r2, object r3, string r4, double @value, object toLong)
+        {
+            throw new NotImplementedException("DealerProfile");
+        }
+
+        public bool UpdateOrderDetailReserved(long toLong, bool @value)
+        {
+            throw new NotImplementedException("DealerProfile");
+        }
+
+        public bool UpdateReqdByDate(object removeEmptyEntries, object d)
+        {
+            throw new NotImplementedException("SOP_Maintenance");
+        }
+
+        public bool UpdateReturnsDetail(string subItems, object item)
+        {
+            throw new NotImplementedException("SOP_Returns");
+        }
+
+        public void UpdateReturnsHeader(object lst, string subItems, long sopNumber)
+        {
+            throw new NotImplementedException("SOP_Returns");
+        }
+
+        public bool Using2Tier
+        {
+            get { throw new NotImplementedException("SOP_Release"); }
+        }
+
+        public object Value
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public bool eDeliveryActivated
+        {
+            get { throw new NotImplementedException("SOP_Release"); }
+        }
+
+        public object eDeliveryFolder
+        {
+            get { throw new NotImplementedException("SOP_Release"); }
+        }
+
+        public DataSet findPastInvoiceOrdersByDocNumber(string txtFind, string accountCode)
+        {
+            throw new NotImplementedException("SOP_Order_LoadInvoice");
+        }
+
+        public DataSet findPastInvoiceOrdersByStockCode(string txtFind, string accountCode)
+        {
+            throw new NotImplementedException("SOP_Order_LoadInvoice");
+        }
+
+        public object getAcctAddress(string acctCode)
+        {
+            throw new NotImplementedException("StockTransfer");
+        }
+
+        public DataSet getAreaCouriers(object cboAreas)
+        {
+            throw new NotImplementedException("SOP_Order_WeightPostage");
+        }
+
+        public DataSet getAutoInsertData(object selectedItem, string froLocation, object selectedItem2, string supplierAcct)
+        {
+            throw new NotImplementedException("Stock_AutoInsert");
+        }
+
+        public object getCampaignPrice(object stockCode, object campaign)
+        {
+            throw new NotImplementedException("SOP_OrderLine");
+        }
+
+        public object getCampaigns(object @value)
+        {
+            throw new NotImplementedException("Stock_AutoInsert");
+        }
+
+        public object getCourierBandCombo(string courier_Code)
+        {
+            throw new NotImplementedException("SOP_Order_WeightPostage");
+        }
+
+        public object getCreditReasons()
+        {
+            throw new NotImplementedException("SOP_ReturnsSEL");
+        }
+
+        public object getLocationQty(string stockCode, string stkLocn)
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public object getLocations()
+        {
+            throw new NotImplementedException("Stock_AutoInsert");
+        }
+
+        public object getMaintenanceOrders(string filter)
+        {
+            throw new NotImplementedException("SOP_Maintenance");
+        }
+
+        public double getMatrixValues(string acctCode, string stkCode, object qty, object acctCode2 = default)
+        {
+            throw new NotImplementedException("SOP_OrderLine");
+        }
+
+        public object getNominalCode(string acctCode, string stkCode)
+        {
+            throw new NotImplementedException("StockTransfer");
+        }
+
+        public object getOrderDetailDocDate(string ordNo)
+        {
+            throw new NotImplementedException("SOP_Maintenance");
+        }
+
+        public object getOrderDetailDocNo(string ordNo)
+        {
+            throw new NotImplementedException("SOP_Maintenance");
+        }
+
+        public long getOrderDetailQuantity(string iD)
+        {
+            throw new NotImplementedException("SOP_ReturnsSEL");
+        }
+
+        public string getOrderDetailStatus(string ordNo)
+        {
+            throw new NotImplementedException("SOP_Maintenance");
+        }
+
+        public double getOrderDocType(string i)
+        {
+            throw new NotImplementedException("SOP_Maintenance");
+        }
+
+        public object getRequiredByDate(string dealer)
+        {
+            throw new NotImplementedException("SOP_Returns");
+        }
+
+        public object getReturnsDetails(object txtCode)
+        {
+            throw new NotImplementedException("SOP_Returns");
+        }
+
+        public DataSet getReturns_OrderSummary(string acctCode, string stkCode)
+        {
+            throw new NotImplementedException("SOP_ReturnsFind");
+        }
+
+        public DataSet getReturns_SOD(string usedCriteria)
+        {
+            throw new NotImplementedException("SOP_ReturnsFind");
+        }
+
+        public object getShipperCode(object accountCode)
+        {
+            throw new NotImplementedException("StockTransact");
+        }
+
+        public object getTaxCode(string acctCode, string stkCode)
+        {
+            throw new NotImplementedException("SOP_ReturnsAdhoc");
+        }
+
+        public object getTaxCodeList()
+        {
+            throw new NotImplementedException("SOP_OrderLine");
+        }
+    }
+}

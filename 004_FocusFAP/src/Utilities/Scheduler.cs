@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The Scheduler routines the screens call.</summary>
+    public class Scheduler
+    {
+        public Scheduler()
+        {
+        }
+
+        public double AddNewJob(string jobTitle, string cboDate, object cboTime, object booleanValue, string emailAddresses, string newJob, object booleanValue2)
+        {
+            throw new NotImplementedException("SchedulerSettings");
+        }
+
+        public bool IsScheduleLicensed(string rt)
+        {
+            throw new NotImplementedException("ImportExport_New");
+        }
+
+        public bool LicensedProcess(string newJob)
+        {
+            throw new NotImplementedException("SchedulerSettings");
+        }
+
+        public bool RunScheduledJob(object jobID)
+        {
+            throw new NotImplementedException("ScheduledJobs");
+        }
+
+        public DataRow Tables
+        {
+            get { throw new NotImplementedException("SchedulerSettings"); }
+        }
+
+        public bool ToggleSuspend(object selectedRow)
+        {
+            throw new NotImplementedException("ScheduledJobs");
+        }
+
+        public bool deleteJob(object osjobid)
+        {
+            throw new NotImplementedException("ScheduledJobs");
+        }
+
+        public double getJobCompletion(object i)
+        {
+            throw new NotImplementedException("ScheduledJobs");
+        }
+
+        public string getJobContent(object _jobID)
+        {
+            throw new NotImplementedException("ScheduledContents");
+        }
+
+        public object getJobCount()
+        {
+            throw new NotImplementedException("ScheduledJobs");
+        }
+
+        public string getJobCreator(object osjobid)
+        {
+            throw new NotImplementedException("ScheduledJobs");
+        }
+
+        public DataSet getJobList()
+        {
+            throw new NotImplementedException("ScheduledJobs");
+        }
+
+        public bool isRunning(object osjobid)
+        {
+            throw new NotImplementedException("ScheduledJobs");
+        }
+    }
+}

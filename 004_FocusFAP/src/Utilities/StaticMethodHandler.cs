@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The StaticMethodHandler routines the screens call.</summary>
+    public class StaticMethodHandler
+    {
+        public StaticMethodHandler()
+        {
+        }
+    }
+}

@@ -1,0 +1,422 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The StockLedger routines the screens call.</summary>
+    public class StockLedger
+    {
+        public StockLedger()
+        {
+        }
+
+        public object AVAIL_Status
+        {
+            get { throw new NotImplementedException("Prefer_Others_STK"); }
+        }
+
+        public object Abandon_Status
+        {
+            get { throw new NotImplementedException("Prefer_Others_STK"); }
+        }
+
+        public object AutoAllocateISBN(string txtCode)
+        {
+            throw new NotImplementedException("Stock_Main");
+        }
+
+        public bool AutoCloseTabs
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public bool BlurbExists(string stock_Code, double id)
+        {
+            throw new NotImplementedException("Stock_Blurbs");
+        }
+
+        public object CheckFinancialDate(object transactionDate)
+        {
+            throw new NotImplementedException("stockpanel");
+        }
+
+        public bool CodeExists(string txtCode)
+        {
+            throw new NotImplementedException("Stock_Main");
+        }
+
+        public object DATABASE
+        {
+            get { throw new NotImplementedException("Stock_Blurbs"); }
+        }
+
+        public string DefaultLocation
+        {
+            get { throw new NotImplementedException("stockpanel"); }
+        }
+
+        public object DoStockAdjustment(object qhs, QTY_TYPE on_Hand, string code, double quantity, double popNumber, object cboLocation, object dateValue, string @value)
+        {
+            throw new NotImplementedException("StockTake_e");
+        }
+
+        public object DoStockTaking(object qhs, QTY_TYPE on_Hand, string code, double quantity, double popNumber, object cboLocation, object dateValue, string @value)
+        {
+            throw new NotImplementedException("StockTake_e");
+        }
+
+        public object GetBookReviewStorage(string _StockCode)
+        {
+            throw new NotImplementedException("Stock_ReviewStorage");
+        }
+
+        public object GetSalesAnalysisData(object stockCode, object analysiskey, DateTime fromdate, DateTime todate, object salesfilter)
+        {
+            throw new NotImplementedException("Stock_Analysis");
+        }
+
+        public object GetSalesAnalysisTypes()
+        {
+            throw new NotImplementedException("Stock_Analysis");
+        }
+
+        public DataSet GetStandardBlurbTypes()
+        {
+            throw new NotImplementedException("Stock_Blurbs");
+        }
+
+        public bool IsDigitalProduct(string code)
+        {
+            throw new NotImplementedException("StockTake_e");
+        }
+
+        public bool IsElectronicBook(string code)
+        {
+            throw new NotImplementedException("StockTake_e");
+        }
+
+        public bool IsHavingComponents(object stockCode)
+        {
+            throw new NotImplementedException("Stock.General");
+        }
+
+        public bool IsNonStock(string code)
+        {
+            throw new NotImplementedException("StockTake_e");
+        }
+
+        public bool IsPODLocation(string location)
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public bool IsPublished(string stockCode)
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public bool IsSuspended(string stockCode)
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public bool IsUnPricedProduct(object stockCode)
+        {
+            throw new NotImplementedException("SalesOrderLineProperty");
+        }
+
+        public object NLT_Status
+        {
+            get { throw new NotImplementedException("Prefer_Others_STK"); }
+        }
+
+        public object NYP_Status
+        {
+            get { throw new NotImplementedException("Prefer_Others_STK"); }
+        }
+
+        public object OP_Status
+        {
+            get { throw new NotImplementedException("Stock.General"); }
+        }
+
+        public object OR_Status
+        {
+            get { throw new NotImplementedException("Prefer_Others_STK"); }
+        }
+
+        public object POD_Status
+        {
+            get { throw new NotImplementedException("Prefer_Others_STK"); }
+        }
+
+        public object Period
+        {
+            get { throw new NotImplementedException("Job_DirectTrans"); }
+        }
+
+        public object RP_Status
+        {
+            get { throw new NotImplementedException("Prefer_Others_STK"); }
+        }
+
+        public void RepairRoyaltyStatements()
+        {
+            throw new NotImplementedException("Royalty_Mailing");
+        }
+
+        public object SelectedItems
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public object ShowDialog()
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public object StockTakeByStockCode
+        {
+            get { throw new NotImplementedException("StockTake_e"); }
+        }
+
+        public object TOS_Status
+        {
+            get { throw new NotImplementedException("Prefer_Others_STK"); }
+        }
+
+        public DateTime TransactionDate
+        {
+            get { throw new NotImplementedException("stockpanel"); }
+        }
+
+        public bool UpdateHasComponents()
+        {
+            throw new NotImplementedException("Stock_Main");
+        }
+
+        public bool UpdateRoyaltyEmailSent(object toArray, bool multiTitleMode, bool @value)
+        {
+            throw new NotImplementedException("Royalty_Mailing");
+        }
+
+        public bool UpdateStockClosingValues()
+        {
+            throw new NotImplementedException("FinancialEnding");
+        }
+
+        public object Year
+        {
+            get { throw new NotImplementedException("Job_DirectTrans"); }
+        }
+
+        public object getActivity(string txtCode, object stkTyp)
+        {
+            throw new NotImplementedException("Stock_Main");
+        }
+
+        public DataSet getBibliographicDetails(object masterTableName, string stock_Code, bool @value)
+        {
+            throw new NotImplementedException("Stock_Blurbs");
+        }
+
+        public object getComponentCosts(object stockCode)
+        {
+            throw new NotImplementedException("Stock.General");
+        }
+
+        public object getComponents(object stock_Code)
+        {
+            throw new NotImplementedException("Stock_Products");
+        }
+
+        public object getCoverType(string columnValue)
+        {
+            throw new NotImplementedException("Stock_Products");
+        }
+
+        public object getCoverTypeName(string formCode)
+        {
+            throw new NotImplementedException("ProductionCosts");
+        }
+
+        public DataSet getISBN_Allocations()
+        {
+            throw new NotImplementedException("ISBN_Allocator");
+        }
+
+        public object getInternalBlurbCaption(double selIndex)
+        {
+            throw new NotImplementedException("Stock_Blurbs_Internal");
+        }
+
+        public object getInternalBlurbTypes()
+        {
+            throw new NotImplementedException("Stock_Blurbs_Internal");
+        }
+
+        public object getKeywords(object stock_Code)
+        {
+            throw new NotImplementedException("Stock.General");
+        }
+
+        public object getLocationNames()
+        {
+            throw new NotImplementedException("stockpanel");
+        }
+
+        public object getLocationQty(string stockCode, string location)
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public object getLocationSummaries(object stockCode)
+        {
+            throw new NotImplementedException("Stock.General");
+        }
+
+        public string[] getPriceCurrencies()
+        {
+            throw new NotImplementedException("Stock_Prices");
+        }
+
+        public object getPriceNumberCurrency()
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public object getPriceNumbers()
+        {
+            throw new NotImplementedException("Prefer_Others_STK");
+        }
+
+        public string getProductForm_Parent(string stockCode)
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public DataSet getProductForms(string @value = default)
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public string[] getRelatedForms(string stockCode)
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public object getRelatedTitles(object stock_Code)
+        {
+            throw new NotImplementedException("Stock_Products");
+        }
+
+        public object getReviewLetters(string txtCode)
+        {
+            throw new NotImplementedException("Stock_Main");
+        }
+
+        public DataSet getRoyaltyBatchRecord(object selectedBatchNo)
+        {
+            throw new NotImplementedException("Royalty_Mailing");
+        }
+
+        public DataTable getRoyaltyHeaders(object selectedBatchNo, object useMultiTitle, object @value)
+        {
+            throw new NotImplementedException("Royalty_Mailing");
+        }
+
+        public object getSeriesTitles()
+        {
+            throw new NotImplementedException("SalesRepManager");
+        }
+
+        public object getSingleLocationSummaries(object stockCode, string cboLocn)
+        {
+            throw new NotImplementedException("Stock.General");
+        }
+
+        public object getSpecialPrices(string stock_Code)
+        {
+            throw new NotImplementedException("Stock_SpecialPrices");
+        }
+
+        public object getStatusNames()
+        {
+            throw new NotImplementedException("Stock.General");
+        }
+
+        public object getStockBlurbRTF(string stock_Code, object selIndex)
+        {
+            throw new NotImplementedException("Stock_Blurbs");
+        }
+
+        public object getStockBlurbText(string stock_Code, double selIndex)
+        {
+            throw new NotImplementedException("Stock_Blurbs_Internal");
+        }
+
+        public string getStockCodewISBN(string values)
+        {
+            throw new NotImplementedException("StockTake_e");
+        }
+
+        public object getStockGroups()
+        {
+            throw new NotImplementedException("SalesRepManager");
+        }
+
+        public object getStockImageFiles(string stockCode)
+        {
+            throw new NotImplementedException("Stock_ELibrary");
+        }
+
+        public DataSet getStockRecord(string stockCode)
+        {
+            throw new NotImplementedException("Stock.General");
+        }
+
+        public object getStockTitle(string columnValue)
+        {
+            throw new NotImplementedException("Stock_Products");
+        }
+
+        public object getStockTotalPages(string stockCode)
+        {
+            throw new NotImplementedException("POP_Order");
+        }
+
+        public DataSet getStockUserFields(string _acctCode = default)
+        {
+            throw new NotImplementedException("CustomFieldsLIVE");
+        }
+
+        public double getStockWeight(string i)
+        {
+            throw new NotImplementedException("POP_Order");
+        }
+
+        public double getStock_SUPPFXRRP(string stockCode)
+        {
+            throw new NotImplementedException("POP_Order");
+        }
+
+        public string[] getSupercededTitles(string stockCode)
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public DataSet getValuationList(object sTK_PostValuation, object wIP_PostValuation, object sTK_ValuationCriteria, object wIP_ValuationCriteria)
+        {
+            throw new NotImplementedException("FinancialEnding");
+        }
+
+        public object geteBookSellers(string stock_Code)
+        {
+            throw new NotImplementedException("Stock_Details");
+        }
+    }
+}

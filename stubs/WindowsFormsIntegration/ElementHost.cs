@@ -1,0 +1,24 @@
+// Stand-in for WPF's WindowsFormsIntegration, which can't run under Mono: ElementHost as a plain, empty control.
+namespace System.Windows.Forms.Integration
+{
+    /// <summary>
+    /// Holds the WPF element a WinForms screen hosts. WPF is not run here, so the host keeps the element
+    /// in <see cref="Child"/> and shows an empty area in its place.
+    /// </summary>
+    public class ElementHost : Control
+    {
+        /// <summary>The hosted WPF element (kept, not shown).</summary>
+        public object Child { get; set; }
+
+        /// <summary>Whether the host paints its parent's background behind the element.</summary>
+        public bool BackColorTransparent { get; set; }
+
+        /// <summary>
+        /// Routes keyboard input to a modeless WPF window. No WPF window runs under Mono, so there is
+        /// nothing to route.
+        /// </summary>
+        public static void EnableModelessKeyboardInterop(object window)
+        {
+        }
+    }
+}
