@@ -2,7 +2,6 @@ using System;
 using System.Data;
 
 using System.Windows.Forms;
-using Infragistics.Shared;
 using Utilities;
 using Database;
 using EventClasses;

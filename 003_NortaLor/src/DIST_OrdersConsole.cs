@@ -7,7 +7,6 @@ using System.Threading;
 using System.Windows.Forms;
 using Commons;
 using EventClasses;
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinStatusBar;

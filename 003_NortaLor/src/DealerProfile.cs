@@ -12,7 +12,6 @@ using Commons;
 using DevComponents.DotNetBar;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinScrollBar;
 using Library;
 using Utilities;
 using Database;

@@ -7,7 +7,6 @@ using Utilities;
 using Library;
 using Commons;
 using Database;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar.Controls;
 using Infragistics.Win.UltraWinTabControl;
 using System.Collections;

@@ -7,7 +7,6 @@ using EventClasses;
 
 using FocusFAPInterfaces;
 using InputPrompt;
-using Infragistics.Shared;
 
 using Library;
 namespace NortaLor

@@ -9,7 +9,6 @@ using Database;
 using Utilities;
 using Infragistics.Win.Misc;
 using MelroNexInterfaces;
-using DevComponents.Schedule.Model;
 using Commons.AccessManagement;
 
 

@@ -7,7 +7,6 @@ using DevComponents.DotNetBar;
 using Infragistics.UltraChart.Resources;
 using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.UltraChart.Shared.Styles;
-using Infragistics.UltraChart.Data;
 using Infragistics.UltraChart.Shared.Events;
 using Infragistics.Win.UltraWinChart;
 using System.Drawing.Printing;

@@ -12,7 +12,6 @@ using Commons;
 using Database;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-using DevComponents.Editors.DateTimeAdv;
 using Entities;
 using EventClasses;
 using FocusFAPInterfaces;

@@ -10,7 +10,6 @@ using InputPrompt;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Shared;
 using Infragistics.Win.UltraWinTabControl;
 using Database;
 using Library;

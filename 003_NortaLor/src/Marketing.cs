@@ -10,7 +10,6 @@ using Utilities;
 using Library;
 
 using DevComponents.DotNetBar;
-using Infragistics.Shared;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 

@@ -18,7 +18,6 @@ using Commons;
 using EventClasses;
 using WrapperLibrary2008;
 using Focus.FAP.Library.Library;
-using Infragistics.Shared;
 
 namespace NortaLor
 {

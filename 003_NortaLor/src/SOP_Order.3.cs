@@ -14,7 +14,6 @@ using Commons;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinComboEditor;
 using Infragistics.Win.UltraWinToolbars;
 
 using System.Collections.Generic;

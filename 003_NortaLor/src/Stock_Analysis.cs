@@ -1,11 +1,9 @@
 using System;
-using Infragistics.UltraChart.Data;
 using Infragistics.UltraChart.Resources;
 using Infragistics.UltraChart.Shared.Styles;
 using System.Windows.Forms;
 using Library;
 using Infragistics.Win.UltraWinChart;
-using Infragistics.UltraChart.Core.Primitives;
 using EventClasses;
 using Utilities;
 using System.ComponentModel;

@@ -1,7 +1,6 @@
 using Commons;
 using DevComponents.DotNetBar;
 using EventClasses;
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;

@@ -6,7 +6,6 @@ using Utilities;
 using DevComponents.DotNetBar;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabbedMdi;
-using Infragistics.Shared;
 using System.Data;
 using System.Windows.Forms.Integration;
 using System.Threading;

@@ -17,15 +17,6 @@ namespace DevComponents.AdvTree
     {
         private string text = string.Empty;
 
-        public Cell()
-        {
-        }
-
-        public Cell(string text)
-        {
-            this.text = text ?? string.Empty;
-        }
-
         public string Name { get; set; }
         public object Tag { get; set; }
         public ElementStyle StyleMouseOver { get; set; }

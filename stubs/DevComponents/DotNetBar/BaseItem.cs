@@ -179,10 +179,6 @@ namespace DevComponents.DotNetBar
         /// <summary>Builds the menu entry that shows the item in a popup.</summary>
         internal virtual ToolStripItem CreateMenuItem()
         {
-            if (this is ControlContainerItem cc && cc.Control != null)
-            {
-                return new ToolStripControlHost(cc.Control) { Visible = visible };
-            }
             if (SubItems.Count > 0 && !(this is PopupItem))
             {
                 // A container shows its sub items in line; the host flattens it.
@@ -340,6 +336,17 @@ namespace DevComponents.DotNetBar
                 if (mi != null) target.Add(mi);
                 else AddItems(target, item.SubItems);
             }
+        }
+
+        /// <summary>
+        /// Hosts an item's control in a menu. The host is never finalized, as that would dispose the
+        /// control, which lives on with its item.
+        /// </summary>
+        public static ToolStripControlHost Host(Control control)
+        {
+            ToolStripControlHost host = new ToolStripControlHost(control);
+            GC.SuppressFinalize(host);
+            return host;
         }
 
         /// <summary>Shows <paramref name="items"/> as a context menu at a screen point.</summary>

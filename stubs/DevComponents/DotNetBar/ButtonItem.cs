@@ -1,7 +1,6 @@
 // Stand-in for the DevComponents DotNetBar suite, which can't be had here: PopupItem and ButtonItem, shown as buttons that open their sub items as a menu.
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -16,6 +15,8 @@ namespace DevComponents.DotNetBar
     /// <summary>An item whose sub items open as a popup menu.</summary>
     public class PopupItem : BaseItem
     {
+        private ContextMenuStrip openMenu;
+
         public PopupItem()
         {
         }
@@ -26,8 +27,6 @@ namespace DevComponents.DotNetBar
 
         public event DotNetBarManager.PopupOpenEventHandler PopupOpen;
         public event EventHandler PopupShowing;
-
-        private ContextMenuStrip openMenu;
 
         public ePopupSide PopupSide { get; set; }
 
@@ -47,11 +46,6 @@ namespace DevComponents.DotNetBar
             PopupShowing?.Invoke(this, EventArgs.Empty);
             openMenu = ItemPopup.Show(SubItems, screen);
         }
-
-        public void Popup(int x, int y)
-        {
-            Popup(new Point(x, y));
-        }
     }
 
     /// <summary>A button item: raises Click, runs its Command, keeps Checked, and opens its sub items below itself.</summary>
@@ -62,11 +56,6 @@ namespace DevComponents.DotNetBar
 
         public ButtonItem()
         {
-        }
-
-        public ButtonItem(string name) : this()
-        {
-            Name = name;
         }
 
         public ButtonItem(string name, string text) : base(name, text)

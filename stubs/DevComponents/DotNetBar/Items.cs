@@ -98,15 +98,6 @@ namespace DevComponents.DotNetBar
     {
         private Control control;
 
-        public ControlContainerItem()
-        {
-        }
-
-        public ControlContainerItem(string name) : this()
-        {
-            Name = name;
-        }
-
         public bool AllowItemResize { get; set; }
 
         public Size Size
@@ -130,6 +121,11 @@ namespace DevComponents.DotNetBar
         {
             View.Visible = Visible;
             View.Enabled = Enabled;
+        }
+
+        internal override ToolStripItem CreateMenuItem()
+        {
+            return ItemPopup.Host(GetView());
         }
     }
 
@@ -226,7 +222,13 @@ namespace DevComponents.DotNetBar
             get { return (T)View; }
         }
 
-        /// <summary>The text typed in the control.</summary>
+        /// <summary>The text of the control (typed, or of the selected entry).</summary>
+        public override string Text
+        {
+            get { return Editor.Text; }
+            set { Editor.Text = value; }
+        }
+
         public string ControlText
         {
             get { return Editor.Text; }
@@ -248,6 +250,11 @@ namespace DevComponents.DotNetBar
             View.Visible = Visible;
             View.Enabled = Enabled;
         }
+
+        internal override ToolStripItem CreateMenuItem()
+        {
+            return ItemPopup.Host(View);
+        }
     }
 
     /// <summary>A combo box item.</summary>
@@ -256,12 +263,6 @@ namespace DevComponents.DotNetBar
         public ComboBoxItem() : base(new ComboBoxEx())
         {
             Editor.SelectedIndexChanged += (s, e) => SelectedIndexChanged?.Invoke(this, e);
-        }
-
-        public ComboBoxItem(string name, string text) : this()
-        {
-            Name = name;
-            Text = text;
         }
 
         public event EventHandler SelectedIndexChanged;
@@ -320,12 +321,6 @@ namespace DevComponents.DotNetBar
     {
         public TextBoxItem() : base(new TextBoxX { Width = 100 })
         {
-        }
-
-        public TextBoxItem(string name, string text) : this()
-        {
-            Name = name;
-            Text = text;
         }
 
         public TextBoxX TextBox

@@ -68,15 +68,6 @@ namespace DevComponents.DotNetBar
         private readonly Dictionary<Control, string> captions = new Dictionary<Control, string>();
         private readonly Dictionary<Control, string> texts = new Dictionary<Control, string>();
 
-        public BalloonTip()
-        {
-        }
-
-        public BalloonTip(IContainer container) : this()
-        {
-            container?.Add(this);
-        }
-
         public void SetBalloonCaption(Control control, string caption)
         {
             captions[control] = caption;
@@ -176,15 +167,6 @@ namespace DevComponents.DotNetBar.Validator
     {
         private readonly Dictionary<Control, Color> original = new Dictionary<Control, Color>();
         private readonly Dictionary<Control, eHighlightColor> colors = new Dictionary<Control, eHighlightColor>();
-
-        public Highlighter()
-        {
-        }
-
-        public Highlighter(IContainer container) : this()
-        {
-            container?.Add(this);
-        }
 
         public Control ContainerControl { get; set; }
 

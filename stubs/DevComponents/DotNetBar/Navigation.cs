@@ -10,14 +10,6 @@ namespace DevComponents.DotNetBar
     /// <summary>The panel about to show in a navigation pane.</summary>
     public class PanelChangingEventArgs : EventArgs
     {
-        public PanelChangingEventArgs(NavigationPanePanel oldPanel, NavigationPanePanel newPanel)
-        {
-            OldPanel = oldPanel;
-            NewPanel = newPanel;
-        }
-
-        public NavigationPanePanel OldPanel { get; }
-        public NavigationPanePanel NewPanel { get; }
         public bool Cancel { get; set; }
     }
 
@@ -62,7 +54,7 @@ namespace DevComponents.DotNetBar
         public eDotNetBarStyle Style { get; set; }
 
         /// <summary>The checked button's panel.</summary>
-        public NavigationPanePanel SelectedPanel
+        private NavigationPanePanel SelectedPanel
         {
             get
             {
@@ -111,8 +103,7 @@ namespace DevComponents.DotNetBar
 
         private void Select(ButtonItem button)
         {
-            NavigationPanePanel newPanel = PanelOf(button);
-            PanelChangingEventArgs e = new PanelChangingEventArgs(SelectedPanel, newPanel);
+            PanelChangingEventArgs e = new PanelChangingEventArgs();
             PanelChanging?.Invoke(this, e);
             if (e.Cancel) return;
             foreach (BaseItem item in Items)
@@ -120,15 +111,6 @@ namespace DevComponents.DotNetBar
                 if (item is ButtonItem other) other.Checked = other == button;
             }
             ShowPanels();
-        }
-
-        private NavigationPanePanel PanelOf(BaseItem item)
-        {
-            foreach (Control c in Controls)
-            {
-                if (c is NavigationPanePanel p && p.ParentItem == item) return p;
-            }
-            return null;
         }
 
         private void ShowPanels()

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
-    /// <summary>A panel styled by an <see cref="ElementStyle"/>: fills its background colours and shows its text at the top.</summary>
+    /// <summary>A panel styled by an <see cref="ElementStyle"/>: fills its background colours.</summary>
     public class PanelControl : Panel
     {
         public PanelControl()
@@ -25,16 +25,6 @@ namespace DevComponents.DotNetBar
         {
             base.OnPaintBackground(e);
             Panels.Fill(e.Graphics, ClientRectangle, Style.BackColor, Style.BackColor2, Style.BackColorGradientAngle);
-        }
-
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            if (!string.IsNullOrEmpty(Text))
-            {
-                Color fore = Style.TextColor.IsEmpty ? ForeColor : Style.TextColor;
-                TextRenderer.DrawText(e.Graphics, Text, Font, new Point(2, 2), fore);
-            }
         }
     }
 
@@ -74,7 +64,7 @@ namespace DevComponents.DotNetBar
             if (string.IsNullOrEmpty(Text)) return;
             Color fore = Style.ForeColor.Color.IsEmpty ? ForeColor : Style.ForeColor.Color;
             using (Brush b = new SolidBrush(fore))
-            using (StringFormat f = new StringFormat { Alignment = Style.Alignment, LineAlignment = Style.LineAlignment })
+            using (StringFormat f = new StringFormat { Alignment = Style.Alignment, LineAlignment = StringAlignment.Center })
             {
                 if (!Style.WordWrap) f.FormatFlags |= StringFormatFlags.NoWrap;
                 Rectangle r = ClientRectangle;
@@ -246,6 +236,13 @@ namespace DevComponents.DotNetBar.Controls
         public GroupPanel()
         {
             Padding = new Padding(3, 20, 3, 3);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Color fore = Style.TextColor.IsEmpty ? ForeColor : Style.TextColor;
+            TextRenderer.DrawText(e.Graphics, Text, Font, new Point(2, 2), fore);
         }
     }
 }

@@ -39,7 +39,7 @@ namespace DevComponents.DotNetBar
         }
 
         /// <summary>The checked tab.</summary>
-        public RibbonTabItem SelectedRibbonTabItem
+        private RibbonTabItem SelectedRibbonTabItem
         {
             get
             {
@@ -161,7 +161,6 @@ namespace DevComponents.DotNetBar
     /// <summary>A captioned group of ribbon tabs.</summary>
     public class RibbonTabItemGroup : Component
     {
-        public string GroupTitle { get; set; }
         public string Name { get; set; }
         public bool Visible { get; set; } = true;
         public ElementStyle Style { get; } = new ElementStyle();
@@ -176,8 +175,6 @@ namespace DevComponents.DotNetBar
     /// <summary>A form styled like Office.</summary>
     public class OfficeForm : Form
     {
-        public bool EnableGlass { get; set; }
-
         /// <summary>The caption shown in the title bar.</summary>
         public string TitleText
         {

@@ -9,7 +9,6 @@ namespace DevComponents.DotNetBar
     {
         public Color Color { get; set; }
         public eColorSchemePart ColorSchemePart { get; set; }
-        public int Alpha { get; set; } = 255;
     }
 
     /// <summary>The look of a panel (PanelEx family): colours, border, text alignment.</summary>
@@ -20,10 +19,8 @@ namespace DevComponents.DotNetBar
         public ColorEx BorderColor { get; } = new ColorEx();
         public ColorEx ForeColor { get; } = new ColorEx();
         public StringAlignment Alignment { get; set; } = StringAlignment.Near;
-        public StringAlignment LineAlignment { get; set; } = StringAlignment.Center;
         public eBorderType Border { get; set; }
         public eBorderSide BorderSide { get; set; } = eBorderSide.All;
-        public int BorderWidth { get; set; } = 1;
         public int CornerDiameter { get; set; }
         public eCornerType CornerType { get; set; }
         public int GradientAngle { get; set; }

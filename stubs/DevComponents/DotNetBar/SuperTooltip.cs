@@ -18,24 +18,17 @@ namespace DevComponents.DotNetBar
             HeaderText = headerText;
             FooterText = footerText;
             BodyText = bodyText;
-            BodyImage = bodyImage;
-            FooterImage = footerImage;
             Color = color;
         }
 
         public SuperTooltipInfo(string headerText, string footerText, string bodyText, Image bodyImage, Image footerImage, eTooltipColor color, bool headerVisible, bool footerVisible, Size customSize)
             : this(headerVisible ? headerText : null, footerVisible ? footerText : null, bodyText, bodyImage, footerImage, color)
         {
-            CustomSize = customSize;
         }
-
-        public Size CustomSize { get; set; }
 
         public string HeaderText { get; set; }
         public string FooterText { get; set; }
         public string BodyText { get; set; }
-        public Image BodyImage { get; set; }
-        public Image FooterImage { get; set; }
         public eTooltipColor Color { get; set; }
 
         internal string ToText()
@@ -48,15 +41,6 @@ namespace DevComponents.DotNetBar
     public class SuperTooltip : Component
     {
         private readonly ToolTip tip = new ToolTip();
-
-        public SuperTooltip()
-        {
-        }
-
-        public SuperTooltip(IContainer container) : this()
-        {
-            container?.Add(this);
-        }
 
         public SuperTooltipInfo DefaultTooltipSettings { get; set; } = new SuperTooltipInfo();
 

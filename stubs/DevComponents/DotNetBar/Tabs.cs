@@ -47,13 +47,11 @@ namespace DevComponents.DotNetBar
     /// <summary>The tabs before and after a selection change.</summary>
     public class TabStripTabChangedEventArgs : EventArgs
     {
-        public TabStripTabChangedEventArgs(TabItem oldTab, TabItem newTab)
+        public TabStripTabChangedEventArgs(TabItem newTab)
         {
-            OldTab = oldTab;
             NewTab = newTab;
         }
 
-        public TabItem OldTab { get; }
         public TabItem NewTab { get; }
     }
 
@@ -148,7 +146,7 @@ namespace DevComponents.DotNetBar
             get { return (TabItem)base[name]; }
         }
 
-        public new int Add(TabItem tab)
+        public int Add(TabItem tab)
         {
             base.Add(tab);
             owner.OnTabOpened();
@@ -198,10 +196,9 @@ namespace DevComponents.DotNetBar
             set
             {
                 if (selected == value) return;
-                TabItem old = selected;
                 selected = value;
                 RefreshItems();
-                SelectedTabChanged?.Invoke(this, new TabStripTabChangedEventArgs(old, value));
+                SelectedTabChanged?.Invoke(this, new TabStripTabChangedEventArgs(value));
             }
         }
 

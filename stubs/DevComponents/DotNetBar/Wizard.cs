@@ -159,17 +159,22 @@ namespace DevComponents.DotNetBar
             set
             {
                 WizardPage old = selected;
-                selected = value;
-                foreach (WizardPage p in WizardPages) p.Visible = p == value;
-                if (value != null)
-                {
-                    title.Text = value.PageTitle;
-                    description.Text = value.PageDescription;
-                    header.Visible = value.InteriorPage;
-                }
-                UpdateButtons();
+                Show(value);
                 if (old != value) WizardPageChanged?.Invoke(this, new WizardPageChangeEventArgs(old, value));
             }
+        }
+
+        private void Show(WizardPage page)
+        {
+            selected = page;
+            foreach (WizardPage p in WizardPages) p.Visible = p == page;
+            if (page != null)
+            {
+                title.Text = page.PageTitle;
+                description.Text = page.PageDescription;
+                header.Visible = page.InteriorPage;
+            }
+            UpdateButtons();
         }
 
         public void NavigateNext()
@@ -196,7 +201,8 @@ namespace DevComponents.DotNetBar
             page.Dock = DockStyle.Fill;
             Controls.Add(page);
             page.BringToFront();
-            if (selected == null) SelectedPage = page;
+            // The first page shows at once, without a page-change event.
+            if (selected == null) Show(page);
             else page.Visible = false;
         }
 

@@ -60,15 +60,6 @@ namespace DevComponents.Editors
     /// <summary>An entry of a combo box: text shown, value kept.</summary>
     public class ComboItem
     {
-        public ComboItem()
-        {
-        }
-
-        public ComboItem(string text)
-        {
-            Text = text;
-        }
-
         public string Text { get; set; }
         public object Value { get; set; }
         public Image Image { get; set; }
@@ -124,7 +115,7 @@ namespace DevComponents.Editors
         public new int Value
         {
             get { return (int)base.Value; }
-            set { base.Value = value; }
+            set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
         }
 
         public int MinValue
@@ -153,7 +144,7 @@ namespace DevComponents.Editors
         public new double Value
         {
             get { return (double)base.Value; }
-            set { base.Value = (decimal)value; }
+            set { base.Value = Math.Max(Minimum, Math.Min(Maximum, (decimal)value)); }
         }
 
         public double MinValue

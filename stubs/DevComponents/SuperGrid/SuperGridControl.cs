@@ -1,6 +1,5 @@
 // Stand-in for the DevComponents DotNetBar suite, which can't be had here: SuperGridControl, a DataGridView reached through its PrimaryGrid panel.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -27,11 +26,6 @@ namespace DevComponents.DotNetBar.SuperGrid
 
         internal DataGridViewRow Row { get; }
 
-        public int Index
-        {
-            get { return Row.Index; }
-        }
-
         public override bool Equals(object obj)
         {
             return obj is GridRow r && r.Row == Row;
@@ -53,11 +47,6 @@ namespace DevComponents.DotNetBar.SuperGrid
             this.column = column;
         }
 
-        public string Name
-        {
-            get { return column.Name; }
-        }
-
         public int Width
         {
             get { return column.Width; }
@@ -72,23 +61,13 @@ namespace DevComponents.DotNetBar.SuperGrid
     }
 
     /// <summary>The columns of the grid, by index or name.</summary>
-    public class GridColumnCollection : IEnumerable<GridColumn>
+    public class GridColumnCollection
     {
         private readonly DataGridView grid;
 
         internal GridColumnCollection(DataGridView grid)
         {
             this.grid = grid;
-        }
-
-        public int Count
-        {
-            get { return grid.Columns.Count; }
-        }
-
-        public GridColumn this[int index]
-        {
-            get { return new GridColumn(grid.Columns[index]); }
         }
 
         public GridColumn this[string name]
@@ -99,20 +78,10 @@ namespace DevComponents.DotNetBar.SuperGrid
                 return c == null ? null : new GridColumn(c);
             }
         }
-
-        public IEnumerator<GridColumn> GetEnumerator()
-        {
-            return grid.Columns.Cast<DataGridViewColumn>().Select(c => new GridColumn(c)).GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
-        }
     }
 
     /// <summary>The rows of the grid (without the new-row placeholder).</summary>
-    public class GridRowCollection : IEnumerable<GridElement>
+    public class GridRowCollection
     {
         private readonly DataGridView grid;
 
@@ -126,24 +95,9 @@ namespace DevComponents.DotNetBar.SuperGrid
             get { return grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow); }
         }
 
-        public GridElement this[int index]
-        {
-            get { return new GridRow(grid.Rows[index]); }
-        }
-
         public int IndexOf(GridElement element)
         {
             return element is GridRow r && r.Row.DataGridView == grid ? r.Row.Index : -1;
-        }
-
-        public IEnumerator<GridElement> GetEnumerator()
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (GridElement)new GridRow(r)).GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
         }
     }
 

@@ -73,14 +73,12 @@ namespace DevComponents.Tree
     /// <summary>A node drop that a handler may cancel.</summary>
     public class TreeGXDragDropEventArgs : EventArgs
     {
-        public TreeGXDragDropEventArgs(Node node, Node newParent)
+        public TreeGXDragDropEventArgs(Node node)
         {
             Node = node;
-            NewParentNode = newParent;
         }
 
         public Node Node { get; }
-        public Node NewParentNode { get; }
         public bool Cancel { get; set; }
     }
 
@@ -337,7 +335,7 @@ namespace DevComponents.Tree
             Node node = (e.Data.GetData(typeof(TreeNode)) as TreeNode)?.Tag as Node;
             Node target = GetNodeAt(PointToClient(new Point(e.X, e.Y)))?.Tag as Node;
             if (!DragDropEnabled || node == null || target == null || node == target) return;
-            TreeGXDragDropEventArgs args = new TreeGXDragDropEventArgs(node, target);
+            TreeGXDragDropEventArgs args = new TreeGXDragDropEventArgs(node);
             BeforeNodeDrop?.Invoke(this, args);
             if (args.Cancel) return;
             RemoveFromParent(Nodes, node);
