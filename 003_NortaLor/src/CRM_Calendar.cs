@@ -13,6 +13,7 @@ namespace NortaLor
 {
 	public partial class CRM_Calendar : UserControl
 	{
+		private CRM_Handler _crm;
 		/// <summary>
 		/// Every birthday and anniversary entry shares this ID, so handlers compare against it to
 		/// keep those generated yearly entries out of the edit dialog and out of saves.

@@ -8,6 +8,7 @@ namespace NortaLor
 {
 	public partial class CRM_CaseRef_Definition : UserControl
 	{
+		private CRM_Handler _crm;
 		private System.ComponentModel.IContainer components;
 		private Library.FileNameDefinition fileNameDefinition1;
 		private Library.OkCloseUI okCloseUI1;

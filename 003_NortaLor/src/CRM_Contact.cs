@@ -16,6 +16,7 @@ namespace NortaLor
 {
     public partial class CRM_Contact : UserControl, ICRM_Object
     {
+        private CRM_Handler _crm;
         #region Declarations
 
         string _contactID;

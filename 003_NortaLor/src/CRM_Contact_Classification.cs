@@ -19,6 +19,7 @@ namespace NortaLor
 
     public partial class CRM_Contact_Classification : UserControl
     {
+        private CRM_Handler _crm;
         private CRM_ContactTypes _cType;
         /// <summary>
         /// The stage as loaded by LoadRecord. It stays null until then, which turns off both the

@@ -18,6 +18,7 @@ namespace NortaLor
 {
     public partial class CRM_DelegateAttendance : UserControl
     {
+        private CRM_Handler _crm;
         private DevComponents.DotNetBar.Wizard wizard1;
         private DevComponents.DotNetBar.WizardPage wzPage1;
         private Label label1;

@@ -14,6 +14,7 @@ namespace NortaLor
 {
     public partial class CRM_Events : UserControl, ICRM_Object
     {
+        private CRM_Handler _crm;
 
         #region Constants for the waves record
         /// <summary>

@@ -16,6 +16,7 @@ namespace NortaLor
 {
 	public partial class CRM_Followup : UserControl
 	{
+		private CRM_Handler _crm;
 		/// <summary>
 		/// Main constructor
 		/// </summary>

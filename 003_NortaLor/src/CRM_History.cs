@@ -8,6 +8,7 @@ namespace NortaLor
 {
     public partial class CRM_History : UserControl
     {
+        private CRM_Handler _crm;
         public event EventHandler<Tupple> RecordSaved;
 
         /// <summary>

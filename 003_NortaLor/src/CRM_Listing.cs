@@ -18,6 +18,7 @@ namespace NortaLor
 {
     public partial class CRM_Listing : UserControl, Focus.FAP.CRM.Courses.Interfaces.IResultBuilder, Focus.FAP.CRM.Courses.Interfaces.ICrmHost
     {
+        private CRM_Handler _crm;
         public Focus.FAP.CRM.Courses.Interfaces.ICrmHost ParentHost { get; set; }
 
         private EventHandler RecordCriteriaChanged_Event;

@@ -9,6 +9,7 @@ namespace NortaLor
 {
     public partial class CRM_Main : UserControl, Library.RecordBrowser
     {
+        private Utilities.CRM_Handler _crm;
         public event EventHandler<EventClasses.Tupple> AccountAccessed;
 
         /// <summary>

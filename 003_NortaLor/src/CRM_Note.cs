@@ -11,6 +11,7 @@ namespace NortaLor
 {
     public partial class CRM_Note : UserControl
     {
+        private CRM_Handler _crm;
         public event EventHandler<Tupple> RecordSaved;
 
         /// <summary>

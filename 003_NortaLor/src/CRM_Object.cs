@@ -19,6 +19,7 @@ namespace NortaLor
 {
     public partial class CRM_Object : UserControl, IContactPanelViewer, ICrmHost
     {
+        private CRM_Handler _crm;
         private CRM_ObjectTypes _objType;
         /// <summary>
         /// The per-type editor hosted in pnlSpecial. It is null until CRMObjectType is set.

@@ -13,6 +13,7 @@ namespace NortaLor
 {
     public partial class CRM_Object_Dropdown : Library.EntryPack, Focus.FAP.CRM.Courses.Interfaces.ICrmHost 
     {
+        private Utilities.CRM_Handler _crm;
                 
         private string _companyInUse;
 

@@ -20,6 +20,7 @@ namespace NortaLor
 {
     public partial class CRM_TransitionEditor : UserControl
     {
+        private CRM_Handler _crm;
         #region Instance Varibles
 
         private EventHandler recordSavedHandler;

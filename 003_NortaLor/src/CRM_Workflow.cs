@@ -8,6 +8,7 @@ namespace NortaLor
 {
     public partial class CRM_Workflow : UserControl
     {
+        private Utilities.CRM_Handler _crm;
 
         #region Sample Objects
 

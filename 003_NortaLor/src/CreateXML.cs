@@ -118,6 +118,18 @@ namespace NortaLor
             }
         }
 
+        /// <summary>The document numbers from first to last, inclusive, as text (none when last is below first).</summary>
+        private static string[] ToStringArray(long first, long last)
+        {
+            if (last < first) return new string[0];
+            string[] numbers = new string[last - first + 1];
+            for (long n = first; n <= last; n++)
+            {
+                numbers[n - first] = n.ToString();
+            }
+            return numbers;
+        }
+
         private void btnCSV_INV_Click(object sender, EventArgs e)
         {
         }

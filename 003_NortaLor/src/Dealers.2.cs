@@ -158,7 +158,7 @@ namespace NortaLor
             this.cboTypeCode.ValueChanged += new EventHandler(this.cboTypeCode_ValueChanged);
             // cboAcctType is assigned only after its ValueChanged handler is attached, so that a
             // change fills cboTypeCode through cboAcctType_ValueChanged.
-            this.SharedDialogs.PopulateCombo(SharedRoutines.getAcctCategoryList(), this.cboAcctType, false);
+            SharedDialogs.PopulateCombo(SharedRoutines.getAcctCategoryList(), this.cboAcctType, false);
             this.cboAcctType.Value = "0";
             // The subscriptions node stays hidden until cboTypeCode_ValueChanged finds a
             // subscriptions account type.
@@ -302,7 +302,7 @@ namespace NortaLor
 
         private void cboAcctType_ValueChanged(object sender, EventArgs e)
         {
-            this.SharedDialogs.PopulateAcctTypes(this.cboTypeCode, (AcctTypeCategory)this.cboAcctType.IntegerValue);
+            SharedDialogs.PopulateAcctTypes(this.cboTypeCode, (AcctTypeCategory)this.cboAcctType.IntegerValue);
         }
 
         private void cboAcctType_SelectionChangeCommitted(object sender, EventArgs e)
@@ -322,7 +322,7 @@ namespace NortaLor
         {
             try
             {
-                this.SharedDialogs.ClearAllEntries(this.pnlDealer);
+                SharedDialogs.ClearAllEntries(this.pnlDealer);
                 if (this.dealers_ContactDetails1 != null)
                 {
                     this.dealers_ContactDetails1.AccountCode = "";
@@ -389,7 +389,7 @@ namespace NortaLor
                         string note = shown_memo ? (dataRow["Memo"].ToString() + dataRow["Memo2"].ToString()) : "";
                         string text = scroll_text ? dataRow["Note"].ToString() : "";
                         this.tsNotes.Text = text;
-                        SharedRoutines.DisplayMemo("Memo on " + code, note, this.SharedDialogs.ApplicationIcon);
+                        SharedRoutines.DisplayMemo("Memo on " + code, note, SharedDialogs.ApplicationIcon);
                         this.DisplayUpdateDateTime(dataRow["CreatedBy"], dataRow["DateCreated"], dataRow["UpdatedBy"], dataRow["DateUpdated"]);
                     }
                 }

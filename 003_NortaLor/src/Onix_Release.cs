@@ -24,5 +24,15 @@ namespace NortaLor
         XmlDocument ProductFileTemplate { get; }
 
         void SetupProductSection(Control parentCTRL, Bitmap validityIcon);
+
+        /// <summary>The stock record (or, for the recipient section, the account) edited.</summary>
+        string StockCode { get; set; }
+
+        void SetupHeaderSection(Control parentCTRL);
+
+        void SetupSeriesSection(Control parentCTRL);
+
+        /// <summary>The grid layout of the recipient's identifiers.</summary>
+        EventClasses.MultipleRecorder getAddresseeIdentifier();
     }
 }

@@ -15,6 +15,7 @@ namespace NortaLor
 {
     public partial class Prefer_Others_CRM : UserControl
     {
+        private CRM_Handler _crm;
         public Prefer_Others_CRM()
         {
             InitializeComponent();

@@ -22,7 +22,7 @@ namespace NortaLor
 {
     public partial class ProductionStock : System.Windows.Forms.UserControl
     {
-        private void FillUpdateHandlers_1(List<Database.QueryHandler> qhs)
+        private void FillStockUpdateHandlers(List<Database.QueryHandler> qhs)
         {
 
             if (this.stock_Images1 != null)

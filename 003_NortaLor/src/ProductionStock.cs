@@ -267,6 +267,12 @@ namespace NortaLor
         }
 
 
+        /// <summary>A product form made from this project is a new record: it is announced like one.</summary>
+        private void productForms1_ProductFormCreated(object sender, EventClasses.Tupple e)
+        {
+            RaiseRecordCreated(e.Key);
+        }
+
         private void product_Forms1_ParentFormClicked(object sender, EventClasses.Tupple e)
         {
             RaiseRecordCreated(e.Key);

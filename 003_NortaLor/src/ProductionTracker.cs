@@ -313,7 +313,7 @@ namespace NortaLor
 			return _prod.ExecuteTransitionActions(projectCode, fromStageId, toStageId,
 				(typeId, settings, details) =>
 				{
-					var obj = WF_ObjectBase_PROD.ResolveObject(typeId);
+					var obj = DraraNo.WF_ObjectBase_PROD.ResolveObject(typeId);
 					obj.SetValue(settings);
 					obj.SetTriggerVariables(projectCode);
 					// Triggers fire only when the object's actions succeed. The returned flag goes

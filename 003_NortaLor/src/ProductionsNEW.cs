@@ -237,6 +237,16 @@ namespace NortaLor
             ContainsDataList = hasDataList; OnCurrentTabChanged(EventArgs.Empty);
         }
 
+        /// <summary>
+        /// The active tab changed: the main window is told through PropertyValueChanged, so it
+        /// reads the record toolbar flags (ContainsDataList) again.
+        /// </summary>
+        private void OnCurrentTabChanged(EventArgs e)
+        {
+            EventHandler handler = ih;
+            if (handler != null) handler(this, e);
+        }
+
         
         void TabCTRL_TabClosing(object sender, TabClosingEventArgs e)
         {

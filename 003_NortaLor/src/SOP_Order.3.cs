@@ -142,7 +142,7 @@ namespace NortaLor
                                 {
                                     ErrorLogger.Prompt($"Unspecified tax code.");
 
-                                    DraraNo.SOP_Line_Status status = HandleLineStatus(e.RowIndex, DraraNo.SOP_Line_Status.REJECTED, currLocation, currQty);
+                                    DraraNo.SOP_Line_Status status = HandleLineStatus(e.RowIndex, DraraNo.SOP_Line_Status.REJECTED, currLocation, currQty, 0);
                                 }
 
                                 gridEditor1.SetCellValue(_LANGUAGE_INDEX, e.RowIndex, dr["Language"].ToString());

@@ -41,11 +41,11 @@ namespace NortaLor
         private const int _REASON_INDEX = 12;
         private const int _TAX_INDEX = 11;
         private const int _CAMPAIGN_INDEX = 10;
-        private const int _NOMINAL_INDEX = 9;
+        private const int _NOM_INDEX = 9;
         private const int _POSTAGE_INDEX = 8;
         private const int _DISCOUNT_INDEX = 7;
         private const int _PRICE_INDEX = 6;
-        private const int _DESCR_INDEX = 5;
+        private const int _TITLE_INDEX = 5;
         private const int _REF_INDEX = 4;
         private const int _QTY_INDEX = 3;
         private const int _ISBN_INDEX = 2;

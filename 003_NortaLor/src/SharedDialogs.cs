@@ -34,5 +34,30 @@ namespace NortaLor
 
         internal event EventHandler<SelectionEvent> SupercededTitleSelected;
         internal static event KeyEventHandler KeyUp;
+
+        /// <summary>Text that the next call of Exception reports.</summary>
+        internal static string ExceptionMessage;
+
+        /// <summary>Whether the next call of Exception writes the text to the error log too.</summary>
+        internal static bool AllowReport = true;
+
+        /// <summary>
+        /// Reports ExceptionMessage: logged when AllowReport, shown when showMessage (never while
+        /// unattended). Both settings are reset afterwards.
+        /// </summary>
+        internal static void Exception(bool showMessage)
+        {
+            string message = ExceptionMessage ?? "";
+            if (AllowReport)
+            {
+                ErrorLogger.LogError(message);
+            }
+            if (showMessage && !CommonRoutines.Scheduler_ON)
+            {
+                ErrorLogger.Prompt(message);
+            }
+            ExceptionMessage = null;
+            AllowReport = true;
+        }
     }
 }
