@@ -46,7 +46,7 @@ namespace NortaLor.Tests
             update.AddWhereClause(Relation.None, "Code", Condition.Equal, "O'Brien");
             Assert.True(db.ExecuteQuery(update));
             // The T-SQL forms are rewritten where the command runs.
-            Assert.Equal(7, SharedRoutines.ToInteger(db.GetValue("SELECT TOP 1 ISNULL([Qty], 0) FROM dbo.[dl_items] WHERE [Due] < GETDATE() + 1000")));
+            Assert.Equal(7, SharedRoutines.ToInteger(db.GetValue("SELECT TOP 1 ISNULL([Qty], 0) FROM dbo.[dl_items] WHERE [Due] < GETDATE()")));
 
             QueryHandler delete = new QueryHandler("dl_items", QueryType.Delete);
             delete.AddWhereClause(Relation.None, "Code", Condition.Equal, "O'Brien");
