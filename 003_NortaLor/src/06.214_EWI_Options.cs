@@ -7,6 +7,7 @@ using Utilities;
 using EventClasses;
 using Infragistics.Win.UltraWinSchedule;
 using Library;
+using XeroIntegration = XeroHelperApi.XeroIntegration;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinListView;
 

@@ -1,3 +1,4 @@
+using FormatControls;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,3 +1,4 @@
+using FormatControls;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinListView;

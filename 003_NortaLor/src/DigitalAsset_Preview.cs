@@ -1,5 +1,6 @@
 using EventClasses;
 using Infragistics.Win.UltraWinListView;
+using FormatControls;
 using System;
 using System.ComponentModel;
 using System.Drawing;

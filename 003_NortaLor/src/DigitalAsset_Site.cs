@@ -13,7 +13,6 @@ using Microsoft.VisualBasic;
 using DraraNo;
 using Utilities;
 using Commons;
-using DAM_Desktop.HtmlEditor;
 using EventClasses;
 
 

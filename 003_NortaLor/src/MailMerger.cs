@@ -12,7 +12,6 @@ using Commons;
 using Database;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-using Entities;
 using EventClasses;
 using FocusFAPInterfaces;
 using Infragistics.Win.UltraWinEditors;

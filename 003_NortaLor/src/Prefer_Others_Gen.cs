@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Database;
 using Utilities;
-using EntryClasses;
 using Commons;
-using ReportEngineControls;
 
 // ADO.NET (for Data)
 using System.Data.SqlClient;

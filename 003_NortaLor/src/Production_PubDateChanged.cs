@@ -7,7 +7,6 @@ using EventClasses;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Library;
-using WrapperLibrary;
 using Utilities;
 
 namespace NortaLor

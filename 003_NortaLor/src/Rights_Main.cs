@@ -17,7 +17,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using InputPrompt;
 using Library;
-using Security;
 using Utilities;
 using WrappedLibraryWPF.Rights;
 using WrappedLibraryWPF.Rights.Interfaces;

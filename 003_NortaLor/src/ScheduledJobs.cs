@@ -17,7 +17,6 @@ using Library;
 using Utilities;
 using Database;
 using System.Drawing;
-using HelpDesk;
 using System.ComponentModel;
 
 #endregion

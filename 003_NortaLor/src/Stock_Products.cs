@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Database;
 using Library;
-using OASIS_Library;
 using FocusFAPInterfaces;
 using EventClasses;
 
