@@ -1,2 +1,1823 @@
--- Tables of the company database, as the code reads and writes them. MariaDB (started with --sql-mode=MSSQL and
--- --lower-case-table-names=1 by db/start.sh) stands in for SQL Server.
+-- The company database: tables and columns as the code of 003_NortaLor/src and 004_FocusFAP/src reads and writes them
+-- (SQL text, QueryHandler parameters and where clauses, bound controls and lookups), in their plainest form.
+-- MariaDB (started by db/start.sh with --sql-mode=MSSQL and --lower-case-table-names=1) stands in for SQL Server.
+
+CREATE TABLE IF NOT EXISTS [Accounts_NLA] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [AcctName] DECIMAL(18,4) NULL DEFAULT 0,
+  [AcctType] VARCHAR(255) NULL DEFAULT '',
+  [Department] DECIMAL(18,4) NULL DEFAULT 0,
+  [CostCentre] DECIMAL(18,4) NULL DEFAULT 0,
+  [Suspended] BIT NULL DEFAULT 0,
+  [Budg_Adj] DECIMAL(18,4) NULL DEFAULT 0,
+  [Analysis] VARCHAR(255) NULL DEFAULT '',
+  [FX_Currency] DECIMAL(18,4) NULL DEFAULT 0,
+  [PL_Item] DECIMAL(18,4) NULL DEFAULT 0,
+  [Memo] LONGTEXT NULL,
+  [Memo2] LONGTEXT NULL,
+  [Notes] LONGTEXT NULL,
+  [ShowMemos] BIT NULL DEFAULT 0,
+  [ScrollNotes] BIT NULL DEFAULT 0,
+  [Curr_Budg_1] DECIMAL(18,4) NULL DEFAULT 0,
+  [Last_Budg_1] DECIMAL(18,4) NULL DEFAULT 0,
+  [Curr_Budg_2] DECIMAL(18,4) NULL DEFAULT 0,
+  [Last_Budg_2] DECIMAL(18,4) NULL DEFAULT 0,
+  [Curr_Budg_3] DECIMAL(18,4) NULL DEFAULT 0,
+  [Last_Budg_3] DECIMAL(18,4) NULL DEFAULT 0,
+  [Curr_Budg_4] DECIMAL(18,4) NULL DEFAULT 0,
+  [Last_Budg_4] DECIMAL(18,4) NULL DEFAULT 0,
+  [Curr_Budg_5] DECIMAL(18,4) NULL DEFAULT 0,
+  [Last_Budg_5] DECIMAL(18,4) NULL DEFAULT 0,
+  [Curr_Budg_6] DECIMAL(18,4) NULL DEFAULT 0,
+  [Last_Budg_6] DECIMAL(18,4) NULL DEFAULT 0,
+  [Curr_Budg_7] DECIMAL(18,4) NULL DEFAULT 0,
+  [Last_Budg_7] DECIMAL(18,4) NULL DEFAULT 0,
+  [Curr_Budg_8] DECIMAL(18,4) NULL DEFAULT 0,
+  [Last_Budg_8] DECIMAL(18,4) NULL DEFAULT 0,
+  [Curr_Budg_9] DECIMAL(18,4) NULL DEFAULT 0,
+  [Last_Budg_9] DECIMAL(18,4) NULL DEFAULT 0,
+  [Curr_Budg_10] DECIMAL(18,4) NULL DEFAULT 0,
+  [Last_Budg_10] DECIMAL(18,4) NULL DEFAULT 0,
+  [Curr_Budg_11] DECIMAL(18,4) NULL DEFAULT 0,
+  [Last_Budg_11] DECIMAL(18,4) NULL DEFAULT 0,
+  [Curr_Budg_12] DECIMAL(18,4) NULL DEFAULT 0,
+  [Last_Budg_12] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_Accounts_NLA ([AcctCode](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Acct_Charts] (
+  [ChartName] VARCHAR(255) NULL DEFAULT '',
+  [CurrentChart] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Acct_Class] (
+  [Type] VARCHAR(255) NULL DEFAULT '',
+  [Description] VARCHAR(255) NULL DEFAULT '',
+  [ChartName] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Acct_SubClass] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY
+);
+CREATE TABLE IF NOT EXISTS [AcctTypes] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [For_Subscribe] BIT NULL DEFAULT 0,
+  [Description] VARCHAR(255) NULL DEFAULT '',
+  [Type_Grp] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Bank_NLA] (
+  [PrevStmtRef] VARCHAR(255) NULL DEFAULT '',
+  [PrevStmtBal] DECIMAL(18,4) NULL DEFAULT 0,
+  [SortCode] VARCHAR(255) NULL DEFAULT '',
+  [AcctNum] VARCHAR(255) NULL DEFAULT '',
+  [AcctName] VARCHAR(255) NULL DEFAULT '',
+  [Country] VARCHAR(255) NULL DEFAULT '',
+  [PostCode] VARCHAR(255) NULL DEFAULT '',
+  [Address5] VARCHAR(255) NULL DEFAULT '',
+  [Address4] VARCHAR(255) NULL DEFAULT '',
+  [Address3] VARCHAR(255) NULL DEFAULT '',
+  [Address2] VARCHAR(255) NULL DEFAULT '',
+  [Address1] VARCHAR(255) NULL DEFAULT '',
+  [BankName] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [BlurbTypes_Internal] (
+  [ID_Code] INT NULL DEFAULT 0,
+  [Description] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Camp_Stock] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Campaign] VARCHAR(255) NULL DEFAULT '',
+  [Stock] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Camp_Stock ([Campaign](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Campaign] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [Name] VARCHAR(255) NULL DEFAULT '',
+  [Notes_1] VARCHAR(255) NULL DEFAULT '',
+  [Notes_2] VARCHAR(255) NULL DEFAULT '',
+  [Notes_3] VARCHAR(255) NULL DEFAULT '',
+  [Notes_4] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Campaign ([CompanyRecNo], [Title](100))
+);
+CREATE TABLE IF NOT EXISTS [Campaign_Cost] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [CostType] VARCHAR(255) NULL DEFAULT '',
+  [Actual] DECIMAL(18,4) NULL DEFAULT 0,
+  [Budget] DECIMAL(18,4) NULL DEFAULT 0,
+  [VAT] DECIMAL(18,4) NULL DEFAULT 0,
+  [Supplier] VARCHAR(255) NULL DEFAULT '',
+  [Remark] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Campaign_Cost ([CompanyRecNo], [Title](100))
+);
+CREATE TABLE IF NOT EXISTS [CHQ_Header] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [CodeFormats] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [NL_Separator] VARCHAR(255) NULL DEFAULT '',
+  [SL_CodeStyle] DECIMAL(18,4) NULL DEFAULT 0,
+  [SLCode] VARCHAR(255) NULL DEFAULT '',
+  [Sys_SL_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [Sys_SL_LastNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sys_SL_Length] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sys_SL_Suffix] VARCHAR(255) NULL DEFAULT '',
+  [PL_CodeStyle] DECIMAL(18,4) NULL DEFAULT 0,
+  [PLCode] VARCHAR(255) NULL DEFAULT '',
+  [Sys_PL_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [Sys_PL_LastNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sys_PL_Length] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sys_PL_Suffix] VARCHAR(255) NULL DEFAULT '',
+  [ST_CodeStyle] DECIMAL(18,4) NULL DEFAULT 0,
+  [STCode] VARCHAR(255) NULL DEFAULT '',
+  [Sys_ST_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [Sys_ST_LastNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sys_ST_Length] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sys_ST_Suffix] VARCHAR(255) NULL DEFAULT '',
+  [NL_CodeStyle] DECIMAL(18,4) NULL DEFAULT 0,
+  [NLCode] VARCHAR(255) NULL DEFAULT '',
+  [Sys_NL_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [Sys_NL_LastNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sys_NL_Length] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sys_NL_Suffix] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_CodeFormats ([CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Components] (
+  [Component] VARCHAR(255) NULL DEFAULT '',
+  [InvQty] INT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [ControlAccts] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [FromBankCode] VARCHAR(255) NULL DEFAULT '',
+  [ToBankCode] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ControlAccts ([CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Courier_Bands] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY
+);
+CREATE TABLE IF NOT EXISTS [Courier_Codes] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [Min_Weight_Cutoff] INT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [Courier_CodesByArea] (
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [Area] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [CRM_Contacts] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [ContactID] VARCHAR(255) NULL DEFAULT '',
+  [AccountExecutive] VARCHAR(255) NULL DEFAULT '',
+  [ContactSubType] VARCHAR(255) NULL DEFAULT '',
+  [Status] VARCHAR(255) NULL DEFAULT '',
+  [Rating] VARCHAR(255) NULL DEFAULT '',
+  [Source] VARCHAR(255) NULL DEFAULT '',
+  [Industry] VARCHAR(255) NULL DEFAULT '',
+  [NumOfEmployees] VARCHAR(255) NULL DEFAULT '',
+  [RevenueEstimate] VARCHAR(255) NULL DEFAULT '',
+  [ReferredBy] VARCHAR(255) NULL DEFAULT '',
+  [LegalStatus] VARCHAR(255) NULL DEFAULT '',
+  [Position] VARCHAR(255) NULL DEFAULT '',
+  [Location] VARCHAR(255) NULL DEFAULT '',
+  [Department] VARCHAR(255) NULL DEFAULT '',
+  [Supervisor] VARCHAR(255) NULL DEFAULT '',
+  [ContactOwner] VARCHAR(255) NULL DEFAULT '',
+  [WaveActivity] VARCHAR(255) NULL DEFAULT '',
+  [DecisionTimeframe] VARCHAR(255) NULL DEFAULT '',
+  [WorkflowStage] VARCHAR(255) NULL DEFAULT '',
+  [Groups] VARCHAR(255) NULL DEFAULT '',
+  [CreatedBy] VARCHAR(255) NULL DEFAULT '',
+  [CreatedDate] DATETIME NULL,
+  [UpdatedBy] VARCHAR(255) NULL DEFAULT '',
+  [UpdatedDate] DATETIME NULL,
+  [ContactType] INT NULL DEFAULT 0,
+  [Responsible] VARCHAR(255) NULL DEFAULT '',
+  [Tags] VARCHAR(255) NULL DEFAULT '',
+  [SharedUsers] VARCHAR(255) NULL DEFAULT '',
+  [Company] VARCHAR(255) NULL DEFAULT '',
+  [CompanyName] VARCHAR(255) NULL DEFAULT '',
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [FirstName] VARCHAR(255) NULL DEFAULT '',
+  [MiddleName] VARCHAR(255) NULL DEFAULT '',
+  [LastName] VARCHAR(255) NULL DEFAULT '',
+  [Suffix] VARCHAR(255) NULL DEFAULT '',
+  [FullName] VARCHAR(255) NULL DEFAULT '',
+  [FileAs] VARCHAR(255) NULL DEFAULT '',
+  [AccountCode] VARCHAR(255) NULL DEFAULT '',
+  [Office] VARCHAR(255) NULL DEFAULT '',
+  [Manager] VARCHAR(255) NULL DEFAULT '',
+  [Assistant] VARCHAR(255) NULL DEFAULT '',
+  [JobTitle] VARCHAR(255) NULL DEFAULT '',
+  [Website] VARCHAR(255) NULL DEFAULT '',
+  [IM_Address] VARCHAR(255) NULL DEFAULT '',
+  [Salutation] VARCHAR(255) NULL DEFAULT '',
+  [Nickname] VARCHAR(255) NULL DEFAULT '',
+  [Spouse] VARCHAR(255) NULL DEFAULT '',
+  [Birthday] DATETIME NULL,
+  [Anniversary] DATETIME NULL,
+  [OptOutOfCalls] BIT NULL DEFAULT 0,
+  [OptOutOfEmails] BIT NULL DEFAULT 0,
+  [BirthdayInCalendar] BIT NULL DEFAULT 0,
+  [AnniversaryInCalendar] BIT NULL DEFAULT 0,
+  [Inactive] BIT NULL DEFAULT 0,
+  [PryPhoneCode] VARCHAR(255) NULL DEFAULT '',
+  [PryAddressCode] VARCHAR(255) NULL DEFAULT '',
+  [PryEmailCode] VARCHAR(255) NULL DEFAULT '',
+  [MailingAddress] VARCHAR(255) NULL DEFAULT '',
+  [EmailAddress] VARCHAR(255) NULL DEFAULT '',
+  [PhoneNumber] VARCHAR(255) NULL DEFAULT '',
+  [OriginalPhotoFile] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_CRM_Contacts ([CompanyRecNo], [ContactID](100))
+);
+CREATE TABLE IF NOT EXISTS [CRM_Followup] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [FollowupID] VARCHAR(255) NULL DEFAULT '',
+  [CreatedBy] VARCHAR(255) NULL DEFAULT '',
+  [CreatedDate] DATETIME NULL,
+  [UpdatedBy] VARCHAR(255) NULL DEFAULT '',
+  [UpdatedDate] DATETIME NULL,
+  [ParentID] VARCHAR(255) NULL DEFAULT '',
+  [ParentType] INT NULL DEFAULT 0,
+  [Method] VARCHAR(255) NULL DEFAULT '',
+  [Assignee] VARCHAR(255) NULL DEFAULT '',
+  [DueDate] DATETIME NULL,
+  [SharedUsers] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_CRM_Followup ([CompanyRecNo], [FollowupID](100))
+);
+CREATE TABLE IF NOT EXISTS [CRM_Notes] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [NoteID] VARCHAR(255) NULL DEFAULT '',
+  [CreatedBy] VARCHAR(255) NULL DEFAULT '',
+  [CreatedDate] DATETIME NULL,
+  [UpdatedBy] VARCHAR(255) NULL DEFAULT '',
+  [UpdatedDate] DATETIME NULL,
+  [ParentID] VARCHAR(255) NULL DEFAULT '',
+  [ParentType] INT NULL DEFAULT 0,
+  [Subject] VARCHAR(255) NULL DEFAULT '',
+  [Details] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_CRM_Notes ([CompanyRecNo], [NoteID](100))
+);
+CREATE TABLE IF NOT EXISTS [CRM_Opportunity] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [OpportunityID] VARCHAR(255) NULL DEFAULT '',
+  [ParentID] VARCHAR(255) NULL DEFAULT '',
+  [ParentType] DECIMAL(18,4) NULL DEFAULT 0,
+  [CreatedBy] VARCHAR(255) NULL DEFAULT '',
+  [CreatedDate] DATETIME NULL,
+  [UpdatedBy] VARCHAR(255) NULL DEFAULT '',
+  [UpdatedDate] DATETIME NULL,
+  [Responsible] VARCHAR(255) NULL DEFAULT '',
+  [Tags] VARCHAR(255) NULL DEFAULT '',
+  [SharedUsers] VARCHAR(255) NULL DEFAULT '',
+  [CRM_Company] VARCHAR(255) NULL DEFAULT '',
+  [CompanyName] VARCHAR(255) NULL DEFAULT '',
+  [Subject] VARCHAR(255) NULL DEFAULT '',
+  [Status] VARCHAR(255) NULL DEFAULT '',
+  [OpportunityType] VARCHAR(255) NULL DEFAULT '',
+  [Description] VARCHAR(255) NULL DEFAULT '',
+  [AssignedContact] VARCHAR(255) NULL DEFAULT '',
+  [AssignedSalesRep] VARCHAR(255) NULL DEFAULT '',
+  [AssignedTeam] VARCHAR(255) NULL DEFAULT '',
+  [Product] VARCHAR(255) NULL DEFAULT '',
+  [Workflow] VARCHAR(255) NULL DEFAULT '',
+  [Rating] VARCHAR(255) NULL DEFAULT '',
+  [Probability] VARCHAR(255) NULL DEFAULT '',
+  [CampaignWave] VARCHAR(255) NULL DEFAULT '',
+  [RevenueBudget] DECIMAL(18,4) NULL DEFAULT 0,
+  [EarlyCloseDate] DATETIME NULL,
+  [LateCloseDate] DATETIME NULL,
+  [KeyRequirement] VARCHAR(255) NULL DEFAULT '',
+  [PositiveFactors] VARCHAR(255) NULL DEFAULT '',
+  [NegativeFactors] VARCHAR(255) NULL DEFAULT '',
+  [CustomerRef] VARCHAR(255) NULL DEFAULT '',
+  [TotalDelegates] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_CRM_Opportunity ([CompanyRecNo], [OpportunityID](100))
+);
+CREATE TABLE IF NOT EXISTS [CRM_Opportunity_Delegates] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [DelegateID] VARCHAR(255) NULL DEFAULT '',
+  [Attendance_Status] BIT NULL DEFAULT 0,
+  [Attendance_Ack_Date] DATETIME NULL,
+  [Attendance_Ack_User] VARCHAR(255) NULL DEFAULT '',
+  [NonAttendanceReason] VARCHAR(255) NULL DEFAULT '',
+  [OpportunityID] VARCHAR(255) NULL DEFAULT '',
+  [Name] VARCHAR(255) NULL DEFAULT '',
+  [ContactNumber] VARCHAR(255) NULL DEFAULT '',
+  [EmailAddress] VARCHAR(255) NULL DEFAULT '',
+  [DietaryRequirements] VARCHAR(255) NULL DEFAULT '',
+  [JobTitle] VARCHAR(255) NULL DEFAULT '',
+  [SortNo] INT NULL DEFAULT 0,
+  KEY ix_CRM_Opportunity_Delegates ([CompanyRecNo], [DelegateID](100))
+);
+CREATE TABLE IF NOT EXISTS [CRM_Opportunity_Files] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [OpportunityID] VARCHAR(255) NULL DEFAULT '',
+  [FileName] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_CRM_Opportunity_Files ([CompanyRecNo], [OpportunityID](100))
+);
+CREATE TABLE IF NOT EXISTS [CRM_Prefers] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Sync_Interval] INT NULL DEFAULT 0,
+  [Sync_Classifications] VARCHAR(255) NULL DEFAULT '',
+  [Sync_PhoneMap] VARCHAR(255) NULL DEFAULT '',
+  [Sync_EmailMap] VARCHAR(255) NULL DEFAULT '',
+  [Sync_MailMap] VARCHAR(255) NULL DEFAULT '',
+  [ActiveProjectsReport] VARCHAR(255) NULL DEFAULT '',
+  [EnforceAccount] BIT NULL DEFAULT 0,
+  KEY ix_CRM_Prefers ([CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [CRM_SuportCases] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CaseRecordID] VARCHAR(255) NULL DEFAULT '',
+  [ParentID] VARCHAR(255) NULL DEFAULT '',
+  [ParentType] DECIMAL(18,4) NULL DEFAULT 0,
+  [CreatedBy] VARCHAR(255) NULL DEFAULT '',
+  [CreatedDate] DATETIME NULL,
+  [UpdatedBy] VARCHAR(255) NULL DEFAULT '',
+  [UpdatedDate] DATETIME NULL,
+  [Responsible] VARCHAR(255) NULL DEFAULT '',
+  [Tags] VARCHAR(255) NULL DEFAULT '',
+  [SharedUsers] VARCHAR(255) NULL DEFAULT '',
+  [CRM_Company] VARCHAR(255) NULL DEFAULT '',
+  [CompanyName] VARCHAR(255) NULL DEFAULT '',
+  [Subject] VARCHAR(255) NULL DEFAULT '',
+  [Status] VARCHAR(255) NULL DEFAULT '',
+  [ProblemType] VARCHAR(255) NULL DEFAULT '',
+  [ProblemSeverity] VARCHAR(255) NULL DEFAULT '',
+  [Description] VARCHAR(255) NULL DEFAULT '',
+  [ReferenceID] VARCHAR(255) NULL DEFAULT '',
+  [ContactPerson] VARCHAR(255) NULL DEFAULT '',
+  [Source] VARCHAR(255) NULL DEFAULT '',
+  [Product] VARCHAR(255) NULL DEFAULT '',
+  [Workflow] VARCHAR(255) NULL DEFAULT '',
+  [FoundIn] VARCHAR(255) NULL DEFAULT '',
+  [FixedIn] VARCHAR(255) NULL DEFAULT '',
+  [Area] VARCHAR(255) NULL DEFAULT '',
+  [Territory] VARCHAR(255) NULL DEFAULT '',
+  [SLA_Status] VARCHAR(255) NULL DEFAULT '',
+  [SLA_Severity] VARCHAR(255) NULL DEFAULT '',
+  [CustomerRef] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_CRM_SuportCases ([CaseRecordID](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [CurrencyNotes] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [ccode] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [D_FulfillmentRules] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [From_Fulfill] DECIMAL(18,4) NULL DEFAULT 0,
+  [To_Fulfill] DECIMAL(18,4) NULL DEFAULT 0,
+  [From_Days] DECIMAL(18,4) NULL DEFAULT 0,
+  [To_Days] DECIMAL(18,4) NULL DEFAULT 0,
+  [MoveToStage] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [DAM_Assets] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Asset_ID] VARCHAR(255) NULL DEFAULT '',
+  [CreatedBy] VARCHAR(255) NULL DEFAULT '',
+  [CreatedDate] DATETIME NULL,
+  [AccountCode] VARCHAR(255) NULL DEFAULT '',
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [AssetTitle] VARCHAR(255) NULL DEFAULT '',
+  [Description] VARCHAR(255) NULL DEFAULT '',
+  [Version] VARCHAR(255) NULL DEFAULT '',
+  [Rating] VARCHAR(255) NULL DEFAULT '',
+  [Keywords] VARCHAR(255) NULL DEFAULT '',
+  [FileName] VARCHAR(255) NULL DEFAULT '',
+  [OriginalFileName] VARCHAR(255) NULL DEFAULT '',
+  [FileSize] DECIMAL(18,4) NULL DEFAULT 0,
+  [Format] VARCHAR(255) NULL DEFAULT '',
+  [ImageDPI] DECIMAL(18,4) NULL DEFAULT 0,
+  [ImageHeight] DECIMAL(18,4) NULL DEFAULT 0,
+  [ImageWidth] DECIMAL(18,4) NULL DEFAULT 0,
+  [CopyrightOwner] VARCHAR(255) NULL DEFAULT '',
+  [UsageExpires] DATETIME NULL,
+  [UsageRestrictions] VARCHAR(255) NULL DEFAULT '',
+  [UpdatedBy] VARCHAR(255) NULL DEFAULT '',
+  [UpdatedDate] DATETIME NULL,
+  KEY ix_DAM_Assets ([Asset_ID](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [DAM_Categories] (
+  [Left] VARCHAR(255) NULL DEFAULT '',
+  [Top] VARCHAR(255) NULL DEFAULT '',
+  [Width] VARCHAR(255) NULL DEFAULT '',
+  [Height] VARCHAR(255) NULL DEFAULT '',
+  [FormatID] INT NULL DEFAULT 0,
+  [Item_Name] VARCHAR(255) NULL DEFAULT '',
+  [Item_ID] INT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [DAM_CategoryAssets] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Asset_ID] VARCHAR(255) NULL DEFAULT '',
+  [Category_NamePath] VARCHAR(255) NULL DEFAULT '',
+  [Area_ID] VARCHAR(255) NULL DEFAULT '',
+  [Category_ID] VARCHAR(255) NULL DEFAULT '',
+  [Category_Path] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_DAM_CategoryAssets ([Asset_ID](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [DAM_ImageFormats] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [FormatID] VARCHAR(255) NULL DEFAULT '',
+  [FormatTitle] VARCHAR(255) NULL DEFAULT '',
+  [Original] BIT NULL DEFAULT 0,
+  [Resize] BIT NULL DEFAULT 0,
+  [Crop] BIT NULL DEFAULT 0,
+  [WatermarkText] LONGTEXT NULL,
+  [CropLeft] DECIMAL(18,4) NULL DEFAULT 0,
+  [CropTop] DECIMAL(18,4) NULL DEFAULT 0,
+  [Width] DECIMAL(18,4) NULL DEFAULT 0,
+  [Height] DECIMAL(18,4) NULL DEFAULT 0,
+  [Resolution] DECIMAL(18,4) NULL DEFAULT 0,
+  [AspectRatio] BIT NULL DEFAULT 0,
+  KEY ix_DAM_ImageFormats ([CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [DAM_Permissions] (
+  [Item_ID] INT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [DAM_Prefers] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [FTP_URL] VARCHAR(255) NULL DEFAULT '',
+  [FTP_Folder] VARCHAR(255) NULL DEFAULT '',
+  [FTP_User] VARCHAR(255) NULL DEFAULT '',
+  [FTP_Pwd] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_DAM_Prefers ([CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Dealer_Interests] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Account] VARCHAR(255) NULL DEFAULT '',
+  [InterestCode] VARCHAR(255) NULL DEFAULT '',
+  [Remarks] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Dealer_Subjects] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Account] VARCHAR(255) NULL DEFAULT '',
+  [SubjectCode] VARCHAR(255) NULL DEFAULT '',
+  [Remarks] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [DealerAccts] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [Name] VARCHAR(255) NULL DEFAULT '',
+  [AcctType] VARCHAR(255) NULL DEFAULT '',
+  [SL_Balance] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_DealerAccts ([Code](100))
+);
+CREATE TABLE IF NOT EXISTS [DealerAddrTypes] (
+  [Address_Field] VARCHAR(255) NULL DEFAULT '',
+  [Address_Label] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [DealerBanks] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [DealerCode] VARCHAR(255) NULL DEFAULT '',
+  [bnkName] VARCHAR(255) NULL DEFAULT '',
+  [bnkAddress] VARCHAR(255) NULL DEFAULT '',
+  [bnkTown] VARCHAR(255) NULL DEFAULT '',
+  [bnkCounty] VARCHAR(255) NULL DEFAULT '',
+  [bnkPostCode] VARCHAR(255) NULL DEFAULT '',
+  [bnkAcctName] VARCHAR(255) NULL DEFAULT '',
+  [bnkAcctNo] VARCHAR(255) NULL DEFAULT '',
+  [bnkSortCode] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_DealerBanks ([CompanyRecNo], [DealerCode](100))
+);
+CREATE TABLE IF NOT EXISTS [DealerDefaults] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [ForSales] BIT NULL DEFAULT 0,
+  [PmtDays] INT NULL DEFAULT 0,
+  [PmtMth] INT NULL DEFAULT 0,
+  KEY ix_DealerDefaults ([CompanyRecNo], [ForSales])
+);
+CREATE TABLE IF NOT EXISTS [DealerKwds] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [DealerCode] VARCHAR(255) NULL DEFAULT '',
+  [Keyword] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Dealers] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [Company] VARCHAR(255) NULL DEFAULT '',
+  [Stockist] VARCHAR(255) NULL DEFAULT '',
+  [AcctType] VARCHAR(255) NULL DEFAULT '',
+  [BizRelate] DECIMAL(18,4) NULL DEFAULT 0,
+  [DateCreated] DATETIME NULL,
+  [CreatedBy] VARCHAR(255) NULL DEFAULT '',
+  [TimeUpdated] VARCHAR(255) NULL DEFAULT '',
+  [DateUpdated] DATETIME NULL,
+  [UpdatedBy] VARCHAR(255) NULL DEFAULT '',
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [Surname] VARCHAR(255) NULL DEFAULT '',
+  [OtherNames] VARCHAR(255) NULL DEFAULT '',
+  [Suffix] VARCHAR(255) NULL DEFAULT '',
+  [Position] VARCHAR(255) NULL DEFAULT '',
+  [Type_Code] VARCHAR(255) NULL DEFAULT '',
+  [DefaultNom] VARCHAR(255) NULL DEFAULT '',
+  [Tax] VARCHAR(255) NULL DEFAULT '',
+  [OverInvTax] BIT NULL DEFAULT 0,
+  [PriceNo] INT NULL DEFAULT 0,
+  [CurrencyCode] VARCHAR(255) NULL DEFAULT '',
+  [PayMethod] VARCHAR(255) NULL DEFAULT '',
+  [SaleType] VARCHAR(255) NULL DEFAULT '',
+  [Dept] VARCHAR(255) NULL DEFAULT '',
+  [Discount] INT NULL DEFAULT 0,
+  [CredLimit] INT NULL DEFAULT 0,
+  [PmtDueDay] INT NULL DEFAULT 0,
+  [PmtMth] INT NULL DEFAULT 0,
+  [CreditTerms] VARCHAR(255) NULL DEFAULT '',
+  [Source] VARCHAR(255) NULL DEFAULT '',
+  [Phoneable] BIT NULL DEFAULT 0,
+  [RecvFax] BIT NULL DEFAULT 0,
+  [RecvMail] BIT NULL DEFAULT 0,
+  [RecvCat] BIT NULL DEFAULT 0,
+  [RecvEmails] BIT NULL DEFAULT 0,
+  [RecvDemoVer] BIT NULL DEFAULT 0,
+  [PassMyDetails] BIT NULL DEFAULT 0,
+  [RecvSample] BIT NULL DEFAULT 0,
+  [RecvPress] BIT NULL DEFAULT 0,
+  [IgnorePostage] BIT NULL DEFAULT 0,
+  [SendToBatchCoUK] BIT NULL DEFAULT 0,
+  [DontStoreNYP] BIT NULL DEFAULT 0,
+  [DontStoreTOS] BIT NULL DEFAULT 0,
+  [DoNotMerge] BIT NULL DEFAULT 0,
+  [IsRightsAcct] BIT NULL DEFAULT 0,
+  [Email] VARCHAR(255) NULL DEFAULT '',
+  [IsPublisher] BIT NULL DEFAULT 0,
+  [IsProdnPerson] BIT NULL DEFAULT 0,
+  [SponsoredBy] VARCHAR(255) NULL DEFAULT '',
+  [XeroCode] VARCHAR(255) NULL DEFAULT '',
+  [VAT_No] INT NULL DEFAULT 0,
+  [Account] VARCHAR(255) NULL DEFAULT '',
+  [Cust_Ref] VARCHAR(255) NULL DEFAULT '',
+  [DOC_Description] VARCHAR(255) NULL DEFAULT '',
+  [Details] VARCHAR(255) NULL DEFAULT '',
+  [Nominal] VARCHAR(255) NULL DEFAULT '',
+  [Unit_Price] DECIMAL(18,4) NULL DEFAULT 0,
+  [Stock_Qty] INT NULL DEFAULT 0,
+  [FX_Amount] DECIMAL(18,4) NULL DEFAULT 0,
+  [FX_TaxAmt] DECIMAL(18,4) NULL DEFAULT 0,
+  [FX_Total] DECIMAL(18,4) NULL DEFAULT 0,
+  [INV_Disc] VARCHAR(255) NULL DEFAULT '',
+  [Date] DATETIME NULL,
+  [DOC_Ref] VARCHAR(255) NULL DEFAULT '',
+  [FX_Rate] DECIMAL(18,4) NULL DEFAULT 0,
+  [FX_Code] VARCHAR(255) NULL DEFAULT '',
+  [Due_Date] DATETIME NULL,
+  [Type] VARCHAR(255) NULL DEFAULT '',
+  [a] VARCHAR(255) NULL DEFAULT '',
+  [b] VARCHAR(255) NULL DEFAULT '',
+  [c] VARCHAR(255) NULL DEFAULT '',
+  [Transaction_ID] INT NULL DEFAULT 0,
+  [IsVendor] BIT NULL DEFAULT 0,
+  [DirectDB] BIT NULL DEFAULT 0,
+  [DD_Date] DATETIME NULL,
+  [DD_SetDate] DATETIME NULL,
+  [DD_Ref] VARCHAR(255) NULL DEFAULT '',
+  [DD_Amt] INT NULL DEFAULT 0,
+  [Use_Factoring] BIT NULL DEFAULT 0,
+  [Fact_Company] VARCHAR(255) NULL DEFAULT '',
+  [Fact_Address1] VARCHAR(255) NULL DEFAULT '',
+  [Fact_Address2] VARCHAR(255) NULL DEFAULT '',
+  [Fact_Address3] VARCHAR(255) NULL DEFAULT '',
+  [Fact_Address4] VARCHAR(255) NULL DEFAULT '',
+  [Fact_Address5] VARCHAR(255) NULL DEFAULT '',
+  [JournType] VARCHAR(255) NULL DEFAULT '',
+  [StatementBody] LONGTEXT NULL,
+  [Comments] LONGTEXT NULL,
+  [CompanyProfile] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Dealers ([Code](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [DISTR_Prefers] (
+  [ShippingCourierLabel] VARCHAR(255) NULL DEFAULT '',
+  [LargeBoxingLabel] VARCHAR(255) NULL DEFAULT '',
+  [SmallAddressLabel] VARCHAR(255) NULL DEFAULT '',
+  [IgnorePacking] BIT NULL DEFAULT 0,
+  [InvoicingPosition] DECIMAL(18,4) NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [DocOptions] (
+  [FilePath] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [DTF_ImportLog] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [TransactionID] VARCHAR(255) NULL DEFAULT '',
+  [FileName] VARCHAR(255) NULL DEFAULT '',
+  [LogDate] DATETIME NULL,
+  [LogTime] VARCHAR(255) NULL DEFAULT '',
+  [UserID] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [EDI_DEFAULTS] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [ftp_URL] VARCHAR(255) NULL DEFAULT '',
+  [ftp_Folder] VARCHAR(255) NULL DEFAULT '',
+  [ftp_USER] VARCHAR(255) NULL DEFAULT '',
+  [ftp_PWD] VARCHAR(255) NULL DEFAULT '',
+  [AutoSendReceive] BIT NULL DEFAULT 0,
+  [AutoInterval] DECIMAL(18,4) NULL DEFAULT 0,
+  [Batch_Folder] VARCHAR(255) NULL DEFAULT '',
+  [BackorderNoTFIN] BIT NULL DEFAULT 0,
+  [NoNullStock] BIT NULL DEFAULT 0,
+  [File_Ext] VARCHAR(255) NULL DEFAULT '',
+  [File_Locn] VARCHAR(255) NULL DEFAULT '',
+  [RaiseToPack] BIT NULL DEFAULT 0,
+  [OmitObsolete] BIT NULL DEFAULT 0,
+  [ExceptionsEmail] VARCHAR(255) NULL DEFAULT '',
+  [STK_Locn] VARCHAR(255) NULL DEFAULT '',
+  [Source] VARCHAR(255) NULL DEFAULT '',
+  [RecvCode] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_EDI_DEFAULTS ([Code](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [EDI_FileDefinition] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [DefinitionID] VARCHAR(255) NULL DEFAULT '',
+  [SectionIndex] INT NULL DEFAULT 0,
+  [DefinitionTitle] VARCHAR(255) NULL DEFAULT '',
+  [SettingsValue] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_EDI_FileDefinition ([DefinitionID](100))
+);
+CREATE TABLE IF NOT EXISTS [EDI_Partners] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [IgnoreSubstitutes] BIT NULL DEFAULT 0,
+  [Trans_No] DECIMAL(18,4) NULL DEFAULT 0,
+  [SENDER_REF] VARCHAR(255) NULL DEFAULT '',
+  [Trans_Med] VARCHAR(255) NULL DEFAULT '',
+  [ID_No] INT NULL DEFAULT 0,
+  [OnTest] BIT NULL DEFAULT 0,
+  [SubFolderName] VARCHAR(255) NULL DEFAULT '',
+  [ftp_URL] VARCHAR(255) NULL DEFAULT '',
+  [ftp_Folder] VARCHAR(255) NULL DEFAULT '',
+  [ftp_USER] VARCHAR(255) NULL DEFAULT '',
+  [ftp_PWD] VARCHAR(255) NULL DEFAULT '',
+  [Recv_ACK] BIT NULL DEFAULT 0,
+  [ACK_Layout] LONGTEXT NULL,
+  [ACK_APPREF] VARCHAR(255) NULL DEFAULT '',
+  [ACK_FILNo] VARCHAR(255) NULL DEFAULT '',
+  [Recv_CRE] BIT NULL DEFAULT 0,
+  [CRE_Layout] LONGTEXT NULL,
+  [CRE_APPREF] VARCHAR(255) NULL DEFAULT '',
+  [CRE_FILNo] VARCHAR(255) NULL DEFAULT '',
+  [Recv_DEL] BIT NULL DEFAULT 0,
+  [DEL_Layout] LONGTEXT NULL,
+  [DEL_APPREF] VARCHAR(255) NULL DEFAULT '',
+  [DEL_FILNo] VARCHAR(255) NULL DEFAULT '',
+  [Recv_INV] BIT NULL DEFAULT 0,
+  [INV_Layout] LONGTEXT NULL,
+  [INV_APPREF] VARCHAR(255) NULL DEFAULT '',
+  [INV_FILNo] VARCHAR(255) NULL DEFAULT '',
+  [INV_STX_EAN] VARCHAR(255) NULL DEFAULT '',
+  [INV_STX_ID] VARCHAR(255) NULL DEFAULT '',
+  [INV_CDT_EAN] VARCHAR(255) NULL DEFAULT '',
+  [INV_CDT_ID] VARCHAR(255) NULL DEFAULT '',
+  [INV_RSG_EAN] VARCHAR(255) NULL DEFAULT '',
+  [INV_RSG_ID] VARCHAR(255) NULL DEFAULT '',
+  [DEL_STX_EAN] VARCHAR(255) NULL DEFAULT '',
+  [DEL_STX_ID] VARCHAR(255) NULL DEFAULT '',
+  [DEL_CDT_EAN] VARCHAR(255) NULL DEFAULT '',
+  [DEL_CDT_ID] VARCHAR(255) NULL DEFAULT '',
+  [DEL_RSG_EAN] VARCHAR(255) NULL DEFAULT '',
+  [DEL_RSG_ID] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_EDI_Partners ([Code](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [EPub_Extensions] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [FileExtensions] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_EPub_Extensions ([CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Fin_Period] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Start_Year] INT NULL DEFAULT 0,
+  [Start_Mth] INT NULL DEFAULT 0,
+  [TotPeriods] INT NULL DEFAULT 0,
+  [Nominal_Year] INT NULL DEFAULT 0,
+  [Nominal_Period] INT NULL DEFAULT 0,
+  [Sales_Year] INT NULL DEFAULT 0,
+  [Sales_Period] INT NULL DEFAULT 0,
+  [Purch_Year] INT NULL DEFAULT 0,
+  [Purch_Period] INT NULL DEFAULT 0,
+  [Actual_Year] INT NULL DEFAULT 0,
+  [Actual_Period] INT NULL DEFAULT 0,
+  [ClosePrevYr] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Fin_Period ([CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [FinderSettings] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [dbTable] VARCHAR(255) NULL DEFAULT '',
+  [dbFields] VARCHAR(255) NULL DEFAULT '',
+  [dbSearches] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_FinderSettings ([CompanyRecNo], [dbTable](100))
+);
+CREATE TABLE IF NOT EXISTS [FLAT_User] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [ftp_URL] VARCHAR(255) NULL DEFAULT '',
+  [ftp_Folder] VARCHAR(255) NULL DEFAULT '',
+  [ftp_USER] VARCHAR(255) NULL DEFAULT '',
+  [ftp_PWD] VARCHAR(255) NULL DEFAULT '',
+  [Treat_CRE] INT NULL DEFAULT 0,
+  [Treat_INV] INT NULL DEFAULT 0,
+  [In_Ext] VARCHAR(255) NULL DEFAULT '',
+  [Remitt_Path] VARCHAR(255) NULL DEFAULT '',
+  [Ren_Ext] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_FLAT_User ([Code](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Invoice_Head] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Inv_No] DECIMAL(18,4) NULL DEFAULT 0,
+  [Inv_Addr] VARCHAR(255) NULL DEFAULT '',
+  [DocType] DECIMAL(18,4) NULL DEFAULT 0,
+  [Desp_Carrier] VARCHAR(255) NULL DEFAULT '',
+  [Desp_Country] VARCHAR(255) NULL DEFAULT '',
+  [Desp_Date] DATETIME NULL,
+  [Desp_ParcelNos] VARCHAR(255) NULL DEFAULT '',
+  [Desp_ParcelRef] VARCHAR(255) NULL DEFAULT '',
+  [Desp_Service] VARCHAR(255) NULL DEFAULT '',
+  [Desp_TotParcels] VARCHAR(255) NULL DEFAULT '',
+  [Desp_Weight] DECIMAL(18,4) NULL DEFAULT 0,
+  [Cost_Centre] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_Invoice_Head ([CompanyRecNo], [DocType], [Inv_No])
+);
+CREATE TABLE IF NOT EXISTS [Job_costs] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [Description] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Job_Trans] (
+  [Date] DATETIME NULL
+);
+CREATE TABLE IF NOT EXISTS [JournIssues] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [Tot_Issues] INT NULL DEFAULT 0,
+  [Cur_Issue] INT NULL DEFAULT 0,
+  [Cur_IssuePt] INT NULL DEFAULT 0,
+  [Cur_IssueLive] INT NULL DEFAULT 0,
+  [ISSN] VARCHAR(255) NULL DEFAULT '',
+  [Editor] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Locn_Addr] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [Address1] VARCHAR(255) NULL DEFAULT '',
+  [Address2] VARCHAR(255) NULL DEFAULT '',
+  [Address3] VARCHAR(255) NULL DEFAULT '',
+  [Address4] VARCHAR(255) NULL DEFAULT '',
+  [Address5] VARCHAR(255) NULL DEFAULT '',
+  [Phone] VARCHAR(255) NULL DEFAULT '',
+  [Fax] VARCHAR(255) NULL DEFAULT '',
+  [ShipperCode] VARCHAR(255) NULL DEFAULT '',
+  [forPODonly] BIT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [Marketing] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Account] VARCHAR(255) NULL DEFAULT '',
+  [Campaign] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Matrix] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [stkCode] VARCHAR(255) NULL DEFAULT '',
+  [IsStock] DECIMAL(18,4) NULL DEFAULT 0,
+  [Matrix] DECIMAL(18,4) NULL DEFAULT 0,
+  [Amount] DECIMAL(18,4) NULL DEFAULT 0,
+  [ExpiryDate] DATETIME NULL,
+  [Override] BIT NULL DEFAULT 0,
+  [MatrixID] VARCHAR(255) NULL DEFAULT '',
+  [CopyLinkId] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Matrix ([AcctCode](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Matrix_Qty] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [stkCode] VARCHAR(255) NULL DEFAULT '',
+  [IsStock] DECIMAL(18,4) NULL DEFAULT 0,
+  [FroQty] DECIMAL(18,4) NULL DEFAULT 0,
+  [ToQty] DECIMAL(18,4) NULL DEFAULT 0,
+  [Price] DECIMAL(18,4) NULL DEFAULT 0,
+  [Discount] DECIMAL(18,4) NULL DEFAULT 0,
+  [MatrixID] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Matrix_Qty ([AcctCode](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [MiscCodes] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Description] VARCHAR(255) NULL DEFAULT '',
+  [Description2] VARCHAR(255) NULL DEFAULT '',
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [Type] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Nom_Trans] (
+  [Journ_No] INT NULL DEFAULT 0,
+  [Description] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Onix_BlurbMap] (
+  [BlurbID] INT NULL DEFAULT 0,
+  [OnixCode] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [ONIX_CODES] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [ListNo] VARCHAR(255) NULL DEFAULT '',
+  [SeqNo] INT NULL DEFAULT 0,
+  [List91] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_ReIssue] (
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [Quantity] INT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [ONIX_Prefers] (
+  [EmailAttachment] VARCHAR(255) NULL DEFAULT '',
+  [EmailBody] LONGTEXT NULL
+);
+CREATE TABLE IF NOT EXISTS [Onix_Recipient_Chars] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [FromCode] DECIMAL(18,4) NULL DEFAULT 0,
+  [ToCode] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_Onix_Recipient_Chars ([AcctCode](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Onix_Recipient_Rules] (
+  [RuleID] INT NULL DEFAULT 0,
+  [Apply] BIT NULL DEFAULT 0,
+  [Description] VARCHAR(255) NULL DEFAULT '',
+  [Action] DECIMAL(18,4) NULL DEFAULT 0,
+  [Replace] VARCHAR(255) NULL DEFAULT '',
+  [SearchTag] VARCHAR(255) NULL DEFAULT '',
+  [SearchValue] VARCHAR(255) NULL DEFAULT '',
+  [Subject] VARCHAR(255) NULL DEFAULT '',
+  [StockFilter] VARCHAR(255) NULL DEFAULT '',
+  [NotEqualTo] BIT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [OpnCompany] (
+  [VersionNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompNotes] LONGTEXT NULL,
+  [CompRegNo] VARCHAR(255) NULL DEFAULT '',
+  [CompanyName] VARCHAR(255) NULL DEFAULT '',
+  [TaxRegNo] VARCHAR(255) NULL DEFAULT '',
+  [CompanyCode] VARCHAR(255) NULL DEFAULT '',
+  [WareHSE_ID] VARCHAR(255) NULL DEFAULT '',
+  [ContactPerson] VARCHAR(255) NULL DEFAULT '',
+  [Email] VARCHAR(255) NULL DEFAULT '',
+  [Website] VARCHAR(255) NULL DEFAULT '',
+  [Telephone] VARCHAR(255) NULL DEFAULT '',
+  [Address1] VARCHAR(255) NULL DEFAULT '',
+  [Address2] VARCHAR(255) NULL DEFAULT '',
+  [Address4] VARCHAR(255) NULL DEFAULT '',
+  [Address3] VARCHAR(255) NULL DEFAULT '',
+  [Address5] VARCHAR(255) NULL DEFAULT '',
+  [Fax] VARCHAR(255) NULL DEFAULT '',
+  [BankName] VARCHAR(255) NULL DEFAULT '',
+  [bnkAcctName] VARCHAR(255) NULL DEFAULT '',
+  [bnkAcctNo] VARCHAR(255) NULL DEFAULT '',
+  [bnkSwiftCode] VARCHAR(255) NULL DEFAULT '',
+  [bnkSortCode] VARCHAR(255) NULL DEFAULT '',
+  [bnkIBANCode] VARCHAR(255) NULL DEFAULT '',
+  [BankAddress] VARCHAR(255) NULL DEFAULT '',
+  [IsMTDLive] BIT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [OtherPrefers] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [UseNYP_SOP] BIT NULL DEFAULT 0,
+  [eAdjFolder] VARCHAR(255) NULL DEFAULT '',
+  [eAdjMatchCode] BIT NULL DEFAULT 0,
+  [GOODSIN_DocNo] INT NULL DEFAULT 0,
+  [GOODSIN_Doc] VARCHAR(255) NULL DEFAULT '',
+  [UseGOODSIN_Doc] BIT NULL DEFAULT 0,
+  [OVERHD_RATE] INT NULL DEFAULT 0,
+  [ROY_RATE] INT NULL DEFAULT 0,
+  [MARK_RATE] INT NULL DEFAULT 0,
+  [WARE_RATE] INT NULL DEFAULT 0,
+  [Series_Doc] VARCHAR(255) NULL DEFAULT '',
+  [Roy_Nominal] VARCHAR(255) NULL DEFAULT '',
+  [WH_TaxRate] INT NULL DEFAULT 0,
+  [MultiTitleRoyDoc] VARCHAR(255) NULL DEFAULT '',
+  [EnableProjectRoyaltyAdv] BIT NULL DEFAULT 0,
+  [UseMultiTitleRoy] BIT NULL DEFAULT 0,
+  [STMT_Doc] VARCHAR(255) NULL DEFAULT '',
+  [Revw_Acct] VARCHAR(255) NULL DEFAULT '',
+  [Cost_Calc_Type] INT NULL DEFAULT 0,
+  [AI_Sheet] VARCHAR(255) NULL DEFAULT '',
+  [Revw_Doc] VARCHAR(255) NULL DEFAULT '',
+  [OnixRecipient_Validator] VARCHAR(255) NULL DEFAULT '',
+  [Onix_Live] BIT NULL DEFAULT 0,
+  [Stock_OnixType] INT NULL DEFAULT 0,
+  [IncAddrNames] BIT NULL DEFAULT 0,
+  [SyncPostCode] BIT NULL DEFAULT 0,
+  [SyncTown] BIT NULL DEFAULT 0,
+  [SyncCounty] BIT NULL DEFAULT 0,
+  [NOT_EOM_Post] BIT NULL DEFAULT 0,
+  [UseFTPbatch] BIT NULL DEFAULT 0,
+  [Mail_OutPort] DECIMAL(18,4) NULL DEFAULT 0,
+  [Mail_Password] DECIMAL(18,4) NULL DEFAULT 0,
+  [Mail_UserName] VARCHAR(255) NULL DEFAULT '',
+  [Mail_Security] DECIMAL(18,4) NULL DEFAULT 0,
+  [Mail_Authenticate] BIT NULL DEFAULT 0,
+  [POP_Server] VARCHAR(255) NULL DEFAULT '',
+  [Mail_Server] VARCHAR(255) NULL DEFAULT '',
+  [Mail_Sender] VARCHAR(255) NULL DEFAULT '',
+  [DocumentsFolder] VARCHAR(255) NULL DEFAULT '',
+  [MarketFolder] VARCHAR(255) NULL DEFAULT '',
+  [NotePath] VARCHAR(255) NULL DEFAULT '',
+  [LabelPath] VARCHAR(255) NULL DEFAULT '',
+  [LettPath] VARCHAR(255) NULL DEFAULT '',
+  [XMLPath] VARCHAR(255) NULL DEFAULT '',
+  [CriteriaPath] VARCHAR(255) NULL DEFAULT '',
+  [JobPath] VARCHAR(255) NULL DEFAULT '',
+  [DTF_IgnoreID] BIT NULL DEFAULT 0,
+  [DTF_LastNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [DTF_Folder] VARCHAR(255) NULL DEFAULT '',
+  [No_AutoLogin] BIT NULL DEFAULT 0,
+  [SubscrFile] LONGTEXT NULL,
+  [StopXero] BIT NULL DEFAULT 0,
+  [DP_Sheet] VARCHAR(255) NULL DEFAULT '',
+  [ApplyGDPR] BIT NULL DEFAULT 0,
+  [NoStructuredAccts] BIT NULL DEFAULT 0,
+  [IsNonPublishing] BIT NULL DEFAULT 0,
+  [Max_Windows] DECIMAL(18,4) NULL DEFAULT 0,
+  [RoundUp] BIT NULL DEFAULT 0,
+  [Monitor_Dealers] BIT NULL DEFAULT 0,
+  [Monitor_Stock] BIT NULL DEFAULT 0,
+  [Monitor_Locn] BIT NULL DEFAULT 0,
+  [BarCodeSuffix] VARCHAR(255) NULL DEFAULT '',
+  [BarCodePrefix] VARCHAR(255) NULL DEFAULT '',
+  [LastBankingNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Mail_BulkSize] DECIMAL(18,4) NULL DEFAULT 0,
+  [Mail_BulkInterval] DECIMAL(18,4) NULL DEFAULT 0,
+  [PL_Sheet] VARCHAR(255) NULL DEFAULT '',
+  [E_AllowedChars] VARCHAR(255) NULL DEFAULT '',
+  [E_Folder] VARCHAR(255) NULL DEFAULT '',
+  [E_Imp_Cust_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [E_Imp_Cust_Ext] VARCHAR(255) NULL DEFAULT '',
+  [E_Imp_Ord_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [E_Imp_Ord_Ext] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_Folder] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_Cust_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_Cust_Ext] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_Cust_FileNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [E_Exp_Cust_Date] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_Cust_UseCriteria] BIT NULL DEFAULT 0,
+  [E_Exp_Cust_Criteria] LONGTEXT NULL,
+  [E_Exp_Stk_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_Stk_Ext] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_Stk_Numbering] BIT NULL DEFAULT 0,
+  [E_Exp_Stk_FileNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [E_Exp_Stk_Date] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_Stk_UseCriteria] BIT NULL DEFAULT 0,
+  [E_Exp_Stk_Criteria] LONGTEXT NULL,
+  [E_Exp_Trk_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_Trk_Ext] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_Trk_FileNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [E_Exp_Trk_Date] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_Trk_UseCriteria] BIT NULL DEFAULT 0,
+  [E_Exp_Trk_Criteria] LONGTEXT NULL,
+  [E_Track_DES_Note] LONGTEXT NULL,
+  [E_Track_INV_Note] LONGTEXT NULL,
+  [E_Track_ORD_Note] LONGTEXT NULL,
+  [E_Web_Acct_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [E_Web_Acct_LastNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [E_AutoSendReceive] BIT NULL DEFAULT 0,
+  [E_RenExt] VARCHAR(255) NULL DEFAULT '',
+  [E_AutoInterval] DECIMAL(18,4) NULL DEFAULT 0,
+  [E_ftp_URL] VARCHAR(255) NULL DEFAULT '',
+  [E_ftp_Folder] VARCHAR(255) NULL DEFAULT '',
+  [E_ftp_USER] VARCHAR(255) NULL DEFAULT '',
+  [E_ftp_PWD] VARCHAR(255) NULL DEFAULT '',
+  [E_SendTrack] BIT NULL DEFAULT 0,
+  [E_Permitted_Feeds] DECIMAL(18,4) NULL DEFAULT 0,
+  [E_Exp_AV_Today] BIT NULL DEFAULT 0,
+  [E_Exp_AV_Criteria] LONGTEXT NULL,
+  [E_Exp_AV_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_AV_Ordinal] BIT NULL DEFAULT 0,
+  [E_Exp_AU_Today] BIT NULL DEFAULT 0,
+  [E_Exp_AU_Criteria] LONGTEXT NULL,
+  [E_Exp_AU_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_AU_Ordinal] BIT NULL DEFAULT 0,
+  [E_Exp_CN_Today] BIT NULL DEFAULT 0,
+  [E_Exp_CN_Criteria] LONGTEXT NULL,
+  [E_Exp_CN_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_CN_Ordinal] BIT NULL DEFAULT 0,
+  [E_Exp_AT_Today] BIT NULL DEFAULT 0,
+  [E_Exp_AT_Criteria] LONGTEXT NULL,
+  [E_Exp_AT_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_AT_Ordinal] BIT NULL DEFAULT 0,
+  [E_EncodingStyle] VARCHAR(255) NULL DEFAULT '',
+  [E_BAR_EmailAddress] VARCHAR(255) NULL DEFAULT '',
+  [E_BAR_Password] VARCHAR(255) NULL DEFAULT '',
+  [E_BAR_SynchDate] DATETIME NULL,
+  [E_BAR_OpenFromTime] VARCHAR(255) NULL DEFAULT '',
+  [E_BAR_OpenToTime] VARCHAR(255) NULL DEFAULT '',
+  [E_BAR_ClosedDays] VARCHAR(255) NULL DEFAULT '',
+  [E_BAR_AllowPreOrder] BIT NULL DEFAULT 0,
+  [E_BAR_FulfillmentTypes] VARCHAR(255) NULL DEFAULT '',
+  [E_BAR_CourierName] VARCHAR(255) NULL DEFAULT '',
+  [E_BAR_CourierFee] DECIMAL(18,4) NULL DEFAULT 0,
+  [E_BAR_IsCourierFeePerUnit] BIT NULL DEFAULT 0,
+  [E_BAR_DiscountOffers] DECIMAL(18,4) NULL DEFAULT 0,
+  [E_BAR_DiscountMinSpend] DECIMAL(18,4) NULL DEFAULT 0,
+  [E_ARLO_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [E_ARLO_Ext] VARCHAR(255) NULL DEFAULT '',
+  [RenewLett] INT NULL DEFAULT 0,
+  [Subscr_DOC] INT NULL DEFAULT 0,
+  [XeroInvStatus] VARCHAR(255) NULL DEFAULT '',
+  [XeroCreStatus] VARCHAR(255) NULL DEFAULT '',
+  [OutOfStk_Status] VARCHAR(255) NULL DEFAULT '',
+  [AvailStk_Status] VARCHAR(255) NULL DEFAULT '',
+  [NYP_Status] VARCHAR(255) NULL DEFAULT '',
+  [POD_Status] VARCHAR(255) NULL DEFAULT '',
+  [OP_Status] VARCHAR(255) NULL DEFAULT '',
+  [RP_Status] VARCHAR(255) NULL DEFAULT '',
+  [NLT_Status] VARCHAR(255) NULL DEFAULT '',
+  [Abandon_Status] VARCHAR(255) NULL DEFAULT '',
+  [OR_Status] VARCHAR(255) NULL DEFAULT '',
+  [Rights_Nominal] VARCHAR(255) NULL DEFAULT '',
+  [RemoveContractDrawn] BIT NULL DEFAULT 0,
+  KEY ix_OtherPrefers ([CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Pmt_Bank_Charges] (
+  [Rate] DECIMAL(18,4) NULL DEFAULT 0,
+  [PayMethod] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Prod_Areas] (
+  [Geo_Area] VARCHAR(255) NULL DEFAULT '',
+  [Revw_Qty] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sales_Qty] DECIMAL(18,4) NULL DEFAULT 0,
+  [Discount] DECIMAL(18,4) NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [Prod_Costs] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Category] DECIMAL(18,4) NULL DEFAULT 0,
+  [ProdForm_Code] VARCHAR(255) NULL DEFAULT '',
+  [Profile_ID] DECIMAL(18,4) NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [Prod_EmailAddr] (
+  [Email] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Prod_Holidays] (
+  [HolidayDate] DATETIME NULL
+);
+CREATE TABLE IF NOT EXISTS [Prod_HolidaysForeign] (
+  [HolidayDate] DATETIME NULL
+);
+CREATE TABLE IF NOT EXISTS [Prod_LeadDays] (
+  [SchedType] VARCHAR(255) NULL DEFAULT '',
+  [LeadDays] DECIMAL(18,4) NULL DEFAULT 0,
+  [LinkBasis] DECIMAL(18,4) NULL DEFAULT 0,
+  [AutoDates] BIT NULL DEFAULT 0,
+  [AutoContract] BIT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [Prod_Prefers] (
+  [DefaultSchedule] VARCHAR(255) NULL DEFAULT '',
+  [LinkDates] BIT NULL DEFAULT 0,
+  [SalesRatioYR3] DECIMAL(18,4) NULL DEFAULT 0,
+  [SalesRatioYR2] DECIMAL(18,4) NULL DEFAULT 0,
+  [SalesRatioYR1] DECIMAL(18,4) NULL DEFAULT 0,
+  [UseGanttWeekEnds] BIT NULL DEFAULT 0,
+  [EmailPubDate] BIT NULL DEFAULT 0,
+  [WFStageSelector] DECIMAL(18,4) NULL DEFAULT 0,
+  [TriggerPoint] DECIMAL(18,4) NULL DEFAULT 0,
+  [CustomsFile] VARCHAR(255) NULL DEFAULT '',
+  [ContractPath] VARCHAR(255) NULL DEFAULT '',
+  [StarterProductForm] DECIMAL(18,4) NULL DEFAULT 0,
+  [CreateAsTrade] BIT NULL DEFAULT 0,
+  [DisableStock] BIT NULL DEFAULT 0,
+  [CopyEditingDays] DECIMAL(18,4) NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [Prod_Profile] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Profile_ID] DECIMAL(18,4) NULL DEFAULT 0,
+  [OrderRef] INT NULL DEFAULT 0,
+  [NotePad] VARCHAR(255) NULL DEFAULT '',
+  [Comment] INT NULL DEFAULT 0,
+  [Reviewer] INT NULL DEFAULT 0,
+  [PrintRun] DECIMAL(18,4) NULL DEFAULT 0,
+  [Revw_Copy] DECIMAL(18,4) NULL DEFAULT 0,
+  [HandOverDate] DATETIME NULL,
+  [Orig_Pub_Date] DATETIME NULL,
+  [TargtDate] DATETIME NULL,
+  [ScheduleTemplate] LONGTEXT NULL,
+  [RevdSubmDate] DATETIME NULL,
+  [ScheduleType] VARCHAR(255) NULL DEFAULT '',
+  [CopyEditingDays] DECIMAL(18,4) NULL DEFAULT 0,
+  [SubmDate] DATETIME NULL,
+  [DraftDate] DATETIME NULL,
+  [PropDate] DATETIME NULL,
+  [PageExtent] DECIMAL(18,4) NULL DEFAULT 0,
+  [ActualPages] DECIMAL(18,4) NULL DEFAULT 0,
+  [TotalWords] DECIMAL(18,4) NULL DEFAULT 0,
+  [TotPage] DECIMAL(18,4) NULL DEFAULT 0,
+  [WordPerPG] DECIMAL(18,4) NULL DEFAULT 0,
+  [Prelims] DECIMAL(18,4) NULL DEFAULT 0,
+  [OVERHD_RATE] DECIMAL(18,4) NULL DEFAULT 0,
+  [Ware_Rate] DECIMAL(18,4) NULL DEFAULT 0,
+  [Mark_Rate] DECIMAL(18,4) NULL DEFAULT 0,
+  [Roy_Rate] DECIMAL(18,4) NULL DEFAULT 0,
+  [ArtWork] DECIMAL(18,4) NULL DEFAULT 0,
+  [Vendor] VARCHAR(255) NULL DEFAULT '',
+  [Cost] DECIMAL(18,4) NULL DEFAULT 0,
+  [SpineWidth] DECIMAL(18,4) NULL DEFAULT 0,
+  [PressType] VARCHAR(255) NULL DEFAULT '',
+  [Text_Color] VARCHAR(255) NULL DEFAULT '',
+  [PaperType] VARCHAR(255) NULL DEFAULT '',
+  [BindType] VARCHAR(255) NULL DEFAULT '',
+  [Cover_Format] VARCHAR(255) NULL DEFAULT '',
+  [Text_Format] VARCHAR(255) NULL DEFAULT '',
+  [OffPrint] VARCHAR(255) NULL DEFAULT '',
+  [ColorTipIn] VARCHAR(255) NULL DEFAULT '',
+  [LineArt] VARCHAR(255) NULL DEFAULT '',
+  [HalfTone] VARCHAR(255) NULL DEFAULT '',
+  [ColourPages] DECIMAL(18,4) NULL DEFAULT 0,
+  [Prod_Cost] DECIMAL(18,4) NULL DEFAULT 0,
+  [EstimateCosts] DECIMAL(18,4) NULL DEFAULT 0,
+  [RevnPottential] VARCHAR(255) NULL DEFAULT '',
+  [PottentialPubDate] LONGTEXT NULL,
+  [IdeaChampion] LONGTEXT NULL,
+  [ConceptRevwdBy] LONGTEXT NULL,
+  [CatalogIncDate] DATETIME NULL,
+  [PottentialRun_Local] DECIMAL(18,4) NULL DEFAULT 0,
+  [PottentialRun_Oversea] DECIMAL(18,4) NULL DEFAULT 0,
+  [FirstStageCost] DECIMAL(18,4) NULL DEFAULT 0,
+  [Forecast_YR1] DECIMAL(18,4) NULL DEFAULT 0,
+  [Forecast_YR2] DECIMAL(18,4) NULL DEFAULT 0,
+  [Forecast_YR3] DECIMAL(18,4) NULL DEFAULT 0,
+  [ShopUnits_YR1] DECIMAL(18,4) NULL DEFAULT 0,
+  [ShopUnits_YR2] DECIMAL(18,4) NULL DEFAULT 0,
+  [ShopUnits_YR3] DECIMAL(18,4) NULL DEFAULT 0,
+  [TargetMarket] LONGTEXT NULL,
+  [Feedback] LONGTEXT NULL,
+  [Copublisher] LONGTEXT NULL,
+  [AddedBookSpec] LONGTEXT NULL,
+  [CurrentPosition] LONGTEXT NULL,
+  [Status] LONGTEXT NULL,
+  [SalesRatioYR1] DECIMAL(18,4) NULL DEFAULT 0,
+  [SalesRatioYR2] DECIMAL(18,4) NULL DEFAULT 0,
+  [SalesRatioYR3] DECIMAL(18,4) NULL DEFAULT 0,
+  [TotalRevenue] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_Prod_Profile ([CompanyRecNo], [Profile_ID])
+);
+CREATE TABLE IF NOT EXISTS [Prod_Profile_Forms] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [ParentStock] INT NULL DEFAULT 0,
+  [StockCode] INT NULL DEFAULT 0,
+  [Profile_ID] DECIMAL(18,4) NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [Prod_Scale] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [ScaleID] INT NULL DEFAULT 0,
+  [Paper] VARCHAR(255) NULL DEFAULT '',
+  [Format] VARCHAR(255) NULL DEFAULT '',
+  [Color] VARCHAR(255) NULL DEFAULT '',
+  [Binding] VARCHAR(255) NULL DEFAULT '',
+  [Press_Type] VARCHAR(255) NULL DEFAULT '',
+  [Prod_Form] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Prod_Scale ([AcctCode](100), [CompanyRecNo], [ScaleID])
+);
+CREATE TABLE IF NOT EXISTS [Prod_SpineFormula] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [ProductForm] VARCHAR(255) NULL DEFAULT '',
+  [PaperType] VARCHAR(255) NULL DEFAULT '',
+  [Formula] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Prod_SpineFormula ([AcctCode](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Prod_StageExec] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [TaskID] VARCHAR(255) NULL DEFAULT '',
+  [UpdatedBy] VARCHAR(255) NULL DEFAULT '',
+  [UpdateDate] DATETIME NULL,
+  [Executed] VARCHAR(255) NULL DEFAULT '',
+  [ExecDate] DATETIME NULL,
+  KEY ix_Prod_StageExec ([CompanyRecNo], [StockCode](100), [TaskID](100))
+);
+CREATE TABLE IF NOT EXISTS [Prod_Stages] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [stageID] VARCHAR(255) NULL DEFAULT '',
+  [stageTitle] VARCHAR(255) NULL DEFAULT '',
+  [Queued] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Prod_Stages ([CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Prod_StageTaskEquiv] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [taskID] VARCHAR(255) NULL DEFAULT '',
+  [ScheduleType] VARCHAR(255) NULL DEFAULT '',
+  [EquivalentTask] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Prod_StageTaskEquiv ([CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Prod_StageTasks] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [taskID] VARCHAR(255) NULL DEFAULT '',
+  [stageID] VARCHAR(255) NULL DEFAULT '',
+  [taskTitle] VARCHAR(255) NULL DEFAULT '',
+  [userGroup] VARCHAR(255) NULL DEFAULT '',
+  [mileStones] VARCHAR(255) NULL DEFAULT '',
+  [taskMemo] LONGTEXT NULL,
+  KEY ix_Prod_StageTasks ([CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Prod_Tasks] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [CompletedDays] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [SchedType] VARCHAR(255) NULL DEFAULT '',
+  [Task] VARCHAR(255) NULL DEFAULT '',
+  [TaskID] INT NULL DEFAULT 0,
+  KEY ix_Prod_Tasks ([CompanyRecNo], [SchedType](100), [StockCode](100), [Task](100))
+);
+CREATE TABLE IF NOT EXISTS [Prod_Words] (
+  [PaperSize] VARCHAR(255) NULL DEFAULT '',
+  [TotWords] DECIMAL(18,4) NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [Project_Rec] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [Pub_Date] DATETIME NULL,
+  [Editor] VARCHAR(255) NULL DEFAULT '',
+  [BKTitle] DECIMAL(18,4) NULL DEFAULT 0,
+  [SubTitle] DECIMAL(18,4) NULL DEFAULT 0,
+  [TitlePrefix] DECIMAL(18,4) NULL DEFAULT 0,
+  [UseOnixTitle] BIT NULL DEFAULT 0,
+  [Onix_StockTitle] DECIMAL(18,4) NULL DEFAULT 0,
+  [NoContributor] BIT NULL DEFAULT 0,
+  [AuthorStyle] VARCHAR(255) NULL DEFAULT '',
+  [Author] DECIMAL(18,4) NULL DEFAULT 0,
+  [Pub_Country] VARCHAR(255) NULL DEFAULT '',
+  [Pub_Place] DECIMAL(18,4) NULL DEFAULT 0,
+  [RightsCodes] DECIMAL(18,4) NULL DEFAULT 0,
+  [IsTrade] BIT NULL DEFAULT 0,
+  [Edition] DECIMAL(18,4) NULL DEFAULT 0,
+  [Edition_Date] DATETIME NULL,
+  [Edition_No] INT NULL DEFAULT 0,
+  [Vol_Part_Title] VARCHAR(255) NULL DEFAULT '',
+  [Vol_No] INT NULL DEFAULT 0,
+  [Vol_Part_No] INT NULL DEFAULT 0,
+  [Language] VARCHAR(255) NULL DEFAULT '',
+  [Language2] VARCHAR(255) NULL DEFAULT '',
+  [LanguageTranslated] VARCHAR(255) NULL DEFAULT '',
+  [MarketContact] VARCHAR(255) NULL DEFAULT '',
+  [ProdnContact] VARCHAR(255) NULL DEFAULT '',
+  [Comm_Editor] VARCHAR(255) NULL DEFAULT '',
+  [MainSubject] VARCHAR(255) NULL DEFAULT '',
+  [STK_Group] VARCHAR(255) NULL DEFAULT '',
+  [Series_Title] VARCHAR(255) NULL DEFAULT '',
+  [Imprint] VARCHAR(255) NULL DEFAULT '',
+  [Subject] VARCHAR(255) NULL DEFAULT '',
+  [Classification1] VARCHAR(255) NULL DEFAULT '',
+  [Classification2] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Project_Rec ([Code](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Pub_Comm_Rates] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [Rate] DECIMAL(18,4) NULL DEFAULT 0,
+  [AcctType] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Pub_Comm_Rates ([AcctCode](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Purch_Ord_Detail] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [Ord_Ref] VARCHAR(255) NULL DEFAULT '',
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Supp_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Quantity] DECIMAL(18,4) NULL DEFAULT 0,
+  [Invoice_Number] VARCHAR(255) NULL DEFAULT '',
+  [Invoice_Date] DATETIME NULL,
+  [Invoiced_Qty] DECIMAL(18,4) NULL DEFAULT 0,
+  [Invoiced_Amt] DECIMAL(18,4) NULL DEFAULT 0,
+  [INV_Recvd] DECIMAL(18,4) NULL DEFAULT 0,
+  [BKTitle] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Purch_Prefers] (
+  [POP_Copy] DECIMAL(18,4) NULL DEFAULT 0,
+  [POP_Doc] VARCHAR(255) NULL DEFAULT '',
+  [JOB_Doc] VARCHAR(255) NULL DEFAULT '',
+  [STMT_Doc] VARCHAR(255) NULL DEFAULT '',
+  [AllowBWDPost] BIT NULL DEFAULT 0,
+  [AllowFWDPost] BIT NULL DEFAULT 0,
+  [AllowJobCodes] BIT NULL DEFAULT 0,
+  [Use_ChqNo] BIT NULL DEFAULT 0,
+  [Chq_PayMd] VARCHAR(255) NULL DEFAULT '',
+  [Cheq_Doc] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Purch_Trans] (
+  [CostCentre] DECIMAL(18,4) NULL DEFAULT 0,
+  [Cust_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Cust_Ref2] VARCHAR(255) NULL DEFAULT '',
+  [DOC_Description] VARCHAR(255) NULL DEFAULT '',
+  [DOC_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Due_Date] DATETIME NULL,
+  [PayMethod] VARCHAR(255) NULL DEFAULT '',
+  [TXStatus] VARCHAR(255) NULL DEFAULT '',
+  [Cost_Centre] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Questionnaire] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Quest_Ref] DECIMAL(18,4) NULL DEFAULT 0,
+  [Doc_Ref] DECIMAL(18,4) NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [SurName] VARCHAR(255) NULL DEFAULT '',
+  [FirstName] VARCHAR(255) NULL DEFAULT '',
+  [Stock_Code] VARCHAR(255) NULL DEFAULT '',
+  [Quest_Date] DATETIME NULL,
+  [Recv_Date] DATETIME NULL,
+  [Address] VARCHAR(255) NULL DEFAULT '',
+  [RecomNDX] DECIMAL(18,4) NULL DEFAULT 0,
+  [Institution] VARCHAR(255) NULL DEFAULT '',
+  [Dept] VARCHAR(255) NULL DEFAULT '',
+  [Subjects] VARCHAR(255) NULL DEFAULT '',
+  [Course] VARCHAR(255) NULL DEFAULT '',
+  [Tel_No] VARCHAR(255) NULL DEFAULT '',
+  [Fax_No] VARCHAR(255) NULL DEFAULT '',
+  [Email] VARCHAR(255) NULL DEFAULT '',
+  [Recom_Bk1] VARCHAR(255) NULL DEFAULT '',
+  [Recom_Bk2] VARCHAR(255) NULL DEFAULT '',
+  [Recom_Bk3] VARCHAR(255) NULL DEFAULT '',
+  [Recom_Bk4] VARCHAR(255) NULL DEFAULT '',
+  [Compet_Bk1] VARCHAR(255) NULL DEFAULT '',
+  [Compet_Bk2] VARCHAR(255) NULL DEFAULT '',
+  [Compet_Bk3] VARCHAR(255) NULL DEFAULT '',
+  [Compet_Bk4] VARCHAR(255) NULL DEFAULT '',
+  [IsLeader] BIT NULL DEFAULT 0,
+  [CoursLeader] VARCHAR(255) NULL DEFAULT '',
+  [Tot_Studs] DECIMAL(18,4) NULL DEFAULT 0,
+  [StartDate] DATETIME NULL,
+  [ShopInform] BIT NULL DEFAULT 0,
+  [ShopName] VARCHAR(255) NULL DEFAULT '',
+  [ShopAddr] VARCHAR(255) NULL DEFAULT '',
+  [Suitable] BIT NULL DEFAULT 0,
+  [QuoteMe] BIT NULL DEFAULT 0,
+  [ContactMe] BIT NULL DEFAULT 0,
+  [Comments] LONGTEXT NULL,
+  [Comment2] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Questionnaire ([CompanyRecNo], [Quest_Ref])
+);
+CREATE TABLE IF NOT EXISTS [RecordAccessLog] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [SessionId] INT NULL DEFAULT 0,
+  [UserId] INT NULL DEFAULT 0,
+  [RecordType] VARCHAR(255) NULL DEFAULT '',
+  [RecordCode] VARCHAR(255) NULL DEFAULT '',
+  [IsActive] BIT NULL DEFAULT 0,
+  [IsSaved] BIT NULL DEFAULT 0,
+  [CreatedDate] DATETIME NULL,
+  [UpdatedDate] DATETIME NULL
+);
+CREATE TABLE IF NOT EXISTS [RelatedStock] (
+  [RelateStock] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [REP_COMMISSION] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [Rep_Code] INT NULL DEFAULT 0,
+  [Rep_Name] VARCHAR(255) NULL DEFAULT '',
+  [Agency] VARCHAR(255) NULL DEFAULT '',
+  [Fee] DECIMAL(18,4) NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [Reps_Attached] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY
+);
+CREATE TABLE IF NOT EXISTS [Retns_Ord_Head] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Retn_Code] VARCHAR(255) NULL DEFAULT '',
+  [Address] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Review_Head] (
+  [JournCode] VARCHAR(255) NULL DEFAULT '',
+  [CampaignCode] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Rights_Allowed] (
+  [CompanyRecNo] INT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [Rights_Materials] (
+  [Ref_No] VARCHAR(255) NULL DEFAULT '',
+  [IsSent] BIT NULL DEFAULT 0,
+  [Qty] INT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [Rights_Permissions] (
+  [Permit_Date] DATETIME NULL,
+  [Medium] VARCHAR(255) NULL DEFAULT '',
+  [Copies_Recv] DATETIME NULL,
+  [Copies_Due] DATETIME NULL,
+  [Comp_Copies] DECIMAL(18,4) NULL DEFAULT 0,
+  [Initials] VARCHAR(255) NULL DEFAULT '',
+  [Editor] VARCHAR(255) NULL DEFAULT '',
+  [Format] VARCHAR(255) NULL DEFAULT '',
+  [Decision] VARCHAR(255) NULL DEFAULT '',
+  [Licensee] INT NULL DEFAULT 0,
+  [Remarks] VARCHAR(255) NULL DEFAULT '',
+  [Cancel_Date] DATETIME NULL,
+  [Granted] BIT NULL DEFAULT 0,
+  [Permit_Ref] INT NULL DEFAULT 0,
+  [Permit_Type] VARCHAR(255) NULL DEFAULT '',
+  [Territory] VARCHAR(255) NULL DEFAULT '',
+  [Language] VARCHAR(255) NULL DEFAULT '',
+  [RightsCode] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Rights_Permit_Titles] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Permit_Ref] VARCHAR(255) NULL DEFAULT '',
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Permit_Fee] DECIMAL(18,4) NULL DEFAULT 0,
+  [Processed] BIT NULL DEFAULT 0,
+  [Paid] BIT NULL DEFAULT 0,
+  [PaidAmt] DECIMAL(18,4) NULL DEFAULT 0,
+  [Order_Ref] DECIMAL(18,4) NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [Rights_Titles] (
+  [Excluded_Tertry] VARCHAR(255) NULL DEFAULT '',
+  [Exclusive_Tertry] VARCHAR(255) NULL DEFAULT '',
+  [NonExclu_Tertry] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [RightsReg] (
+  [CompanyRecNo] INT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [ROYAL_Payees] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [PayeeCode] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [RoyaltyAreas] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [AreaCode] VARCHAR(255) NULL DEFAULT '',
+  [RoyQtyPaid] INT NULL DEFAULT 0,
+  [RoyNetPaid] INT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [RoyaltyReg] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [AuthorCode] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Sales_Ord_Detail] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [WasPicked] VARCHAR(255) NULL DEFAULT '',
+  [Ord_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Status] VARCHAR(255) NULL DEFAULT '',
+  [TaxCode] VARCHAR(255) NULL DEFAULT '',
+  [Nominal] VARCHAR(255) NULL DEFAULT '',
+  [a] VARCHAR(255) NULL DEFAULT '',
+  [b] VARCHAR(255) NULL DEFAULT '',
+  [c] VARCHAR(255) NULL DEFAULT '',
+  [d] VARCHAR(255) NULL DEFAULT '',
+  [Cust_Code] VARCHAR(255) NULL DEFAULT '',
+  [Stock_Code] VARCHAR(255) NULL DEFAULT '',
+  [DocType_Det] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Sales_Ord_Head] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [ord_ref] VARCHAR(255) NULL DEFAULT '',
+  [Payment] VARCHAR(255) NULL DEFAULT '',
+  [Invo_Addr] VARCHAR(255) NULL DEFAULT '',
+  [Cust_Code] VARCHAR(255) NULL DEFAULT '',
+  [CurrencyCode] VARCHAR(255) NULL DEFAULT '',
+  [TrackNo] VARCHAR(255) NULL DEFAULT '',
+  [Actual_Carrier] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Sales_Prefers] (
+  [Debtors_OB] DECIMAL(18,4) NULL DEFAULT 0,
+  [STMT_Doc] INT NULL DEFAULT 0,
+  [AllowBWDPost] BIT NULL DEFAULT 0,
+  [APPLY_EU_VAT] BIT NULL DEFAULT 0,
+  [AllowFWDPost] BIT NULL DEFAULT 0,
+  [ReceiptDoc] INT NULL DEFAULT 0,
+  [PrintRecpt] BIT NULL DEFAULT 0,
+  [UseBatchPmt] BIT NULL DEFAULT 0,
+  [EU_VAT_Territory] INT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [Sales_Trans] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [CostCentre] DECIMAL(18,4) NULL DEFAULT 0,
+  [Cust_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Cust_Ref2] VARCHAR(255) NULL DEFAULT '',
+  [DOC_Description] VARCHAR(255) NULL DEFAULT '',
+  [DOC_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Due_Date] DATETIME NULL,
+  [PayMethod] VARCHAR(255) NULL DEFAULT '',
+  [TXStatus] VARCHAR(255) NULL DEFAULT '',
+  [Cost_Centre] VARCHAR(255) NULL DEFAULT '',
+  [Transaction_ID] INT NULL DEFAULT 0,
+  [Stock_Code] VARCHAR(255) NULL DEFAULT '',
+  [d] VARCHAR(255) NULL DEFAULT '',
+  [a] VARCHAR(255) NULL DEFAULT '',
+  [b] VARCHAR(255) NULL DEFAULT '',
+  [c] VARCHAR(255) NULL DEFAULT '',
+  [DocType] VARCHAR(255) NULL DEFAULT '',
+  [Type] VARCHAR(255) NULL DEFAULT '',
+  [Royal_Paid] INT NULL DEFAULT 0,
+  [Royalty_Exempt] VARCHAR(255) NULL DEFAULT '',
+  [Alloc_Hist] VARCHAR(255) NULL DEFAULT '',
+  [UnAllocated] VARCHAR(255) NULL DEFAULT '',
+  [Period] INT NULL DEFAULT 0,
+  [Year] INT NULL DEFAULT 0,
+  [Quest_Ref] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Sales_Trans_Tracking] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Transaction_ID] VARCHAR(255) NULL DEFAULT '',
+  [UpdatedBy] VARCHAR(255) NULL DEFAULT '',
+  [UpdatedDate] DATETIME NULL
+);
+CREATE TABLE IF NOT EXISTS [SaleTypes] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Description] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [SecurityLog] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [LoggedOn] BIT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [SeriesBudgets] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [ISSN] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Shippers] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [code] VARCHAR(255) NULL DEFAULT '',
+  [Name] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [SOP_Prefers] (
+  [ActiveProjectsReport] VARCHAR(255) NULL DEFAULT '',
+  [EnforceAccount] BIT NULL DEFAULT 0,
+  [OrderGrp] INT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [Special_Disc] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Discount] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Special_Disc ([CompanyRecNo], [Title](100))
+);
+CREATE TABLE IF NOT EXISTS [Stand_Ord_Cust] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [Cust_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Qty] INT NULL DEFAULT 0,
+  [Description] VARCHAR(255) NULL DEFAULT '',
+  [stkClass] INT NULL DEFAULT 0,
+  [DocType] INT NULL DEFAULT 0,
+  [ExpireDate] DATETIME NULL,
+  KEY ix_Stand_Ord_Cust ([AcctCode](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Stock_Biblio] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [BlurbType] DECIMAL(18,4) NULL DEFAULT 0,
+  [Blurb_RTF] LONGTEXT NULL,
+  [Blurb_FULL] LONGTEXT NULL,
+  [TextFormat] VARCHAR(255) NULL DEFAULT '',
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Stock_Biblio ([BlurbType], [CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [Stock_Defaults] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [BuyQty] INT NULL DEFAULT 0,
+  [CostCode] DECIMAL(18,4) NULL DEFAULT 0,
+  [Dimension] VARCHAR(255) NULL DEFAULT '',
+  [Edition] VARCHAR(255) NULL DEFAULT '',
+  [Imprint] VARCHAR(255) NULL DEFAULT '',
+  [Language] VARCHAR(255) NULL DEFAULT '',
+  [LeadTime] DATETIME NULL,
+  [Location] VARCHAR(255) NULL DEFAULT '',
+  [MinStock] VARCHAR(255) NULL DEFAULT '',
+  [Pay_Royal] VARCHAR(255) NULL DEFAULT '',
+  [Pub_Code] VARCHAR(255) NULL DEFAULT '',
+  [Pub_Country] VARCHAR(255) NULL DEFAULT '',
+  [Pub_Place] VARCHAR(255) NULL DEFAULT '',
+  [Purch_Nominal] VARCHAR(255) NULL DEFAULT '',
+  [Sales_Nominal] VARCHAR(255) NULL DEFAULT '',
+  [TaxCode] VARCHAR(255) NULL DEFAULT '',
+  [Valuation_Meth] VARCHAR(255) NULL DEFAULT '',
+  [ePub_Type] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Stock_Defaults ([CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Stock_eSellers] (
+  [AccountCode] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Stock_Forms] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [relatestock] VARCHAR(255) NULL DEFAULT '',
+  [starterform] VARCHAR(255) NULL DEFAULT '',
+  [MainStock] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Stock_Grp] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Description] VARCHAR(255) NULL DEFAULT '',
+  [Description2] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Stock_Rec] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [BKTitle] VARCHAR(255) NULL DEFAULT '',
+  [PayRoyalty] BIT NULL DEFAULT 0,
+  [WhyNoRoyal] VARCHAR(255) NULL DEFAULT '',
+  [SubTitle] VARCHAR(255) NULL DEFAULT '',
+  [Bin_No] DECIMAL(18,4) NULL DEFAULT 0,
+  [Bin_No_Text] LONGTEXT NULL,
+  [BarCode_ID] VARCHAR(255) NULL DEFAULT '',
+  [UnpricedProduct] BIT NULL DEFAULT 0,
+  [Obsolete] BIT NULL DEFAULT 0,
+  [Inspectable] BIT NULL DEFAULT 0,
+  [IsConsignment] BIT NULL DEFAULT 0,
+  [IsNonStock] BIT NULL DEFAULT 0,
+  [Published] BIT NULL DEFAULT 0,
+  [On_Stop] BIT NULL DEFAULT 0,
+  [OnStop_Date] DATETIME NULL,
+  [Pub_Date] DATETIME NULL,
+  [Tax] VARCHAR(255) NULL DEFAULT '',
+  [Cost_Price_Orig] DECIMAL(18,4) NULL DEFAULT 0,
+  [WriteDown] DECIMAL(18,4) NULL DEFAULT 0,
+  [Cost_Price] DECIMAL(18,4) NULL DEFAULT 0,
+  [Dimension] VARCHAR(255) NULL DEFAULT '',
+  [Publisher] VARCHAR(255) NULL DEFAULT '',
+  [Weight] DECIMAL(18,4) NULL DEFAULT 0,
+  [Thickness] DECIMAL(18,4) NULL DEFAULT 0,
+  [Status] VARCHAR(255) NULL DEFAULT '',
+  [HoldStatus] BIT NULL DEFAULT 0,
+  [PODSupplierOverride] BIT NULL DEFAULT 0,
+  [DateCreated] DATETIME NULL,
+  [CreatedBy] VARCHAR(255) NULL DEFAULT '',
+  [TimeUpdated] DATETIME NULL,
+  [DateUpdated] DATETIME NULL,
+  [UpdatedBy] DATETIME NULL,
+  [UseOnixTitle] BIT NULL DEFAULT 0,
+  [Onix_StockTitle] VARCHAR(255) NULL DEFAULT '',
+  [ISBN] DECIMAL(18,4) NULL DEFAULT 0,
+  [ISBN_10] BIT NULL DEFAULT 0,
+  [CatalogCode] VARCHAR(255) NULL DEFAULT '',
+  [CoverType] DECIMAL(18,4) NULL DEFAULT 0,
+  [ePub_Type] VARCHAR(255) NULL DEFAULT '',
+  [ePub_Format] VARCHAR(255) NULL DEFAULT '',
+  [TitlePrefix] VARCHAR(255) NULL DEFAULT '',
+  [RoyQtyPaid] INT NULL DEFAULT 0,
+  [RoyNetPaid] INT NULL DEFAULT 0,
+  [ActualStock] VARCHAR(255) NULL DEFAULT '',
+  [Memo] LONGTEXT NULL,
+  [Memo2] LONGTEXT NULL,
+  [Note] LONGTEXT NULL,
+  [ShowMemo] BIT NULL DEFAULT 0,
+  [ScrollNote] BIT NULL DEFAULT 0,
+  [SupercededBy] VARCHAR(255) NULL DEFAULT '',
+  [Alternative] VARCHAR(255) NULL DEFAULT '',
+  [IsBuiltUp] BIT NULL DEFAULT 0,
+  [HasComponents] BIT NULL DEFAULT 0,
+  [Sell_Price0] DECIMAL(18,4) NULL DEFAULT 0,
+  [Language] VARCHAR(255) NULL DEFAULT '',
+  [Language2] VARCHAR(255) NULL DEFAULT '',
+  [LanguageTranslated] VARCHAR(255) NULL DEFAULT '',
+  [Imprint] VARCHAR(255) NULL DEFAULT '',
+  [Vol_No] DECIMAL(18,4) NULL DEFAULT 0,
+  [Vol_Part_No] DECIMAL(18,4) NULL DEFAULT 0,
+  [Vol_Part_Title] VARCHAR(255) NULL DEFAULT '',
+  [ForewordBy] VARCHAR(255) NULL DEFAULT '',
+  [JournalType] VARCHAR(255) NULL DEFAULT '',
+  [JournalDate_Start] DATETIME NULL,
+  [JournalDate_Ends] DATETIME NULL,
+  [InterestAgeFrom] DECIMAL(18,4) NULL DEFAULT 0,
+  [InterestAgeTo] DECIMAL(18,4) NULL DEFAULT 0,
+  [ReadingAgeFrom] DECIMAL(18,4) NULL DEFAULT 0,
+  [ReadingAgeTo] DECIMAL(18,4) NULL DEFAULT 0,
+  [AvailDate] VARCHAR(255) NULL DEFAULT '',
+  [HasEnclosedCD] BIT NULL DEFAULT 0,
+  [MainItemFormCode] VARCHAR(255) NULL DEFAULT '',
+  [EnclosedFormCode] VARCHAR(255) NULL DEFAULT '',
+  [EnclosedTaxCode] VARCHAR(255) NULL DEFAULT '',
+  [EnclosedPriceRate] DECIMAL(18,4) NULL DEFAULT 0,
+  [AuthorStyle] DECIMAL(18,4) NULL DEFAULT 0,
+  [Author] VARCHAR(255) NULL DEFAULT '',
+  [Stk_Group] VARCHAR(255) NULL DEFAULT '',
+  [Series_Title] VARCHAR(255) NULL DEFAULT '',
+  [Edition] VARCHAR(255) NULL DEFAULT '',
+  [Edition_No] DECIMAL(18,4) NULL DEFAULT 0,
+  [Edition_Date] DATETIME NULL,
+  [TotPages] DECIMAL(18,4) NULL DEFAULT 0,
+  [MainSubject] VARCHAR(255) NULL DEFAULT '',
+  [Subject] VARCHAR(255) NULL DEFAULT '',
+  [Classification1] VARCHAR(255) NULL DEFAULT '',
+  [Classification2] VARCHAR(255) NULL DEFAULT '',
+  [Pub_Place] VARCHAR(255) NULL DEFAULT '',
+  [Pub_Country] VARCHAR(255) NULL DEFAULT '',
+  [Editor] VARCHAR(255) NULL DEFAULT '',
+  [RightsCodes] VARCHAR(255) NULL DEFAULT '',
+  [Last_Print_Date] DATETIME NULL,
+  [Num_Of_Prints] DECIMAL(18,4) NULL DEFAULT 0,
+  [LeadTime] DECIMAL(18,4) NULL DEFAULT 0,
+  [Last_Print_Qty] DECIMAL(18,4) NULL DEFAULT 0,
+  [Print_Run] DECIMAL(18,4) NULL DEFAULT 0,
+  [Band_BreakPoint] DECIMAL(18,4) NULL DEFAULT 0,
+  [NoContributor] BIT NULL DEFAULT 0,
+  [CRM_Product] VARCHAR(255) NULL DEFAULT '',
+  [PR_Contact] VARCHAR(255) NULL DEFAULT '',
+  [AI_Contact] VARCHAR(255) NULL DEFAULT '',
+  [OCLC] VARCHAR(255) NULL DEFAULT '',
+  [URL] VARCHAR(255) NULL DEFAULT '',
+  [Supplier] VARCHAR(255) NULL DEFAULT '',
+  [SUPP_FXRRP] INT NULL DEFAULT 0,
+  [SUPP_VAT] INT NULL DEFAULT 0,
+  [SUPP_Discount] INT NULL DEFAULT 0,
+  [SUPP_FXCost] INT NULL DEFAULT 0,
+  [SUPP_FXCode] VARCHAR(255) NULL DEFAULT '',
+  [SUPP_FXRate] INT NULL DEFAULT 0,
+  [IsBackToBack] BIT NULL DEFAULT 0,
+  [Sales_Nominal] VARCHAR(255) NULL DEFAULT '',
+  [Purch_Nominal] VARCHAR(255) NULL DEFAULT '',
+  [Pack_Unit] VARCHAR(255) NULL DEFAULT '',
+  [Sales_Analysis] VARCHAR(255) NULL DEFAULT '',
+  [Purch_Analysis] VARCHAR(255) NULL DEFAULT '',
+  [Condition] VARCHAR(255) NULL DEFAULT '',
+  [AniversaryMth] DECIMAL(18,4) NULL DEFAULT 0,
+  [INV_Comment] LONGTEXT NULL,
+  [Pack_Qty] DECIMAL(18,4) NULL DEFAULT 0,
+  [Supp_Pack_Qty] DECIMAL(18,4) NULL DEFAULT 0,
+  [MinStock] DECIMAL(18,4) NULL DEFAULT 0,
+  [BuyQty] DECIMAL(18,4) NULL DEFAULT 0,
+  [ContractNo] VARCHAR(255) NULL DEFAULT '',
+  [Location] VARCHAR(255) NULL DEFAULT '',
+  [Valuation_Meth] VARCHAR(255) NULL DEFAULT '',
+  [BookReviewStorage] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Stock_Rec ([Code](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [StockKwds] (
+  [Keyword] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [StockUserFields] (
+  [Stock_Field] VARCHAR(255) NULL DEFAULT '',
+  [Field_Label] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Subscribers] (
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [Insurance_Start] DATETIME NULL,
+  [Insurance_Renew] DATETIME NULL,
+  [AutoOrderQty] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_Subscribers ([Code](100), [CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [SubscriptionMembers] (
+  [MemberName] VARCHAR(255) NULL DEFAULT '',
+  [MemberEmail] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [TaskCostCodes] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CostCode] INT NULL DEFAULT 0,
+  [TaskCode] INT NULL DEFAULT 0,
+  KEY ix_TaskCostCodes ([CompanyRecNo], [TaskCode])
+);
+CREATE TABLE IF NOT EXISTS [Taxes] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [Title] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Territ_Cntry] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Bic_Code] VARCHAR(255) NULL DEFAULT '',
+  [Territory] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Top_Class] (
+  [recno] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Top_ID] INT NULL DEFAULT 0,
+  [Top_Descr] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [University] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Name] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [User_Pass] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  [Level_NO] INT NULL DEFAULT 0,
+  [Version] VARCHAR(255) NULL DEFAULT '',
+  [License] VARCHAR(255) NULL DEFAULT '',
+  [AccountCode] VARCHAR(255) NULL DEFAULT '',
+  [EmailAddress] VARCHAR(255) NULL DEFAULT '',
+  [ActivationDate] DATETIME NULL,
+  [CantChat] BIT NULL DEFAULT 0,
+  [For_FAP] BIT NULL DEFAULT 0,
+  [LoginPass] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [XeroAccountMap] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [XeroCode] VARCHAR(255) NULL DEFAULT '',
+  [XeroName] VARCHAR(255) NULL DEFAULT '',
+  [XeroType] VARCHAR(255) NULL DEFAULT '',
+  [FAPCode] VARCHAR(255) NULL DEFAULT '',
+  [OrgId] VARCHAR(255) NULL DEFAULT '',
+  [CreatedDate] DATETIME NULL,
+  [UpdatedDate] DATETIME NULL,
+  KEY ix_XeroAccountMap ([CompanyRecNo], [OrgId](100), [XeroCode](100))
+);
+CREATE TABLE IF NOT EXISTS [XeroTokens] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Name] VARCHAR(255) NULL DEFAULT '',
+  [Value] VARCHAR(255) NULL DEFAULT '',
+  [CreatedDate] DATETIME NULL,
+  [UpdatedDate] DATETIME NULL,
+  KEY ix_XeroTokens ([CompanyRecNo], [Name](100))
+);
+CREATE TABLE IF NOT EXISTS [Zones] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Zone] VARCHAR(255) NULL DEFAULT '',
+  [Region] VARCHAR(255) NULL DEFAULT '',
+  [Area] VARCHAR(255) NULL DEFAULT '',
+  [Code] VARCHAR(255) NULL DEFAULT ''
+);

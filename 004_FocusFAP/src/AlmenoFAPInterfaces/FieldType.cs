@@ -13,6 +13,7 @@ namespace AlmenoFAPInterfaces
         public const FocusFAPInterfaces.FieldType NonDataField = FocusFAPInterfaces.FieldType.NonDataField;
         public const FocusFAPInterfaces.FieldType AggregateObject = FocusFAPInterfaces.FieldType.AggregateObject;
         public const FocusFAPInterfaces.FieldType Alphanumeric = FocusFAPInterfaces.FieldType.Alphanumeric;
+        public const FocusFAPInterfaces.FieldType BINARY = FocusFAPInterfaces.FieldType.BINARY;
         public const FocusFAPInterfaces.FieldType CHAR = FocusFAPInterfaces.FieldType.CHAR;
         public const FocusFAPInterfaces.FieldType CHARACTER = FocusFAPInterfaces.FieldType.CHARACTER;
         public const FocusFAPInterfaces.FieldType CHARACTER_TYPE = FocusFAPInterfaces.FieldType.CHARACTER_TYPE;
@@ -33,6 +34,7 @@ namespace AlmenoFAPInterfaces
         public const FocusFAPInterfaces.FieldType FldText = FocusFAPInterfaces.FieldType.FldText;
         public const FocusFAPInterfaces.FieldType GUID_FIELD = FocusFAPInterfaces.FieldType.GUID_FIELD;
         public const FocusFAPInterfaces.FieldType GeneralText = FocusFAPInterfaces.FieldType.GeneralText;
+        public const FocusFAPInterfaces.FieldType LITERAL = FocusFAPInterfaces.FieldType.LITERAL;
         public const FocusFAPInterfaces.FieldType Letters = FocusFAPInterfaces.FieldType.Letters;
         public const FocusFAPInterfaces.FieldType Lookup_Field = FocusFAPInterfaces.FieldType.Lookup_Field;
         public const FocusFAPInterfaces.FieldType MemoField = FocusFAPInterfaces.FieldType.MemoField;

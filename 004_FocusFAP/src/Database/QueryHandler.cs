@@ -16,7 +16,7 @@ namespace Database
     /// (column references, sub-queries) are written into the SQL. ToString gives the SQL with placeholders that belong to
     /// this handler, so DatabaseHandlers.ExecuteQuery(qh.ToString()) still binds the values.
     /// </summary>
-    public class QueryHandler
+    public partial class QueryHandler
     {
         private class Item
         {

@@ -14,6 +14,6 @@ namespace EventClasses
         {
         }
 
-        public object MesageText { get; set; }
+        public string MesageText { get; set; }
     }
 }

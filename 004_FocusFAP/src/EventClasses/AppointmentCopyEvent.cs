@@ -10,11 +10,11 @@ namespace EventClasses
     /// <summary>Event data: AppointmentCopyEvent.</summary>
     public class AppointmentCopyEvent : EventArgs
     {
-        public AppointmentCopyEvent(object copyTo)
+        public AppointmentCopyEvent(CRM_CalendarTypes copyTo)
         {
             CopyTo = copyTo;
         }
 
-        public object CopyTo { get; set; }
+        public CRM_CalendarTypes CopyTo { get; set; }
     }
 }

@@ -18,6 +18,6 @@ namespace EventClasses
 
         public double ColumnIndex { get; set; }
 
-        public object RowIndex { get; set; }
+        public int RowIndex { get; set; }
     }
 }

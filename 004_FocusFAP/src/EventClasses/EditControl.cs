@@ -77,6 +77,7 @@ namespace EventClasses
         _DROPPAD = ComboBox,
         ltUltraCombo = ComboBox,
         CHECKBOX = CheckBox,
+        Checkbox = CheckBox,
         UltraCheckEditor = CheckBox,
         LABEL = Label,
         NotEditable = Label,

@@ -44,6 +44,7 @@ namespace EventClasses
         LookUp = Standard,
         Lookup = Standard,
         Magnifier = Standard,
+        MasterCode = Standard,
         NORMAL = Standard,
         Normal = Standard,
         NormalSearch = Standard,

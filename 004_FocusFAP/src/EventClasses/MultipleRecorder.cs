@@ -13,6 +13,9 @@ namespace EventClasses
         /// <summary>Which repeat of a block of records this recorder edits (null: not a block).</summary>
         public int? BlockIndex { get; set; }
 
+        /// <summary>The key of the owner three levels up (for recorders nested in line editors).</summary>
+        public object ParentGrandGrandGrandKey { get; set; }
+
         /// <summary>Binds a column to a table field of the given type (and length).</summary>
         public void SetColumnField(int column, string fieldName, FocusFAPInterfaces.FieldType fieldType, int maxLength = 0)
         {

@@ -5,7 +5,7 @@ namespace EventClasses
     /// <summary>
     /// A key with its display text, used as event data and as a list item (designer code sets Key, Text, Tag, Image).
     /// </summary>
-    public class Tupple : EventArgs
+    public partial class Tupple : EventArgs
     {
         public Tupple()
         {

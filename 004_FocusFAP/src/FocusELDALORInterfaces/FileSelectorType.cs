@@ -29,6 +29,7 @@ namespace FocusELDALORInterfaces
         public const FocusFAPInterfaces.FileSelectorType FILE = FocusFAPInterfaces.FileSelectorType.FILE;
         public const FocusFAPInterfaces.FileSelectorType FILE_SELECTION = FocusFAPInterfaces.FileSelectorType.FILE_SELECTION;
         public const FocusFAPInterfaces.FileSelectorType File = FocusFAPInterfaces.FileSelectorType.File;
+        public const FocusFAPInterfaces.FileSelectorType FileBrowse = FocusFAPInterfaces.FileSelectorType.FileBrowse;
         public const FocusFAPInterfaces.FileSelectorType FileDialog = FocusFAPInterfaces.FileSelectorType.FileDialog;
         public const FocusFAPInterfaces.FileSelectorType FileOpen = FocusFAPInterfaces.FileSelectorType.FileOpen;
         public const FocusFAPInterfaces.FileSelectorType FileSelector = FocusFAPInterfaces.FileSelectorType.FileSelector;

@@ -5,6 +5,7 @@ namespace FocusFAPInterfaces
     {
         Local = 0,
         Network = 1,
-        Cloud = 2
+        Cloud = 2,
+        OLEDB = 3
     }
 }

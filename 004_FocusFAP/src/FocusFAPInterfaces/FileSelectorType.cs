@@ -29,6 +29,7 @@ namespace FocusFAPInterfaces
         FILE = OpenFile,
         FILE_SELECTION = OpenFile,
         File = OpenFile,
+        FileBrowse = OpenFile,
         FileDialog = OpenFile,
         FileOpen = OpenFile,
         FileSelector = OpenFile,

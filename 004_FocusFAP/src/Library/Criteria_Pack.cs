@@ -26,7 +26,7 @@ namespace Library
             BackgroundColor = SystemColors.Window, EditMode = DataGridViewEditMode.EditOnEnter
         };
         private readonly DataGridViewComboBoxColumn _join = new DataGridViewComboBoxColumn { HeaderText = "And/Or", Width = 60, FlatStyle = FlatStyle.Flat };
-        private readonly DataGridViewComboBoxColumn _field = new DataGridViewComboBoxColumn { HeaderText = "Field", Width = 180, FlatStyle = FlatStyle.Flat };
+        private readonly DataGridViewTextBoxColumn _field = new DataGridViewTextBoxColumn { HeaderText = "Field (F4: list)", Width = 180 };
         private readonly DataGridViewComboBoxColumn _condition = new DataGridViewComboBoxColumn { HeaderText = "Condition", Width = 90, FlatStyle = FlatStyle.Flat };
         private readonly DataGridViewTextBoxColumn _value = new DataGridViewTextBoxColumn { HeaderText = "Value", AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill };
         private readonly List<string> _tables = new List<string>();
@@ -44,7 +44,21 @@ namespace Library
             _grid.CellValueChanged += (s, e) => { if (!_loading) ValueChanged?.Invoke(this, EventArgs.Empty); };
             _grid.UserDeletedRow += (s, e) => ValueChanged?.Invoke(this, EventArgs.Empty);
             _grid.CurrentCellDirtyStateChanged += (s, e) => { if (_grid.CurrentCell is DataGridViewComboBoxCell) _grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
-            _grid.KeyDown += (s, e) => { if (e.KeyCode == Keys.F4 && _grid.CurrentCell?.ColumnIndex == 3) { PickValue(_grid.CurrentCell.RowIndex); e.Handled = true; } };
+            _grid.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode != Keys.F4 || _grid.CurrentCell == null) return;
+                if (_grid.CurrentCell.ColumnIndex == 3) PickValue(_grid.CurrentCell.RowIndex);
+                else if (_grid.CurrentCell.ColumnIndex == 1) PickField(_grid.CurrentCell.RowIndex);
+                e.Handled = true;
+            };
+            _grid.EditingControlShowing += (s, e) =>
+            {
+                if (!(e.Control is TextBox t)) return;
+                bool field = _grid.CurrentCell?.ColumnIndex == 1;
+                t.AutoCompleteMode = field ? AutoCompleteMode.SuggestAppend : AutoCompleteMode.None;
+                t.AutoCompleteSource = field ? AutoCompleteSource.CustomSource : AutoCompleteSource.None;
+                if (field) { var ac = new AutoCompleteStringCollection(); ac.AddRange(_fields.ToArray()); t.AutoCompleteCustomSource = ac; }
+            };
         }
 
         public event EventHandler ValueChanged;
@@ -69,6 +83,16 @@ namespace Library
             RefreshFields();
         }
 
+        /// <summary>Offers the fields of several tables; with <paramref name="clearCriteria"/> the lines are removed first.</summary>
+        public void AddSourceTable(System.Collections.Generic.IEnumerable<string> tables, bool clearCriteria)
+        {
+            if (clearCriteria) ClearLines();
+            foreach (var t in tables ?? new string[0]) AddSourceTable(t.Split(new[] { " as " }, StringSplitOptions.None)[0].Trim());
+        }
+
+        /// <summary>Removes every line.</summary>
+        public void ClearLines() { LoadLines(new List<string[]>()); }
+
         public void ClearSourceTables()
         {
             _tables.Clear();
@@ -76,11 +100,20 @@ namespace Library
             RefreshFields();
         }
 
-        private void RefreshFields()
+        private void RefreshFields() { _grid.Invalidate(); }
+
+        /// <summary>Lists the fields of the source tables; the chosen one goes on the line.</summary>
+        private void PickField(int row)
         {
-            var keep = _grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[1].Value)).Where(f => f.Length > 0);
-            _field.Items.Clear();
-            foreach (var f in _fields.Concat(keep).Distinct(StringComparer.OrdinalIgnoreCase)) _field.Items.Add(f);
+            var t = new DataTable("Fields");
+            t.Columns.Add("Field");
+            foreach (var f in _fields) t.Rows.Add(f);
+            using (var pad = new FinderPad(t, new[] { "Field" }, "", new[] { "Field" }) { Text = "Fields" })
+                if (pad.ShowDialog(FindForm()) == DialogResult.OK && pad.SelectedRow != null)
+                {
+                    if (_grid.Rows[row].IsNewRow) _grid.NotifyCurrentCellDirty(true);
+                    _grid.Rows[row].Cells[1].Value = Convert.ToString(pad.SelectedRow[0]);
+                }
         }
 
         /// <summary>Offers the values a field holds, from the owner, and puts the chosen one on the line.</summary>
@@ -183,7 +216,6 @@ namespace Library
             _grid.Rows.Clear();
             foreach (var l in lines)
             {
-                if (!_field.Items.Contains(l[1])) _field.Items.Add(l[1]);
                 _grid.Rows.Add(l[0] == "OR" ? "OR" : "AND", l[1], Conditions.Contains(l[2]) ? l[2] : "=", l[3]);
             }
             _loading = false;

@@ -37,6 +37,8 @@ namespace Library
             }
         }
 
+        public int FileCount => _list.Items.Count;
+
         public void AttachFile(string fileName)
         {
             if (string.IsNullOrEmpty(fileName) || FileNames.Contains(fileName, StringComparer.OrdinalIgnoreCase)) return;

@@ -75,7 +75,16 @@ namespace Library
         [Browsable(false)]
         public EntryKind Kind => EntryTypeKinds.KindOf(_fieldType);
 
-        public string LabelText { get { return _caption.Text; } set { _caption.Text = value; if (_editor is CheckBox c) c.Text = value; } }
+        public string LabelText
+        {
+            get { return _caption.Text; }
+            set
+            {
+                _caption.Text = value;
+                if (_editor is CheckBox c) c.Text = value;
+                else if (_editor is LinkLabel l && _linkValue.Length == 0) l.Text = value;
+            }
+        }
         public bool LabelVisible { get { return _labelVisible; } set { _labelVisible = value; LayoutParts(); } }
         public Orientation Orientation { get { return _orientation; } set { _orientation = value; LayoutParts(); } }
         /// <summary>How a list's items flow: across (horizontal) or down (vertical).</summary>
@@ -96,7 +105,15 @@ namespace Library
         public long NumericMinimum { get { return _min; } set { _min = value; ApplyNumericRange(); } }
         public long NumericMaximum { get { return _max; } set { _max = value; ApplyNumericRange(); } }
         public int DecimalPlaces { get { return _decimals; } set { _decimals = value; ApplyNumericRange(); } }
-        public Infragistics.Win.UltraWinEditors.NumericType NumericType { get; set; }
+        /// <summary>Whether a number field takes whole numbers (Integer) or decimals (the other types).</summary>
+        public Infragistics.Win.UltraWinEditors.NumericType NumericType
+        {
+            get { return _numericType; }
+            set { _numericType = value; ApplyNumericRange(); }
+        }
+
+        private Infragistics.Win.UltraWinEditors.NumericType _numericType = Infragistics.Win.UltraWinEditors.NumericType.Integer;
+        private string _linkValue = "";
         public string NumericMask { get; set; } = "";
         public ISBN_Types ISBN_Type { get; set; } = ISBN_Types.ISBN13;
         #endregion
@@ -138,8 +155,45 @@ namespace Library
         public int ListColumnWidth { get; set; }
         public Image ListItemImage { get; set; }
 
-        /// <summary>The nodes a tree field shows (a null array shows none).</summary>
-        public CrumbItem[] TreeItems { get { return _treeItems; } set { _treeItems = value; if (_editor is TreeView t) FillTree(t); } }
+        /// <summary>The nodes a tree field shows (a null array shows none); a drop-down lists them, sub-items indented.</summary>
+        public CrumbItem[] TreeItems
+        {
+            get { return _treeItems; }
+            set
+            {
+                _treeItems = value;
+                if (_editor is TreeView t) FillTree(t);
+                else if (value != null && (Kind == EntryKind.DropDown || Kind == EntryKind.List))
+                {
+                    string v = Value;
+                    _items.Clear();
+                    Flatten(value, 0);
+                    RefreshItems(v);
+                }
+            }
+        }
+
+        private void Flatten(CrumbItem[] items, int depth)
+        {
+            foreach (var i in items ?? new CrumbItem[0])
+            {
+                _items.Add(new Tupple(i.Code, new string(' ', depth * 3) + i.Title));
+                Flatten(i.SubItems, depth + 1);
+            }
+        }
+
+        /// <summary>The kinds of entry a settings XML (CustomWin's entrytype) names.</summary>
+        public enum xEnty
+        {
+            TEXT = 0, SELECTBOX = 1, LONG = 2, DATE = 3, DECIMAL = 4, CHECK = 5, OPTION = 6, BLANK_SELECTBOX = 7, DATE_RANGE = 8, FINDER = 9
+        }
+
+        /// <summary>Asks a finder field for the code of a new record (see RecordFinder.ShowNewRecordPad).</summary>
+        public void ShowNewRecordPad()
+        {
+            if (!(_editor is RecordFinder f)) throw new InvalidOperationException("Only a finder field can start a new record.");
+            f.ShowNewRecordPad();
+        }
 
         /// <summary>The items of a drop-down or list field; a null array counts as none.</summary>
         public Tupple[] Items
@@ -170,6 +224,8 @@ namespace Library
         public int ItemCount => _items.Count;
 
         public void AddItem(object key, string text) { string v = Value; _items.Add(new Tupple(key, text)); RefreshItems(v); }
+        /// <summary>Adds an item whose key is its text.</summary>
+        public void AddItem(string text) { AddItem(text, text); }
         public void InsertItem(int index, object key, string text) { string v = Value; _items.Insert(index, new Tupple(key, text)); RefreshItems(v); }
         public void SetItem(int index, object key, string text)
         {
@@ -269,6 +325,11 @@ namespace Library
             if (_button != null) { Controls.Remove(_button); _button.Dispose(); _button = null; }
             _editor = CreateEditor();
             _editor.TabIndex = 0;
+            _editor.KeyDown += (s, e) => OnKeyDown(e);
+            _editor.KeyUp += (s, e) => OnKeyUp(e);
+            _editor.KeyPress += (s, e) => OnKeyPress(e);
+            _editor.Click += (s, e) => OnClick(e);
+            _editor.DoubleClick += (s, e) => OnDoubleClick(e);
             Controls.Add(_editor);
             _editor.BringToFront();
             _caption.Visible = _labelVisible && Kind != EntryKind.CheckBox;
@@ -434,7 +495,8 @@ namespace Library
             if (!(_editor is NumericUpDown n)) return;
             bool was = _loading;
             _loading = true;
-            n.DecimalPlaces = Kind == EntryKind.Decimal ? Math.Max(0, _decimals) : 0;
+            bool decimals = Kind == EntryKind.Decimal || _numericType != Infragistics.Win.UltraWinEditors.NumericType.Integer;
+            n.DecimalPlaces = decimals ? Math.Max(0, _decimals) : 0;
             n.Minimum = Math.Min(_min, _max);
             n.Maximum = Math.Max(_min, _max);
             _loading = was;
@@ -456,6 +518,7 @@ namespace Library
                 case ListBox _: return string.Join(";", SelectedListItems().Select(i => Convert.ToString(i.Key)));
                 case TreeView tv: return tv.SelectedNode == null ? "" : Convert.ToString(tv.SelectedNode.Tag);
                 case RecordFinder f: return f.Value;
+                case LinkLabel _: return _linkValue;
                 case null: return "";
                 default: return _editor.Text;
             }
@@ -504,6 +567,7 @@ namespace Library
                         break;
                     case TreeView tv: tv.SelectedNode = FindNode(tv.Nodes, value); break;
                     case RecordFinder f: f.Value = value; break;
+                    case LinkLabel l: _linkValue = value; l.Text = value.Length > 0 ? value : LabelText; break;
                     case null: break;
                     default: _editor.Text = value; break;
                 }

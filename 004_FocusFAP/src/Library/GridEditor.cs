@@ -46,6 +46,7 @@ namespace Library
             };
             _grid.UserDeletedRow += (s, e) => { AfterRowsDeleted?.Invoke(this, EventArgs.Empty); ComputeFooterValues(); };
             _grid.SelectionChanged += (s, e) => RowSelectionChanged?.Invoke(this, EventArgs.Empty);
+            _grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) CellDoubleClicked?.Invoke(this, LineEvent(e.RowIndex, e.ColumnIndex)); };
             _grid.KeyDown += (s, e) => { if (e.KeyCode == Keys.F4 && _grid.CurrentCell != null) { LookupCell(_grid.CurrentCell.RowIndex, _grid.CurrentCell.ColumnIndex); e.Handled = true; } };
         }
 
@@ -57,6 +58,7 @@ namespace Library
         public event EventHandler<TuppleCancel> BeforeRowsDeleted;
         public event EventHandler AfterRowsDeleted;
         public event EventHandler RowSelectionChanged;
+        public event EventHandler<RecLine_Event> CellDoubleClicked;
         /// <summary>Raised with the query a lookup column needs run (F4); the owner fills Records.</summary>
         public event EventHandler<Finder_Event> DoFinderQuery;
         public event InitializeRowEventHandler InitializeRow { add { _grid.InitializeRow += value; } remove { _grid.InitializeRow -= value; } }
@@ -214,6 +216,16 @@ namespace Library
         }
 
         public object GetCellValue(int row, object column) => GridRows[row].Cells[ColumnIndex(column)].Value;
+        public object getRowValue(int row, int column) => GridRows[row].Cells[column].Value ?? "";
+        public void setRowValue(int row, int column, object value) { SetCellValue(column, row, value); }
+
+        /// <summary>Removes every row.</summary>
+        public void ClearRows()
+        {
+            if (Table != null) Table.Rows.Clear();
+            else GridRows.Clear();
+            ComputeFooterValues();
+        }
 
         public void SetCellValue(int column, int row, object value)
         {

@@ -54,17 +54,21 @@ namespace Library
         public event EventHandler RowSelectionChanged;
         public event EventHandler SelectionCleared;
         public event EventHandler DoubleClickRow;
+        /// <summary>Raised for each row with child rows before ExpandAll shows them; a handler may cancel the row.</summary>
+        public event CancelableRowEventHandler BeforeRowExpanded;
         #endregion
 
         #region Settings
-        /// <summary>The rows shown: a DataSet (its first table), DataTable or DataView.</summary>
-        public object DataSource
+        private DataSet _data;
+
+        /// <summary>The rows shown: a DataSet's first table (its relations give child rows).</summary>
+        public DataSet DataSource
         {
-            get { return _grid.DataSource; }
+            get { return _data; }
             set
             {
-                if (value is DataSet ds) _grid.SetDataBinding(ds, ds.Tables.Count > 0 ? ds.Tables[0].TableName : "");
-                else _grid.SetDataBinding(value, "");
+                _data = value;
+                _grid.SetDataBinding(value, value != null && value.Tables.Count > 0 ? value.Tables[0].TableName : "");
                 ApplyHidden();
                 ComputeSummary();
             }
@@ -72,7 +76,10 @@ namespace Library
 
         /// <summary>The grid itself, for layout work.</summary>
         public UltraGrid Grid => _grid;
+        public UltraGrid GRID => _grid;
         public string DocumentTitle { get; set; } = "";
+        /// <summary>The licensed company, printed under the title of every list.</summary>
+        public static string LicenseeName { get; set; } = "";
         public bool Visible_ToolBar { get { return _tools.Visible; } set { _tools.Visible = value; } }
         public string[] HiddenColumns { get { return _hidden; } set { _hidden = value ?? new string[0]; ApplyHidden(); } }
         public string[] SummaryColumns { get { return _summaryColumns; } set { _summaryColumns = value; ComputeSummary(); } }
@@ -119,6 +126,13 @@ namespace Library
             _grid.Invalidate();
         }
 
+        private string Shown(string column, object value)
+        {
+            Dictionary<string, string> map;
+            string v = value is DBNull ? "" : Convert.ToString(value, CultureInfo.CurrentCulture);
+            return _dropdowns.TryGetValue(column, out map) && map.TryGetValue(v, out string text) ? text : v;
+        }
+
         private void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (e.ColumnIndex < 0 || e.Value == null) return;
@@ -156,7 +170,20 @@ namespace Library
 
         public void gotoNextRow() { if (SelectedIndex + 1 < RowCount) SelectedIndex = SelectedIndex + 1; }
         public void ClearSelections() { _grid.ClearSelection(); }
-        public void ExpandAll() { _grid.Refresh(); }
+        /// <summary>Opens every row that has child rows: BeforeRowExpanded lets the owner refresh (or refuse) each.
+        /// The list shows the rows of the first table; child rows are reached through each row's ChildBands.</summary>
+        public void ExpandAll()
+        {
+            foreach (UltraGridRow r in _grid.Rows)
+            {
+                if (r.ChildBands.Count == 0) continue;
+                BeforeRowExpanded?.Invoke(this, new CancelableRowEventArgs(r));
+            }
+            _grid.Refresh();
+        }
+
+        /// <summary>Closes the rows' child rows (the list shows no child rows open, so only a redraw is needed).</summary>
+        public void CollapseAll() { _grid.Refresh(); }
 
         private DataGridViewCell Cell(int row, object column) => column is int i ? GridRows[row].Cells[i] : GridRows[row].Cells[ColumnIndex(Convert.ToString(column))];
 
@@ -188,11 +215,22 @@ namespace Library
         #endregion
 
         #region Print and export
-        private string Title => string.IsNullOrWhiteSpace(DocumentTitle) ? (FindForm()?.Text ?? Name) : DocumentTitle;
+        private string Title => (string.IsNullOrWhiteSpace(DocumentTitle) ? (FindForm()?.Text ?? Name) : DocumentTitle)
+            + (string.IsNullOrWhiteSpace(LicenseeName) ? "" : " - " + LicenseeName);
 
         /// <summary>The shown columns (in display order) and the shown text of every row.</summary>
         private void Table(out string[] headers, out List<string[]> rows)
         {
+            if ((_grid.Columns.Count == 0 || RowCount == 0) && _data != null && _data.Tables.Count > 0 && _data.Tables[0].Rows.Count > 0)
+            {
+                // A list never shown has no grid rows yet: the table's rows are used.
+                var t = _data.Tables[0];
+                var dcs = t.Columns.Cast<DataColumn>().Where(c => !_hidden.Contains(c.ColumnName, StringComparer.OrdinalIgnoreCase)).ToArray();
+                headers = dcs.Select(c => c.Caption).ToArray();
+                rows = t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted)
+                    .Select(r => dcs.Select(c => Shown(c.ColumnName, r[c])).ToArray()).ToList();
+                return;
+            }
             var cols = _grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToArray();
             headers = cols.Select(c => c.HeaderText).ToArray();
             rows = new List<string[]>();

@@ -18,22 +18,38 @@ namespace Library
             Size = new Size(200, 22);
             Controls.Add(_printers);
             Controls.Add(_setup);
-            _printers.SelectedIndexChanged += (s, e) => _settings = null;
+            _printers.SelectedIndexChanged += (s, e) =>
+            {
+                _settings = null;
+                if (!_filling && _printers.SelectedItem != null) Synchronizer?.SetFieldList(Table, Text);
+                ValueChanged?.Invoke(this, EventArgs.Empty);
+            };
             _setup.Click += (s, e) => ShowSetup();
             Fill();
         }
 
+        private const string Table = "Printer";
+        private bool _filling;
+
+        /// <summary>Keeps the printer last chosen (its field list for the "Printer" table).</summary>
+        public static EventClasses.IFinderSynchrony Synchronizer { get; set; }
+
         private void Fill()
         {
+            _filling = true;
             _printers.Items.Clear();
             try
             {
                 foreach (string p in PrinterSettings.InstalledPrinters) _printers.Items.Add(p);
-                string def = new PrinterSettings().PrinterName;
+                string saved = Synchronizer?.getFieldList(Table) ?? "";
+                string def = saved.Length > 0 && _printers.Items.Contains(saved) ? saved : new PrinterSettings().PrinterName;
                 _printers.SelectedItem = _printers.Items.Cast<string>().FirstOrDefault(p => p == def);
             }
             catch (Exception) { /* no printing system: the list stays empty */ }
+            _filling = false;
         }
+
+        public event EventHandler ValueChanged;
 
         public bool VisibleButton { get { return _setup.Visible; } set { _setup.Visible = value; } }
 

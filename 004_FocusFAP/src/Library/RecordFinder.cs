@@ -169,9 +169,33 @@ namespace Library
 
         public void RaiseItemSelectionEvent() { ItemSelected?.Invoke(this, EventArgs.Empty); }
 
-        /// <summary>Asks for a new code; an existing one is opened, a new one starts a new record with that code.</summary>
+        /// <summary>Tells the owner the value was changed (as when the user edits it).</summary>
+        public void RaiseValueModified() { IsModified = true; ValueModified?.Invoke(this, EventArgs.Empty); }
+
+        /// <summary>
+        /// Creates a record: the main window's new-record panel for <see cref="Table_Name"/> (FinderPad's
+        /// RequestingNewRecordController) is shown in a window, and the record it saved becomes the value. With no
+        /// such panel the user is asked for a new code: an existing one is opened, a new one starts a new record.
+        /// </summary>
         public void ShowNewRecordPad()
         {
+            var request = FinderPad.RequestNewRecordController(this, Table_Name, Record_Filter);
+            if (request.NewRecordController is NewRecorder recorder)
+            {
+                var panel = request.NewRecordController;
+                using (var host = new Form { Text = "New Record", StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false, MinimizeBox = false })
+                {
+                    host.ClientSize = recorder.DefaultWindowSize.Width > 0 ? recorder.DefaultWindowSize : panel.Size;
+                    panel.Dock = DockStyle.Fill;
+                    host.Controls.Add(panel);
+                    host.ShowDialog((IWin32Window)recorder.OwnerWindow ?? FindForm());
+                    host.Controls.Remove(panel);
+                }
+                string saved = (recorder.AccountCode ?? "").Trim();
+                DataRow row = saved.Length == 0 ? null : RunQuery()?.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Convert.ToString(r[Code_Field]), saved, StringComparison.OrdinalIgnoreCase));
+                if (row != null) SelectRow(row);
+                return;
+            }
             string code = InputPrompt.InputPrompts.InputText(new InputPrompter(), "Enter the code of the new record:", "", MaxLength);
             if (code == null || code.Trim().Length == 0) return;
             code = code.Trim();

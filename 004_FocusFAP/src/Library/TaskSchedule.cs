@@ -29,6 +29,11 @@ namespace Library
             _insert.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { AddTyped(); e.Handled = e.SuppressKeyPress = true; } };
             _insert.GotFocus += (s, e) => { if (_insert.ForeColor == SystemColors.GrayText) { _insert.Text = ""; _insert.ForeColor = SystemColors.WindowText; } };
             _insert.LostFocus += (s, e) => ShowInsertionLabel();
+            _insert.DoubleClick += (s, e) =>
+            {
+                var c = new TuppleCancel(Guid.NewGuid().ToString(), "");
+                NewTaskButtonClicked?.Invoke(this, c);
+            };
             _tree.BeforeExpand += Tree_BeforeExpand;
             _tree.NodeMouseDoubleClick += (s, e) => TaskItemOpened?.Invoke(this, new Tupple(e.Node.Name, e.Node.Text) { Tag = e.Node.Tag });
             _tree.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && AllowDeletion && _tree.SelectedNode?.Parent != null) _tree.SelectedNode.Remove(); };
@@ -38,6 +43,10 @@ namespace Library
         public event EventHandler<TuppleCancel> TaskItemAdding;
         public event EventHandler<TuppleCancel> GroupExpanded;
         public event EventHandler<Tupple> TaskItemOpened;
+        /// <summary>Raised after a typed task has been added (Key, Text).</summary>
+        public event EventHandler<Tupple> TaskItemAdded;
+        /// <summary>Raised by a double-click on the new-task line; a handler that takes over cancels (Key: a new id).</summary>
+        public event EventHandler<TuppleCancel> NewTaskButtonClicked;
         #endregion
 
         #region Settings
@@ -58,7 +67,8 @@ namespace Library
         public int ImageCount { get; set; }
         /// <summary>The column of the DataSource rows that names each task's group (none: the default group).</summary>
         public string GroupField { get; set; }
-        public string DefaultGroupCode { get; set; } = "";
+        /// <summary>The group new tasks go to (any value: a code, a date...).</summary>
+        public object DefaultGroupCode { get; set; } = "";
         public string DefaultGroupTitle { get; set; } = "";
 
         private void ShowInsertionLabel()
@@ -87,13 +97,26 @@ namespace Library
             return g.Index;
         }
 
-        private TreeNode Group(string code) => _tree.Nodes.Cast<TreeNode>().FirstOrDefault(n => n.Name == code);
+        private TreeNode Group(object code) => _tree.Nodes.Cast<TreeNode>().FirstOrDefault(n => n.Name == Convert.ToString(code));
+
+        public bool GroupExists(object code) => Group(code) != null;
+        public void ExpandGroup(object code) { Group(code)?.Expand(); }
+        public void ClearGroup(object code) { Group(code)?.Nodes.Clear(); }
+
+        /// <summary>The texts of a group's tasks joined by ';'.</summary>
+        public string getSubItemTitles(object code) => string.Join(";", (Group(code)?.Nodes.Cast<TreeNode>() ?? Enumerable.Empty<TreeNode>()).Where(n => n.Name != Placeholder).Select(n => n.Text));
+
+        public void SetTaskLabel(object taskKey, string text)
+        {
+            foreach (TreeNode g in _tree.Nodes)
+                foreach (var n in g.Nodes.Find(Convert.ToString(taskKey), false)) { n.Text = text; n.ToolTipText = text; }
+        }
 
         /// <summary>Adds a task under a group (made when missing).</summary>
         public void AddGroupTasks(object groupCode, object taskKey, string text, bool done, object tag = null)
         {
             string gc = Convert.ToString(groupCode);
-            var g = Group(gc) ?? _tree.Nodes[AddGroup(gc, gc == DefaultGroupCode && DefaultGroupTitle.Length > 0 ? DefaultGroupTitle : gc, false)];
+            var g = Group(gc) ?? _tree.Nodes[AddGroup(gc, gc == Convert.ToString(DefaultGroupCode) && DefaultGroupTitle.Length > 0 ? DefaultGroupTitle : gc, false)];
             g.Nodes.RemoveByKey(Placeholder);
             var n = g.Nodes.Add(Convert.ToString(taskKey), text);
             n.Tag = tag;
@@ -167,6 +190,7 @@ namespace Library
             AddGroupTasks(DefaultGroupCode, c.Key, text, false);
             Group(DefaultGroupCode)?.Expand();
             _insert.Text = "";
+            TaskItemAdded?.Invoke(this, new Tupple(c.Key, text));
         }
         #endregion
     }

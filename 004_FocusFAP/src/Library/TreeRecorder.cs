@@ -52,7 +52,15 @@ namespace Library
                 LineEntered?.Invoke(this, LineEvent(e.RowIndex, 0));
                 if (_editorPanel.Visible) BeginInvokeSafe(() => ExpandLine(e.RowIndex));
             };
-            Grid.RowHeaderMouseDoubleClick += (s, e) => ExpandLine(e.RowIndex);
+            Grid.RowHeaderMouseDoubleClick += (s, e) => { if (_editorPanel.Visible && _editorPanel.Controls.Count > 0 && _editorPanel.Controls[0] == getRowEditor(e.RowIndex)) CollapseAll(); else ExpandLine(e.RowIndex); };
+            Grid.MouseMove += (s, e) => MouseLocation = e.Location;
+            Grid.CellBeginEdit += (s, e) =>
+            {
+                if (DropDownDataRequest == null || !(Grid.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewComboBoxCell)) return;
+                var pack = new EntryPack { FieldType = InputPrompt.EntryType.DropDown };
+                DropDownDataRequest(this, new DataRequest_Event { ColumnControl = pack, ColumnIndex = e.ColumnIndex, RowIndex = e.RowIndex });
+                if (pack.ItemCount > 0) PopulateDropDownValues(e.ColumnIndex, e.RowIndex, pack.Items);
+            };
         }
 
         /// <summary>A recorder with the columns, settings and lines of another.</summary>
@@ -111,6 +119,8 @@ namespace Library
         public event EventHandler<LineAdded_Event> BeforeNewLineAdded;
         /// <summary>Raised when the user tries to move on from a line left blank.</summary>
         public event EventHandler BlankEntryEvent;
+        /// <summary>Asks the owner for the items of a drop-down cell about to be edited (it fills ColumnControl, an EntryPack).</summary>
+        public event EventHandler<DataRequest_Event> DropDownDataRequest;
         #endregion
 
         #region Layout settings
@@ -137,7 +147,8 @@ namespace Library
         public bool MultiSelectRows { get { return Grid.MultiSelect; } set { Grid.MultiSelect = value; } }
         public bool DragDropEnabled { get; set; }
         public bool DragDropFreely { get; set; }
-        public bool CanHandleQuery => DoFinderQuery != null;
+        /// <summary>True when lookup columns ask the owner (DoFinderQuery) for their records.</summary>
+        public bool CanHandleQuery { get; set; }
         #endregion
 
         #region Data settings
@@ -290,6 +301,18 @@ namespace Library
 
         public void PopulateDropDownValues(int column, object items) { setDropdownValues(column, items); }
 
+        /// <summary>Gives one line's drop-down cell its own items.</summary>
+        public void PopulateDropDownValues(int column, int row, object items)
+        {
+            var old = Grid.Rows[row].Cells[column];
+            object v = old.Value;
+            var cell = new DataGridViewComboBoxCell { DataSource = ToTupples(items).ToList(), DisplayMember = "Text", ValueMember = "Key", DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox };
+            _loading = true;
+            Grid.Rows[row].Cells[column] = cell;
+            SetCell(cell, v);
+            _loading = false;
+        }
+
         internal static IEnumerable<Tupple> ToTupples(object items)
         {
             DataTable t = items as DataTable ?? (items as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault();
@@ -310,6 +333,18 @@ namespace Library
             if (fields != null && fields.Length > 2) h.Lookup_OtherFieldNames = fields.Skip(2).ToArray();
             if (!string.IsNullOrEmpty(filter)) setLookupFilter(column, filter);
         }
+
+        /// <summary>Makes a column of one line look up in a table (the line's own lookup overrides the column's).</summary>
+        public void setLookupValues(int row, int column, string table)
+        {
+            Grid.Rows[row].Cells[column].Tag = table;
+        }
+
+        /// <summary>Makes a column look up in a table by its code field.</summary>
+        public void setLookupValues(int column, string table) { _headers[column].Lookup_TableName = table; }
+
+        /// <summary>The file types a file column offers.</summary>
+        public void setFileFilter(int column, string filter) { _headers[column].File_Filter = filter; }
 
         public void setLookupFilter(int column, string filter) { _lookupFilters[column] = filter; _headers[column].Lookup_Filter = filter; }
         #endregion
@@ -365,6 +400,14 @@ namespace Library
 
         public int AddRow(string[] values) => AddRow(values, null);
 
+        /// <summary>Adds a line marked with an image number (shown in its row header).</summary>
+        public int AddRow(string[] values, int imageIndex, object key)
+        {
+            int i = AddRow(values, key);
+            Grid.Rows[i].HeaderCell.Tag = imageIndex;
+            return i;
+        }
+
         /// <summary>Adds the lines of a DataSet (first table) after those already there.</summary>
         public void AddDataSource(DataSet data)
         {
@@ -378,6 +421,18 @@ namespace Library
             ComputeFooterValues();
         }
 
+        /// <summary>A cell object for a line's cell, for keeping and writing back later: its Parent's Index is the line and
+        /// its position in Parent.Cells the column.</summary>
+        public DevComponents.AdvTree.Cell getCellControl(int row, int column)
+        {
+            var root = new DevComponents.AdvTree.Node();
+            DevComponents.AdvTree.Node line = null;
+            for (int i = 0; i <= row; i++) { line = new DevComponents.AdvTree.Node(); root.Nodes.Add(line); }
+            line.Cells[0].Text = Convert.ToString(getRowValue(row, 0));
+            for (int c = 1; c <= column; c++) line.Cells.Add(new DevComponents.AdvTree.Cell { Text = Convert.ToString(getRowValue(row, c)) });
+            return line.Cells[column];
+        }
+
         /// <summary>The current cell (null when none).</summary>
         public RecorderCell ActiveCell
         {
@@ -388,6 +443,17 @@ namespace Library
                 var line = new RecorderLine(c.RowIndex, _headers.Length);
                 return line.Cells[c.ColumnIndex];
             }
+        }
+
+        private int _ownerLine = -1;
+
+        /// <summary>For a recorder that is a line editor: its owner line (ParentNode.Index is that line's index).</summary>
+        public RecorderNodes Nodes => new RecorderNodes(_ownerLine < 0 ? null : new RecorderLine(_ownerLine, 0));
+
+        public class RecorderNodes
+        {
+            internal RecorderNodes(RecorderLine parent) { ParentNode = parent; }
+            public RecorderLine ParentNode { get; }
         }
 
         /// <summary>A cell of a recorder line.</summary>
@@ -476,7 +542,39 @@ namespace Library
 
         public object GetCellValue(int row, string column) => Grid.Rows[row].Cells[ColumnOf(column)].Value ?? "";
         public void SetCellValue(string column, int row, object value) { SetCell(Grid.Rows[row].Cells[ColumnOf(column)], value); }
-        public string ActiveCellText => Grid.CurrentCell == null ? "" : Convert.ToString(Grid.CurrentCell.FormattedValue);
+        /// <summary>The text of the current cell; setting it writes the cell.</summary>
+        public string ActiveCellText
+        {
+            get { return Grid.CurrentCell == null ? "" : Convert.ToString(Grid.CurrentCell.FormattedValue); }
+            set { if (Grid.CurrentCell != null) { SetCell(Grid.CurrentCell, value); Grid_CellValueChanged(this, new DataGridViewCellEventArgs(Grid.CurrentCell.ColumnIndex, Grid.CurrentCell.RowIndex)); } }
+        }
+
+        /// <summary>Where the mouse last was over the lines (for context menus).</summary>
+        public Point MouseLocation { get; private set; }
+
+        /// <summary>True when another line (not <paramref name="exceptRow"/>) has the key.</summary>
+        public bool KeyExists(object key, int exceptRow) => Grid.Rows.Cast<DataGridViewRow>().Any(r => r.Index != exceptRow && Convert.ToString(r.Cells["__key"].Value) == Convert.ToString(key));
+
+        public FocusFAPInterfaces.FieldType getDataFieldType(int column) => _headers[column].DataFieldType;
+
+        /// <summary>The lines as a DataSet: one column a header (named by its data field, else its caption), then the key.</summary>
+        public DataSet DataEntries
+        {
+            get
+            {
+                Grid.EndEdit();
+                var t = new System.Data.DataTable(string.IsNullOrEmpty(DataTable) ? "Lines" : DataTable);
+                var names = _headers.Select((h, i) => FieldOf(h) != "" ? FieldOf(h) : (string.IsNullOrEmpty(h.Text) ? "Column" + i : h.Text)).ToList();
+                for (int i = 0; i < names.Count; i++) if (t.Columns.Contains(names[i])) names[i] += "_" + i;
+                foreach (var n in names) t.Columns.Add(n, typeof(object));
+                t.Columns.Add("RowKey", typeof(object));
+                foreach (DataGridViewRow r in Grid.Rows)
+                    t.Rows.Add(Enumerable.Range(0, _headers.Length).Select(c => r.Cells[c].Value ?? DBNull.Value).Concat(new[] { r.Cells["__key"].Value ?? DBNull.Value }).ToArray());
+                var ds = new DataSet();
+                ds.Tables.Add(t);
+                return ds;
+            }
+        }
 
         public void EnableCell(int column, int row, bool enabled)
         {
@@ -486,10 +584,22 @@ namespace Library
         }
 
         public void disableCell(int column, int row) { EnableCell(column, row, false); }
+
+        /// <summary>Makes a whole column editable again, or read-only.</summary>
+        /// <summary>Makes one cell of a line editable (row first).</summary>
+        public void EnableCell(int row, int column) { EnableCell(column, row, true); }
+
+        public void EnableCell(int column) { Grid.Columns[column].ReadOnly = false; _headers[column].Enabled = true; }
+        public void disableCell(int column) { Grid.Columns[column].ReadOnly = true; _headers[column].Enabled = false; }
+
+        public void SetFocus(RecorderCell cell) { if (cell != null) SetFocus(cell.Parent.Index, cell.Parent.Cells.IndexOf(cell)); }
         public bool CellIsEnabled(int column, int row) => !Grid.Rows[row].Cells[column].ReadOnly;
 
         public void setRowStyle(int row, Color backColor) { Grid.Rows[row].DefaultCellStyle.BackColor = backColor; }
         public void clearRowStyle(int row) { Grid.Rows[row].DefaultCellStyle.BackColor = Color.Empty; }
+
+        /// <summary>True when a line other than <paramref name="exceptRow"/> has the value in the column.</summary>
+        public bool ValueExists(int exceptRow, int column, object value) => Grid.Rows.Cast<DataGridViewRow>().Any(r => r.Index != exceptRow && Convert.ToString(r.Cells[column].Value) == Convert.ToString(value));
 
         public bool ValueExists(int column, object value) => Grid.Rows.Cast<DataGridViewRow>().Any(r => Convert.ToString(r.Cells[column].Value) == Convert.ToString(value));
         public int FindValue(int column, object value) => Grid.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells[column].Value) == Convert.ToString(value)).Select(r => r.Index).DefaultIfEmpty(-1).First();
@@ -610,10 +720,13 @@ namespace Library
         {
             if (row < 0 || column >= _headers.Length) return;
             var h = _headers[column];
-            if (string.IsNullOrEmpty(h.Lookup_TableName) || string.IsNullOrEmpty(h.Lookup_CodeFieldName)) return;
+            string table = Grid.Rows[row].Cells[column].Tag as string ?? h.Lookup_TableName;
+            if (string.IsNullOrEmpty(table)) return;
+            string code = string.IsNullOrEmpty(h.Lookup_CodeFieldName) ? new Database.DatabaseHandlers().getFieldNamesOnly(table).FirstOrDefault() : h.Lookup_CodeFieldName;
+            if (string.IsNullOrEmpty(code)) return;
             var f = new RecordFinder
             {
-                Table_Name = h.Lookup_TableName, Code_Field = h.Lookup_CodeFieldName, Title_Field = h.Lookup_DescriptionFieldName,
+                Table_Name = table, Code_Field = code, Title_Field = h.Lookup_DescriptionFieldName,
                 Other_Fields = h.Lookup_OtherFieldNames ?? new string[0], Record_Filter = h.Lookup_Filter
             };
             f.QueryDatabase += (s, e) => DoFinderQuery?.Invoke(this, e);
@@ -638,7 +751,7 @@ namespace Library
             var e = new LineExpand_Event(row, row < Grid.Rows.Count ? getRowKey(row) : null);
             GetLineEditor?.Invoke(this, e);
             c = e.Editor;
-            if (c != null) _lineEditors[row] = c;
+            if (c != null) { _lineEditors[row] = c; if (c is TreeRecorder tr) tr._ownerLine = row; }
             return c;
         }
 
@@ -646,6 +759,32 @@ namespace Library
 
         /// <summary>The line editor of the cell's line.</summary>
         public MultipleRecorder getMultiple_Recorder(RecorderCell cell) => cell == null ? null : getRowEditor(cell.Parent.Index) as MultipleRecorder;
+
+        /// <summary>Drops every line's editor (they are asked for again when next opened).</summary>
+        public void RemoveLineEditors()
+        {
+            _editorPanel.Controls.Clear();
+            _editorPanel.Visible = false;
+            _lineEditors.Clear();
+        }
+
+        /// <summary>Gives a line its editor.</summary>
+        public void SetLineEditor(int row, Control editor)
+        {
+            RemoveLineEditor(row);
+            if (editor != null) _lineEditors[row] = editor;
+        }
+
+        /// <summary>Drops a line's editor and asks the owner for a new one.</summary>
+        public void ForceNewEditor(int row)
+        {
+            bool shown = _editorPanel.Visible;
+            RemoveLineEditor(row);
+            if (shown) ExpandLine(row); else getRowEditor(row);
+        }
+
+        /// <summary>Raised before a line's editor is hidden; a handler may cancel.</summary>
+        public event EventHandler<RecLine_CancelEvent> LineCollapsing;
 
         public void RemoveLineEditor(int row)
         {
@@ -680,7 +819,14 @@ namespace Library
             ExpandLine(Grid.CurrentCell?.RowIndex ?? 0);
         }
 
-        public void CollapseAll() { _editorPanel.Visible = false; }
+        public void CollapseAll()
+        {
+            if (!_editorPanel.Visible) return;
+            int row = Grid.CurrentCell?.RowIndex ?? -1;
+            var c = new RecLine_CancelEvent(row, 0, row >= 0 ? getRowValue(row, 0) : null, row >= 0 ? getRowKey(row) : null);
+            LineCollapsing?.Invoke(this, c);
+            if (!c.Cancel) _editorPanel.Visible = false;
+        }
 
         /// <summary>Marks a line as having (or not) details to expand.</summary>
         public void showExpandButton(int row) { Grid.Rows[row].HeaderCell.Value = "+"; }

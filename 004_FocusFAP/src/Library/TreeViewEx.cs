@@ -32,6 +32,15 @@ namespace Library
             Base.AfterCheck += (s, e) => { if (e.Node.Tag is TreeExNode x && x.Kind == EntryKind.CheckBox) Checked(e.Node, !_loading); };
             Base.BeforeExpand += (s, e) => NodeExpanding?.Invoke(this, new Tupple(Entry(e.Node).Key, Entry(e.Node).Text));
             Base.NodeMouseClick += (s, e) => { if (e.Button == MouseButtons.Left) Activate(e.Node, e.X < e.Node.Bounds.Left + 20); };
+            Base.AfterSelect += (s, e) => NodeSelected?.Invoke(this, new Tupple(Entry(e.Node).Key, Entry(e.Node).Text));
+            Base.DragOver += (s, e) =>
+            {
+                var t = DropTarget(e);
+                var c = new TuppleCancel(t == null ? "" : Entry(t).Key, t == null ? "" : Entry(t).Text) { Cancel = t == null };
+                if (t != null) NodeDragValidating?.Invoke(this, c);
+                e.Effect = c.Cancel ? DragDropEffects.None : (e.AllowedEffect & DragDropEffects.Move) != 0 ? DragDropEffects.Move : DragDropEffects.Copy;
+            };
+            Base.DragDrop += (s, e) => { var t = DropTarget(e); if (t != null) NodeDragDropped?.Invoke(this, new NodeDragEventArgs(Entry(t).Key, e.Data)); };
             Base.KeyDown += (s, e) => { if ((e.KeyCode == Keys.Space || e.KeyCode == Keys.Enter) && _tree.SelectedNode != null) { Activate(_tree.SelectedNode, true); e.Handled = true; } };
             _editor.ValueChanged += (s, e) => { if (!_loading && _editing != null) SetValue(_editing, _editor.Value, true); };
             _editor.QueryDatabase += (s, e) => QueryDatabase?.Invoke(this, e);
@@ -43,10 +52,21 @@ namespace Library
         public event EventHandler<Tupple> CheckStateChanged;
         public event EventHandler<Tupple> NodeExpanding;
         public event EventHandler<Finder_Event> QueryDatabase;
+        /// <summary>Raised when an entry is chosen (Key, Text).</summary>
+        public event EventHandler<Tupple> NodeSelected;
+        /// <summary>Asks whether dragged data may be dropped on an entry (Key); a handler cancels to refuse.</summary>
+        public event EventHandler<TuppleCancel> NodeDragValidating;
+        public event EventHandler<NodeDragEventArgs> NodeDragDropped;
         #endregion
 
         #region Settings
         public bool AllowNodeDrop { get { return _tree.AllowDrop; } set { _tree.AllowDrop = value; } }
+
+        /// <summary>The tree control itself.</summary>
+        public UltraTree Tree => _tree;
+
+        /// <summary>The kind of the chosen entry (Label when none).</summary>
+        public EntryType SelectedEntryType => _tree.SelectedNode == null ? EntryType.Label : Entry(_tree.SelectedNode).NodeType;
         public bool AutoBringNodeIntoView { get; set; } = true;
         /// <summary>When true, checking an entry checks the entries below it.</summary>
         public bool AutoCheckChildNodes { get; set; }
@@ -72,6 +92,15 @@ namespace Library
 
         /// <summary>The tree as a plain TreeView (its own events).</summary>
         private TreeView Base => _tree;
+
+        /// <summary>The chosen node (null when none).</summary>
+        public UltraTreeNode SelectedCurrentNode => _tree.SelectedNode as UltraTreeNode;
+
+        /// <summary>The keys of the ticked entries directly below the entry.</summary>
+        public string[] GetCheckedChildrenKeys(string key) => Need(key).Nodes.Cast<TreeNode>().Where(n => Entry(n).Kind == EntryKind.CheckBox && n.Checked).Select(n => Entry(n).Key).ToArray();
+
+        /// <summary>Sets (or, with null, removes) the marker image of an entry.</summary>
+        public void setNodeImage_Right(string key, Image image) { var t = Need(key); Entry(t).Image_Right = image; Refresh(t); }
 
         /// <summary>The node chosen before the current one.</summary>
         public UltraTreeNode SelectedPreviousNode { get; private set; }
@@ -103,13 +132,15 @@ namespace Library
             t.ForeColor = !e.Enabled ? SystemColors.GrayText : e.Kind == EntryKind.Link ? Color.Blue : Color.Empty;
             t.NodeFont = e.Bold ? new Font(_tree.Font, FontStyle.Bold) : null;
             t.ToolTipText = e.Kind == EntryKind.Link ? e.Value : "";
-            if (e.Image_Left != null)
+            Image shown = e.Image_Right ?? e.Image_Left;
+            if (shown != null)
             {
                 if (_tree.ImageList == null) _tree.ImageList = new ImageList { ColorDepth = ColorDepth.Depth32Bit };
-                string k = "i" + e.Image_Left.GetHashCode();
-                if (!_tree.ImageList.Images.ContainsKey(k)) _tree.ImageList.Images.Add(k, e.Image_Left);
+                string k = "i" + shown.GetHashCode();
+                if (!_tree.ImageList.Images.ContainsKey(k)) _tree.ImageList.Images.Add(k, shown);
                 t.ImageKey = t.SelectedImageKey = k;
             }
+            else if (_tree.ImageList != null) t.ImageKey = t.SelectedImageKey = "";
         }
 
         private static string DisplayValue(TreeExNode e)
@@ -129,6 +160,8 @@ namespace Library
         }
 
         private TreeNode Find(string key) => key == null ? null : All(Roots).FirstOrDefault(n => Entry(n).Key == key);
+
+        private TreeNode DropTarget(DragEventArgs e) => Base.GetNodeAt(Base.PointToClient(new Point(e.X, e.Y)));
 
         private TreeNode Need(string key) => Find(key) ?? throw new ArgumentException("No entry with key '" + key + "' in the tree.", nameof(key));
         #endregion
@@ -219,7 +252,7 @@ namespace Library
         public void AddTreeNode(string parentKey, TreeExNode node)
         {
             var t = Build(node);
-            var parent = Find(parentKey);
+            var parent = string.IsNullOrEmpty(parentKey) ? null : Find(parentKey);
             if (parent == null)
             {
                 Roots.Add(t);
@@ -234,9 +267,10 @@ namespace Library
         }
 
         /// <summary>Adds a link entry (its value the link's target) under the parent entry.</summary>
-        public void AddLinkNode(string parentKey, string text, string linkKey, Image image = null)
+        public UltraTreeNode AddLinkNode(string parentKey, string text, string linkKey, Image image = null)
         {
             AddTreeNode(parentKey, new TreeExNode(linkKey, text, EntryType.Link) { Value = linkKey, Image_Left = image });
+            return getTreeNode(linkKey);
         }
 
         public void RemoveNode(string key)
@@ -261,6 +295,19 @@ namespace Library
         /// <summary>The node of the entry with the key (null when none).</summary>
         public UltraTreeNode getTreeNode(string key) => Find(key) as UltraTreeNode;
         public int getChildNodeCount(string key) => Need(key).Nodes.Count;
+        public string getParentNodeKey(string key) { var p = Need(key).Parent; return p == null ? "" : Entry(p).Key; }
+
+        /// <summary>Sets the value of every entry directly below the entry.</summary>
+        public void setChildNodeText(string key, string value) { foreach (TreeNode c in Need(key).Nodes) SetValue(c, value, false); }
+
+        /// <summary>Moves an entry to a position among its siblings.</summary>
+        public void MoveNodeByKey(string key, int index)
+        {
+            var t = Need(key);
+            var siblings = t.Parent == null ? Roots : t.Parent.Nodes;
+            t.Remove();
+            siblings.Insert(Math.Max(0, Math.Min(index, siblings.Count)), t);
+        }
         public string getChildNodeKey(string key, int index) => Entry(Need(key).Nodes[index]).Key;
 
         /// <summary>Hides an entry (taking it out of the tree) or shows it again in its place.</summary>
@@ -281,6 +328,49 @@ namespace Library
                 if (c != null) return c;
             }
             return null;
+        }
+        #endregion
+
+        #region Settings files
+        /// <summary>The entries' values as XML under an element named <paramref name="section"/>; with earlier settings
+        /// given, that section is replaced (or added) in them.</summary>
+        public string getSettings(string section, string settings = "")
+        {
+            var doc = new System.Xml.XmlDocument();
+            var mine = doc.CreateElement(section);
+            foreach (var n in All(Roots))
+            {
+                var e = Entry(n);
+                if (string.IsNullOrEmpty(e.Key) || e.Kind == EntryKind.Label || e.Kind == EntryKind.Link) continue;
+                var x = doc.CreateElement("NODE");
+                x.SetAttribute("key", e.Key);
+                x.SetAttribute("value", getNodeText(e.Key));
+                mine.AppendChild(x);
+            }
+            if (string.IsNullOrWhiteSpace(settings)) { doc.AppendChild(mine); return doc.OuterXml; }
+            var all = new System.Xml.XmlDocument();
+            all.LoadXml(settings);
+            var imported = all.ImportNode(mine, true);
+            if (all.DocumentElement.Name == section) return imported.OuterXml;
+            var old = all.DocumentElement.SelectSingleNode(section);
+            if (old != null) all.DocumentElement.ReplaceChild(imported, old); else all.DocumentElement.AppendChild(imported);
+            return all.OuterXml;
+        }
+
+        /// <summary>Reads a settings file made from getSettings, sets the entries' values from it and gives its text ("" when missing).</summary>
+        public string LoadSettings(string fileName)
+        {
+            if (string.IsNullOrEmpty(fileName) || !System.IO.File.Exists(fileName)) return "";
+            string xml = System.IO.File.ReadAllText(fileName);
+            if (xml.Trim().Length == 0) return xml;
+            var doc = new System.Xml.XmlDocument();
+            doc.LoadXml(xml);
+            foreach (System.Xml.XmlElement x in doc.SelectNodes("//NODE"))
+            {
+                var t = Find(x.GetAttribute("key"));
+                if (t != null) SetValue(t, x.GetAttribute("value"), false);
+            }
+            return xml;
         }
         #endregion
 

@@ -19,7 +19,7 @@ namespace Utilities
             get { throw new NotImplementedException("CRM_Events"); }
         }
 
-        public object GetSettings(object rightsAllowedTemplate, bool @value = default)
+        public DataSet GetSettings(object rightsAllowedTemplate, bool @value = default)
         {
             throw new NotImplementedException("RightsHostBase");
         }

@@ -24,12 +24,12 @@ namespace Utilities
             get { throw new NotImplementedException("ONIX_Shell"); }
         }
 
-        public object Recipients
+        public string Recipients
         {
             get { throw new NotImplementedException("ONIX_Shell"); }
         }
 
-        public object StockFilter
+        public string StockFilter
         {
             get { throw new NotImplementedException("ONIX_Shell"); }
         }

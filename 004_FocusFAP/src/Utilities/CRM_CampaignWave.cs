@@ -13,5 +13,23 @@ namespace Utilities
         public CRM_CampaignWave()
         {
         }
+
+        public object Budget { get; set; }
+
+        public object Cost { get; set; }
+
+        public string Details { get; set; }
+
+        public object EndDateTime { get; set; }
+
+        public object StartDateTime { get; set; }
+
+        public string WaveGroup { get; set; }
+
+        public string WaveID { get; set; }
+
+        public string WaveName { get; set; }
+
+        public string WaveType { get; set; }
     }
 }

@@ -14,7 +14,7 @@ namespace Utilities
         {
         }
 
-        public object Label
+        public string Label
         {
             get { throw new NotImplementedException("ImportExportCSV"); }
         }
@@ -24,7 +24,7 @@ namespace Utilities
             get { throw new NotImplementedException("ImportExportCSV"); }
         }
 
-        public object ProcessID
+        public string ProcessID
         {
             get { throw new NotImplementedException("ImportExportCSV"); }
         }

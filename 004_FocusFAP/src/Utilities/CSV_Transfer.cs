@@ -14,7 +14,7 @@ namespace Utilities
         {
         }
 
-        public static object CCSVTransferType(object attributes)
+        public static CSVTransferType CCSVTransferType(object attributes)
         {
             throw new NotImplementedException("ImportExport_New");
         }
@@ -41,14 +41,14 @@ namespace Utilities
             throw new NotImplementedException("ImportExportCSV");
         }
 
-        public object Mode { get; set; }
+        public CSVTransferMode Mode { get; set; }
 
         public void SaveToFolder(string id, string path)
         {
             throw new NotImplementedException("ImportExportCSV");
         }
 
-        public object SaveTransferFile(object txtTitle, string contents, object fileProcessMode)
+        public string SaveTransferFile(object txtTitle, string contents, object fileProcessMode)
         {
             throw new NotImplementedException("ImportExport_Editor");
         }
@@ -121,12 +121,12 @@ namespace Utilities
             throw new NotImplementedException("ImportExport_Editor_Finally");
         }
 
-        public object getProcessRemarks(object ids)
+        public DataSet getProcessRemarks(object ids)
         {
             throw new NotImplementedException("ImportExportCSV");
         }
 
-        public object getProcessTitle(object ids)
+        public string getProcessTitle(object ids)
         {
             throw new NotImplementedException("ImportExportCSV");
         }
@@ -142,6 +142,36 @@ namespace Utilities
         }
 
         public object getTransitionXmlSettings(string workflowId)
+        {
+            throw new NotImplementedException("ImportExport_Workflow");
+        }
+
+        public DataSet getProcesses()
+        {
+            throw new NotImplementedException("PropertyEditorDataProvider");
+        }
+
+        public void AbortWorkflow()
+        {
+            throw new NotImplementedException("ImportExport_Workflow");
+        }
+
+        public bool AddWorklow(string guid, string title)
+        {
+            throw new NotImplementedException("ImportExport_Workflow");
+        }
+
+        public bool IsWorkflowRunning
+        {
+            get { throw new NotImplementedException("ImportExport_Workflow"); }
+        }
+
+        public void RunWorkflow(object selectedId, object runItem)
+        {
+            throw new NotImplementedException("ImportExport_Workflow");
+        }
+
+        public bool SaveWorkLayout(object settings_Stages, object settings_Transitions, object selectedId)
         {
             throw new NotImplementedException("ImportExport_Workflow");
         }

@@ -39,5 +39,17 @@ namespace Utilities
         {
             return SharedRoutines.StripText(text, separator, true, true);
         }
+
+        /// <summary>
+        /// The CRM object a listing shows: "X_Listing" gives "X_Object", otherwise the object of the same name (any letter
+        /// case); Undefined when there is none.
+        /// </summary>
+        public static CRM_ObjectTypes ToCRMobjectType(this CRM_ListingTypes listType)
+        {
+            string name = listType.ToString();
+            if (name.EndsWith("_Listing", StringComparison.OrdinalIgnoreCase)) { name = name.Substring(0, name.Length - "_Listing".Length) + "_Object"; }
+            CRM_ObjectTypes result;
+            return Enum.TryParse(name, true, out result) ? result : CRM_ObjectTypes.Undefined;
+        }
     }
 }

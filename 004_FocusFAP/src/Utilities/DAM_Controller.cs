@@ -12,7 +12,7 @@ namespace Utilities
     /// Digital asset routines: the file kinds an asset may be, and thumbnails. A thumbnail of "name.ext" is
     /// "name_t.ext" in the same folder (callers take the asset id back by removing "_t").
     /// </summary>
-    public class DAM_Controller
+    public partial class DAM_Controller
     {
         public const string THUMBNAIL_SUFFIX = "_t";
         /// <summary>The size (pixels, longest side) of large thumbnails.</summary>

@@ -29,10 +29,7 @@ namespace Utilities
             throw new NotImplementedException("DIST_OrdersConsole");
         }
 
-        public object DATABASE
-        {
-            get { throw new NotImplementedException("DISTR_Staged_Orders"); }
-        }
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public object DisableStage(object @value, ORDER_STAGES packing)
         {
@@ -100,7 +97,7 @@ namespace Utilities
             throw new NotImplementedException("DIST_OrdersConsole");
         }
 
-        public object getDefaultLabelFile(STAGE_LABELS small)
+        public string getDefaultLabelFile(STAGE_LABELS small)
         {
             throw new NotImplementedException("DIST_OrdersConsole");
         }
@@ -115,7 +112,7 @@ namespace Utilities
             throw new NotImplementedException("DIST_OrdersConsole");
         }
 
-        public object getLabelFolder(object despatchCarrier)
+        public string getLabelFolder(object despatchCarrier)
         {
             throw new NotImplementedException("DISTR_Staged_Orders");
         }
@@ -125,7 +122,7 @@ namespace Utilities
             throw new NotImplementedException("DISTR_Staged_Orders");
         }
 
-        public object getNextStage(object _stage)
+        public ORDER_STAGES getNextStage(object _stage)
         {
             throw new NotImplementedException("DISTR_Staged_Orders");
         }
@@ -140,7 +137,7 @@ namespace Utilities
             throw new NotImplementedException("DIST_OrdersConsole");
         }
 
-        public object getSelectedDealerRecords(object selectedAccounts)
+        public DataSet getSelectedDealerRecords(object selectedAccounts)
         {
             throw new NotImplementedException("DISTR_Staged_Orders");
         }
@@ -150,7 +147,7 @@ namespace Utilities
             throw new NotImplementedException("DIST_OrdersConsole");
         }
 
-        public object getStageRecords(object _stage, object _amt, object _qty, object _lines, object _fulfill, object _filter)
+        public DataSet getStageRecords(object _stage, object _amt, object _qty, object _lines, object _fulfill, object _filter)
         {
             throw new NotImplementedException("DISTR_Staged_Orders");
         }

@@ -9,7 +9,7 @@ namespace Utilities
     /// EDI trading with partners: consumes inbox files (orders, acknowledgements) into the database and writes outbox
     /// files (invoices, credit notes, despatch advice). Alerts during processing are raised through ProcessAlert.
     /// </summary>
-    public class EDI_Controller
+    public partial class EDI_Controller
     {
         private readonly StringBuilder _consoleErrors = new StringBuilder();
 

@@ -14,10 +14,7 @@ namespace Utilities
         {
         }
 
-        public object DATABASE
-        {
-            get { throw new NotImplementedException("EWI_Options"); }
-        }
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public bool OptionsExist
         {
@@ -27,6 +24,41 @@ namespace Utilities
         public void RaiseOptionsUpdatedEvent()
         {
             throw new NotImplementedException("EWI_Options");
+        }
+
+        public bool DeleteStockFormats()
+        {
+            throw new NotImplementedException("EWI_Feeds");
+        }
+
+        public bool InsertStockFormat(string xmlTag, string dataField)
+        {
+            throw new NotImplementedException("EWI_Feeds");
+        }
+
+        public DataSet getStockXMLFields()
+        {
+            throw new NotImplementedException("EWI_Feeds");
+        }
+
+        public object getStockXMLRecords()
+        {
+            throw new NotImplementedException("EWI_Feeds");
+        }
+
+        public object CloseConnection()
+        {
+            throw new NotImplementedException("EWI_options");
+        }
+
+        public object VerifyBARConnection(object txtBARemail, object txtBARpwd)
+        {
+            throw new NotImplementedException("EWI_Options");
+        }
+
+        public DataSet getOptions()
+        {
+            throw new NotImplementedException("EWI_options");
         }
     }
 }

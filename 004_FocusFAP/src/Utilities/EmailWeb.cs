@@ -46,7 +46,7 @@ namespace Utilities
             get { throw new NotImplementedException("frmEmailEditor"); }
         }
 
-        public object getAttachments(object @value)
+        public string[] getAttachments(object @value)
         {
             throw new NotImplementedException("FAP_Outlook");
         }

@@ -24,7 +24,7 @@ namespace Utilities
             get { throw new NotImplementedException("FAP_Layout_Field"); }
         }
 
-        public object FieldLabel
+        public string FieldLabel
         {
             get { throw new NotImplementedException("FAP_Layout_Field"); }
         }

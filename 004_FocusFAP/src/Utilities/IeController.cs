@@ -143,7 +143,7 @@ namespace Utilities
             throw new NotImplementedException("eCommerce_Summary");
         }
 
-        public object getNextUserFolder(object sectionName)
+        public e_Folders getNextUserFolder(object sectionName)
         {
             throw new NotImplementedException("eCommerce_Items");
         }

@@ -19,12 +19,9 @@ namespace Utilities
             throw new NotImplementedException("Job_CalcCost");
         }
 
-        public object DATABASE
-        {
-            get { throw new NotImplementedException("Job_CostCodes"); }
-        }
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public object DefaultCostCode
+        public string DefaultCostCode
         {
             get { throw new NotImplementedException("Job_DirectTrans"); }
         }
@@ -88,7 +85,7 @@ namespace Utilities
             throw new NotImplementedException("Job_DirectTrans");
         }
 
-        public object getCostCodes(object @value = default)
+        public DataSet getCostCodes(object @value = default)
         {
             throw new NotImplementedException("Job_DirectTrans");
         }
@@ -96,6 +93,16 @@ namespace Utilities
         public object getJobCostRecords()
         {
             throw new NotImplementedException("Job_CostCodes");
+        }
+
+        public bool UpdateJobTrans(object _recID, object txtRefNo, object txtDescr, object integerValue, object numericValue)
+        {
+            throw new NotImplementedException("Job_Profile_Edit");
+        }
+
+        public DataSet getJobTransactionForEdit(object _recID)
+        {
+            throw new NotImplementedException("Job_Profile_Edit");
         }
     }
 }

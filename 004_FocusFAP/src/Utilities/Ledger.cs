@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using EventClasses;
+using Database;
 using FocusFAPInterfaces;
 
 namespace Utilities
@@ -39,12 +40,12 @@ namespace Utilities
             throw new NotImplementedException("Payment");
         }
 
-        public object ClearDealerRightsProfileItems(object accountCode, object itemType)
+        public QueryHandler ClearDealerRightsProfileItems(object accountCode, object itemType)
         {
             throw new NotImplementedException("Dealers_RightsProfile");
         }
 
-        public object ClearDealerRightsProfilePeople(object accountCode)
+        public QueryHandler ClearDealerRightsProfilePeople(object accountCode)
         {
             throw new NotImplementedException("Dealers_RightsProfile");
         }
@@ -104,7 +105,7 @@ namespace Utilities
             throw new NotImplementedException("Dealers");
         }
 
-        public object DeleteMatrixRecord(string matrixId, object promptResult)
+        public bool DeleteMatrixRecord(string matrixId, object promptResult)
         {
             throw new NotImplementedException("Matrix");
         }
@@ -164,7 +165,7 @@ namespace Utilities
             throw new NotImplementedException("Dealers_RightsProfile");
         }
 
-        public object GetDealerTaxCode(string columnText)
+        public string GetDealerTaxCode(string columnText)
         {
             throw new NotImplementedException("ConsignImport");
         }
@@ -194,12 +195,12 @@ namespace Utilities
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object InsertDealerRightsProfileItems(object accountCode, string i, object itemType)
+        public QueryHandler InsertDealerRightsProfileItems(object accountCode, string i, object itemType)
         {
             throw new NotImplementedException("Dealers_RightsProfile");
         }
 
-        public object InsertDealerRightsProfilePeople(object accountCode, string i, string i2, string i3, string i4, string i5, string i6, string i7)
+        public QueryHandler InsertDealerRightsProfilePeople(object accountCode, string i, string i2, string i3, string i4, string i5, string i6, string i7)
         {
             throw new NotImplementedException("Dealers_RightsProfile");
         }
@@ -408,7 +409,7 @@ namespace Utilities
             throw new NotImplementedException("DBXeroUtility");
         }
 
-        public object getDealerAcctType(string txtCode)
+        public string getDealerAcctType(string txtCode)
         {
             throw new NotImplementedException("Dealers");
         }
@@ -423,7 +424,7 @@ namespace Utilities
             throw new NotImplementedException("CustomFieldsLIVE");
         }
 
-        public object getDealerAnalysis(string acctCode)
+        public string getDealerAnalysis(string acctCode)
         {
             throw new NotImplementedException("ContraPosting");
         }
@@ -438,7 +439,7 @@ namespace Utilities
             throw new NotImplementedException("Dealers_Bank");
         }
 
-        public object getDealerCompanyName(string accountCode)
+        public string getDealerCompanyName(string accountCode)
         {
             throw new NotImplementedException("Matrix");
         }
@@ -453,7 +454,7 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public object getDealerDiscount(string accountCode)
+        public double getDealerDiscount(string accountCode)
         {
             throw new NotImplementedException("POP_Order");
         }
@@ -463,7 +464,7 @@ namespace Utilities
             throw new NotImplementedException("Statement");
         }
 
-        public object getDealerFirstName(object acctCode)
+        public string getDealerFirstName(object acctCode)
         {
             throw new NotImplementedException("Questionnaire");
         }
@@ -478,7 +479,7 @@ namespace Utilities
             throw new NotImplementedException("LedgerPosting_Multi");
         }
 
-        public object getDealerPayMethod(object txtCode)
+        public string getDealerPayMethod(object txtCode)
         {
             throw new NotImplementedException("ContraPosting");
         }
@@ -493,7 +494,7 @@ namespace Utilities
             throw new NotImplementedException("LedgerPosting_Single");
         }
 
-        public object getDealerShipperCode(string txtCode)
+        public string getDealerShipperCode(string txtCode)
         {
             throw new NotImplementedException("POP_Order");
         }
@@ -513,7 +514,7 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public object getDealerSurName(object acctCode)
+        public string getDealerSurName(object acctCode)
         {
             throw new NotImplementedException("Questionnaire");
         }
@@ -588,27 +589,27 @@ namespace Utilities
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object getProfile_AllTrans(string txtCode, object @value, double docType, object @value2, string txtFilter)
+        public DataSet getProfile_AllTrans(string txtCode, object @value, double docType, object @value2, string txtFilter)
         {
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object getProfile_Cheques(string txtCode)
+        public DataSet getProfile_Cheques(string txtCode)
         {
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object getProfile_Consignments(string txtCode)
+        public DataSet getProfile_Consignments(string txtCode)
         {
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object getProfile_Dues(string txtCode)
+        public DataSet getProfile_Dues(string txtCode)
         {
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object getProfile_EDI(string txtCode, object selectedIndex)
+        public DataSet getProfile_EDI(string txtCode, object selectedIndex)
         {
             throw new NotImplementedException("DealerProfile");
         }
@@ -623,27 +624,27 @@ namespace Utilities
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object getProfile_Letters(string txtCode)
+        public DataSet getProfile_Letters(string txtCode)
         {
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object getProfile_Returns(string txtCode)
+        public DataSet getProfile_Returns(string txtCode)
         {
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object getProfile_Royalty(string txtCode, object selectedIndex)
+        public DataSet getProfile_Royalty(string txtCode, object selectedIndex)
         {
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object getProfile_SalesByTitle(string txtCode)
+        public DataSet getProfile_SalesByTitle(string txtCode)
         {
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object getProfile_Statements(string txtCode)
+        public DataSet getProfile_Statements(string txtCode)
         {
             throw new NotImplementedException("DealerProfile");
         }
@@ -658,7 +659,7 @@ namespace Utilities
             throw new NotImplementedException("Royalty_Rates");
         }
 
-        public object getShipperAddress(object cboShip)
+        public string getShipperAddress(object cboShip)
         {
             throw new NotImplementedException("POP_Order");
         }
@@ -668,7 +669,7 @@ namespace Utilities
             throw new NotImplementedException("Statement");
         }
 
-        public object getStatementBatchData(object s)
+        public DataSet getStatementBatchData(object s)
         {
             throw new NotImplementedException("Statement");
         }
@@ -704,6 +705,111 @@ namespace Utilities
         }
 
         public object getTransactionTypes()
+        {
+            throw new NotImplementedException("DealerProfile");
+        }
+
+        public bool ChangeStockCode(object recordNumber, object fromStock, object txtToStock)
+        {
+            throw new NotImplementedException("DealerProfile_MoveStock");
+        }
+
+        public bool DuplicateStock(string txtCode, string txtDupe)
+        {
+            throw new NotImplementedException("Dealers");
+        }
+
+        public DataSet GetAccountSearchTransactions(object criteriaPack)
+        {
+            throw new NotImplementedException("DealerProfile_FindAcctByTrans");
+        }
+
+        public bool IsPurchaseOrContra(string _acctCode)
+        {
+            throw new NotImplementedException("Prefer_Defaults_Dealers");
+        }
+
+        public bool IsSalesOrContra(string _acctCode)
+        {
+            throw new NotImplementedException("Dealers");
+        }
+
+        public object Source
+        {
+            get { throw new NotImplementedException("LedgerPanel"); }
+        }
+
+        public DataSet getAccountCodesOnly()
+        {
+            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
+        }
+
+        public DataSet getAgedAccounts(object dataSource, object useCurrentAge, object use30DaysAge, object use60DaysAge, object use90DaysAge, object use120DaysAge, object use150DaysAge, object dateValue)
+        {
+            throw new NotImplementedException("AgedAnalysis");
+        }
+
+        public DataSet getConsigneeCodesOnly()
+        {
+            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
+        }
+
+        public DataSet getContraCodesOnly()
+        {
+            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
+        }
+
+        public object getDealerInterests(object acctCode)
+        {
+            throw new NotImplementedException("Dealers_Interests");
+        }
+
+        public object getDealerKeywords(object acctCode)
+        {
+            throw new NotImplementedException("Dealers_Keywords");
+        }
+
+        public object getDealerSubjects(object acctCode)
+        {
+            throw new NotImplementedException("Dealers_Subjects");
+        }
+
+        public object getDealerSummaries
+        {
+            get { throw new NotImplementedException("Dealers"); }
+        }
+
+        public DataSet getDefaultsACC(string _acctCode)
+        {
+            throw new NotImplementedException("Prefer_Defaults_Dealers");
+        }
+
+        public DataSet getDefaultsALL()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Dealers");
+        }
+
+        public string getMiscSubject(string columnValue)
+        {
+            throw new NotImplementedException("Dealers_Subjects");
+        }
+
+        public DataSet getPublisherCodesOnly()
+        {
+            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
+        }
+
+        public string getUniversityAddress(object txtInstitution)
+        {
+            throw new NotImplementedException("Questionnaire");
+        }
+
+        public bool UpdateDealerContact(string mskCode, object mailName, object phone, object txtMobile, object fax, object email, object txtWebsite)
+        {
+            throw new NotImplementedException("DealerNewRec");
+        }
+
+        public DataSet getProfile_MoreDetails(object refer, double typ, object tid, object linenumber)
         {
             throw new NotImplementedException("DealerProfile");
         }

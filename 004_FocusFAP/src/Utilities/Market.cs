@@ -14,10 +14,7 @@ namespace Utilities
         {
         }
 
-        public object DATABASE
-        {
-            get { throw new NotImplementedException("Marketing_SimpleQuery"); }
-        }
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public object DeleteMailMergeSession(object sessionID)
         {
@@ -44,7 +41,7 @@ namespace Utilities
             throw new NotImplementedException("MailMergerWord");
         }
 
-        public object getCampaignResults(string campTitle, object campRes, bool parResOnly)
+        public DataSet getCampaignResults(string campTitle, object campRes, bool parResOnly)
         {
             throw new NotImplementedException("MarketCampaign");
         }
@@ -55,6 +52,51 @@ namespace Utilities
         }
 
         public object getSuppliers()
+        {
+            throw new NotImplementedException("MarketCampaign");
+        }
+
+        public Ledger ACCOUNT
+        {
+            get { throw new NotImplementedException("Marketing"); }
+        }
+
+        public object deleteCampaign
+        {
+            get { throw new NotImplementedException("Marketing"); }
+        }
+
+        public object getChartAnalysis
+        {
+            get { throw new NotImplementedException("Marketing"); }
+        }
+
+        public bool CampaignExists(object txtTitle)
+        {
+            throw new NotImplementedException("MarketCampaign");
+        }
+
+        public DataSet STOCK
+        {
+            get { throw new NotImplementedException("MarketCampaign"); }
+        }
+
+        public object getCampaignCosts(string campTitle)
+        {
+            throw new NotImplementedException("MarketCampaign");
+        }
+
+        public DataSet getCampaignRecord(string campTitle)
+        {
+            throw new NotImplementedException("MarketCampaign");
+        }
+
+        public object getCampaignTitles(string campTitle)
+        {
+            throw new NotImplementedException("MarketCampaign");
+        }
+
+        public DataSet getStockCodes(object selectedIndex, object cboCodes)
         {
             throw new NotImplementedException("MarketCampaign");
         }

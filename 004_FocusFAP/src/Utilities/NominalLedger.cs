@@ -24,12 +24,12 @@ namespace Utilities
             throw new NotImplementedException("NominalLayout");
         }
 
-        public object BalanceSheetStockAccount
+        public string BalanceSheetStockAccount
         {
             get { throw new NotImplementedException("FinancialEnding"); }
         }
 
-        public object BalanceSheetStockAccountWIP
+        public string BalanceSheetStockAccountWIP
         {
             get { throw new NotImplementedException("FinancialEnding"); }
         }
@@ -49,12 +49,12 @@ namespace Utilities
             throw new NotImplementedException("JournalPanel");
         }
 
-        public object ClosingStockAccount
+        public string ClosingStockAccount
         {
             get { throw new NotImplementedException("FinancialEnding"); }
         }
 
-        public object ClosingStockAccountWIP
+        public string ClosingStockAccountWIP
         {
             get { throw new NotImplementedException("FinancialEnding"); }
         }
@@ -74,7 +74,7 @@ namespace Utilities
             get { throw new NotImplementedException("ContraPosting"); }
         }
 
-        public object CreateAccount(string lblAcct, object txtCode, object cboDept, object cboCost, object txtTitle, object cboCurrency, object cboClass, bool @value)
+        public bool CreateAccount(string lblAcct, object txtCode, object cboDept, object cboCost, object txtTitle, object cboCurrency, object cboClass, bool @value)
         {
             throw new NotImplementedException("NominalNewRec");
         }
@@ -84,10 +84,7 @@ namespace Utilities
             get { throw new NotImplementedException("Allocation"); }
         }
 
-        public object DATABASE
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public string DebtorsControl
         {
@@ -104,7 +101,7 @@ namespace Utilities
             throw new NotImplementedException("NominalLayout");
         }
 
-        public object DisabledStructuredAccts
+        public bool DisabledStructuredAccts
         {
             get { throw new NotImplementedException("NominalNewRec"); }
         }
@@ -144,12 +141,12 @@ namespace Utilities
             get { throw new NotImplementedException("FinancialEnding"); }
         }
 
-        public object LastValuationCriteria
+        public string LastValuationCriteria
         {
             get { throw new NotImplementedException("FinancialEnding"); }
         }
 
-        public object LastValuationCriteriaWIP
+        public string LastValuationCriteriaWIP
         {
             get { throw new NotImplementedException("FinancialEnding"); }
         }
@@ -179,12 +176,12 @@ namespace Utilities
             throw new NotImplementedException("LedgerPosting_Single");
         }
 
-        public object OpeningStockAccount
+        public string OpeningStockAccount
         {
             get { throw new NotImplementedException("FinancialEnding"); }
         }
 
-        public object OpeningStockAccountWIP
+        public string OpeningStockAccountWIP
         {
             get { throw new NotImplementedException("FinancialEnding"); }
         }
@@ -286,7 +283,7 @@ namespace Utilities
             get { throw new NotImplementedException("FinancialEnding"); }
         }
 
-        public object getAcctClasses(object cboClass)
+        public DataSet getAcctClasses(object cboClass)
         {
             throw new NotImplementedException("NominalNewRec");
         }
@@ -296,7 +293,7 @@ namespace Utilities
             throw new NotImplementedException("NominalNewRec");
         }
 
-        public object getAcctSubClasses(object cboClass, object cboAcctClass)
+        public DataSet getAcctSubClasses(object cboClass, object cboAcctClass)
         {
             throw new NotImplementedException("NominalNewRec");
         }
@@ -306,7 +303,7 @@ namespace Utilities
             throw new NotImplementedException("Nominals");
         }
 
-        public object getActivityLedger(string nomc, double p, object yr)
+        public DataSet getActivityLedger(string nomc, double p, object yr)
         {
             throw new NotImplementedException("ReportViewer_System");
         }
@@ -321,17 +318,17 @@ namespace Utilities
             throw new NotImplementedException("NominalNewRec");
         }
 
-        public object getAuditTrail(string sql1, string sql2)
+        public DataSet getAuditTrail(string sql1, string sql2)
         {
             throw new NotImplementedException("ReportViewer_System");
         }
 
-        public object getBalanceSheetData(double p5, object yr3, string dept2)
+        public DataSet getBalanceSheetData(double p5, object yr3, string dept2)
         {
             throw new NotImplementedException("ReportViewer_System");
         }
 
-        public object getBankNominalRecord()
+        public DataSet getBankNominalRecord()
         {
             throw new NotImplementedException("SharedDialogs");
         }
@@ -341,12 +338,12 @@ namespace Utilities
             throw new NotImplementedException("CashBook_Main");
         }
 
-        public object getCostCentres()
+        public DataSet getCostCentres()
         {
             throw new NotImplementedException("Nominals");
         }
 
-        public object getDepartments()
+        public DataSet getDepartments()
         {
             throw new NotImplementedException("Nominals");
         }
@@ -361,7 +358,7 @@ namespace Utilities
             throw new NotImplementedException("Payment");
         }
 
-        public object getNominalAccounts(string replace = default)
+        public DataSet getNominalAccounts(string replace = default)
         {
             throw new NotImplementedException("SharedDialogs");
         }
@@ -391,7 +388,7 @@ namespace Utilities
             throw new NotImplementedException("NominalLayout");
         }
 
-        public object getNominalTopClassName(object @value)
+        public string getNominalTopClassName(object @value)
         {
             throw new NotImplementedException("NominalNewRec");
         }
@@ -401,17 +398,17 @@ namespace Utilities
             throw new NotImplementedException("NominalLayout");
         }
 
-        public object getPeriodBudgets(string txtCode)
+        public DataSet getPeriodBudgets(string txtCode)
         {
             throw new NotImplementedException("Nominals");
         }
 
-        public object getProfitnLossData(double p6, object yr4, string dept3)
+        public DataSet getProfitnLossData(double p6, object yr4, string dept3)
         {
             throw new NotImplementedException("ReportViewer_System");
         }
 
-        public object getTrialBalance(double p3, object yr2, string dept)
+        public DataSet getTrialBalance(double p3, object yr2, string dept)
         {
             throw new NotImplementedException("ReportViewer_System");
         }
@@ -429,6 +426,75 @@ namespace Utilities
         public bool isValidNominal(object debtorsControl)
         {
             throw new NotImplementedException("FinancialEnding");
+        }
+
+        public bool ClassifyAccounts()
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public bool DeleteNominalChart(string cboLayouts)
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public bool DeleteNominalSubClass(double index)
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public event EventHandler<EventClasses.Tupple> ReleaseAlert;
+        public event EventHandler ReleaseEnd;
+        public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
+        public event EventHandler<EventClasses.Tupple> ReleaseStart;
+        public object ShowNominalMemo(object columnText, object applicationIcon)
+        {
+            throw new NotImplementedException("LedgerPosting_Multi");
+        }
+
+        public string UnclassifiedCodes
+        {
+            get { throw new NotImplementedException("NominalLayout"); }
+        }
+
+        public bool UpdateNominalSubClass(string fieldName, object fieldValue, double index)
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public DataSet getNominalClassClashes(string cboLayouts)
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public object getNominalClassRange(object tbl, object key, string cboLayouts, string parentKey)
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public DataSet getNominalLayoutView(string cboLayouts)
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public object getNominalMainClass(string rowKey, string cboLayouts)
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public object getNominalName(object nominalcode)
+        {
+            throw new NotImplementedException("LedgerPosting_Multi");
+        }
+
+        public object getNominalSubClass(object tbl, object key, string cboLayouts)
+        {
+            throw new NotImplementedException("NominalLayout");
+        }
+
+        public DataSet getUnclassifiedCodes()
+        {
+            throw new NotImplementedException("NominalLayout");
         }
     }
 }

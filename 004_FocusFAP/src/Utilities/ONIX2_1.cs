@@ -14,7 +14,7 @@ namespace Utilities
         {
         }
 
-        public static object _STANDARD_BLURBS
+        public static string[] _STANDARD_BLURBS
         {
             get { throw new NotImplementedException("Prefer_Others_STK"); }
         }
@@ -39,7 +39,7 @@ namespace Utilities
             throw new NotImplementedException("ONIX_Shell");
         }
 
-        public object ConvertToOnixCode(double id, object defaultOnixScreenType)
+        public string ConvertToOnixCode(double id, object defaultOnixScreenType)
         {
             throw new NotImplementedException("Stock_Blurbs");
         }
@@ -127,17 +127,17 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Others_STK");
         }
 
-        public object getEpubExtensions()
+        public DataSet getEpubExtensions()
         {
             throw new NotImplementedException("Prefer_Others_STK");
         }
 
-        public object getEpubFormats()
+        public DataSet getEpubFormats()
         {
             throw new NotImplementedException("Stock_Main");
         }
 
-        public object getEpubTypes()
+        public DataSet getEpubTypes()
         {
             throw new NotImplementedException("Stock_Main");
         }
@@ -152,7 +152,7 @@ namespace Utilities
             throw new NotImplementedException("ONIX_Shell");
         }
 
-        public object getNotificationTypes()
+        public DataSet getNotificationTypes()
         {
             throw new NotImplementedException("ONIX_Specifier");
         }
@@ -167,7 +167,7 @@ namespace Utilities
             throw new NotImplementedException("ONIX_Shell");
         }
 
-        public object getRecipientCodes()
+        public DataSet getRecipientCodes()
         {
             throw new NotImplementedException("Prefer_Others_STK");
         }
@@ -192,7 +192,7 @@ namespace Utilities
             throw new NotImplementedException("ONIX_Specifier");
         }
 
-        public object get_OnixRecipient_Chars(object accountCode)
+        public DataSet get_OnixRecipient_Chars(object accountCode)
         {
             throw new NotImplementedException("Onix_21_Section");
         }
@@ -205,6 +205,86 @@ namespace Utilities
         public DataSet get_OnixRecipients(object accountCode)
         {
             throw new NotImplementedException("Onix_21_Section");
+        }
+
+        public void PopulateValueList(object getONIXCodeList, object dropdownValues)
+        {
+            throw new NotImplementedException("Onix_Screens");
+        }
+
+        public object getFormGroup(object t)
+        {
+            throw new NotImplementedException("Onix_Screens.Base");
+        }
+
+        public object getP24_Block_Records()
+        {
+            throw new NotImplementedException("Onix_Release_30");
+        }
+
+        public object getP26_Records(object stock_code, double blockIndex)
+        {
+            throw new NotImplementedException("Onix_Screens");
+        }
+
+        public object getPR24_NewSupplier(object stock_code, double seqno, double blockIndex)
+        {
+            throw new NotImplementedException("Onix_Screens");
+        }
+
+        public object getPR24_PriceConditionQty_Records(string srcTable, object stock_code, double parseqno, double topseqno, double mostseqno, double topmostseqno, double blockIndex)
+        {
+            throw new NotImplementedException("Onix_Screens");
+        }
+
+        public object getPR24_PriceCondition_Records(string srcTable, object stock_code, double parseqno, double topseqno, double mostseqno, object blockIndex)
+        {
+            throw new NotImplementedException("Onix_Screens");
+        }
+
+        public object getPR24_StockOnOrderComposite_Records(string srcTable, object stock_code, double parSeqNo, double topSeqNo, double blockIndex)
+        {
+            throw new NotImplementedException("Onix_Screens");
+        }
+
+        public object getPR24_StockQty(object stock_code, double seqno, double blockIndex)
+        {
+            throw new NotImplementedException("Onix_Screens");
+        }
+
+        public object get_DiscountCodeRecords(string srcTable, object stock_code, double parseqno, double topseqno, double mostseqno, double blockIndex)
+        {
+            throw new NotImplementedException("Onix_Screens");
+        }
+
+        public object get_DiscountTypeRecords(string srcTable, object stock_code, double parseqno, double topseqno, double mostseqno, object blockIndex)
+        {
+            throw new NotImplementedException("Onix_Screens");
+        }
+
+        public object get_PriceBonus(object stock_code, string srcTable, double parseqno, double topseqno, double mostseqno, double blockIndex)
+        {
+            throw new NotImplementedException("Onix_Screens");
+        }
+
+        public object get_PriceRecords(object stock_code, string srcTable, double parSeqNo, double topSeqNo, object blockIndex)
+        {
+            throw new NotImplementedException("Onix_Screens");
+        }
+
+        public object get_PriceTax(object recNo, double index, string srcTable, double blockIndex)
+        {
+            throw new NotImplementedException("Onix_Screens");
+        }
+
+        public object get_ReIssueRecords(object stock_code, double parseqno, object blockIndex)
+        {
+            throw new NotImplementedException("Onix_Screens");
+        }
+
+        public object get_TaxTypeRecords(string srcTable, object stock_code, double parseqno, double topseqno, double mostseqno, object blockIndex)
+        {
+            throw new NotImplementedException("Onix_Screens");
         }
     }
 }

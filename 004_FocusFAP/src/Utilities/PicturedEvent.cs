@@ -1,38 +1,42 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
-using EventClasses;
-using FocusFAPInterfaces;
+using System.Drawing;
 
 namespace Utilities
 {
-    /// <summary>Event data: PicturedEvent.</summary>
+    /// <summary>An image retrieved from a device or made for an asset: its name/id, the image, and its place in the batch.</summary>
     public class PicturedEvent : EventArgs
     {
-        public PicturedEvent(double @value, string assetID, object img, double @value2, double @value3)
+        public PicturedEvent()
         {
-            Asset_Title = @value;
-            AssetID = assetID;
-            TotalItems = img;
-            Index = @value2;
-            Name = @value3;
         }
 
-        public string AssetID { get; set; }
+        /// <summary>The index-th of totalItems images, named (the asset id for a thumbnail) name, with its file size.</summary>
+        public PicturedEvent(int index, string name, Image image, int totalItems, long fileSize)
+        {
+            Index = index;
+            Name = name;
+            Image = image;
+            TotalItems = totalItems;
+            FileSize = fileSize;
+            CreationDate = DateTime.Now;
+        }
 
-        public double Asset_Title { get; set; }
+        public string Name { get; set; }
 
-        public object CreationDate { get; set; }
+        /// <summary>The asset the image belongs to (its name).</summary>
+        public string ImageID
+        {
+            get { return Name; }
+        }
 
-        public object FileSize { get; set; }
+        public Image Image { get; set; }
 
-        public double Image { get; set; }
+        public int Index { get; set; }
 
-        public double Index { get; set; }
+        public int TotalItems { get; set; }
 
-        public double Name { get; set; }
+        public DateTime CreationDate { get; set; }
 
-        public object TotalItems { get; set; }
+        public long FileSize { get; set; }
     }
 }

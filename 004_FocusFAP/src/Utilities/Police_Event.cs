@@ -14,7 +14,7 @@ namespace Utilities
         {
         }
 
-        public object Action { get; set; }
+        public Focus.FAP.Utilities.PoliceActions Action { get; set; }
 
         public object Message { get; set; }
     }

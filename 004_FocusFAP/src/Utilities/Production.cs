@@ -51,12 +51,9 @@ namespace Utilities
             throw new NotImplementedException("Product_Forms_Create");
         }
 
-        public object DATABASE
-        {
-            get { throw new NotImplementedException("ProductionSchedules"); }
-        }
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public object DefaultCustomsFile
+        public string DefaultCustomsFile
         {
             get { throw new NotImplementedException("ProductionPrintInstruction"); }
         }
@@ -156,7 +153,7 @@ namespace Utilities
             throw new NotImplementedException("frmProductionSchedule");
         }
 
-        public object HasFullControlRight(object tmpSection)
+        public bool HasFullControlRight(object tmpSection)
         {
             throw new NotImplementedException("ProductionStock");
         }
@@ -206,7 +203,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionProfile");
         }
 
-        public object IsStarterStage(string stageId)
+        public bool IsStarterStage(string stageId)
         {
             throw new NotImplementedException("ProductionTracker");
         }
@@ -276,12 +273,12 @@ namespace Utilities
             throw new NotImplementedException("ProductionTracker");
         }
 
-        public object StageIdExists(string toStageId)
+        public bool StageIdExists(string toStageId)
         {
             throw new NotImplementedException("ProductionTracker");
         }
 
-        public object StageSelectorType
+        public int StageSelectorType
         {
             get { throw new NotImplementedException("ProductionTracker"); }
         }
@@ -446,7 +443,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionSpine");
         }
 
-        public object getCustomTemplates(string cboSub)
+        public DataSet getCustomTemplates(string cboSub)
         {
             throw new NotImplementedException("frmProductionSchedule");
         }
@@ -516,12 +513,12 @@ namespace Utilities
             throw new NotImplementedException("PROD_Setter");
         }
 
-        public object getNearestPageExtent(object txtVendor, object integerValue)
+        public string getNearestPageExtent(object txtVendor, object integerValue)
         {
             throw new NotImplementedException("ProductionSpec");
         }
 
-        public object getNextWorkStages(string currStage, object nextStagesOnly, string projectCode)
+        public DataSet getNextWorkStages(string currStage, object nextStagesOnly, string projectCode)
         {
             throw new NotImplementedException("ProductionTracker");
         }
@@ -531,7 +528,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionSpec");
         }
 
-        public object getPaperSizes()
+        public DataSet getPaperSizes()
         {
             throw new NotImplementedException("ProductionPrintCost");
         }
@@ -551,7 +548,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionPrintCost");
         }
 
-        public object getPreviousWorkStage(string stageId, string projectCode)
+        public DataSet getPreviousWorkStage(string stageId, string projectCode)
         {
             throw new NotImplementedException("ProductionTracker");
         }
@@ -631,7 +628,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionStages");
         }
 
-        public object getProductionStatus(bool @value)
+        public DataSet getProductionStatus(bool @value)
         {
             throw new NotImplementedException("Prefer_Others_PROD");
         }
@@ -651,7 +648,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionEstimates");
         }
 
-        public object getProfileNotes(object stockCode, object selectedProfileID)
+        public string getProfileNotes(object stockCode, object selectedProfileID)
         {
             throw new NotImplementedException("ProductionProfile");
         }
@@ -696,7 +693,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionPrintInstruction");
         }
 
-        public object getProjectISBNs(string stock_code)
+        public DataSet getProjectISBNs(string stock_code)
         {
             throw new NotImplementedException("ProductionStock");
         }
@@ -741,7 +738,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionSpec");
         }
 
-        public object getStageTitle(string row)
+        public string getStageTitle(string row)
         {
             throw new NotImplementedException("ProductionTracker");
         }
@@ -751,7 +748,7 @@ namespace Utilities
             throw new NotImplementedException("PROD_Workflow");
         }
 
-        public object getStarterStageId()
+        public string getStarterStageId()
         {
             throw new NotImplementedException("ProductionTracker");
         }
@@ -849,6 +846,41 @@ namespace Utilities
         public object getpublicationEmails()
         {
             throw new NotImplementedException("Prefer_Others_PROD");
+        }
+
+        public bool CreateCustomTemplate(string schedule, string _TemplateName, object projectCode, object formStockCode)
+        {
+            throw new NotImplementedException("frmProductionSchedule");
+        }
+
+        public object GetPublicationDates(object profileID, object stock_code, object cboSchedule, object cboTemplate)
+        {
+            throw new NotImplementedException("ProductionDates");
+        }
+
+        public bool ProjectCodeExists(object _ParentStockCode)
+        {
+            throw new NotImplementedException("Product_Forms_Create");
+        }
+
+        public DateTime ResetDatasetForStarterFormSchedule(DataSet dataSet, object projectCode, string cboSub, string cboTemplate, bool @value, ref DateTime targetDate, object formStockCode)
+        {
+            throw new NotImplementedException("frmProductionSchedule");
+        }
+
+        public bool TemplateNameExists(string _TemplateName)
+        {
+            throw new NotImplementedException("frmProductionSchedule");
+        }
+
+        public object getLeadDate(string stock_code, object cboSchedule, object dateValue, object dateValue2)
+        {
+            throw new NotImplementedException("ProductionDates");
+        }
+
+        public object getProfilePages_Actual(string stock_code, double profileID)
+        {
+            throw new NotImplementedException("ProductionCosts");
         }
     }
 }

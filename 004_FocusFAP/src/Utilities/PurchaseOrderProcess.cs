@@ -139,9 +139,14 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-        public object getUndeliveredOrderRefs(string txtCode, string code)
+        public List<string> getUndeliveredOrderRefs(string txtCode, string code)
         {
             throw new NotImplementedException("POP_Order");
+        }
+
+        public DataSet getStockOrders(string stock_Code)
+        {
+            throw new NotImplementedException("Stock_Supplier");
         }
     }
 }

@@ -16,5 +16,12 @@ namespace Utilities
 
         public event EventHandler<ResizeHandleEvent> AfterResizing;
         public bool VisibleHandles { get; set; }
+
+        public bool Closed { get; set; }
+
+        public object setupHandles()
+        {
+            throw new NotImplementedException("DigitalAsset_Formatter");
+        }
     }
 }

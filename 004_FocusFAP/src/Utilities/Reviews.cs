@@ -42,5 +42,24 @@ namespace Utilities
         {
             throw new NotImplementedException("JournalReview");
         }
+
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
+
+        public bool DeleteReviewHistory(string[] docs)
+        {
+            throw new NotImplementedException("JournalReview");
+        }
+
+        public StockLedger STOCK { get; } = new StockLedger();
+
+        public DataSet getHistoryDataSet(string filter)
+        {
+            throw new NotImplementedException("JournalReview");
+        }
+
+        public object getReviewers(object accountCriteria, object interestCriteria)
+        {
+            throw new NotImplementedException("JournalReview");
+        }
     }
 }

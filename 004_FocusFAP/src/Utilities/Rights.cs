@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using EventClasses;
+using Database;
 using FocusFAPInterfaces;
 
 namespace Utilities
@@ -24,7 +25,7 @@ namespace Utilities
             get { throw new NotImplementedException("Rights_Accounts_Title"); }
         }
 
-        public object ACCOUNT
+        public Ledger ACCOUNT
         {
             get { throw new NotImplementedException("Rights_QuickInput"); }
         }
@@ -49,17 +50,17 @@ namespace Utilities
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object ContractConflicted(string stkCode, string rightsCode, string language, string exclusive, string nonexclusive, string excluding, string requestID)
+        public bool ContractConflicted(string stkCode, string rightsCode, string language, string exclusive, string nonexclusive, string excluding, string requestID)
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object ConvertToContract(string requestId)
+        public bool ConvertToContract(string requestId)
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object ConvertToInterest(string requestId)
+        public bool ConvertToInterest(string requestId)
         {
             throw new NotImplementedException("RightsHostBase");
         }
@@ -74,7 +75,7 @@ namespace Utilities
             throw new NotImplementedException("Rights_Main");
         }
 
-        public object CreateRightsRecord(string requestId, string stkCode, object accountCode)
+        public bool CreateRightsRecord(string requestId, string stkCode, object accountCode)
         {
             throw new NotImplementedException("RightsHostBase");
         }
@@ -84,7 +85,7 @@ namespace Utilities
             get { throw new NotImplementedException("Rights_RoyaltyIN"); }
         }
 
-        public object DeleteRightsAllowed(long recordId)
+        public bool DeleteRightsAllowed(long recordId)
         {
             throw new NotImplementedException("RightsHostBase");
         }
@@ -104,7 +105,7 @@ namespace Utilities
             get { throw new NotImplementedException("RightsHostBase"); }
         }
 
-        public object GetApplicableRoyaltyRates(string stockCode, string rightsCode, string territory, string language)
+        public DataSet GetApplicableRoyaltyRates(string stockCode, string rightsCode, string territory, string language)
         {
             throw new NotImplementedException("RightsHostBase");
         }
@@ -114,12 +115,12 @@ namespace Utilities
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object GetCurrencies()
+        public DataSet GetCurrencies()
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object GetCurrencySymbol(string currencyCode)
+        public string GetCurrencySymbol(string currencyCode)
         {
             throw new NotImplementedException("RightsHostBase");
         }
@@ -129,47 +130,47 @@ namespace Utilities
             throw new NotImplementedException("Rights_Main");
         }
 
-        public object GetDoReversionFromList()
+        public DataSet GetDoReversionFromList()
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object GetDurationTypes()
+        public DataSet GetDurationTypes()
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object GetFeeTypes()
+        public DataSet GetFeeTypes()
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object GetInstallmentMethods()
+        public DataSet GetInstallmentMethods()
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object GetPaymentOnStatuses()
+        public DataSet GetPaymentOnStatuses()
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object GetRightsOptions(string stockCode)
+        public DataSet GetRightsOptions(string stockCode)
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object GetRightsSold(string stockCode)
+        public DataSet GetRightsSold(string stockCode)
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object GetRoyaltyInDueDays()
+        public DataSet GetRoyaltyInDueDays()
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object GetStartPoints()
+        public DataSet GetStartPoints()
         {
             throw new NotImplementedException("RightsHostBase");
         }
@@ -204,7 +205,7 @@ namespace Utilities
             throw new NotImplementedException("Rights_Main");
         }
 
-        public object IsConfirmed(string requestId)
+        public bool IsConfirmed(string requestId)
         {
             throw new NotImplementedException("RightsHostBase");
         }
@@ -239,12 +240,12 @@ namespace Utilities
             throw new NotImplementedException("Rights_Main");
         }
 
-        public object LoadFullRightsData(string requestId)
+        public DataSet LoadFullRightsData(string requestId)
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object OptionConflicted(string stkCode, string rightsCode, string language, string exclusive, string nonexclusive, string excluding, string requestID)
+        public bool OptionConflicted(string stkCode, string rightsCode, string language, string exclusive, string nonexclusive, string excluding, string requestID)
         {
             throw new NotImplementedException("RightsHostBase");
         }
@@ -254,12 +255,9 @@ namespace Utilities
             get { throw new NotImplementedException("RightsHostBase"); }
         }
 
-        public object STOCK
-        {
-            get { throw new NotImplementedException("RightsHostBase"); }
-        }
+        public StockLedger STOCK { get; } = new StockLedger();
 
-        public object SaveContractDocumentFiles(string requestId, List<string> contractFiles)
+        public bool SaveContractDocumentFiles(string requestId, List<string> contractFiles)
         {
             throw new NotImplementedException("RightsHostBase");
         }
@@ -309,7 +307,7 @@ namespace Utilities
             throw new NotImplementedException("Rights_Main");
         }
 
-        public object ValidateRightsAllowedStock(string stockCode)
+        public bool ValidateRightsAllowedStock(string stockCode)
         {
             throw new NotImplementedException("RightsHostBase");
         }
@@ -319,27 +317,27 @@ namespace Utilities
             throw new NotImplementedException("Rights_Main");
         }
 
-        public object getAgents()
+        public DataSet getAgents()
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object getAllowedLanguages(string stockCode, string rightsCode)
+        public DataSet getAllowedLanguages(string stockCode, string rightsCode)
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object getAllowedRights(string stockCode)
+        public DataSet getAllowedRights(string stockCode)
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object getAllowedRightsRecords(string stockCode)
+        public DataSet getAllowedRightsRecords(string stockCode)
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object getAllowedTerritories(string stockCode, string rightsCode, string language, object exclusive)
+        public DataSet getAllowedTerritories(string stockCode, string rightsCode, string language, object exclusive)
         {
             throw new NotImplementedException("RightsHostBase");
         }
@@ -349,7 +347,7 @@ namespace Utilities
             throw new NotImplementedException("Rights_Main");
         }
 
-        public object getDecisions()
+        public DataSet getDecisions()
         {
             throw new NotImplementedException("RightsHostBase");
         }
@@ -364,7 +362,7 @@ namespace Utilities
             throw new NotImplementedException("Rights_Main");
         }
 
-        public object getExplorerData()
+        public DataSet getExplorerData()
         {
             throw new NotImplementedException("Rights_Reporting");
         }
@@ -374,12 +372,12 @@ namespace Utilities
             throw new NotImplementedException("Rights_Main");
         }
 
-        public object getFormats()
+        public DataSet getFormats()
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object getInterestTypes()
+        public DataSet getInterestTypes()
         {
             throw new NotImplementedException("RightsHostBase");
         }
@@ -389,7 +387,7 @@ namespace Utilities
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object getMaterials()
+        public DataSet getMaterials()
         {
             throw new NotImplementedException("RightsHostBase");
         }
@@ -434,17 +432,17 @@ namespace Utilities
             throw new NotImplementedException("Rights_Main");
         }
 
-        public object getRightsRec_Stock(string requestId)
+        public string getRightsRec_Stock(string requestId)
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object getRightsTitles(string accountCode, bool isConfirmed)
+        public DataSet getRightsTitles(string accountCode, bool isConfirmed)
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object getRightsTransactions(bool prmShowGenerated, object prmEarliest)
+        public DataSet getRightsTransactions(bool prmShowGenerated, object prmEarliest)
         {
             throw new NotImplementedException("Rights_Reporting");
         }
@@ -454,7 +452,7 @@ namespace Utilities
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object getRoyaltyINHandler(object txtCode, object objContractNum, long iValue, double iValue2, object dateValue, string txtStmtNo, object txtNarration, string pubID, string resID, string langID, string exclusive)
+        public QueryHandler getRoyaltyINHandler(object txtCode, object objContractNum, long iValue, double iValue2, object dateValue, string txtStmtNo, object txtNarration, string pubID, string resID, string langID, string exclusive)
         {
             throw new NotImplementedException("Rights_RoyaltyIN");
         }
@@ -464,7 +462,7 @@ namespace Utilities
             throw new NotImplementedException("Rights_RoyaltyIN");
         }
 
-        public object getSeasons()
+        public DataSet getSeasons()
         {
             throw new NotImplementedException("RightsHostBase");
         }
@@ -474,9 +472,24 @@ namespace Utilities
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object geteSalesHandler(string txtStmtNo, object dateValue, string dr, object dr2, object dr3)
+        public QueryHandler geteSalesHandler(string txtStmtNo, object dateValue, string dr, object dr2, object dr3)
         {
             throw new NotImplementedException("Rights_RoyaltyIN");
+        }
+
+        public DataSet getAvailableRights(string str)
+        {
+            throw new NotImplementedException("Rights_TitleExplorer");
+        }
+
+        public string getOptionsAcct(string str, string row, string row2, string row3)
+        {
+            throw new NotImplementedException("Rights_TitleExplorer");
+        }
+
+        public string getOptionsRefNo(object tagString, string node, string node2, string node3)
+        {
+            throw new NotImplementedException("Rights_TitleExplorer");
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Utilities
         {
         }
 
-        public object ACCOUNT
+        public Ledger ACCOUNT
         {
             get { throw new NotImplementedException("StockTransfer"); }
         }
@@ -65,7 +65,7 @@ namespace Utilities
             throw new NotImplementedException("Subscribers_AutoOrder");
         }
 
-        public object BuildAddress(string dr, bool @value)
+        public string BuildAddress(string dr, bool @value)
         {
             throw new NotImplementedException("SOP_Order_Header");
         }
@@ -189,10 +189,7 @@ namespace Utilities
             throw new NotImplementedException("SOP_Maintenance");
         }
 
-        public object DATABASE
-        {
-            get { throw new NotImplementedException("SOP_Utility"); }
-        }
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public object DefaultCSVExport
         {
@@ -204,7 +201,7 @@ namespace Utilities
             get { throw new NotImplementedException("SOP_ReturnsAdhoc"); }
         }
 
-        public object DefaultOrderSource
+        public string DefaultOrderSource
         {
             get { throw new NotImplementedException("SOP_Order_Header"); }
         }
@@ -256,7 +253,7 @@ namespace Utilities
             throw new NotImplementedException("SOP_Returns");
         }
 
-        public object IsForSubscriptions(object cboAcctType)
+        public bool IsForSubscriptions(object cboAcctType)
         {
             throw new NotImplementedException("SOP_Order_Header");
         }
@@ -437,7 +434,7 @@ namespace Utilities
             throw new NotImplementedException("Stock_AutoInsert");
         }
 
-        public object getCourierBandCombo(string courier_Code)
+        public DataSet getCourierBandCombo(string courier_Code)
         {
             throw new NotImplementedException("SOP_Order_WeightPostage");
         }
@@ -530,6 +527,41 @@ namespace Utilities
         public object getTaxCodeList()
         {
             throw new NotImplementedException("SOP_OrderLine");
+        }
+
+        public bool OrderMustBePaid(string orderAccountType)
+        {
+            throw new NotImplementedException("SOP_Order_Payment");
+        }
+
+        public bool RealignReservations()
+        {
+            throw new NotImplementedException("frmMainNew");
+        }
+
+        public DataSet getSalesDocument(string docNo, object docType)
+        {
+            throw new NotImplementedException("SOP_DespatchUpdate");
+        }
+
+        public object CheckFinancialDate(object cboDate)
+        {
+            throw new NotImplementedException("SOP_Release");
+        }
+
+        public object DocumentExists(object refer, double i)
+        {
+            throw new NotImplementedException("DealerProfile");
+        }
+
+        public object getDespatchInfo(string selectedRows, double i)
+        {
+            throw new NotImplementedException("DealerProfile");
+        }
+
+        public DataSet getErrorLog(string sqlErr)
+        {
+            throw new NotImplementedException("ReportViewer_System");
         }
     }
 }

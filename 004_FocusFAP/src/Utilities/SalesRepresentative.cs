@@ -54,7 +54,7 @@ namespace Utilities
             throw new NotImplementedException("SalesRepManager");
         }
 
-        public object getCommissionReport(object bY_REPS, string cboBatch)
+        public DataSet getCommissionReport(object bY_REPS, string cboBatch)
         {
             throw new NotImplementedException("SalesRepManager");
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using EventClasses;
@@ -77,6 +78,21 @@ namespace Utilities
         public bool isRunning(object osjobid)
         {
             throw new NotImplementedException("ScheduledJobs");
+        }
+
+        public object RunQueueItems()
+        {
+            throw new NotImplementedException("frmMainNew");
+        }
+
+        public object UpdateJob(object _jobID, object jobTitle, object cboDate, object cboTime, object booleanValue, object emailAddresses, object booleanValue2, string jobContent)
+        {
+            throw new NotImplementedException("SchedulerSettings");
+        }
+
+        public object getJobRecord(object _jobID)
+        {
+            throw new NotImplementedException("SchedulerSettings");
         }
     }
 }

@@ -18,5 +18,12 @@ namespace Utilities
         {
             throw new NotImplementedException("StandingOrder_Unit");
         }
+
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
+
+        public object getCategoryListing(object integerValue)
+        {
+            throw new NotImplementedException("StandingOrder_Unit");
+        }
     }
 }

@@ -14,17 +14,17 @@ namespace Utilities
         {
         }
 
-        public object AVAIL_Status
+        public string AVAIL_Status
         {
             get { throw new NotImplementedException("Prefer_Others_STK"); }
         }
 
-        public object Abandon_Status
+        public string Abandon_Status
         {
             get { throw new NotImplementedException("Prefer_Others_STK"); }
         }
 
-        public object AutoAllocateISBN(string txtCode)
+        public string AutoAllocateISBN(string txtCode)
         {
             throw new NotImplementedException("Stock_Main");
         }
@@ -49,10 +49,7 @@ namespace Utilities
             throw new NotImplementedException("Stock_Main");
         }
 
-        public object DATABASE
-        {
-            get { throw new NotImplementedException("Stock_Blurbs"); }
-        }
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public string DefaultLocation
         {
@@ -69,12 +66,12 @@ namespace Utilities
             throw new NotImplementedException("StockTake_e");
         }
 
-        public object GetBookReviewStorage(string _StockCode)
+        public string GetBookReviewStorage(string _StockCode)
         {
             throw new NotImplementedException("Stock_ReviewStorage");
         }
 
-        public object GetSalesAnalysisData(object stockCode, object analysiskey, DateTime fromdate, DateTime todate, object salesfilter)
+        public DataSet GetSalesAnalysisData(object stockCode, object analysiskey, DateTime fromdate, DateTime todate, object salesfilter)
         {
             throw new NotImplementedException("Stock_Analysis");
         }
@@ -129,27 +126,27 @@ namespace Utilities
             throw new NotImplementedException("SalesOrderLineProperty");
         }
 
-        public object NLT_Status
+        public string NLT_Status
         {
             get { throw new NotImplementedException("Prefer_Others_STK"); }
         }
 
-        public object NYP_Status
+        public string NYP_Status
         {
             get { throw new NotImplementedException("Prefer_Others_STK"); }
         }
 
-        public object OP_Status
+        public string OP_Status
         {
             get { throw new NotImplementedException("Stock.General"); }
         }
 
-        public object OR_Status
+        public string OR_Status
         {
             get { throw new NotImplementedException("Prefer_Others_STK"); }
         }
 
-        public object POD_Status
+        public string POD_Status
         {
             get { throw new NotImplementedException("Prefer_Others_STK"); }
         }
@@ -159,7 +156,7 @@ namespace Utilities
             get { throw new NotImplementedException("Job_DirectTrans"); }
         }
 
-        public object RP_Status
+        public string RP_Status
         {
             get { throw new NotImplementedException("Prefer_Others_STK"); }
         }
@@ -179,12 +176,12 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public object StockTakeByStockCode
+        public bool StockTakeByStockCode
         {
             get { throw new NotImplementedException("StockTake_e"); }
         }
 
-        public object TOS_Status
+        public string TOS_Status
         {
             get { throw new NotImplementedException("Prefer_Others_STK"); }
         }
@@ -239,7 +236,7 @@ namespace Utilities
             throw new NotImplementedException("Stock_Products");
         }
 
-        public object getCoverTypeName(string formCode)
+        public string getCoverTypeName(string formCode)
         {
             throw new NotImplementedException("ProductionCosts");
         }
@@ -249,7 +246,7 @@ namespace Utilities
             throw new NotImplementedException("ISBN_Allocator");
         }
 
-        public object getInternalBlurbCaption(double selIndex)
+        public string getInternalBlurbCaption(double selIndex)
         {
             throw new NotImplementedException("Stock_Blurbs_Internal");
         }
@@ -264,7 +261,7 @@ namespace Utilities
             throw new NotImplementedException("Stock.General");
         }
 
-        public object getLocationNames()
+        public DataSet getLocationNames()
         {
             throw new NotImplementedException("stockpanel");
         }
@@ -284,7 +281,7 @@ namespace Utilities
             throw new NotImplementedException("Stock_Prices");
         }
 
-        public object getPriceNumberCurrency()
+        public DataSet getPriceNumberCurrency()
         {
             throw new NotImplementedException("SharedDialogs");
         }
@@ -314,7 +311,7 @@ namespace Utilities
             throw new NotImplementedException("Stock_Products");
         }
 
-        public object getReviewLetters(string txtCode)
+        public DataSet getReviewLetters(string txtCode)
         {
             throw new NotImplementedException("Stock_Main");
         }
@@ -329,12 +326,12 @@ namespace Utilities
             throw new NotImplementedException("Royalty_Mailing");
         }
 
-        public object getSeriesTitles()
+        public DataSet getSeriesTitles()
         {
             throw new NotImplementedException("SalesRepManager");
         }
 
-        public object getSingleLocationSummaries(object stockCode, string cboLocn)
+        public DataSet getSingleLocationSummaries(object stockCode, string cboLocn)
         {
             throw new NotImplementedException("Stock.General");
         }
@@ -349,7 +346,7 @@ namespace Utilities
             throw new NotImplementedException("Stock.General");
         }
 
-        public object getStockBlurbRTF(string stock_Code, object selIndex)
+        public string getStockBlurbRTF(string stock_Code, object selIndex)
         {
             throw new NotImplementedException("Stock_Blurbs");
         }
@@ -364,7 +361,7 @@ namespace Utilities
             throw new NotImplementedException("StockTake_e");
         }
 
-        public object getStockGroups()
+        public DataSet getStockGroups()
         {
             throw new NotImplementedException("SalesRepManager");
         }
@@ -417,6 +414,91 @@ namespace Utilities
         public object geteBookSellers(string stock_Code)
         {
             throw new NotImplementedException("Stock_Details");
+        }
+
+        public bool DuplicateStock(string _oldAcct, string txtDupeCode)
+        {
+            throw new NotImplementedException("Duplicator");
+        }
+
+        public void UpdateLocationStatus(object stockCode, string @value, string columnValue)
+        {
+            throw new NotImplementedException("Stock.General");
+        }
+
+        public string getCodeFormat()
+        {
+            throw new NotImplementedException("Product_Forms_Create");
+        }
+
+        public DataSet getDefaultsAll()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Stock");
+        }
+
+        public DataSet getImprints()
+        {
+            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
+        }
+
+        public string getNewAccountCode()
+        {
+            throw new NotImplementedException("Product_Forms_Create");
+        }
+
+        public DataSet getStockISBNsOnly()
+        {
+            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
+        }
+
+        public object getStockPubDate(string starterCode)
+        {
+            throw new NotImplementedException("Product_Forms_Create");
+        }
+
+        public DataSet getStockTakeList(object stockLocation, object stockTakeAction)
+        {
+            throw new NotImplementedException("StockTaking");
+        }
+
+        public DataSet getStockTitlesOnly()
+        {
+            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
+        }
+
+        public object getSubjects()
+        {
+            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
+        }
+
+        public void CopyToProductForms(object txtCode, object avl)
+        {
+            throw new NotImplementedException("Stock_Main");
+        }
+
+        public bool DeleteStock(string txtCode)
+        {
+            throw new NotImplementedException("Stock_Main");
+        }
+
+        public bool ISBNExists(object txtISBN13, string txtCode)
+        {
+            throw new NotImplementedException("Stock_Main");
+        }
+
+        public bool InsertNewAccount(string mskCode, string txtTitle, string txtSubTitle, object cboForm, string @value, object cboSeries, object cboSubject, object prices, object prices2, object prices3, object prices4, object prices5, object prices6, object prices7, object txtISBN13, object txtISBN10, object booleanValue, object @value2)
+        {
+            throw new NotImplementedException("Stock_NewRec");
+        }
+
+        public object SetUnPricedProduct(string mskCode, object isUnpricedProduct)
+        {
+            throw new NotImplementedException("Stock_NewRec");
+        }
+
+        public string getTimeUpdated(string txtCode)
+        {
+            throw new NotImplementedException("Stock_Main");
         }
     }
 }

@@ -7,6 +7,7 @@ namespace Utilities
         OKCancel = 1,
         YesNo = 2,
         YESNO = YesNo,
-        YES = 3
+        YES = 3,
+        YES_NO = YesNo
     }
 }

@@ -24,7 +24,7 @@ namespace Utilities
             get { throw new NotImplementedException("eCommerce"); }
         }
 
-        public object SectionName
+        public string SectionName
         {
             get { throw new NotImplementedException("eCommerce_Summary"); }
         }

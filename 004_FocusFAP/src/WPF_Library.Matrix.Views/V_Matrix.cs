@@ -1,4 +1,5 @@
 using System.Windows.Controls;
+using Utilities;
 
 namespace WPF_Library.Matrix.Views
 {

@@ -12,6 +12,7 @@ namespace XeroIntegrationWpf
         public static void Start(object utility)
         {
             _utility = utility;
+            XeroHelperApi.XeroController.GetInstance().Utility = utility as XeroHelperApi.Interfaces.IXeroUtility;
             ShowPortal();
         }
 

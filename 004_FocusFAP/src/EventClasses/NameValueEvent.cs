@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using FocusFAPInterfaces;
+using Utilities;
+
+namespace EventClasses
+{
+    /// <summary>Event data: NameValueEvent.</summary>
+    public class NameValueEvent : EventArgs
+    {
+        public NameValueEvent(string name, bool @value)
+        {
+            Name = name;
+            Value = @value;
+        }
+
+        public string Name { get; set; }
+
+        public bool Value { get; set; }
+    }
+}

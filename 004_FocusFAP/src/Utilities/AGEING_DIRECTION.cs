@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The AGEING DIRECTION routines the screens call.</summary>
+    public static class AGEING_DIRECTION
+    {
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The AdmAccessToken routines the screens call.</summary>
+    public class AdmAccessToken
+    {
+        public AdmAccessToken()
+        {
+        }
+
+        public object access_token
+        {
+            get { throw new NotImplementedException("LanguageTranslator"); }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The CheckDateResult routines the screens call.</summary>
+    public class CheckDateResult
+    {
+        public CheckDateResult()
+        {
+        }
+
+        public DateTime Date
+        {
+            get { throw new NotImplementedException("Payment"); }
+        }
+
+        public bool IsBackwardTransaction
+        {
+            get { throw new NotImplementedException("Payment"); }
+        }
+
+        public bool IsForwardTransaction
+        {
+            get { throw new NotImplementedException("Payment"); }
+        }
+
+        public string Message
+        {
+            get { throw new NotImplementedException("Payment"); }
+        }
+
+        public object Period
+        {
+            get { throw new NotImplementedException("JournalPanel"); }
+        }
+
+        public object Year
+        {
+            get { throw new NotImplementedException("Payment"); }
+        }
+    }
+}

@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    public partial class DAM_Controller
+    {
+        public static string DEFAULT_AREA
+        {
+            get { throw new NotImplementedException("DigitalAsset_Panel"); }
+        }
+
+        public static string FileContentField
+        {
+            get { throw new NotImplementedException("DigitalAssetProperty"); }
+        }
+
+        public static IDAM_Interface getDAM_Interface(string _AreaID)
+        {
+            throw new NotImplementedException("DigitalAsset_Panel");
+        }
+
+        public bool CodeExists(string _ID)
+        {
+            throw new NotImplementedException("DigitalAssetProperty");
+        }
+
+        public string CreateFullPreviewFile(object dam, object hRef)
+        {
+            throw new NotImplementedException("Stock_ELibrary");
+        }
+
+        public bool DATABASE
+        {
+            get { throw new NotImplementedException("DigitalAssetProperty"); }
+        }
+
+        public bool DeleteAsset(object _ID)
+        {
+            throw new NotImplementedException("DigitalAssetProperty");
+        }
+
+        public string FTP_Address
+        {
+            get { throw new NotImplementedException("DigitalAsset_FuncUnit"); }
+        }
+
+        public string FTP_Folder
+        {
+            get { throw new NotImplementedException("DigitalAsset_FuncUnit"); }
+        }
+
+        public string FTP_Password
+        {
+            get { throw new NotImplementedException("DigitalAsset_FuncUnit"); }
+        }
+
+        public string FTP_User
+        {
+            get { throw new NotImplementedException("DigitalAsset_FuncUnit"); }
+        }
+
+        public object GetStockELibraryAssets(string _stockCode, object toArray)
+        {
+            throw new NotImplementedException("Stock_ELibrary");
+        }
+
+        public bool IsValidCategory(object @value)
+        {
+            throw new NotImplementedException("DigitalAssetProperty");
+        }
+
+        public bool SaveChapter(object iD, object index, object title, object price, object pdfFile, string _stockCode, object areaCode, object images)
+        {
+            throw new NotImplementedException("Stock_ELibrary");
+        }
+
+        public object SupportedFileTypes
+        {
+            get { throw new NotImplementedException("DigitalAsset_FuncUnit"); }
+        }
+
+        public object formatPreviewFileName(string _ID)
+        {
+            throw new NotImplementedException("DigitalAssetProperty");
+        }
+
+        public object getAreas()
+        {
+            throw new NotImplementedException("DigitalAssetSingles");
+        }
+
+        public object getCategories(string parentKey, string @value, bool @value2)
+        {
+            throw new NotImplementedException("DigitalAsset_Categories");
+        }
+
+        public string getCategoryFolderID(object i)
+        {
+            throw new NotImplementedException("DigitalAssetProperty");
+        }
+
+        public DataSet getCategoryFolderTitles()
+        {
+            throw new NotImplementedException("DigitalAssetSingles");
+        }
+
+        public Image getImage(object fileName)
+        {
+            throw new NotImplementedException("DigitalAssetProperty");
+        }
+
+        public DataSet getImageFormat(string rowKey)
+        {
+            throw new NotImplementedException("DigitalAsset_Formats");
+        }
+
+        public object getImageFormats()
+        {
+            throw new NotImplementedException("DigitalAsset_Formats");
+        }
+
+        public DataSet getKeywords()
+        {
+            throw new NotImplementedException("DigitalAssetSingles");
+        }
+
+        public object getPermissions(string parentKey)
+        {
+            throw new NotImplementedException("DigitalAsset_Categories");
+        }
+
+        public object getPermissionsTypes()
+        {
+            throw new NotImplementedException("DigitalAsset_Categories");
+        }
+
+        public string getPreviewFileName(double @value, string _format, object _ID)
+        {
+            throw new NotImplementedException("DigitalAssetProperty");
+        }
+
+        public DataSet getRatings()
+        {
+            throw new NotImplementedException("DigitalAssetSingles");
+        }
+
+        public object getThumbnailFile(string chapterID)
+        {
+            throw new NotImplementedException("Stock_ELibrary");
+        }
+
+        public bool IsMultiMediaOrMusic(object item)
+        {
+            throw new NotImplementedException("DigitalAsset_Preview");
+        }
+
+        public bool UpdateCropDimensions(string _imageFormatID, object newBoundary)
+        {
+            throw new NotImplementedException("DigitalAsset_Formatter");
+        }
+
+        public string getAssetArea(string _assetID)
+        {
+            throw new NotImplementedException("DigitalAsset_Preview");
+        }
+
+        public string getImageFormatID(string selectedItem)
+        {
+            throw new NotImplementedException("DigitalAsset_Formatter");
+        }
+    }
+}

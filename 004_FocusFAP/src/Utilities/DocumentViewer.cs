@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using System.Xml;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The DocumentViewer routines the screens call.</summary>
+    public class DocumentViewer
+    {
+        public DocumentViewer()
+        {
+        }
+
+        public static bool Using2TierMode { get; set; }
+
+        public object DataSource { get; set; }
+
+        public string[] DocumentNumbers { get; set; }
+
+        public void ExportToPDF(string saveFileName, string reportFormula)
+        {
+            throw new NotImplementedException("BaseSheetController");
+        }
+
+        public void ExportToRTF(string saveFileName, string reportFormula)
+        {
+            throw new NotImplementedException("BaseSheetController");
+        }
+
+        public void ExportToXLS(string saveFileName, string reportFormula)
+        {
+            throw new NotImplementedException("BaseSheetController");
+        }
+
+        public void PreviewList()
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public void Print(object printerUsed, string reportFormula)
+        {
+            throw new NotImplementedException("BaseSheetController");
+        }
+
+        public void PrintList()
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public string ReportSource { get; set; }
+
+        public void SaveDataToCSV()
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public void SaveDataToExcel()
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public void SaveDataToPDF()
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public void ShowReport(string reportFormula, object @value = default)
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public XmlDocument getReportParameters()
+        {
+            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
+        }
+
+        public static DocumentTypes DocumentType { get; set; }
+    }
+}

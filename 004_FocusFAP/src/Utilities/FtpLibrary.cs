@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Xml;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The FtpLibrary routines the screens call.</summary>
+    public static class FtpLibrary
+    {
+        public static bool TestConnection(object ftpUser, object ftpPwd, object ftpURL, object ftpFolder)
+        {
+            throw new NotImplementedException("EWI_options");
+        }
+    }
+}

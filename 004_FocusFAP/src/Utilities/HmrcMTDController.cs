@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The HmrcMTDController routines the screens call.</summary>
+    public class HmrcMTDController
+    {
+        public HmrcMTDController(string forSales, object getVATReturnsData, DateTime dt1, object dt2, object isTest, string vrn, string p, object s, object hmrcDeviceId)
+        {
+        }
+
+        public static object CreateTestUser()
+        {
+            throw new NotImplementedException("TaxControl");
+        }
+    }
+}

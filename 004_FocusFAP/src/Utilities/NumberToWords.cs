@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The NumberToWords routines the screens call.</summary>
+    public class NumberToWords
+    {
+        public NumberToWords(object i)
+        {
+        }
+
+        public object ToString()
+        {
+            throw new NotImplementedException("Prefer_Others");
+        }
+    }
+}

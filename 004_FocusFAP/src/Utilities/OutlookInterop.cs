@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The OutlookInterop routines the screens call.</summary>
+    public class OutlookInterop
+    {
+        public OutlookInterop()
+        {
+        }
+
+        public event EventHandler Process_Ended;
+        public event EventHandler Process_Started;
+        public event EventHandler Processing;
+        public void Read_Contacts()
+        {
+            throw new NotImplementedException("CRM_MainControl");
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The PingQuery routines the screens call.</summary>
+    public class PingQuery
+    {
+        public PingQuery(string @value)
+        {
+        }
+
+        public object GetSourceValue(string @value)
+        {
+            throw new NotImplementedException("frmMainNew");
+        }
+    }
+}

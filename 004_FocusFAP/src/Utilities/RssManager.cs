@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Xml;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The RssManager routines the screens call.</summary>
+    public static class RssManager
+    {
+        public static IEnumerable<RssFeedItem> ReadFeed(object url)
+        {
+            throw new NotImplementedException("FAP_Messenger");
+        }
+    }
+}

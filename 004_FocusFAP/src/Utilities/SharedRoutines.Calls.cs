@@ -1,0 +1,1305 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    public static partial class SharedRoutines
+    {
+        public static object AISheetReportFile
+        {
+            get { throw new NotImplementedException("AISheetController"); }
+        }
+
+        public static bool ApplyGDPRCompliance
+        {
+            get { throw new NotImplementedException("Dealers"); }
+        }
+
+        public static bool AvoidBibliographyCopy
+        {
+            get { throw new NotImplementedException("Stock_Blurbs"); }
+        }
+
+        public static string CSVExportPath
+        {
+            get { throw new NotImplementedException("ImportExport_New"); }
+        }
+
+        public static string CSVImportPath
+        {
+            get { throw new NotImplementedException("ImportExport_New"); }
+        }
+
+        public static decimal CalculateDiscAmount(object quantity, object unitPrice, object discountRate)
+        {
+            throw new NotImplementedException("SOP_OrderLine");
+        }
+
+        public static decimal CalculateGross(object numCopies, object taxableAmount, object @value, bool @value2 = default)
+        {
+            throw new NotImplementedException("SOP_OrderLine");
+        }
+
+        public static decimal CalculateNET(string taxCode, object quantity, object unitPrice, object discountRate, string stockCode, string accountCode, bool @value)
+        {
+            throw new NotImplementedException("SOP_ReturnsSEL");
+        }
+
+        public static decimal CalculateTax(string _TAX_INDEX, object @value, object columnValue, object @value2, string stockCode, string acctCode, bool @value3 = default)
+        {
+            throw new NotImplementedException("LedgerPosting_Multi");
+        }
+
+        public static bool CanCreateCreditNoteOrders
+        {
+            get { throw new NotImplementedException("SOP_Maintenance"); }
+        }
+
+        public static bool CanCreateSalesOrders
+        {
+            get { throw new NotImplementedException("SOP_Maintenance"); }
+        }
+
+        public static object CanDeleteCampaigns
+        {
+            get { throw new NotImplementedException("Marketing"); }
+        }
+
+        public static bool CanGloballyUpdateSOP
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public static object CanOnlyViewCustomer
+        {
+            get { throw new NotImplementedException("Dealers"); }
+        }
+
+        public static bool CanOnlyViewStock
+        {
+            get { throw new NotImplementedException("Stock.General"); }
+        }
+
+        public static object CanOnlyViewSupplier
+        {
+            get { throw new NotImplementedException("Dealers"); }
+        }
+
+        public static bool CanOverrideAcctOnStop
+        {
+            get { throw new NotImplementedException("LedgerPanel"); }
+        }
+
+        public static bool CanSetDealersOnStop
+        {
+            get { throw new NotImplementedException("Dealers_AcctHolder"); }
+        }
+
+        public static bool CanSetStockOnStop
+        {
+            get { throw new NotImplementedException("Stock.General"); }
+        }
+
+        public static bool CanUpdateAndDeleteInDataMgr
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public static bool CanUpdateRoyaltyRates
+        {
+            get { throw new NotImplementedException("Royalty"); }
+        }
+
+        public static void CanViewProfitability(string @value)
+        {
+            throw new NotImplementedException("Marketing");
+        }
+
+        public static bool CloseSession(object user)
+        {
+            throw new NotImplementedException("SystemUsage");
+        }
+
+        public static string CompanyLogoFile
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public static string CompanyName
+        {
+            get { throw new NotImplementedException("ProductionAppointment"); }
+        }
+
+        public static string ConsignmentPath
+        {
+            get { throw new NotImplementedException("ConsignImport"); }
+        }
+
+        public static decimal ConvertCurrencyTo_Forex(object poAmount, object vendorAc)
+        {
+            throw new NotImplementedException("ProductionPrintInstruction");
+        }
+
+        public static decimal ConvertCurrencyTo_Local(object allocAmount, object fxRate)
+        {
+            throw new NotImplementedException("Stock_Supplier");
+        }
+
+        public static bool CopyFile(string _origName, string previewFile)
+        {
+            throw new NotImplementedException("DigitalAssetProperty");
+        }
+
+        public static string DAM_ExportPath
+        {
+            get { throw new NotImplementedException("DigitalAsset_Functions"); }
+        }
+
+        public static object DAM_PreviewPath
+        {
+            get { throw new NotImplementedException("DigitalAsset_Panel"); }
+        }
+
+        public static object DPSheetReportFile
+        {
+            get { throw new NotImplementedException("DPSheetController"); }
+        }
+
+        public static string DataManagerPath
+        {
+            get { throw new NotImplementedException("DataManager"); }
+        }
+
+        public static string DefaultCurrency
+        {
+            get { throw new NotImplementedException("LedgerPosting_Multi"); }
+        }
+
+        public static string DefaultCurrencySymbol
+        {
+            get { throw new NotImplementedException("PaymentShortcut"); }
+        }
+
+        public static string DefaultEpubType
+        {
+            get { throw new NotImplementedException("Product_Forms_Create"); }
+        }
+
+        public static string DefaultFileExtension
+        {
+            get { throw new NotImplementedException("DataManager"); }
+        }
+
+        public static string DefaultLocation
+        {
+            get { throw new NotImplementedException("ProductionPrintInstruction"); }
+        }
+
+        public static bool DeleteCourierBand(object rowKey)
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
+        }
+
+        public static bool DeleteCourierCostBrkDown(object rowKey)
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
+        }
+
+        public static bool DeletePwdLevel(object rowKey)
+        {
+            throw new NotImplementedException("Prefer_Security");
+        }
+
+        public static bool DisableStockEntries
+        {
+            get { throw new NotImplementedException("Stock.General"); }
+        }
+
+        public static void DisplayMemo(object dataRow, object dataRow2, object dataRow3, object dataRow4)
+        {
+            throw new NotImplementedException("Dealers");
+        }
+
+        public static string DocumentPath
+        {
+            get { throw new NotImplementedException("Onix_21_Section"); }
+        }
+
+        public static object DownloadPath
+        {
+            get { throw new NotImplementedException("FAP_Downloader_Model"); }
+        }
+
+        public static void DrawRoundedRectangle(object graphics, object black, double @value, double @value2, object width, object height, double @value3)
+        {
+            throw new NotImplementedException("SOP_Preview");
+        }
+
+        public static object EmailDocuments(object refs, DocumentTypes cRNOTE, object strEmailAddress, string @value, string @value2)
+        {
+            throw new NotImplementedException("ConsignImport");
+        }
+
+        public static string ExclusivelySignedBy
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public static DataSet ExplodeValues(string srcTable, string @value, string selCode = default, string @value2 = default, object epTerr = default)
+        {
+            throw new NotImplementedException("LookupFieldsSetter");
+        }
+
+        public static string ExportDocuments(object purchOrder, object proformaInvoice, string @value)
+        {
+            throw new NotImplementedException("Royalty_Mailing");
+        }
+
+        public static bool FAP_Menus_Exist
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public static bool FilePermitted(object i)
+        {
+            throw new NotImplementedException("ReportViewer_Crystal_Browser");
+        }
+
+        public static void FillRoundedRectangle(object graphics, object backKolor, double @value, double @value2, object width, object height, double @value3)
+        {
+            throw new NotImplementedException("SOP_Preview");
+        }
+
+        public static DataSet GetInstallmentRates()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
+        }
+
+        public static bool HasExclusiveSignOn
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public static object InsertPwdLevel()
+        {
+            throw new NotImplementedException("Prefer_Security");
+        }
+
+        public static bool InsertRecentCode(string @value, string stockCode, string title)
+        {
+            throw new NotImplementedException("ONIX_Shell");
+        }
+
+        public static bool InsertRecentPlace(string key, string buttonItem)
+        {
+            throw new NotImplementedException("frmMainNew");
+        }
+
+        public static bool IsAdminPass(string uSERID, object uSERPWD)
+        {
+            throw new NotImplementedException("Onix_21_Section");
+        }
+
+        public static bool IsAnyCritical()
+        {
+            throw new NotImplementedException("SOP_Utility");
+        }
+
+        public static bool IsAvailableFAPModule(FAP_Modules xERO_MODULE)
+        {
+            throw new NotImplementedException("ConsignImport");
+        }
+
+        public static bool IsCriticalSession(object user)
+        {
+            throw new NotImplementedException("SystemUsage");
+        }
+
+        public static bool IsForumMember(string code, string uSERID)
+        {
+            throw new NotImplementedException("frmMainNew");
+        }
+
+        public static bool IsInSession_Any()
+        {
+            throw new NotImplementedException("FinancialEnding");
+        }
+
+        public static bool IsNonPublishingCompany
+        {
+            get { throw new NotImplementedException("Prefer_Defaults_Stock"); }
+        }
+
+        public static bool IsReviewStorageRestricted
+        {
+            get { throw new NotImplementedException("Stock_ReviewStorage"); }
+        }
+
+        public static bool IsUserIdInUse(string r)
+        {
+            throw new NotImplementedException("Database_Chat");
+        }
+
+        public static object LabelSheetReportFile
+        {
+            get { throw new NotImplementedException("InvLabelSheetController"); }
+        }
+
+        public static int MaxWindowsAllowed
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public static bool MenuPermitted(string @value)
+        {
+            throw new NotImplementedException("frmMainNew");
+        }
+
+        public static bool MonitorDealers
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public static bool MonitorLocation
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public static bool MonitorStock
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public static string OnixPreviewPath
+        {
+            get { throw new NotImplementedException("ONIX_Shell"); }
+        }
+
+        public static void OpenFile(string filename)
+        {
+            throw new NotImplementedException("ONIX_Shell");
+        }
+
+        public static void OpenFiles(object toArray)
+        {
+            throw new NotImplementedException("JournalReview");
+        }
+
+        public static object PLSheetReportFile
+        {
+            get { throw new NotImplementedException("PLSheetController"); }
+        }
+
+        public static void PopulateCombo(object getDashboardNames, object cboNames, bool @value = default, bool @value2 = default, bool @value3 = default)
+        {
+            throw new NotImplementedException("DataManager_GroupBy");
+        }
+
+        public static object PopulateTreeXML(object codeStructure, object tvCodes, string @value)
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc");
+        }
+
+        public static object PopulateValueList(object fieldPrefix, object dropdownValues)
+        {
+            throw new NotImplementedException("CustomFields");
+        }
+
+        public static void PopulateView(object dt, object lvStmts, string @value = default, bool @value2 = default, string @value3 = default)
+        {
+            throw new NotImplementedException("CashBook_Main");
+        }
+
+        public static void PrintDocuments(string[] purchOrder, object proformaInvoice, object printerSetting)
+        {
+            throw new NotImplementedException("ProductionPrintInstruction");
+        }
+
+        public static object ProductVersion
+        {
+            get { throw new NotImplementedException("Prefer_Company"); }
+        }
+
+        public static object ProductVersion_Actual
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public static string ReadFile(string s)
+        {
+            throw new NotImplementedException("DataManager");
+        }
+
+        public static void RemoveCriticalFlags(object user)
+        {
+            throw new NotImplementedException("SystemUsage");
+        }
+
+        public static bool RenameFile(string file, object replace)
+        {
+            throw new NotImplementedException("StockTake_e");
+        }
+
+        public static double RenameFiles(object files, string @value)
+        {
+            throw new NotImplementedException("ConsignImport");
+        }
+
+        public static Image ResizeImage(object img, double @value, double @value2)
+        {
+            throw new NotImplementedException("Stock_ELibrary");
+        }
+
+        public static string RestrictLocation
+        {
+            get { throw new NotImplementedException("Stock_AutoInsert"); }
+        }
+
+        public static bool RunDataUtility(object type, object notifier, string[] param)
+        {
+            throw new NotImplementedException("DataUtility");
+        }
+
+        public static string SalesDocumentRoot
+        {
+            get { throw new NotImplementedException("AISheetController"); }
+        }
+
+        public static string SalesSpoolPath
+        {
+            get { throw new NotImplementedException("BaseSheetController"); }
+        }
+
+        public static bool SecurityEstablished
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public static void SendFileToFTPsite(object fileName, object fTP_Address, object fTP_Folder, object fTP_User, object fTP_Password, bool @value)
+        {
+            throw new NotImplementedException("DigitalAsset_Functions");
+        }
+
+        public static bool SendMessageToGroup(object integerValue, object rtfMessage)
+        {
+            throw new NotImplementedException("MessageSender");
+        }
+
+        public static bool SendMessageToUsers(object cboTo, object rtfMessage)
+        {
+            throw new NotImplementedException("MessageSender");
+        }
+
+        public static bool SetNotifyToChat(string @value, object forum_ID, bool @value2)
+        {
+            throw new NotImplementedException("Database_Chat");
+        }
+
+        public static bool SetStartedChat(string uSERID, object forum_ID, bool @value)
+        {
+            throw new NotImplementedException("Database_Chat");
+        }
+
+        public static double StartedChat(string userID, object forum_ID)
+        {
+            throw new NotImplementedException("Database_Chat");
+        }
+
+        public static object StartupWindowCode
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public static string StockTakePath
+        {
+            get { throw new NotImplementedException("StockTake_e"); }
+        }
+
+        public static string StripFileName(string x)
+        {
+            throw new NotImplementedException("StockTake_e");
+        }
+
+        public static string StripFolderName(object pdfFile)
+        {
+            throw new NotImplementedException("Stock_ELibrary_Manage_Unit");
+        }
+
+        public static bool UpdateActiveWindow(string t)
+        {
+            throw new NotImplementedException("frmMainNew");
+        }
+
+        public static bool UpdateCompany(object integerValue, object txtCompany, object txtAddr1, object txtAddr2, object txtAddr3, object txtAddr4, object txtAddr5, object txtTel, object txtFax, object txtTaxReg, object txtWareID, object numericValue, object imageFileName, object txtCompRegNo, object txtCompNotes, object txtWebsite, object txtEmail, object txtContactPerson, object txtbnkAcctName, object txtbnkAcctNo, object txtbnkSortCode, object txtbnkSwiftCode, object txtbnkIBANCode, object txtBankName, object txtBankAddress, object booleanValue)
+        {
+            throw new NotImplementedException("Prefer_Company");
+        }
+
+        public static void UpdateCourierAreas(string tag, object ep)
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
+        }
+
+        public static bool UpdateCourierRecord(string carrierCode, object columnText)
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
+        }
+
+        public static bool UpdateMonitorLog(object getSourceValue, string @value, string @value2)
+        {
+            throw new NotImplementedException("frmMainNew");
+        }
+
+        public static bool UpdatePwdLevel(object oKey, object oColT, object oColOne, object oColTw)
+        {
+            throw new NotImplementedException("Prefer_Security");
+        }
+
+        public static object UpdateUserEmail(string rowIndex, string columnValue)
+        {
+            throw new NotImplementedException("ToDoTools");
+        }
+
+        public static bool UserCantChat(string @value)
+        {
+            throw new NotImplementedException("Database_Chat");
+        }
+
+        public static int UserPasswordLevel
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public static string UserPasswordLevelTitle
+        {
+            get { throw new NotImplementedException("Database_Chat"); }
+        }
+
+        public static bool ValidateNumber(object dgStockTake, string columnIndex, bool @value)
+        {
+            throw new NotImplementedException("StockTaking");
+        }
+
+        public static bool ValidatePercent(object dgCommRate, string columnIndex)
+        {
+            throw new NotImplementedException("Dealers_Commission");
+        }
+
+        public static string VersionMenuFile
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public static object getAcctCategoryList
+        {
+            get { throw new NotImplementedException("Dealers"); }
+        }
+
+        public static DataSet getAgeingGroups()
+        {
+            throw new NotImplementedException("ScheduledContents");
+        }
+
+        public static string getAlphaCode(double i)
+        {
+            throw new NotImplementedException("DataManager_Fields");
+        }
+
+        public static DataSet getCalendarUnits()
+        {
+            throw new NotImplementedException("ScheduledContents");
+        }
+
+        public static DataSet getChatForum(string groupID)
+        {
+            throw new NotImplementedException("Database_Chat");
+        }
+
+        public static string getChatForumTitle(string forumID)
+        {
+            throw new NotImplementedException("frmMainNew");
+        }
+
+        public static DataSet getChatForums()
+        {
+            throw new NotImplementedException("Database_Chat");
+        }
+
+        public static DataSet getCodeFormats()
+        {
+            throw new NotImplementedException("Prefer_Formats");
+        }
+
+        public static DataSet getControlsRecord()
+        {
+            throw new NotImplementedException("Prefer_Control");
+        }
+
+        public static object getCountry_Areas()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
+        }
+
+        public static DataSet getCountry_Rec()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
+        }
+
+        public static string getCourierAreas(string tag)
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
+        }
+
+        public static object getCourierBands(string selCode)
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
+        }
+
+        public static DataSet getCourierByAreaData()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
+        }
+
+        public static object getCourierCostTypes()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
+        }
+
+        public static DataSet getCourierData()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
+        }
+
+        public static object getCourierLabelStyles()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
+        }
+
+        public static object getCourierMultipleAmounts(string carrierCode)
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
+        }
+
+        public static object getCourierSingleAmounts(string carrierCode)
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
+        }
+
+        public static DataSet getCrystalReports()
+        {
+            throw new NotImplementedException("Prefer_Others_Gen");
+        }
+
+        public static object getCurrencyCodes()
+        {
+            throw new NotImplementedException("LedgerPosting_Multi");
+        }
+
+        public static object getCurrencyRecords()
+        {
+            throw new NotImplementedException("Prefer_Currency");
+        }
+
+        public static DataSet getDirectionKinds()
+        {
+            throw new NotImplementedException("ScheduledContents");
+        }
+
+        public static DataSet getDiskFileTypes()
+        {
+            throw new NotImplementedException("Prefer_Others_SOP");
+        }
+
+        public static string getDocumentEmailBody(object docType)
+        {
+            throw new NotImplementedException("Prefer_Others_SOP");
+        }
+
+        public static object getDocumentTypes()
+        {
+            throw new NotImplementedException("Prefer_Others_SOP");
+        }
+
+        public static string getFileExtension(object fileName)
+        {
+            throw new NotImplementedException("DigitalAssetProperty");
+        }
+
+        public static string getFileToOpen(object defaultFileExtension, string dataManagerPath)
+        {
+            throw new NotImplementedException("DealerProfile_EditTrans");
+        }
+
+        public static string getFileToSave(string[] ext, string @value, string _, string selectedTab, out string f)
+        {
+            throw new NotImplementedException("BaseSheetController");
+        }
+
+        public static string[] getFilesToOpen(object supportedFileTypes, string @value, string @value2)
+        {
+            throw new NotImplementedException("DigitalAsset_FuncUnit");
+        }
+
+        public static DataSet getFinancialYear()
+        {
+            throw new NotImplementedException("Prefer_Period");
+        }
+
+        public static string getForexBankCode(string dr)
+        {
+            throw new NotImplementedException("SOP_Order_Payment");
+        }
+
+        public static double getForexRate(string fxCode)
+        {
+            throw new NotImplementedException("ContraPosting");
+        }
+
+        public static string getForexSymbol(object acctCode)
+        {
+            throw new NotImplementedException("PaymentShortcut");
+        }
+
+        public static DataSet getIntegerDataset(double @value, object addressCount, object fieldPrefix)
+        {
+            throw new NotImplementedException("CustomFields");
+        }
+
+        public static DataSet getInvoicingGroups()
+        {
+            throw new NotImplementedException("ScheduledContents");
+        }
+
+        public static DataSet getJournalIssue()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
+        }
+
+        public static DataSet getLocationAddr_Rec()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
+        }
+
+        public static DataSet getMiscCodeList(object cRM_Contact_Groups)
+        {
+            throw new NotImplementedException("CRM_Property_ComboUI");
+        }
+
+        public static DataSet getMiscCodeTypes()
+        {
+            throw new NotImplementedException("CustomFields");
+        }
+
+        public static object getMonitorLogDetails(string _logTable, string _logAcct, object _logGroup, object dateValue, object rowKey)
+        {
+            throw new NotImplementedException("TableMonitor");
+        }
+
+        public static object getMonitorLogGroups(string _logTable, string _logAcct, object _logGroup, object dateValue)
+        {
+            throw new NotImplementedException("TableMonitor");
+        }
+
+        public static string getNextDTFfileName(bool @value)
+        {
+            throw new NotImplementedException("ImportExport_Editor");
+        }
+
+        public static double getNextQuestionnaireID()
+        {
+            throw new NotImplementedException("Questionnaire");
+        }
+
+        public static long getNextReference(ReferenceTypes inv_No, bool @value)
+        {
+            throw new NotImplementedException("ContraPosting");
+        }
+
+        public static string getNotifyingForum(string uSERID)
+        {
+            throw new NotImplementedException("frmMainNew");
+        }
+
+        public static DataSet getOrderStatusTypes()
+        {
+            throw new NotImplementedException("SOP_Maintenance");
+        }
+
+        public static DataSet getOrderTypes()
+        {
+            throw new NotImplementedException("SOP_Maintenance");
+        }
+
+        public static DataSet getOriginalOrderTypes()
+        {
+            throw new NotImplementedException("ScheduledContents");
+        }
+
+        public static DataSet getPasswordLevels()
+        {
+            throw new NotImplementedException("PROD_StageEditor");
+        }
+
+        public static DataSet getPasswordRecords()
+        {
+            throw new NotImplementedException("Prefer_Security");
+        }
+
+        public static object getPaymentCharges()
+        {
+            throw new NotImplementedException("Prefer_Others_Gen");
+        }
+
+        public static System.Drawing.Printing.PrinterSettings getPrinterSetting(object _setting)
+        {
+            throw new NotImplementedException("Royalty");
+        }
+
+        public static DataSet getPwdLevelRecords()
+        {
+            throw new NotImplementedException("Prefer_Security");
+        }
+
+        public static DataSet getPwdLevelTitles()
+        {
+            throw new NotImplementedException("Prefer_Security");
+        }
+
+        public static DataSet getPwdMenuRecords(object userPasswordLevel)
+        {
+            throw new NotImplementedException("frmMainNew");
+        }
+
+        public static DataSet getRecentList(string @value, double @value2, object @value3)
+        {
+            throw new NotImplementedException("ONIX_Shell");
+        }
+
+        public static object getRecentPlaces
+        {
+            get { throw new NotImplementedException("frmMainNew"); }
+        }
+
+        public static object getRegions()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
+        }
+
+        public static DataSet getReportFileTypes()
+        {
+            throw new NotImplementedException("ScheduledContents");
+        }
+
+        public static DataSet getSOPPaperTypes()
+        {
+            throw new NotImplementedException("ScheduledContents");
+        }
+
+        public static DataSet getSOPReleaseTypes()
+        {
+            throw new NotImplementedException("ScheduledContents");
+        }
+
+        public static object getSaleTypeNames()
+        {
+            throw new NotImplementedException("Prefer_Others_SOP");
+        }
+
+        public static DataSet getSalesReps_Rec()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
+        }
+
+        public static DataSet getSeriesBudget_Rec()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
+        }
+
+        public static object getShipperRecord()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
+        }
+
+        public static DataSet getSpoolTypes(bool @value)
+        {
+            throw new NotImplementedException("Prefer_Others_SOP");
+        }
+
+        public static object getSubjects()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
+        }
+
+        public static DataSet getSystemUsageLog(bool @value)
+        {
+            throw new NotImplementedException("SystemUsage");
+        }
+
+        public static DataSet getTableNames()
+        {
+            throw new NotImplementedException("PropertyEditorDataProvider");
+        }
+
+        public static DataSet getTaskCostCode()
+        {
+            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
+        }
+
+        public static DataSet getTaxRecords()
+        {
+            throw new NotImplementedException("SOP_Utility");
+        }
+
+        public static DataSet getTrueFalseList()
+        {
+            throw new NotImplementedException("ScheduledContents");
+        }
+
+        public static string getUserEmail(string uSERID)
+        {
+            throw new NotImplementedException("BaseSheetController");
+        }
+
+        public static object getUserLevel(string uSERID)
+        {
+            throw new NotImplementedException("ProductionStageUnit");
+        }
+
+        public static DataSet getUserList(object userPasswordLevel = default)
+        {
+            throw new NotImplementedException("Database_Chat");
+        }
+
+        public static DataSet getXmlEncodingStyles()
+        {
+            throw new NotImplementedException("Onix_21_Section");
+        }
+
+        public static string getZeroRatedTax()
+        {
+            throw new NotImplementedException("ConsignImport");
+        }
+
+        public static object setDocumentEmailBody(DocumentTypes dataValue, string txtBody)
+        {
+            throw new NotImplementedException("Prefer_Others_SOP");
+        }
+
+        public static bool ActivatePassword(string txtUser2, string txtPwdNew1, string txtPwdNew2)
+        {
+            throw new NotImplementedException("StartPage");
+        }
+
+        public static string AvailableModules
+        {
+            get { throw new NotImplementedException("StartPage"); }
+        }
+
+        public static Image BuildImageDataFile(DataRow dataRow, string @value)
+        {
+            throw new NotImplementedException("CRM_Contact");
+        }
+
+        public static bool CanAddMiscCodes
+        {
+            get { throw new NotImplementedException("RightsHostBase"); }
+        }
+
+        public static bool CanAutoLogIn
+        {
+            get { throw new NotImplementedException("StartPage"); }
+        }
+
+        public static bool CanChangePassword
+        {
+            get { throw new NotImplementedException("StartPage"); }
+        }
+
+        public static bool CanExclusivelySign
+        {
+            get { throw new NotImplementedException("StartPage"); }
+        }
+
+        public static bool CanOverrideCreditLimit
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public static bool CanOverrideStockOnStop
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public static bool CanReleaseCreditNotes
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public static bool CanReleaseDeliveryNotes
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public static bool CanReleaseInvoices
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public static bool CanReleasePickingNotes
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public static bool CanUpdateCRMsetups
+        {
+            get { throw new NotImplementedException("CRM_MainControl"); }
+        }
+
+        public static string CompanyVATNo
+        {
+            get { throw new NotImplementedException("TaxControl"); }
+        }
+
+        public static List<short> ConvertToBinary(object @value)
+        {
+            throw new NotImplementedException("EWI_options");
+        }
+
+        public static string CriteriaSettingsFolder
+        {
+            get { throw new NotImplementedException("Royalty_Compute"); }
+        }
+
+        public static bool DeleteMessage(object iD)
+        {
+            throw new NotImplementedException("FAP_Messenger");
+        }
+
+        public static void DeleteRssMessages(double rSS_LimitDays)
+        {
+            throw new NotImplementedException("FAP_Messenger");
+        }
+
+        public static object GenerateTempFileName(string @value)
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public static object GetBulkEmailOptions()
+        {
+            throw new NotImplementedException("MailMergerWord");
+        }
+
+        public static double GetInstallmentRate(string installmentCode)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public static bool InsertMiscCode(object contactCmp, string cboAcctCode, string caption)
+        {
+            throw new NotImplementedException("CRM_Contact");
+        }
+
+        public static bool InsertNetworkMessage(string uSERID, object publishDate, string rtf, object title, object link, object itemId, object url)
+        {
+            throw new NotImplementedException("FAP_Messenger");
+        }
+
+        public static bool IsLoggedOn { get; set; }
+
+        public static bool IsMTDLive
+        {
+            get { throw new NotImplementedException("TaxControl"); }
+        }
+
+        public static bool IsRSSMessage(object iD)
+        {
+            throw new NotImplementedException("FAP_Messenger");
+        }
+
+        public static bool IsRssLinkAccessed(object itemId)
+        {
+            throw new NotImplementedException("FAP_Messenger");
+        }
+
+        public static bool IsValidPass(object userName, object userPassword)
+        {
+            throw new NotImplementedException("StartPage");
+        }
+
+        public static string LangSupport(string @value)
+        {
+            throw new NotImplementedException("CRM_TransitionEditor");
+        }
+
+        public static bool LogIntoDatabase(object userName, object userPassword, object exclusiveSignOn)
+        {
+            throw new NotImplementedException("StartPage");
+        }
+
+        public static object MailMergeLetters(string labelFileName, DataSet srcDataset, string mailMergeOutputDocFile, MailDataSourceTypes oDBC, object pRINTER, string @value, string @value2, object wORD, object @value3, object @value4, string printerName, object getNotifier, string @value5, bool @value6, string unsubscribeEmail = default, object attachments = default, object mergedFilePrefix = default)
+        {
+            throw new NotImplementedException("MailMerger");
+        }
+
+        public static string MailMergePath
+        {
+            get { throw new NotImplementedException("MailMerger"); }
+        }
+
+        public static bool MessageExists(object iD)
+        {
+            throw new NotImplementedException("FAP_Messenger");
+        }
+
+        public static bool MiscCodeExists(object cboAcctCode, MiscCodeTypes contactCmp)
+        {
+            throw new NotImplementedException("CRM_Contact");
+        }
+
+        public static bool PasswordExpired(object userName)
+        {
+            throw new NotImplementedException("StartPage");
+        }
+
+        public static bool PasswordNeverActivated
+        {
+            get { throw new NotImplementedException("StartPage"); }
+        }
+
+        public static void PopulateFields(object cboEmail, string @value)
+        {
+            throw new NotImplementedException("MailMerger");
+        }
+
+        public static bool READ_ERROR_LOGS
+        {
+            get { throw new NotImplementedException("EWI_Options"); }
+        }
+
+        public static void SaveDBSructure(object notifyIcon1)
+        {
+            throw new NotImplementedException("StartPage");
+        }
+
+        public static void SaveFileToDisk(string fullName, string str)
+        {
+            throw new NotImplementedException("Royalty_Compute");
+        }
+
+        public static bool SendMessageToUser(object userName, string productName)
+        {
+            throw new NotImplementedException("StartPage");
+        }
+
+        public static bool StartSession(object userName, object exclusiveSignOn)
+        {
+            throw new NotImplementedException("StartPage");
+        }
+
+        public static bool UpgradeDBVersion(object p)
+        {
+            throw new NotImplementedException("StartPage");
+        }
+
+        public static bool UseSaleTypeInvoices
+        {
+            get { throw new NotImplementedException("SharedDialogs"); }
+        }
+
+        public static DataSet getAcctTypeRecords_NonSubscriptionsOnly()
+        {
+            throw new NotImplementedException("CRM_TransitionEditor");
+        }
+
+        public static DataSet getActiveDefaultCompanyRecord()
+        {
+            throw new NotImplementedException("StartPage");
+        }
+
+        public static DataSet getAnalysis()
+        {
+            throw new NotImplementedException("ReportViewer_System");
+        }
+
+        public static string getDocSaleType(object ordNo)
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public static DataSet getFinancialYearNames()
+        {
+            throw new NotImplementedException("ReportViewer_System");
+        }
+
+        public static string getFolderSelected(object cSVExportPath)
+        {
+            throw new NotImplementedException("ImportExportCSV");
+        }
+
+        public static string getLocationAddress(object cboLocn)
+        {
+            throw new NotImplementedException("POP_Order");
+        }
+
+        public static string getMiscCodeTitle(string companyValue, object contactCmp)
+        {
+            throw new NotImplementedException("CRM_Contact");
+        }
+
+        public static DateTime getNetworkMessageDate(object iD)
+        {
+            throw new NotImplementedException("FAP_Messenger");
+        }
+
+        public static string getNetworkMessageFrom(object iD)
+        {
+            throw new NotImplementedException("FAP_Messenger");
+        }
+
+        public static string getNetworkMessageLink(object iD)
+        {
+            throw new NotImplementedException("FAP_Messenger");
+        }
+
+        public static string getNetworkMessageSubject(object iD)
+        {
+            throw new NotImplementedException("FAP_Messenger");
+        }
+
+        public static string getNetworkMessageText(object iD)
+        {
+            throw new NotImplementedException("FAP_Messenger");
+        }
+
+        public static string getNetworkMessageTime(object iD)
+        {
+            throw new NotImplementedException("FAP_Messenger");
+        }
+
+        public static DataSet getNetworkMessages(long _lastRecNo)
+        {
+            throw new NotImplementedException("FAP_Messenger");
+        }
+
+        public static string getSaleTypeReportFile(object docNos, object invoice)
+        {
+            throw new NotImplementedException("SharedDialogs");
+        }
+
+        public static string getSalesReps_Address(string agentCode)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public static string getUserEmailSignature(string uSERID)
+        {
+            throw new NotImplementedException("frmEmailEditor");
+        }
+    }
+}

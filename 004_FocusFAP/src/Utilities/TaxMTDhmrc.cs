@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>The TaxMTDhmrc routines the screens call.</summary>
+    public class TaxMTDhmrc
+    {
+        public TaxMTDhmrc(object hmrcDeviceId)
+        {
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using EventClasses;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>Event data: TransitionEvent.</summary>
+    public class TransitionEvent : EventArgs
+    {
+        public TransitionEvent()
+        {
+        }
+
+        public object Actions { get; set; }
+
+        public bool IsNewTransition { get; set; }
+    }
+}
