@@ -1415,6 +1415,10 @@ namespace NortaLor
         {
             throw new Exception("The method or operation is not implemented.");
         }
+        void Library.RecordBrowser.Share_DataList()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
         public bool ContainsDataList { get { return false; } }
 
         private void txtXchgDiff_ValueChanged(object sender, EventArgs e)

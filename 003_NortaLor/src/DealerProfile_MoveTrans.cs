@@ -2,11 +2,11 @@ using Commons;
 using EventClasses;
 using Infragistics.Win;
 using System;
+using Library;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Utilities;
-using static Focus.FAP.Library.Library;
 using static Utilities.ClassExtensions;
 
 namespace NortaLor

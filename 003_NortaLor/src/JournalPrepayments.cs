@@ -492,6 +492,10 @@ namespace NortaLor
         {
             throw new Exception("The method or operation is not implemented.");
         }
+        void RecordBrowser.Share_DataList()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
 
         event EventHandler<Tupple> RecordBrowser.AccountAccessed
         {

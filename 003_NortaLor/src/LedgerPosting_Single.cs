@@ -19,7 +19,6 @@ using Commons;
 using EventClasses;
 using LorviTia;
 using Library;
-using Library.Ribbon;
 using Utilities;
 using Utilities.Comms.Email;
 using Control = System.Windows.Forms.Control;

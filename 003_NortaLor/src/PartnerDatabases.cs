@@ -1,4 +1,5 @@
 using System;
+using Library;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;

@@ -488,6 +488,10 @@ namespace NortaLor
         {
             throw new Exception("The method or operation is not implemented.");
         }
+        void Library.RecordBrowser.Share_DataList()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
 
         bool Library.RecordBrowser.ContainsDataList
         {

@@ -21,7 +21,6 @@ using System.Web;
 using System.Security.Policy;
 using System.Security.Cryptography;
 using XeroHelperApi;
-using WPF_Library.Wpf;
 using XeroIntegrationWpf;
 using DevComponents.DotNetBar.SuperGrid;
 using System.Xml.Serialization;

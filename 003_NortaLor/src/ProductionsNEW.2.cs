@@ -15,7 +15,6 @@ using WrapperLibrary2008;
 using Utilities;
 using EventClasses;
 using PubHouse = Library.Public.Main;
-using Library.Public;
 using Commons.Runtime;
 using Commons.Helpers;
 using System.Threading.Tasks;

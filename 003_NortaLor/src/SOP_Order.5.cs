@@ -5,7 +5,6 @@ using System.Data;
 using Utilities;
 using Library;
 using Infragistics.Win.UltraWinEditors;
-using Library.AddressLookup;
 using Database;
 
 namespace NortaLor
@@ -323,6 +322,10 @@ namespace NortaLor
         }
 
         void RecordBrowser.CSV_DataList()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+        void RecordBrowser.Share_DataList()
         {
             throw new Exception("The method or operation is not implemented.");
         }

@@ -630,6 +630,10 @@ namespace NortaLor
 		{
 			throw new Exception("The method or operation is not implemented.");
 		}
+		public void Share_DataList()
+		{
+			throw new Exception("The method or operation is not implemented.");
+		}
 
 		public Boolean ContainsDataList
 		{

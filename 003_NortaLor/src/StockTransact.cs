@@ -756,6 +756,10 @@ namespace NortaLor
         {
             throw new Exception("The method or operation is not implemented.");
         }
+        void RecordBrowser.Share_DataList()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
         #endregion CSV_DataList
 
         #region ContainsDataList

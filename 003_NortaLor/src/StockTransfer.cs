@@ -590,6 +590,10 @@ namespace NortaLor
       {
          throw new Exception("The method or operation is not implemented.");
       }
+      void RecordBrowser.Share_DataList()
+      {
+         throw new Exception("The method or operation is not implemented.");
+      }
 
       bool RecordBrowser.ContainsDataList { get { return false; } }
       #endregion

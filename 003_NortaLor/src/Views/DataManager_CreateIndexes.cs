@@ -6,7 +6,6 @@ using System.Data;
 using Focus.FAP.Library;
 using Utilities;
 using EventClasses;
-using Focus.FAP.Library.View;
 
 namespace NortaLor.Views
 {

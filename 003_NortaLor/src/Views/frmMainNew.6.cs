@@ -11,6 +11,7 @@ using Utilities;
 using Infragistics.Win.UltraWinGrid;
 using EventClasses;
 using Library;
+using WPF_Library;
 
 namespace NortaLor.Views
 {
