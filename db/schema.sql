@@ -1,18 +1,20 @@
--- The company database: tables and columns as the code of 003_NortaLor/src and 004_FocusFAP/src reads and writes them
--- (SQL text, QueryHandler parameters and where clauses, bound controls and lookups), in their plainest form.
--- MariaDB (started by db/start.sh with --sql-mode=MSSQL and --lower-case-table-names=1) stands in for SQL Server.
+-- Tables of the company database, as the code reads and writes them. MariaDB (started with --sql-mode=MSSQL and
+-- --lower-case-table-names=1 by db/start.sh) stands in for SQL Server.
+-- Gathered from the code of 003_NortaLor/src and 004_FocusFAP/src: SQL text, QueryHandler parameters and where clauses,
+-- bound controls, lookups and the rows read back; keys from the where clauses and Settings.FieldsToIndex.
+-- Text columns of the two widest tables are TEXT: MariaDB caps a row at 64 KB and a utf8mb4 VARCHAR(255) takes 1 KB.
 
 CREATE TABLE IF NOT EXISTS [Accounts_NLA] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [AcctCode] VARCHAR(255) NULL DEFAULT '',
-  [AcctName] DECIMAL(18,4) NULL DEFAULT 0,
+  [AcctName] VARCHAR(255) NULL DEFAULT '',
   [AcctType] VARCHAR(255) NULL DEFAULT '',
-  [Department] DECIMAL(18,4) NULL DEFAULT 0,
-  [CostCentre] DECIMAL(18,4) NULL DEFAULT 0,
+  [Department] VARCHAR(255) NULL DEFAULT '',
+  [CostCentre] VARCHAR(255) NULL DEFAULT '',
   [Suspended] BIT NULL DEFAULT 0,
   [Budg_Adj] DECIMAL(18,4) NULL DEFAULT 0,
   [Analysis] VARCHAR(255) NULL DEFAULT '',
-  [FX_Currency] DECIMAL(18,4) NULL DEFAULT 0,
+  [FX_Currency] VARCHAR(255) NULL DEFAULT '',
   [PL_Item] DECIMAL(18,4) NULL DEFAULT 0,
   [Memo] LONGTEXT NULL,
   [Memo2] LONGTEXT NULL,
@@ -47,10 +49,10 @@ CREATE TABLE IF NOT EXISTS [Accounts_NLA] (
 );
 CREATE TABLE IF NOT EXISTS [Acct_Charts] (
   [ChartName] VARCHAR(255) NULL DEFAULT '',
-  [CurrentChart] VARCHAR(255) NULL DEFAULT ''
+  [CurrentChart] BIT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [Acct_Class] (
-  [Type] VARCHAR(255) NULL DEFAULT '',
+  [Type] INT NULL DEFAULT 0,
   [Description] VARCHAR(255) NULL DEFAULT '',
   [ChartName] VARCHAR(255) NULL DEFAULT ''
 );
@@ -66,7 +68,7 @@ CREATE TABLE IF NOT EXISTS [AcctTypes] (
 );
 CREATE TABLE IF NOT EXISTS [Bank_NLA] (
   [PrevStmtRef] VARCHAR(255) NULL DEFAULT '',
-  [PrevStmtBal] DECIMAL(18,4) NULL DEFAULT 0,
+  [PrevStmtBal] VARCHAR(255) NULL DEFAULT '',
   [SortCode] VARCHAR(255) NULL DEFAULT '',
   [AcctNum] VARCHAR(255) NULL DEFAULT '',
   [AcctName] VARCHAR(255) NULL DEFAULT '',
@@ -84,13 +86,13 @@ CREATE TABLE IF NOT EXISTS [BlurbTypes_Internal] (
   [Description] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Camp_Stock] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Campaign] VARCHAR(255) NULL DEFAULT '',
   [Stock] VARCHAR(255) NULL DEFAULT '',
   KEY ix_Camp_Stock ([Campaign](100), [CompanyRecNo])
 );
 CREATE TABLE IF NOT EXISTS [Campaign] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Title] VARCHAR(255) NULL DEFAULT '',
   [Name] VARCHAR(255) NULL DEFAULT '',
   [Notes_1] VARCHAR(255) NULL DEFAULT '',
@@ -100,7 +102,7 @@ CREATE TABLE IF NOT EXISTS [Campaign] (
   KEY ix_Campaign ([CompanyRecNo], [Title](100))
 );
 CREATE TABLE IF NOT EXISTS [Campaign_Cost] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Title] VARCHAR(255) NULL DEFAULT '',
   [CostType] VARCHAR(255) NULL DEFAULT '',
   [Actual] DECIMAL(18,4) NULL DEFAULT 0,
@@ -110,36 +112,45 @@ CREATE TABLE IF NOT EXISTS [Campaign_Cost] (
   [Remark] VARCHAR(255) NULL DEFAULT '',
   KEY ix_Campaign_Cost ([CompanyRecNo], [Title](100))
 );
+CREATE TABLE IF NOT EXISTS [Chat_Messages] (
+  [Attachment] LONGTEXT NULL,
+  [Forum_ID] INT NULL DEFAULT 0,
+  [MessageDate] DATETIME NULL,
+  [MessageID] INT NULL DEFAULT 0,
+  [MessageText] LONGTEXT NULL,
+  [MessageType] VARCHAR(255) NULL DEFAULT '',
+  [User_ID] VARCHAR(255) NULL DEFAULT ''
+);
 CREATE TABLE IF NOT EXISTS [CHQ_Header] (
   [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
   [CompanyRecNo] INT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [CodeFormats] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [NL_Separator] VARCHAR(255) NULL DEFAULT '',
   [SL_CodeStyle] DECIMAL(18,4) NULL DEFAULT 0,
   [SLCode] VARCHAR(255) NULL DEFAULT '',
   [Sys_SL_Prefix] VARCHAR(255) NULL DEFAULT '',
-  [Sys_SL_LastNo] DECIMAL(18,4) NULL DEFAULT 0,
-  [Sys_SL_Length] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sys_SL_LastNo] INT NULL DEFAULT 0,
+  [Sys_SL_Length] INT NULL DEFAULT 0,
   [Sys_SL_Suffix] VARCHAR(255) NULL DEFAULT '',
   [PL_CodeStyle] DECIMAL(18,4) NULL DEFAULT 0,
   [PLCode] VARCHAR(255) NULL DEFAULT '',
   [Sys_PL_Prefix] VARCHAR(255) NULL DEFAULT '',
-  [Sys_PL_LastNo] DECIMAL(18,4) NULL DEFAULT 0,
-  [Sys_PL_Length] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sys_PL_LastNo] INT NULL DEFAULT 0,
+  [Sys_PL_Length] INT NULL DEFAULT 0,
   [Sys_PL_Suffix] VARCHAR(255) NULL DEFAULT '',
   [ST_CodeStyle] DECIMAL(18,4) NULL DEFAULT 0,
   [STCode] VARCHAR(255) NULL DEFAULT '',
   [Sys_ST_Prefix] VARCHAR(255) NULL DEFAULT '',
-  [Sys_ST_LastNo] DECIMAL(18,4) NULL DEFAULT 0,
-  [Sys_ST_Length] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sys_ST_LastNo] INT NULL DEFAULT 0,
+  [Sys_ST_Length] INT NULL DEFAULT 0,
   [Sys_ST_Suffix] VARCHAR(255) NULL DEFAULT '',
   [NL_CodeStyle] DECIMAL(18,4) NULL DEFAULT 0,
   [NLCode] VARCHAR(255) NULL DEFAULT '',
   [Sys_NL_Prefix] VARCHAR(255) NULL DEFAULT '',
-  [Sys_NL_LastNo] DECIMAL(18,4) NULL DEFAULT 0,
-  [Sys_NL_Length] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sys_NL_LastNo] INT NULL DEFAULT 0,
+  [Sys_NL_Length] INT NULL DEFAULT 0,
   [Sys_NL_Suffix] VARCHAR(255) NULL DEFAULT '',
   KEY ix_CodeFormats ([CompanyRecNo])
 );
@@ -154,18 +165,28 @@ CREATE TABLE IF NOT EXISTS [ControlAccts] (
   KEY ix_ControlAccts ([CompanyRecNo])
 );
 CREATE TABLE IF NOT EXISTS [Courier_Bands] (
-  [RecNo] INT AUTO_INCREMENT PRIMARY KEY
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [Courier_Code] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Courier_Codes] (
   [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
-  [Min_Weight_Cutoff] INT NULL DEFAULT 0
+  [Min_Weight_Cutoff] INT NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Courier_CodesByArea] (
   [Code] VARCHAR(255) NULL DEFAULT '',
   [Area] VARCHAR(255) NULL DEFAULT ''
 );
+CREATE TABLE IF NOT EXISTS [CRM_Campaigns] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [CampaignID] VARCHAR(255) NULL DEFAULT '',
+  [Subject] VARCHAR(255) NULL DEFAULT '',
+  [Location] VARCHAR(255) NULL DEFAULT '',
+  [StartDateTime] DATETIME NULL,
+  [EndDateTime] DATETIME NULL
+);
 CREATE TABLE IF NOT EXISTS [CRM_Contacts] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [ContactID] VARCHAR(255) NULL DEFAULT '',
   [AccountExecutive] VARCHAR(255) NULL DEFAULT '',
   [ContactSubType] VARCHAR(255) NULL DEFAULT '',
@@ -229,6 +250,14 @@ CREATE TABLE IF NOT EXISTS [CRM_Contacts] (
   [OriginalPhotoFile] VARCHAR(255) NULL DEFAULT '',
   KEY ix_CRM_Contacts ([CompanyRecNo], [ContactID](100))
 );
+CREATE TABLE IF NOT EXISTS [CRM_Events] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [EventID] VARCHAR(255) NULL DEFAULT '',
+  [Subject] VARCHAR(255) NULL DEFAULT '',
+  [Location] VARCHAR(255) NULL DEFAULT '',
+  [StartDateTime] DATETIME NULL,
+  [EndDateTime] DATETIME NULL
+);
 CREATE TABLE IF NOT EXISTS [CRM_Followup] (
   [CompanyRecNo] INT NULL DEFAULT 0,
   [FollowupID] VARCHAR(255) NULL DEFAULT '',
@@ -244,6 +273,14 @@ CREATE TABLE IF NOT EXISTS [CRM_Followup] (
   [SharedUsers] VARCHAR(255) NULL DEFAULT '',
   KEY ix_CRM_Followup ([CompanyRecNo], [FollowupID](100))
 );
+CREATE TABLE IF NOT EXISTS [CRM_History] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [ActionID] VARCHAR(255) NULL DEFAULT '',
+  [Action] VARCHAR(255) NULL DEFAULT '',
+  [Type] VARCHAR(255) NULL DEFAULT '',
+  [ActionBy] VARCHAR(255) NULL DEFAULT '',
+  [ActionDate] DATETIME NULL
+);
 CREATE TABLE IF NOT EXISTS [CRM_Notes] (
   [CompanyRecNo] INT NULL DEFAULT 0,
   [NoteID] VARCHAR(255) NULL DEFAULT '',
@@ -258,7 +295,7 @@ CREATE TABLE IF NOT EXISTS [CRM_Notes] (
   KEY ix_CRM_Notes ([CompanyRecNo], [NoteID](100))
 );
 CREATE TABLE IF NOT EXISTS [CRM_Opportunity] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [OpportunityID] VARCHAR(255) NULL DEFAULT '',
   [ParentID] VARCHAR(255) NULL DEFAULT '',
   [ParentType] DECIMAL(18,4) NULL DEFAULT 0,
@@ -291,6 +328,7 @@ CREATE TABLE IF NOT EXISTS [CRM_Opportunity] (
   [NegativeFactors] VARCHAR(255) NULL DEFAULT '',
   [CustomerRef] VARCHAR(255) NULL DEFAULT '',
   [TotalDelegates] DECIMAL(18,4) NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
   KEY ix_CRM_Opportunity ([CompanyRecNo], [OpportunityID](100))
 );
 CREATE TABLE IF NOT EXISTS [CRM_Opportunity_Delegates] (
@@ -327,7 +365,7 @@ CREATE TABLE IF NOT EXISTS [CRM_Prefers] (
   KEY ix_CRM_Prefers ([CompanyRecNo])
 );
 CREATE TABLE IF NOT EXISTS [CRM_SuportCases] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [CaseRecordID] VARCHAR(255) NULL DEFAULT '',
   [ParentID] VARCHAR(255) NULL DEFAULT '',
   [ParentType] DECIMAL(18,4) NULL DEFAULT 0,
@@ -359,20 +397,33 @@ CREATE TABLE IF NOT EXISTS [CRM_SuportCases] (
   [CustomerRef] VARCHAR(255) NULL DEFAULT '',
   KEY ix_CRM_SuportCases ([CaseRecordID](100), [CompanyRecNo])
 );
+CREATE TABLE IF NOT EXISTS [CRM_Tasks] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [TaskID] VARCHAR(255) NULL DEFAULT '',
+  [Subject] VARCHAR(255) NULL DEFAULT '',
+  [Location] VARCHAR(255) NULL DEFAULT '',
+  [StartDateTime] DATETIME NULL,
+  [EndDateTime] DATETIME NULL
+);
+CREATE TABLE IF NOT EXISTS [CRM_Trans_Batch] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Batch_ID] VARCHAR(255) NULL DEFAULT '',
+  [FileDataErrors] LONGTEXT NULL
+);
 CREATE TABLE IF NOT EXISTS [CurrencyNotes] (
   [CompanyRecNo] INT NULL DEFAULT 0,
   [ccode] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [D_FulfillmentRules] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [From_Fulfill] DECIMAL(18,4) NULL DEFAULT 0,
   [To_Fulfill] DECIMAL(18,4) NULL DEFAULT 0,
-  [From_Days] DECIMAL(18,4) NULL DEFAULT 0,
-  [To_Days] DECIMAL(18,4) NULL DEFAULT 0,
+  [From_Days] INT NULL DEFAULT 0,
+  [To_Days] INT NULL DEFAULT 0,
   [MoveToStage] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [DAM_Assets] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Asset_ID] VARCHAR(255) NULL DEFAULT '',
   [CreatedBy] VARCHAR(255) NULL DEFAULT '',
   [CreatedDate] DATETIME NULL,
@@ -385,7 +436,7 @@ CREATE TABLE IF NOT EXISTS [DAM_Assets] (
   [Keywords] VARCHAR(255) NULL DEFAULT '',
   [FileName] VARCHAR(255) NULL DEFAULT '',
   [OriginalFileName] VARCHAR(255) NULL DEFAULT '',
-  [FileSize] DECIMAL(18,4) NULL DEFAULT 0,
+  [FileSize] INT NULL DEFAULT 0,
   [Format] VARCHAR(255) NULL DEFAULT '',
   [ImageDPI] DECIMAL(18,4) NULL DEFAULT 0,
   [ImageHeight] DECIMAL(18,4) NULL DEFAULT 0,
@@ -398,16 +449,12 @@ CREATE TABLE IF NOT EXISTS [DAM_Assets] (
   KEY ix_DAM_Assets ([Asset_ID](100), [CompanyRecNo])
 );
 CREATE TABLE IF NOT EXISTS [DAM_Categories] (
-  [Left] VARCHAR(255) NULL DEFAULT '',
-  [Top] VARCHAR(255) NULL DEFAULT '',
-  [Width] VARCHAR(255) NULL DEFAULT '',
-  [Height] VARCHAR(255) NULL DEFAULT '',
   [FormatID] INT NULL DEFAULT 0,
   [Item_Name] VARCHAR(255) NULL DEFAULT '',
-  [Item_ID] INT NULL DEFAULT 0
+  [Item_ID] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [DAM_CategoryAssets] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Asset_ID] VARCHAR(255) NULL DEFAULT '',
   [Category_NamePath] VARCHAR(255) NULL DEFAULT '',
   [Area_ID] VARCHAR(255) NULL DEFAULT '',
@@ -416,13 +463,13 @@ CREATE TABLE IF NOT EXISTS [DAM_CategoryAssets] (
   KEY ix_DAM_CategoryAssets ([Asset_ID](100), [CompanyRecNo])
 );
 CREATE TABLE IF NOT EXISTS [DAM_ImageFormats] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [FormatID] VARCHAR(255) NULL DEFAULT '',
   [FormatTitle] VARCHAR(255) NULL DEFAULT '',
   [Original] BIT NULL DEFAULT 0,
   [Resize] BIT NULL DEFAULT 0,
   [Crop] BIT NULL DEFAULT 0,
-  [WatermarkText] LONGTEXT NULL,
+  [WatermarkText] VARCHAR(255) NULL DEFAULT '',
   [CropLeft] DECIMAL(18,4) NULL DEFAULT 0,
   [CropTop] DECIMAL(18,4) NULL DEFAULT 0,
   [Width] DECIMAL(18,4) NULL DEFAULT 0,
@@ -435,7 +482,7 @@ CREATE TABLE IF NOT EXISTS [DAM_Permissions] (
   [Item_ID] INT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [DAM_Prefers] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [FTP_URL] VARCHAR(255) NULL DEFAULT '',
   [FTP_Folder] VARCHAR(255) NULL DEFAULT '',
   [FTP_User] VARCHAR(255) NULL DEFAULT '',
@@ -455,7 +502,7 @@ CREATE TABLE IF NOT EXISTS [Dealer_Subjects] (
   [Remarks] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [DealerAccts] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Code] VARCHAR(255) NULL DEFAULT '',
   [Name] VARCHAR(255) NULL DEFAULT '',
   [AcctType] VARCHAR(255) NULL DEFAULT '',
@@ -492,9 +539,23 @@ CREATE TABLE IF NOT EXISTS [DealerKwds] (
   [Keyword] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Dealers] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Code] VARCHAR(255) NULL DEFAULT '',
   [Company] VARCHAR(255) NULL DEFAULT '',
+  [SurName] VARCHAR(255) NULL DEFAULT '',
+  [OtherNames] VARCHAR(255) NULL DEFAULT '',
+  [Address1] VARCHAR(255) NULL DEFAULT '',
+  [PostCode] VARCHAR(255) NULL DEFAULT '',
+  [Email] VARCHAR(255) NULL DEFAULT '',
+  [SponsoredBy] VARCHAR(255) NULL DEFAULT '',
+  [SAN_No] VARCHAR(255) NULL DEFAULT '',
+  [Shop_No] VARCHAR(255) NULL DEFAULT '',
+  [Town] VARCHAR(255) NULL DEFAULT '',
+  [Type_Code] VARCHAR(255) NULL DEFAULT '',
+  [AlternativeCode] VARCHAR(255) NULL DEFAULT '',
+  [Dept] VARCHAR(255) NULL DEFAULT '',
+  [Country] VARCHAR(255) NULL DEFAULT '',
+  [EAN_No] VARCHAR(255) NULL DEFAULT '',
   [Stockist] VARCHAR(255) NULL DEFAULT '',
   [AcctType] VARCHAR(255) NULL DEFAULT '',
   [BizRelate] DECIMAL(18,4) NULL DEFAULT 0,
@@ -504,11 +565,8 @@ CREATE TABLE IF NOT EXISTS [Dealers] (
   [DateUpdated] DATETIME NULL,
   [UpdatedBy] VARCHAR(255) NULL DEFAULT '',
   [Title] VARCHAR(255) NULL DEFAULT '',
-  [Surname] VARCHAR(255) NULL DEFAULT '',
-  [OtherNames] VARCHAR(255) NULL DEFAULT '',
   [Suffix] VARCHAR(255) NULL DEFAULT '',
   [Position] VARCHAR(255) NULL DEFAULT '',
-  [Type_Code] VARCHAR(255) NULL DEFAULT '',
   [DefaultNom] VARCHAR(255) NULL DEFAULT '',
   [Tax] VARCHAR(255) NULL DEFAULT '',
   [OverInvTax] BIT NULL DEFAULT 0,
@@ -516,7 +574,6 @@ CREATE TABLE IF NOT EXISTS [Dealers] (
   [CurrencyCode] VARCHAR(255) NULL DEFAULT '',
   [PayMethod] VARCHAR(255) NULL DEFAULT '',
   [SaleType] VARCHAR(255) NULL DEFAULT '',
-  [Dept] VARCHAR(255) NULL DEFAULT '',
   [Discount] INT NULL DEFAULT 0,
   [CredLimit] INT NULL DEFAULT 0,
   [PmtDueDay] INT NULL DEFAULT 0,
@@ -538,33 +595,10 @@ CREATE TABLE IF NOT EXISTS [Dealers] (
   [DontStoreTOS] BIT NULL DEFAULT 0,
   [DoNotMerge] BIT NULL DEFAULT 0,
   [IsRightsAcct] BIT NULL DEFAULT 0,
-  [Email] VARCHAR(255) NULL DEFAULT '',
   [IsPublisher] BIT NULL DEFAULT 0,
   [IsProdnPerson] BIT NULL DEFAULT 0,
-  [SponsoredBy] VARCHAR(255) NULL DEFAULT '',
   [XeroCode] VARCHAR(255) NULL DEFAULT '',
-  [VAT_No] INT NULL DEFAULT 0,
-  [Account] VARCHAR(255) NULL DEFAULT '',
-  [Cust_Ref] VARCHAR(255) NULL DEFAULT '',
-  [DOC_Description] VARCHAR(255) NULL DEFAULT '',
-  [Details] VARCHAR(255) NULL DEFAULT '',
-  [Nominal] VARCHAR(255) NULL DEFAULT '',
-  [Unit_Price] DECIMAL(18,4) NULL DEFAULT 0,
-  [Stock_Qty] INT NULL DEFAULT 0,
-  [FX_Amount] DECIMAL(18,4) NULL DEFAULT 0,
-  [FX_TaxAmt] DECIMAL(18,4) NULL DEFAULT 0,
-  [FX_Total] DECIMAL(18,4) NULL DEFAULT 0,
-  [INV_Disc] VARCHAR(255) NULL DEFAULT '',
-  [Date] DATETIME NULL,
-  [DOC_Ref] VARCHAR(255) NULL DEFAULT '',
-  [FX_Rate] DECIMAL(18,4) NULL DEFAULT 0,
-  [FX_Code] VARCHAR(255) NULL DEFAULT '',
-  [Due_Date] DATETIME NULL,
-  [Type] VARCHAR(255) NULL DEFAULT '',
-  [a] VARCHAR(255) NULL DEFAULT '',
-  [b] VARCHAR(255) NULL DEFAULT '',
-  [c] VARCHAR(255) NULL DEFAULT '',
-  [Transaction_ID] INT NULL DEFAULT 0,
+  [VAT_No] VARCHAR(255) NULL DEFAULT '',
   [IsVendor] BIT NULL DEFAULT 0,
   [DirectDB] BIT NULL DEFAULT 0,
   [DD_Date] DATETIME NULL,
@@ -582,14 +616,33 @@ CREATE TABLE IF NOT EXISTS [Dealers] (
   [StatementBody] LONGTEXT NULL,
   [Comments] LONGTEXT NULL,
   [CompanyProfile] VARCHAR(255) NULL DEFAULT '',
-  KEY ix_Dealers ([Code](100), [CompanyRecNo])
+  [ShowMemo] BIT NULL DEFAULT 0,
+  [ScrollNote] LONGTEXT NULL,
+  [Memo] LONGTEXT NULL,
+  [Memo2] LONGTEXT NULL,
+  [Note] LONGTEXT NULL,
+  [StockistLocation] VARCHAR(255) NULL DEFAULT '',
+  [ShipperCode] VARCHAR(255) NULL DEFAULT '',
+  [IsASponsor] BIT NULL DEFAULT 0,
+  [Agent] VARCHAR(255) NULL DEFAULT '',
+  [Author] VARCHAR(255) NULL DEFAULT '',
+  [Suspended] BIT NULL DEFAULT 0,
+  [BadDebt] VARCHAR(255) NULL DEFAULT '',
+  [Closed] VARCHAR(255) NULL DEFAULT '',
+  [IsContributor] BIT NULL DEFAULT 0,
+  [IsJnRvwPerson] BIT NULL DEFAULT 0,
+  [Deceased] VARCHAR(255) NULL DEFAULT '',
+  [Disabled] VARCHAR(255) NULL DEFAULT '',
+  [AuthorBlurb_RTF] LONGTEXT NULL,
+  [Analysis] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Dealers ([Code](100))
 );
 CREATE TABLE IF NOT EXISTS [DISTR_Prefers] (
   [ShippingCourierLabel] VARCHAR(255) NULL DEFAULT '',
   [LargeBoxingLabel] VARCHAR(255) NULL DEFAULT '',
   [SmallAddressLabel] VARCHAR(255) NULL DEFAULT '',
   [IgnorePacking] BIT NULL DEFAULT 0,
-  [InvoicingPosition] DECIMAL(18,4) NULL DEFAULT 0
+  [InvoicingPosition] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [DocOptions] (
   [FilePath] VARCHAR(255) NULL DEFAULT ''
@@ -603,14 +656,14 @@ CREATE TABLE IF NOT EXISTS [DTF_ImportLog] (
   [UserID] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [EDI_DEFAULTS] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Code] VARCHAR(255) NULL DEFAULT '',
   [ftp_URL] VARCHAR(255) NULL DEFAULT '',
   [ftp_Folder] VARCHAR(255) NULL DEFAULT '',
   [ftp_USER] VARCHAR(255) NULL DEFAULT '',
   [ftp_PWD] VARCHAR(255) NULL DEFAULT '',
   [AutoSendReceive] BIT NULL DEFAULT 0,
-  [AutoInterval] DECIMAL(18,4) NULL DEFAULT 0,
+  [AutoInterval] INT NULL DEFAULT 0,
   [Batch_Folder] VARCHAR(255) NULL DEFAULT '',
   [BackorderNoTFIN] BIT NULL DEFAULT 0,
   [NoNullStock] BIT NULL DEFAULT 0,
@@ -633,13 +686,13 @@ CREATE TABLE IF NOT EXISTS [EDI_FileDefinition] (
   KEY ix_EDI_FileDefinition ([DefinitionID](100))
 );
 CREATE TABLE IF NOT EXISTS [EDI_Partners] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Code] VARCHAR(255) NULL DEFAULT '',
   [IgnoreSubstitutes] BIT NULL DEFAULT 0,
-  [Trans_No] DECIMAL(18,4) NULL DEFAULT 0,
-  [SENDER_REF] VARCHAR(255) NULL DEFAULT '',
-  [Trans_Med] VARCHAR(255) NULL DEFAULT '',
-  [ID_No] INT NULL DEFAULT 0,
+  [Trans_No] INT NULL DEFAULT 0,
+  [SENDER_REF] LONGTEXT NULL,
+  [Trans_Med] LONGTEXT NULL,
+  [ID_No] LONGTEXT NULL,
   [OnTest] BIT NULL DEFAULT 0,
   [SubFolderName] VARCHAR(255) NULL DEFAULT '',
   [ftp_URL] VARCHAR(255) NULL DEFAULT '',
@@ -676,8 +729,21 @@ CREATE TABLE IF NOT EXISTS [EDI_Partners] (
   [DEL_RSG_ID] VARCHAR(255) NULL DEFAULT '',
   KEY ix_EDI_Partners ([Code](100), [CompanyRecNo])
 );
+CREATE TABLE IF NOT EXISTS [EmailMessages] (
+  [MessageBody] LONGTEXT NULL,
+  [MessageDate] DATETIME NULL,
+  [HasAttachment] BIT NULL DEFAULT 0,
+  [MessageID] INT NULL DEFAULT 0,
+  [IsRead] BIT NULL DEFAULT 0,
+  [IsReplied] BIT NULL DEFAULT 0,
+  [MessageSize] INT NULL DEFAULT 0,
+  [MessageSubject] VARCHAR(255) NULL DEFAULT '',
+  [Address_CC] VARCHAR(255) NULL DEFAULT '',
+  [Address_From] VARCHAR(255) NULL DEFAULT '',
+  [Address_To] VARCHAR(255) NULL DEFAULT ''
+);
 CREATE TABLE IF NOT EXISTS [EPub_Extensions] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Code] VARCHAR(255) NULL DEFAULT '',
   [FileExtensions] VARCHAR(255) NULL DEFAULT '',
   KEY ix_EPub_Extensions ([CompanyRecNo])
@@ -699,29 +765,34 @@ CREATE TABLE IF NOT EXISTS [Fin_Period] (
   KEY ix_Fin_Period ([CompanyRecNo])
 );
 CREATE TABLE IF NOT EXISTS [FinderSettings] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [dbTable] VARCHAR(255) NULL DEFAULT '',
   [dbFields] VARCHAR(255) NULL DEFAULT '',
   [dbSearches] VARCHAR(255) NULL DEFAULT '',
   KEY ix_FinderSettings ([CompanyRecNo], [dbTable](100))
 );
 CREATE TABLE IF NOT EXISTS [FLAT_User] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Code] VARCHAR(255) NULL DEFAULT '',
   [ftp_URL] VARCHAR(255) NULL DEFAULT '',
   [ftp_Folder] VARCHAR(255) NULL DEFAULT '',
   [ftp_USER] VARCHAR(255) NULL DEFAULT '',
   [ftp_PWD] VARCHAR(255) NULL DEFAULT '',
-  [Treat_CRE] INT NULL DEFAULT 0,
-  [Treat_INV] INT NULL DEFAULT 0,
+  [Treat_CRE] VARCHAR(255) NULL DEFAULT '',
+  [Treat_INV] VARCHAR(255) NULL DEFAULT '',
   [In_Ext] VARCHAR(255) NULL DEFAULT '',
   [Remitt_Path] VARCHAR(255) NULL DEFAULT '',
   [Ren_Ext] VARCHAR(255) NULL DEFAULT '',
   KEY ix_FLAT_User ([Code](100), [CompanyRecNo])
 );
+CREATE TABLE IF NOT EXISTS [Invoice_Details] (
+  [DocType] INT NULL DEFAULT 0,
+  [Inv_No] INT NULL DEFAULT 0,
+  KEY ix_Invoice_Details ([DocType], [Inv_No])
+);
 CREATE TABLE IF NOT EXISTS [Invoice_Head] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
-  [Inv_No] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Inv_No] INT NULL DEFAULT 0,
   [Inv_Addr] VARCHAR(255) NULL DEFAULT '',
   [DocType] DECIMAL(18,4) NULL DEFAULT 0,
   [Desp_Carrier] VARCHAR(255) NULL DEFAULT '',
@@ -732,13 +803,23 @@ CREATE TABLE IF NOT EXISTS [Invoice_Head] (
   [Desp_Service] VARCHAR(255) NULL DEFAULT '',
   [Desp_TotParcels] VARCHAR(255) NULL DEFAULT '',
   [Desp_Weight] DECIMAL(18,4) NULL DEFAULT 0,
-  [Cost_Centre] DECIMAL(18,4) NULL DEFAULT 0,
-  KEY ix_Invoice_Head ([CompanyRecNo], [DocType], [Inv_No])
+  [Cost_Centre] VARCHAR(255) NULL DEFAULT '',
+  [Acct_Code] VARCHAR(255) NULL DEFAULT '',
+  [Inv_Date] DATETIME NULL,
+  [Sponsor] VARCHAR(255) NULL DEFAULT '',
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Invoice_Head ([DocType], [Inv_No])
 );
-CREATE TABLE IF NOT EXISTS [Job_costs] (
+CREATE TABLE IF NOT EXISTS [Job_Costs] (
   [CompanyRecNo] INT NULL DEFAULT 0,
   [Code] VARCHAR(255) NULL DEFAULT '',
-  [Description] VARCHAR(255) NULL DEFAULT ''
+  [Description] VARCHAR(255) NULL DEFAULT '',
+  [Category] VARCHAR(255) NULL DEFAULT '',
+  [Unit_Rate] DECIMAL(18,4) NULL DEFAULT 0,
+  [Inc_Calc] VARCHAR(255) NULL DEFAULT '',
+  [IsPrinting] BIT NULL DEFAULT 0,
+  [IsExpense] BIT NULL DEFAULT 0,
+  [Nominal] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Job_Trans] (
   [Date] DATETIME NULL
@@ -750,7 +831,8 @@ CREATE TABLE IF NOT EXISTS [JournIssues] (
   [Cur_IssuePt] INT NULL DEFAULT 0,
   [Cur_IssueLive] INT NULL DEFAULT 0,
   [ISSN] VARCHAR(255) NULL DEFAULT '',
-  [Editor] VARCHAR(255) NULL DEFAULT ''
+  [Editor] VARCHAR(255) NULL DEFAULT '',
+  [JCode] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Locn_Addr] (
   [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
@@ -762,7 +844,8 @@ CREATE TABLE IF NOT EXISTS [Locn_Addr] (
   [Phone] VARCHAR(255) NULL DEFAULT '',
   [Fax] VARCHAR(255) NULL DEFAULT '',
   [ShipperCode] VARCHAR(255) NULL DEFAULT '',
-  [forPODonly] BIT NULL DEFAULT 0
+  [forPODonly] BIT NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Marketing] (
   [CompanyRecNo] INT NULL DEFAULT 0,
@@ -770,7 +853,7 @@ CREATE TABLE IF NOT EXISTS [Marketing] (
   [Campaign] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Matrix] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [AcctCode] VARCHAR(255) NULL DEFAULT '',
   [stkCode] VARCHAR(255) NULL DEFAULT '',
   [IsStock] DECIMAL(18,4) NULL DEFAULT 0,
@@ -784,14 +867,14 @@ CREATE TABLE IF NOT EXISTS [Matrix] (
 );
 CREATE TABLE IF NOT EXISTS [Matrix_Qty] (
   [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [AcctCode] VARCHAR(255) NULL DEFAULT '',
   [stkCode] VARCHAR(255) NULL DEFAULT '',
   [IsStock] DECIMAL(18,4) NULL DEFAULT 0,
-  [FroQty] DECIMAL(18,4) NULL DEFAULT 0,
-  [ToQty] DECIMAL(18,4) NULL DEFAULT 0,
+  [FroQty] INT NULL DEFAULT 0,
+  [ToQty] INT NULL DEFAULT 0,
   [Price] DECIMAL(18,4) NULL DEFAULT 0,
-  [Discount] DECIMAL(18,4) NULL DEFAULT 0,
+  [Discount] INT NULL DEFAULT 0,
   [MatrixID] VARCHAR(255) NULL DEFAULT '',
   KEY ix_Matrix_Qty ([AcctCode](100), [CompanyRecNo])
 );
@@ -800,8 +883,7 @@ CREATE TABLE IF NOT EXISTS [MiscCodes] (
   [CompanyRecNo] INT NULL DEFAULT 0,
   [Description] VARCHAR(255) NULL DEFAULT '',
   [Description2] VARCHAR(255) NULL DEFAULT '',
-  [Code] VARCHAR(255) NULL DEFAULT '',
-  [Type] VARCHAR(255) NULL DEFAULT ''
+  [Type] INT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [Nom_Trans] (
   [Journ_No] INT NULL DEFAULT 0,
@@ -823,15 +905,14 @@ CREATE TABLE IF NOT EXISTS [ONIX_PR24_ReIssue] (
   [Par_Seq_No] INT NULL DEFAULT 0,
   [BlockIndex] INT NULL DEFAULT 0,
   [Top_Seq_No] INT NULL DEFAULT 0,
-  [Most_Seq_No] INT NULL DEFAULT 0,
-  [Quantity] INT NULL DEFAULT 0
+  [Most_Seq_No] INT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [ONIX_Prefers] (
   [EmailAttachment] VARCHAR(255) NULL DEFAULT '',
   [EmailBody] LONGTEXT NULL
 );
 CREATE TABLE IF NOT EXISTS [Onix_Recipient_Chars] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [AcctCode] VARCHAR(255) NULL DEFAULT '',
   [FromCode] DECIMAL(18,4) NULL DEFAULT 0,
   [ToCode] DECIMAL(18,4) NULL DEFAULT 0,
@@ -855,7 +936,7 @@ CREATE TABLE IF NOT EXISTS [OpnCompany] (
   [CompRegNo] VARCHAR(255) NULL DEFAULT '',
   [CompanyName] VARCHAR(255) NULL DEFAULT '',
   [TaxRegNo] VARCHAR(255) NULL DEFAULT '',
-  [CompanyCode] VARCHAR(255) NULL DEFAULT '',
+  [CompanyCode] INT NULL DEFAULT 0,
   [WareHSE_ID] VARCHAR(255) NULL DEFAULT '',
   [ContactPerson] VARCHAR(255) NULL DEFAULT '',
   [Email] VARCHAR(255) NULL DEFAULT '',
@@ -877,160 +958,160 @@ CREATE TABLE IF NOT EXISTS [OpnCompany] (
   [IsMTDLive] BIT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [OtherPrefers] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [UseNYP_SOP] BIT NULL DEFAULT 0,
-  [eAdjFolder] VARCHAR(255) NULL DEFAULT '',
-  [eAdjMatchCode] BIT NULL DEFAULT 0,
-  [GOODSIN_DocNo] INT NULL DEFAULT 0,
-  [GOODSIN_Doc] VARCHAR(255) NULL DEFAULT '',
+  [eAdjFolder] TEXT NULL DEFAULT '',
+  [eAdjMatchCode] TEXT NULL DEFAULT '',
+  [GOODSIN_DocNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [GOODSIN_Doc] TEXT NULL DEFAULT '',
   [UseGOODSIN_Doc] BIT NULL DEFAULT 0,
-  [OVERHD_RATE] INT NULL DEFAULT 0,
-  [ROY_RATE] INT NULL DEFAULT 0,
-  [MARK_RATE] INT NULL DEFAULT 0,
-  [WARE_RATE] INT NULL DEFAULT 0,
-  [Series_Doc] VARCHAR(255) NULL DEFAULT '',
-  [Roy_Nominal] VARCHAR(255) NULL DEFAULT '',
-  [WH_TaxRate] INT NULL DEFAULT 0,
-  [MultiTitleRoyDoc] VARCHAR(255) NULL DEFAULT '',
+  [OVERHD_RATE] DECIMAL(18,4) NULL DEFAULT 0,
+  [ROY_RATE] DECIMAL(18,4) NULL DEFAULT 0,
+  [MARK_RATE] DECIMAL(18,4) NULL DEFAULT 0,
+  [WARE_RATE] DECIMAL(18,4) NULL DEFAULT 0,
+  [Series_Doc] TEXT NULL DEFAULT '',
+  [Roy_Nominal] TEXT NULL DEFAULT '',
+  [WH_TaxRate] DECIMAL(18,4) NULL DEFAULT 0,
+  [MultiTitleRoyDoc] TEXT NULL DEFAULT '',
   [EnableProjectRoyaltyAdv] BIT NULL DEFAULT 0,
   [UseMultiTitleRoy] BIT NULL DEFAULT 0,
-  [STMT_Doc] VARCHAR(255) NULL DEFAULT '',
-  [Revw_Acct] VARCHAR(255) NULL DEFAULT '',
-  [Cost_Calc_Type] INT NULL DEFAULT 0,
-  [AI_Sheet] VARCHAR(255) NULL DEFAULT '',
-  [Revw_Doc] VARCHAR(255) NULL DEFAULT '',
-  [OnixRecipient_Validator] VARCHAR(255) NULL DEFAULT '',
+  [STMT_Doc] TEXT NULL DEFAULT '',
+  [Revw_Acct] TEXT NULL DEFAULT '',
+  [Cost_Calc_Type] TEXT NULL DEFAULT '',
+  [AI_Sheet] TEXT NULL DEFAULT '',
+  [Revw_Doc] TEXT NULL DEFAULT '',
+  [OnixRecipient_Validator] TEXT NULL DEFAULT '',
   [Onix_Live] BIT NULL DEFAULT 0,
-  [Stock_OnixType] INT NULL DEFAULT 0,
+  [Stock_OnixType] TEXT NULL DEFAULT '',
   [IncAddrNames] BIT NULL DEFAULT 0,
-  [SyncPostCode] BIT NULL DEFAULT 0,
+  [SyncPostCode] TEXT NULL DEFAULT '',
   [SyncTown] BIT NULL DEFAULT 0,
   [SyncCounty] BIT NULL DEFAULT 0,
-  [NOT_EOM_Post] BIT NULL DEFAULT 0,
+  [NOT_EOM_Post] TEXT NULL DEFAULT '',
   [UseFTPbatch] BIT NULL DEFAULT 0,
-  [Mail_OutPort] DECIMAL(18,4) NULL DEFAULT 0,
-  [Mail_Password] DECIMAL(18,4) NULL DEFAULT 0,
-  [Mail_UserName] VARCHAR(255) NULL DEFAULT '',
-  [Mail_Security] DECIMAL(18,4) NULL DEFAULT 0,
+  [Mail_OutPort] INT NULL DEFAULT 0,
+  [Mail_Password] TEXT NULL DEFAULT '',
+  [Mail_UserName] TEXT NULL DEFAULT '',
+  [Mail_Security] TEXT NULL DEFAULT '',
   [Mail_Authenticate] BIT NULL DEFAULT 0,
-  [POP_Server] VARCHAR(255) NULL DEFAULT '',
-  [Mail_Server] VARCHAR(255) NULL DEFAULT '',
-  [Mail_Sender] VARCHAR(255) NULL DEFAULT '',
-  [DocumentsFolder] VARCHAR(255) NULL DEFAULT '',
-  [MarketFolder] VARCHAR(255) NULL DEFAULT '',
-  [NotePath] VARCHAR(255) NULL DEFAULT '',
-  [LabelPath] VARCHAR(255) NULL DEFAULT '',
-  [LettPath] VARCHAR(255) NULL DEFAULT '',
-  [XMLPath] VARCHAR(255) NULL DEFAULT '',
-  [CriteriaPath] VARCHAR(255) NULL DEFAULT '',
-  [JobPath] VARCHAR(255) NULL DEFAULT '',
+  [POP_Server] TEXT NULL DEFAULT '',
+  [Mail_Server] TEXT NULL DEFAULT '',
+  [Mail_Sender] TEXT NULL DEFAULT '',
+  [DocumentsFolder] TEXT NULL DEFAULT '',
+  [MarketFolder] TEXT NULL DEFAULT '',
+  [NotePath] TEXT NULL DEFAULT '',
+  [LabelPath] TEXT NULL DEFAULT '',
+  [LettPath] TEXT NULL DEFAULT '',
+  [XMLPath] TEXT NULL DEFAULT '',
+  [CriteriaPath] TEXT NULL DEFAULT '',
+  [JobPath] TEXT NULL DEFAULT '',
   [DTF_IgnoreID] BIT NULL DEFAULT 0,
-  [DTF_LastNo] DECIMAL(18,4) NULL DEFAULT 0,
-  [DTF_Folder] VARCHAR(255) NULL DEFAULT '',
+  [DTF_LastNo] INT NULL DEFAULT 0,
+  [DTF_Folder] TEXT NULL DEFAULT '',
   [No_AutoLogin] BIT NULL DEFAULT 0,
-  [SubscrFile] LONGTEXT NULL,
+  [SubscrFile] TEXT NULL DEFAULT '',
   [StopXero] BIT NULL DEFAULT 0,
-  [DP_Sheet] VARCHAR(255) NULL DEFAULT '',
+  [DP_Sheet] TEXT NULL DEFAULT '',
   [ApplyGDPR] BIT NULL DEFAULT 0,
   [NoStructuredAccts] BIT NULL DEFAULT 0,
   [IsNonPublishing] BIT NULL DEFAULT 0,
-  [Max_Windows] DECIMAL(18,4) NULL DEFAULT 0,
+  [Max_Windows] TEXT NULL DEFAULT '',
   [RoundUp] BIT NULL DEFAULT 0,
   [Monitor_Dealers] BIT NULL DEFAULT 0,
   [Monitor_Stock] BIT NULL DEFAULT 0,
   [Monitor_Locn] BIT NULL DEFAULT 0,
-  [BarCodeSuffix] VARCHAR(255) NULL DEFAULT '',
-  [BarCodePrefix] VARCHAR(255) NULL DEFAULT '',
+  [BarCodeSuffix] TEXT NULL DEFAULT '',
+  [BarCodePrefix] TEXT NULL DEFAULT '',
   [LastBankingNo] DECIMAL(18,4) NULL DEFAULT 0,
-  [Mail_BulkSize] DECIMAL(18,4) NULL DEFAULT 0,
-  [Mail_BulkInterval] DECIMAL(18,4) NULL DEFAULT 0,
-  [PL_Sheet] VARCHAR(255) NULL DEFAULT '',
-  [E_AllowedChars] VARCHAR(255) NULL DEFAULT '',
-  [E_Folder] VARCHAR(255) NULL DEFAULT '',
-  [E_Imp_Cust_Prefix] VARCHAR(255) NULL DEFAULT '',
-  [E_Imp_Cust_Ext] VARCHAR(255) NULL DEFAULT '',
-  [E_Imp_Ord_Prefix] VARCHAR(255) NULL DEFAULT '',
-  [E_Imp_Ord_Ext] VARCHAR(255) NULL DEFAULT '',
-  [E_Exp_Folder] VARCHAR(255) NULL DEFAULT '',
-  [E_Exp_Cust_Prefix] VARCHAR(255) NULL DEFAULT '',
-  [E_Exp_Cust_Ext] VARCHAR(255) NULL DEFAULT '',
+  [Mail_BulkSize] INT NULL DEFAULT 0,
+  [Mail_BulkInterval] INT NULL DEFAULT 0,
+  [PL_Sheet] TEXT NULL DEFAULT '',
+  [E_AllowedChars] TEXT NULL DEFAULT '',
+  [E_Folder] TEXT NULL DEFAULT '',
+  [E_Imp_Cust_Prefix] TEXT NULL DEFAULT '',
+  [E_Imp_Cust_Ext] TEXT NULL DEFAULT '',
+  [E_Imp_Ord_Prefix] TEXT NULL DEFAULT '',
+  [E_Imp_Ord_Ext] TEXT NULL DEFAULT '',
+  [E_Exp_Folder] TEXT NULL DEFAULT '',
+  [E_Exp_Cust_Prefix] TEXT NULL DEFAULT '',
+  [E_Exp_Cust_Ext] TEXT NULL DEFAULT '',
   [E_Exp_Cust_FileNo] DECIMAL(18,4) NULL DEFAULT 0,
-  [E_Exp_Cust_Date] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_Cust_Date] TEXT NULL DEFAULT '',
   [E_Exp_Cust_UseCriteria] BIT NULL DEFAULT 0,
   [E_Exp_Cust_Criteria] LONGTEXT NULL,
-  [E_Exp_Stk_Prefix] VARCHAR(255) NULL DEFAULT '',
-  [E_Exp_Stk_Ext] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_Stk_Prefix] TEXT NULL DEFAULT '',
+  [E_Exp_Stk_Ext] TEXT NULL DEFAULT '',
   [E_Exp_Stk_Numbering] BIT NULL DEFAULT 0,
   [E_Exp_Stk_FileNo] DECIMAL(18,4) NULL DEFAULT 0,
-  [E_Exp_Stk_Date] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_Stk_Date] TEXT NULL DEFAULT '',
   [E_Exp_Stk_UseCriteria] BIT NULL DEFAULT 0,
   [E_Exp_Stk_Criteria] LONGTEXT NULL,
-  [E_Exp_Trk_Prefix] VARCHAR(255) NULL DEFAULT '',
-  [E_Exp_Trk_Ext] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_Trk_Prefix] TEXT NULL DEFAULT '',
+  [E_Exp_Trk_Ext] TEXT NULL DEFAULT '',
   [E_Exp_Trk_FileNo] DECIMAL(18,4) NULL DEFAULT 0,
-  [E_Exp_Trk_Date] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_Trk_Date] TEXT NULL DEFAULT '',
   [E_Exp_Trk_UseCriteria] BIT NULL DEFAULT 0,
   [E_Exp_Trk_Criteria] LONGTEXT NULL,
   [E_Track_DES_Note] LONGTEXT NULL,
   [E_Track_INV_Note] LONGTEXT NULL,
   [E_Track_ORD_Note] LONGTEXT NULL,
-  [E_Web_Acct_Prefix] VARCHAR(255) NULL DEFAULT '',
-  [E_Web_Acct_LastNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [E_Web_Acct_Prefix] TEXT NULL DEFAULT '',
+  [E_Web_Acct_LastNo] INT NULL DEFAULT 0,
   [E_AutoSendReceive] BIT NULL DEFAULT 0,
-  [E_RenExt] VARCHAR(255) NULL DEFAULT '',
-  [E_AutoInterval] DECIMAL(18,4) NULL DEFAULT 0,
-  [E_ftp_URL] VARCHAR(255) NULL DEFAULT '',
-  [E_ftp_Folder] VARCHAR(255) NULL DEFAULT '',
-  [E_ftp_USER] VARCHAR(255) NULL DEFAULT '',
-  [E_ftp_PWD] VARCHAR(255) NULL DEFAULT '',
+  [E_RenExt] TEXT NULL DEFAULT '',
+  [E_AutoInterval] INT NULL DEFAULT 0,
+  [E_ftp_URL] TEXT NULL DEFAULT '',
+  [E_ftp_Folder] TEXT NULL DEFAULT '',
+  [E_ftp_USER] TEXT NULL DEFAULT '',
+  [E_ftp_PWD] TEXT NULL DEFAULT '',
   [E_SendTrack] BIT NULL DEFAULT 0,
   [E_Permitted_Feeds] DECIMAL(18,4) NULL DEFAULT 0,
   [E_Exp_AV_Today] BIT NULL DEFAULT 0,
   [E_Exp_AV_Criteria] LONGTEXT NULL,
-  [E_Exp_AV_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_AV_Prefix] TEXT NULL DEFAULT '',
   [E_Exp_AV_Ordinal] BIT NULL DEFAULT 0,
   [E_Exp_AU_Today] BIT NULL DEFAULT 0,
   [E_Exp_AU_Criteria] LONGTEXT NULL,
-  [E_Exp_AU_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_AU_Prefix] TEXT NULL DEFAULT '',
   [E_Exp_AU_Ordinal] BIT NULL DEFAULT 0,
   [E_Exp_CN_Today] BIT NULL DEFAULT 0,
   [E_Exp_CN_Criteria] LONGTEXT NULL,
-  [E_Exp_CN_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_CN_Prefix] TEXT NULL DEFAULT '',
   [E_Exp_CN_Ordinal] BIT NULL DEFAULT 0,
   [E_Exp_AT_Today] BIT NULL DEFAULT 0,
   [E_Exp_AT_Criteria] LONGTEXT NULL,
-  [E_Exp_AT_Prefix] VARCHAR(255) NULL DEFAULT '',
+  [E_Exp_AT_Prefix] TEXT NULL DEFAULT '',
   [E_Exp_AT_Ordinal] BIT NULL DEFAULT 0,
-  [E_EncodingStyle] VARCHAR(255) NULL DEFAULT '',
-  [E_BAR_EmailAddress] VARCHAR(255) NULL DEFAULT '',
-  [E_BAR_Password] VARCHAR(255) NULL DEFAULT '',
+  [E_EncodingStyle] TEXT NULL DEFAULT '',
+  [E_BAR_EmailAddress] TEXT NULL DEFAULT '',
+  [E_BAR_Password] TEXT NULL DEFAULT '',
   [E_BAR_SynchDate] DATETIME NULL,
-  [E_BAR_OpenFromTime] VARCHAR(255) NULL DEFAULT '',
-  [E_BAR_OpenToTime] VARCHAR(255) NULL DEFAULT '',
-  [E_BAR_ClosedDays] VARCHAR(255) NULL DEFAULT '',
+  [E_BAR_OpenFromTime] TEXT NULL DEFAULT '',
+  [E_BAR_OpenToTime] TEXT NULL DEFAULT '',
+  [E_BAR_ClosedDays] TEXT NULL DEFAULT '',
   [E_BAR_AllowPreOrder] BIT NULL DEFAULT 0,
-  [E_BAR_FulfillmentTypes] VARCHAR(255) NULL DEFAULT '',
-  [E_BAR_CourierName] VARCHAR(255) NULL DEFAULT '',
+  [E_BAR_FulfillmentTypes] TEXT NULL DEFAULT '',
+  [E_BAR_CourierName] TEXT NULL DEFAULT '',
   [E_BAR_CourierFee] DECIMAL(18,4) NULL DEFAULT 0,
   [E_BAR_IsCourierFeePerUnit] BIT NULL DEFAULT 0,
   [E_BAR_DiscountOffers] DECIMAL(18,4) NULL DEFAULT 0,
   [E_BAR_DiscountMinSpend] DECIMAL(18,4) NULL DEFAULT 0,
-  [E_ARLO_Prefix] VARCHAR(255) NULL DEFAULT '',
-  [E_ARLO_Ext] VARCHAR(255) NULL DEFAULT '',
-  [RenewLett] INT NULL DEFAULT 0,
-  [Subscr_DOC] INT NULL DEFAULT 0,
-  [XeroInvStatus] VARCHAR(255) NULL DEFAULT '',
-  [XeroCreStatus] VARCHAR(255) NULL DEFAULT '',
-  [OutOfStk_Status] VARCHAR(255) NULL DEFAULT '',
-  [AvailStk_Status] VARCHAR(255) NULL DEFAULT '',
-  [NYP_Status] VARCHAR(255) NULL DEFAULT '',
-  [POD_Status] VARCHAR(255) NULL DEFAULT '',
-  [OP_Status] VARCHAR(255) NULL DEFAULT '',
-  [RP_Status] VARCHAR(255) NULL DEFAULT '',
-  [NLT_Status] VARCHAR(255) NULL DEFAULT '',
-  [Abandon_Status] VARCHAR(255) NULL DEFAULT '',
-  [OR_Status] VARCHAR(255) NULL DEFAULT '',
-  [Rights_Nominal] VARCHAR(255) NULL DEFAULT '',
+  [E_ARLO_Prefix] TEXT NULL DEFAULT '',
+  [E_ARLO_Ext] TEXT NULL DEFAULT '',
+  [RenewLett] TEXT NULL DEFAULT '',
+  [Subscr_DOC] TEXT NULL DEFAULT '',
+  [XeroInvStatus] TEXT NULL DEFAULT '',
+  [XeroCreStatus] TEXT NULL DEFAULT '',
+  [OutOfStk_Status] TEXT NULL DEFAULT '',
+  [AvailStk_Status] TEXT NULL DEFAULT '',
+  [NYP_Status] TEXT NULL DEFAULT '',
+  [POD_Status] TEXT NULL DEFAULT '',
+  [OP_Status] TEXT NULL DEFAULT '',
+  [RP_Status] TEXT NULL DEFAULT '',
+  [NLT_Status] TEXT NULL DEFAULT '',
+  [Abandon_Status] TEXT NULL DEFAULT '',
+  [OR_Status] TEXT NULL DEFAULT '',
+  [Rights_Nominal] TEXT NULL DEFAULT '',
   [RemoveContractDrawn] BIT NULL DEFAULT 0,
   KEY ix_OtherPrefers ([CompanyRecNo])
 );
@@ -1040,15 +1121,15 @@ CREATE TABLE IF NOT EXISTS [Pmt_Bank_Charges] (
 );
 CREATE TABLE IF NOT EXISTS [Prod_Areas] (
   [Geo_Area] VARCHAR(255) NULL DEFAULT '',
-  [Revw_Qty] DECIMAL(18,4) NULL DEFAULT 0,
-  [Sales_Qty] DECIMAL(18,4) NULL DEFAULT 0,
-  [Discount] DECIMAL(18,4) NULL DEFAULT 0
+  [Revw_Qty] INT NULL DEFAULT 0,
+  [Sales_Qty] INT NULL DEFAULT 0,
+  [Discount] INT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [Prod_Costs] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Category] DECIMAL(18,4) NULL DEFAULT 0,
   [ProdForm_Code] VARCHAR(255) NULL DEFAULT '',
-  [Profile_ID] DECIMAL(18,4) NULL DEFAULT 0
+  [Profile_ID] INT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [Prod_EmailAddr] (
   [Email] VARCHAR(255) NULL DEFAULT ''
@@ -1061,7 +1142,7 @@ CREATE TABLE IF NOT EXISTS [Prod_HolidaysForeign] (
 );
 CREATE TABLE IF NOT EXISTS [Prod_LeadDays] (
   [SchedType] VARCHAR(255) NULL DEFAULT '',
-  [LeadDays] DECIMAL(18,4) NULL DEFAULT 0,
+  [LeadDays] INT NULL DEFAULT 0,
   [LinkBasis] DECIMAL(18,4) NULL DEFAULT 0,
   [AutoDates] BIT NULL DEFAULT 0,
   [AutoContract] BIT NULL DEFAULT 0
@@ -1074,24 +1155,24 @@ CREATE TABLE IF NOT EXISTS [Prod_Prefers] (
   [SalesRatioYR1] DECIMAL(18,4) NULL DEFAULT 0,
   [UseGanttWeekEnds] BIT NULL DEFAULT 0,
   [EmailPubDate] BIT NULL DEFAULT 0,
-  [WFStageSelector] DECIMAL(18,4) NULL DEFAULT 0,
-  [TriggerPoint] DECIMAL(18,4) NULL DEFAULT 0,
+  [WFStageSelector] VARCHAR(255) NULL DEFAULT '',
+  [TriggerPoint] VARCHAR(255) NULL DEFAULT '',
   [CustomsFile] VARCHAR(255) NULL DEFAULT '',
   [ContractPath] VARCHAR(255) NULL DEFAULT '',
-  [StarterProductForm] DECIMAL(18,4) NULL DEFAULT 0,
+  [StarterProductForm] VARCHAR(255) NULL DEFAULT '',
   [CreateAsTrade] BIT NULL DEFAULT 0,
   [DisableStock] BIT NULL DEFAULT 0,
-  [CopyEditingDays] DECIMAL(18,4) NULL DEFAULT 0
+  [CopyEditingDays] INT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [Prod_Profile] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [StockCode] VARCHAR(255) NULL DEFAULT '',
-  [Profile_ID] DECIMAL(18,4) NULL DEFAULT 0,
+  [Profile_ID] INT NULL DEFAULT 0,
   [OrderRef] INT NULL DEFAULT 0,
   [NotePad] VARCHAR(255) NULL DEFAULT '',
-  [Comment] INT NULL DEFAULT 0,
-  [Reviewer] INT NULL DEFAULT 0,
-  [PrintRun] DECIMAL(18,4) NULL DEFAULT 0,
+  [Comment] LONGTEXT NULL,
+  [Reviewer] VARCHAR(255) NULL DEFAULT '',
+  [PrintRun] VARCHAR(255) NULL DEFAULT '',
   [Revw_Copy] DECIMAL(18,4) NULL DEFAULT 0,
   [HandOverDate] DATETIME NULL,
   [Orig_Pub_Date] DATETIME NULL,
@@ -1099,7 +1180,7 @@ CREATE TABLE IF NOT EXISTS [Prod_Profile] (
   [ScheduleTemplate] LONGTEXT NULL,
   [RevdSubmDate] DATETIME NULL,
   [ScheduleType] VARCHAR(255) NULL DEFAULT '',
-  [CopyEditingDays] DECIMAL(18,4) NULL DEFAULT 0,
+  [CopyEditingDays] INT NULL DEFAULT 0,
   [SubmDate] DATETIME NULL,
   [DraftDate] DATETIME NULL,
   [PropDate] DATETIME NULL,
@@ -1107,13 +1188,13 @@ CREATE TABLE IF NOT EXISTS [Prod_Profile] (
   [ActualPages] DECIMAL(18,4) NULL DEFAULT 0,
   [TotalWords] DECIMAL(18,4) NULL DEFAULT 0,
   [TotPage] DECIMAL(18,4) NULL DEFAULT 0,
-  [WordPerPG] DECIMAL(18,4) NULL DEFAULT 0,
+  [WordPerPG] VARCHAR(255) NULL DEFAULT '',
   [Prelims] DECIMAL(18,4) NULL DEFAULT 0,
   [OVERHD_RATE] DECIMAL(18,4) NULL DEFAULT 0,
   [Ware_Rate] DECIMAL(18,4) NULL DEFAULT 0,
   [Mark_Rate] DECIMAL(18,4) NULL DEFAULT 0,
   [Roy_Rate] DECIMAL(18,4) NULL DEFAULT 0,
-  [ArtWork] DECIMAL(18,4) NULL DEFAULT 0,
+  [ArtWork] INT NULL DEFAULT 0,
   [Vendor] VARCHAR(255) NULL DEFAULT '',
   [Cost] DECIMAL(18,4) NULL DEFAULT 0,
   [SpineWidth] DECIMAL(18,4) NULL DEFAULT 0,
@@ -1138,29 +1219,31 @@ CREATE TABLE IF NOT EXISTS [Prod_Profile] (
   [PottentialRun_Local] DECIMAL(18,4) NULL DEFAULT 0,
   [PottentialRun_Oversea] DECIMAL(18,4) NULL DEFAULT 0,
   [FirstStageCost] DECIMAL(18,4) NULL DEFAULT 0,
-  [Forecast_YR1] DECIMAL(18,4) NULL DEFAULT 0,
-  [Forecast_YR2] DECIMAL(18,4) NULL DEFAULT 0,
-  [Forecast_YR3] DECIMAL(18,4) NULL DEFAULT 0,
-  [ShopUnits_YR1] DECIMAL(18,4) NULL DEFAULT 0,
-  [ShopUnits_YR2] DECIMAL(18,4) NULL DEFAULT 0,
-  [ShopUnits_YR3] DECIMAL(18,4) NULL DEFAULT 0,
+  [Forecast_YR1] LONGTEXT NULL,
+  [Forecast_YR2] LONGTEXT NULL,
+  [Forecast_YR3] LONGTEXT NULL,
+  [ShopUnits_YR1] LONGTEXT NULL,
+  [ShopUnits_YR2] LONGTEXT NULL,
+  [ShopUnits_YR3] LONGTEXT NULL,
   [TargetMarket] LONGTEXT NULL,
   [Feedback] LONGTEXT NULL,
   [Copublisher] LONGTEXT NULL,
   [AddedBookSpec] LONGTEXT NULL,
   [CurrentPosition] LONGTEXT NULL,
-  [Status] LONGTEXT NULL,
+  [Status] VARCHAR(255) NULL DEFAULT '',
   [SalesRatioYR1] DECIMAL(18,4) NULL DEFAULT 0,
   [SalesRatioYR2] DECIMAL(18,4) NULL DEFAULT 0,
   [SalesRatioYR3] DECIMAL(18,4) NULL DEFAULT 0,
-  [TotalRevenue] DECIMAL(18,4) NULL DEFAULT 0,
+  [TotalRevenue] LONGTEXT NULL,
+  [IsActive] BIT NULL DEFAULT 0,
+  [InputDate] DATETIME NULL,
   KEY ix_Prod_Profile ([CompanyRecNo], [Profile_ID])
 );
 CREATE TABLE IF NOT EXISTS [Prod_Profile_Forms] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [ParentStock] INT NULL DEFAULT 0,
   [StockCode] INT NULL DEFAULT 0,
-  [Profile_ID] DECIMAL(18,4) NULL DEFAULT 0
+  [Profile_ID] INT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [Prod_Scale] (
   [CompanyRecNo] INT NULL DEFAULT 0,
@@ -1188,7 +1271,7 @@ CREATE TABLE IF NOT EXISTS [Prod_StageExec] (
   [TaskID] VARCHAR(255) NULL DEFAULT '',
   [UpdatedBy] VARCHAR(255) NULL DEFAULT '',
   [UpdateDate] DATETIME NULL,
-  [Executed] VARCHAR(255) NULL DEFAULT '',
+  [Executed] BIT NULL DEFAULT 0,
   [ExecDate] DATETIME NULL,
   KEY ix_Prod_StageExec ([CompanyRecNo], [StockCode](100), [TaskID](100))
 );
@@ -1208,12 +1291,12 @@ CREATE TABLE IF NOT EXISTS [Prod_StageTaskEquiv] (
 );
 CREATE TABLE IF NOT EXISTS [Prod_StageTasks] (
   [CompanyRecNo] INT NULL DEFAULT 0,
-  [taskID] VARCHAR(255) NULL DEFAULT '',
+  [TaskID] VARCHAR(255) NULL DEFAULT '',
   [stageID] VARCHAR(255) NULL DEFAULT '',
   [taskTitle] VARCHAR(255) NULL DEFAULT '',
   [userGroup] VARCHAR(255) NULL DEFAULT '',
   [mileStones] VARCHAR(255) NULL DEFAULT '',
-  [taskMemo] LONGTEXT NULL,
+  [TaskMemo] LONGTEXT NULL,
   KEY ix_Prod_StageTasks ([CompanyRecNo])
 );
 CREATE TABLE IF NOT EXISTS [Prod_Tasks] (
@@ -1223,6 +1306,9 @@ CREATE TABLE IF NOT EXISTS [Prod_Tasks] (
   [SchedType] VARCHAR(255) NULL DEFAULT '',
   [Task] VARCHAR(255) NULL DEFAULT '',
   [TaskID] INT NULL DEFAULT 0,
+  [Actual] VARCHAR(255) NULL DEFAULT '',
+  [Duration] VARCHAR(255) NULL DEFAULT '',
+  [ProjectCode] VARCHAR(255) NULL DEFAULT '',
   KEY ix_Prod_Tasks ([CompanyRecNo], [SchedType](100), [StockCode](100), [Task](100))
 );
 CREATE TABLE IF NOT EXISTS [Prod_Words] (
@@ -1234,19 +1320,19 @@ CREATE TABLE IF NOT EXISTS [Project_Rec] (
   [Code] VARCHAR(255) NULL DEFAULT '',
   [Pub_Date] DATETIME NULL,
   [Editor] VARCHAR(255) NULL DEFAULT '',
-  [BKTitle] DECIMAL(18,4) NULL DEFAULT 0,
-  [SubTitle] DECIMAL(18,4) NULL DEFAULT 0,
-  [TitlePrefix] DECIMAL(18,4) NULL DEFAULT 0,
+  [BKTitle] VARCHAR(255) NULL DEFAULT '',
+  [SubTitle] VARCHAR(255) NULL DEFAULT '',
+  [TitlePrefix] VARCHAR(255) NULL DEFAULT '',
   [UseOnixTitle] BIT NULL DEFAULT 0,
-  [Onix_StockTitle] DECIMAL(18,4) NULL DEFAULT 0,
+  [Onix_StockTitle] VARCHAR(255) NULL DEFAULT '',
   [NoContributor] BIT NULL DEFAULT 0,
   [AuthorStyle] VARCHAR(255) NULL DEFAULT '',
-  [Author] DECIMAL(18,4) NULL DEFAULT 0,
+  [Author] VARCHAR(255) NULL DEFAULT '',
   [Pub_Country] VARCHAR(255) NULL DEFAULT '',
-  [Pub_Place] DECIMAL(18,4) NULL DEFAULT 0,
-  [RightsCodes] DECIMAL(18,4) NULL DEFAULT 0,
+  [Pub_Place] VARCHAR(255) NULL DEFAULT '',
+  [RightsCodes] VARCHAR(255) NULL DEFAULT '',
   [IsTrade] BIT NULL DEFAULT 0,
-  [Edition] DECIMAL(18,4) NULL DEFAULT 0,
+  [Edition] VARCHAR(255) NULL DEFAULT '',
   [Edition_Date] DATETIME NULL,
   [Edition_No] INT NULL DEFAULT 0,
   [Vol_Part_Title] VARCHAR(255) NULL DEFAULT '',
@@ -1265,10 +1351,13 @@ CREATE TABLE IF NOT EXISTS [Project_Rec] (
   [Subject] VARCHAR(255) NULL DEFAULT '',
   [Classification1] VARCHAR(255) NULL DEFAULT '',
   [Classification2] VARCHAR(255) NULL DEFAULT '',
-  KEY ix_Project_Rec ([Code](100), [CompanyRecNo])
+  [IsNonStock] BIT NULL DEFAULT 0,
+  [IsRejected] BIT NULL DEFAULT 0,
+  [On_Stop] BIT NULL DEFAULT 0,
+  KEY ix_Project_Rec ([Code](100))
 );
 CREATE TABLE IF NOT EXISTS [Pub_Comm_Rates] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [AcctCode] VARCHAR(255) NULL DEFAULT '',
   [Rate] DECIMAL(18,4) NULL DEFAULT 0,
   [AcctType] VARCHAR(255) NULL DEFAULT '',
@@ -1276,16 +1365,20 @@ CREATE TABLE IF NOT EXISTS [Pub_Comm_Rates] (
 );
 CREATE TABLE IF NOT EXISTS [Purch_Ord_Detail] (
   [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
-  [Ord_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Ord_Ref] INT NULL DEFAULT 0,
   [StockCode] VARCHAR(255) NULL DEFAULT '',
   [Supp_Ref] VARCHAR(255) NULL DEFAULT '',
-  [Quantity] DECIMAL(18,4) NULL DEFAULT 0,
+  [Quantity] INT NULL DEFAULT 0,
   [Invoice_Number] VARCHAR(255) NULL DEFAULT '',
   [Invoice_Date] DATETIME NULL,
   [Invoiced_Qty] DECIMAL(18,4) NULL DEFAULT 0,
   [Invoiced_Amt] DECIMAL(18,4) NULL DEFAULT 0,
   [INV_Recvd] DECIMAL(18,4) NULL DEFAULT 0,
-  [BKTitle] VARCHAR(255) NULL DEFAULT ''
+  [BKTitle] VARCHAR(255) NULL DEFAULT '',
+  [VendorCode] VARCHAR(255) NULL DEFAULT '',
+  [Recvd_Qty] INT NULL DEFAULT 0,
+  [Location] VARCHAR(255) NULL DEFAULT '',
+  [UnitPrice] DECIMAL(18,4) NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [Purch_Prefers] (
   [POP_Copy] DECIMAL(18,4) NULL DEFAULT 0,
@@ -1300,7 +1393,8 @@ CREATE TABLE IF NOT EXISTS [Purch_Prefers] (
   [Cheq_Doc] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Purch_Trans] (
-  [CostCentre] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [CostCentre] VARCHAR(255) NULL DEFAULT '',
   [Cust_Ref] VARCHAR(255) NULL DEFAULT '',
   [Cust_Ref2] VARCHAR(255) NULL DEFAULT '',
   [DOC_Description] VARCHAR(255) NULL DEFAULT '',
@@ -1308,10 +1402,34 @@ CREATE TABLE IF NOT EXISTS [Purch_Trans] (
   [Due_Date] DATETIME NULL,
   [PayMethod] VARCHAR(255) NULL DEFAULT '',
   [TXStatus] VARCHAR(255) NULL DEFAULT '',
-  [Cost_Centre] VARCHAR(255) NULL DEFAULT ''
+  [Cost_Centre] VARCHAR(255) NULL DEFAULT '',
+  [Account] VARCHAR(255) NULL DEFAULT '',
+  [Details] VARCHAR(255) NULL DEFAULT '',
+  [Nominal] VARCHAR(255) NULL DEFAULT '',
+  [FX_Code] VARCHAR(255) NULL DEFAULT '',
+  [TaxCode] VARCHAR(255) NULL DEFAULT '',
+  [Stock_Code] VARCHAR(255) NULL DEFAULT '',
+  [Alloc_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Alloc_Hist] VARCHAR(255) NULL DEFAULT '',
+  [Transaction_ID] VARCHAR(255) NULL DEFAULT '',
+  [Discount] INT NULL DEFAULT 0,
+  [Unit_Price] DECIMAL(18,4) NULL DEFAULT 0,
+  [FX_Amount] DECIMAL(18,4) NULL DEFAULT 0,
+  [FX_TaxAmt] DECIMAL(18,4) NULL DEFAULT 0,
+  [FX_Total] DECIMAL(18,4) NULL DEFAULT 0,
+  [INV_Disc] DECIMAL(18,4) NULL DEFAULT 0,
+  [FX_Rate] DECIMAL(18,4) NULL DEFAULT 0,
+  [Period_Allocn] DECIMAL(18,4) NULL DEFAULT 0,
+  [Period_Allocn_FX] DECIMAL(18,4) NULL DEFAULT 0,
+  [Allocated_FX] DECIMAL(18,4) NULL DEFAULT 0,
+  [Stock_Qty] INT NULL DEFAULT 0,
+  [Type] INT NULL DEFAULT 0,
+  [DocType] INT NULL DEFAULT 0,
+  [Date] DATETIME NULL,
+  [IsXeroUploaded] BIT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [Questionnaire] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Quest_Ref] DECIMAL(18,4) NULL DEFAULT 0,
   [Doc_Ref] DECIMAL(18,4) NULL DEFAULT 0,
   [AcctCode] VARCHAR(255) NULL DEFAULT '',
@@ -1353,8 +1471,8 @@ CREATE TABLE IF NOT EXISTS [Questionnaire] (
 );
 CREATE TABLE IF NOT EXISTS [RecordAccessLog] (
   [CompanyRecNo] INT NULL DEFAULT 0,
-  [SessionId] INT NULL DEFAULT 0,
-  [UserId] INT NULL DEFAULT 0,
+  [SessionId] VARCHAR(255) NULL DEFAULT '',
+  [UserId] VARCHAR(255) NULL DEFAULT '',
   [RecordType] VARCHAR(255) NULL DEFAULT '',
   [RecordCode] VARCHAR(255) NULL DEFAULT '',
   [IsActive] BIT NULL DEFAULT 0,
@@ -1378,7 +1496,10 @@ CREATE TABLE IF NOT EXISTS [Reps_Attached] (
 CREATE TABLE IF NOT EXISTS [Retns_Ord_Head] (
   [CompanyRecNo] INT NULL DEFAULT 0,
   [Retn_Code] VARCHAR(255) NULL DEFAULT '',
-  [Address] VARCHAR(255) NULL DEFAULT ''
+  [Address] VARCHAR(255) NULL DEFAULT '',
+  [Input_Date] DATETIME NULL,
+  [Input_Time] VARCHAR(255) NULL DEFAULT '',
+  [TotQty_Retns] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Review_Head] (
   [JournCode] VARCHAR(255) NULL DEFAULT '',
@@ -1402,11 +1523,11 @@ CREATE TABLE IF NOT EXISTS [Rights_Permissions] (
   [Editor] VARCHAR(255) NULL DEFAULT '',
   [Format] VARCHAR(255) NULL DEFAULT '',
   [Decision] VARCHAR(255) NULL DEFAULT '',
-  [Licensee] INT NULL DEFAULT 0,
+  [Licensee] VARCHAR(255) NULL DEFAULT '',
   [Remarks] VARCHAR(255) NULL DEFAULT '',
   [Cancel_Date] DATETIME NULL,
   [Granted] BIT NULL DEFAULT 0,
-  [Permit_Ref] INT NULL DEFAULT 0,
+  [Permit_Ref] VARCHAR(255) NULL DEFAULT '',
   [Permit_Type] VARCHAR(255) NULL DEFAULT '',
   [Territory] VARCHAR(255) NULL DEFAULT '',
   [Language] VARCHAR(255) NULL DEFAULT '',
@@ -1414,7 +1535,7 @@ CREATE TABLE IF NOT EXISTS [Rights_Permissions] (
 );
 CREATE TABLE IF NOT EXISTS [Rights_Permit_Titles] (
   [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Permit_Ref] VARCHAR(255) NULL DEFAULT '',
   [StockCode] VARCHAR(255) NULL DEFAULT '',
   [Permit_Fee] DECIMAL(18,4) NULL DEFAULT 0,
@@ -1426,7 +1547,19 @@ CREATE TABLE IF NOT EXISTS [Rights_Permit_Titles] (
 CREATE TABLE IF NOT EXISTS [Rights_Titles] (
   [Excluded_Tertry] VARCHAR(255) NULL DEFAULT '',
   [Exclusive_Tertry] VARCHAR(255) NULL DEFAULT '',
-  [NonExclu_Tertry] VARCHAR(255) NULL DEFAULT ''
+  [NonExclu_Tertry] VARCHAR(255) NULL DEFAULT '',
+  [Acct_Code] VARCHAR(255) NULL DEFAULT '',
+  [IsConfirmed] BIT NULL DEFAULT 0,
+  [SUBM_Type] VARCHAR(255) NULL DEFAULT '',
+  [Option_ExpireDate] DATETIME NULL,
+  [ToDate] DATETIME NULL,
+  [LicenceCanceled] BIT NULL DEFAULT 0,
+  [SUBM_DMade_Flag] BIT NULL DEFAULT 0,
+  [SignedBy] BIT NULL DEFAULT 0,
+  [CounterSigned] BIT NULL DEFAULT 0,
+  [RightsCode] VARCHAR(255) NULL DEFAULT '',
+  [Language] VARCHAR(255) NULL DEFAULT '',
+  [Request_Ref] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [RightsReg] (
   [CompanyRecNo] INT NULL DEFAULT 0
@@ -1447,45 +1580,65 @@ CREATE TABLE IF NOT EXISTS [RoyaltyReg] (
   [AuthorCode] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Sales_Ord_Detail] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
   [CompanyRecNo] INT NULL DEFAULT 0,
-  [WasPicked] VARCHAR(255) NULL DEFAULT '',
-  [Ord_Ref] VARCHAR(255) NULL DEFAULT '',
+  [WasPicked] BIT NULL DEFAULT 0,
+  [Ord_Ref] INT NULL DEFAULT 0,
   [Status] VARCHAR(255) NULL DEFAULT '',
   [TaxCode] VARCHAR(255) NULL DEFAULT '',
   [Nominal] VARCHAR(255) NULL DEFAULT '',
-  [a] VARCHAR(255) NULL DEFAULT '',
-  [b] VARCHAR(255) NULL DEFAULT '',
-  [c] VARCHAR(255) NULL DEFAULT '',
-  [d] VARCHAR(255) NULL DEFAULT '',
   [Cust_Code] VARCHAR(255) NULL DEFAULT '',
   [Stock_Code] VARCHAR(255) NULL DEFAULT '',
-  [DocType_Det] VARCHAR(255) NULL DEFAULT ''
+  [DocType_Det] INT NULL DEFAULT 0,
+  [Campaign] VARCHAR(255) NULL DEFAULT '',
+  [Cust_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Doc_No] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Sales_Ord_Detail ([Ord_Ref])
 );
 CREATE TABLE IF NOT EXISTS [Sales_Ord_Head] (
   [CompanyRecNo] INT NULL DEFAULT 0,
-  [ord_ref] VARCHAR(255) NULL DEFAULT '',
-  [Payment] VARCHAR(255) NULL DEFAULT '',
+  [Ord_Ref] INT NULL DEFAULT 0,
+  [Payment] DECIMAL(18,4) NULL DEFAULT 0,
   [Invo_Addr] VARCHAR(255) NULL DEFAULT '',
   [Cust_Code] VARCHAR(255) NULL DEFAULT '',
   [CurrencyCode] VARCHAR(255) NULL DEFAULT '',
   [TrackNo] VARCHAR(255) NULL DEFAULT '',
-  [Actual_Carrier] VARCHAR(255) NULL DEFAULT ''
+  [Actual_Carrier] VARCHAR(255) NULL DEFAULT '',
+  [Shipper] VARCHAR(255) NULL DEFAULT '',
+  [DocType] INT NULL DEFAULT 0,
+  [WT_Stock] DECIMAL(18,4) NULL DEFAULT 0,
+  [WT_Area] VARCHAR(255) NULL DEFAULT '',
+  [WT_Carrier] VARCHAR(255) NULL DEFAULT '',
+  [WT_Band] VARCHAR(255) NULL DEFAULT '',
+  [ReqBY_Date] DATETIME NULL,
+  [ABOUT_ORDER] VARCHAR(255) NULL DEFAULT '',
+  [AcctType] VARCHAR(255) NULL DEFAULT '',
+  [Delv_Addr] VARCHAR(255) NULL DEFAULT '',
+  [Delv_Change] BIT NULL DEFAULT 0,
+  [DontMerge] BIT NULL DEFAULT 0,
+  [Journ_Type] VARCHAR(255) NULL DEFAULT '',
+  [Recvd_Date] DATETIME NULL,
+  [SaleType] VARCHAR(255) NULL DEFAULT '',
+  [Source] VARCHAR(255) NULL DEFAULT '',
+  [Status] VARCHAR(255) NULL DEFAULT '',
+  [LastUser] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Sales_Ord_Head ([Ord_Ref])
 );
 CREATE TABLE IF NOT EXISTS [Sales_Prefers] (
-  [Debtors_OB] DECIMAL(18,4) NULL DEFAULT 0,
-  [STMT_Doc] INT NULL DEFAULT 0,
+  [Debtors_OB] VARCHAR(255) NULL DEFAULT '',
+  [STMT_Doc] VARCHAR(255) NULL DEFAULT '',
   [AllowBWDPost] BIT NULL DEFAULT 0,
   [APPLY_EU_VAT] BIT NULL DEFAULT 0,
   [AllowFWDPost] BIT NULL DEFAULT 0,
-  [ReceiptDoc] INT NULL DEFAULT 0,
+  [ReceiptDoc] VARCHAR(255) NULL DEFAULT '',
   [PrintRecpt] BIT NULL DEFAULT 0,
   [UseBatchPmt] BIT NULL DEFAULT 0,
-  [EU_VAT_Territory] INT NULL DEFAULT 0
+  [EU_VAT_Territory] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Sales_Trans] (
   [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
   [CompanyRecNo] INT NULL DEFAULT 0,
-  [CostCentre] DECIMAL(18,4) NULL DEFAULT 0,
+  [CostCentre] VARCHAR(255) NULL DEFAULT '',
   [Cust_Ref] VARCHAR(255) NULL DEFAULT '',
   [Cust_Ref2] VARCHAR(255) NULL DEFAULT '',
   [DOC_Description] VARCHAR(255) NULL DEFAULT '',
@@ -1494,21 +1647,36 @@ CREATE TABLE IF NOT EXISTS [Sales_Trans] (
   [PayMethod] VARCHAR(255) NULL DEFAULT '',
   [TXStatus] VARCHAR(255) NULL DEFAULT '',
   [Cost_Centre] VARCHAR(255) NULL DEFAULT '',
-  [Transaction_ID] INT NULL DEFAULT 0,
+  [Transaction_ID] VARCHAR(255) NULL DEFAULT '',
   [Stock_Code] VARCHAR(255) NULL DEFAULT '',
-  [d] VARCHAR(255) NULL DEFAULT '',
-  [a] VARCHAR(255) NULL DEFAULT '',
-  [b] VARCHAR(255) NULL DEFAULT '',
-  [c] VARCHAR(255) NULL DEFAULT '',
-  [DocType] VARCHAR(255) NULL DEFAULT '',
-  [Type] VARCHAR(255) NULL DEFAULT '',
+  [DocType] INT NULL DEFAULT 0,
+  [Type] INT NULL DEFAULT 0,
   [Royal_Paid] INT NULL DEFAULT 0,
   [Royalty_Exempt] VARCHAR(255) NULL DEFAULT '',
   [Alloc_Hist] VARCHAR(255) NULL DEFAULT '',
   [UnAllocated] VARCHAR(255) NULL DEFAULT '',
   [Period] INT NULL DEFAULT 0,
   [Year] INT NULL DEFAULT 0,
-  [Quest_Ref] VARCHAR(255) NULL DEFAULT ''
+  [Quest_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Account] VARCHAR(255) NULL DEFAULT '',
+  [Details] VARCHAR(255) NULL DEFAULT '',
+  [Nominal] VARCHAR(255) NULL DEFAULT '',
+  [FX_Code] VARCHAR(255) NULL DEFAULT '',
+  [TaxCode] VARCHAR(255) NULL DEFAULT '',
+  [Alloc_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Discount] INT NULL DEFAULT 0,
+  [Unit_Price] DECIMAL(18,4) NULL DEFAULT 0,
+  [FX_Amount] DECIMAL(18,4) NULL DEFAULT 0,
+  [FX_TaxAmt] DECIMAL(18,4) NULL DEFAULT 0,
+  [FX_Total] DECIMAL(18,4) NULL DEFAULT 0,
+  [INV_Disc] DECIMAL(18,4) NULL DEFAULT 0,
+  [FX_Rate] DECIMAL(18,4) NULL DEFAULT 0,
+  [Period_Allocn] DECIMAL(18,4) NULL DEFAULT 0,
+  [Period_Allocn_FX] DECIMAL(18,4) NULL DEFAULT 0,
+  [Allocated_FX] DECIMAL(18,4) NULL DEFAULT 0,
+  [Stock_Qty] INT NULL DEFAULT 0,
+  [Date] DATETIME NULL,
+  [IsXeroUploaded] BIT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [Sales_Trans_Tracking] (
   [CompanyRecNo] INT NULL DEFAULT 0,
@@ -1526,7 +1694,8 @@ CREATE TABLE IF NOT EXISTS [SecurityLog] (
 );
 CREATE TABLE IF NOT EXISTS [SeriesBudgets] (
   [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
-  [ISSN] VARCHAR(255) NULL DEFAULT ''
+  [ISSN] VARCHAR(255) NULL DEFAULT '',
+  [Code] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Shippers] (
   [CompanyRecNo] INT NULL DEFAULT 0,
@@ -1534,12 +1703,12 @@ CREATE TABLE IF NOT EXISTS [Shippers] (
   [Name] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [SOP_Prefers] (
-  [ActiveProjectsReport] VARCHAR(255) NULL DEFAULT '',
-  [EnforceAccount] BIT NULL DEFAULT 0,
-  [OrderGrp] INT NULL DEFAULT 0
+  [ActiveProjectsReport] BIT NULL DEFAULT 0,
+  [EnforceAccount] VARCHAR(255) NULL DEFAULT '',
+  [OrderGrp] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Special_Disc] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Title] VARCHAR(255) NULL DEFAULT '',
   [StockCode] VARCHAR(255) NULL DEFAULT '',
   [Discount] VARCHAR(255) NULL DEFAULT '',
@@ -1557,7 +1726,7 @@ CREATE TABLE IF NOT EXISTS [Stand_Ord_Cust] (
   KEY ix_Stand_Ord_Cust ([AcctCode](100), [CompanyRecNo])
 );
 CREATE TABLE IF NOT EXISTS [Stock_Biblio] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [StockCode] VARCHAR(255) NULL DEFAULT '',
   [BlurbType] DECIMAL(18,4) NULL DEFAULT 0,
   [Blurb_RTF] LONGTEXT NULL,
@@ -1569,12 +1738,12 @@ CREATE TABLE IF NOT EXISTS [Stock_Biblio] (
 CREATE TABLE IF NOT EXISTS [Stock_Defaults] (
   [CompanyRecNo] INT NULL DEFAULT 0,
   [BuyQty] INT NULL DEFAULT 0,
-  [CostCode] DECIMAL(18,4) NULL DEFAULT 0,
+  [CostCode] VARCHAR(255) NULL DEFAULT '',
   [Dimension] VARCHAR(255) NULL DEFAULT '',
   [Edition] VARCHAR(255) NULL DEFAULT '',
   [Imprint] VARCHAR(255) NULL DEFAULT '',
   [Language] VARCHAR(255) NULL DEFAULT '',
-  [LeadTime] DATETIME NULL,
+  [LeadTime] VARCHAR(255) NULL DEFAULT '',
   [Location] VARCHAR(255) NULL DEFAULT '',
   [MinStock] VARCHAR(255) NULL DEFAULT '',
   [Pay_Royal] VARCHAR(255) NULL DEFAULT '',
@@ -1593,7 +1762,7 @@ CREATE TABLE IF NOT EXISTS [Stock_eSellers] (
 );
 CREATE TABLE IF NOT EXISTS [Stock_Forms] (
   [CompanyRecNo] INT NULL DEFAULT 0,
-  [relatestock] VARCHAR(255) NULL DEFAULT '',
+  [RelateStock] VARCHAR(255) NULL DEFAULT '',
   [starterform] VARCHAR(255) NULL DEFAULT '',
   [MainStock] VARCHAR(255) NULL DEFAULT ''
 );
@@ -1602,16 +1771,20 @@ CREATE TABLE IF NOT EXISTS [Stock_Grp] (
   [Description] VARCHAR(255) NULL DEFAULT '',
   [Description2] VARCHAR(255) NULL DEFAULT ''
 );
+CREATE TABLE IF NOT EXISTS [Stock_More] (
+  [Stock_Code] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Stock_More ([Stock_Code](100))
+);
 CREATE TABLE IF NOT EXISTS [Stock_Rec] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Code] VARCHAR(255) NULL DEFAULT '',
-  [BKTitle] VARCHAR(255) NULL DEFAULT '',
+  [BKTitle] TEXT NULL DEFAULT '',
   [PayRoyalty] BIT NULL DEFAULT 0,
-  [WhyNoRoyal] VARCHAR(255) NULL DEFAULT '',
-  [SubTitle] VARCHAR(255) NULL DEFAULT '',
-  [Bin_No] DECIMAL(18,4) NULL DEFAULT 0,
-  [Bin_No_Text] LONGTEXT NULL,
-  [BarCode_ID] VARCHAR(255) NULL DEFAULT '',
+  [WhyNoRoyal] TEXT NULL DEFAULT '',
+  [SubTitle] TEXT NULL DEFAULT '',
+  [Bin_No] INT NULL DEFAULT 0,
+  [Bin_No_Text] TEXT NULL DEFAULT '',
+  [BarCode_ID] TEXT NULL DEFAULT '',
   [UnpricedProduct] BIT NULL DEFAULT 0,
   [Obsolete] BIT NULL DEFAULT 0,
   [Inspectable] BIT NULL DEFAULT 0,
@@ -1621,118 +1794,129 @@ CREATE TABLE IF NOT EXISTS [Stock_Rec] (
   [On_Stop] BIT NULL DEFAULT 0,
   [OnStop_Date] DATETIME NULL,
   [Pub_Date] DATETIME NULL,
-  [Tax] VARCHAR(255) NULL DEFAULT '',
+  [Tax] TEXT NULL DEFAULT '',
   [Cost_Price_Orig] DECIMAL(18,4) NULL DEFAULT 0,
   [WriteDown] DECIMAL(18,4) NULL DEFAULT 0,
   [Cost_Price] DECIMAL(18,4) NULL DEFAULT 0,
-  [Dimension] VARCHAR(255) NULL DEFAULT '',
-  [Publisher] VARCHAR(255) NULL DEFAULT '',
+  [Dimension] TEXT NULL DEFAULT '',
+  [Publisher] TEXT NULL DEFAULT '',
   [Weight] DECIMAL(18,4) NULL DEFAULT 0,
   [Thickness] DECIMAL(18,4) NULL DEFAULT 0,
-  [Status] VARCHAR(255) NULL DEFAULT '',
+  [Status] TEXT NULL DEFAULT '',
   [HoldStatus] BIT NULL DEFAULT 0,
   [PODSupplierOverride] BIT NULL DEFAULT 0,
   [DateCreated] DATETIME NULL,
-  [CreatedBy] VARCHAR(255) NULL DEFAULT '',
+  [CreatedBy] TEXT NULL DEFAULT '',
   [TimeUpdated] DATETIME NULL,
   [DateUpdated] DATETIME NULL,
-  [UpdatedBy] DATETIME NULL,
+  [UpdatedBy] TEXT NULL DEFAULT '',
   [UseOnixTitle] BIT NULL DEFAULT 0,
-  [Onix_StockTitle] VARCHAR(255) NULL DEFAULT '',
-  [ISBN] DECIMAL(18,4) NULL DEFAULT 0,
-  [ISBN_10] BIT NULL DEFAULT 0,
-  [CatalogCode] VARCHAR(255) NULL DEFAULT '',
+  [Onix_StockTitle] TEXT NULL DEFAULT '',
+  [ISBN] TEXT NULL DEFAULT '',
+  [ISBN_10] TEXT NULL DEFAULT '',
+  [CatalogCode] TEXT NULL DEFAULT '',
   [CoverType] DECIMAL(18,4) NULL DEFAULT 0,
-  [ePub_Type] VARCHAR(255) NULL DEFAULT '',
-  [ePub_Format] VARCHAR(255) NULL DEFAULT '',
-  [TitlePrefix] VARCHAR(255) NULL DEFAULT '',
+  [ePub_Type] TEXT NULL DEFAULT '',
+  [ePub_Format] TEXT NULL DEFAULT '',
+  [TitlePrefix] TEXT NULL DEFAULT '',
+  [Author] TEXT NULL DEFAULT '',
+  [Sell_Price0] DECIMAL(18,4) NULL DEFAULT 0,
+  [Supplier] TEXT NULL DEFAULT '',
+  [Editor] TEXT NULL DEFAULT '',
+  [Alternative] TEXT NULL DEFAULT '',
+  [ProdFormLink] TEXT NULL DEFAULT '',
+  [MainSubject] TEXT NULL DEFAULT '',
+  [Subject] TEXT NULL DEFAULT '',
+  [Series_Title] TEXT NULL DEFAULT '',
   [RoyQtyPaid] INT NULL DEFAULT 0,
   [RoyNetPaid] INT NULL DEFAULT 0,
-  [ActualStock] VARCHAR(255) NULL DEFAULT '',
+  [ActualStock] DECIMAL(18,4) NULL DEFAULT 0,
   [Memo] LONGTEXT NULL,
   [Memo2] LONGTEXT NULL,
   [Note] LONGTEXT NULL,
   [ShowMemo] BIT NULL DEFAULT 0,
   [ScrollNote] BIT NULL DEFAULT 0,
-  [SupercededBy] VARCHAR(255) NULL DEFAULT '',
-  [Alternative] VARCHAR(255) NULL DEFAULT '',
+  [SupercededBy] TEXT NULL DEFAULT '',
   [IsBuiltUp] BIT NULL DEFAULT 0,
   [HasComponents] BIT NULL DEFAULT 0,
-  [Sell_Price0] DECIMAL(18,4) NULL DEFAULT 0,
-  [Language] VARCHAR(255) NULL DEFAULT '',
-  [Language2] VARCHAR(255) NULL DEFAULT '',
-  [LanguageTranslated] VARCHAR(255) NULL DEFAULT '',
-  [Imprint] VARCHAR(255) NULL DEFAULT '',
-  [Vol_No] DECIMAL(18,4) NULL DEFAULT 0,
-  [Vol_Part_No] DECIMAL(18,4) NULL DEFAULT 0,
-  [Vol_Part_Title] VARCHAR(255) NULL DEFAULT '',
-  [ForewordBy] VARCHAR(255) NULL DEFAULT '',
-  [JournalType] VARCHAR(255) NULL DEFAULT '',
+  [Language] TEXT NULL DEFAULT '',
+  [Language2] TEXT NULL DEFAULT '',
+  [LanguageTranslated] TEXT NULL DEFAULT '',
+  [Imprint] TEXT NULL DEFAULT '',
+  [Vol_No] INT NULL DEFAULT 0,
+  [Vol_Part_No] INT NULL DEFAULT 0,
+  [Vol_Part_Title] TEXT NULL DEFAULT '',
+  [ForewordBy] TEXT NULL DEFAULT '',
+  [JournalType] TEXT NULL DEFAULT '',
   [JournalDate_Start] DATETIME NULL,
   [JournalDate_Ends] DATETIME NULL,
   [InterestAgeFrom] DECIMAL(18,4) NULL DEFAULT 0,
   [InterestAgeTo] DECIMAL(18,4) NULL DEFAULT 0,
   [ReadingAgeFrom] DECIMAL(18,4) NULL DEFAULT 0,
   [ReadingAgeTo] DECIMAL(18,4) NULL DEFAULT 0,
-  [AvailDate] VARCHAR(255) NULL DEFAULT '',
+  [AvailDate] TEXT NULL DEFAULT '',
   [HasEnclosedCD] BIT NULL DEFAULT 0,
-  [MainItemFormCode] VARCHAR(255) NULL DEFAULT '',
-  [EnclosedFormCode] VARCHAR(255) NULL DEFAULT '',
-  [EnclosedTaxCode] VARCHAR(255) NULL DEFAULT '',
+  [MainItemFormCode] TEXT NULL DEFAULT '',
+  [EnclosedFormCode] TEXT NULL DEFAULT '',
+  [EnclosedTaxCode] TEXT NULL DEFAULT '',
   [EnclosedPriceRate] DECIMAL(18,4) NULL DEFAULT 0,
   [AuthorStyle] DECIMAL(18,4) NULL DEFAULT 0,
-  [Author] VARCHAR(255) NULL DEFAULT '',
-  [Stk_Group] VARCHAR(255) NULL DEFAULT '',
-  [Series_Title] VARCHAR(255) NULL DEFAULT '',
-  [Edition] VARCHAR(255) NULL DEFAULT '',
-  [Edition_No] DECIMAL(18,4) NULL DEFAULT 0,
+  [Stk_Group] TEXT NULL DEFAULT '',
+  [Edition] TEXT NULL DEFAULT '',
+  [Edition_No] INT NULL DEFAULT 0,
   [Edition_Date] DATETIME NULL,
   [TotPages] DECIMAL(18,4) NULL DEFAULT 0,
-  [MainSubject] VARCHAR(255) NULL DEFAULT '',
-  [Subject] VARCHAR(255) NULL DEFAULT '',
-  [Classification1] VARCHAR(255) NULL DEFAULT '',
-  [Classification2] VARCHAR(255) NULL DEFAULT '',
-  [Pub_Place] VARCHAR(255) NULL DEFAULT '',
-  [Pub_Country] VARCHAR(255) NULL DEFAULT '',
-  [Editor] VARCHAR(255) NULL DEFAULT '',
-  [RightsCodes] VARCHAR(255) NULL DEFAULT '',
+  [Classification1] TEXT NULL DEFAULT '',
+  [Classification2] TEXT NULL DEFAULT '',
+  [Pub_Place] TEXT NULL DEFAULT '',
+  [Pub_Country] TEXT NULL DEFAULT '',
+  [RightsCodes] TEXT NULL DEFAULT '',
   [Last_Print_Date] DATETIME NULL,
   [Num_Of_Prints] DECIMAL(18,4) NULL DEFAULT 0,
   [LeadTime] DECIMAL(18,4) NULL DEFAULT 0,
-  [Last_Print_Qty] DECIMAL(18,4) NULL DEFAULT 0,
+  [Last_Print_Qty] INT NULL DEFAULT 0,
   [Print_Run] DECIMAL(18,4) NULL DEFAULT 0,
   [Band_BreakPoint] DECIMAL(18,4) NULL DEFAULT 0,
   [NoContributor] BIT NULL DEFAULT 0,
-  [CRM_Product] VARCHAR(255) NULL DEFAULT '',
-  [PR_Contact] VARCHAR(255) NULL DEFAULT '',
-  [AI_Contact] VARCHAR(255) NULL DEFAULT '',
-  [OCLC] VARCHAR(255) NULL DEFAULT '',
-  [URL] VARCHAR(255) NULL DEFAULT '',
-  [Supplier] VARCHAR(255) NULL DEFAULT '',
+  [CRM_Product] TEXT NULL DEFAULT '',
+  [PR_Contact] TEXT NULL DEFAULT '',
+  [AI_Contact] TEXT NULL DEFAULT '',
+  [OCLC] TEXT NULL DEFAULT '',
+  [URL] TEXT NULL DEFAULT '',
   [SUPP_FXRRP] INT NULL DEFAULT 0,
   [SUPP_VAT] INT NULL DEFAULT 0,
   [SUPP_Discount] INT NULL DEFAULT 0,
   [SUPP_FXCost] INT NULL DEFAULT 0,
-  [SUPP_FXCode] VARCHAR(255) NULL DEFAULT '',
+  [SUPP_FXCode] TEXT NULL DEFAULT '',
   [SUPP_FXRate] INT NULL DEFAULT 0,
   [IsBackToBack] BIT NULL DEFAULT 0,
-  [Sales_Nominal] VARCHAR(255) NULL DEFAULT '',
-  [Purch_Nominal] VARCHAR(255) NULL DEFAULT '',
-  [Pack_Unit] VARCHAR(255) NULL DEFAULT '',
-  [Sales_Analysis] VARCHAR(255) NULL DEFAULT '',
-  [Purch_Analysis] VARCHAR(255) NULL DEFAULT '',
-  [Condition] VARCHAR(255) NULL DEFAULT '',
-  [AniversaryMth] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sales_Nominal] TEXT NULL DEFAULT '',
+  [Purch_Nominal] TEXT NULL DEFAULT '',
+  [Pack_Unit] TEXT NULL DEFAULT '',
+  [Sales_Analysis] TEXT NULL DEFAULT '',
+  [Purch_Analysis] TEXT NULL DEFAULT '',
+  [Condition] TEXT NULL DEFAULT '',
+  [AniversaryMth] INT NULL DEFAULT 0,
   [INV_Comment] LONGTEXT NULL,
-  [Pack_Qty] DECIMAL(18,4) NULL DEFAULT 0,
-  [Supp_Pack_Qty] DECIMAL(18,4) NULL DEFAULT 0,
+  [Pack_Qty] INT NULL DEFAULT 0,
+  [Supp_Pack_Qty] INT NULL DEFAULT 0,
   [MinStock] DECIMAL(18,4) NULL DEFAULT 0,
-  [BuyQty] DECIMAL(18,4) NULL DEFAULT 0,
-  [ContractNo] VARCHAR(255) NULL DEFAULT '',
-  [Location] VARCHAR(255) NULL DEFAULT '',
-  [Valuation_Meth] VARCHAR(255) NULL DEFAULT '',
-  [BookReviewStorage] VARCHAR(255) NULL DEFAULT '',
-  KEY ix_Stock_Rec ([Code](100), [CompanyRecNo])
+  [BuyQty] INT NULL DEFAULT 0,
+  [ContractNo] TEXT NULL DEFAULT '',
+  [Location] TEXT NULL DEFAULT '',
+  [Valuation_Meth] TEXT NULL DEFAULT '',
+  [BookReviewStorage] TEXT NULL DEFAULT '',
+  [Sell_Price1] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sell_Price2] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sell_Price3] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sell_Price4] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sell_Price5] DECIMAL(18,4) NULL DEFAULT 0,
+  [Sell_Price6] DECIMAL(18,4) NULL DEFAULT 0,
+  [CoverTypeText] TEXT NULL DEFAULT '',
+  [Comm_Editor] TEXT NULL DEFAULT '',
+  [MarketContact] TEXT NULL DEFAULT '',
+  [ProdnContact] TEXT NULL DEFAULT '',
+  KEY ix_Stock_Rec ([Code](100))
 );
 CREATE TABLE IF NOT EXISTS [StockKwds] (
   [Keyword] VARCHAR(255) NULL DEFAULT ''
@@ -1742,7 +1926,7 @@ CREATE TABLE IF NOT EXISTS [StockUserFields] (
   [Field_Label] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Subscribers] (
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
   [Code] VARCHAR(255) NULL DEFAULT '',
   [Insurance_Start] DATETIME NULL,
   [Insurance_Renew] DATETIME NULL,
@@ -1755,8 +1939,8 @@ CREATE TABLE IF NOT EXISTS [SubscriptionMembers] (
 );
 CREATE TABLE IF NOT EXISTS [TaskCostCodes] (
   [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
-  [CompanyRecNo] DECIMAL(18,4) NULL DEFAULT 0,
-  [CostCode] INT NULL DEFAULT 0,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [CostCode] VARCHAR(255) NULL DEFAULT '',
   [TaskCode] INT NULL DEFAULT 0,
   KEY ix_TaskCostCodes ([CompanyRecNo], [TaskCode])
 );
@@ -1767,7 +1951,7 @@ CREATE TABLE IF NOT EXISTS [Taxes] (
 );
 CREATE TABLE IF NOT EXISTS [Territ_Cntry] (
   [CompanyRecNo] INT NULL DEFAULT 0,
-  [Bic_Code] VARCHAR(255) NULL DEFAULT '',
+  [BIC_Code] VARCHAR(255) NULL DEFAULT '',
   [Territory] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Top_Class] (
@@ -1804,6 +1988,26 @@ CREATE TABLE IF NOT EXISTS [XeroAccountMap] (
   [CreatedDate] DATETIME NULL,
   [UpdatedDate] DATETIME NULL,
   KEY ix_XeroAccountMap ([CompanyRecNo], [OrgId](100), [XeroCode](100))
+);
+CREATE TABLE IF NOT EXISTS [XeroCurrencyMap] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [XeroCode] VARCHAR(255) NULL DEFAULT '',
+  [XeroName] VARCHAR(255) NULL DEFAULT '',
+  [XeroType] VARCHAR(255) NULL DEFAULT '',
+  [FAPCode] VARCHAR(255) NULL DEFAULT '',
+  [OrgId] VARCHAR(255) NULL DEFAULT '',
+  [CreatedDate] DATETIME NULL,
+  [UpdatedDate] DATETIME NULL
+);
+CREATE TABLE IF NOT EXISTS [XeroTaxRateMap] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [XeroCode] VARCHAR(255) NULL DEFAULT '',
+  [XeroName] VARCHAR(255) NULL DEFAULT '',
+  [XeroType] VARCHAR(255) NULL DEFAULT '',
+  [FAPCode] VARCHAR(255) NULL DEFAULT '',
+  [OrgId] VARCHAR(255) NULL DEFAULT '',
+  [CreatedDate] DATETIME NULL,
+  [UpdatedDate] DATETIME NULL
 );
 CREATE TABLE IF NOT EXISTS [XeroTokens] (
   [CompanyRecNo] INT NULL DEFAULT 0,
