@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 using Utilities;
@@ -10,14 +7,10 @@ namespace Database
 {
     public partial class DatabaseHandlers
     {
-        public bool Exists(string srcTable, string @value, string codeValue, string companyCode)
+        public string BuildTrackingFile(string _transID, string @value, string @value2)
         {
-            throw new NotImplementedException("DigitalAssetProperty");
+            throw new NotImplementedException("DealerProfile_EditTrans");
         }
 
-        public object UpdateImageField(string @value, string @value2, object image, string companyCode)
-        {
-            throw new NotImplementedException("DigitalAsset_Panel");
-        }
     }
 }

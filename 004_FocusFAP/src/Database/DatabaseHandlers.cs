@@ -187,7 +187,7 @@ namespace Database
         }
 
         /// <summary>true when the table has a row matching the condition.</summary>
-        public bool ExistsAny(string tableName, string whereClause)
+        public bool ExistsAny(string tableName, string whereClause = null)
         {
             return GetValue(string.Format("SELECT 1 FROM {0}{1} LIMIT 1", tableName, Where(whereClause))) != null;
         }

@@ -16,7 +16,7 @@ namespace Database
     /// (column references, sub-queries) are written into the SQL. ToString gives the SQL with placeholders that belong to
     /// this handler, so DatabaseHandlers.ExecuteQuery(qh.ToString()) still binds the values.
     /// </summary>
-    public partial class QueryHandler
+    public class QueryHandler
     {
         private class Item
         {
@@ -37,16 +37,17 @@ namespace Database
         private readonly List<Item> _fields = new List<Item>();
         private readonly List<Item> _where = new List<Item>();
 
-        public QueryHandler(string tableName, QueryType queryType)
+        public QueryHandler(string prmSqlOperation, QueryType prmQueryType)
         {
-            QueryTable = tableName;
-            Type = queryType;
+            QueryTable = prmSqlOperation;
+            QueryType = prmQueryType;
             lock (_issued) { _id = ++_lastId; }
         }
 
         public string QueryTable { get; private set; }
 
-        public QueryType Type { get; private set; }
+        /// <summary>The statement built (callers may switch an update to an insert and back).</summary>
+        public QueryType QueryType { get; set; }
 
         /// <summary>The number of fields added with AddParameter.</summary>
         public int ParameterCount
@@ -64,6 +65,12 @@ namespace Database
         public void AddParameter(string fieldName, object value, FieldType fieldType)
         {
             _fields.Add(new Item { Field = fieldName, Value = value, Type = fieldType });
+        }
+
+        /// <summary>Removes the field added with AddParameter (all of them of that name).</summary>
+        public void DelParameter(string fieldName)
+        {
+            _fields.RemoveAll(f => string.Equals(f.Field, fieldName, StringComparison.OrdinalIgnoreCase));
         }
 
         public void AddWhereClause(Relation relation, Brackets open, string fieldName, Condition condition, object value, Brackets close, FieldType fieldType)
@@ -103,7 +110,14 @@ namespace Database
 
         private string ValueSql(Item item, int index)
         {
+            if (item.Type == FieldType.Binary) { return "@" + BinaryParameterName(item.Field); }
             return item.Type == FieldType.Raw ? Convert.ToString(item.Value, CultureInfo.InvariantCulture) : Placeholder(index);
+        }
+
+        /// <summary>The parameter a FieldType.Binary field takes; a BinaryFieldHandler or ImageFieldHandler supplies its bytes.</summary>
+        public static string BinaryParameterName(string fieldName)
+        {
+            return "bin_" + Regex.Replace((fieldName ?? "").Trim('[', ']'), @"\W", "_");
         }
 
         private string WhereSql()
@@ -131,7 +145,7 @@ namespace Database
         public override string ToString()
         {
             string sql;
-            switch (Type)
+            switch (QueryType)
             {
                 case QueryType.Insert:
                     sql = string.Format("INSERT INTO {0} ({1}) VALUES ({2})", Name(QueryTable),
@@ -202,7 +216,7 @@ namespace Database
 
         private void Bind(MySqlCommand command, Item item, int index)
         {
-            if (item.Type == FieldType.Raw) { return; }
+            if (item.Type == FieldType.Raw || item.Type == FieldType.Binary) { return; }
             string name = Placeholder(index);
             if (!command.Parameters.Contains(name)) { command.Parameters.AddWithValue(name, TypedValue(item.Value, item.Type)); }
         }

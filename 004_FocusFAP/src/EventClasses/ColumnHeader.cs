@@ -13,11 +13,22 @@ namespace EventClasses
         {
         }
 
+        public ColumnHeader(string text)
+        {
+            Text = text;
+        }
+
         public ColumnHeader(string text, EditControl editor, int width)
         {
             Text = text;
             Editor = editor;
             Width = width;
+        }
+
+        public ColumnHeader(string text, EditControl editor, int width, string dataFieldName)
+            : this(text, editor, width)
+        {
+            DataFieldName = dataFieldName;
         }
 
         public ColumnHeader(string text, EditControl editor, int width, string dataFieldName, FieldType dataFieldType, object defaultValue)
@@ -50,6 +61,13 @@ namespace EventClasses
             Editor = EditControl.None;
             Visible = false;
             SetDefault(value);
+        }
+
+        /// <summary>A hidden column writing the value to the field, used (or not) in the key a row delete uses.</summary>
+        public ColumnHeader(string dataFieldName, FieldType dataFieldType, object value, bool useInDeleteHandler)
+            : this(dataFieldName, dataFieldType, value)
+        {
+            UseInDeleteHandler = useInDeleteHandler;
         }
 
         private void SetDefault(object value)

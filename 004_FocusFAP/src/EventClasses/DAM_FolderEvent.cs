@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using FocusFAPInterfaces;
 using Utilities;
 
@@ -14,10 +11,10 @@ namespace EventClasses
         {
         }
 
-        public object FolderID { get; set; }
+        public string FolderID { get; set; }
 
-        public object FolderTitle { get; set; }
+        public string FolderTitle { get; set; }
 
-        public object ParentFolderID { get; set; }
+        public string ParentFolderID { get; set; }
     }
 }

@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using FocusFAPInterfaces;
 using Utilities;
 
@@ -10,13 +7,13 @@ namespace EventClasses
     /// <summary>Event data: DocDestinationEventArgs.</summary>
     public class DocDestinationEventArgs : EventArgs
     {
-        public DocDestinationEventArgs(object dest, object arg)
+        public DocDestinationEventArgs(DocDestination dest, object arg)
         {
             Destination = dest;
             Parameter = arg;
         }
 
-        public object Destination { get; set; }
+        public DocDestination Destination { get; set; }
 
         public object Parameter { get; set; }
     }

@@ -34,6 +34,19 @@ namespace EventClasses
 
         public string Text { get; set; }
 
+        /// <summary>Key and Text under the names list items use elsewhere (value-list items).</summary>
+        public object DataValue
+        {
+            get { return Key; }
+            set { Key = value; }
+        }
+
+        public string DisplayText
+        {
+            get { return Text; }
+            set { Text = value; }
+        }
+
         public object Tag { get; set; }
 
         public System.Drawing.Image Image { get; set; }

@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 using Utilities;
@@ -15,9 +12,6 @@ namespace Focus.FAP.CRM.Courses.Model
         {
         }
 
-        public object Code
-        {
-            get { throw new NotImplementedException("CRM_Listing"); }
-        }
+        public object Code { get { throw new NotImplementedException("CRM_Listing"); } }
     }
 }

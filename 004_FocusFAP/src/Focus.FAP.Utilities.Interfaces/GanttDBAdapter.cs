@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 using Utilities;
@@ -15,15 +12,9 @@ namespace Focus.FAP.Utilities.Interfaces
         {
         }
 
-        public object CommandString
-        {
-            get { throw new NotImplementedException("ProductionSchedules"); }
-        }
+        public object CommandString { get { throw new NotImplementedException("ProductionSchedules"); } }
 
-        public object Connection
-        {
-            get { throw new NotImplementedException("ProductionSchedules"); }
-        }
+        public object Connection { get { throw new NotImplementedException("ProductionSchedules"); } }
 
         public object DataAdapter { get; set; }
     }

@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 using Utilities;
@@ -17,9 +14,6 @@ namespace Focus.FAP.Utilities.Interfaces
 
         public object CommandBuilder { get; set; }
 
-        public object DataAdapter
-        {
-            get { throw new NotImplementedException("ProductionSchedules"); }
-        }
+        public object DataAdapter { get { throw new NotImplementedException("ProductionSchedules"); } }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 using Utilities;
@@ -12,13 +11,13 @@ namespace Focus.FAP.Utilities.Interfaces
     public interface IRoyaltyController
     {
         object ComputeRoyaltyAsync(object salesCriteria, object stockCriteria, object groupMode, object groupText, object updatePurchaseLedger, object overrideDueDate, object dueDate, object suppressValues, object suppressionBase);
-        object DATABASE { get; }
+        Database.DatabaseHandlers DATABASE { get; }
         bool DeleteRoyaltyBatch(object selectedBatchNo);
         object IsRoyaltyBatchPosted(object selectedBatchNo);
         object IsRoyaltyPayable(string stock_Code);
-        event EventHandler ReleaseAlert;
+        event EventHandler<EventClasses.Tupple> ReleaseAlert;
         event EventHandler ReleaseEnd;
-        event EventHandler ReleaseInProgress;
+        event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
         event EventHandler ReleaseStart;
         bool SaveRightsRoyalty(object stockCode, object code, object xml);
         object getNetRoyaltyAmt(string stock_Code);
@@ -28,7 +27,7 @@ namespace Focus.FAP.Utilities.Interfaces
         object getRoyaltyAreaValues(string stock_Code);
         object getRoyaltyBandRates(string stock_Code, string key);
         DataSet getRoyaltyBatchNos();
-        object getRoyaltyDeleteHandler(string _key, string stock_Code);
+        IEnumerable<Database.QueryHandler> getRoyaltyDeleteHandler(string _key, string stock_Code);
         void getRoyaltyLinkIDs(object selectedBatchNo, object @value);
         object getRoyaltyMode(string stock_Code, string key);
         object getRoyaltyMultiRates(string stock_Code, string key);
@@ -37,6 +36,6 @@ namespace Focus.FAP.Utilities.Interfaces
         string getRoyaltyRate(string stock_Code, string key);
         object getRoyaltyRatesAndSettings(string stock_Code, string key);
         object getStockTitle(object _code);
-        object getWhyNoRoyalty(string stock_Code);
+        string getWhyNoRoyalty(string stock_Code);
     }
 }

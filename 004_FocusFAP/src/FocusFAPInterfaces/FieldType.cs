@@ -11,9 +11,9 @@ namespace FocusFAPInterfaces
         DateTime = 5,
         Raw = 6,
         NonDataField = 7,
+        Binary = 8,
         AggregateObject = Text,
         Alphanumeric = Text,
-        BINARY = Text,
         CHAR = Text,
         CHARACTER = Text,
         CHARACTER_TYPE = Text,
@@ -148,6 +148,7 @@ namespace FocusFAPInterfaces
         RawDate = Raw,
         RawString = Raw,
         SubQuery = Raw,
-        _Field = Raw
+        _Field = Raw,
+        BINARY = Binary
     }
 }

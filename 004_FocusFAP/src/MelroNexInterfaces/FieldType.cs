@@ -11,9 +11,9 @@ namespace MelroNexInterfaces
         public const FocusFAPInterfaces.FieldType DateTime = FocusFAPInterfaces.FieldType.DateTime;
         public const FocusFAPInterfaces.FieldType Raw = FocusFAPInterfaces.FieldType.Raw;
         public const FocusFAPInterfaces.FieldType NonDataField = FocusFAPInterfaces.FieldType.NonDataField;
+        public const FocusFAPInterfaces.FieldType Binary = FocusFAPInterfaces.FieldType.Binary;
         public const FocusFAPInterfaces.FieldType AggregateObject = FocusFAPInterfaces.FieldType.AggregateObject;
         public const FocusFAPInterfaces.FieldType Alphanumeric = FocusFAPInterfaces.FieldType.Alphanumeric;
-        public const FocusFAPInterfaces.FieldType BINARY = FocusFAPInterfaces.FieldType.BINARY;
         public const FocusFAPInterfaces.FieldType CHAR = FocusFAPInterfaces.FieldType.CHAR;
         public const FocusFAPInterfaces.FieldType CHARACTER = FocusFAPInterfaces.FieldType.CHARACTER;
         public const FocusFAPInterfaces.FieldType CHARACTER_TYPE = FocusFAPInterfaces.FieldType.CHARACTER_TYPE;
@@ -149,5 +149,6 @@ namespace MelroNexInterfaces
         public const FocusFAPInterfaces.FieldType RawString = FocusFAPInterfaces.FieldType.RawString;
         public const FocusFAPInterfaces.FieldType SubQuery = FocusFAPInterfaces.FieldType.SubQuery;
         public const FocusFAPInterfaces.FieldType _Field = FocusFAPInterfaces.FieldType._Field;
+        public const FocusFAPInterfaces.FieldType BINARY = FocusFAPInterfaces.FieldType.BINARY;
     }
 }

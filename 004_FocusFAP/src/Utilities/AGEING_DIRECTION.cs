@@ -1,15 +1,9 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Windows.Forms;
-using EventClasses;
-using FocusFAPInterfaces;
-
 namespace Utilities
 {
-    /// <summary>The AGEING DIRECTION routines the screens call.</summary>
-    public static class AGEING_DIRECTION
+    /// <summary>Which way balances are aged, in the order of the aged analysis screen's list.</summary>
+    public enum AGEING_DIRECTION
     {
+        Forward = 0,
+        Backward = 1
     }
 }

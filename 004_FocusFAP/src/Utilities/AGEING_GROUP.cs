@@ -1,15 +1,10 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Windows.Forms;
-using EventClasses;
-using FocusFAPInterfaces;
-
 namespace Utilities
 {
-    /// <summary>The AGEING GROUP routines the screens call.</summary>
-    public static class AGEING_GROUP
+    /// <summary>How aged balances are grouped, in the order of the aged analysis screen's list.</summary>
+    public enum AGEING_GROUP
     {
+        Consolidated = 0,
+        GeographicalAreas = 1,
+        Countries = 2
     }
 }

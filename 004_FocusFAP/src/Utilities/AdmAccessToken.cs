@@ -1,8 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -15,9 +11,6 @@ namespace Utilities
         {
         }
 
-        public object access_token
-        {
-            get { throw new NotImplementedException("LanguageTranslator"); }
-        }
+        public object access_token { get { throw new NotImplementedException("LanguageTranslator"); } }
     }
 }

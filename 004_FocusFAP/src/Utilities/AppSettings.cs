@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -14,10 +12,7 @@ namespace Utilities
         {
         }
 
-        public static object __B2B_CODE
-        {
-            get { throw new NotImplementedException("CRM_Events"); }
-        }
+        public static object __B2B_CODE { get { throw new NotImplementedException("CRM_Events"); } }
 
         public DataSet GetSettings(object rightsAllowedTemplate, bool @value = default)
         {

@@ -1,8 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -15,10 +11,7 @@ namespace Utilities
         {
         }
 
-        public object access_token
-        {
-            get { throw new NotImplementedException("LanguageTranslator"); }
-        }
+        public object access_token { get { throw new NotImplementedException("LanguageTranslator"); } }
 
         public AdmAccessToken GetAccessToken()
         {

@@ -1,18 +1,24 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Windows.Forms;
-using EventClasses;
-using FocusFAPInterfaces;
+using System.IO;
 
 namespace Utilities
 {
-    /// <summary>The BinaryFieldHandler routines the screens call.</summary>
+    /// <summary>A file whose content fills a FieldType.Binary field of a statement.</summary>
     public class BinaryFieldHandler
     {
-        public BinaryFieldHandler(string _origName, object fileContentField)
+        public BinaryFieldHandler(string fileName, string fieldName)
         {
+            FileName = fileName;
+            FieldName = fieldName;
+        }
+
+        public string FileName { get; private set; }
+
+        public string FieldName { get; private set; }
+
+        /// <summary>The file's bytes.</summary>
+        public virtual byte[] GetBytes()
+        {
+            return File.ReadAllBytes(FileName);
         }
     }
 }

@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -14,24 +11,12 @@ namespace Utilities
         {
         }
 
-        public object OnixType
-        {
-            get { throw new NotImplementedException("ONIX_Shell"); }
-        }
+        public object OnixType { get { throw new NotImplementedException("ONIX_Shell"); } }
 
-        public object RecentlyModifiedOnly
-        {
-            get { throw new NotImplementedException("ONIX_Shell"); }
-        }
+        public object RecentlyModifiedOnly { get { throw new NotImplementedException("ONIX_Shell"); } }
 
-        public string Recipients
-        {
-            get { throw new NotImplementedException("ONIX_Shell"); }
-        }
+        public string Recipients { get { throw new NotImplementedException("ONIX_Shell"); } }
 
-        public string StockFilter
-        {
-            get { throw new NotImplementedException("ONIX_Shell"); }
-        }
+        public string StockFilter { get { throw new NotImplementedException("ONIX_Shell"); } }
     }
 }

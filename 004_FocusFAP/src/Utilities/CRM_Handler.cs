@@ -1,15 +1,13 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
 namespace Utilities
 {
     /// <summary>The CRM Handler routines the screens call.</summary>
-    public class CRM_Handler
+    public class CRM_Handler : Utilities.IDashboard_Handler
     {
         public CRM_Handler()
         {
@@ -20,16 +18,10 @@ namespace Utilities
             throw new NotImplementedException("CRM_MainControl");
         }
 
-        public DataSet ACCOUNT
-        {
-            get { throw new NotImplementedException("CRM_TransitionEditor"); }
-        }
+        public Ledger ACCOUNT { get { throw new NotImplementedException("CRM_TransitionEditor"); } }
 
         public event EventHandler AccountRequired;
-        public string ActiveProjectsReport
-        {
-            get { throw new NotImplementedException("Prefer_Others_CRM"); }
-        }
+        public string ActiveProjectsReport { get { throw new NotImplementedException("Prefer_Others_CRM"); } }
 
         public bool AddCompanyName(string companyCode, object companyName)
         {
@@ -46,10 +38,7 @@ namespace Utilities
             throw new NotImplementedException("CRM_MainControl");
         }
 
-        public object AppSettings
-        {
-            get { throw new NotImplementedException("CRM_Events"); }
-        }
+        public object AppSettings { get { throw new NotImplementedException("CRM_Events"); } }
 
         public bool CanUpdateDashboard(object ti)
         {
@@ -70,10 +59,7 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public string DefaultDashboardLayout
-        {
-            get { throw new NotImplementedException("Dashboard_New"); }
-        }
+        public string DefaultDashboardLayout { get { throw new NotImplementedException("Dashboard_New"); } }
 
         public bool DeleteAppointment(object appointmentID, object calType)
         {
@@ -95,10 +81,7 @@ namespace Utilities
             throw new NotImplementedException("Dashboard_Gadget_Edit");
         }
 
-        public bool EnforceAccount
-        {
-            get { throw new NotImplementedException("CRM_Contact"); }
-        }
+        public bool EnforceAccount { get { throw new NotImplementedException("CRM_Contact"); } }
 
         public bool ExecuteCRMActions(object @value, object gadgetType)
         {
@@ -155,10 +138,7 @@ namespace Utilities
             throw new NotImplementedException("Dashboard_Gadget_Edit");
         }
 
-        public string LastDashboardKeyName
-        {
-            get { throw new NotImplementedException("Dashboard"); }
-        }
+        public string LastDashboardKeyName { get { throw new NotImplementedException("Dashboard"); } }
 
         public bool NoteExists(object recordID)
         {
@@ -191,25 +171,13 @@ namespace Utilities
         }
 
         public event EventHandler StockRequired;
-        public string Sync_EmailMap
-        {
-            get { throw new NotImplementedException("Prefer_Others_CRM"); }
-        }
+        public string Sync_EmailMap { get { throw new NotImplementedException("Prefer_Others_CRM"); } }
 
-        public double Sync_Interval
-        {
-            get { throw new NotImplementedException("CRM_MainControl"); }
-        }
+        public double Sync_Interval { get { throw new NotImplementedException("CRM_MainControl"); } }
 
-        public string Sync_MailMap
-        {
-            get { throw new NotImplementedException("Prefer_Others_CRM"); }
-        }
+        public string Sync_MailMap { get { throw new NotImplementedException("Prefer_Others_CRM"); } }
 
-        public string Sync_PhoneMap
-        {
-            get { throw new NotImplementedException("Prefer_Others_CRM"); }
-        }
+        public string Sync_PhoneMap { get { throw new NotImplementedException("Prefer_Others_CRM"); } }
 
         public bool UpdateAppointment(string guid, object apptStart, object apptEnd, object apptSubject, object apptDescription, object apptLocation, object allDayEvent, object calType, object cRM_Status = default, object cRM_Type = default, object cRM_Priority = default, object cRM_Purpose = default, object cRM_Company = default, object cRM_Tags = default, object cRM_AssignedEmployee = default, object cRM_RelatedContact = default, string @value = default, object cRMObjectType = default, object cRM_Distributions = default, object cRM_Response_Budget = default, object cRM_Response_Actual = default, object cRM_Cost_Budget = default, object cRM_Cost_Actual = default, object cRM_Revenue_Budget = default, object cRM_Revenue_Actual = default, object cRM_Attendees = default, object cRM_SharedUsers = default)
         {
@@ -326,7 +294,7 @@ namespace Utilities
             throw new NotImplementedException("CRM_Listing");
         }
 
-        public object getCampaignWaves(object record_ID)
+        public List<CRM_CampaignWave> getCampaignWaves(object record_ID)
         {
             throw new NotImplementedException("CRM_Object");
         }
@@ -346,7 +314,7 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public DataSet getContactNames(string user, string companyCode = default)
+        public DataSet getContactNames(object user, string companyCode = default)
         {
             throw new NotImplementedException("CRM_Object_Dropdown");
         }
@@ -546,10 +514,7 @@ namespace Utilities
             throw new NotImplementedException("CRM_Events");
         }
 
-        public string Sync_Classifications
-        {
-            get { throw new NotImplementedException("Prefer_Others_CRM"); }
-        }
+        public string Sync_Classifications { get { throw new NotImplementedException("Prefer_Others_CRM"); } }
 
         public string getCampaignName(string id)
         {

@@ -1,10 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
-using System.Xml;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -13,10 +7,7 @@ namespace Utilities
     /// <summary>The CSV Handler routines the screens call.</summary>
     public static class CSV_Handler
     {
-        public static bool IsSequenceRunning
-        {
-            get { throw new NotImplementedException("ImportExportCSV"); }
-        }
+        public static bool IsSequenceRunning { get { throw new NotImplementedException("ImportExportCSV"); } }
 
         public static event EventHandler<Tupple> RemarksChanged;
         public static void RunInParallel(string[] iDs)

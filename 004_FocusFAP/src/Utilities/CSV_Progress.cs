@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
 using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
@@ -14,24 +12,12 @@ namespace Utilities
         {
         }
 
-        public string Label
-        {
-            get { throw new NotImplementedException("ImportExportCSV"); }
-        }
+        public string Label { get { throw new NotImplementedException("ImportExportCSV"); } }
 
-        public object Maximum
-        {
-            get { throw new NotImplementedException("ImportExportCSV"); }
-        }
+        public object Maximum { get { throw new NotImplementedException("ImportExportCSV"); } }
 
-        public string ProcessID
-        {
-            get { throw new NotImplementedException("ImportExportCSV"); }
-        }
+        public string ProcessID { get { throw new NotImplementedException("ImportExportCSV"); } }
 
-        public object Value
-        {
-            get { throw new NotImplementedException("ImportExportCSV"); }
-        }
+        public object Value { get { throw new NotImplementedException("ImportExportCSV"); } }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -21,10 +20,7 @@ namespace Utilities
 
         public event EventHandler<EventClasses.WorkflowEvent> AfterRunning;
         public event EventHandler<EventClasses.WorkflowEvent> BeforeRunning;
-        public DataSet DATABASE
-        {
-            get { throw new NotImplementedException("ImportExport_Editor"); }
-        }
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public DataSet GetWorkflows()
         {
@@ -79,7 +75,7 @@ namespace Utilities
             throw new NotImplementedException("CSV_RunImportExport");
         }
 
-        public string Type { get; set; }
+        public CSVTransferType Type { get; set; }
 
         public bool UpdateProcessType(string itemId, object processMode)
         {
@@ -106,7 +102,7 @@ namespace Utilities
             throw new NotImplementedException("ImportExport_Type");
         }
 
-        public object getFileNames(string id)
+        public IEnumerable<string> getFileNames(string id)
         {
             throw new NotImplementedException("ImportExportCSV");
         }
@@ -161,10 +157,7 @@ namespace Utilities
             throw new NotImplementedException("ImportExport_Workflow");
         }
 
-        public bool IsWorkflowRunning
-        {
-            get { throw new NotImplementedException("ImportExport_Workflow"); }
-        }
+        public bool IsWorkflowRunning { get { throw new NotImplementedException("ImportExport_Workflow"); } }
 
         public void RunWorkflow(object selectedId, object runItem)
         {

@@ -1,8 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -15,24 +11,12 @@ namespace Utilities
         {
         }
 
-        public object Message
-        {
-            get { throw new NotImplementedException("ChatScreen.xaml"); }
-        }
+        public object Message { get { throw new NotImplementedException("ChatScreen.xaml"); } }
 
-        public object MessageDate
-        {
-            get { throw new NotImplementedException("ChatScreen.xaml"); }
-        }
+        public object MessageDate { get { throw new NotImplementedException("ChatScreen.xaml"); } }
 
-        public object UserColor
-        {
-            get { throw new NotImplementedException("ChatScreen.xaml"); }
-        }
+        public object UserColor { get { throw new NotImplementedException("ChatScreen.xaml"); } }
 
-        public object UserName
-        {
-            get { throw new NotImplementedException("ChatScreen.xaml"); }
-        }
+        public object UserName { get { throw new NotImplementedException("ChatScreen.xaml"); } }
     }
 }

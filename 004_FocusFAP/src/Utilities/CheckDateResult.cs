@@ -1,8 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -15,34 +11,16 @@ namespace Utilities
         {
         }
 
-        public DateTime Date
-        {
-            get { throw new NotImplementedException("Payment"); }
-        }
+        public DateTime Date { get { throw new NotImplementedException("Payment"); } }
 
-        public bool IsBackwardTransaction
-        {
-            get { throw new NotImplementedException("Payment"); }
-        }
+        public bool IsBackwardTransaction { get { throw new NotImplementedException("Payment"); } }
 
-        public bool IsForwardTransaction
-        {
-            get { throw new NotImplementedException("Payment"); }
-        }
+        public bool IsForwardTransaction { get { throw new NotImplementedException("Payment"); } }
 
-        public string Message
-        {
-            get { throw new NotImplementedException("Payment"); }
-        }
+        public string Message { get { throw new NotImplementedException("Payment"); } }
 
-        public object Period
-        {
-            get { throw new NotImplementedException("JournalPanel"); }
-        }
+        public object Period { get { throw new NotImplementedException("JournalPanel"); } }
 
-        public object Year
-        {
-            get { throw new NotImplementedException("Payment"); }
-        }
+        public object Year { get { throw new NotImplementedException("Payment"); } }
     }
 }

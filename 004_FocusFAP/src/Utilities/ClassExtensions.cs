@@ -51,5 +51,16 @@ namespace Utilities
             CRM_ObjectTypes result;
             return Enum.TryParse(name, true, out result) ? result : CRM_ObjectTypes.Undefined;
         }
+
+        public static string HTMLEncode(this object value) { return SharedRoutines.HTMLEncode(value); }
+
+        /// <summary>The XML text as a document.</summary>
+        public static System.Xml.XmlDocument ToXmlDocument(this string xml)
+        {
+            System.Xml.XmlDocument document = new System.Xml.XmlDocument();
+            document.XmlResolver = null;
+            document.LoadXml(xml);
+            return document;
+        }
     }
 }

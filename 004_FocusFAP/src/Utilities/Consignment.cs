@@ -1,8 +1,5 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -15,10 +12,7 @@ namespace Utilities
         {
         }
 
-        public Ledger ACCOUNT
-        {
-            get { throw new NotImplementedException("ConsignImport"); }
-        }
+        public Ledger ACCOUNT { get { throw new NotImplementedException("ConsignImport"); } }
 
         public DataSet CreateImportDataset(object selectedFiles, object cboLocation)
         {
@@ -34,10 +28,7 @@ namespace Utilities
         public event EventHandler ProcessEnd;
         public event EventHandler ProcessInProgress;
         public event EventHandler ProcessStart;
-        public object SOP
-        {
-            get { throw new NotImplementedException("ConsignImport"); }
-        }
+        public object SOP { get { throw new NotImplementedException("ConsignImport"); } }
 
         public StockLedger STOCK { get; } = new StockLedger();
     }

@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -13,5 +10,11 @@ namespace Utilities
         public CurrencyValue(string fapCurrencyCode, object convAmt, object amt)
         {
         }
+
+        public object CurrencyCode { get { throw new NotImplementedException("Payment"); } }
+
+        public object ForeignAmount { get { throw new NotImplementedException("Payment"); } }
+
+        public object LocalAmount { get { throw new NotImplementedException("Payment"); } }
     }
 }

@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -10,15 +8,22 @@ namespace Utilities
 {
     public partial class DAM_Controller
     {
-        public static string DEFAULT_AREA
+        /// <summary>The key of the area assets go to when none is chosen.</summary>
+        public const string DEFAULT_AREA = "Default";
+
+        /// <summary>Where an area keeps its assets' files.</summary>
+        public enum eAssetArea
         {
-            get { throw new NotImplementedException("DigitalAsset_Panel"); }
+            Database = 0,
+            Offline = 1,
+            Ftp = 2
         }
 
-        public static string FileContentField
+        public static IDAM_Interface getDAM_Interface(eAssetArea area)
         {
-            get { throw new NotImplementedException("DigitalAssetProperty"); }
+            throw new NotImplementedException("DigitalAsset_Formatter");
         }
+
 
         public static IDAM_Interface getDAM_Interface(string _AreaID)
         {
@@ -35,35 +40,20 @@ namespace Utilities
             throw new NotImplementedException("Stock_ELibrary");
         }
 
-        public bool DATABASE
-        {
-            get { throw new NotImplementedException("DigitalAssetProperty"); }
-        }
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public bool DeleteAsset(object _ID)
         {
             throw new NotImplementedException("DigitalAssetProperty");
         }
 
-        public string FTP_Address
-        {
-            get { throw new NotImplementedException("DigitalAsset_FuncUnit"); }
-        }
+        public string FTP_Address { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
 
-        public string FTP_Folder
-        {
-            get { throw new NotImplementedException("DigitalAsset_FuncUnit"); }
-        }
+        public string FTP_Folder { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
 
-        public string FTP_Password
-        {
-            get { throw new NotImplementedException("DigitalAsset_FuncUnit"); }
-        }
+        public string FTP_Password { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
 
-        public string FTP_User
-        {
-            get { throw new NotImplementedException("DigitalAsset_FuncUnit"); }
-        }
+        public string FTP_User { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
 
         public object GetStockELibraryAssets(string _stockCode, object toArray)
         {
@@ -80,10 +70,7 @@ namespace Utilities
             throw new NotImplementedException("Stock_ELibrary");
         }
 
-        public object SupportedFileTypes
-        {
-            get { throw new NotImplementedException("DigitalAsset_FuncUnit"); }
-        }
+        public object SupportedFileTypes { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
 
         public object formatPreviewFileName(string _ID)
         {
@@ -165,7 +152,7 @@ namespace Utilities
             throw new NotImplementedException("DigitalAsset_Formatter");
         }
 
-        public string getAssetArea(string _assetID)
+        public eAssetArea getAssetArea(string assetID)
         {
             throw new NotImplementedException("DigitalAsset_Preview");
         }

@@ -15,6 +15,8 @@ namespace Utilities
     public partial class DAM_Controller
     {
         public const string THUMBNAIL_SUFFIX = "_t";
+        /// <summary>The DAM_Assets column holding an asset file's content.</summary>
+        public const string FileContentField = "File_Content";
         /// <summary>The size (pixels, longest side) of large thumbnails.</summary>
         public const int LARGE_THUMBSCALE = 200;
         public const string IMAGE_FILE_TYPES = "jpg;jpeg;png;gif;bmp;tif;tiff";

@@ -1,7 +1,5 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
 using System.Windows.Forms;
+using System;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -26,10 +24,7 @@ namespace Utilities
 
         public object Forum_Title { get; set; }
 
-        public bool IsDisposed
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
+        public bool IsDisposed { get { throw new NotImplementedException("frmMainNew"); } }
 
         public void Show(object @value)
         {

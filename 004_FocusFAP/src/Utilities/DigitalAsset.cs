@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -24,9 +21,6 @@ namespace Utilities
             throw new NotImplementedException("AssetSelection");
         }
 
-        public object Type
-        {
-            get { throw new NotImplementedException("AssetSelection"); }
-        }
+        public object Type { get { throw new NotImplementedException("AssetSelection"); } }
     }
 }

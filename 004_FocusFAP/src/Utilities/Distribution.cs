@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -41,15 +40,9 @@ namespace Utilities
             throw new NotImplementedException("DISTR_Staged_Orders");
         }
 
-        public bool IgnorePacking
-        {
-            get { throw new NotImplementedException("DIST_OrdersConsole"); }
-        }
+        public bool IgnorePacking { get { throw new NotImplementedException("DIST_OrdersConsole"); } }
 
-        public object InvoicingPosition
-        {
-            get { throw new NotImplementedException("DIST_OrdersConsole"); }
-        }
+        public InvoicingPosition InvoicingPosition { get { throw new NotImplementedException("DIST_OrdersConsole"); } }
 
         public bool MarkAsActioned(string[] ss, object sa)
         {
@@ -77,10 +70,7 @@ namespace Utilities
             throw new NotImplementedException("DISTR_Staged_Orders");
         }
 
-        public bool SOP
-        {
-            get { throw new NotImplementedException("DISTR_Staged_Orders"); }
-        }
+        public bool SOP { get { throw new NotImplementedException("DISTR_Staged_Orders"); } }
 
         public List<string> ToStringList(object to)
         {
@@ -92,7 +82,7 @@ namespace Utilities
             throw new NotImplementedException("DISTR_Staged_Orders");
         }
 
-        public object getActionsToBeDone(List<string> ss, object _stage, object to)
+        public object getActionsToBeDone(object ss, object _stage, object to)
         {
             throw new NotImplementedException("DIST_OrdersConsole");
         }

@@ -1,8 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Windows.Forms;
 using System.Xml;
 using EventClasses;
 using FocusFAPInterfaces;
@@ -22,7 +18,7 @@ namespace Utilities
 
         public string[] DocumentNumbers { get; set; }
 
-        public void ExportToPDF(string saveFileName, string reportFormula)
+        public void ExportToPDF(object saveFileName, string reportFormula)
         {
             throw new NotImplementedException("BaseSheetController");
         }
@@ -69,7 +65,7 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public void ShowReport(string reportFormula, object @value = default)
+        public void ShowReport(object reportFormula, object @value = default)
         {
             throw new NotImplementedException("SharedDialogs");
         }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -10,15 +8,9 @@ namespace Utilities
 {
     public partial class EDI_Controller
     {
-        public bool ACCOUNT
-        {
-            get { throw new NotImplementedException("EDI_Partners"); }
-        }
+        public Ledger ACCOUNT { get { throw new NotImplementedException("EDI_Partners"); } }
 
-        public bool DATABASE
-        {
-            get { throw new NotImplementedException("EDI_Partner_Record"); }
-        }
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public bool DefinitionExists(string nodeKey)
         {
@@ -55,10 +47,7 @@ namespace Utilities
             throw new NotImplementedException("EDI_MessageToSend");
         }
 
-        public List<e_Section> Sections
-        {
-            get { throw new NotImplementedException("EDI_FileSpec"); }
-        }
+        public List<e_Section> Sections { get { throw new NotImplementedException("EDI_FileSpec"); } }
 
         public DataSet getAllFtpCredentials()
         {

@@ -9,7 +9,7 @@ namespace Utilities
     /// EDI trading with partners: consumes inbox files (orders, acknowledgements) into the database and writes outbox
     /// files (invoices, credit notes, despatch advice). Alerts during processing are raised through ProcessAlert.
     /// </summary>
-    public partial class EDI_Controller
+    public partial class EDI_Controller : Utilities.IeController
     {
         private readonly StringBuilder _consoleErrors = new StringBuilder();
 
@@ -52,5 +52,125 @@ namespace Utilities
         {
             throw new NotImplementedException("EDI outbox (EDI_Options)");
         }
+
+        public void Async_ConsumeFiles()
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public void Async_CreateOutboxFiles()
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public void Async_ProcessInboxFiles()
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public bool AutoConsumeEnabled
+        {
+            get { throw new NotImplementedException("IeController"); }
+        }
+
+        public bool AutoCreationEnabled
+        {
+            get { throw new NotImplementedException("IeController"); }
+        }
+
+        public double AutoInterval
+        {
+            get { throw new NotImplementedException("IeController"); }
+        }
+
+        public bool AutoProcessingEnabled
+        {
+            get { throw new NotImplementedException("IeController"); }
+        }
+
+        public bool AutoSendReceive
+        {
+            get { throw new NotImplementedException("IeController"); }
+        }
+
+        public bool AutoSendReceiveEnabled
+        {
+            get { throw new NotImplementedException("IeController"); }
+        }
+
+        public void ClearOfflineFiles()
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public bool Consume()
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public bool ConsumeMulti()
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public object ControllerID
+        {
+            get { throw new NotImplementedException("IeController"); }
+        }
+
+        public object ControllerTitle
+        {
+            get { throw new NotImplementedException("IeController"); }
+        }
+
+        public bool DeleteUserFolder(string parent, object eFolder)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public bool InsertUserFolder(object sectionName, object folder, string folderName)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public bool MoveToFolder(object code, object eFolder)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public object Receive(string sectionName)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public bool UpdateUserFolder(object sectionName, object eFolder, string folderName)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public DataSet getMailBoxCounts()
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public object getMessageCount(object sectionName, e_Folders inbox)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public e_Folders getNextUserFolder(object sectionName)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public DataSet getUserFolders(object sectionName)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public event EventHandler OptionsUpdated;
+        public event EventHandler<Utilities.e_ProcessPacket> ProcessEnd;
+        public event EventHandler<Utilities.e_ProgressEvent> ProcessInProgress;
+        public event EventHandler<Utilities.e_ProcessPacket> ProcessStart;
     }
 }

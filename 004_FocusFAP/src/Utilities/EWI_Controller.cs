@@ -1,14 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
 namespace Utilities
 {
     /// <summary>The EWI Controller routines the screens call.</summary>
-    public class EWI_Controller
+    public class EWI_Controller : Utilities.IeController
     {
         public EWI_Controller()
         {
@@ -16,10 +15,7 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public bool OptionsExist
-        {
-            get { throw new NotImplementedException("EWI_Options"); }
-        }
+        public bool OptionsExist { get { throw new NotImplementedException("EWI_Options"); } }
 
         public void RaiseOptionsUpdatedEvent()
         {
@@ -60,5 +56,118 @@ namespace Utilities
         {
             throw new NotImplementedException("EWI_options");
         }
+
+        public void Async_ConsumeFiles()
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public void Async_CreateOutboxFiles()
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public void Async_ProcessInboxFiles()
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public bool AutoConsumeEnabled { get { throw new NotImplementedException("IeController"); } }
+
+        public bool AutoCreationEnabled { get { throw new NotImplementedException("IeController"); } }
+
+        public double AutoInterval { get { throw new NotImplementedException("IeController"); } }
+
+        public bool AutoProcessingEnabled { get { throw new NotImplementedException("IeController"); } }
+
+        public bool AutoSendReceive { get { throw new NotImplementedException("IeController"); } }
+
+        public bool AutoSendReceiveEnabled { get { throw new NotImplementedException("IeController"); } }
+
+        public void ClearOfflineFiles()
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public bool Consume()
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public bool ConsumeMulti()
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public object ControllerID { get { throw new NotImplementedException("IeController"); } }
+
+        public object ControllerTitle { get { throw new NotImplementedException("IeController"); } }
+
+        public void CreateOutboxFiles(string bItem)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public bool DeleteUserFolder(string parent, object eFolder)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public bool InsertUserFolder(object sectionName, object folder, string folderName)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public bool MoveToFolder(object code, object eFolder)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public void ProcessInboxFiles(string bItem)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public object Receive(string sectionName)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public List<e_Section> Sections { get { throw new NotImplementedException("IeController"); } }
+
+        public void Send(string sectionName)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public bool UpdateUserFolder(object sectionName, object eFolder, string folderName)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public DataSet getMailBoxCounts()
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public object getMessageCount(object sectionName, e_Folders inbox)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public e_Folders getNextUserFolder(object sectionName)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public DataSet getUserFolders(object sectionName)
+        {
+            throw new NotImplementedException("IeController");
+        }
+
+        public event EventHandler OptionsUpdated;
+        public event EventHandler<Utilities.e_ProcessPacket> ProcessEnd;
+        public event EventHandler<Utilities.e_ProgressEvent> ProcessInProgress;
+        public event EventHandler<Utilities.e_ProcessPacket> ProcessStart;
     }
 }

@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -14,24 +10,12 @@ namespace Utilities
         {
         }
 
-        public object FileName_Prefix
-        {
-            get { throw new NotImplementedException("EWI_Options"); }
-        }
+        public object FileName_Prefix { get; set; }
 
-        public object FileName_UseOrdinalDate
-        {
-            get { throw new NotImplementedException("EWI_Options"); }
-        }
+        public object FileName_UseOrdinalDate { get; set; }
 
-        public object RecordCriteria
-        {
-            get { throw new NotImplementedException("EWI_Options"); }
-        }
+        public object RecordCriteria { get; set; }
 
-        public object TodayOnly
-        {
-            get { throw new NotImplementedException("EWI_Options"); }
-        }
+        public object TodayOnly { get; set; }
     }
 }

@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -19,10 +17,7 @@ namespace Utilities
             throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
 
-        public DataSet DATABASE
-        {
-            get { throw new NotImplementedException("FAP_Outlook"); }
-        }
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public bool MarkAsDeleted(object selectedItems)
         {
@@ -41,10 +36,7 @@ namespace Utilities
 
         public string SenderEmailAddress { get; set; }
 
-        public object SenderEmailAddressList
-        {
-            get { throw new NotImplementedException("frmEmailEditor"); }
-        }
+        public object SenderEmailAddressList { get { throw new NotImplementedException("frmEmailEditor"); } }
 
         public string[] getAttachments(object @value)
         {

@@ -104,20 +104,45 @@ namespace Utilities
             return result == DialogResult.Yes || result == DialogResult.OK;
         }
 
-        /// <summary>Shows the control in a dialog titled with the text, with OK and Cancel; true on OK.</summary>
-        public static bool ConfirmTrue(this string title, Control content)
+        /// <summary>Shows the control (an editor) in a dialog titled with the text, with OK and Cancel; true on OK.</summary>
+        public static bool ConfirmTrue(this string title, object editor)
         {
-            if (CommonRoutines.Scheduler_ON) { return false; }
+            return Ask(PlainText(title), null, editor, csMessageButtons.OKCancel);
+        }
+
+        /// <summary>The question with the control (e.g. an "always" box) below it; true on Yes/OK.</summary>
+        public static bool ConfirmTrue(this string message, object editor, csMessageButtons buttons)
+        {
+            return Ask(Application.ProductName, PlainText(message), editor, buttons);
+        }
+
+        private static bool Ask(string title, string message, object editor, csMessageButtons buttons)
+        {
+            Control content = editor as Control;
+            if (content == null) { throw new ArgumentException("The editor to confirm is not a control.", "editor"); }
+            if (CommonRoutines.Scheduler_ON)
+            {
+                LogError(message ?? title);
+                return false;
+            }
+            bool yesNo = buttons == csMessageButtons.YesNo || buttons == csMessageButtons.YES;
             using (Form form = new Form())
             {
-                form.Text = PlainText(title);
+                form.Text = title;
                 form.StartPosition = FormStartPosition.CenterParent;
                 form.FormBorderStyle = FormBorderStyle.FixedDialog;
                 form.MinimizeBox = form.MaximizeBox = false;
-                Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
-                Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
-                content.Location = new System.Drawing.Point(8, 8);
-                form.ClientSize = new System.Drawing.Size(content.Width + 16, content.Height + 48);
+                int top = 8;
+                if (!string.IsNullOrEmpty(message))
+                {
+                    Label label = new Label { Text = message, AutoSize = true, MaximumSize = new System.Drawing.Size(Math.Max(content.Width, 360), 0), Location = new System.Drawing.Point(8, 8) };
+                    form.Controls.Add(label);
+                    top = label.PreferredSize.Height + 16;
+                }
+                content.Location = new System.Drawing.Point(8, top);
+                form.ClientSize = new System.Drawing.Size(Math.Max(content.Width, 360) + 16, top + content.Height + 48);
+                Button ok = new Button { Text = yesNo ? "Yes" : "OK", DialogResult = DialogResult.OK };
+                Button cancel = new Button { Text = yesNo ? "No" : "Cancel", DialogResult = DialogResult.Cancel };
                 ok.Location = new System.Drawing.Point(form.ClientSize.Width - 170, form.ClientSize.Height - 32);
                 cancel.Location = new System.Drawing.Point(form.ClientSize.Width - 88, form.ClientSize.Height - 32);
                 form.Controls.AddRange(new Control[] { content, ok, cancel });

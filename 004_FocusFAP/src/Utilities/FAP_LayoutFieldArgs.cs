@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -14,34 +11,16 @@ namespace Utilities
         {
         }
 
-        public object DropdownType
-        {
-            get { throw new NotImplementedException("FAP_Layout_Field"); }
-        }
+        public object DropdownType { get { throw new NotImplementedException("FAP_Layout_Field"); } }
 
-        public object EntryType
-        {
-            get { throw new NotImplementedException("FAP_Layout_Field"); }
-        }
+        public int EntryType { get { throw new NotImplementedException("FAP_Layout_Field"); } }
 
-        public string FieldLabel
-        {
-            get { throw new NotImplementedException("FAP_Layout_Field"); }
-        }
+        public string FieldLabel { get { throw new NotImplementedException("FAP_Layout_Field"); } }
 
-        public string FieldName
-        {
-            get { throw new NotImplementedException("FAP_Layout_Field"); }
-        }
+        public string FieldName { get { throw new NotImplementedException("FAP_Layout_Field"); } }
 
-        public string FieldOwner
-        {
-            get { throw new NotImplementedException("FAP_LayoutForm"); }
-        }
+        public string FieldOwner { get { throw new NotImplementedException("FAP_LayoutForm"); } }
 
-        public object WhoCanUpdateEntry
-        {
-            get { throw new NotImplementedException("FAP_Layout_Field"); }
-        }
+        public int WhoCanUpdateEntry { get { throw new NotImplementedException("FAP_Layout_Field"); } }
     }
 }

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -12,35 +10,35 @@ namespace Utilities
     {
         void AfterTransitionExecuted(bool succeeded);
         bool AllDayEvent { get; set; }
-        string ApptDescription { get; }
-        DateTime ApptEnd { get; }
-        string ApptLocation { get; }
-        DateTime ApptStart { get; }
-        string ApptSubject { get; }
-        string CRM_AssignedEmployee { get; }
-        string CRM_Attendees { get; }
-        double CRM_Cost_Actual { get; }
-        double CRM_Cost_Budget { get; }
-        int CRM_Distributions { get; }
-        string CRM_Priority { get; }
-        string CRM_Purpose { get; }
-        string CRM_RelatedContact { get; }
-        int CRM_Response_Actual { get; }
-        int CRM_Response_Budget { get; }
-        double CRM_Revenue_Actual { get; }
-        double CRM_Revenue_Budget { get; }
-        string CRM_Status { get; }
-        string CRM_Type { get; }
-        List<CRM_CampaignWave> CRM_Waves { get; }
+        string ApptDescription { get; set; }
+        DateTime ApptEnd { get; set; }
+        string ApptLocation { get; set; }
+        DateTime ApptStart { get; set; }
+        string ApptSubject { get; set; }
+        string CRM_AssignedEmployee { get; set; }
+        string CRM_Attendees { get; set; }
+        double CRM_Cost_Actual { get; set; }
+        double CRM_Cost_Budget { get; set; }
+        int CRM_Distributions { get; set; }
+        string CRM_Priority { get; set; }
+        string CRM_Purpose { get; set; }
+        string CRM_RelatedContact { get; set; }
+        int CRM_Response_Actual { get; set; }
+        int CRM_Response_Budget { get; set; }
+        double CRM_Revenue_Actual { get; set; }
+        double CRM_Revenue_Budget { get; set; }
+        string CRM_Status { get; set; }
+        string CRM_Type { get; set; }
+        List<CRM_CampaignWave> CRM_Waves { get; set; }
         event EventHandler<EventClasses.Tupple> CompanyValueChanged;
         bool DoTransitionActions(string recordID);
         string GetContactPerson();
         bool IsOkToSave();
         event EventHandler ReLoadRequested;
         event EventHandler<EventClasses.Tupple> RecordTitleChanged;
-        string Record_ID { get; }
-        string RecurrenceDescription { get; }
-        bool RecurrenceExists { get; }
+        string Record_ID { get; set; }
+        string RecurrenceDescription { get; set; }
+        bool RecurrenceExists { get; set; }
         void SetCompanyCode(string companyName);
         void SetContactPerson(string contactID);
     }

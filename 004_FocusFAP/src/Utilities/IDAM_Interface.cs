@@ -1,7 +1,5 @@
-using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -41,5 +39,11 @@ namespace Utilities
         object getImageFormats();
         string getPreviewFileName(double @value, string assetRow, string assetRow2);
         string getThumbnailFile(DataRow assetRow);
+        void AbortAllThreads();
+        object Sync_FileDeleted { get; set; }
+        object Sync_FileDownloaded { get; set; }
+        object Sync_FolderAdded { get; set; }
+        object Sync_FolderDeleted { get; set; }
+        DAM_Controller.eAssetArea getAssetArea(string assetID);
     }
 }

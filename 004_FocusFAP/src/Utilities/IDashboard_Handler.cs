@@ -1,7 +1,4 @@
-using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -10,17 +7,17 @@ namespace Utilities
     /// <summary>What the screens use of a Dashboard Handler.</summary>
     public interface IDashboard_Handler
     {
-        object CanUpdateDashboard(object ti);
-        object DefaultDashboardLayout { get; }
+        bool CanUpdateDashboard(object ti);
+        string DefaultDashboardLayout { get; }
         bool DeleteDashboard(string sCodeName);
         bool DeleteUserGadget(object gadget_ID);
         object GetRecordset(object queryString);
-        object InsertDashboard(string _dashBoardID, object txtName, object booleanValue, object booleanValue2, object defaultDashboardLayout);
-        object IsGadgetTestSuccess(object gadget_Table, object gadget_IdField, object gadget_TitleField, object gadget_OtherField, object gadget_Filter);
+        bool InsertDashboard(string _dashBoardID, object txtName, object booleanValue, object booleanValue2, object defaultDashboardLayout);
+        bool IsGadgetTestSuccess(object gadget_Table, object gadget_IdField, object gadget_TitleField, object gadget_OtherField, object gadget_Filter);
         string LastDashboardKeyName { get; }
         bool SaveDashboardLayout(string sCodeName, object valueSettings);
         bool UpdateUserGadget(object gadget_ID, object gadget_Kind, object gadget_Caption, object gadget_Table, object gadget_IdField, object gadget_TitleField, object gadget_OtherField, object gadget_Filter);
-        object getDashboardLayout(object ti);
+        string getDashboardLayout(object ti);
         object getDashboardNames();
         object getFieldNamesOnly(object @value);
         DataSet getGadgetTypes();

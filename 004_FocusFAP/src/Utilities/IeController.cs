@@ -7,150 +7,39 @@ using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The IeController routines the screens call.</summary>
-    public class IeController
+    /// <summary>What the scheduler uses of an e-commerce controller (EDI, EWI): its automatic processing settings and runs.</summary>
+    public interface IeController
     {
-        public IeController()
-        {
-        }
-
-        public void Async_ConsumeFiles()
-        {
-            throw new NotImplementedException("eCommerce");
-        }
-
-        public void Async_CreateOutboxFiles()
-        {
-            throw new NotImplementedException("eCommerce");
-        }
-
-        public void Async_ProcessInboxFiles()
-        {
-            throw new NotImplementedException("eCommerce");
-        }
-
-        public bool AutoConsumeEnabled
-        {
-            get { throw new NotImplementedException("eCommerce"); }
-        }
-
-        public bool AutoCreationEnabled
-        {
-            get { throw new NotImplementedException("eCommerce"); }
-        }
-
-        public double AutoInterval
-        {
-            get { throw new NotImplementedException("eCommerce"); }
-        }
-
-        public bool AutoProcessingEnabled
-        {
-            get { throw new NotImplementedException("eCommerce"); }
-        }
-
-        public object AutoSendReceive
-        {
-            get { throw new NotImplementedException("eCommerce"); }
-        }
-
-        public bool AutoSendReceiveEnabled
-        {
-            get { throw new NotImplementedException("eCommerce"); }
-        }
-
-        public void ClearOfflineFiles()
-        {
-            throw new NotImplementedException("eCommerce");
-        }
-
-        public bool Consume()
-        {
-            throw new NotImplementedException("eCommerce");
-        }
-
-        public bool ConsumeMulti()
-        {
-            throw new NotImplementedException("eCommerce");
-        }
-
-        public object ControllerID
-        {
-            get { throw new NotImplementedException("eScheduler"); }
-        }
-
-        public object ControllerTitle
-        {
-            get { throw new NotImplementedException("eScheduler"); }
-        }
-
-        public void CreateOutboxFiles(string bItem)
-        {
-            throw new NotImplementedException("eCommerce");
-        }
-
-        public bool DeleteUserFolder(string parent, object eFolder)
-        {
-            throw new NotImplementedException("eCommerce_Items");
-        }
-
-        public bool InsertUserFolder(object sectionName, object folder, string folderName)
-        {
-            throw new NotImplementedException("eCommerce_Items");
-        }
-
-        public bool MoveToFolder(object code, object eFolder)
-        {
-            throw new NotImplementedException("eCommerce_Items");
-        }
-
-        public event EventHandler OptionsUpdated;
-        public event EventHandler<Utilities.e_ProcessPacket> ProcessEnd;
-        public event EventHandler<Utilities.e_ProgressEvent> ProcessInProgress;
-        public void ProcessInboxFiles(string bItem)
-        {
-            throw new NotImplementedException("eCommerce");
-        }
-
-        public event EventHandler<Utilities.e_ProcessPacket> ProcessStart;
-        public object Receive(string sectionName)
-        {
-            throw new NotImplementedException("eCommerce");
-        }
-
-        public IEnumerable<e_Section> Sections
-        {
-            get { throw new NotImplementedException("eCommerce"); }
-        }
-
-        public object Send(string sectionName)
-        {
-            throw new NotImplementedException("eCommerce");
-        }
-
-        public bool UpdateUserFolder(object sectionName, object eFolder, string folderName)
-        {
-            throw new NotImplementedException("eCommerce_Items");
-        }
-
-        public DataSet getMailBoxCounts()
-        {
-            throw new NotImplementedException("eCommerce_Items");
-        }
-
-        public object getMessageCount(object sectionName, e_Folders inbox)
-        {
-            throw new NotImplementedException("eCommerce_Summary");
-        }
-
-        public e_Folders getNextUserFolder(object sectionName)
-        {
-            throw new NotImplementedException("eCommerce_Items");
-        }
-
-        public DataSet getUserFolders(object sectionName)
-        {
-            throw new NotImplementedException("eCommerce_Summary");
-        }
+        void Async_ConsumeFiles();
+        void Async_CreateOutboxFiles();
+        void Async_ProcessInboxFiles();
+        bool AutoConsumeEnabled { get; }
+        bool AutoCreationEnabled { get; }
+        double AutoInterval { get; }
+        bool AutoProcessingEnabled { get; }
+        bool AutoSendReceive { get; }
+        bool AutoSendReceiveEnabled { get; }
+        void ClearOfflineFiles();
+        bool Consume();
+        bool ConsumeMulti();
+        object ControllerID { get; }
+        object ControllerTitle { get; }
+        void CreateOutboxFiles(string bItem);
+        bool DeleteUserFolder(string parent, object eFolder);
+        bool InsertUserFolder(object sectionName, object folder, string folderName);
+        bool MoveToFolder(object code, object eFolder);
+        event EventHandler OptionsUpdated;
+        event EventHandler<Utilities.e_ProcessPacket> ProcessEnd;
+        event EventHandler<Utilities.e_ProgressEvent> ProcessInProgress;
+        void ProcessInboxFiles(string bItem);
+        event EventHandler<Utilities.e_ProcessPacket> ProcessStart;
+        object Receive(string sectionName);
+        List<e_Section> Sections { get; }
+        void Send(string sectionName);
+        bool UpdateUserFolder(object sectionName, object eFolder, string folderName);
+        DataSet getMailBoxCounts();
+        object getMessageCount(object sectionName, e_Folders inbox);
+        e_Folders getNextUserFolder(object sectionName);
+        DataSet getUserFolders(object sectionName);
     }
 }

@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -21,10 +19,7 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public string DefaultCostCode
-        {
-            get { throw new NotImplementedException("Job_DirectTrans"); }
-        }
+        public string DefaultCostCode { get { throw new NotImplementedException("Job_DirectTrans"); } }
 
         public void FillJobTransInsertHandler(object queries, object dIRECT, object transactionDate, object transactionReference, string i, object i2, object i3, string i4, string @value, string i5, object period, object year, string @value2)
         {

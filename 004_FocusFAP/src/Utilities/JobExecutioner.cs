@@ -14,6 +14,27 @@ namespace Utilities
             _workingDirectory = workingDirectory;
         }
 
+        /// <summary>Runs the job on the given database (as the scheduler screen starts it).</summary>
+        public JobExecutioner(object job, string serverName, string databaseName, string userID, string password, bool authenticateSQL)
+            : this(job, Commons.CommonRoutines.ApplicationPath)
+        {
+            ServerName = serverName;
+            DatabaseName = databaseName;
+            UserID = userID;
+            Password = password;
+            AuthenticateSQL = authenticateSQL;
+        }
+
+        public string ServerName { get; private set; }
+
+        public string DatabaseName { get; private set; }
+
+        public string UserID { get; private set; }
+
+        public string Password { get; private set; }
+
+        public bool AuthenticateSQL { get; private set; }
+
         public object Job
         {
             get { return _job; }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using Database;
 using FocusFAPInterfaces;
@@ -9,10 +8,12 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The Ledger routines the screens call.</summary>
-    public class Ledger
+    public class Ledger : Focus.FAP.Utilities.Interfaces.IAccountLedger
     {
-        public Ledger(object @value)
+        /// <summary>The sales (customers) ledger when forSalesLedger, else the purchase (suppliers) ledger.</summary>
+        public Ledger(bool forSalesLedger)
         {
+            ForSalesLedger = forSalesLedger;
         }
 
         public bool AcctIsSuspended(string txtCode)
@@ -25,17 +26,14 @@ namespace Utilities
             throw new NotImplementedException("stockpanel");
         }
 
-        public object CanPrintReceipt
-        {
-            get { throw new NotImplementedException("Payment"); }
-        }
+        public object CanPrintReceipt { get { throw new NotImplementedException("Payment"); } }
 
         public bool ChangeCustomerReference(object recno, object cref, object accountCode)
         {
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object CheckFinancialDate(object columnValue)
+        public CheckDateResult CheckFinancialDate(object columnValue)
         {
             throw new NotImplementedException("Payment");
         }
@@ -60,15 +58,9 @@ namespace Utilities
             throw new NotImplementedException("DealerNewRec");
         }
 
-        public object CodeFormat
-        {
-            get { throw new NotImplementedException("DealerNewRec"); }
-        }
+        public object CodeFormat { get { throw new NotImplementedException("DealerNewRec"); } }
 
-        public object ControlNominal
-        {
-            get { throw new NotImplementedException("LedgerPosting_Single"); }
-        }
+        public object ControlNominal { get { throw new NotImplementedException("LedgerPosting_Single"); } }
 
         public object CopyMatrixToSortKey5Accounts(object accountCode, string[] ids)
         {
@@ -80,25 +72,16 @@ namespace Utilities
             throw new NotImplementedException("Matrix");
         }
 
-        public double CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, object @value)
+        public double CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, object @value, object value6 = default, object value7 = default)
         {
             throw new NotImplementedException("Statement_Add");
         }
 
-        public string DATABASE
-        {
-            get { throw new NotImplementedException("DealerProfile_EditTrans"); }
-        }
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public object DefaultNominal
-        {
-            get { throw new NotImplementedException("LedgerPosting_Multi"); }
-        }
+        public object DefaultNominal { get { throw new NotImplementedException("LedgerPosting_Multi"); } }
 
-        public object DefaultTaxCode
-        {
-            get { throw new NotImplementedException("LedgerPosting_Multi"); }
-        }
+        public object DefaultTaxCode { get { throw new NotImplementedException("LedgerPosting_Multi"); } }
 
         public bool DeleteAccount(string txtCode)
         {
@@ -140,10 +123,7 @@ namespace Utilities
             throw new NotImplementedException("DBXeroUtility");
         }
 
-        public bool ForSalesLedger
-        {
-            get { throw new NotImplementedException("Statement"); }
-        }
+        public bool ForSalesLedger { get; private set; }
 
         public DataSet GetAcctTypes(AcctTypeCategory debtorsCategory)
         {
@@ -170,12 +150,12 @@ namespace Utilities
             throw new NotImplementedException("ConsignImport");
         }
 
-        public object GetInsertChequeDetailHandler(string subItems, object itm, string subItems2, object subItems3, string subItems4, string subItems5, long headRec, string link_ID, object aux_ChequeNumber, object accountCode)
+        public QueryHandler GetInsertChequeDetailHandler(string subItems, object itm, string subItems2, object subItems3, string subItems4, string subItems5, long headRec, string link_ID, object aux_ChequeNumber, object accountCode)
         {
             throw new NotImplementedException("Allocation");
         }
 
-        public object GetInsertChequeHeaderHandler(long headRec, string link_ID, object transactionDate, object aux_PaymentMethod, object txtBalance, object aux_ChequeNumber, object accountCode)
+        public QueryHandler GetInsertChequeHeaderHandler(long headRec, string link_ID, object transactionDate, object aux_PaymentMethod, object txtBalance, object aux_ChequeNumber, object accountCode)
         {
             throw new NotImplementedException("Allocation");
         }
@@ -250,10 +230,7 @@ namespace Utilities
             throw new NotImplementedException("PaymentShortcut");
         }
 
-        public object Period
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public object Period { get { throw new NotImplementedException("FinancialEnding"); } }
 
         public void PopulateAcctTypes(object dgCommRate, string acctCode)
         {
@@ -319,10 +296,7 @@ namespace Utilities
             throw new NotImplementedException("FinancialEnding");
         }
 
-        public string STOCK
-        {
-            get { throw new NotImplementedException("LedgerPosting_Single"); }
-        }
+        public StockLedger STOCK { get { throw new NotImplementedException("LedgerPosting_Single"); } }
 
         public void ShowDealerMemo(string txtCode, object applicationIcon)
         {
@@ -344,15 +318,9 @@ namespace Utilities
             throw new NotImplementedException("Dealers");
         }
 
-        public object TransactionDate
-        {
-            get { throw new NotImplementedException("LedgerPanel"); }
-        }
+        public object TransactionDate { get { throw new NotImplementedException("LedgerPanel"); } }
 
-        public object TransactionTable
-        {
-            get { throw new NotImplementedException("DBXeroUtility"); }
-        }
+        public object TransactionTable { get { throw new NotImplementedException("DBXeroUtility"); } }
 
         public void UpdateLabelAddress(string txtCode)
         {
@@ -369,22 +337,16 @@ namespace Utilities
             throw new NotImplementedException("Matrix");
         }
 
-        public double Year
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public double Year { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public string eStatementFolder
-        {
-            get { throw new NotImplementedException("Statement"); }
-        }
+        public string eStatementFolder { get { throw new NotImplementedException("Statement"); } }
 
         public object getAccountMemos(string txtCode)
         {
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object getAgedAnalysis(object dateValue, object @value, object selectedIndex, object selectedIndex2, object acctFilter)
+        public DataSet getAgedAnalysis(object dateValue, object @value, object selectedIndex, object selectedIndex2, object acctFilter)
         {
             throw new NotImplementedException("AgedAnalysis");
         }
@@ -469,7 +431,7 @@ namespace Utilities
             throw new NotImplementedException("Questionnaire");
         }
 
-        public object getDealerLocation(object txtCode)
+        public string getDealerLocation(object txtCode)
         {
             throw new NotImplementedException("ConsignImport");
         }
@@ -684,7 +646,7 @@ namespace Utilities
             throw new NotImplementedException("Statement");
         }
 
-        public object getTaxSummaries(object selectedIndex, object integerValue, object integerValue2, object integerValue3, object integerValue4, object dateValue, object dateValue2, object @value, object @value2, bool @value3, object @value4, object @value5)
+        public DataSet getTaxSummaries(object selectedIndex, object integerValue, object integerValue2, object integerValue3, object integerValue4, object dateValue, object dateValue2, object @value, object @value2, bool @value3, object @value4, object @value5)
         {
             throw new NotImplementedException("TaxControl");
         }
@@ -734,10 +696,7 @@ namespace Utilities
             throw new NotImplementedException("Dealers");
         }
 
-        public object Source
-        {
-            get { throw new NotImplementedException("LedgerPanel"); }
-        }
+        public object Source { get { throw new NotImplementedException("LedgerPanel"); } }
 
         public DataSet getAccountCodesOnly()
         {
@@ -774,10 +733,7 @@ namespace Utilities
             throw new NotImplementedException("Dealers_Subjects");
         }
 
-        public object getDealerSummaries
-        {
-            get { throw new NotImplementedException("Dealers"); }
-        }
+        public object getDealerSummaries { get { throw new NotImplementedException("Dealers"); } }
 
         public DataSet getDefaultsACC(string _acctCode)
         {
@@ -812,6 +768,118 @@ namespace Utilities
         public DataSet getProfile_MoreDetails(object refer, double typ, object tid, object linenumber)
         {
             throw new NotImplementedException("DealerProfile");
+        }
+
+        public void InsertNewAgent(object result, string result2)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public bool UpdateAgencyAddress(string agentCode, string address)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public DataSet getAccountTerritories(string _acctCode)
+        {
+            throw new NotImplementedException("SOP_OrderLine");
+        }
+
+        public int getDealerPriceNo(string accountCode)
+        {
+            throw new NotImplementedException("SOP_OrderLine");
+        }
+
+        public bool DeleteConsignDues(object duesRecNo)
+        {
+            throw new NotImplementedException("StockTransfer");
+        }
+
+        public void FillHeaderConsignmentHandler(object qhs, string invNo, DateTime transDate, DateTime dueDate, string acctCode, string @value, string stkLocn, string foreignCur, object period, object year, string @value2)
+        {
+            throw new NotImplementedException("StockTransfer");
+        }
+
+        public bool IgnorePostage(object accountCode)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public bool IsCreditLimited(string txtCode, object numericValue)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public void PopulatePayMethods(object cboPayMethod)
+        {
+            throw new NotImplementedException("Payment");
+        }
+
+        public bool ProjectRoyaltyAdvanceEnabled { get { throw new NotImplementedException("Payment"); } }
+
+        public bool SaveAsConsignDues(object duesRecNo, long invNo, string acctCode, string stkInvShipper, string foreignCur, DateTime transDate, string stkLocn, string toLocation, string ref_no, string stkCode, double qty, decimal price, decimal vat, object _STOCKERRORS)
+        {
+            throw new NotImplementedException("StockTransfer");
+        }
+
+        public object getDealerCountry(string txtCode)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public object getDealerDueDate(string txtCode, object transactionDate)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public string[] getDealerJournalTypes(string dealer)
+        {
+            throw new NotImplementedException("SOP_Returns");
+        }
+
+        public string getDealerMemo(string txtCode)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public object getDealerTypeCode(string dealer)
+        {
+            throw new NotImplementedException("SOP_Returns");
+        }
+
+        public QueryHandler getDetailConsignmentHandler(string invNo, DateTime transDate, DateTime dueDate, string acctCode, object transactionReference, string title, string foreignCur, double forexRate, object period, object year, string @value, double @value2, object stkCode, string stkCode2, double qty, string toLocation, string tax, string stkLocn, string toLocation2)
+        {
+            throw new NotImplementedException("StockTransfer");
+        }
+
+        public bool CanDoBeyondUseGDPR(string accountCode, bool isSales)
+        {
+            throw new NotImplementedException("IAccountLedger");
+        }
+
+        public bool CanDoFullDeletionGDPR(string accountCode, bool isSales)
+        {
+            throw new NotImplementedException("IAccountLedger");
+        }
+
+        public object DeleteAccountGDPR(string accountCode)
+        {
+            throw new NotImplementedException("IAccountLedger");
+        }
+
+        public object PutBeyondUseGDPR(string accountCode)
+        {
+            throw new NotImplementedException("IAccountLedger");
+        }
+
+        public string getDealerFullName(string vendor)
+        {
+            throw new NotImplementedException("ProductionPrintInstruction");
+        }
+
+        public string getDealerMailingName(string @value)
+        {
+            throw new NotImplementedException("ProductionPrintInstruction");
         }
     }
 }

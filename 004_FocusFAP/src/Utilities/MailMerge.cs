@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -28,9 +25,6 @@ namespace Utilities
         public event EventHandler ReleaseEnd;
         public event EventHandler ReleaseInProgress;
         public event EventHandler ReleasePaused;
-        public object SessionID
-        {
-            get { throw new NotImplementedException("MailMerger"); }
-        }
+        public object SessionID { get { throw new NotImplementedException("MailMerger"); } }
     }
 }

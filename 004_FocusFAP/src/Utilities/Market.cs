@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -46,7 +44,7 @@ namespace Utilities
             throw new NotImplementedException("MarketCampaign");
         }
 
-        public object getCampaigns(object @value)
+        public object getCampaigns(object @value = default)
         {
             throw new NotImplementedException("MarketCampaign");
         }
@@ -56,30 +54,18 @@ namespace Utilities
             throw new NotImplementedException("MarketCampaign");
         }
 
-        public Ledger ACCOUNT
-        {
-            get { throw new NotImplementedException("Marketing"); }
-        }
+        public Ledger ACCOUNT { get { throw new NotImplementedException("Marketing"); } }
 
-        public object deleteCampaign
-        {
-            get { throw new NotImplementedException("Marketing"); }
-        }
+        public object deleteCampaign { get { throw new NotImplementedException("Marketing"); } }
 
-        public object getChartAnalysis
-        {
-            get { throw new NotImplementedException("Marketing"); }
-        }
+        public object getChartAnalysis { get { throw new NotImplementedException("Marketing"); } }
 
         public bool CampaignExists(object txtTitle)
         {
             throw new NotImplementedException("MarketCampaign");
         }
 
-        public DataSet STOCK
-        {
-            get { throw new NotImplementedException("MarketCampaign"); }
-        }
+        public StockLedger STOCK { get { throw new NotImplementedException("MarketCampaign"); } }
 
         public object getCampaignCosts(string campTitle)
         {

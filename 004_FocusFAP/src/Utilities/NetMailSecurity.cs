@@ -1,15 +1,10 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Windows.Forms;
-using EventClasses;
-using FocusFAPInterfaces;
-
 namespace Utilities
 {
-    /// <summary>The NetMailSecurity routines the screens call.</summary>
-    public static class NetMailSecurity
+    /// <summary>The SMTP connection security, in the order of the preferences screen's list.</summary>
+    public enum NetMailSecurity
     {
+        None = 0,
+        SslTls = 1,
+        StartTls = 2
     }
 }

@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -24,72 +22,45 @@ namespace Utilities
             throw new NotImplementedException("NominalLayout");
         }
 
-        public string BalanceSheetStockAccount
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public string BalanceSheetStockAccount { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public string BalanceSheetStockAccountWIP
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public string BalanceSheetStockAccountWIP { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public string BankChargesControl
-        {
-            get { throw new NotImplementedException("Payment"); }
-        }
+        public string BankChargesControl { get { throw new NotImplementedException("Payment"); } }
 
         public bool CanCloseYear()
         {
             throw new NotImplementedException("FinancialEnding");
         }
 
-        public object CheckFinancialDate(object cboDate)
+        public CheckDateResult CheckFinancialDate(object cboDate)
         {
             throw new NotImplementedException("JournalPanel");
         }
 
-        public string ClosingStockAccount
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public string ClosingStockAccount { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public string ClosingStockAccountWIP
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public string ClosingStockAccountWIP { get { throw new NotImplementedException("FinancialEnding"); } }
 
         public bool CodeExists(string txtCode)
         {
             throw new NotImplementedException("JournalPrepayments");
         }
 
-        public object CodeFormat
-        {
-            get { throw new NotImplementedException("NominalNewRec"); }
-        }
+        public object CodeFormat { get { throw new NotImplementedException("NominalNewRec"); } }
 
-        public string ContraPostingControl
-        {
-            get { throw new NotImplementedException("ContraPosting"); }
-        }
+        public string ContraPostingControl { get { throw new NotImplementedException("ContraPosting"); } }
 
         public bool CreateAccount(string lblAcct, object txtCode, object cboDept, object cboCost, object txtTitle, object cboCurrency, object cboClass, bool @value)
         {
             throw new NotImplementedException("NominalNewRec");
         }
 
-        public string CreditorsControl
-        {
-            get { throw new NotImplementedException("Allocation"); }
-        }
+        public string CreditorsControl { get { throw new NotImplementedException("Allocation"); } }
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public string DebtorsControl
-        {
-            get { throw new NotImplementedException("Allocation"); }
-        }
+        public string DebtorsControl { get { throw new NotImplementedException("Allocation"); } }
 
         public bool DeleteNominal(string txtCode)
         {
@@ -101,15 +72,9 @@ namespace Utilities
             throw new NotImplementedException("NominalLayout");
         }
 
-        public bool DisabledStructuredAccts
-        {
-            get { throw new NotImplementedException("NominalNewRec"); }
-        }
+        public bool DisabledStructuredAccts { get { throw new NotImplementedException("NominalNewRec"); } }
 
-        public string EarningsControl
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public string EarningsControl { get { throw new NotImplementedException("FinancialEnding"); } }
 
         public void FillNomTransInsertHandler(object qhs, long journalNo, string strDescr, object transactionDate, string debtorsControl, string @value, string details, string strRefNo, object m, object pmt, object nominalMonth, object nominalYear, bool @value2, object source, object accountCode, object transactionCurrency, decimal zeroPmt, decimal zeroPmt2, double currentRate, string @value3 = default)
         {
@@ -131,99 +96,51 @@ namespace Utilities
             throw new NotImplementedException("NominalLayout");
         }
 
-        public double LastValuationAmount
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public double LastValuationAmount { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public double LastValuationAmountWIP
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public double LastValuationAmountWIP { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public string LastValuationCriteria
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public string LastValuationCriteria { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public string LastValuationCriteriaWIP
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public string LastValuationCriteriaWIP { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public string LastValuationDate
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public string LastValuationDate { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public string LastValuationDateWIP
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public string LastValuationDateWIP { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public object LastValuedBy
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public object LastValuedBy { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public object LastValuedByWIP
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public object LastValuedByWIP { get { throw new NotImplementedException("FinancialEnding"); } }
 
         public long NextJournalNumber(bool @value)
         {
             throw new NotImplementedException("LedgerPosting_Single");
         }
 
-        public string OpeningStockAccount
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public string OpeningStockAccount { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public string OpeningStockAccountWIP
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public string OpeningStockAccountWIP { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public string OtherChargeAControl
-        {
-            get { throw new NotImplementedException("Payment"); }
-        }
+        public string OtherChargeAControl { get { throw new NotImplementedException("Payment"); } }
 
-        public string OtherChargeBControl
-        {
-            get { throw new NotImplementedException("Payment"); }
-        }
+        public string OtherChargeBControl { get { throw new NotImplementedException("Payment"); } }
 
-        public string OtherChargeCControl
-        {
-            get { throw new NotImplementedException("Payment"); }
-        }
+        public string OtherChargeCControl { get { throw new NotImplementedException("Payment"); } }
 
         public string ParentID { get; set; }
 
         public object ParentType { get; set; }
 
-        public object Period
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public object Period { get; set; }
 
         public void PopulateCurrency(object cboCurrency)
         {
             throw new NotImplementedException("JournalPanel");
         }
 
-        public object PostingMode
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
+        public object PostingMode { get { throw new NotImplementedException("frmMainNew"); } }
 
-        public object PurchaseVATControl
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public object PurchaseVATControl { get { throw new NotImplementedException("FinancialEnding"); } }
 
         public string RecordID { get; set; }
 
@@ -238,35 +155,20 @@ namespace Utilities
             throw new NotImplementedException("FinancialEnding");
         }
 
-        public object SalesVATControl
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public object SalesVATControl { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public object Source
-        {
-            get { throw new NotImplementedException("JournalPanel"); }
-        }
+        public object Source { get { throw new NotImplementedException("JournalPanel"); } }
 
-        public object StartingYear
-        {
-            get { throw new NotImplementedException("JournalPanel"); }
-        }
+        public double StartingYear { get { throw new NotImplementedException("JournalPanel"); } }
 
-        public object StructureSeparator
-        {
-            get { throw new NotImplementedException("NominalNewRec"); }
-        }
+        public object StructureSeparator { get { throw new NotImplementedException("NominalNewRec"); } }
 
         public double ToString()
         {
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public object TransactionDate
-        {
-            get { throw new NotImplementedException("JournalPanel"); }
-        }
+        public object TransactionDate { get { throw new NotImplementedException("JournalPanel"); } }
 
         public bool UpdateNominalLayout(string cboLayouts, object booleanValue)
         {
@@ -278,10 +180,7 @@ namespace Utilities
             throw new NotImplementedException("NominalLayout");
         }
 
-        public double Year
-        {
-            get { throw new NotImplementedException("FinancialEnding"); }
-        }
+        public double Year { get; set; }
 
         public DataSet getAcctClasses(object cboClass)
         {
@@ -298,7 +197,12 @@ namespace Utilities
             throw new NotImplementedException("NominalNewRec");
         }
 
-        public object getActivity(string nominals, object all, object replace)
+        public DataSet getActivity(NominalActivityGroups group, FinancialYears year, string criteria)
+        {
+            throw new NotImplementedException("Nominals");
+        }
+
+        public DataSet getActivity(string nominals, object all, object replace)
         {
             throw new NotImplementedException("Nominals");
         }
@@ -452,10 +356,7 @@ namespace Utilities
             throw new NotImplementedException("LedgerPosting_Multi");
         }
 
-        public string UnclassifiedCodes
-        {
-            get { throw new NotImplementedException("NominalLayout"); }
-        }
+        public string UnclassifiedCodes { get { throw new NotImplementedException("NominalLayout"); } }
 
         public bool UpdateNominalSubClass(string fieldName, object fieldValue, double index)
         {
@@ -482,7 +383,7 @@ namespace Utilities
             throw new NotImplementedException("NominalLayout");
         }
 
-        public object getNominalName(object nominalcode)
+        public string getNominalName(object nominalcode)
         {
             throw new NotImplementedException("LedgerPosting_Multi");
         }
@@ -495,6 +396,20 @@ namespace Utilities
         public DataSet getUnclassifiedCodes()
         {
             throw new NotImplementedException("NominalLayout");
+        }
+
+        public void PopulateBankNominals(object cboBankNC)
+        {
+            throw new NotImplementedException("Payment");
+        }
+
+        public object PrepaymentControl { get { throw new NotImplementedException("JournalPrepayments"); } }
+
+        public object ProvisionsControl { get { throw new NotImplementedException("JournalPrepayments"); } }
+
+        public DataSet getJournalRecords(string refNo, object transactionCurrency)
+        {
+            throw new NotImplementedException("JournalPost");
         }
     }
 }

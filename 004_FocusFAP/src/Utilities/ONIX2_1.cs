@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -14,10 +13,7 @@ namespace Utilities
         {
         }
 
-        public static string[] _STANDARD_BLURBS
-        {
-            get { throw new NotImplementedException("Prefer_Others_STK"); }
-        }
+        public static string[] _STANDARD_BLURBS { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
         public static string getOnixConfigFile(ONIX_Sections product, OnixScreenType r21)
         {
@@ -44,15 +40,9 @@ namespace Utilities
             throw new NotImplementedException("Stock_Blurbs");
         }
 
-        public bool DATABASE
-        {
-            get { throw new NotImplementedException("ONIX_Specifier"); }
-        }
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public object DefaultOnixScreenType
-        {
-            get { throw new NotImplementedException("Stock_Blurbs"); }
-        }
+        public object DefaultOnixScreenType { get { throw new NotImplementedException("Stock_Blurbs"); } }
 
         public void ImportOnixCodes(object txtCodes)
         {
@@ -78,15 +68,9 @@ namespace Utilities
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
         public event EventHandler<EventClasses.Tupple> ReleaseStart;
-        public string SALES
-        {
-            get { throw new NotImplementedException("ONIX_Shell"); }
-        }
+        public string SALES { get { throw new NotImplementedException("ONIX_Shell"); } }
 
-        public string STOCK
-        {
-            get { throw new NotImplementedException("ONIX_Shell"); }
-        }
+        public StockLedger STOCK { get { throw new NotImplementedException("ONIX_Shell"); } }
 
         public bool SetNotificationType(object cboReset, object txtReset)
         {
@@ -105,10 +89,7 @@ namespace Utilities
             throw new NotImplementedException("Stock_Main");
         }
 
-        public IEnumerable<DataRow> Tables
-        {
-            get { throw new NotImplementedException("Stock_Main"); }
-        }
+        public IEnumerable<DataRow> Tables { get { throw new NotImplementedException("Stock_Main"); } }
 
         public bool UpdateRecipient(object accountCode, object cboFolder, string file_Prefix, string file_Extension, bool file_Sequential, bool file_JulianDated, bool file_CalendarDated, object integerValue, object integerValue2, object txtDate, object integerValue3, object ftpAddress, object ftpFolder, object ftpUserName, object ftpPassword, bool @value, bool @value2, bool @value3, string cboEncode, object @value4, object booleanValue, object integerValue4, object booleanValue2, object txtEmailBody, bool file_OrdinalDated)
         {
@@ -227,12 +208,12 @@ namespace Utilities
             throw new NotImplementedException("Onix_Screens");
         }
 
-        public object getPR24_NewSupplier(object stock_code, double seqno, double blockIndex)
+        public object getPR24_NewSupplier(object stock_code, double seqno, object blockIndex)
         {
             throw new NotImplementedException("Onix_Screens");
         }
 
-        public object getPR24_PriceConditionQty_Records(string srcTable, object stock_code, double parseqno, double topseqno, double mostseqno, double topmostseqno, double blockIndex)
+        public object getPR24_PriceConditionQty_Records(string srcTable, object stock_code, double parseqno, double topseqno, double mostseqno, double topmostseqno, object blockIndex)
         {
             throw new NotImplementedException("Onix_Screens");
         }
@@ -242,17 +223,17 @@ namespace Utilities
             throw new NotImplementedException("Onix_Screens");
         }
 
-        public object getPR24_StockOnOrderComposite_Records(string srcTable, object stock_code, double parSeqNo, double topSeqNo, double blockIndex)
+        public object getPR24_StockOnOrderComposite_Records(string srcTable, object stock_code, double parSeqNo, double topSeqNo, object blockIndex)
         {
             throw new NotImplementedException("Onix_Screens");
         }
 
-        public object getPR24_StockQty(object stock_code, double seqno, double blockIndex)
+        public object getPR24_StockQty(object stock_code, double seqno, object blockIndex)
         {
             throw new NotImplementedException("Onix_Screens");
         }
 
-        public object get_DiscountCodeRecords(string srcTable, object stock_code, double parseqno, double topseqno, double mostseqno, double blockIndex)
+        public object get_DiscountCodeRecords(string srcTable, object stock_code, double parseqno, double topseqno, double mostseqno, object blockIndex)
         {
             throw new NotImplementedException("Onix_Screens");
         }
@@ -262,7 +243,7 @@ namespace Utilities
             throw new NotImplementedException("Onix_Screens");
         }
 
-        public object get_PriceBonus(object stock_code, string srcTable, double parseqno, double topseqno, double mostseqno, double blockIndex)
+        public object get_PriceBonus(object stock_code, string srcTable, double parseqno, double topseqno, double mostseqno, object blockIndex)
         {
             throw new NotImplementedException("Onix_Screens");
         }
@@ -272,7 +253,7 @@ namespace Utilities
             throw new NotImplementedException("Onix_Screens");
         }
 
-        public object get_PriceTax(object recNo, double index, string srcTable, double blockIndex)
+        public object get_PriceTax(object recNo, double index, string srcTable, object blockIndex)
         {
             throw new NotImplementedException("Onix_Screens");
         }

@@ -1,15 +1,12 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Windows.Forms;
-using EventClasses;
-using FocusFAPInterfaces;
-
 namespace Utilities
 {
-    /// <summary>The POP STATUS routines the screens call.</summary>
-    public static class POP_STATUS
+    /// <summary>Which purchase orders the maintenance screen lists (its status keys 0 to 4).</summary>
+    public enum POP_STATUS
     {
+        AllOrders = 0,
+        NotDeliveredNotInvoiced = 1,
+        DeliveredNotInvoiced = 2,
+        NotDeliveredInvoiced = 3,
+        DeliveredInvoiced = 4
     }
 }

@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -14,10 +12,7 @@ namespace Utilities
         {
         }
 
-        public string ACCOUNT
-        {
-            get { throw new NotImplementedException("ProductionPrintInstruction"); }
-        }
+        public Ledger ACCOUNT { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
 
         public object AddDefaultTasksToSchedules(string projectCode, object projectCode2, object profileId)
         {
@@ -53,20 +48,11 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public string DefaultCustomsFile
-        {
-            get { throw new NotImplementedException("ProductionPrintInstruction"); }
-        }
+        public string DefaultCustomsFile { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
 
-        public object DefaultSchedule
-        {
-            get { throw new NotImplementedException("ProductionDates"); }
-        }
+        public object DefaultSchedule { get { throw new NotImplementedException("ProductionDates"); } }
 
-        public double DefaultTriggerPoint
-        {
-            get { throw new NotImplementedException("PROD_Setter"); }
-        }
+        public double DefaultTriggerPoint { get { throw new NotImplementedException("PROD_Setter"); } }
 
         public bool DeleteCostTemplate()
         {
@@ -123,7 +109,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionTimeSheet");
         }
 
-        public bool FinishDateExceedTarget(string projectCode, LEAD_DATE_BASIS scheduleType, object formStockCode, object stock_code = default)
+        public bool FinishDateExceedTarget(string projectCode, object scheduleType, object formStockCode, object stock_code = default)
         {
             throw new NotImplementedException("ProductionDates");
         }
@@ -228,10 +214,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionDates");
         }
 
-        public string STOCK
-        {
-            get { throw new NotImplementedException("ProductionPrintInstruction"); }
-        }
+        public StockLedger STOCK { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
 
         public bool SaveAreaDefaults(object stockCode, string dr, object lastProfileID)
         {
@@ -258,10 +241,7 @@ namespace Utilities
             throw new NotImplementedException("PROD_Workflow");
         }
 
-        public bool SendPubDateEmails
-        {
-            get { throw new NotImplementedException("Production_PubDateChanged"); }
-        }
+        public bool SendPubDateEmails { get { throw new NotImplementedException("Production_PubDateChanged"); } }
 
         public bool SetAsActiveProfile(object stockCode, object selectedProfileID)
         {
@@ -278,10 +258,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionTracker");
         }
 
-        public int StageSelectorType
-        {
-            get { throw new NotImplementedException("ProductionTracker"); }
-        }
+        public int StageSelectorType { get { throw new NotImplementedException("ProductionTracker"); } }
 
         public void SynchronizeProductFormsAsync(string projectCode, object @value = default)
         {
@@ -383,10 +360,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionsNEW");
         }
 
-        public bool UseGanttWeekEnds
-        {
-            get { throw new NotImplementedException("ProductionSchedules"); }
-        }
+        public bool UseGanttWeekEnds { get { throw new NotImplementedException("ProductionSchedules"); } }
 
         public void getActiveProfileID(string stock_code)
         {
@@ -488,7 +462,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionReport");
         }
 
-        public object getLeadDayBasis(string scheduleType)
+        public LEAD_DATE_BASIS getLeadDayBasis(string scheduleType)
         {
             throw new NotImplementedException("ProductionSchedules");
         }
@@ -628,7 +602,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionStages");
         }
 
-        public DataSet getProductionStatus(bool @value)
+        public DataSet getProductionStatus(object @value)
         {
             throw new NotImplementedException("Prefer_Others_PROD");
         }
@@ -823,7 +797,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionTracker");
         }
 
-        public object getTransitionHistory(string toLong)
+        public object getTransitionHistory(object toLong)
         {
             throw new NotImplementedException("ProductionTracker");
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -14,10 +13,7 @@ namespace Utilities
         {
         }
 
-        public string ACCOUNT
-        {
-            get { throw new NotImplementedException("ProductionPrintInstruction"); }
-        }
+        public Ledger ACCOUNT { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
 
         public object CancelOrderLine(object rowIndex)
         {
@@ -69,15 +65,9 @@ namespace Utilities
             throw new NotImplementedException("StockTransact");
         }
 
-        public string JOB
-        {
-            get { throw new NotImplementedException("POP_Order"); }
-        }
+        public string JOB { get { throw new NotImplementedException("POP_Order"); } }
 
-        public string STOCK
-        {
-            get { throw new NotImplementedException("POP_Order"); }
-        }
+        public StockLedger STOCK { get { throw new NotImplementedException("POP_Order"); } }
 
         public object SetLineQuantity(object _recNo, object columnValue)
         {
@@ -89,10 +79,7 @@ namespace Utilities
             throw new NotImplementedException("POP_PromptUnit");
         }
 
-        public IEnumerable<DataRow> Tables
-        {
-            get { throw new NotImplementedException("LedgerPosting_Single"); }
-        }
+        public IEnumerable<DataRow> Tables { get { throw new NotImplementedException("LedgerPosting_Single"); } }
 
         public object getLineQuantity(object _recNo)
         {

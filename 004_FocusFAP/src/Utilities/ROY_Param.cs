@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -14,49 +11,22 @@ namespace Utilities
         {
         }
 
-        public object DueDate
-        {
-            get { throw new NotImplementedException("Royalty"); }
-        }
+        public object DueDate { get { throw new NotImplementedException("Royalty"); } }
 
-        public object GroupMode
-        {
-            get { throw new NotImplementedException("Royalty"); }
-        }
+        public object GroupMode { get { throw new NotImplementedException("Royalty"); } }
 
-        public object GroupText
-        {
-            get { throw new NotImplementedException("Royalty"); }
-        }
+        public object GroupText { get { throw new NotImplementedException("Royalty"); } }
 
-        public object OverrideDueDate
-        {
-            get { throw new NotImplementedException("Royalty"); }
-        }
+        public object OverrideDueDate { get { throw new NotImplementedException("Royalty"); } }
 
-        public object SalesCriteria
-        {
-            get { throw new NotImplementedException("Royalty"); }
-        }
+        public object SalesCriteria { get { throw new NotImplementedException("Royalty"); } }
 
-        public object StockCriteria
-        {
-            get { throw new NotImplementedException("Royalty"); }
-        }
+        public object StockCriteria { get { throw new NotImplementedException("Royalty"); } }
 
-        public object SuppressValues
-        {
-            get { throw new NotImplementedException("Royalty"); }
-        }
+        public object SuppressValues { get { throw new NotImplementedException("Royalty"); } }
 
-        public object SuppressionBase
-        {
-            get { throw new NotImplementedException("Royalty"); }
-        }
+        public object SuppressionBase { get { throw new NotImplementedException("Royalty"); } }
 
-        public object UpdatePurchaseLedger
-        {
-            get { throw new NotImplementedException("Royalty"); }
-        }
+        public object UpdatePurchaseLedger { get { throw new NotImplementedException("Royalty"); } }
     }
 }

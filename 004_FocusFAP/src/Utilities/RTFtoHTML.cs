@@ -1,19 +1,45 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
+using System.Net;
+using System.Text;
 using System.Windows.Forms;
-using EventClasses;
-using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The RTFtoHTML routines the screens call.</summary>
+    /// <summary>Rich text to HTML.</summary>
     public static class RTFtoHTML
     {
-        public static object RTF2HTML(string rtfValue)
+        /// <summary>Converts one rich text value: its text, HTML-encoded, one line a &lt;br/&gt;.</summary>
+        public class RTF2HTML
         {
-            throw new NotImplementedException("SharedDialogs");
+            private readonly string _rtf;
+
+            public RTF2HTML(string rtf)
+            {
+                _rtf = rtf ?? "";
+            }
+
+            public string ConvertToHtml()
+            {
+                string text;
+                if (_rtf.TrimStart().StartsWith(@"{\rtf"))
+                {
+                    using (RichTextBox box = new RichTextBox())
+                    {
+                        box.Rtf = _rtf;
+                        text = box.Text;
+                    }
+                }
+                else
+                {
+                    text = _rtf;
+                }
+                StringBuilder html = new StringBuilder();
+                foreach (string line in text.Replace("\r\n", "\n").Split('\n'))
+                {
+                    if (html.Length > 0) { html.Append("<br/>"); }
+                    html.Append(WebUtility.HtmlEncode(line));
+                }
+                return html.ToString();
+            }
         }
     }
 }

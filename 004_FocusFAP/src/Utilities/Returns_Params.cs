@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -18,79 +15,34 @@ namespace Utilities
         {
         }
 
-        public string CustomerCode
-        {
-            get { throw new NotImplementedException("SOP_ReturnsSEL"); }
-        }
+        public string CustomerCode { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
 
-        public object CustomerReference
-        {
-            get { throw new NotImplementedException("SOP_ReturnsSEL"); }
-        }
+        public object CustomerReference { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
 
-        public object Description
-        {
-            get { throw new NotImplementedException("SOP_ReturnsSEL"); }
-        }
+        public object Description { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
 
-        public object DiscountRate
-        {
-            get { throw new NotImplementedException("SOP_ReturnsSEL"); }
-        }
+        public object DiscountRate { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
 
-        public object InvoiceDate
-        {
-            get { throw new NotImplementedException("SOP_ReturnsSEL"); }
-        }
+        public object InvoiceDate { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
 
-        public object InvoicedQty
-        {
-            get { throw new NotImplementedException("SOP_ReturnsSEL"); }
-        }
+        public object InvoicedQty { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
 
-        public object Location
-        {
-            get { throw new NotImplementedException("SOP_ReturnsSEL"); }
-        }
+        public object Location { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
 
-        public object OrderID
-        {
-            get { throw new NotImplementedException("SOP_ReturnsSEL"); }
-        }
+        public object OrderID { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
 
-        public object Postage
-        {
-            get { throw new NotImplementedException("SOP_ReturnsSEL"); }
-        }
+        public object Postage { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
 
-        public object Quantity
-        {
-            get { throw new NotImplementedException("SOP_ReturnsSEL"); }
-        }
+        public object Quantity { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
 
-        public object ReasonCode
-        {
-            get { throw new NotImplementedException("SOP_ReturnsSEL"); }
-        }
+        public object ReasonCode { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
 
-        public string StockCode
-        {
-            get { throw new NotImplementedException("SOP_ReturnsSEL"); }
-        }
+        public string StockCode { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
 
-        public string TaxCode
-        {
-            get { throw new NotImplementedException("SOP_ReturnsSEL"); }
-        }
+        public string TaxCode { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
 
-        public object UnitPrice
-        {
-            get { throw new NotImplementedException("SOP_ReturnsSEL"); }
-        }
+        public object UnitPrice { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
 
-        public object UpdateStock
-        {
-            get { throw new NotImplementedException("SOP_ReturnsSEL"); }
-        }
+        public object UpdateStock { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
     }
 }

@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -28,12 +26,9 @@ namespace Utilities
         public event EventHandler<Tupple> ReleaseAlert;
         public event EventHandler ReleaseEnd;
         public event EventHandler ReleaseStart;
-        public string SalesAccount
-        {
-            get { throw new NotImplementedException("JournalReview"); }
-        }
+        public string SalesAccount { get { throw new NotImplementedException("JournalReview"); } }
 
-        public bool UpdateReviewHistory(string @value, string txtComment, object cHAR_TYPE, object selectedDocumentNos)
+        public bool UpdateReviewHistory(string @value, object txtComment, object cHAR_TYPE, object selectedDocumentNos)
         {
             throw new NotImplementedException("JournalReview");
         }

@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -14,9 +11,6 @@ namespace Utilities
         {
         }
 
-        public object SessionID
-        {
-            get { throw new NotImplementedException("JournalReview"); }
-        }
+        public object SessionID { get { throw new NotImplementedException("JournalReview"); } }
     }
 }

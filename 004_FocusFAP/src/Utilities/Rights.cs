@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using Database;
 using FocusFAPInterfaces;
@@ -15,20 +14,11 @@ namespace Utilities
         {
         }
 
-        public static object Interfaces
-        {
-            get { throw new NotImplementedException("Rights_Accounts_Title"); }
-        }
+        public static object Interfaces { get { throw new NotImplementedException("Rights_Accounts_Title"); } }
 
-        public static object Views
-        {
-            get { throw new NotImplementedException("Rights_Accounts_Title"); }
-        }
+        public static object Views { get { throw new NotImplementedException("Rights_Accounts_Title"); } }
 
-        public Ledger ACCOUNT
-        {
-            get { throw new NotImplementedException("Rights_QuickInput"); }
-        }
+        public Ledger ACCOUNT { get { throw new NotImplementedException("Rights_QuickInput"); } }
 
         public object AdvanceNotPaid(string row)
         {
@@ -80,10 +70,7 @@ namespace Utilities
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public bool DATABASE
-        {
-            get { throw new NotImplementedException("Rights_RoyaltyIN"); }
-        }
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public bool DeleteRightsAllowed(long recordId)
         {
@@ -100,10 +87,7 @@ namespace Utilities
             throw new NotImplementedException("Rights_Main");
         }
 
-        public object EnableDrawnFeature
-        {
-            get { throw new NotImplementedException("RightsHostBase"); }
-        }
+        public object EnableDrawnFeature { get { throw new NotImplementedException("RightsHostBase"); } }
 
         public DataSet GetApplicableRoyaltyRates(string stockCode, string rightsCode, string territory, string language)
         {
@@ -250,10 +234,7 @@ namespace Utilities
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object SOP
-        {
-            get { throw new NotImplementedException("RightsHostBase"); }
-        }
+        public object SOP { get { throw new NotImplementedException("RightsHostBase"); } }
 
         public StockLedger STOCK { get; } = new StockLedger();
 
@@ -437,7 +418,7 @@ namespace Utilities
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public DataSet getRightsTitles(string accountCode, bool isConfirmed)
+        public DataSet getRightsTitles(string accountCode, object isConfirmed)
         {
             throw new NotImplementedException("RightsHostBase");
         }

@@ -1,15 +1,14 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
+using Database;
 using FocusFAPInterfaces;
 
 namespace Utilities
 {
     /// <summary>The RoyaltyController routines the screens call.</summary>
-    public class RoyaltyController
+    public class RoyaltyController : Focus.FAP.Utilities.Interfaces.IRoyaltyController
     {
         public RoyaltyController()
         {
@@ -54,6 +53,81 @@ namespace Utilities
         public object getStockTitle(object _code)
         {
             throw new NotImplementedException("Royalty");
+        }
+
+        public object IsRoyaltyPayable(string stock_Code)
+        {
+            throw new NotImplementedException("IRoyaltyController");
+        }
+
+        public bool SaveRightsRoyalty(object stockCode, object code, object xml)
+        {
+            throw new NotImplementedException("IRoyaltyController");
+        }
+
+        public object getNetRoyaltyAmt(string stock_Code)
+        {
+            throw new NotImplementedException("IRoyaltyController");
+        }
+
+        public object getNetRoyaltyQty(string stock_Code)
+        {
+            throw new NotImplementedException("IRoyaltyController");
+        }
+
+        public object getRightsRoyaltyRates(string stock_Code, string author)
+        {
+            throw new NotImplementedException("IRoyaltyController");
+        }
+
+        public object getRoyaltyAccounts(object @value)
+        {
+            throw new NotImplementedException("IRoyaltyController");
+        }
+
+        public object getRoyaltyAreaValues(string stock_Code)
+        {
+            throw new NotImplementedException("IRoyaltyController");
+        }
+
+        public object getRoyaltyBandRates(string stock_Code, string key)
+        {
+            throw new NotImplementedException("IRoyaltyController");
+        }
+
+        public IEnumerable<QueryHandler> getRoyaltyDeleteHandler(string _key, string stock_Code)
+        {
+            throw new NotImplementedException("IRoyaltyController");
+        }
+
+        public object getRoyaltyMode(string stock_Code, string key)
+        {
+            throw new NotImplementedException("IRoyaltyController");
+        }
+
+        public object getRoyaltyMultiRates(string stock_Code, string key)
+        {
+            throw new NotImplementedException("IRoyaltyController");
+        }
+
+        public object getRoyaltyPayees(string stock_Code, string key)
+        {
+            throw new NotImplementedException("IRoyaltyController");
+        }
+
+        public string getRoyaltyRate(string stock_Code, string key)
+        {
+            throw new NotImplementedException("IRoyaltyController");
+        }
+
+        public object getRoyaltyRatesAndSettings(string stock_Code, string key)
+        {
+            throw new NotImplementedException("IRoyaltyController");
+        }
+
+        public string getWhyNoRoyalty(string stock_Code)
+        {
+            throw new NotImplementedException("IRoyaltyController");
         }
     }
 }

@@ -1,8 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -12,29 +9,14 @@ namespace Utilities
     public class RssFeedItem
     {
 
-        public string Description
-        {
-            get { throw new NotImplementedException("FAP_Messenger"); }
-        }
+        public string Description { get { throw new NotImplementedException("FAP_Messenger"); } }
 
-        public object ItemId
-        {
-            get { throw new NotImplementedException("FAP_Messenger"); }
-        }
+        public object ItemId { get { throw new NotImplementedException("FAP_Messenger"); } }
 
-        public object Link
-        {
-            get { throw new NotImplementedException("FAP_Messenger"); }
-        }
+        public object Link { get { throw new NotImplementedException("FAP_Messenger"); } }
 
-        public object PublishDate
-        {
-            get { throw new NotImplementedException("FAP_Messenger"); }
-        }
+        public object PublishDate { get { throw new NotImplementedException("FAP_Messenger"); } }
 
-        public object Title
-        {
-            get { throw new NotImplementedException("FAP_Messenger"); }
-        }
+        public object Title { get { throw new NotImplementedException("FAP_Messenger"); } }
     }
 }

@@ -1,15 +1,11 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Windows.Forms;
-using EventClasses;
-using FocusFAPInterfaces;
-
 namespace Utilities
 {
-    /// <summary>The STOCK CATEGORY routines the screens call.</summary>
-    public static class STOCK_CATEGORY
+    /// <summary>What stock titles are attached by, in the order of the campaign screen's list.</summary>
+    public enum STOCK_CATEGORY
     {
+        StockCode = 0,
+        StockGroup = 1,
+        SeriesTitle = 2,
+        Subject = 3
     }
 }

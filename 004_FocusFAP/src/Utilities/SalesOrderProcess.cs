@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -14,49 +13,28 @@ namespace Utilities
         {
         }
 
-        public Ledger ACCOUNT
-        {
-            get { throw new NotImplementedException("StockTransfer"); }
-        }
+        public Ledger ACCOUNT { get { throw new NotImplementedException("StockTransfer"); } }
 
         public bool AbortOrderLine(long toLong, bool @value)
         {
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object AllDayEvent
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object AllDayEvent { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object Allocate_n_Reserve
-        {
-            get { throw new NotImplementedException("SOP_Order_Header"); }
-        }
+        public bool Allocate_n_Reserve { get { throw new NotImplementedException("SOP_Order_Header"); } }
 
         public event EventHandler AppointmentAdded;
         public event EventHandler AppointmentCopied;
         public event EventHandler AppointmentDeleted;
         public event EventHandler AppointmentUpdated;
-        public object ApptDescription
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object ApptDescription { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object ApptEnd
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object ApptEnd { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object ApptLocation
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object ApptLocation { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object ApptStart
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object ApptStart { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public string ApptSubject { get; set; }
 
@@ -82,105 +60,45 @@ namespace Utilities
 
         public object CRMObjectType { get; set; }
 
-        public object CRM_AssignedEmployee
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_AssignedEmployee { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_Attendees
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_Attendees { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_Company
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_Company { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_Cost_Actual
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_Cost_Actual { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_Cost_Budget
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_Cost_Budget { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_Distributions
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_Distributions { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_Priority
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_Priority { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_Purpose
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_Purpose { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_RelatedContact
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_RelatedContact { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_Response_Actual
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_Response_Actual { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_Response_Budget
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_Response_Budget { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_Revenue_Actual
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_Revenue_Actual { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_Revenue_Budget
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_Revenue_Budget { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_SharedUsers
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_SharedUsers { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_Status
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_Status { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_Tags
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_Tags { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_Type
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_Type { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public object CRM_Waves
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CRM_Waves { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public bool CanExportCSV
-        {
-            get { throw new NotImplementedException("SOP_Order_Header"); }
-        }
+        public bool CanExportCSV { get { throw new NotImplementedException("SOP_Order_Header"); } }
 
-        public object CodeName
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object CodeName { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public CRM_ContactTypes ContactType { get; set; }
 
@@ -191,20 +109,11 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public object DefaultCSVExport
-        {
-            get { throw new NotImplementedException("SOP_Order_Header"); }
-        }
+        public CSVExportTypes DefaultCSVExport { get { throw new NotImplementedException("SOP_Order_Header"); } }
 
-        public object DefaultCreditReason
-        {
-            get { throw new NotImplementedException("SOP_ReturnsAdhoc"); }
-        }
+        public object DefaultCreditReason { get { throw new NotImplementedException("SOP_ReturnsAdhoc"); } }
 
-        public string DefaultOrderSource
-        {
-            get { throw new NotImplementedException("SOP_Order_Header"); }
-        }
+        public string DefaultOrderSource { get { throw new NotImplementedException("SOP_Order_Header"); } }
 
         public bool DeleteSelectedOrders(string orderRecNos)
         {
@@ -238,17 +147,14 @@ namespace Utilities
             throw new NotImplementedException("SOP_Returns");
         }
 
-        public object GroupOrdersBy_Mode
-        {
-            get { throw new NotImplementedException("SOP_Release"); }
-        }
+        public object GroupOrdersBy_Mode { get { throw new NotImplementedException("SOP_Release"); } }
 
-        public void InsertOrderDetail(object lst, string sopNumber, double orderNumber, string dealer, string subItems, string subItems2, object item, string subItems3, string subItems4, object subItems5, object subItems6, object subItems7, object subItems8, string @value, string subItems9, string subItems10, string @value2, string @value3, object subItems11, bool @value4, bool @value5, string curcode, string @value6, object subItems12, bool @value7, double d)
+        public void InsertOrderDetail(object lst, string sopNumber, double orderNumber, string dealer, string subItems, string subItems2, object item, string subItems3, object subItems4, object subItems5, object subItems6, object subItems7, object subItems8, string @value, string subItems9, string subItems10, string @value2, string @value3, object subItems11, bool @value4, bool @value5, string curcode, string @value6, object subItems12, bool @value7, double d)
         {
             throw new NotImplementedException("SOP_Returns");
         }
 
-        public void InsertOrderHeader(object lst, double orderNumber, string sopNumber, string dealer, object dealer2, object dealer3, object journalTypes, string @value, string @value2, string @value3, object defaultOrderSource, object dealer4, bool @value4, object dealer5, object dealer6, DateTime today, DateTime today2, DateTime today3, object dealer7, string @value5, double @value6, string @value7, string @value8, string @value9, string @value10, string @value11, bool @value12, double @value13, string @value14, string @value15, string @value16, bool @value17, decimal d_gross, object d_tax, object d_net, double d_weight, bool @value18, string curcode, string @value19)
+        public void InsertOrderHeader(object lst, double orderNumber, string sopNumber, string dealer, object dealer2, object dealer3, object journalTypes, string @value, string @value2, string @value3, object defaultOrderSource, object dealer4, bool @value4, object dealer5, object dealer6, DateTime today, DateTime today2, DateTime today3, object dealer7, string @value5, double @value6, string @value7, string @value8, string @value9, string @value10, string @value11, bool @value12, object @value13, string @value14, string @value15, string @value16, bool @value17, decimal d_gross, object d_tax, object d_net, double d_weight, bool @value18, string curcode, string @value19, object value40 = default, object value41 = default)
         {
             throw new NotImplementedException("SOP_Returns");
         }
@@ -258,10 +164,7 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order_Header");
         }
 
-        public bool NOMINAL
-        {
-            get { throw new NotImplementedException("SOP_OrderLine"); }
-        }
+        public bool NOMINAL { get { throw new NotImplementedException("SOP_OrderLine"); } }
 
         public bool OrderIsEditable(object i)
         {
@@ -300,15 +203,9 @@ namespace Utilities
             throw new NotImplementedException("SOP_Returns");
         }
 
-        public bool RunDeliveryNote
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public bool RunDeliveryNote { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public string STOCK
-        {
-            get { throw new NotImplementedException("SOP_ReturnsAdhoc"); }
-        }
+        public StockLedger STOCK { get { throw new NotImplementedException("SOP_ReturnsAdhoc"); } }
 
         public void SaveInvoiceDetail(object qhs, object authorConsignment, double @value, long invNo, double @value2, bool @value3, string foreignCur, double forexRate, string stkCode, string title, string ref_no, double qty, decimal price, double discRate, double @value4, double @value5, double @value6, string tax, string toLocation, bool @value7, string @value8, string @value9, bool @value10, bool @value11, string @value12, string @value13, string @value14, long refNo, object docTot, object rESERVING = default)
         {
@@ -330,20 +227,11 @@ namespace Utilities
             throw new NotImplementedException("CreateXML");
         }
 
-        public object SpoolOutputType
-        {
-            get { throw new NotImplementedException("SOP_Release"); }
-        }
+        public int SpoolOutputType { get { throw new NotImplementedException("SOP_Release"); } }
 
-        public IEnumerable<DataRow> Tables
-        {
-            get { throw new NotImplementedException("StockTransfer"); }
-        }
+        public IEnumerable<DataRow> Tables { get { throw new NotImplementedException("StockTransfer"); } }
 
-        public object TransactionDate
-        {
-            get { throw new NotImplementedException("SOP_Release"); }
-        }
+        public object TransactionDate { get { throw new NotImplementedException("SOP_Release"); } }
 
         public object TransactionPeriod { get; set; }
 
@@ -379,25 +267,13 @@ namespace Utilities
             throw new NotImplementedException("SOP_Returns");
         }
 
-        public bool Using2Tier
-        {
-            get { throw new NotImplementedException("SOP_Release"); }
-        }
+        public bool Using2Tier { get { throw new NotImplementedException("SOP_Release"); } }
 
-        public object Value
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object Value { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public bool eDeliveryActivated
-        {
-            get { throw new NotImplementedException("SOP_Release"); }
-        }
+        public bool eDeliveryActivated { get { throw new NotImplementedException("SOP_Release"); } }
 
-        public object eDeliveryFolder
-        {
-            get { throw new NotImplementedException("SOP_Release"); }
-        }
+        public object eDeliveryFolder { get { throw new NotImplementedException("SOP_Release"); } }
 
         public DataSet findPastInvoiceOrdersByDocNumber(string txtFind, string accountCode)
         {
@@ -424,7 +300,7 @@ namespace Utilities
             throw new NotImplementedException("Stock_AutoInsert");
         }
 
-        public object getCampaignPrice(object stockCode, object campaign)
+        public double getCampaignPrice(object stockCode, object campaign)
         {
             throw new NotImplementedException("SOP_OrderLine");
         }
@@ -519,7 +395,7 @@ namespace Utilities
             throw new NotImplementedException("StockTransact");
         }
 
-        public object getTaxCode(string acctCode, string stkCode)
+        public string getTaxCode(string acctCode, string stkCode)
         {
             throw new NotImplementedException("SOP_ReturnsAdhoc");
         }
@@ -544,7 +420,7 @@ namespace Utilities
             throw new NotImplementedException("SOP_DespatchUpdate");
         }
 
-        public object CheckFinancialDate(object cboDate)
+        public CheckDateResult CheckFinancialDate(object cboDate)
         {
             throw new NotImplementedException("SOP_Release");
         }
@@ -562,6 +438,150 @@ namespace Utilities
         public DataSet getErrorLog(string sqlErr)
         {
             throw new NotImplementedException("ReportViewer_System");
+        }
+
+        public object AcknowledgmentLayout { get { throw new NotImplementedException("SOP_Order"); } }
+
+        public object DeleteOrderLine(object qhs, object i)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public object GetPostageByArea(object cboCourierType)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public string InspectionSaleType { get { throw new NotImplementedException("SOP_Order"); } }
+
+        public bool IsCreditLimited(string txtCode, object numericValue)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public bool OrderExists(object orderReference)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public bool OrderLineIsEditable(object recNo)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public bool ReserveQty(string locn, string stock, double qty, string dealer, double discRate, object orderReference)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public bool RightsSold(string stock, string lang, string territory)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public bool StockCanBeReserved(string currentCode, string currentLocn, double currentQty, ref string warnMsg)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public void UpdateOrderDetail(object qhs, object recno, object docType, object order_Ref, object line_Type, object stock_Code, object qty, object loc_Code, object title, object unit_Price, double discount_per, object line_Discount, object del_addr, object campaign, object tax_Code, object tax_Reason, object shipTo, object language, object update_Stock, object reserved, object isComponent, object curr_Code, object status_Code, double line_WHT)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public object UpdateOrderHeader(object qhs, object docType, string orderReference, object order_Ref, object orderSaleType, object orderAccountType, object journalType, string @value, object orderTrackNumber, object orderStatus, object orderSource, object addressBody, object isAddressChanged, object orderDeliveryAddress, object cboShipper, DateTime now, DateTime now2, object orderReceivedDate, object dateValue, object weight_Courier, object weight_Postage, object weight_Area, object weight_Band, object orderInlineText, object orderFootNote, object orderFootNote2, object isPaymentReceived, object paymentAmount, object paymentMethod, object paymentDescription, object paymentBank, object isDontMerge, decimal gross_Total, decimal tax_Amnt, decimal net_Total, object numericValue, object ignoreCreditLimit, object curr_Code, string @value2, object orderInformation, object cboCourierType)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public double getCampaignDiscount(string campaign)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public object getCreditReason(string reason)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public string getDealerAcctTypeNC(string txtCode)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public DataSet getDealerRecord(string txtCode)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public DataSet getDocumentLines(object invoice, double @value)
+        {
+            throw new NotImplementedException("StockTransfer");
+        }
+
+        public string getFXCode(string txtCode)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public double getLinePostage(object orderAccountType, object idx, object prevRowCount)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public double getNearestPackQty(string currentCode, double currentQty)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public DataSet getOrderDetails_ACTIVE(object orderRef)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public DataSet getOrderDetails_DONE(object orderRef)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public DataSet getOrderErrors(object orderReference)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public DataSet getOrderHeader(object orderRef)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public DataSet getOrderTracking(object orderReference)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public string getRightsTerritory(string stockCode, string dr, object txtCode)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public string getShipperAddress(object cboShipper)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public object getStockISBN(object idx)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public DataSet getStockRecord(string stockCode)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public double getStockWeight(string sCode)
+        {
+            throw new NotImplementedException("SOP_Order");
         }
     }
 }

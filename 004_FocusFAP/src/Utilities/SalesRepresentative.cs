@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -14,10 +12,7 @@ namespace Utilities
         {
         }
 
-        public bool DATABASE
-        {
-            get { throw new NotImplementedException("SalesRepManager"); }
-        }
+        public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public void DeleteBatch(string cboBatch)
         {

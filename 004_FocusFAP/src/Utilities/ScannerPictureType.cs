@@ -1,15 +1,10 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Windows.Forms;
-using EventClasses;
-using FocusFAPInterfaces;
-
 namespace Utilities
 {
-    /// <summary>The ScannerPictureType routines the screens call.</summary>
-    public static class ScannerPictureType
+    /// <summary>The picture a scanner takes, in the order of the scanner screen's list.</summary>
+    public enum ScannerPictureType
     {
+        ColorPicture = 0,
+        GrayscalePicture = 1,
+        BlackAndWhitePicture = 2
     }
 }

@@ -1,8 +1,5 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -35,10 +32,7 @@ namespace Utilities
             throw new NotImplementedException("ScheduledJobs");
         }
 
-        public DataRow Tables
-        {
-            get { throw new NotImplementedException("SchedulerSettings"); }
-        }
+        public DataRow Tables { get { throw new NotImplementedException("SchedulerSettings"); } }
 
         public bool ToggleSuspend(object selectedRow)
         {
@@ -85,12 +79,12 @@ namespace Utilities
             throw new NotImplementedException("frmMainNew");
         }
 
-        public object UpdateJob(object _jobID, object jobTitle, object cboDate, object cboTime, object booleanValue, object emailAddresses, object booleanValue2, string jobContent)
+        public bool UpdateJob(object _jobID, object jobTitle, object cboDate, object cboTime, object booleanValue, object emailAddresses, object booleanValue2, string jobContent)
         {
             throw new NotImplementedException("SchedulerSettings");
         }
 
-        public object getJobRecord(object _jobID)
+        public DataSet getJobRecord(object _jobID)
         {
             throw new NotImplementedException("SchedulerSettings");
         }

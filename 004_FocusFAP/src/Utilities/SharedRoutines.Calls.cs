@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -10,30 +8,11 @@ namespace Utilities
 {
     public static partial class SharedRoutines
     {
-        public static object AISheetReportFile
-        {
-            get { throw new NotImplementedException("AISheetController"); }
-        }
+        public static object AISheetReportFile { get { throw new NotImplementedException("AISheetController"); } }
 
-        public static bool ApplyGDPRCompliance
-        {
-            get { throw new NotImplementedException("Dealers"); }
-        }
+        public static bool ApplyGDPRCompliance { get { throw new NotImplementedException("Dealers"); } }
 
-        public static bool AvoidBibliographyCopy
-        {
-            get { throw new NotImplementedException("Stock_Blurbs"); }
-        }
-
-        public static string CSVExportPath
-        {
-            get { throw new NotImplementedException("ImportExport_New"); }
-        }
-
-        public static string CSVImportPath
-        {
-            get { throw new NotImplementedException("ImportExport_New"); }
-        }
+        public static bool AvoidBibliographyCopy { get { throw new NotImplementedException("Stock_Blurbs"); } }
 
         public static decimal CalculateDiscAmount(object quantity, object unitPrice, object discountRate)
         {
@@ -55,65 +34,29 @@ namespace Utilities
             throw new NotImplementedException("LedgerPosting_Multi");
         }
 
-        public static bool CanCreateCreditNoteOrders
-        {
-            get { throw new NotImplementedException("SOP_Maintenance"); }
-        }
+        public static bool CanCreateCreditNoteOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
 
-        public static bool CanCreateSalesOrders
-        {
-            get { throw new NotImplementedException("SOP_Maintenance"); }
-        }
+        public static bool CanCreateSalesOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
 
-        public static object CanDeleteCampaigns
-        {
-            get { throw new NotImplementedException("Marketing"); }
-        }
+        public static object CanDeleteCampaigns { get { throw new NotImplementedException("Marketing"); } }
 
-        public static bool CanGloballyUpdateSOP
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
+        public static bool CanGloballyUpdateSOP { get { throw new NotImplementedException("frmMainNew"); } }
 
-        public static object CanOnlyViewCustomer
-        {
-            get { throw new NotImplementedException("Dealers"); }
-        }
+        public static object CanOnlyViewCustomer { get { throw new NotImplementedException("Dealers"); } }
 
-        public static bool CanOnlyViewStock
-        {
-            get { throw new NotImplementedException("Stock.General"); }
-        }
+        public static bool CanOnlyViewStock { get { throw new NotImplementedException("Stock.General"); } }
 
-        public static object CanOnlyViewSupplier
-        {
-            get { throw new NotImplementedException("Dealers"); }
-        }
+        public static object CanOnlyViewSupplier { get { throw new NotImplementedException("Dealers"); } }
 
-        public static bool CanOverrideAcctOnStop
-        {
-            get { throw new NotImplementedException("LedgerPanel"); }
-        }
+        public static bool CanOverrideAcctOnStop { get { throw new NotImplementedException("LedgerPanel"); } }
 
-        public static bool CanSetDealersOnStop
-        {
-            get { throw new NotImplementedException("Dealers_AcctHolder"); }
-        }
+        public static bool CanSetDealersOnStop { get { throw new NotImplementedException("Dealers_AcctHolder"); } }
 
-        public static bool CanSetStockOnStop
-        {
-            get { throw new NotImplementedException("Stock.General"); }
-        }
+        public static bool CanSetStockOnStop { get { throw new NotImplementedException("Stock.General"); } }
 
-        public static bool CanUpdateAndDeleteInDataMgr
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
+        public static bool CanUpdateAndDeleteInDataMgr { get { throw new NotImplementedException("frmMainNew"); } }
 
-        public static bool CanUpdateRoyaltyRates
-        {
-            get { throw new NotImplementedException("Royalty"); }
-        }
+        public static bool CanUpdateRoyaltyRates { get { throw new NotImplementedException("Royalty"); } }
 
         public static void CanViewProfitability(string @value)
         {
@@ -125,20 +68,9 @@ namespace Utilities
             throw new NotImplementedException("SystemUsage");
         }
 
-        public static string CompanyLogoFile
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
+        public static string CompanyLogoFile { get { throw new NotImplementedException("frmMainNew"); } }
 
-        public static string CompanyName
-        {
-            get { throw new NotImplementedException("ProductionAppointment"); }
-        }
-
-        public static string ConsignmentPath
-        {
-            get { throw new NotImplementedException("ConsignImport"); }
-        }
+        public static string CompanyName { get { throw new NotImplementedException("ProductionAppointment"); } }
 
         public static decimal ConvertCurrencyTo_Forex(object poAmount, object vendorAc)
         {
@@ -150,55 +82,17 @@ namespace Utilities
             throw new NotImplementedException("Stock_Supplier");
         }
 
-        public static bool CopyFile(string _origName, string previewFile)
-        {
-            throw new NotImplementedException("DigitalAssetProperty");
-        }
+        public static object DPSheetReportFile { get { throw new NotImplementedException("DPSheetController"); } }
 
-        public static string DAM_ExportPath
-        {
-            get { throw new NotImplementedException("DigitalAsset_Functions"); }
-        }
+        public static string DefaultCurrency { get { throw new NotImplementedException("LedgerPosting_Multi"); } }
 
-        public static object DAM_PreviewPath
-        {
-            get { throw new NotImplementedException("DigitalAsset_Panel"); }
-        }
+        public static string DefaultCurrencySymbol { get { throw new NotImplementedException("PaymentShortcut"); } }
 
-        public static object DPSheetReportFile
-        {
-            get { throw new NotImplementedException("DPSheetController"); }
-        }
+        public static string DefaultEpubType { get { throw new NotImplementedException("Product_Forms_Create"); } }
 
-        public static string DataManagerPath
-        {
-            get { throw new NotImplementedException("DataManager"); }
-        }
+        public static string DefaultFileExtension { get { throw new NotImplementedException("DataManager"); } }
 
-        public static string DefaultCurrency
-        {
-            get { throw new NotImplementedException("LedgerPosting_Multi"); }
-        }
-
-        public static string DefaultCurrencySymbol
-        {
-            get { throw new NotImplementedException("PaymentShortcut"); }
-        }
-
-        public static string DefaultEpubType
-        {
-            get { throw new NotImplementedException("Product_Forms_Create"); }
-        }
-
-        public static string DefaultFileExtension
-        {
-            get { throw new NotImplementedException("DataManager"); }
-        }
-
-        public static string DefaultLocation
-        {
-            get { throw new NotImplementedException("ProductionPrintInstruction"); }
-        }
+        public static string DefaultLocation { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
 
         public static bool DeleteCourierBand(object rowKey)
         {
@@ -215,24 +109,11 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Security");
         }
 
-        public static bool DisableStockEntries
-        {
-            get { throw new NotImplementedException("Stock.General"); }
-        }
+        public static bool DisableStockEntries { get { throw new NotImplementedException("Stock.General"); } }
 
-        public static void DisplayMemo(object dataRow, object dataRow2, object dataRow3, object dataRow4)
+        public static void DisplayMemo(object dataRow, object dataRow2, object dataRow3, object dataRow4 = default)
         {
             throw new NotImplementedException("Dealers");
-        }
-
-        public static string DocumentPath
-        {
-            get { throw new NotImplementedException("Onix_21_Section"); }
-        }
-
-        public static object DownloadPath
-        {
-            get { throw new NotImplementedException("FAP_Downloader_Model"); }
         }
 
         public static void DrawRoundedRectangle(object graphics, object black, double @value, double @value2, object width, object height, double @value3)
@@ -245,10 +126,7 @@ namespace Utilities
             throw new NotImplementedException("ConsignImport");
         }
 
-        public static string ExclusivelySignedBy
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
+        public static string ExclusivelySignedBy { get { throw new NotImplementedException("frmMainNew"); } }
 
         public static DataSet ExplodeValues(string srcTable, string @value, string selCode = default, string @value2 = default, object epTerr = default)
         {
@@ -260,10 +138,7 @@ namespace Utilities
             throw new NotImplementedException("Royalty_Mailing");
         }
 
-        public static bool FAP_Menus_Exist
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
+        public static bool FAP_Menus_Exist { get { throw new NotImplementedException("frmMainNew"); } }
 
         public static bool FilePermitted(object i)
         {
@@ -280,10 +155,7 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
         }
 
-        public static bool HasExclusiveSignOn
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
+        public static bool HasExclusiveSignOn { get { throw new NotImplementedException("frmMainNew"); } }
 
         public static object InsertPwdLevel()
         {
@@ -330,70 +202,31 @@ namespace Utilities
             throw new NotImplementedException("FinancialEnding");
         }
 
-        public static bool IsNonPublishingCompany
-        {
-            get { throw new NotImplementedException("Prefer_Defaults_Stock"); }
-        }
+        public static bool IsNonPublishingCompany { get { throw new NotImplementedException("Prefer_Defaults_Stock"); } }
 
-        public static bool IsReviewStorageRestricted
-        {
-            get { throw new NotImplementedException("Stock_ReviewStorage"); }
-        }
+        public static bool IsReviewStorageRestricted { get { throw new NotImplementedException("Stock_ReviewStorage"); } }
 
         public static bool IsUserIdInUse(string r)
         {
             throw new NotImplementedException("Database_Chat");
         }
 
-        public static object LabelSheetReportFile
-        {
-            get { throw new NotImplementedException("InvLabelSheetController"); }
-        }
+        public static object LabelSheetReportFile { get { throw new NotImplementedException("InvLabelSheetController"); } }
 
-        public static int MaxWindowsAllowed
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
+        public static int MaxWindowsAllowed { get { throw new NotImplementedException("frmMainNew"); } }
 
         public static bool MenuPermitted(string @value)
         {
             throw new NotImplementedException("frmMainNew");
         }
 
-        public static bool MonitorDealers
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
+        public static bool MonitorDealers { get { throw new NotImplementedException("frmMainNew"); } }
 
-        public static bool MonitorLocation
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
+        public static bool MonitorLocation { get { throw new NotImplementedException("frmMainNew"); } }
 
-        public static bool MonitorStock
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
+        public static bool MonitorStock { get { throw new NotImplementedException("frmMainNew"); } }
 
-        public static string OnixPreviewPath
-        {
-            get { throw new NotImplementedException("ONIX_Shell"); }
-        }
-
-        public static void OpenFile(string filename)
-        {
-            throw new NotImplementedException("ONIX_Shell");
-        }
-
-        public static void OpenFiles(object toArray)
-        {
-            throw new NotImplementedException("JournalReview");
-        }
-
-        public static object PLSheetReportFile
-        {
-            get { throw new NotImplementedException("PLSheetController"); }
-        }
+        public static object PLSheetReportFile { get { throw new NotImplementedException("PLSheetController"); } }
 
         public static void PopulateCombo(object getDashboardNames, object cboNames, bool @value = default, bool @value2 = default, bool @value3 = default)
         {
@@ -415,34 +248,16 @@ namespace Utilities
             throw new NotImplementedException("CashBook_Main");
         }
 
-        public static void PrintDocuments(string[] purchOrder, object proformaInvoice, object printerSetting)
+        public static void PrintDocuments(object purchOrder, object proformaInvoice, object printerSetting)
         {
             throw new NotImplementedException("ProductionPrintInstruction");
         }
 
-        public static object ProductVersion
-        {
-            get { throw new NotImplementedException("Prefer_Company"); }
-        }
-
-        public static object ProductVersion_Actual
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
-
-        public static string ReadFile(string s)
-        {
-            throw new NotImplementedException("DataManager");
-        }
+        public static object ProductVersion_Actual { get { throw new NotImplementedException("frmMainNew"); } }
 
         public static void RemoveCriticalFlags(object user)
         {
             throw new NotImplementedException("SystemUsage");
-        }
-
-        public static bool RenameFile(string file, object replace)
-        {
-            throw new NotImplementedException("StockTake_e");
         }
 
         public static double RenameFiles(object files, string @value)
@@ -455,30 +270,14 @@ namespace Utilities
             throw new NotImplementedException("Stock_ELibrary");
         }
 
-        public static string RestrictLocation
-        {
-            get { throw new NotImplementedException("Stock_AutoInsert"); }
-        }
+        public static string RestrictLocation { get { throw new NotImplementedException("Stock_AutoInsert"); } }
 
         public static bool RunDataUtility(object type, object notifier, string[] param)
         {
             throw new NotImplementedException("DataUtility");
         }
 
-        public static string SalesDocumentRoot
-        {
-            get { throw new NotImplementedException("AISheetController"); }
-        }
-
-        public static string SalesSpoolPath
-        {
-            get { throw new NotImplementedException("BaseSheetController"); }
-        }
-
-        public static bool SecurityEstablished
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
+        public static bool SecurityEstablished { get { throw new NotImplementedException("frmMainNew"); } }
 
         public static void SendFileToFTPsite(object fileName, object fTP_Address, object fTP_Folder, object fTP_User, object fTP_Password, bool @value)
         {
@@ -510,20 +309,7 @@ namespace Utilities
             throw new NotImplementedException("Database_Chat");
         }
 
-        public static object StartupWindowCode
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
-
-        public static string StockTakePath
-        {
-            get { throw new NotImplementedException("StockTake_e"); }
-        }
-
-        public static string StripFileName(string x)
-        {
-            throw new NotImplementedException("StockTake_e");
-        }
+        public static object StartupWindowCode { get { throw new NotImplementedException("frmMainNew"); } }
 
         public static string StripFolderName(object pdfFile)
         {
@@ -570,15 +356,9 @@ namespace Utilities
             throw new NotImplementedException("Database_Chat");
         }
 
-        public static int UserPasswordLevel
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
+        public static int UserPasswordLevel { get { throw new NotImplementedException("frmMainNew"); } }
 
-        public static string UserPasswordLevelTitle
-        {
-            get { throw new NotImplementedException("Database_Chat"); }
-        }
+        public static string UserPasswordLevelTitle { get { throw new NotImplementedException("Database_Chat"); } }
 
         public static bool ValidateNumber(object dgStockTake, string columnIndex, bool @value)
         {
@@ -590,15 +370,9 @@ namespace Utilities
             throw new NotImplementedException("Dealers_Commission");
         }
 
-        public static string VersionMenuFile
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
+        public static string VersionMenuFile { get { throw new NotImplementedException("frmMainNew"); } }
 
-        public static object getAcctCategoryList
-        {
-            get { throw new NotImplementedException("Dealers"); }
-        }
+        public static object getAcctCategoryList { get { throw new NotImplementedException("Dealers"); } }
 
         public static DataSet getAgeingGroups()
         {
@@ -725,26 +499,6 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Others_SOP");
         }
 
-        public static string getFileExtension(object fileName)
-        {
-            throw new NotImplementedException("DigitalAssetProperty");
-        }
-
-        public static string getFileToOpen(object defaultFileExtension, string dataManagerPath)
-        {
-            throw new NotImplementedException("DealerProfile_EditTrans");
-        }
-
-        public static string getFileToSave(string[] ext, string @value, string _, string selectedTab, out string f)
-        {
-            throw new NotImplementedException("BaseSheetController");
-        }
-
-        public static string[] getFilesToOpen(object supportedFileTypes, string @value, string @value2)
-        {
-            throw new NotImplementedException("DigitalAsset_FuncUnit");
-        }
-
         public static DataSet getFinancialYear()
         {
             throw new NotImplementedException("Prefer_Period");
@@ -763,11 +517,6 @@ namespace Utilities
         public static string getForexSymbol(object acctCode)
         {
             throw new NotImplementedException("PaymentShortcut");
-        }
-
-        public static DataSet getIntegerDataset(double @value, object addressCount, object fieldPrefix)
-        {
-            throw new NotImplementedException("CustomFields");
         }
 
         public static DataSet getInvoicingGroups()
@@ -880,10 +629,7 @@ namespace Utilities
             throw new NotImplementedException("ONIX_Shell");
         }
 
-        public static object getRecentPlaces
-        {
-            get { throw new NotImplementedException("frmMainNew"); }
-        }
+        public static object getRecentPlaces { get { throw new NotImplementedException("frmMainNew"); } }
 
         public static object getRegions()
         {
@@ -955,11 +701,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Utility");
         }
 
-        public static DataSet getTrueFalseList()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
         public static string getUserEmail(string uSERID)
         {
             throw new NotImplementedException("BaseSheetController");
@@ -995,85 +736,34 @@ namespace Utilities
             throw new NotImplementedException("StartPage");
         }
 
-        public static string AvailableModules
-        {
-            get { throw new NotImplementedException("StartPage"); }
-        }
-
         public static Image BuildImageDataFile(DataRow dataRow, string @value)
         {
             throw new NotImplementedException("CRM_Contact");
         }
 
-        public static bool CanAddMiscCodes
-        {
-            get { throw new NotImplementedException("RightsHostBase"); }
-        }
+        public static bool CanAddMiscCodes { get { throw new NotImplementedException("RightsHostBase"); } }
 
-        public static bool CanAutoLogIn
-        {
-            get { throw new NotImplementedException("StartPage"); }
-        }
+        public static bool CanAutoLogIn { get { throw new NotImplementedException("StartPage"); } }
 
-        public static bool CanChangePassword
-        {
-            get { throw new NotImplementedException("StartPage"); }
-        }
+        public static bool CanChangePassword { get { throw new NotImplementedException("StartPage"); } }
 
-        public static bool CanExclusivelySign
-        {
-            get { throw new NotImplementedException("StartPage"); }
-        }
+        public static bool CanExclusivelySign { get { throw new NotImplementedException("StartPage"); } }
 
-        public static bool CanOverrideCreditLimit
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public static bool CanOverrideCreditLimit { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public static bool CanOverrideStockOnStop
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public static bool CanOverrideStockOnStop { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public static bool CanReleaseCreditNotes
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public static bool CanReleaseCreditNotes { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public static bool CanReleaseDeliveryNotes
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public static bool CanReleaseDeliveryNotes { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public static bool CanReleaseInvoices
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public static bool CanReleaseInvoices { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public static bool CanReleasePickingNotes
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public static bool CanReleasePickingNotes { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public static bool CanUpdateCRMsetups
-        {
-            get { throw new NotImplementedException("CRM_MainControl"); }
-        }
+        public static bool CanUpdateCRMsetups { get { throw new NotImplementedException("CRM_MainControl"); } }
 
-        public static string CompanyVATNo
-        {
-            get { throw new NotImplementedException("TaxControl"); }
-        }
-
-        public static List<short> ConvertToBinary(object @value)
-        {
-            throw new NotImplementedException("EWI_options");
-        }
-
-        public static string CriteriaSettingsFolder
-        {
-            get { throw new NotImplementedException("Royalty_Compute"); }
-        }
+        public static string CompanyVATNo { get { throw new NotImplementedException("TaxControl"); } }
 
         public static bool DeleteMessage(object iD)
         {
@@ -1083,11 +773,6 @@ namespace Utilities
         public static void DeleteRssMessages(double rSS_LimitDays)
         {
             throw new NotImplementedException("FAP_Messenger");
-        }
-
-        public static object GenerateTempFileName(string @value)
-        {
-            throw new NotImplementedException("SharedDialogs");
         }
 
         public static object GetBulkEmailOptions()
@@ -1112,10 +797,7 @@ namespace Utilities
 
         public static bool IsLoggedOn { get; set; }
 
-        public static bool IsMTDLive
-        {
-            get { throw new NotImplementedException("TaxControl"); }
-        }
+        public static bool IsMTDLive { get { throw new NotImplementedException("TaxControl"); } }
 
         public static bool IsRSSMessage(object iD)
         {
@@ -1147,11 +829,6 @@ namespace Utilities
             throw new NotImplementedException("MailMerger");
         }
 
-        public static string MailMergePath
-        {
-            get { throw new NotImplementedException("MailMerger"); }
-        }
-
         public static bool MessageExists(object iD)
         {
             throw new NotImplementedException("FAP_Messenger");
@@ -1167,29 +844,18 @@ namespace Utilities
             throw new NotImplementedException("StartPage");
         }
 
-        public static bool PasswordNeverActivated
-        {
-            get { throw new NotImplementedException("StartPage"); }
-        }
+        public static bool PasswordNeverActivated { get { throw new NotImplementedException("StartPage"); } }
 
         public static void PopulateFields(object cboEmail, string @value)
         {
             throw new NotImplementedException("MailMerger");
         }
 
-        public static bool READ_ERROR_LOGS
-        {
-            get { throw new NotImplementedException("EWI_Options"); }
-        }
+        public static bool READ_ERROR_LOGS { get { throw new NotImplementedException("EWI_Options"); } }
 
         public static void SaveDBSructure(object notifyIcon1)
         {
             throw new NotImplementedException("StartPage");
-        }
-
-        public static void SaveFileToDisk(string fullName, string str)
-        {
-            throw new NotImplementedException("Royalty_Compute");
         }
 
         public static bool SendMessageToUser(object userName, string productName)
@@ -1207,10 +873,7 @@ namespace Utilities
             throw new NotImplementedException("StartPage");
         }
 
-        public static bool UseSaleTypeInvoices
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public static bool UseSaleTypeInvoices { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public static DataSet getAcctTypeRecords_NonSubscriptionsOnly()
         {
@@ -1235,11 +898,6 @@ namespace Utilities
         public static DataSet getFinancialYearNames()
         {
             throw new NotImplementedException("ReportViewer_System");
-        }
-
-        public static string getFolderSelected(object cSVExportPath)
-        {
-            throw new NotImplementedException("ImportExportCSV");
         }
 
         public static string getLocationAddress(object cboLocn)
@@ -1300,6 +958,85 @@ namespace Utilities
         public static string getUserEmailSignature(string uSERID)
         {
             throw new NotImplementedException("frmEmailEditor");
+        }
+
+        public static bool CanAutomateEcommerce { get { throw new NotImplementedException("eCommerce"); } }
+
+        public static bool UpdateCurrencyRate(string cboCurrency, object txtFXRateNew)
+        {
+            throw new NotImplementedException("Payment");
+        }
+
+        public static bool UsePostageByArea { get { throw new NotImplementedException("SOP_Order"); } }
+
+        public static object getTaxRate(object i)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public static object getTaxTitle(object i)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public static object CanUpdateProdWorkflow
+        {
+            get { throw new NotImplementedException("ProductionsNEW"); }
+        }
+
+        public static bool CanUseProductionProposal
+        {
+            get { throw new NotImplementedException("ProductionsNEW"); }
+        }
+
+        public static object CanUseProductionTemplate
+        {
+            get { throw new NotImplementedException("ProductionsNEW"); }
+        }
+
+        public static object CanUseProductionVendors
+        {
+            get { throw new NotImplementedException("ProductionsNEW"); }
+        }
+
+        public static string ConvertToHTML(DataSet ds, string @value)
+        {
+            throw new NotImplementedException("ProductionSchedules");
+        }
+
+        public static bool DeleteRecentCode(string @value, string dr)
+        {
+            throw new NotImplementedException("ProductionsNEW");
+        }
+
+        public static bool IsProductionWIPRestricted
+        {
+            get { throw new NotImplementedException("ProductionsNEW"); }
+        }
+
+        public static object IsXeroAdministrator
+        {
+            get { throw new NotImplementedException("DBXeroUtility"); }
+        }
+
+        public static void SaveUserAccount(string s)
+        {
+            throw new NotImplementedException("ProductionsNEW");
+        }
+
+        public static bool TaxCodeExists(string taxCode)
+        {
+            throw new NotImplementedException("LedgerPosting_Single");
+        }
+
+        public static object getDueDate(object transactionDate, object day_Index, double mth)
+        {
+            throw new NotImplementedException("LedgerPosting_Single");
+        }
+
+        public static string getUserAccount()
+        {
+            throw new NotImplementedException("ProductionsNEW");
         }
     }
 }

@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -14,32 +12,23 @@ namespace Utilities
         {
         }
 
-        public string AVAIL_Status
-        {
-            get { throw new NotImplementedException("Prefer_Others_STK"); }
-        }
+        public string AVAIL_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
-        public string Abandon_Status
-        {
-            get { throw new NotImplementedException("Prefer_Others_STK"); }
-        }
+        public string Abandon_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
         public string AutoAllocateISBN(string txtCode)
         {
             throw new NotImplementedException("Stock_Main");
         }
 
-        public bool AutoCloseTabs
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public bool AutoCloseTabs { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public bool BlurbExists(string stock_Code, double id)
         {
             throw new NotImplementedException("Stock_Blurbs");
         }
 
-        public object CheckFinancialDate(object transactionDate)
+        public CheckDateResult CheckFinancialDate(object transactionDate)
         {
             throw new NotImplementedException("stockpanel");
         }
@@ -51,10 +40,7 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public string DefaultLocation
-        {
-            get { throw new NotImplementedException("stockpanel"); }
-        }
+        public string DefaultLocation { get { throw new NotImplementedException("stockpanel"); } }
 
         public object DoStockAdjustment(object qhs, QTY_TYPE on_Hand, string code, double quantity, double popNumber, object cboLocation, object dateValue, string @value)
         {
@@ -126,70 +112,37 @@ namespace Utilities
             throw new NotImplementedException("SalesOrderLineProperty");
         }
 
-        public string NLT_Status
-        {
-            get { throw new NotImplementedException("Prefer_Others_STK"); }
-        }
+        public string NLT_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
-        public string NYP_Status
-        {
-            get { throw new NotImplementedException("Prefer_Others_STK"); }
-        }
+        public string NYP_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
-        public string OP_Status
-        {
-            get { throw new NotImplementedException("Stock.General"); }
-        }
+        public string OP_Status { get { throw new NotImplementedException("Stock.General"); } }
 
-        public string OR_Status
-        {
-            get { throw new NotImplementedException("Prefer_Others_STK"); }
-        }
+        public string OR_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
-        public string POD_Status
-        {
-            get { throw new NotImplementedException("Prefer_Others_STK"); }
-        }
+        public string POD_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
-        public object Period
-        {
-            get { throw new NotImplementedException("Job_DirectTrans"); }
-        }
+        public object Period { get { throw new NotImplementedException("Job_DirectTrans"); } }
 
-        public string RP_Status
-        {
-            get { throw new NotImplementedException("Prefer_Others_STK"); }
-        }
+        public string RP_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
         public void RepairRoyaltyStatements()
         {
             throw new NotImplementedException("Royalty_Mailing");
         }
 
-        public object SelectedItems
-        {
-            get { throw new NotImplementedException("SharedDialogs"); }
-        }
+        public object SelectedItems { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public object ShowDialog()
         {
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public bool StockTakeByStockCode
-        {
-            get { throw new NotImplementedException("StockTake_e"); }
-        }
+        public bool StockTakeByStockCode { get { throw new NotImplementedException("StockTake_e"); } }
 
-        public string TOS_Status
-        {
-            get { throw new NotImplementedException("Prefer_Others_STK"); }
-        }
+        public string TOS_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
-        public DateTime TransactionDate
-        {
-            get { throw new NotImplementedException("stockpanel"); }
-        }
+        public DateTime TransactionDate { get { throw new NotImplementedException("stockpanel"); } }
 
         public bool UpdateHasComponents()
         {
@@ -206,12 +159,9 @@ namespace Utilities
             throw new NotImplementedException("FinancialEnding");
         }
 
-        public object Year
-        {
-            get { throw new NotImplementedException("Job_DirectTrans"); }
-        }
+        public object Year { get { throw new NotImplementedException("Job_DirectTrans"); } }
 
-        public object getActivity(string txtCode, object stkTyp)
+        public DataSet getActivity(string txtCode, object stkTyp)
         {
             throw new NotImplementedException("Stock_Main");
         }
@@ -226,12 +176,12 @@ namespace Utilities
             throw new NotImplementedException("Stock.General");
         }
 
-        public object getComponents(object stock_Code)
+        public DataSet getComponents(object stock_Code)
         {
             throw new NotImplementedException("Stock_Products");
         }
 
-        public object getCoverType(string columnValue)
+        public int getCoverType(string columnValue)
         {
             throw new NotImplementedException("Stock_Products");
         }
@@ -451,7 +401,7 @@ namespace Utilities
             throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
 
-        public object getStockPubDate(string starterCode)
+        public DateTime getStockPubDate(string starterCode)
         {
             throw new NotImplementedException("Product_Forms_Create");
         }
@@ -481,7 +431,7 @@ namespace Utilities
             throw new NotImplementedException("Stock_Main");
         }
 
-        public bool ISBNExists(object txtISBN13, string txtCode)
+        public bool ISBNExists(object txtISBN13, string txtCode = default)
         {
             throw new NotImplementedException("Stock_Main");
         }
@@ -499,6 +449,100 @@ namespace Utilities
         public string getTimeUpdated(string txtCode)
         {
             throw new NotImplementedException("Stock_Main");
+        }
+
+        public DataSet getProductFormNames()
+        {
+            throw new NotImplementedException("Rights_Permit");
+        }
+
+        public string getStockAuthors(string stockCode)
+        {
+            throw new NotImplementedException("RightsHostBase");
+        }
+
+        public object getStockISBN_13(string columnValue)
+        {
+            throw new NotImplementedException("Rights_Permit");
+        }
+
+        public bool CanPrintGRN { get { throw new NotImplementedException("StockTransact"); } }
+
+        public bool PostStockTrans(object qhs, object stkTranType, object transactionDate, string stkCode, double qty, decimal price, decimal taxAmt, string @value, object accountCode, object transactionReference, string details, string taxCode, string stkLocation, decimal grossValue, double @value2)
+        {
+            throw new NotImplementedException("StockTransact");
+        }
+
+        public bool TransferStock(object qhs, string acctCode, DateTime transDate, string jLref, string stkLocn, string toLocation, string stkCode, double qty, decimal price, decimal vat, string tax, double @value)
+        {
+            throw new NotImplementedException("StockTransfer");
+        }
+
+        public string _STOCKERRORS { get { throw new NotImplementedException("StockTransact"); } }
+
+        public object getCONLayout()
+        {
+            throw new NotImplementedException("StockTransfer");
+        }
+
+        public DataSet getConsignmentDues(string[] duesRecords)
+        {
+            throw new NotImplementedException("StockTransfer");
+        }
+
+        public object getGRNLayout()
+        {
+            throw new NotImplementedException("StockTransact");
+        }
+
+        public object getStockCostPrice(string stkCode)
+        {
+            throw new NotImplementedException("StockTransfer");
+        }
+
+        public double getStockSellPrice(string columnValue, double priceNo = default)
+        {
+            throw new NotImplementedException("StockTransfer");
+        }
+
+        public string getStockTaxCode(string stkCode)
+        {
+            throw new NotImplementedException("StockTransfer");
+        }
+
+        public bool AddProductForm(object stock_code, string columnValue)
+        {
+            throw new NotImplementedException("ProductionPrintRun");
+        }
+
+        public bool DeleteProductForm(object stock_code, string columnValue)
+        {
+            throw new NotImplementedException("ProductionPrintRun");
+        }
+
+        public bool IsSubscriptionsTitle(object stock_Code)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public object getLocationRemark(string stockCode, string currLocation)
+        {
+            throw new NotImplementedException("SOP_Order");
+        }
+
+        public string getProductFormName(object item)
+        {
+            throw new NotImplementedException("Prefer_Others_PROD");
+        }
+
+        public string getStockISBN_Any(string stockCode)
+        {
+            throw new NotImplementedException("POP_Order");
+        }
+
+        public DataSet getStockTitles()
+        {
+            throw new NotImplementedException("MarketCampaign");
         }
     }
 }

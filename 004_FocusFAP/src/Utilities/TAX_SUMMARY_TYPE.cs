@@ -1,15 +1,9 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Windows.Forms;
-using EventClasses;
-using FocusFAPInterfaces;
-
 namespace Utilities
 {
-    /// <summary>The TAX SUMMARY TYPE routines the screens call.</summary>
-    public static class TAX_SUMMARY_TYPE
+    /// <summary>The VAT basis of a tax summary, in the order of the tax screen's list.</summary>
+    public enum TAX_SUMMARY_TYPE
     {
+        AccrualBased = 0,
+        CashBased = 1
     }
 }

@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
 using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
@@ -9,7 +5,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The TaxMTDhmrc routines the screens call.</summary>
-    public class TaxMTDhmrc
+    public class TaxMTDhmrc : UserControl
     {
         public TaxMTDhmrc(object hmrcDeviceId)
         {

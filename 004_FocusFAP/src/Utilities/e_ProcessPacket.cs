@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -14,19 +11,10 @@ namespace Utilities
         {
         }
 
-        public object OwnerThread
-        {
-            get { throw new NotImplementedException("eCommerce"); }
-        }
+        public object OwnerThread { get { throw new NotImplementedException("eCommerce"); } }
 
-        public object ProcessTitle
-        {
-            get { throw new NotImplementedException("eCommerce"); }
-        }
+        public string ProcessTitle { get { throw new NotImplementedException("eCommerce"); } }
 
-        public object ProcessType
-        {
-            get { throw new NotImplementedException("eCommerce"); }
-        }
+        public e_ActionTypes ProcessType { get { throw new NotImplementedException("eCommerce"); } }
     }
 }

@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Windows.Forms;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -14,19 +11,10 @@ namespace Utilities
         {
         }
 
-        public bool InBoxEnabled
-        {
-            get { throw new NotImplementedException("eCommerce"); }
-        }
+        public bool InBoxEnabled { get { throw new NotImplementedException("eCommerce"); } }
 
-        public bool OutBoxEnabled
-        {
-            get { throw new NotImplementedException("eCommerce"); }
-        }
+        public bool OutBoxEnabled { get { throw new NotImplementedException("eCommerce"); } }
 
-        public string SectionName
-        {
-            get { throw new NotImplementedException("eCommerce_Summary"); }
-        }
+        public string SectionName { get { throw new NotImplementedException("eCommerce_Summary"); } }
     }
 }

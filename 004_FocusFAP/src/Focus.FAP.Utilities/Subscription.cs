@@ -1,0 +1,7 @@
+namespace Focus.FAP.Utilities
+{
+    /// <summary>The subscription routines (Utilities.Subscription) under the name some screens use.</summary>
+    public class Subscription : global::Utilities.Subscription
+    {
+    }
+}
