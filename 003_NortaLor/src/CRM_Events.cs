@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Diagnostics;
 
 using Utilities;
+using Library;
 using Utilities.Forms;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;

@@ -233,8 +233,8 @@ namespace NortaLor
 
                 EventClasses.ColumnHeader[] columnHeaders = new EventClasses.ColumnHeader[]
                 {
-                    new EventClasses.ColumnHeader("Database Fields", EventClasses.EditControl.DROPDOWN, 150, "", Focus.FAP.FocusFAPInterfaces.FieldType.TEXT, "", Infragistics.Win.DropDownStyle.DropDown, csv.DATABASE.getFieldNames(srcTable,false,true)),
-                    new EventClasses.ColumnHeader("CSV Fields", EventClasses.EditControl.DROPDOWN, 150, "", Focus.FAP.FocusFAPInterfaces.FieldType.TEXT, "", Infragistics.Win.DropDownStyle.Default,ds),
+                    new EventClasses.ColumnHeader("Database Fields", EventClasses.EditControl.DROPDOWN, 150, "", FocusFAPInterfaces.FieldType.TEXT, "", Infragistics.Win.DropDownStyle.DropDown, csv.DATABASE.getFieldNames(srcTable,false,true)),
+                    new EventClasses.ColumnHeader("CSV Fields", EventClasses.EditControl.DROPDOWN, 150, "", FocusFAPInterfaces.FieldType.TEXT, "", Infragistics.Win.DropDownStyle.Default,ds),
                     new EventClasses.ColumnHeader("Update on", EventClasses.EditControl.CHECKBOX, 70, ""),
                 };
 

@@ -9,7 +9,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using WrapperLibrary2008;
 using static Database.DatabaseHandlers;
-using static Library.Menus;
 using static System.Windows.Forms.DialogResult;
 using Control = System.Windows.Forms.Control;
 

@@ -1,5 +1,6 @@
 using Infragistics.Win.UltraWinTabControl;
 using DevComponents.DotNetBar;
+using EventClasses;
 namespace NortaLor
 {
     partial class MarketCampaign

@@ -14,7 +14,6 @@ using System.Data.SqlClient;
 using WrapperLibrary2008;
 using Utilities;
 using EventClasses;
-using PubHouse = Library.Public.Main;
 using Commons.Runtime;
 using Commons.Helpers;
 using System.Threading.Tasks;

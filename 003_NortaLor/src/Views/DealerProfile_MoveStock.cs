@@ -160,7 +160,7 @@ namespace NortaLor.Views
             this.txtToStock.BackColor = System.Drawing.Color.Transparent;
             this.txtToStock.Canceled = false;
             this.txtToStock.CheckList = false;
-            this.txtToStock.ContentOrientation = Focus.FAP.Library.Orientation.Horizontal;
+            this.txtToStock.ContentOrientation = global::Focus.FAP.Library.Orientation.Horizontal;
             this.txtToStock.Customizable = false;
             this.txtToStock.DataFieldName = "";
             this.txtToStock.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
@@ -179,7 +179,7 @@ namespace NortaLor.Views
             this.txtToStock.FinderCriteriaFieldNames = null;
             this.txtToStock.FinderType = EventClasses.FinderPadType.MasterCode;
             this.txtToStock.InitialFolder = "C:\\";
-            this.txtToStock.ISBN_Type = Focus.FAP.Library.ISBN_Types.ISBN_13;
+            this.txtToStock.ISBN_Type = global::Focus.FAP.Library.ISBN_Types.ISBN_13;
             this.txtToStock.Items = new EventClasses.Tupple[0];
             this.txtToStock.Key = null;
             this.txtToStock.LabelText = "New Product Code:";
@@ -222,7 +222,7 @@ namespace NortaLor.Views
             this.txtToStock.NumericMaximum = 2147483647;
             this.txtToStock.NumericMinimum = -2147483647;
             this.txtToStock.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Integer;
-            this.txtToStock.Orientation = Focus.FAP.Library.Orientation.Horizontal;
+            this.txtToStock.Orientation = global::Focus.FAP.Library.Orientation.Horizontal;
             this.txtToStock.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
             this.txtToStock.ReadOnly = false;
             this.txtToStock.RestrictedChars = "";
