@@ -289,7 +289,7 @@ namespace NortaLor
 
             try
             {
-                XeroIntegration.OtherPrefer prefId = new XeroIntegration.OtherPrefer(Company.CompanyCode);
+                XeroIntegration.OtherPrefer prefId = new XeroIntegration.OtherPrefer(DatabaseHandlers.CompanyCode);
                 // The test uses the email and password as typed, not the stored ones, so
                 // credentials can be checked before they are saved.
                 prefId.E_BAR_EmailAddress = txtBARemail.Value;

@@ -848,7 +848,7 @@ namespace NortaLor
                     tabModes.SelectedTab = tabModes.Tabs[1];
             }
         }
-        internal Cheques_Destination ChequeDestination { get { return this.DocumentDestination; } }
+        internal EventClasses.DocDestination ChequeDestination { get { return this.DocumentDestination; } }
         internal bool AutoSendEmails {
             get {
                 // The destination parameter is a flag for PDF and printer settings for direct

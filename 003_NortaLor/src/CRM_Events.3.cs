@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Database;
 using Library;
+using Utilities;
 
 namespace NortaLor
 {

@@ -168,7 +168,7 @@ namespace NortaLor
 
             using (var ep = new EntryPack()
             {
-                EntryType = InputPrompt.EntryType.DROPDOWN,
+                FieldType = InputPrompt.EntryType.DROPDOWN,
                 DropDownStyle = Infragistics.Win.DropDownStyle.DropDown,
                 DropDownWidth = 900,
                 Size = new Size(120, 22),
@@ -199,7 +199,7 @@ namespace NortaLor
             #region Execute the screen
             using (var ep = new EntryPack
             {
-                EntryType = InputPrompt.EntryType.PICKER_LOOKUP,
+                FieldType = InputPrompt.EntryType.PICKER_LOOKUP,
                 FinderType = EventClasses.FinderPadType.A_ButtonCombo,
                 Size = new Size(120, 22),
                 LabelVisible = false,

@@ -5,6 +5,7 @@ using System.Data;
 using System.ComponentModel;
 using Infragistics.Win;
 using Focus.FAP.Utilities;
+using Utilities;
 using NortaLor;
 using Focus.FAP.CRM.Courses;
 using Focus.FAP.CRM.Courses.Interfaces;

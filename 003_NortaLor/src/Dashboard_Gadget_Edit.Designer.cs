@@ -136,7 +136,7 @@ namespace NortaLor
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (ConfirmTrue("About to save the template. Proceed?"))
+            if (ErrorLogger.ConfirmTrue("About to save the template. Proceed?"))
             {
                 if (IsOkToSave())
                 {
@@ -150,7 +150,7 @@ namespace NortaLor
 
         private bool IsOkToSave()
         {
-            if (Gadget_Caption.Trim() == "") { Prompt("Please enter the gadget caption."); return false; }
+            if (Gadget_Caption.Trim() == "") { ErrorLogger.Prompt("Please enter the gadget caption."); return false; }
             if (!SuccessfulTest()) { return false; }
 
             return true;
@@ -163,7 +163,7 @@ namespace NortaLor
         {
             if (Gadget_ID.Trim() != "")
             {
-                if (ConfirmTrue("About to delete selected template. Proceed?"))
+                if (ErrorLogger.ConfirmTrue("About to delete selected template. Proceed?"))
                 {
                     if (_controller.DeleteUserGadget(Gadget_ID))
                     {

@@ -31,8 +31,8 @@ namespace NortaLor {
 					DataColumn dc = ds.Tables[0].Columns.Add("Field1");
 					dc = ds.Tables[0].Columns.Add("Field2");
 
-					foreach (string field in value) {
-						ds.Tables[0].Rows.Add(new object[] { field, field });
+					foreach (string @field in value) {
+						ds.Tables[0].Rows.Add(new object[] { @field, @field });
 					}
 				}
 

@@ -50,7 +50,7 @@ namespace NortaLor
 
                 Library.TreeRecorder tr = new Library.TreeRecorder();
 
-                string[] fields = DATABASE.getFieldNames(srcTable, false, true);
+                var fields = DATABASE.getFieldNames(srcTable, false, true);
 
                 tr.ColumnHeaders = new EventClasses.ColumnHeader[] { new EventClasses.ColumnHeader("Field names", EditControl.EntryPackControl, 150, "", FieldType.Lookup_Field, "", Infragistics.Win.DropDownStyle.DropDown, fields) };
                 tr.FooterVisible = false;

@@ -23,7 +23,7 @@ namespace NortaLor
         internal int SectionIndex { get; set; }
 
         /// <summary>Whether an entry was changed since the page was loaded.</summary>
-        internal bool EntryModified { get; private set; }
+        internal bool EntryModified { get; set; }
 
         internal void FillUpdateHandlers(List<QueryHandler> qhs)
         {

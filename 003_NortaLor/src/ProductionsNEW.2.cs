@@ -14,8 +14,6 @@ using System.Data.SqlClient;
 using WrapperLibrary2008;
 using Utilities;
 using EventClasses;
-using Commons.Runtime;
-using Commons.Helpers;
 using System.Threading.Tasks;
 
 namespace NortaLor
@@ -480,8 +478,8 @@ namespace NortaLor
 
                         if (publishingschedule_dates)
                         {
-                            DateTime fromdatecost = SharedRoutines.ToDateTime(tvReports.getNodeText("pubsched_date1"));
-                            DateTime todatecost = SharedRoutines.ToDateTime(tvReports.getNodeText("pubsched_date2"));
+                            fromdatecost = SharedRoutines.ToDateTime(tvReports.getNodeText("pubsched_date1"));
+                            todatecost = SharedRoutines.ToDateTime(tvReports.getNodeText("pubsched_date2"));
                             if (result.Trim() != "")
                                 result = result + " and ";
                             result = result + String.Format("(sr.Pub_Date >= '{0}' and sr.Pub_Date <= '{1}')",
@@ -545,8 +543,8 @@ namespace NortaLor
 
                         if (productionschedule_dates)
                         {
-                            DateTime fromdatecost = SharedRoutines.ToDateTime(tvReports.getNodeText("prodsched_date1"));
-                            DateTime todatecost = SharedRoutines.ToDateTime(tvReports.getNodeText("prodsched_date2"));
+                            fromdatecost = SharedRoutines.ToDateTime(tvReports.getNodeText("prodsched_date1"));
+                            todatecost = SharedRoutines.ToDateTime(tvReports.getNodeText("prodsched_date2"));
                             if (result.Trim() != "")
                                 result = result + " and ";
                             result = result + String.Format("(stock_rec.Pub_Date >= '{0}' and stock_rec.Pub_Date <= '{1}')", SharedRoutines.ToDateTimeSQL(fromdatecost), SharedRoutines.ToDateTimeSQL(todatecost));

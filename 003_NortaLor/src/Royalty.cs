@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Utilities;
 using Database;
 using EventClasses;
+using Focus.FAP.Utilities.Interfaces;
 using Library;
 using System.Threading;
 

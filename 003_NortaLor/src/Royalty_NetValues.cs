@@ -11,6 +11,7 @@ using System.IO;
 
 using InputPrompt;
 using EventClasses;
+using Focus.FAP.Utilities.Interfaces;
 
 
 namespace NortaLor

@@ -27,7 +27,6 @@ namespace NortaLor
     using System.Linq;
     using System.Xml;
     using Infragistics.Win.Misc;
-    using Focus.FAP.CRM.Courses.Interfaces.API;    
 
     partial class SharedDialogs
     {

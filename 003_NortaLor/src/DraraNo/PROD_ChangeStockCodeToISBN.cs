@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Text;
 using System.Xml;
+using Utilities;
 
 namespace DraraNo
 {

@@ -17,13 +17,13 @@ namespace Commons
 
         #region Errors
 
-        public static void HandleError(Exception ex)
+        public static void HandleError(this Exception ex)
         {
             HandleError(ex, true);
         }
 
         /// <summary>Logs the exception; shows it to the user when showMessage and not unattended.</summary>
-        public static void HandleError(Exception ex, bool showMessage)
+        public static void HandleError(this Exception ex, bool showMessage)
         {
             if (ex == null) { return; }
             ErrorLogger.LogError(ex);

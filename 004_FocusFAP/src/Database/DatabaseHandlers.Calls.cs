@@ -7,10 +7,9 @@ namespace Database
 {
     public partial class DatabaseHandlers
     {
-        public string BuildTrackingFile(string _transID, string @value, string @value2)
+        public string BuildTrackingFile(string transactionID, string fileNameField, string fileContentField)
         {
             throw new NotImplementedException("DealerProfile_EditTrans");
         }
-
     }
 }

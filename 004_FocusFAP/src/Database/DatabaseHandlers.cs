@@ -86,6 +86,21 @@ namespace Database
             }
         }
 
+        /// <summary>true when the server accepts the (read-only) query: it is run and its result discarded.</summary>
+        public static bool TryParse(string sql)
+        {
+            try
+            {
+                new DatabaseHandlers().GetValue(sql);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                ErrorLogger.LogError(ex);
+                return false;
+            }
+        }
+
         #endregion
 
         private MySqlConnection _connection;
@@ -125,6 +140,22 @@ namespace Database
                     _connection.Open();
                 }
                 return _connection;
+            }
+        }
+
+        /// <summary>A new open connection to the session's database (null, logged, when the server refuses); the caller disposes it.</summary>
+        public DbConnection CreateConnection()
+        {
+            try
+            {
+                MySqlConnection connection = new MySqlConnection(ConnectionString);
+                connection.Open();
+                return connection;
+            }
+            catch (Exception ex)
+            {
+                ErrorLogger.LogError(ex);
+                return null;
             }
         }
 

@@ -57,14 +57,14 @@ namespace Database
 
         #region Building
 
-        public void AddParameter(string fieldName, object value)
+        public void AddParameter(string prmFieldName, object prmValue)
         {
-            AddParameter(fieldName, value, FieldType.Text);
+            AddParameter(prmFieldName, prmValue, FieldType.Text);
         }
 
-        public void AddParameter(string fieldName, object value, FieldType fieldType)
+        public void AddParameter(string prmFieldName, object prmValue, FieldType prmType)
         {
-            _fields.Add(new Item { Field = fieldName, Value = value, Type = fieldType });
+            _fields.Add(new Item { Field = prmFieldName, Value = prmValue, Type = prmType });
         }
 
         /// <summary>Removes the field added with AddParameter (all of them of that name).</summary>

@@ -17,7 +17,12 @@ namespace EventClasses
         /// <summary>The stored procedure to run in place of QueryString.</summary>
         public string StoredProcedure { get; set; } = "";
 
-        /// <summary>Set by the handler to let the finder add a new key.</summary>
-        public bool AddKey { get; set; }
+        /// <summary>The "Name=value" filters the handler adds for the stored procedure.</summary>
+        public System.Collections.Generic.List<string> Keys { get; } = new System.Collections.Generic.List<string>();
+
+        public void AddKey(string key)
+        {
+            Keys.Add(key);
+        }
     }
 }

@@ -13,7 +13,7 @@ namespace EventClasses
 
         public Tupple(object key, string text)
         {
-            Key = key;
+            Key = key == null ? null : key.ToString();
             Text = text;
         }
 
@@ -22,11 +22,11 @@ namespace EventClasses
         {
         }
 
-        /// <summary>The value the item stands for (an account code, a record number...).</summary>
-        public object Key { get; set; }
+        /// <summary>The value the item stands for (an account code, a record number...), as text.</summary>
+        public string Key { get; set; }
 
         /// <summary>Same as Key: callers read the code of the chosen record through either name.</summary>
-        public object Code
+        public string Code
         {
             get { return Key; }
             set { Key = value; }
@@ -38,7 +38,7 @@ namespace EventClasses
         public object DataValue
         {
             get { return Key; }
-            set { Key = value; }
+            set { Key = value == null ? null : value.ToString(); }
         }
 
         public string DisplayText
@@ -53,7 +53,7 @@ namespace EventClasses
 
         public override string ToString()
         {
-            return Text ?? (Key == null ? "" : Key.ToString());
+            return Text ?? Key ?? "";
         }
     }
 }

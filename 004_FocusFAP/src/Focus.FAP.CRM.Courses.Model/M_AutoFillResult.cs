@@ -12,6 +12,6 @@ namespace Focus.FAP.CRM.Courses.Model
         {
         }
 
-        public object Code { get { throw new NotImplementedException("CRM_Listing"); } }
+        public string Code { get { throw new NotImplementedException("CRM_Listing"); } }
     }
 }

@@ -1,21 +1,15 @@
 using System;
-using EventClasses;
-using FocusFAPInterfaces;
-using Utilities;
+using System.Data.Common;
 
 namespace Focus.FAP.Utilities.Interfaces
 {
-    /// <summary>The GanttDBAdapter routines the screens call.</summary>
-    public class GanttDBAdapter
+    /// <summary>The Gantt chart asks its owner for a data adapter filling from CommandString on Connection.</summary>
+    public class GanttDBAdapter : EventArgs
     {
-        public GanttDBAdapter()
-        {
-        }
+        public string CommandString { get; set; }
 
-        public object CommandString { get { throw new NotImplementedException("ProductionSchedules"); } }
+        public DbConnection Connection { get; set; }
 
-        public object Connection { get { throw new NotImplementedException("ProductionSchedules"); } }
-
-        public object DataAdapter { get; set; }
+        public DbDataAdapter DataAdapter { get; set; }
     }
 }

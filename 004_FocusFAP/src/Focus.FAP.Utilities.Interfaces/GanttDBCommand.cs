@@ -1,21 +1,15 @@
 using System;
-using EventClasses;
-using FocusFAPInterfaces;
-using Utilities;
+using System.Data.Common;
 
 namespace Focus.FAP.Utilities.Interfaces
 {
-    /// <summary>The GanttDBCommand routines the screens call.</summary>
-    public class GanttDBCommand
+    /// <summary>The Gantt chart asks its owner for a command running CommandString on Connection.</summary>
+    public class GanttDBCommand : EventArgs
     {
-        public GanttDBCommand()
-        {
-        }
+        public string CommandString { get; set; }
 
-        public object Command { get; set; }
+        public DbConnection Connection { get; set; }
 
-        public object CommandString { get { throw new NotImplementedException("ProductionSchedules"); } }
-
-        public object Connection { get { throw new NotImplementedException("ProductionSchedules"); } }
+        public DbCommand Command { get; set; }
     }
 }

@@ -1,19 +1,13 @@
 using System;
-using EventClasses;
-using FocusFAPInterfaces;
-using Utilities;
+using System.Data.Common;
 
 namespace Focus.FAP.Utilities.Interfaces
 {
-    /// <summary>The GanttDBCommandBuilder routines the screens call.</summary>
-    public class GanttDBCommandBuilder
+    /// <summary>The Gantt chart asks its owner for a command builder writing DataAdapter's changes back.</summary>
+    public class GanttDBCommandBuilder : EventArgs
     {
-        public GanttDBCommandBuilder()
-        {
-        }
+        public DbDataAdapter DataAdapter { get; set; }
 
-        public object CommandBuilder { get; set; }
-
-        public object DataAdapter { get { throw new NotImplementedException("ProductionSchedules"); } }
+        public DbCommandBuilder CommandBuilder { get; set; }
     }
 }

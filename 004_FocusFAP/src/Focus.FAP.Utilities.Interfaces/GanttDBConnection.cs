@@ -1,11 +1,11 @@
-using EventClasses;
-using FocusFAPInterfaces;
-using Utilities;
+using System;
+using System.Data.Common;
 
 namespace Focus.FAP.Utilities.Interfaces
 {
-    /// <summary>The GanttDBConnection routines the screens call.</summary>
-    public static class GanttDBConnection
+    /// <summary>The Gantt chart asks its owner for the database connection to use.</summary>
+    public class GanttDBConnection : EventArgs
     {
+        public DbConnection Connection { get; set; }
     }
 }

@@ -9,7 +9,7 @@ namespace Focus.FAP.Utilities.Interfaces
     {
         bool CanDoBeyondUseGDPR(string accountCode, bool isSales);
         bool CanDoFullDeletionGDPR(string accountCode, bool isSales);
-        object DeleteAccountGDPR(string accountCode);
-        object PutBeyondUseGDPR(string accountCode);
+        bool DeleteAccountGDPR(string accountCode);
+        bool PutBeyondUseGDPR(string accountCode);
     }
 }

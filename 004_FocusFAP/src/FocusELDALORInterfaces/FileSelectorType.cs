@@ -1,66 +1,88 @@
 namespace FocusELDALORInterfaces
 {
-    /// <summary>The FocusFAPInterfaces.FileSelectorType values under this namespace's name.</summary>
-    public static class FileSelectorType
+    /// <summary>The FocusFAPInterfaces.FileSelectorType values under this namespace's name (converts to and from that enum).</summary>
+    public struct FileSelectorType
     {
-        public const FocusFAPInterfaces.FileSelectorType None = FocusFAPInterfaces.FileSelectorType.None;
-        public const FocusFAPInterfaces.FileSelectorType OpenFile = FocusFAPInterfaces.FileSelectorType.OpenFile;
-        public const FocusFAPInterfaces.FileSelectorType Folder = FocusFAPInterfaces.FileSelectorType.Folder;
-        public const FocusFAPInterfaces.FileSelectorType SaveFile = FocusFAPInterfaces.FileSelectorType.SaveFile;
-        public const FocusFAPInterfaces.FileSelectorType FileAndFolder = FocusFAPInterfaces.FileSelectorType.FileAndFolder;
-        public const FocusFAPInterfaces.FileSelectorType MultipleFiles = FocusFAPInterfaces.FileSelectorType.MultipleFiles;
-        public const FocusFAPInterfaces.FileSelectorType All = FocusFAPInterfaces.FileSelectorType.All;
-        public const FocusFAPInterfaces.FileSelectorType Any = FocusFAPInterfaces.FileSelectorType.Any;
-        public const FocusFAPInterfaces.FileSelectorType AnyType = FocusFAPInterfaces.FileSelectorType.AnyType;
-        public const FocusFAPInterfaces.FileSelectorType COMMON = FocusFAPInterfaces.FileSelectorType.COMMON;
-        public const FocusFAPInterfaces.FileSelectorType FileSelector_None = FocusFAPInterfaces.FileSelectorType.FileSelector_None;
-        public const FocusFAPInterfaces.FileSelectorType General = FocusFAPInterfaces.FileSelectorType.General;
-        public const FocusFAPInterfaces.FileSelectorType Local = FocusFAPInterfaces.FileSelectorType.Local;
-        public const FocusFAPInterfaces.FileSelectorType NA = FocusFAPInterfaces.FileSelectorType.NA;
-        public const FocusFAPInterfaces.FileSelectorType NONE = FocusFAPInterfaces.FileSelectorType.NONE;
-        public const FocusFAPInterfaces.FileSelectorType Normal = FocusFAPInterfaces.FileSelectorType.Normal;
-        public const FocusFAPInterfaces.FileSelectorType NotStated = FocusFAPInterfaces.FileSelectorType.NotStated;
-        public const FocusFAPInterfaces.FileSelectorType Separate = FocusFAPInterfaces.FileSelectorType.Separate;
-        public const FocusFAPInterfaces.FileSelectorType Unknown = FocusFAPInterfaces.FileSelectorType.Unknown;
-        public const FocusFAPInterfaces.FileSelectorType Windows = FocusFAPInterfaces.FileSelectorType.Windows;
-        public const FocusFAPInterfaces.FileSelectorType none = FocusFAPInterfaces.FileSelectorType.none;
-        public const FocusFAPInterfaces.FileSelectorType ANY_FILE = FocusFAPInterfaces.FileSelectorType.ANY_FILE;
-        public const FocusFAPInterfaces.FileSelectorType AllFileTypes = FocusFAPInterfaces.FileSelectorType.AllFileTypes;
-        public const FocusFAPInterfaces.FileSelectorType FILE = FocusFAPInterfaces.FileSelectorType.FILE;
-        public const FocusFAPInterfaces.FileSelectorType FILE_SELECTION = FocusFAPInterfaces.FileSelectorType.FILE_SELECTION;
-        public const FocusFAPInterfaces.FileSelectorType File = FocusFAPInterfaces.FileSelectorType.File;
-        public const FocusFAPInterfaces.FileSelectorType FileBrowse = FocusFAPInterfaces.FileSelectorType.FileBrowse;
-        public const FocusFAPInterfaces.FileSelectorType FileDialog = FocusFAPInterfaces.FileSelectorType.FileDialog;
-        public const FocusFAPInterfaces.FileSelectorType FileOpen = FocusFAPInterfaces.FileSelectorType.FileOpen;
-        public const FocusFAPInterfaces.FileSelectorType FileSelector = FocusFAPInterfaces.FileSelectorType.FileSelector;
-        public const FocusFAPInterfaces.FileSelectorType FileWithDialogs = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
-        public const FocusFAPInterfaces.FileSelectorType File_Input = FocusFAPInterfaces.FileSelectorType.File_Input;
-        public const FocusFAPInterfaces.FileSelectorType File_Open = FocusFAPInterfaces.FileSelectorType.File_Open;
-        public const FocusFAPInterfaces.FileSelectorType LoadFile = FocusFAPInterfaces.FileSelectorType.LoadFile;
-        public const FocusFAPInterfaces.FileSelectorType NormalFileSelector = FocusFAPInterfaces.FileSelectorType.NormalFileSelector;
-        public const FocusFAPInterfaces.FileSelectorType OPEN = FocusFAPInterfaces.FileSelectorType.OPEN;
-        public const FocusFAPInterfaces.FileSelectorType OPENFILE = FocusFAPInterfaces.FileSelectorType.OPENFILE;
-        public const FocusFAPInterfaces.FileSelectorType OPEN_FILE = FocusFAPInterfaces.FileSelectorType.OPEN_FILE;
-        public const FocusFAPInterfaces.FileSelectorType Open = FocusFAPInterfaces.FileSelectorType.Open;
-        public const FocusFAPInterfaces.FileSelectorType OpenFileDialog = FocusFAPInterfaces.FileSelectorType.OpenFileDialog;
-        public const FocusFAPInterfaces.FileSelectorType ReadFile = FocusFAPInterfaces.FileSelectorType.ReadFile;
-        public const FocusFAPInterfaces.FileSelectorType SELECT_FILE = FocusFAPInterfaces.FileSelectorType.SELECT_FILE;
-        public const FocusFAPInterfaces.FileSelectorType Selector_File = FocusFAPInterfaces.FileSelectorType.Selector_File;
-        public const FocusFAPInterfaces.FileSelectorType SingleFile = FocusFAPInterfaces.FileSelectorType.SingleFile;
-        public const FocusFAPInterfaces.FileSelectorType StandardOpen = FocusFAPInterfaces.FileSelectorType.StandardOpen;
-        public const FocusFAPInterfaces.FileSelectorType DIRECTORY = FocusFAPInterfaces.FileSelectorType.DIRECTORY;
-        public const FocusFAPInterfaces.FileSelectorType Directory = FocusFAPInterfaces.FileSelectorType.Directory;
-        public const FocusFAPInterfaces.FileSelectorType FOLDER = FocusFAPInterfaces.FileSelectorType.FOLDER;
-        public const FocusFAPInterfaces.FileSelectorType FolderSelect = FocusFAPInterfaces.FileSelectorType.FolderSelect;
-        public const FocusFAPInterfaces.FileSelectorType FolderSelection = FocusFAPInterfaces.FileSelectorType.FolderSelection;
-        public const FocusFAPInterfaces.FileSelectorType Folders = FocusFAPInterfaces.FileSelectorType.Folders;
-        public const FocusFAPInterfaces.FileSelectorType None_GetFolders = FocusFAPInterfaces.FileSelectorType.None_GetFolders;
-        public const FocusFAPInterfaces.FileSelectorType NEW = FocusFAPInterfaces.FileSelectorType.NEW;
-        public const FocusFAPInterfaces.FileSelectorType Save = FocusFAPInterfaces.FileSelectorType.Save;
-        public const FocusFAPInterfaces.FileSelectorType SaveDialog = FocusFAPInterfaces.FileSelectorType.SaveDialog;
-        public const FocusFAPInterfaces.FileSelectorType ANYALL = FocusFAPInterfaces.FileSelectorType.ANYALL;
-        public const FocusFAPInterfaces.FileSelectorType Both = FocusFAPInterfaces.FileSelectorType.Both;
-        public const FocusFAPInterfaces.FileSelectorType Files = FocusFAPInterfaces.FileSelectorType.Files;
-        public const FocusFAPInterfaces.FileSelectorType OpenMultipleAllTypes = FocusFAPInterfaces.FileSelectorType.OpenMultipleAllTypes;
+        private readonly FocusFAPInterfaces.FileSelectorType _value;
+
+        private FileSelectorType(FocusFAPInterfaces.FileSelectorType value)
+        {
+            _value = value;
+        }
+
+        public static implicit operator FocusFAPInterfaces.FileSelectorType(FileSelectorType value)
+        {
+            return value._value;
+        }
+
+        public static implicit operator FileSelectorType(FocusFAPInterfaces.FileSelectorType value)
+        {
+            return new FileSelectorType(value);
+        }
+
+        public override string ToString()
+        {
+            return _value.ToString();
+        }
+
+        public static readonly FileSelectorType None = FocusFAPInterfaces.FileSelectorType.None;
+        public static readonly FileSelectorType OpenFile = FocusFAPInterfaces.FileSelectorType.OpenFile;
+        public static readonly FileSelectorType Folder = FocusFAPInterfaces.FileSelectorType.Folder;
+        public static readonly FileSelectorType SaveFile = FocusFAPInterfaces.FileSelectorType.SaveFile;
+        public static readonly FileSelectorType FileAndFolder = FocusFAPInterfaces.FileSelectorType.FileAndFolder;
+        public static readonly FileSelectorType MultipleFiles = FocusFAPInterfaces.FileSelectorType.MultipleFiles;
+        public static readonly FileSelectorType All = FocusFAPInterfaces.FileSelectorType.All;
+        public static readonly FileSelectorType Any = FocusFAPInterfaces.FileSelectorType.Any;
+        public static readonly FileSelectorType AnyType = FocusFAPInterfaces.FileSelectorType.AnyType;
+        public static readonly FileSelectorType COMMON = FocusFAPInterfaces.FileSelectorType.COMMON;
+        public static readonly FileSelectorType FileSelector_None = FocusFAPInterfaces.FileSelectorType.FileSelector_None;
+        public static readonly FileSelectorType General = FocusFAPInterfaces.FileSelectorType.General;
+        public static readonly FileSelectorType Local = FocusFAPInterfaces.FileSelectorType.Local;
+        public static readonly FileSelectorType NA = FocusFAPInterfaces.FileSelectorType.NA;
+        public static readonly FileSelectorType NONE = FocusFAPInterfaces.FileSelectorType.NONE;
+        public static readonly FileSelectorType Normal = FocusFAPInterfaces.FileSelectorType.Normal;
+        public static readonly FileSelectorType NotStated = FocusFAPInterfaces.FileSelectorType.NotStated;
+        public static readonly FileSelectorType Separate = FocusFAPInterfaces.FileSelectorType.Separate;
+        public static readonly FileSelectorType Unknown = FocusFAPInterfaces.FileSelectorType.Unknown;
+        public static readonly FileSelectorType Windows = FocusFAPInterfaces.FileSelectorType.Windows;
+        public static readonly FileSelectorType none = FocusFAPInterfaces.FileSelectorType.none;
+        public static readonly FileSelectorType ANY_FILE = FocusFAPInterfaces.FileSelectorType.ANY_FILE;
+        public static readonly FileSelectorType AllFileTypes = FocusFAPInterfaces.FileSelectorType.AllFileTypes;
+        public static readonly FileSelectorType FILE = FocusFAPInterfaces.FileSelectorType.FILE;
+        public static readonly FileSelectorType FILE_SELECTION = FocusFAPInterfaces.FileSelectorType.FILE_SELECTION;
+        public static readonly FileSelectorType File = FocusFAPInterfaces.FileSelectorType.File;
+        public static readonly FileSelectorType FileBrowse = FocusFAPInterfaces.FileSelectorType.FileBrowse;
+        public static readonly FileSelectorType FileDialog = FocusFAPInterfaces.FileSelectorType.FileDialog;
+        public static readonly FileSelectorType FileOpen = FocusFAPInterfaces.FileSelectorType.FileOpen;
+        public static readonly FileSelectorType FileSelector = FocusFAPInterfaces.FileSelectorType.FileSelector;
+        public static readonly FileSelectorType FileWithDialogs = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
+        public static readonly FileSelectorType File_Input = FocusFAPInterfaces.FileSelectorType.File_Input;
+        public static readonly FileSelectorType File_Open = FocusFAPInterfaces.FileSelectorType.File_Open;
+        public static readonly FileSelectorType LoadFile = FocusFAPInterfaces.FileSelectorType.LoadFile;
+        public static readonly FileSelectorType NormalFileSelector = FocusFAPInterfaces.FileSelectorType.NormalFileSelector;
+        public static readonly FileSelectorType OPEN = FocusFAPInterfaces.FileSelectorType.OPEN;
+        public static readonly FileSelectorType OPENFILE = FocusFAPInterfaces.FileSelectorType.OPENFILE;
+        public static readonly FileSelectorType OPEN_FILE = FocusFAPInterfaces.FileSelectorType.OPEN_FILE;
+        public static readonly FileSelectorType Open = FocusFAPInterfaces.FileSelectorType.Open;
+        public static readonly FileSelectorType OpenFileDialog = FocusFAPInterfaces.FileSelectorType.OpenFileDialog;
+        public static readonly FileSelectorType ReadFile = FocusFAPInterfaces.FileSelectorType.ReadFile;
+        public static readonly FileSelectorType SELECT_FILE = FocusFAPInterfaces.FileSelectorType.SELECT_FILE;
+        public static readonly FileSelectorType Selector_File = FocusFAPInterfaces.FileSelectorType.Selector_File;
+        public static readonly FileSelectorType SingleFile = FocusFAPInterfaces.FileSelectorType.SingleFile;
+        public static readonly FileSelectorType StandardOpen = FocusFAPInterfaces.FileSelectorType.StandardOpen;
+        public static readonly FileSelectorType DIRECTORY = FocusFAPInterfaces.FileSelectorType.DIRECTORY;
+        public static readonly FileSelectorType Directory = FocusFAPInterfaces.FileSelectorType.Directory;
+        public static readonly FileSelectorType FOLDER = FocusFAPInterfaces.FileSelectorType.FOLDER;
+        public static readonly FileSelectorType FolderSelect = FocusFAPInterfaces.FileSelectorType.FolderSelect;
+        public static readonly FileSelectorType FolderSelection = FocusFAPInterfaces.FileSelectorType.FolderSelection;
+        public static readonly FileSelectorType Folders = FocusFAPInterfaces.FileSelectorType.Folders;
+        public static readonly FileSelectorType None_GetFolders = FocusFAPInterfaces.FileSelectorType.None_GetFolders;
+        public static readonly FileSelectorType NEW = FocusFAPInterfaces.FileSelectorType.NEW;
+        public static readonly FileSelectorType Save = FocusFAPInterfaces.FileSelectorType.Save;
+        public static readonly FileSelectorType SaveDialog = FocusFAPInterfaces.FileSelectorType.SaveDialog;
+        public static readonly FileSelectorType ANYALL = FocusFAPInterfaces.FileSelectorType.ANYALL;
+        public static readonly FileSelectorType Both = FocusFAPInterfaces.FileSelectorType.Both;
+        public static readonly FileSelectorType Files = FocusFAPInterfaces.FileSelectorType.Files;
+        public static readonly FileSelectorType OpenMultipleAllTypes = FocusFAPInterfaces.FileSelectorType.OpenMultipleAllTypes;
     }
 }

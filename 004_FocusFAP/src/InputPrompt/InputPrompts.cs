@@ -16,10 +16,16 @@ namespace InputPrompt
     {
         public static string InputText(Control editor, string prompt, string defaultValue = "", int maxLength = 0)
         {
+            return InputText(editor, prompt, defaultValue, maxLength, null, null);
+        }
+
+        /// <summary>Asks for a text with the dialog titled <paramref name="title"/> and shown over <paramref name="owner"/> (null: the active form).</summary>
+        public static string InputText(Control editor, string prompt, string defaultValue, int maxLength, string title, IWin32Window owner)
+        {
             Prepare(editor, EntryType.Text, defaultValue, null);
             if (maxLength > 0) (editor as IPromptEditor)?.SetMaximumLength(maxLength);
             if (maxLength > 0 && editor is EntryPack ep) ep.MaximumLength = maxLength;
-            return Show(editor, prompt, null);
+            return Show(editor, prompt, title, owner);
         }
 
         public static string InputBoolean(Control editor, string prompt, string defaultValue, string checkLabel)
@@ -97,7 +103,7 @@ namespace InputPrompt
             return System.Net.WebUtility.HtmlDecode(s);
         }
 
-        private static string Show(Control editor, string prompt, string title)
+        private static string Show(Control editor, string prompt, string title, IWin32Window owner = null)
         {
             Size size = editor is IPromptEditor p ? p.DefaultControlSize : (editor is EntryPack ep && ep.Kind != EntryKind.CheckBox ? new Size(300, ep.Height) : editor.Size);
             if (size.Width <= 0 || size.Height <= 0) size = new Size(300, 24);
@@ -133,7 +139,7 @@ namespace InputPrompt
                     }
                     form.DialogResult = DialogResult.OK;
                 };
-                DialogResult r = form.ShowDialog(Form.ActiveForm);
+                DialogResult r = form.ShowDialog(owner ?? Form.ActiveForm);
                 string result = r == DialogResult.OK ? GetValue(editor) : null;
                 form.Controls.Remove(editor);
                 return result;

@@ -77,7 +77,7 @@ namespace Library
         {
             _field.Items.Clear();
             if (_table.SelectedItem == null) return;
-            foreach (var f in new Database.DatabaseHandlers().getFieldNamesOnly(_table.SelectedItem.ToString())) _field.Items.Add(f);
+            foreach (var f in new Database.DatabaseHandlers().FieldNamesOf(_table.SelectedItem.ToString())) _field.Items.Add(f);
             if (_field.Items.Count > 0) _field.SelectedIndex = 0;
         }
 

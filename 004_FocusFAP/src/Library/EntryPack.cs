@@ -62,6 +62,50 @@ namespace Library
         public event Infragistics.Win.UltraWinListView.ItemDoubleClickEventHandler ItemDoubleClick;
         /// <summary>Raised by the add button of a file field.</summary>
         public event EventHandler FileBox_AddButtonClicked;
+        /// <summary>Raised when a button added by AddComboButton is clicked (Key: the button's key).</summary>
+        public event EventHandler<Tupple> ComboButtonClick;
+        /// <summary>Raised before a drop-down field's list opens; cancelling keeps it closed.</summary>
+        public event CancelEventHandler BeforeDropDown;
+        #endregion
+
+        #region Combo buttons and error text
+        private readonly List<Button> _comboButtons = new List<Button>();
+        private readonly HashSet<Button> _comboShown = new HashSet<Button>();
+        private readonly ErrorProvider _error = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
+
+        /// <summary>Adds an image button, keyed, at the right of the editor; its click raises ComboButtonClick.</summary>
+        public void AddComboButton(string key, Image image, bool visible)
+        {
+            var b = _comboButtons.FirstOrDefault(x => Equals(x.Tag, key));
+            if (b == null)
+            {
+                b = new Button { Tag = key, Width = 22, FlatStyle = FlatStyle.Flat, TabStop = false };
+                b.FlatAppearance.BorderSize = 0;
+                b.Click += (s, e) => ComboButtonClick?.Invoke(this, new Tupple(key, key));
+                _comboButtons.Add(b);
+                Controls.Add(b);
+                b.BringToFront();
+            }
+            b.Image = image;
+            b.Visible = visible;
+            if (visible) _comboShown.Add(b); else _comboShown.Remove(b);
+            LayoutParts();
+        }
+
+        /// <summary>Changes the image of the combo button with the key.</summary>
+        public void SetComboButtonImage(string key, Image image)
+        {
+            var b = _comboButtons.FirstOrDefault(x => Equals(x.Tag, key));
+            if (b != null) b.Image = image;
+        }
+
+        /// <summary>The error shown beside the field (empty: none).</summary>
+        [Browsable(false)]
+        public string ErrorMessage
+        {
+            get { return _error.GetError(this); }
+            set { _error.SetError(this, value ?? ""); }
+        }
         #endregion
 
         #region Field settings
@@ -71,9 +115,9 @@ namespace Library
             set { string v = Value; _fieldType = value; BuildEditor(v); }
         }
 
-        /// <summary>The kind of editor the field type shows.</summary>
+        /// <summary>The kind of editor the field type shows; Custom is a drop-down whose items and buttons the owner adds (AddItem, AddComboButton).</summary>
         [Browsable(false)]
-        public EntryKind Kind => EntryTypeKinds.KindOf(_fieldType);
+        public EntryKind Kind => _fieldType == EntryType.Custom ? EntryKind.DropDown : EntryTypeKinds.KindOf(_fieldType);
 
         public string LabelText
         {
@@ -90,7 +134,8 @@ namespace Library
         /// <summary>How a list's items flow: across (horizontal) or down (vertical).</summary>
         public Orientation ContentOrientation { get; set; } = Orientation.Vertical;
         public int EditorLeftMargin { get { return _leftMargin; } set { _leftMargin = value; LayoutParts(); } }
-        public int EditorTopMargin { get { return _topMargin; } set { _topMargin = value; LayoutParts(); } }
+        /// <summary>The caption's height above a vertical field's editor (null: the default 15).</summary>
+        public int? EditorTopMargin { get { return _topMargin; } set { _topMargin = value ?? 15; LayoutParts(); } }
         public bool AutoSizeBox { get; set; } = true;
         public Size DefaultControlSize { get; set; } = new Size(476, 172);
         public string TooltipText { get { return _tip.GetToolTip(this); } set { _tip.SetToolTip(this, value); _tip.SetToolTip(_caption, value); if (_editor != null) _tip.SetToolTip(_editor, value); } }
@@ -98,7 +143,16 @@ namespace Library
         public bool Customizable { get; set; }
         public bool Canceled { get; set; }
         public object Key { get; set; }
-        public int MaximumLength { get { return _maxLength; } set { _maxLength = value; if (_editor is TextBox t && value > 0) t.MaxLength = value; } }
+        /// <summary>The most characters a text field takes (null or 0: no limit of its own).</summary>
+        public long? MaximumLength
+        {
+            get { return _maxLength; }
+            set
+            {
+                _maxLength = (int)Math.Max(0, Math.Min(int.MaxValue, value ?? 0));
+                if (_editor is TextBox t) t.MaxLength = _maxLength > 0 ? _maxLength : 32767;
+            }
+        }
         public bool MultiLineText { get { return _multiLine; } set { _multiLine = value; if (Kind == EntryKind.Text) BuildEditor(Value); } }
         /// <summary>Characters the user may not type in a text field.</summary>
         public string RestrictedChars { get { return _restricted; } set { _restricted = value ?? ""; } }
@@ -223,7 +277,9 @@ namespace Library
 
         public int ItemCount => _items.Count;
 
-        public void AddItem(object key, string text) { string v = Value; _items.Add(new Tupple(key, text)); RefreshItems(v); }
+        public void AddItem(object key, string text) { AddItem(key, text, null); }
+        /// <summary>Adds an item shown with an image.</summary>
+        public void AddItem(object key, string text, Image image) { string v = Value; _items.Add(new Tupple(key, text) { Image = image }); RefreshItems(v); }
         /// <summary>Adds an item whose key is its text.</summary>
         public void AddItem(string text) { AddItem(text, text); }
         public void InsertItem(int index, object key, string text) { string v = Value; _items.Insert(index, new Tupple(key, text)); RefreshItems(v); }
@@ -309,6 +365,17 @@ namespace Library
             }
         }
 
+        /// <summary>The chosen drop-down/list item as (key, text); null when none is chosen.</summary>
+        public Tuple<string, string> TupleObject
+        {
+            get
+            {
+                Tupple t = (_editor as ComboBox)?.SelectedItem as Tupple ?? (_editor as ListBox)?.SelectedItem as Tupple;
+                if (t == null && _editor == null && _selectedIndex >= 0 && _selectedIndex < _items.Count) t = _items[_selectedIndex];
+                return t == null ? null : Tuple.Create(t.Key, t.Text);
+            }
+        }
+
         /// <summary>True once the user has changed the value since it was last set from code.</summary>
         public bool WasModified { get; set; }
 
@@ -359,6 +426,12 @@ namespace Library
                     c.SelectedIndexChanged += (s, e) => { Edited(s, e); if (!_loading) SelectionChanged?.Invoke(this, EventArgs.Empty); };
                     c.SelectionChangeCommitted += (s, e) => SelectionChangeCommitted?.Invoke(this, EventArgs.Empty);
                     c.TextChanged += Edited;
+                    c.DropDown += (s, e) =>
+                    {
+                        var ce = new CancelEventArgs();
+                        BeforeDropDown?.Invoke(this, ce);
+                        if (ce.Cancel) BeginInvokeSafe(() => c.DroppedDown = false);
+                    };
                     FillCombo(c);
                     return c;
                 case EntryKind.CheckBox:
@@ -633,7 +706,8 @@ namespace Library
         {
             if (_editor == null) return;
             bool label = _caption.Visible = _labelVisible && Kind != EntryKind.CheckBox;
-            int bw = _button == null ? 0 : _button.Width + 2;
+            var combos = _comboButtons.Where(_comboShown.Contains).ToList();
+            int bw = (_button == null ? 0 : _button.Width + 2) + combos.Sum(b => b.Width + 1);
             int x = 0, y = 0;
             if (label && _orientation == Orientation.Vertical)
             {
@@ -648,7 +722,9 @@ namespace Library
             int w = Math.Max(10, Width - x - bw), h = Math.Max(10, Height - y);
             bool tall = _editor is ListBox || _editor is TreeView || (_editor is TextBox t && t.Multiline);
             _editor.SetBounds(x, y, w, tall ? h : Math.Min(h, _editor.PreferredSize.Height > 0 ? Math.Max(_editor.PreferredSize.Height, 20) : h));
-            if (_button != null) _button.SetBounds(x + w + 2, y, _button.Width, _editor.Height);
+            int bx = x + w + 2;
+            if (_button != null) { _button.SetBounds(bx, y, _button.Width, _editor.Height); bx += _button.Width + 2; }
+            foreach (var b in combos) { b.SetBounds(bx, y, b.Width, _editor.Height); bx += b.Width + 1; }
         }
         #endregion
     }

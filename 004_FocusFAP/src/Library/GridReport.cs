@@ -54,6 +54,8 @@ namespace Library
         public event EventHandler RowSelectionChanged;
         public event EventHandler SelectionCleared;
         public event EventHandler DoubleClickRow;
+        /// <summary>Raised after the user sizes or moves a column.</summary>
+        public event AfterColPosChangedEventHandler AfterColPosChanged { add { _grid.AfterColPosChanged += value; } remove { _grid.AfterColPosChanged -= value; } }
         /// <summary>Raised for each row with child rows before ExpandAll shows them; a handler may cancel the row.</summary>
         public event CancelableRowEventHandler BeforeRowExpanded;
         #endregion
@@ -89,7 +91,7 @@ namespace Library
         public bool AllowSelectionDrag { get; set; }
         public bool CardView { get; set; }
         public string CardCaptionFieldName { get; set; } = "";
-        public bool UseOsThemes { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get { return _grid.UseOsThemes; } set { _grid.UseOsThemes = value; } }
         public bool HideColors { get; set; }
         public string Tooltip { get { return _tip.GetToolTip(_grid); } set { _tip.SetToolTip(_grid, value); } }
 

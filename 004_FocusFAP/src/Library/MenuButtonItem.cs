@@ -14,6 +14,12 @@ namespace Library
             MenuTitle = menuTitle;
         }
 
+        /// <summary>A choice that shows <paramref name="mainControl"/> while selected.</summary>
+        public MenuButtonItem(string menuName, string menuTitle, Control mainControl) : this(menuName, menuTitle)
+        {
+            MainControl = mainControl;
+        }
+
         public string MenuName { get; set; } = "";
         public string MenuTitle { get; set; } = "";
         /// <summary>Shown in the button's ControlContainer while this choice is selected (may be null).</summary>

@@ -53,7 +53,8 @@ namespace Library
         public event EventHandler<Finder_Event> QueryDatabase;
         public event EventHandler<TuppleCancel> BeforeItemSelected;
         public event EventHandler ItemSelected;
-        public event EventHandler<Tupple> AfterItemSelected;
+        /// <summary>Raised after a record is chosen; the event data is a <see cref="Tupple"/> of its code and title.</summary>
+        public event EventHandler AfterItemSelected;
         public event EventHandler ValueChanged;
         public event EventHandler ValueModified;
         #endregion

@@ -35,6 +35,7 @@ namespace Library
                 NewTaskButtonClicked?.Invoke(this, c);
             };
             _tree.BeforeExpand += Tree_BeforeExpand;
+            _tree.NodeMouseClick += (s, e) => { if (e.Button == MouseButtons.Left && e.Node.Parent != null && e.Node.Name != Placeholder) TaskItemClicked?.Invoke(this, new Tupple(e.Node.Name, e.Node.Text) { Tag = e.Node.Tag }); };
             _tree.NodeMouseDoubleClick += (s, e) => TaskItemOpened?.Invoke(this, new Tupple(e.Node.Name, e.Node.Text) { Tag = e.Node.Tag });
             _tree.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && AllowDeletion && _tree.SelectedNode?.Parent != null) _tree.SelectedNode.Remove(); };
         }
@@ -43,6 +44,8 @@ namespace Library
         public event EventHandler<TuppleCancel> TaskItemAdding;
         public event EventHandler<TuppleCancel> GroupExpanded;
         public event EventHandler<Tupple> TaskItemOpened;
+        /// <summary>Raised when a task (not a group) is clicked (Key: the task's key).</summary>
+        public event EventHandler<Tupple> TaskItemClicked;
         /// <summary>Raised after a typed task has been added (Key, Text).</summary>
         public event EventHandler<Tupple> TaskItemAdded;
         /// <summary>Raised by a double-click on the new-task line; a handler that takes over cancels (Key: a new id).</summary>

@@ -252,34 +252,67 @@ namespace Library
             _loading = false;
         }
 
-        /// <summary>The column widths and visibility, as &lt;LAYOUT&gt;&lt;COLUMN name width visible /&gt;&lt;/LAYOUT&gt; (names given, else the captions).</summary>
+        /// <summary>The element name of a column in the lines XML: the name given, else C0, C1...</summary>
+        private static string LayoutName(string[] names, int column) => System.Xml.XmlConvert.EncodeLocalName(names != null && column < names.Length && !string.IsNullOrEmpty(names[column]) ? names[column] : "C" + column);
+
+        /// <summary>
+        /// The lines as XML for storing in a file: one &lt;LINE&gt; per line holding an element per column, named by
+        /// <paramref name="names"/> in column order (null: C0, C1...).
+        /// </summary>
         public string getLayoutXML(string[] names)
         {
-            var sb = new System.Text.StringBuilder("<LAYOUT>");
-            for (int c = 0; c < _headers.Length; c++)
-                sb.AppendFormat("<COLUMN name=\"{0}\" width=\"{1}\" visible=\"{2}\" />", System.Security.SecurityElement.Escape(names != null && c < names.Length ? names[c] : _headers[c].Text), Grid.Columns[c].Width, Grid.Columns[c].Visible ? "true" : "false");
-            return sb.Append("</LAYOUT>").ToString();
+            Grid.EndEdit();
+            var sb = new System.Text.StringBuilder();
+            foreach (DataGridViewRow r in Grid.Rows)
+            {
+                sb.Append("<LINE>");
+                for (int c = 0; c < _headers.Length; c++)
+                {
+                    string n = LayoutName(names, c);
+                    sb.AppendFormat("<{0}>{1}</{0}>", n, System.Security.SecurityElement.Escape(Convert.ToString(r.Cells[c].Value)));
+                }
+                sb.Append("</LINE>");
+            }
+            return sb.ToString();
         }
 
-        /// <summary>Applies a layout made by getLayoutXML (columns matched by the names given, else the captions).</summary>
-        public void LoadLayoutXML(System.Xml.XmlNode layout, string[] names)
+        /// <summary>
+        /// Replaces the lines with those of a node written by getLayoutXML: each child element is a line whose
+        /// column values are read by the names given (else by position). Gives the number of lines loaded.
+        /// </summary>
+        public int LoadLayoutXML(System.Xml.XmlNode layout, string[] names)
         {
-            if (layout == null) return;
-            foreach (System.Xml.XmlElement e in layout.SelectNodes(".//COLUMN"))
+            ClearRows();
+            if (layout == null) return 0;
+            int count = 0;
+            foreach (System.Xml.XmlNode line in layout.ChildNodes)
             {
-                string n = e.GetAttribute("name");
-                int c = names != null ? Array.IndexOf(names, n) : Array.FindIndex(_headers, h => h.Text == n);
-                if (c < 0 || c >= _headers.Length) continue;
-                int w;
-                if (int.TryParse(e.GetAttribute("width"), out w) && w > 0) Grid.Columns[c].Width = w;
-                if (e.HasAttribute("visible")) Grid.Columns[c].Visible = e.GetAttribute("visible") != "false";
+                if (!(line is System.Xml.XmlElement)) continue;
+                var cells = line.ChildNodes.OfType<System.Xml.XmlElement>().ToList();
+                var values = new string[_headers.Length];
+                for (int c = 0; c < _headers.Length; c++)
+                {
+                    var e = cells.FirstOrDefault(x => x.Name == LayoutName(names, c)) ?? (c < cells.Count ? cells[c] : null);
+                    values[c] = e?.InnerText;
+                }
+                AddRow(values, null);
+                count++;
             }
+            ComputeFooterValues();
+            return count;
         }
 
         public void SetColumnTitle(int column, string title) { _headers[column].Text = title; Grid.Columns[column].HeaderText = title; }
         public void ShowColumn(int column) { Grid.Columns[column].Visible = true; }
         public void HideColumn(int column) { Grid.Columns[column].Visible = false; }
         public void setColumnsVisible(bool visible) { ColumnsVisible = visible; }
+        /// <summary>Shows or hides the columns <paramref name="from"/> to <paramref name="to"/> (both included).</summary>
+        public void setColumnsVisible(int from, int to, bool visible)
+        {
+            for (int c = Math.Max(0, from); c <= to && c < _headers.Length; c++) { Grid.Columns[c].Visible = visible; _headers[c].Visible = visible; }
+        }
+        public int getColumnWidth(int column) => Grid.Columns[column].Width;
+        public void SetColumnWidth(int column, int width) { if (width > 0) { Grid.Columns[column].Width = width; _headers[column].Width = width; } }
         public void SetColumnDefaultValue(int column, object value) { _defaults[column] = value; }
         public object getColumnDefaultValue(int column) { object v; return _defaults.TryGetValue(column, out v) ? v : null; }
         public string getDataFieldName(int column) => FieldOf(_headers[column]);
@@ -300,6 +333,9 @@ namespace Library
         }
 
         public void PopulateDropDownValues(int column, object items) { setDropdownValues(column, items); }
+
+        /// <summary>Gives one line's drop-down cell its own items (row first).</summary>
+        public void setDropdownValues(int row, int column, object items) { PopulateDropDownValues(column, row, items); }
 
         /// <summary>Gives one line's drop-down cell its own items.</summary>
         public void PopulateDropDownValues(int column, int row, object items)
@@ -398,7 +434,29 @@ namespace Library
             return i;
         }
 
-        public int AddRow(string[] values) => AddRow(values, null);
+        public int AddRow(params string[] values) => AddRow(values, null);
+
+        /// <summary>Adds a line with a key and a tag (RemoveLinesWithTag removes the lines of a tag).</summary>
+        public int AddRow(string[] values, object key, object tag)
+        {
+            int i = InsertRow(values, key);
+            Grid.Rows[i].Tag = tag;
+            AfterNewLineAdded?.Invoke(this, new LineAdded_Event(i));
+            ComputeFooterValues();
+            return i;
+        }
+
+        /// <summary>Adds a copy of a line (values, key, hidden values and tag) after the last; gives its index.</summary>
+        public int DuplicateLine(int row)
+        {
+            var src = Grid.Rows[row];
+            int i = InsertRow(Enumerable.Range(0, _headers.Length).Select(c => src.Cells[c].Value).ToArray(), getRowKey(row));
+            foreach (var h in _hidden) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = src.Cells["h_" + FieldOf(h)].Value;
+            Grid.Rows[i].Tag = src.Tag;
+            AfterNewLineAdded?.Invoke(this, new LineAdded_Event(i));
+            ComputeFooterValues();
+            return i;
+        }
 
         /// <summary>Adds a line marked with an image number (shown in its row header).</summary>
         public int AddRow(string[] values, int imageIndex, object key)
@@ -483,6 +541,17 @@ namespace Library
             _loading = false;
             ComputeFooterValues();
         }
+
+        /// <summary>Removes the lines whose value in the named column (caption or data field) equals the text.</summary>
+        public void DeleteRows(string column, string value)
+        {
+            int c = ColumnOf(column);
+            for (int i = Grid.Rows.Count - 1; i >= 0; i--)
+                if (Convert.ToString(Grid.Rows[i].Cells[c].Value) == (value ?? "")) RemoveLine(i, true);
+        }
+
+        /// <summary>Removes a line (LineRemoving may refuse).</summary>
+        public void RemoveLineAt(int row) { if (row >= 0 && row < Grid.Rows.Count) RemoveLine(row, true); }
 
         public void DeleteRows() { foreach (var i in Grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderByDescending(x => x).ToList()) RemoveLine(i, true); }
 
@@ -598,6 +667,20 @@ namespace Library
         public void setRowStyle(int row, Color backColor) { Grid.Rows[row].DefaultCellStyle.BackColor = backColor; }
         public void clearRowStyle(int row) { Grid.Rows[row].DefaultCellStyle.BackColor = Color.Empty; }
 
+        /// <summary>Colours a line: with <paramref name="allCells"/> every cell (their own colours cleared), else the line's default.</summary>
+        public void setRowStyle(int row, bool allCells, Color backColor) { setRowStyle(row, allCells, backColor, Color.Empty); }
+
+        public void setRowStyle(int row, bool allCells, Color backColor, Color foreColor)
+        {
+            var r = Grid.Rows[row];
+            r.DefaultCellStyle.BackColor = backColor;
+            r.DefaultCellStyle.ForeColor = foreColor;
+            if (allCells) foreach (DataGridViewCell c in r.Cells) { c.Style.BackColor = Color.Empty; c.Style.ForeColor = Color.Empty; }
+        }
+
+        /// <summary>Gives a line its normal colours back (with <paramref name="allCells"/> each cell's too).</summary>
+        public void clearRowStyle(int row, bool allCells) { setRowStyle(row, allCells, Color.Empty, Color.Empty); }
+
         /// <summary>True when a line other than <paramref name="exceptRow"/> has the value in the column.</summary>
         public bool ValueExists(int exceptRow, int column, object value) => Grid.Rows.Cast<DataGridViewRow>().Any(r => r.Index != exceptRow && Convert.ToString(r.Cells[column].Value) == Convert.ToString(value));
 
@@ -624,6 +707,13 @@ namespace Library
         }
 
         public decimal getFooterValue(int column) => getTotalValue(column);
+
+        /// <summary>Refreshes the footer and gives the total of one column.</summary>
+        public double ComputeFooterValues(int column)
+        {
+            ComputeFooterValues();
+            return (double)getTotalValue(column);
+        }
 
         /// <summary>Shows the totals of the numeric columns in the footer.</summary>
         public void ComputeFooterValues()
@@ -722,7 +812,7 @@ namespace Library
             var h = _headers[column];
             string table = Grid.Rows[row].Cells[column].Tag as string ?? h.Lookup_TableName;
             if (string.IsNullOrEmpty(table)) return;
-            string code = string.IsNullOrEmpty(h.Lookup_CodeFieldName) ? new Database.DatabaseHandlers().getFieldNamesOnly(table).FirstOrDefault() : h.Lookup_CodeFieldName;
+            string code = string.IsNullOrEmpty(h.Lookup_CodeFieldName) ? new Database.DatabaseHandlers().FieldNamesOf(table).FirstOrDefault() : h.Lookup_CodeFieldName;
             if (string.IsNullOrEmpty(code)) return;
             var f = new RecordFinder
             {
@@ -755,7 +845,7 @@ namespace Library
             return c;
         }
 
-        public Control[] getAllEditors() => Enumerable.Range(0, Grid.Rows.Count).Select(getRowEditor).Where(c => c != null).ToArray();
+        public List<object> getAllEditors() => Enumerable.Range(0, Grid.Rows.Count).Select(getRowEditor).Where(c => c != null).Cast<object>().ToList();
 
         /// <summary>The line editor of the cell's line.</summary>
         public MultipleRecorder getMultiple_Recorder(RecorderCell cell) => cell == null ? null : getRowEditor(cell.Parent.Index) as MultipleRecorder;

@@ -44,9 +44,12 @@ namespace Library
             Base.KeyDown += (s, e) => { if ((e.KeyCode == Keys.Space || e.KeyCode == Keys.Enter) && _tree.SelectedNode != null) { Activate(_tree.SelectedNode, true); e.Handled = true; } };
             _editor.ValueChanged += (s, e) => { if (!_loading && _editing != null) SetValue(_editing, _editor.Value, true); };
             _editor.QueryDatabase += (s, e) => QueryDatabase?.Invoke(this, e);
+            _tree.AfterLabelEdit += (s, e) => { if (e.TreeNode.Tag is TreeExNode x) x.Text = e.TreeNode.Text; };
         }
 
         #region Events
+        /// <summary>Raised when the user ends editing a node's label; cancelling keeps the old label.</summary>
+        public event ValidateLabelEditEventHandler NodeEditEnding { add { _tree.ValidateLabelEdit += value; } remove { _tree.ValidateLabelEdit -= value; } }
         public event EventHandler<Tupple> NodeLinkClicked;
         public event EventHandler<Tupple> NodeValueChanged;
         public event EventHandler<Tupple> CheckStateChanged;
@@ -362,7 +365,14 @@ namespace Library
         {
             if (string.IsNullOrEmpty(fileName) || !System.IO.File.Exists(fileName)) return "";
             string xml = System.IO.File.ReadAllText(fileName);
-            if (xml.Trim().Length == 0) return xml;
+            LoadSettingsXml(xml);
+            return xml;
+        }
+
+        /// <summary>Sets the entries' values from settings XML made by getSettings (blank text changes nothing).</summary>
+        public void LoadSettingsXml(string xml)
+        {
+            if (string.IsNullOrWhiteSpace(xml)) return;
             var doc = new System.Xml.XmlDocument();
             doc.LoadXml(xml);
             foreach (System.Xml.XmlElement x in doc.SelectNodes("//NODE"))
@@ -370,7 +380,6 @@ namespace Library
                 var t = Find(x.GetAttribute("key"));
                 if (t != null) SetValue(t, x.GetAttribute("value"), false);
             }
-            return xml;
         }
         #endregion
 

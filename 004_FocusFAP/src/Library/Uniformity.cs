@@ -8,5 +8,7 @@ namespace Library
         bool IsModified { get; }
         string AccountCode { get; set; }
         void Focus();
+        /// <summary>Raised when the user changes an entry of the page.</summary>
+        event System.EventHandler EntryModified;
     }
 }

@@ -60,6 +60,12 @@ namespace Library
         public void MoveNext() { if (_tabs != null && Index + 1 < Count) _tabs.SelectedTab = _tabs.Tabs[Index + 1]; UpdateButtons(); }
         public void MovePrevious() { if (_tabs != null && Index > 0) _tabs.SelectedTab = _tabs.Tabs[Index - 1]; UpdateButtons(); }
 
+        /// <summary>Hides Back, Next and Finish, so no step can be taken or submitted again (Cancel stays).</summary>
+        public void HideNavigationButtons()
+        {
+            _back.Visible = _next.Visible = _finish.Visible = false;
+        }
+
         private void UpdateButtons()
         {
             bool last = Index >= Count - 1;

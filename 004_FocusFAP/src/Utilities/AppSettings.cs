@@ -12,19 +12,20 @@ namespace Utilities
         {
         }
 
-        public static object __B2B_CODE { get { throw new NotImplementedException("CRM_Events"); } }
+        public string __B2B_CODE { get { throw new NotImplementedException("CRM_Events"); } }
 
         public DataSet GetSettings(object rightsAllowedTemplate, bool @value = default)
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object GetSettingsValues(object defaultColumnHeadings, bool @value)
+        /// <summary>The stored XML values of the settings of the given type.</summary>
+        public System.Collections.Generic.IEnumerable<string> GetSettingsValues(AppSettingType settingType, bool @value)
         {
             throw new NotImplementedException("FinderSynchroniser");
         }
 
-        public object GetValue(object settingsId, bool @value = default)
+        public string GetValue(long settingsId, bool @value = default)
         {
             throw new NotImplementedException("RightsHostBase");
         }

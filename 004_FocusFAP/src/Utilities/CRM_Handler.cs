@@ -7,7 +7,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The CRM Handler routines the screens call.</summary>
-    public class CRM_Handler : Utilities.IDashboard_Handler
+    public class CRM_Handler : Utilities.IDashboard_Handler, Utilities.IFAP_LayoutController
     {
         public CRM_Handler()
         {
@@ -20,7 +20,7 @@ namespace Utilities
 
         public Ledger ACCOUNT { get { throw new NotImplementedException("CRM_TransitionEditor"); } }
 
-        public event EventHandler AccountRequired;
+        public event EventHandler<InputEventArgs> AccountRequired;
         public string ActiveProjectsReport { get { throw new NotImplementedException("Prefer_Others_CRM"); } }
 
         public bool AddCompanyName(string companyCode, object companyName)
@@ -38,7 +38,7 @@ namespace Utilities
             throw new NotImplementedException("CRM_MainControl");
         }
 
-        public object AppSettings { get { throw new NotImplementedException("CRM_Events"); } }
+        public AppSettings AppSettings { get { throw new NotImplementedException("CRM_Events"); } }
 
         public bool CanUpdateDashboard(object ti)
         {
@@ -103,12 +103,12 @@ namespace Utilities
             throw new NotImplementedException("CRM_Followup");
         }
 
-        public object GetRecordset(object queryString)
+        public DataSet GetRecordset(object queryString)
         {
             throw new NotImplementedException("Dashboard_Gadget_Edit");
         }
 
-        public DateTime GetStockCodes(object cboPriority)
+        public DataTable GetStockCodes(object cboPriority)
         {
             throw new NotImplementedException("CRM_Events");
         }
@@ -118,7 +118,8 @@ namespace Utilities
             throw new NotImplementedException("CRM_History");
         }
 
-        public bool ImportOutlookContact(object contactItem, object photoFileName)
+        /// <summary>The record number of the CRM contact the Outlook contact was imported into; null when it was not imported.</summary>
+        public long? ImportOutlookContact(object contactItem, object photoFileName)
         {
             throw new NotImplementedException("CRM_MainControl");
         }
@@ -155,12 +156,12 @@ namespace Utilities
             throw new NotImplementedException("Dashboard");
         }
 
-        public object SaveTransitionAction(string _ID, string txtCaption, object _flowType, object actionType, object @value)
+        public bool SaveTransitionAction(string _ID, string txtCaption, object _flowType, object actionType, object @value)
         {
             throw new NotImplementedException("CRM_TransitionEditor");
         }
 
-        public object SaveTransitionCondition(string _ID, string txtCaption, object _flowType, object @value)
+        public bool SaveTransitionCondition(string _ID, string txtCaption, object _flowType, object @value)
         {
             throw new NotImplementedException("CRM_TransitionEditor");
         }
@@ -170,10 +171,10 @@ namespace Utilities
             throw new NotImplementedException("CRM_Workflow");
         }
 
-        public event EventHandler StockRequired;
+        public event EventHandler<InputEventArgs> StockRequired;
         public string Sync_EmailMap { get { throw new NotImplementedException("Prefer_Others_CRM"); } }
 
-        public double Sync_Interval { get { throw new NotImplementedException("CRM_MainControl"); } }
+        public int Sync_Interval { get { throw new NotImplementedException("CRM_MainControl"); } }
 
         public string Sync_MailMap { get { throw new NotImplementedException("Prefer_Others_CRM"); } }
 
@@ -244,7 +245,7 @@ namespace Utilities
             throw new NotImplementedException("CRM_Contact");
         }
 
-        public object getAllAppointments(string _crmCompanyCode)
+        public DataSet getAllAppointments(string _crmCompanyCode)
         {
             throw new NotImplementedException("CRM_Calendar");
         }
@@ -384,7 +385,7 @@ namespace Utilities
             throw new NotImplementedException("CRM_Listing");
         }
 
-        public DataSet getNextWorkStages(object general, object @value)
+        public DataSet getNextWorkStages(object general, object @value = default)
         {
             throw new NotImplementedException("CRM_Object");
         }
@@ -399,7 +400,7 @@ namespace Utilities
             throw new NotImplementedException("CRM_Listing");
         }
 
-        public object getObjectFieldValue(string contactID, object prospects, string @value)
+        public string getObjectFieldValue(string contactID, object prospects, string @value)
         {
             throw new NotImplementedException("CRM_Object");
         }
@@ -424,7 +425,7 @@ namespace Utilities
             throw new NotImplementedException("CRM_Contact");
         }
 
-        public object getStagesXmlSettings(object _workflowType)
+        public string getStagesXmlSettings(object _workflowType)
         {
             throw new NotImplementedException("CRM_Workflow");
         }
@@ -444,7 +445,7 @@ namespace Utilities
             throw new NotImplementedException("CRM_Object_Dropdown");
         }
 
-        public object getTransitionAction(string _ID)
+        public DataSet getTransitionAction(string _ID)
         {
             throw new NotImplementedException("CRM_TransitionEditor");
         }
@@ -459,7 +460,7 @@ namespace Utilities
             throw new NotImplementedException("CRM_TransitionEditor");
         }
 
-        public object getTransitionCondition(string _ID)
+        public DataSet getTransitionCondition(string _ID)
         {
             throw new NotImplementedException("CRM_TransitionEditor");
         }
@@ -469,7 +470,7 @@ namespace Utilities
             throw new NotImplementedException("CRM_TransitionEditor");
         }
 
-        public object getTransitionXmlSettings(object _workflowType)
+        public string getTransitionXmlSettings(object _workflowType)
         {
             throw new NotImplementedException("CRM_Workflow");
         }
@@ -484,7 +485,7 @@ namespace Utilities
             throw new NotImplementedException("Dashboard_Gadget_Edit");
         }
 
-        public object get_UserGadgetType(string id)
+        public int get_UserGadgetType(string id)
         {
             throw new NotImplementedException("Dashboard");
         }
@@ -544,6 +545,46 @@ namespace Utilities
         public string getTaskName(string id)
         {
             throw new NotImplementedException("CRM_Object_Dropdown");
+        }
+
+        public bool InsertLayouts_Field(object fieldName, object fieldLabel, object entryType, object dropdownType, object whoCanUpdateEntry)
+        {
+            throw new NotImplementedException("IFAP_LayoutController");
+        }
+
+        public object LayoutFieldNamePrefix
+        {
+            get { throw new NotImplementedException("IFAP_LayoutController"); }
+        }
+
+        public object LayoutTableName
+        {
+            get { throw new NotImplementedException("IFAP_LayoutController"); }
+        }
+
+        public bool UpdateLayouts_Field(object fieldName, object fieldLabel, object entryType, object dropdownType, object whoCanUpdateEntry)
+        {
+            throw new NotImplementedException("IFAP_LayoutController");
+        }
+
+        public string getLayoutSettings(string uSERID)
+        {
+            throw new NotImplementedException("IFAP_LayoutController");
+        }
+
+        public object getLayouts_Field(string field)
+        {
+            throw new NotImplementedException("IFAP_LayoutController");
+        }
+
+        public DataSet getLayouts_Fields()
+        {
+            throw new NotImplementedException("IFAP_LayoutController");
+        }
+
+        public bool setLayoutSettings(string uSERID, object layoutSettings)
+        {
+            throw new NotImplementedException("IFAP_LayoutController");
         }
     }
 }

@@ -49,12 +49,12 @@ namespace Utilities
             throw new NotImplementedException("ImportExport_Editor");
         }
 
-        public object SaveTransitionAction(object _ObjectId, object _Title, object _ObjectTypeId, object getValue)
+        public bool SaveTransitionAction(object _ObjectId, object _Title, object _ObjectTypeId, object getValue)
         {
             throw new NotImplementedException("WF_ObjectBase_CSV");
         }
 
-        public object SaveTransitionCondition(object _ObjectId, object _Title, object _ObjectTypeId, object getValue)
+        public bool SaveTransitionCondition(object _ObjectId, object _Title, object _ObjectTypeId, object getValue)
         {
             throw new NotImplementedException("WF_ObjectBase_CSV");
         }
@@ -127,7 +127,7 @@ namespace Utilities
             throw new NotImplementedException("ImportExportCSV");
         }
 
-        public object getStagesXmlSettings(string workflowId)
+        public string getStagesXmlSettings(string workflowId)
         {
             throw new NotImplementedException("ImportExport_Workflow");
         }
@@ -137,7 +137,7 @@ namespace Utilities
             throw new NotImplementedException("ImportExportCSV");
         }
 
-        public object getTransitionXmlSettings(string workflowId)
+        public string getTransitionXmlSettings(string workflowId)
         {
             throw new NotImplementedException("ImportExport_Workflow");
         }

@@ -19,8 +19,8 @@ namespace Utilities
 
         public string Message { get { throw new NotImplementedException("Payment"); } }
 
-        public object Period { get { throw new NotImplementedException("JournalPanel"); } }
+        public int Period { get { throw new NotImplementedException("JournalPanel"); } }
 
-        public object Year { get { throw new NotImplementedException("Payment"); } }
+        public int Year { get { throw new NotImplementedException("Payment"); } }
     }
 }

@@ -19,16 +19,17 @@ namespace Utilities
             throw new NotImplementedException("ConsignImport");
         }
 
-        public object ImportConsignment(object data, object txtCode, object cboLocation, object booleanValue, object cboTaxCode)
+        /// <summary>Posts the import; gives the credit note and (when one was made) invoice numbers, or null.</summary>
+        public System.Collections.Generic.List<string> ImportConsignment(object data, object txtCode, object cboLocation, object booleanValue, object cboTaxCode)
         {
             throw new NotImplementedException("ConsignImport");
         }
 
-        public event EventHandler ProcessAlert;
+        public event EventHandler<Tupple> ProcessAlert;
         public event EventHandler ProcessEnd;
-        public event EventHandler ProcessInProgress;
-        public event EventHandler ProcessStart;
-        public object SOP { get { throw new NotImplementedException("ConsignImport"); } }
+        public event EventHandler<ProgressEvent> ProcessInProgress;
+        public event EventHandler<Tupple> ProcessStart;
+        public SalesOrderProcess SOP { get { throw new NotImplementedException("ConsignImport"); } }
 
         public StockLedger STOCK { get; } = new StockLedger();
     }

@@ -82,7 +82,7 @@ namespace Utilities
             throw new NotImplementedException("DigitalAssetSingles");
         }
 
-        public object getCategories(string parentKey, string @value, bool @value2)
+        public DataSet getCategories(string parentKey, string @value, bool @value2)
         {
             throw new NotImplementedException("DigitalAsset_Categories");
         }

@@ -4,7 +4,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The DAM DeviceUI routines the screens call.</summary>
-    public static class DAM_DeviceUI
+    public interface DAM_DeviceUI
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public object SaveQueryStore(string _id, object _QueryType, object _caption, object _folder, object _readOnly, object querySettings)
+        public bool SaveQueryStore(string _id, object _QueryType, object _caption, object _folder, object _readOnly, object querySettings)
         {
             throw new NotImplementedException("DataManager_Query");
         }
@@ -29,7 +29,7 @@ namespace Utilities
             throw new NotImplementedException("DataManager");
         }
 
-        public double ExecuteQuery(bool @value, object firstTable, object updateFieldsSet, object subQueryExpressions, object criteria_Pack1)
+        public int ExecuteQuery(bool @value, object firstTable, object updateFieldsSet, object subQueryExpressions, object criteria_Pack1)
         {
             throw new NotImplementedException("DataManager_Query");
         }
@@ -39,7 +39,7 @@ namespace Utilities
             throw new NotImplementedException("DataManager");
         }
 
-        public object GetRecordset(object selectedTables, object selectedLinks, object criteria_Pack1, object dataManager_Fields1, object dataManager_SortBy1, object groupFields, object groupFunctions, object having, object includeDrillDown, object subQueryExpressions)
+        public DataSet GetRecordset(object selectedTables, object selectedLinks, object criteria_Pack1, object dataManager_Fields1, object dataManager_SortBy1, object groupFields, object groupFunctions, object having, object includeDrillDown, object subQueryExpressions)
         {
             throw new NotImplementedException("DataManager_Query");
         }

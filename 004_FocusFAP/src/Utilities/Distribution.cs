@@ -70,7 +70,7 @@ namespace Utilities
             throw new NotImplementedException("DISTR_Staged_Orders");
         }
 
-        public bool SOP { get { throw new NotImplementedException("DISTR_Staged_Orders"); } }
+        public SalesOrderProcess SOP { get { throw new NotImplementedException("DISTR_Staged_Orders"); } }
 
         public List<string> ToStringList(object to)
         {
@@ -97,7 +97,7 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Others_DISTR");
         }
 
-        public void getIssuedDateRange(double count, ref DateTime dtStart, ref object dtFinish)
+        public void getIssuedDateRange(double count, ref DateTime dtStart, ref DateTime dtFinish)
         {
             throw new NotImplementedException("DIST_OrdersConsole");
         }

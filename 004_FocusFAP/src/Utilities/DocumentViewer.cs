@@ -75,6 +75,6 @@ namespace Utilities
             throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
 
-        public static DocumentTypes DocumentType { get; set; }
+        public DocumentTypes DocumentType { get; set; }
     }
 }

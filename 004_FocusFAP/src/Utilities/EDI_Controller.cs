@@ -30,7 +30,7 @@ namespace Utilities
         }
 
         /// <summary>Sends what waits in the outbox to the partners (null: every partner).</summary>
-        public void Send(string partnerCode)
+        public bool Send(string partnerCode)
         {
             throw new NotImplementedException("EDI sending (EDI_Options)");
         }
@@ -78,7 +78,7 @@ namespace Utilities
             get { throw new NotImplementedException("IeController"); }
         }
 
-        public double AutoInterval
+        public int AutoInterval
         {
             get { throw new NotImplementedException("IeController"); }
         }
@@ -138,7 +138,7 @@ namespace Utilities
             throw new NotImplementedException("IeController");
         }
 
-        public object Receive(string sectionName)
+        public bool Receive(string sectionName)
         {
             throw new NotImplementedException("IeController");
         }

@@ -47,7 +47,8 @@ namespace Utilities
             throw new NotImplementedException("EWI_options");
         }
 
-        public object VerifyBARConnection(object txtBARemail, object txtBARpwd)
+        /// <summary>Whether the BAR feed service accepts the e-mail and password.</summary>
+        public System.Threading.Tasks.Task<bool> VerifyBARConnection(string email, string password)
         {
             throw new NotImplementedException("EWI_Options");
         }
@@ -76,7 +77,7 @@ namespace Utilities
 
         public bool AutoCreationEnabled { get { throw new NotImplementedException("IeController"); } }
 
-        public double AutoInterval { get { throw new NotImplementedException("IeController"); } }
+        public int AutoInterval { get { throw new NotImplementedException("IeController"); } }
 
         public bool AutoProcessingEnabled { get { throw new NotImplementedException("IeController"); } }
 
@@ -128,14 +129,14 @@ namespace Utilities
             throw new NotImplementedException("IeController");
         }
 
-        public object Receive(string sectionName)
+        public bool Receive(string sectionName)
         {
             throw new NotImplementedException("IeController");
         }
 
         public List<e_Section> Sections { get { throw new NotImplementedException("IeController"); } }
 
-        public void Send(string sectionName)
+        public bool Send(string sectionName)
         {
             throw new NotImplementedException("IeController");
         }

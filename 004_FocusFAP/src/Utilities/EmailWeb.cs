@@ -36,7 +36,7 @@ namespace Utilities
 
         public string SenderEmailAddress { get; set; }
 
-        public object SenderEmailAddressList { get { throw new NotImplementedException("frmEmailEditor"); } }
+        public string[] SenderEmailAddressList { get { throw new NotImplementedException("frmEmailEditor"); } }
 
         public string[] getAttachments(object @value)
         {
@@ -48,7 +48,7 @@ namespace Utilities
             throw new NotImplementedException("FAP_Outlook");
         }
 
-        public object getRecipientAddresses()
+        public string[] getRecipientAddresses()
         {
             throw new NotImplementedException("frmEmailEditor");
         }

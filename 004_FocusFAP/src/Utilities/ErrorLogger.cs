@@ -81,9 +81,9 @@ namespace Utilities
         }
 
         /// <summary>Yes / No question; false when unattended.</summary>
-        public static bool ConfirmTrue(this string message)
+        public static bool ConfirmTrue(this string text)
         {
-            return ConfirmTrue(message, csMessageButtons.YesNo);
+            return ConfirmTrue(text, csMessageButtons.YesNo);
         }
 
         public static bool ConfirmTrue(this string message, csMessageButtons buttons)

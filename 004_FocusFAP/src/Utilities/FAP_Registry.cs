@@ -12,7 +12,7 @@ namespace Utilities
     /// The licence, activation, expiry and module checks stand in for the maker's licence service, which can't be had
     /// here: they always refuse (no valid code, an expiry date in the past, 0 days, 0 users, no module).
     /// </summary>
-    public partial class FAP_Registry
+    public class FAP_Registry
     {
         private static readonly object _lock = new object();
 
@@ -58,6 +58,12 @@ namespace Utilities
         {
             get { return GetValue("CompanyName", ""); }
             set { SetValue("CompanyName", value); }
+        }
+
+        /// <summary>The licensed company name stored for the product (the one last entered).</summary>
+        public string getCompanyName(string product)
+        {
+            return GetValue(product + "_CompanyName", CompanyName);
         }
 
         #endregion

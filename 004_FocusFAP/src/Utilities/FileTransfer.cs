@@ -39,8 +39,8 @@ namespace Utilities
 
         public bool HeaderIncluded { get; set; }
 
-        public event EventHandler MessageAlert;
-        public event EventHandler Progressed;
+        public event EventHandler<EventClasses.AlertEvent> MessageAlert;
+        public event EventHandler<EventClasses.TransferCancelEvent> Progressed;
         public bool QuotesIncluded { get; set; }
 
         public bool RenameAfterImport { get; set; }

@@ -11,7 +11,7 @@ namespace Utilities
         string DefaultDashboardLayout { get; }
         bool DeleteDashboard(string sCodeName);
         bool DeleteUserGadget(object gadget_ID);
-        object GetRecordset(object queryString);
+        DataSet GetRecordset(object queryString);
         bool InsertDashboard(string _dashBoardID, object txtName, object booleanValue, object booleanValue2, object defaultDashboardLayout);
         bool IsGadgetTestSuccess(object gadget_Table, object gadget_IdField, object gadget_TitleField, object gadget_OtherField, object gadget_Filter);
         string LastDashboardKeyName { get; }
@@ -23,6 +23,6 @@ namespace Utilities
         DataSet getGadgetTypes();
         DataSet getUserGadgetNames();
         DataRow getUserGadgetRecord(string sID);
-        object get_UserGadgetType(string id);
+        int get_UserGadgetType(string id);
     }
 }

@@ -1,21 +1,22 @@
 using EventClasses;
 using FocusFAPInterfaces;
+using System.Text;
 
 namespace Utilities
 {
     /// <summary>What the screens use of a Production.</summary>
     public interface IProduction
     {
-        object AssignISBNtoProductForms(string projectCode, object logger);
-        object BuildReportEmail(string projectCode, object emailAddress, object emailBody, object emailSubject, object reportFile, object sendAsRTF, object forProductForms, object logger);
-        object ChangeStockCodeToISBN(string projectCode, object logger);
-        object CompleteTasks(string projectCode, object tasks, object logger);
-        object CreateProductForms(string projectCode, object productForms, object logger);
-        object DoScreenAlert(string projectCode, object promptMessage, object logger);
-        object MailmergeEmail(string projectCode, object emailAddress, object emailSubject, object mailmergeFile, object logger);
-        object MailmergePrint(string projectCode, object printerName, object mailmergeFile, object logger);
-        object SendTextEmail(string projectCode, object emailAddress, object emailSubject, object emailBody, object attachments, object logger);
-        object SetMilestones(string projectCode, object milestones, object logger);
-        object SetPersonnel(string projectCode, object personnelType, object personnel, object tasks, object logger);
+        bool AssignISBNtoProductForms(string projectCode, StringBuilder logger);
+        bool BuildReportEmail(string projectCode, string emailAddress, string emailBody, string emailSubject, string reportFile, bool sendAsRTF, bool forProductForms, StringBuilder logger);
+        bool ChangeStockCodeToISBN(string projectCode, StringBuilder logger);
+        bool CompleteTasks(string projectCode, string tasks, StringBuilder logger);
+        bool CreateProductForms(string projectCode, string productForms, StringBuilder logger);
+        bool DoScreenAlert(string projectCode, string promptMessage, StringBuilder logger);
+        bool MailmergeEmail(string projectCode, string emailAddress, string emailSubject, string mailmergeFile, StringBuilder logger);
+        bool MailmergePrint(string projectCode, string printerName, string mailmergeFile, StringBuilder logger);
+        bool SendTextEmail(string projectCode, string emailAddress, string emailSubject, string emailBody, string attachments, StringBuilder logger);
+        bool SetMilestones(string projectCode, string milestones, StringBuilder logger);
+        bool SetPersonnel(string projectCode, PERSONNEL_TYPES personnelType, string personnel, string tasks, StringBuilder logger);
     }
 }

@@ -15,7 +15,7 @@ namespace Utilities
         void Async_ProcessInboxFiles();
         bool AutoConsumeEnabled { get; }
         bool AutoCreationEnabled { get; }
-        double AutoInterval { get; }
+        int AutoInterval { get; }
         bool AutoProcessingEnabled { get; }
         bool AutoSendReceive { get; }
         bool AutoSendReceiveEnabled { get; }
@@ -33,9 +33,9 @@ namespace Utilities
         event EventHandler<Utilities.e_ProgressEvent> ProcessInProgress;
         void ProcessInboxFiles(string bItem);
         event EventHandler<Utilities.e_ProcessPacket> ProcessStart;
-        object Receive(string sectionName);
+        bool Receive(string sectionName);
         List<e_Section> Sections { get; }
-        void Send(string sectionName);
+        bool Send(string sectionName);
         bool UpdateUserFolder(object sectionName, object eFolder, string folderName);
         DataSet getMailBoxCounts();
         object getMessageCount(object sectionName, e_Folders inbox);

@@ -12,7 +12,7 @@ namespace Utilities
         }
 
         public event EventHandler<PicturedEvent> AfterImageRetrieved;
-        public event EventHandler BeforeImageRetrieved;
+        public event EventHandler<PicturingEvent> BeforeImageRetrieved;
         public object Brightness { get; set; }
 
         public object Contrast { get; set; }

@@ -58,7 +58,7 @@ namespace Utilities
             throw new NotImplementedException("DealerNewRec");
         }
 
-        public object CodeFormat { get { throw new NotImplementedException("DealerNewRec"); } }
+        public string CodeFormat { get { throw new NotImplementedException("DealerNewRec"); } }
 
         public object ControlNominal { get { throw new NotImplementedException("LedgerPosting_Single"); } }
 
@@ -72,7 +72,7 @@ namespace Utilities
             throw new NotImplementedException("Matrix");
         }
 
-        public double CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, object @value, object value6 = default, object value7 = default)
+        public int CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, object @value, object value6 = default, object value7 = default)
         {
             throw new NotImplementedException("Statement_Add");
         }
@@ -135,7 +135,7 @@ namespace Utilities
             throw new NotImplementedException("LedgerPosting_Multi");
         }
 
-        public object GetDealerRightsProfileItem(object accountCode, Rights_AcctItemType language)
+        public List<string> GetDealerRightsProfileItem(string accountCode, Rights_AcctItemType language)
         {
             throw new NotImplementedException("Dealers_RightsProfile");
         }
@@ -230,7 +230,7 @@ namespace Utilities
             throw new NotImplementedException("PaymentShortcut");
         }
 
-        public object Period { get { throw new NotImplementedException("FinancialEnding"); } }
+        public int Period { get { throw new NotImplementedException("FinancialEnding"); } }
 
         public void PopulateAcctTypes(object dgCommRate, string acctCode)
         {
@@ -318,7 +318,7 @@ namespace Utilities
             throw new NotImplementedException("Dealers");
         }
 
-        public object TransactionDate { get { throw new NotImplementedException("LedgerPanel"); } }
+        public DateTime TransactionDate { get { throw new NotImplementedException("LedgerPanel"); } }
 
         public object TransactionTable { get { throw new NotImplementedException("DBXeroUtility"); } }
 
@@ -337,7 +337,7 @@ namespace Utilities
             throw new NotImplementedException("Matrix");
         }
 
-        public double Year { get { throw new NotImplementedException("FinancialEnding"); } }
+        public int Year { get { throw new NotImplementedException("FinancialEnding"); } }
 
         public string eStatementFolder { get { throw new NotImplementedException("Statement"); } }
 
@@ -356,7 +356,7 @@ namespace Utilities
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object getAllocationRecords(object accountCode, object @value, long l)
+        public DataSet getAllocationRecords(object accountCode, object @value, long l)
         {
             throw new NotImplementedException("Allocation");
         }
@@ -391,7 +391,7 @@ namespace Utilities
             throw new NotImplementedException("ContraPosting");
         }
 
-        public object getDealerBalance(string acctCode)
+        public decimal getDealerBalance(string acctCode)
         {
             throw new NotImplementedException("SharedDialogs");
         }
@@ -411,7 +411,7 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-        public object getDealerCredLimit(object sponsor)
+        public decimal getDealerCredLimit(string sponsor)
         {
             throw new NotImplementedException("SharedDialogs");
         }
@@ -471,7 +471,7 @@ namespace Utilities
             throw new NotImplementedException("Dealers");
         }
 
-        public object getDealerSponsor(string acctCode)
+        public string getDealerSponsor(string acctCode)
         {
             throw new NotImplementedException("SharedDialogs");
         }
@@ -541,7 +541,7 @@ namespace Utilities
             throw new NotImplementedException("Payment");
         }
 
-        public void getPeriodBoundaryDates(object integerValue, object integerValue2, ref DateTime sd, ref object ed)
+        public void getPeriodBoundaryDates(object integerValue, object integerValue2, ref DateTime sd, ref DateTime ed)
         {
             throw new NotImplementedException("TaxControl");
         }
@@ -696,7 +696,7 @@ namespace Utilities
             throw new NotImplementedException("Dealers");
         }
 
-        public object Source { get { throw new NotImplementedException("LedgerPanel"); } }
+        public string Source { get { throw new NotImplementedException("LedgerPanel"); } }
 
         public DataSet getAccountCodesOnly()
         {
@@ -862,12 +862,12 @@ namespace Utilities
             throw new NotImplementedException("IAccountLedger");
         }
 
-        public object DeleteAccountGDPR(string accountCode)
+        public bool DeleteAccountGDPR(string accountCode)
         {
             throw new NotImplementedException("IAccountLedger");
         }
 
-        public object PutBeyondUseGDPR(string accountCode)
+        public bool PutBeyondUseGDPR(string accountCode)
         {
             throw new NotImplementedException("IAccountLedger");
         }

@@ -25,6 +25,6 @@ namespace Utilities
         public event EventHandler ReleaseEnd;
         public event EventHandler ReleaseInProgress;
         public event EventHandler ReleasePaused;
-        public object SessionID { get { throw new NotImplementedException("MailMerger"); } }
+        public string SessionID { get { throw new NotImplementedException("MailMerger"); } }
     }
 }

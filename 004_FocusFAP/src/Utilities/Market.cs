@@ -44,7 +44,7 @@ namespace Utilities
             throw new NotImplementedException("MarketCampaign");
         }
 
-        public object getCampaigns(object @value = default)
+        public DataSet getCampaigns(object @value = default)
         {
             throw new NotImplementedException("MarketCampaign");
         }

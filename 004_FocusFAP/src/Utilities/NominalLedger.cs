@@ -47,7 +47,7 @@ namespace Utilities
             throw new NotImplementedException("JournalPrepayments");
         }
 
-        public object CodeFormat { get { throw new NotImplementedException("NominalNewRec"); } }
+        public string CodeFormat { get { throw new NotImplementedException("NominalNewRec"); } }
 
         public string ContraPostingControl { get { throw new NotImplementedException("ContraPosting"); } }
 
@@ -96,9 +96,9 @@ namespace Utilities
             throw new NotImplementedException("NominalLayout");
         }
 
-        public double LastValuationAmount { get { throw new NotImplementedException("FinancialEnding"); } }
+        public decimal LastValuationAmount { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public double LastValuationAmountWIP { get { throw new NotImplementedException("FinancialEnding"); } }
+        public decimal LastValuationAmountWIP { get { throw new NotImplementedException("FinancialEnding"); } }
 
         public string LastValuationCriteria { get { throw new NotImplementedException("FinancialEnding"); } }
 
@@ -131,7 +131,7 @@ namespace Utilities
 
         public object ParentType { get; set; }
 
-        public object Period { get; set; }
+        public int Period { get; set; }
 
         public void PopulateCurrency(object cboCurrency)
         {
@@ -157,9 +157,9 @@ namespace Utilities
 
         public object SalesVATControl { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public object Source { get { throw new NotImplementedException("JournalPanel"); } }
+        public string Source { get { throw new NotImplementedException("JournalPanel"); } }
 
-        public double StartingYear { get { throw new NotImplementedException("JournalPanel"); } }
+        public int StartingYear { get { throw new NotImplementedException("JournalPanel"); } }
 
         public object StructureSeparator { get { throw new NotImplementedException("NominalNewRec"); } }
 
@@ -168,7 +168,7 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public object TransactionDate { get { throw new NotImplementedException("JournalPanel"); } }
+        public DateTime TransactionDate { get { throw new NotImplementedException("JournalPanel"); } }
 
         public bool UpdateNominalLayout(string cboLayouts, object booleanValue)
         {
@@ -180,7 +180,7 @@ namespace Utilities
             throw new NotImplementedException("NominalLayout");
         }
 
-        public double Year { get; set; }
+        public int Year { get; set; }
 
         public DataSet getAcctClasses(object cboClass)
         {

@@ -11,7 +11,7 @@ namespace Utilities
         {
         }
 
-        public object ToString()
+        public string ToString()
         {
             throw new NotImplementedException("Prefer_Others");
         }

@@ -11,9 +11,9 @@ namespace Utilities
         {
         }
 
-        public event EventHandler Process_Ended;
-        public event EventHandler Process_Started;
-        public event EventHandler Processing;
+        public event EventHandler<Tupple> Process_Ended;
+        public event EventHandler<Tupple> Process_Started;
+        public event EventHandler<ContactProgressEvent> Processing;
         public void Read_Contacts()
         {
             throw new NotImplementedException("CRM_MainControl");

@@ -1,10 +1,10 @@
-using EventClasses;
-using FocusFAPInterfaces;
-
 namespace Utilities
 {
-    /// <summary>The PERSONNEL TYPES routines the screens call.</summary>
-    public static class PERSONNEL_TYPES
+    /// <summary>
+    /// The kind of production personnel a workflow step sets; stored by number (the steps save it as an int), no value is
+    /// named by the code.
+    /// </summary>
+    public enum PERSONNEL_TYPES
     {
     }
 }

@@ -13,9 +13,11 @@ namespace Utilities
 
         public event EventHandler ChatNotified;
         public event EventHandler<EventClasses.Tupple> EmergenyLogOff;
+        /// <summary>true when more users are signed on to the company than the licence allows (FAP_Registry: none).</summary>
         public bool ExceedsMaximumUsers()
         {
-            throw new NotImplementedException("frmMainNew");
+            int signedOn = new Database.DatabaseHandlers().getRecordCount("SecurityLog", string.Format("LoggedOn <> 0 and CompanyRecNo = {0}", Database.DatabaseHandlers.CompanyCode));
+            return signedOn > new FAP_Registry().getMaximumUsers();
         }
 
         public event EventHandler<Police_Event> PolicingDone;

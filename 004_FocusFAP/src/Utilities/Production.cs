@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using System.Data;
 using EventClasses;
@@ -6,7 +7,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The Production routines the screens call.</summary>
-    public class Production
+    public class Production : IProduction
     {
         public Production()
         {
@@ -31,7 +32,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionPrintCost");
         }
 
-        public void CopyToProductForms_Async(object stockCode, object formCode, object @value = default)
+        public void CopyToProductForms_Async(string[] stockCodes, Action<string> formCodeDone, string @value = default)
         {
             throw new NotImplementedException("ProductionsNEW");
         }
@@ -50,9 +51,9 @@ namespace Utilities
 
         public string DefaultCustomsFile { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
 
-        public object DefaultSchedule { get { throw new NotImplementedException("ProductionDates"); } }
+        public string DefaultSchedule { get { throw new NotImplementedException("ProductionDates"); } }
 
-        public double DefaultTriggerPoint { get { throw new NotImplementedException("PROD_Setter"); } }
+        public int DefaultTriggerPoint { get { throw new NotImplementedException("PROD_Setter"); } }
 
         public bool DeleteCostTemplate()
         {
@@ -94,10 +95,25 @@ namespace Utilities
             throw new NotImplementedException("ProductionsNEW");
         }
 
-        public object ExecuteTransitionActions(string projectCode, string fromStageId, string toStageId, object @value)
+        /// <summary>Runs the transition's workflow actions through <paramref name="execute"/> (type id, settings, log); true if all succeed.</summary>
+        public bool ExecuteTransitionActions(string projectCode, string fromStageId, string toStageId, Func<int, string, System.Text.StringBuilder, bool> execute)
         {
             throw new NotImplementedException("ProductionTracker");
         }
+
+        #region IProduction (workflow actions, DraraNo.PROD_*)
+        public bool AssignISBNtoProductForms(string projectCode, System.Text.StringBuilder logger) { throw new NotImplementedException("ProductionTracker"); }
+        public bool BuildReportEmail(string projectCode, string emailAddress, string emailBody, string emailSubject, string reportFile, bool sendAsRTF, bool forProductForms, System.Text.StringBuilder logger) { throw new NotImplementedException("ProductionTracker"); }
+        public bool ChangeStockCodeToISBN(string projectCode, System.Text.StringBuilder logger) { throw new NotImplementedException("ProductionTracker"); }
+        public bool CompleteTasks(string projectCode, string tasks, System.Text.StringBuilder logger) { throw new NotImplementedException("ProductionTracker"); }
+        public bool CreateProductForms(string projectCode, string productForms, System.Text.StringBuilder logger) { throw new NotImplementedException("ProductionTracker"); }
+        public bool DoScreenAlert(string projectCode, string promptMessage, System.Text.StringBuilder logger) { throw new NotImplementedException("ProductionTracker"); }
+        public bool MailmergeEmail(string projectCode, string emailAddress, string emailSubject, string mailmergeFile, System.Text.StringBuilder logger) { throw new NotImplementedException("ProductionTracker"); }
+        public bool MailmergePrint(string projectCode, string printerName, string mailmergeFile, System.Text.StringBuilder logger) { throw new NotImplementedException("ProductionTracker"); }
+        public bool SendTextEmail(string projectCode, string emailAddress, string emailSubject, string emailBody, string attachments, System.Text.StringBuilder logger) { throw new NotImplementedException("ProductionTracker"); }
+        public bool SetMilestones(string projectCode, string milestones, System.Text.StringBuilder logger) { throw new NotImplementedException("ProductionTracker"); }
+        public bool SetPersonnel(string projectCode, PERSONNEL_TYPES personnelType, string personnel, string tasks, System.Text.StringBuilder logger) { throw new NotImplementedException("ProductionTracker"); }
+        #endregion
 
         public void FillCustomsHandler(object handlers, double profileID, object projectCode, string stockCode, string deliverTo, string vendorAc, long purchOrder, double numCopies)
         {
@@ -109,7 +125,14 @@ namespace Utilities
             throw new NotImplementedException("ProductionTimeSheet");
         }
 
-        public bool FinishDateExceedTarget(string projectCode, object scheduleType, object formStockCode, object stock_code = default)
+        /// <summary>Number of uncompleted tasks of the schedule that finish after the target date.</summary>
+        public int FinishDateExceedTarget(string projectCode, string scheduleType, string formStockCode)
+        {
+            throw new NotImplementedException("ProductionDates");
+        }
+
+        /// <summary>Whether tasks led from the given date basis would finish after the target date.</summary>
+        public bool FinishDateExceedTarget(string projectCode, LEAD_DATE_BASIS basis, DateTime targetDate, string formStockCode)
         {
             throw new NotImplementedException("ProductionDates");
         }
@@ -119,7 +142,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionPrintInstruction");
         }
 
-        public object GetProfileTargetDate(object projectCode, object stock_code, object formStockCode)
+        public DateTime GetProfileTargetDate(string projectCode, object profileId, string formStockCode)
         {
             throw new NotImplementedException("ProductionSchedules");
         }
@@ -226,12 +249,12 @@ namespace Utilities
             throw new NotImplementedException("ProductionPrintInstruction");
         }
 
-        public object SaveTransitionAction(object _ObjectId, object _Title, object _ObjectTypeId, object getValue)
+        public bool SaveTransitionAction(object _ObjectId, object _Title, object _ObjectTypeId, object getValue)
         {
             throw new NotImplementedException("WF_ObjectBase_PROD");
         }
 
-        public object SaveTransitionCondition(object _ObjectId, object _Title, object _ObjectTypeId, object getValue)
+        public bool SaveTransitionCondition(object _ObjectId, object _Title, object _ObjectTypeId, object getValue)
         {
             throw new NotImplementedException("WF_ObjectBase_PROD");
         }
@@ -350,7 +373,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionsNEW");
         }
 
-        public double UpdateTaskSnoozeTime(string id, object snoozeDateTime)
+        public bool UpdateTaskSnoozeTime(string id, object snoozeDateTime)
         {
             throw new NotImplementedException("ProductionReminder");
         }
@@ -362,12 +385,12 @@ namespace Utilities
 
         public bool UseGanttWeekEnds { get { throw new NotImplementedException("ProductionSchedules"); } }
 
-        public void getActiveProfileID(string stock_code)
+        public int getActiveProfileID(string stock_code)
         {
             throw new NotImplementedException("ProductionSchedules");
         }
 
-        public object getAllAppointments(object userAccount)
+        public DataSet getAllAppointments(object userAccount)
         {
             throw new NotImplementedException("ProductionsNEW");
         }
@@ -427,7 +450,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionPrintInstruction");
         }
 
-        public object getEarliestEstimateDate(string stock_code, string scheduleType, string templateName)
+        public DateTime getEarliestEstimateDate(string stock_code, string scheduleType, string templateName)
         {
             throw new NotImplementedException("ProductionSchedules");
         }
@@ -437,12 +460,12 @@ namespace Utilities
             throw new NotImplementedException("ProductionSpec");
         }
 
-        public object getHolidayDates()
+        public IEnumerable<DateTime> getHolidayDates()
         {
             throw new NotImplementedException("ProductionSchedules");
         }
 
-        public object getHolidayDatesForeign()
+        public IEnumerable<DateTime> getHolidayDatesForeign()
         {
             throw new NotImplementedException("ProductionSchedules");
         }
@@ -602,7 +625,12 @@ namespace Utilities
             throw new NotImplementedException("ProductionStages");
         }
 
-        public DataSet getProductionStatus(object @value)
+        public string getProductionStatus(string stockCode)
+        {
+            throw new NotImplementedException("ProductionStock");
+        }
+
+        public DataSet getProductionStatus(bool @value = default)
         {
             throw new NotImplementedException("Prefer_Others_PROD");
         }
@@ -642,7 +670,12 @@ namespace Utilities
             throw new NotImplementedException("ProductionEstimates");
         }
 
-        public DataRow getProfileRecord(object stkCode)
+        public DataRow getProfileRecord(long profileID)
+        {
+            throw new NotImplementedException("ProductionPrintInstruction");
+        }
+
+        public DataSet getProfileRecord(string stkCode)
         {
             throw new NotImplementedException("ProductionTrigger");
         }
@@ -717,7 +750,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionTracker");
         }
 
-        public object getStagesXmlSettings()
+        public string getStagesXmlSettings()
         {
             throw new NotImplementedException("PROD_Workflow");
         }
@@ -782,7 +815,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionTimeSheet");
         }
 
-        public double getTimeSheetDays(object taskID)
+        public int getTimeSheetDays(object taskID)
         {
             throw new NotImplementedException("ProductionSchedules");
         }
@@ -792,17 +825,23 @@ namespace Utilities
             throw new NotImplementedException("ProductionPrintInstruction");
         }
 
-        public object getTransitionActionTitles(string fromStageId, string _currentWFStage)
+        /// <summary>Titles of the transition's actions (Item1) and their execution times (Item2).</summary>
+        public Tuple<string, string> getTransitionActionTitles(string fromStageId, string _currentWFStage)
         {
             throw new NotImplementedException("ProductionTracker");
         }
 
-        public object getTransitionHistory(object toLong)
+        public DataSet getTransitionHistory(long historyId)
         {
             throw new NotImplementedException("ProductionTracker");
         }
 
-        public object getTransitionXmlSettings()
+        public DataSet getTransitionHistory(string projectCode)
+        {
+            throw new NotImplementedException("ProductionTracker");
+        }
+
+        public string getTransitionXmlSettings()
         {
             throw new NotImplementedException("PROD_Workflow");
         }
@@ -812,7 +851,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionSpec");
         }
 
-        public double getWordsPerPage(object cboTrim)
+        public int getWordsPerPage(object cboTrim)
         {
             throw new NotImplementedException("ProductionSpec");
         }
@@ -827,12 +866,13 @@ namespace Utilities
             throw new NotImplementedException("frmProductionSchedule");
         }
 
-        public object GetPublicationDates(object profileID, object stock_code, object cboSchedule, object cboTemplate)
+        /// <summary>Original (Item1) and target (Item2) publication dates the schedule template works out; null items are not known.</summary>
+        public Tuple<DateTime?, DateTime?> GetPublicationDates(int profileID, string stock_code, string scheduleType, string templateName)
         {
             throw new NotImplementedException("ProductionDates");
         }
 
-        public bool ProjectCodeExists(object _ParentStockCode)
+        public bool ProjectCodeExists(object _ParentStockCode, object value2 = default)
         {
             throw new NotImplementedException("Product_Forms_Create");
         }
@@ -847,7 +887,7 @@ namespace Utilities
             throw new NotImplementedException("frmProductionSchedule");
         }
 
-        public object getLeadDate(string stock_code, object cboSchedule, object dateValue, object dateValue2)
+        public DateTime getLeadDate(string stock_code, string scheduleType, DateTime handOverDate, DateTime msRevisedDate)
         {
             throw new NotImplementedException("ProductionDates");
         }
@@ -855,6 +895,21 @@ namespace Utilities
         public object getProfilePages_Actual(string stock_code, double profileID)
         {
             throw new NotImplementedException("ProductionCosts");
+        }
+
+        public string CreateNewProject(string data1)
+        {
+            throw new NotImplementedException("ProductionsNEW");
+        }
+
+        public object countPersonalTasks(string code, PERSONAL_TASKS oVERDUE_TASKS)
+        {
+            throw new NotImplementedException("ProductionsNEW");
+        }
+
+        public bool ChangeTemplateName(object originalText, object labelEditText)
+        {
+            throw new NotImplementedException("ProductionsNEW");
         }
     }
 }

@@ -11,6 +11,6 @@ namespace Utilities
         {
         }
 
-        public object SessionID { get { throw new NotImplementedException("JournalReview"); } }
+        public string SessionID { get { throw new NotImplementedException("JournalReview"); } }
     }
 }

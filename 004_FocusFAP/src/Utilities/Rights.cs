@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -60,7 +61,7 @@ namespace Utilities
             throw new NotImplementedException("Rights_Main");
         }
 
-        public double CountRightsAccounts()
+        public int CountRightsAccounts()
         {
             throw new NotImplementedException("Rights_Main");
         }
@@ -82,19 +83,19 @@ namespace Utilities
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public double Dues_Count(object rtype)
+        public int Dues_Count(RIGHTSDUES rtype)
         {
             throw new NotImplementedException("Rights_Main");
         }
 
-        public object EnableDrawnFeature { get { throw new NotImplementedException("RightsHostBase"); } }
+        public bool EnableDrawnFeature { get { throw new NotImplementedException("RightsHostBase"); } }
 
         public DataSet GetApplicableRoyaltyRates(string stockCode, string rightsCode, string territory, string language)
         {
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object GetContractDocumentFiles(string requestId)
+        public Task<List<string>> GetContractDocumentFiles(string requestId)
         {
             throw new NotImplementedException("RightsHostBase");
         }
@@ -109,7 +110,7 @@ namespace Utilities
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public double GetDealsReport(object repType)
+        public DataSet GetDealsReport(object repType)
         {
             throw new NotImplementedException("Rights_Main");
         }
@@ -234,7 +235,7 @@ namespace Utilities
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object SOP { get { throw new NotImplementedException("RightsHostBase"); } }
+        public SalesOrderProcess SOP { get { throw new NotImplementedException("RightsHostBase"); } }
 
         public StockLedger STOCK { get; } = new StockLedger();
 
@@ -333,7 +334,7 @@ namespace Utilities
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public string getDuesQuery(object dt)
+        public string getDuesQuery(RIGHTSDUES dt)
         {
             throw new NotImplementedException("Rights_Main");
         }

@@ -26,7 +26,7 @@ namespace Utilities
             throw new NotImplementedException("Royalty");
         }
 
-        public object IsRoyaltyBatchPosted(object selectedBatchNo)
+        public bool IsRoyaltyBatchPosted(object selectedBatchNo)
         {
             throw new NotImplementedException("Royalty");
         }
@@ -50,12 +50,12 @@ namespace Utilities
             throw new NotImplementedException("Royalty");
         }
 
-        public object getStockTitle(object _code)
+        public string getStockTitle(object _code)
         {
             throw new NotImplementedException("Royalty");
         }
 
-        public object IsRoyaltyPayable(string stock_Code)
+        public bool IsRoyaltyPayable(string stock_Code)
         {
             throw new NotImplementedException("IRoyaltyController");
         }
@@ -65,32 +65,32 @@ namespace Utilities
             throw new NotImplementedException("IRoyaltyController");
         }
 
-        public object getNetRoyaltyAmt(string stock_Code)
+        public double getNetRoyaltyAmt(string stock_Code)
         {
             throw new NotImplementedException("IRoyaltyController");
         }
 
-        public object getNetRoyaltyQty(string stock_Code)
+        public double getNetRoyaltyQty(string stock_Code)
         {
             throw new NotImplementedException("IRoyaltyController");
         }
 
-        public object getRightsRoyaltyRates(string stock_Code, string author)
+        public DataSet getRightsRoyaltyRates(string stock_Code, string author)
         {
             throw new NotImplementedException("IRoyaltyController");
         }
 
-        public object getRoyaltyAccounts(object @value)
+        public DataSet getRoyaltyAccounts(object @value)
         {
             throw new NotImplementedException("IRoyaltyController");
         }
 
-        public object getRoyaltyAreaValues(string stock_Code)
+        public DataSet getRoyaltyAreaValues(string stock_Code)
         {
             throw new NotImplementedException("IRoyaltyController");
         }
 
-        public object getRoyaltyBandRates(string stock_Code, string key)
+        public DataSet getRoyaltyBandRates(string stock_Code, string key)
         {
             throw new NotImplementedException("IRoyaltyController");
         }
@@ -100,27 +100,27 @@ namespace Utilities
             throw new NotImplementedException("IRoyaltyController");
         }
 
-        public object getRoyaltyMode(string stock_Code, string key)
+        public int getRoyaltyMode(string stock_Code, string key)
         {
             throw new NotImplementedException("IRoyaltyController");
         }
 
-        public object getRoyaltyMultiRates(string stock_Code, string key)
+        public DataSet getRoyaltyMultiRates(string stock_Code, string key)
         {
             throw new NotImplementedException("IRoyaltyController");
         }
 
-        public object getRoyaltyPayees(string stock_Code, string key)
+        public DataSet getRoyaltyPayees(string stock_Code, string key)
         {
             throw new NotImplementedException("IRoyaltyController");
         }
 
-        public string getRoyaltyRate(string stock_Code, string key)
+        public double getRoyaltyRate(string stock_Code, string key)
         {
             throw new NotImplementedException("IRoyaltyController");
         }
 
-        public object getRoyaltyRatesAndSettings(string stock_Code, string key)
+        public DataSet getRoyaltyRatesAndSettings(string stock_Code, string key)
         {
             throw new NotImplementedException("IRoyaltyController");
         }

@@ -305,7 +305,7 @@ namespace Utilities
             throw new NotImplementedException("SOP_OrderLine");
         }
 
-        public object getCampaigns(object @value)
+        public DataSet getCampaigns(object @value)
         {
             throw new NotImplementedException("Stock_AutoInsert");
         }
@@ -320,7 +320,7 @@ namespace Utilities
             throw new NotImplementedException("SOP_ReturnsSEL");
         }
 
-        public object getLocationQty(string stockCode, string stkLocn)
+        public int getLocationQty(string stockCode, string stkLocn)
         {
             throw new NotImplementedException("SharedDialogs");
         }
@@ -335,12 +335,13 @@ namespace Utilities
             throw new NotImplementedException("SOP_Maintenance");
         }
 
-        public double getMatrixValues(string acctCode, string stkCode, object qty, object acctCode2 = default)
+        /// <summary>The matrix price (for price number <paramref name="priceNo"/>) and discount of a stock item for the account and quantity.</summary>
+        public MatrixValues getMatrixValues(string acctCode, string stkCode, int qty, int priceNo = 0)
         {
             throw new NotImplementedException("SOP_OrderLine");
         }
 
-        public object getNominalCode(string acctCode, string stkCode)
+        public string getNominalCode(string acctCode, string stkCode)
         {
             throw new NotImplementedException("StockTransfer");
         }
@@ -365,7 +366,7 @@ namespace Utilities
             throw new NotImplementedException("SOP_Maintenance");
         }
 
-        public double getOrderDocType(string i)
+        public int getOrderDocType(string i)
         {
             throw new NotImplementedException("SOP_Maintenance");
         }
@@ -447,7 +448,7 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order");
         }
 
-        public object GetPostageByArea(object cboCourierType)
+        public Tuple<decimal, decimal> GetPostageByArea(object cboCourierType)
         {
             throw new NotImplementedException("SOP_Order");
         }
@@ -582,6 +583,11 @@ namespace Utilities
         public double getStockWeight(string sCode)
         {
             throw new NotImplementedException("SOP_Order");
+        }
+
+        public DataSet GetComponentsAvailability(object stockCode, object location)
+        {
+            throw new NotImplementedException("OrderLineProperty_0");
         }
     }
 }

@@ -17,14 +17,16 @@ namespace Utilities
             throw new NotImplementedException("SchedulerSettings");
         }
 
+        /// <summary>Licence check for scheduling (see FAP_Registry): always refused.</summary>
         public bool IsScheduleLicensed(string rt)
         {
-            throw new NotImplementedException("ImportExport_New");
+            return false;
         }
 
+        /// <summary>Licence check for a scheduled process (see FAP_Registry): always refused.</summary>
         public bool LicensedProcess(string newJob)
         {
-            throw new NotImplementedException("SchedulerSettings");
+            return false;
         }
 
         public bool RunScheduledJob(object jobID)
@@ -54,7 +56,7 @@ namespace Utilities
             throw new NotImplementedException("ScheduledContents");
         }
 
-        public object getJobCount()
+        public int getJobCount()
         {
             throw new NotImplementedException("ScheduledJobs");
         }

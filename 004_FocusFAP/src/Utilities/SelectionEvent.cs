@@ -7,13 +7,13 @@ namespace Utilities
     /// <summary>Event data: SelectionEvent.</summary>
     public class SelectionEvent : EventArgs
     {
-        public SelectionEvent(object selectedCode, object selectedTitle)
+        public SelectionEvent(string selectedCode, object selectedTitle)
         {
             Code = selectedCode;
             SelectedTitle = selectedTitle;
         }
 
-        public object Code { get; set; }
+        public string Code { get; set; }
 
         public object SelectedTitle { get; set; }
     }

@@ -70,8 +70,6 @@ namespace Utilities
 
         public static string CompanyLogoFile { get { throw new NotImplementedException("frmMainNew"); } }
 
-        public static string CompanyName { get { throw new NotImplementedException("ProductionAppointment"); } }
-
         public static decimal ConvertCurrencyTo_Forex(object poAmount, object vendorAc)
         {
             throw new NotImplementedException("ProductionPrintInstruction");
@@ -182,9 +180,10 @@ namespace Utilities
             throw new NotImplementedException("SOP_Utility");
         }
 
-        public static bool IsAvailableFAPModule(FAP_Modules xERO_MODULE)
+        /// <summary>Module check (see FAP_Registry): no module is available.</summary>
+        public static bool IsAvailableFAPModule(FAP_Modules module)
         {
-            throw new NotImplementedException("ConsignImport");
+            return new FAP_Registry().IsAvailableFAPModule((int)module, "FAP");
         }
 
         public static bool IsCriticalSession(object user)
@@ -253,7 +252,11 @@ namespace Utilities
             throw new NotImplementedException("ProductionPrintInstruction");
         }
 
-        public static object ProductVersion_Actual { get { throw new NotImplementedException("frmMainNew"); } }
+        /// <summary>The version of the running program's assembly.</summary>
+        public static string ProductVersion_Actual
+        {
+            get { return (System.Reflection.Assembly.GetEntryAssembly() ?? typeof(SharedRoutines).Assembly).GetName().Version.ToString(); }
+        }
 
         public static void RemoveCriticalFlags(object user)
         {
@@ -304,7 +307,7 @@ namespace Utilities
             throw new NotImplementedException("Database_Chat");
         }
 
-        public static double StartedChat(string userID, object forum_ID)
+        public static bool StartedChat(string userID, object forum_ID)
         {
             throw new NotImplementedException("Database_Chat");
         }
@@ -474,7 +477,7 @@ namespace Utilities
             throw new NotImplementedException("LedgerPosting_Multi");
         }
 
-        public static object getCurrencyRecords()
+        public static DataSet getCurrencyRecords()
         {
             throw new NotImplementedException("Prefer_Currency");
         }
@@ -559,7 +562,7 @@ namespace Utilities
             throw new NotImplementedException("ImportExport_Editor");
         }
 
-        public static double getNextQuestionnaireID()
+        public static int getNextQuestionnaireID()
         {
             throw new NotImplementedException("Questionnaire");
         }
@@ -676,7 +679,7 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Others_SOP");
         }
 
-        public static object getSubjects()
+        public static DataSet getSubjects()
         {
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
         }
@@ -763,8 +766,6 @@ namespace Utilities
 
         public static bool CanUpdateCRMsetups { get { throw new NotImplementedException("CRM_MainControl"); } }
 
-        public static string CompanyVATNo { get { throw new NotImplementedException("TaxControl"); } }
-
         public static bool DeleteMessage(object iD)
         {
             throw new NotImplementedException("FAP_Messenger");
@@ -796,8 +797,6 @@ namespace Utilities
         }
 
         public static bool IsLoggedOn { get; set; }
-
-        public static bool IsMTDLive { get { throw new NotImplementedException("TaxControl"); } }
 
         public static bool IsRSSMessage(object iD)
         {
@@ -979,25 +978,13 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order");
         }
 
-        public static object CanUpdateProdWorkflow
-        {
-            get { throw new NotImplementedException("ProductionsNEW"); }
-        }
+        public static bool CanUpdateProdWorkflow { get { throw new NotImplementedException("ProductionsNEW"); } }
 
-        public static bool CanUseProductionProposal
-        {
-            get { throw new NotImplementedException("ProductionsNEW"); }
-        }
+        public static bool CanUseProductionProposal { get { throw new NotImplementedException("ProductionsNEW"); } }
 
-        public static object CanUseProductionTemplate
-        {
-            get { throw new NotImplementedException("ProductionsNEW"); }
-        }
+        public static bool CanUseProductionTemplate { get { throw new NotImplementedException("ProductionsNEW"); } }
 
-        public static object CanUseProductionVendors
-        {
-            get { throw new NotImplementedException("ProductionsNEW"); }
-        }
+        public static bool CanUseProductionVendors { get { throw new NotImplementedException("ProductionsNEW"); } }
 
         public static string ConvertToHTML(DataSet ds, string @value)
         {
@@ -1009,15 +996,9 @@ namespace Utilities
             throw new NotImplementedException("ProductionsNEW");
         }
 
-        public static bool IsProductionWIPRestricted
-        {
-            get { throw new NotImplementedException("ProductionsNEW"); }
-        }
+        public static bool IsProductionWIPRestricted { get { throw new NotImplementedException("ProductionsNEW"); } }
 
-        public static object IsXeroAdministrator
-        {
-            get { throw new NotImplementedException("DBXeroUtility"); }
-        }
+        public static bool IsXeroAdministrator { get { throw new NotImplementedException("DBXeroUtility"); } }
 
         public static void SaveUserAccount(string s)
         {

@@ -69,7 +69,15 @@ namespace Utilities
             }
         }
 
-        /// <summary>The files the user picks to open (none when cancelled).</summary>
+        /// <summary>The file(s) the user picks to open, several joined by ';' ("" when cancelled).</summary>
+        public static string getFileToOpen(object types, string initialFolder, string title, bool multiSelect)
+        {
+            using (OpenFileDialog d = new OpenFileDialog { Filter = Filter(types), InitialDirectory = initialFolder ?? "", Title = title ?? "", Multiselect = multiSelect })
+            {
+                return d.ShowDialog() == DialogResult.OK ? string.Join(";", d.FileNames) : "";
+            }
+        }
+
         public static string[] getFilesToOpen(object types, string initialFolder, string title)
         {
             using (OpenFileDialog d = new OpenFileDialog { Filter = Filter(types), InitialDirectory = initialFolder ?? "", Title = title ?? "", Multiselect = true })
@@ -111,9 +119,9 @@ namespace Utilities
         #region Files
 
         /// <summary>Opens the file with the program the system associates with it.</summary>
-        public static void OpenFile(string fileName)
+        public static void OpenFile(string path)
         {
-            Process.Start(new ProcessStartInfo(fileName) { UseShellExecute = true });
+            Process.Start(new ProcessStartInfo(path) { UseShellExecute = true });
         }
 
         public static void OpenFiles(IEnumerable<string> fileNames)

@@ -12,6 +12,31 @@ namespace Utilities
         /// <summary>The date the programs treat as "no date" (the grids' DateDefault is 01/01/1900).</summary>
         public static readonly DateTime ZeroDate = new DateTime(1900, 1, 1);
 
+        #region The signed-in company (OpnCompany row of DatabaseHandlers.CompanyCode)
+
+        private static object CompanyField(string field)
+        {
+            return new Database.DatabaseHandlers().GetValue("OpnCompany", "[" + field + "]", "CompanyCode = " + Database.DatabaseHandlers.CompanyCode);
+        }
+
+        public static string CompanyName
+        {
+            get { return Text(CompanyField("CompanyName")); }
+        }
+
+        public static string CompanyVATNo
+        {
+            get { return Text(CompanyField("TaxRegNo")); }
+        }
+
+        /// <summary>Whether VAT returns go to HMRC's live Making Tax Digital service.</summary>
+        public static bool IsMTDLive
+        {
+            get { return ToBoolean(CompanyField("IsMTDLive")); }
+        }
+
+        #endregion
+
         #region Conversions
 
         private static string Text(object value)

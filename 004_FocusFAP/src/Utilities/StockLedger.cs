@@ -216,7 +216,7 @@ namespace Utilities
             throw new NotImplementedException("stockpanel");
         }
 
-        public object getLocationQty(string stockCode, string location)
+        public int getLocationQty(string stockCode, string location)
         {
             throw new NotImplementedException("SharedDialogs");
         }
@@ -251,7 +251,7 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public string[] getRelatedForms(string stockCode)
+        public DataSet getRelatedForms(string stockCode)
         {
             throw new NotImplementedException("SharedDialogs");
         }
@@ -326,7 +326,7 @@ namespace Utilities
             throw new NotImplementedException("Stock.General");
         }
 
-        public object getStockTitle(string columnValue)
+        public string getStockTitle(string columnValue)
         {
             throw new NotImplementedException("Stock_Products");
         }
@@ -351,7 +351,7 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-        public string[] getSupercededTitles(string stockCode)
+        public DataSet getSupercededTitles(string stockCode)
         {
             throw new NotImplementedException("SharedDialogs");
         }
@@ -416,7 +416,7 @@ namespace Utilities
             throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
 
-        public object getSubjects()
+        public DataSet getSubjects()
         {
             throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
@@ -461,7 +461,7 @@ namespace Utilities
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public object getStockISBN_13(string columnValue)
+        public string getStockISBN_13(string columnValue)
         {
             throw new NotImplementedException("Rights_Permit");
         }

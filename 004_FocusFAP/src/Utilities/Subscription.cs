@@ -23,7 +23,7 @@ namespace Utilities
             throw new NotImplementedException("Subscription_Register");
         }
 
-        public object SOP { get { throw new NotImplementedException("Subscribers_AutoOrder"); } }
+        public SalesOrderProcess SOP { get { throw new NotImplementedException("Subscribers_AutoOrder"); } }
 
         public DataSet getSubscriberRecord(string _acctCode)
         {
@@ -50,7 +50,7 @@ namespace Utilities
             throw new NotImplementedException("Subscriptions");
         }
 
-        public double getActiveSubscriberCount(string searchCriteria)
+        public int getActiveSubscriberCount(string searchCriteria)
         {
             throw new NotImplementedException("Subscriptions");
         }
@@ -92,7 +92,7 @@ namespace Utilities
             throw new NotImplementedException("IDashboard_Handler");
         }
 
-        public object GetRecordset(object queryString)
+        public DataSet GetRecordset(object queryString)
         {
             throw new NotImplementedException("IDashboard_Handler");
         }
@@ -149,7 +149,7 @@ namespace Utilities
             throw new NotImplementedException("IDashboard_Handler");
         }
 
-        public object get_UserGadgetType(string id)
+        public int get_UserGadgetType(string id)
         {
             throw new NotImplementedException("IDashboard_Handler");
         }

@@ -11,7 +11,7 @@ namespace Utilities
         {
         }
 
-        public object OwnerThread { get { throw new NotImplementedException("eCommerce"); } }
+        public System.Threading.Thread OwnerThread { get { throw new NotImplementedException("eCommerce"); } }
 
         public string ProcessTitle { get { throw new NotImplementedException("eCommerce"); } }
 

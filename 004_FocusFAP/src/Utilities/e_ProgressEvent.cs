@@ -14,10 +14,10 @@ namespace Utilities
 
         public string Label { get; set; }
 
-        public object Maximum { get; set; }
+        public int Maximum { get; set; }
 
-        public object OwnerThread { get; set; }
+        public System.Threading.Thread OwnerThread { get; set; }
 
-        public object Value { get; set; }
+        public int Value { get; set; }
     }
 }

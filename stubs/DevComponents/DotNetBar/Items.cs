@@ -351,7 +351,7 @@ namespace DevComponents.DotNetBar
         }
 
         public ElementStyle BackStyle { get; } = new ElementStyle();
-        public int ChunkGradientAngle { get; set; }
+        public float ChunkGradientAngle { get; set; }
         public bool TextVisible { get; set; }
 
         public eProgressItemType ProgressType

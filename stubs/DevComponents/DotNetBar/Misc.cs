@@ -150,6 +150,17 @@ namespace DevComponents.DotNetBar
         public Color GridLinesColor { get; set; }
         public ePropertySort SubPropertiesDefaultSort { get; set; }
 
+        /// <summary>The object whose properties are shown; properties carrying a PropertyValueEditor are edited with its control.</summary>
+        public new object SelectedObject
+        {
+            get { return base.SelectedObject; }
+            set
+            {
+                PropertyValueEditorProvider.Register(value);
+                base.SelectedObject = value;
+            }
+        }
+
         void ISupportInitialize.BeginInit()
         {
         }

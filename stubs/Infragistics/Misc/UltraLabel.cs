@@ -29,6 +29,14 @@ namespace Infragistics.Win.Misc
         }
 
         public UIElementBorderStyle BorderStyleInner { get; set; }
+
+        /// <summary>The space between the border and the text: Width on the left and right, Height above and below.</summary>
+        public new Size Padding
+        {
+            get { var p = base.Padding; return new Size(p.Left, p.Top); }
+            set { base.Padding = new System.Windows.Forms.Padding(value.Width, value.Height, value.Width, value.Height); }
+        }
+
         public void BeginInit() { }
         public void EndInit() { }
     }

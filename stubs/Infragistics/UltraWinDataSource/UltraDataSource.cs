@@ -17,8 +17,19 @@ namespace Infragistics.Win.UltraWinDataSource
     {
         public UltraDataBand(string key) { Key = key; }
         public string Key { get; }
-        public List<UltraDataColumn> Columns { get; } = new List<UltraDataColumn>();
-        public List<UltraDataBand> ChildBands { get; } = new List<UltraDataBand>();
+        public DataItemsCollection<UltraDataColumn> Columns { get; } = new DataItemsCollection<UltraDataColumn>();
+        public DataItemsCollection<UltraDataBand> ChildBands { get; } = new DataItemsCollection<UltraDataBand>();
+    }
+
+    /// <summary>The columns or child bands of a band; the designer adds them as an object array.</summary>
+    public class DataItemsCollection<T> : List<T> where T : class
+    {
+        /// <summary>Adds the items of the type this collection holds (others are skipped).</summary>
+        public void AddRange(object[] items)
+        {
+            if (items == null) return;
+            foreach (var i in items) if (i is T t) Add(t);
+        }
     }
 
     /// <summary>Holds the band structure set in the designer.</summary>

@@ -66,7 +66,8 @@ namespace Infragistics.Win.UltraWinDock
 
         public Control Control { get; set; }
         public Rectangle OriginalControlBounds { get; set; }
-        public int FlyoutSize { get; set; }
+        /// <summary>The size the pane takes when it flies out unpinned (-1 in a dimension: the docked size).</summary>
+        public Size FlyoutSize { get; set; }
 
         /// <summary>The docked window holding the control (its parent), or the control itself.</summary>
         Control Holder { get { return Control?.Parent is DockableWindow w ? (Control)w : Control; } }

@@ -40,9 +40,11 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>The buttons of one side of an editor.</summary>
     public class EditorButtonsCollection : Collection<EditorButton>
     {
-        readonly TextEditorControlBase owner;
+        readonly Control owner;
+        readonly Action<EditorButton> clicked;
 
-        internal EditorButtonsCollection(TextEditorControlBase owner) { this.owner = owner; }
+        /// <summary>Buttons shown at the right of <paramref name="owner"/>; a click calls <paramref name="clicked"/>.</summary>
+        internal EditorButtonsCollection(Control owner, Action<EditorButton> clicked) { this.owner = owner; this.clicked = clicked; }
 
         public EditorButton this[string key] { get { foreach (var b in this) if (b.Key == key) return b; return null; } }
 
@@ -51,7 +53,14 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void InsertItem(int index, EditorButton item)
         {
             base.InsertItem(index, item);
-            owner.ShowButton(item);
+            var btn = new Button
+            {
+                Text = string.IsNullOrEmpty(item.Text) && item.Appearance.ImageObject == null ? "..." : item.Text,
+                Image = item.Appearance.ImageObject, Dock = DockStyle.Right, Width = item.Width > 0 ? item.Width : 20,
+                Cursor = Cursors.Default, TabStop = false, Visible = item.Visible, Enabled = item.Enabled
+            };
+            btn.Click += (s, e) => { item.RaiseClick(owner); clicked?.Invoke(item); };
+            owner.Controls.Add(btn);
         }
     }
 
@@ -60,7 +69,7 @@ namespace Infragistics.Win.UltraWinEditors
     {
         Appearance appearance;
 
-        public TextEditorControlBase() { ButtonsRight = new EditorButtonsCollection(this); }
+        public TextEditorControlBase() { ButtonsRight = new EditorButtonsCollection(this, b => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(b))); }
 
         public EditorButtonsCollection ButtonsRight { get; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
@@ -104,22 +113,6 @@ namespace Infragistics.Win.UltraWinEditors
         {
             base.OnTextChanged(e);
             OnValueChanged(e);
-        }
-
-        internal void ShowButton(EditorButton b)
-        {
-            var btn = new Button
-            {
-                Text = string.IsNullOrEmpty(b.Text) && b.Appearance.ImageObject == null ? "..." : b.Text,
-                Image = b.Appearance.ImageObject, Dock = DockStyle.Right, Width = b.Width > 0 ? b.Width : 20,
-                Cursor = Cursors.Default, TabStop = false, Visible = b.Visible, Enabled = b.Enabled
-            };
-            btn.Click += (s, e) =>
-            {
-                b.RaiseClick(this);
-                EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(b));
-            };
-            Controls.Add(btn);
         }
 
         public void BeginInit() { }

@@ -17,7 +17,14 @@ namespace Infragistics.Win.UltraWinEditors
             set { appearance = AppearanceBinding.Bind(this, value); }
         }
 
-        public bool BackColorInternal { get; set; }
+        /// <summary>The colour behind the check box and its text (empty: the control's own back colour).</summary>
+        public Color BackColorInternal
+        {
+            get { return backColorInternal; }
+            set { backColorInternal = value; if (!value.IsEmpty) BackColor = value; }
+        }
+
+        Color backColorInternal;
         public UIElementButtonStyle ButtonStyle { get; set; }
         public object GlyphInfo { get; set; }
         public void BeginInit() { }
@@ -90,6 +97,13 @@ namespace Infragistics.Win.UltraWinEditors
         {
             get { return appearance ?? (appearance = new Appearance()); }
             set { appearance = value; if (value?.ImageObject != null) Image = value.ImageObject; }
+        }
+
+        /// <summary>The picture: an Image (anything else, such as a resource that holds none, shows nothing).</summary>
+        public new object Image
+        {
+            get { return base.Image; }
+            set { base.Image = value as System.Drawing.Image; }
         }
 
         public Color BorderShadowColor { get; set; }

@@ -14,10 +14,32 @@ namespace Infragistics.Win.UltraWinEditors
         DropDownStyle dropDownStyle = Win.DropDownStyle.DropDown;
         bool syncing;
 
+        ValueListSortStyle sortStyle;
+        UIElementBorderStyle borderStyle;
+
         public UltraComboEditor()
         {
             Items = new ValueListItemsCollection();
             Items.Changed = SyncItems;
+            ButtonsRight = new EditorButtonsCollection(this, b => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(b)));
+        }
+
+        /// <summary>Buttons shown at the right of the combo; a click raises the button's Click and EditorButtonClick.</summary>
+        public EditorButtonsCollection ButtonsRight { get; }
+        public event EditorButtonEventHandler EditorButtonClick;
+
+        /// <summary>The border drawn round the combo (None: flat, no border).</summary>
+        public UIElementBorderStyle BorderStyle
+        {
+            get { return borderStyle; }
+            set { borderStyle = value; FlatStyle = value == UIElementBorderStyle.None ? FlatStyle.Flat : FlatStyle.Standard; }
+        }
+
+        /// <summary>How the items are ordered (None: as added).</summary>
+        public ValueListSortStyle SortStyle
+        {
+            get { return sortStyle; }
+            set { sortStyle = value; SyncItems(); }
         }
 
         public new ValueListItemsCollection Items { get; }
@@ -87,6 +109,7 @@ namespace Infragistics.Win.UltraWinEditors
             if (DataSource != null) return;
             syncing = true;
             object keep = SelectedIndex >= 0 && SelectedIndex < base.Items.Count ? base.Items[SelectedIndex] : null;
+            Items.SortSilently(sortStyle);
             base.Items.Clear();
             foreach (var i in Items) base.Items.Add(i);
             if (keep != null && Items.Contains((ValueListItem)keep)) base.SelectedItem = keep;

@@ -15,6 +15,9 @@ namespace Infragistics.Win.UltraWinGrid
     public enum ViewStyleBand { Horizontal, Vertical, OutlookGroupBy }
     public enum RowSelectors { Default, True, False }
     public enum RowSizing { Default, Fixed, Free, AutoFixed, AutoFree, Sychronized }
+    public enum AllowColMoving { Default, NotAllowed, WithinBand, WithinGroup }
+    public enum AllowColSwapping { Default, NotAllowed, WithinBand, WithinGroup }
+    public enum PerformAutoSizeType { None, VisibleRows, AllRowsInBand }
     public enum AllowAddNew { Default, No, Yes, TemplateOnTop, TemplateOnBottom, FixedAddRowOnTop, FixedAddRowOnBottom }
 
     public class InitializeLayoutEventArgs : EventArgs
@@ -80,6 +83,19 @@ namespace Infragistics.Win.UltraWinGrid
         public bool DisplayPromptMsg { get; set; } = true;
     }
 
+    /// <summary>Which columns the user sized, moved or hid.</summary>
+    public class AfterColPosChangedEventArgs : EventArgs
+    {
+        public AfterColPosChangedEventArgs(PosChanged posChanged, ColumnHeader[] columnHeaders)
+        {
+            PosChanged = posChanged;
+            ColumnHeaders = columnHeaders ?? new ColumnHeader[0];
+        }
+        public PosChanged PosChanged { get; }
+        public ColumnHeader[] ColumnHeaders { get; }
+    }
+
+    public delegate void AfterColPosChangedEventHandler(object sender, AfterColPosChangedEventArgs e);
     public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
     public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
     public delegate void CellEventHandler(object sender, CellEventArgs e);

@@ -15,8 +15,8 @@ namespace Infragistics.Win.UltraWinGrid
         public DefaultableBoolean AllowUpdate { get; set; }
         public DefaultableBoolean AllowDelete { get; set; }
         public AllowAddNew AllowAddNew { get; set; }
-        public DefaultableBoolean AllowColSwapping { get; set; }
-        public DefaultableBoolean AllowColMoving { get; set; }
+        public AllowColSwapping AllowColSwapping { get; set; }
+        public AllowColMoving AllowColMoving { get; set; }
         public SelectType SelectTypeRow { get; set; }
         public CellClickAction CellClickAction { get; set; }
         public HeaderClickAction HeaderClickAction { get; set; }
@@ -104,6 +104,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal ColumnsCollection(UltraGridBand band) { this.band = band; }
 
         public int Count { get { return list.Count; } }
+        /// <summary>Every column, hidden ones included, in band order.</summary>
+        public object[] All { get { return list.ToArray(); } }
         public UltraGridColumn this[int index] { get { return list[index]; } }
         public UltraGridColumn this[string key]
         {
@@ -153,6 +155,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal ColumnHeader(UltraGridColumn column) { this.column = column; }
 
         public UltraGridColumn Column { get { return column; } }
+        public UltraGridBand Band { get { return column.Band; } }
         public Appearance Appearance { get; set; } = new Appearance();
         public string ToolTipText { get; set; }
 
@@ -224,7 +227,17 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Width that shows every cell's text.</summary>
         public int CalculateAutoResizeWidth(int rows, bool includeHeader)
         {
-            return GridColumn != null ? GridColumn.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true) : Width;
+            return GridColumn != null ? GridColumn.GetPreferredWidth(includeHeader ? DataGridViewAutoSizeColumnMode.AllCells : DataGridViewAutoSizeColumnMode.AllCellsExceptHeader, true) : Width;
+        }
+
+        /// <summary>Width that shows the text of the rows the type names (the shown rows, or all), and of the header if asked.</summary>
+        public int CalculateAutoResizeWidth(PerformAutoSizeType rows, bool includeHeader)
+        {
+            if (GridColumn == null || rows == PerformAutoSizeType.None) return Width;
+            var mode = rows == PerformAutoSizeType.VisibleRows
+                ? (includeHeader ? DataGridViewAutoSizeColumnMode.DisplayedCells : DataGridViewAutoSizeColumnMode.DisplayedCellsExceptHeader)
+                : (includeHeader ? DataGridViewAutoSizeColumnMode.AllCells : DataGridViewAutoSizeColumnMode.AllCellsExceptHeader);
+            return GridColumn.GetPreferredWidth(mode, true);
         }
 
         internal void Bind(DataGridViewColumn gc)

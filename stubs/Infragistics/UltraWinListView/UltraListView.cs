@@ -8,11 +8,11 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win
 {
-    /// <summary>The editor of an item in edit mode; Value is the text being entered.</summary>
+    /// <summary>The editor of an item in edit mode; Value is the text being entered (a handler may change what is applied).</summary>
     public class EmbeddableEditorBase
     {
         public EmbeddableEditorBase(object value) { Value = value; }
-        public object Value { get; }
+        public object Value { get; set; }
     }
 }
 
@@ -187,7 +187,14 @@ namespace Infragistics.Win.UltraWinListView
         }
 
         public void BringIntoView() { EnsureVisible(); }
-        public void Activate() { if (base.ListView != null) { base.ListView.FocusedItem = this; Selected = true; } }
+        /// <summary>Makes the item the active (focused and selected) one; false when it is in no list.</summary>
+        public bool Activate()
+        {
+            if (base.ListView == null) return false;
+            base.ListView.FocusedItem = this;
+            Selected = true;
+            return true;
+        }
     }
 
     /// <summary>The items of the list.</summary>
@@ -234,7 +241,13 @@ namespace Infragistics.Win.UltraWinListView
 
         public int Count { get { return list.Count; } }
         public UltraListViewItem this[int index] { get { return list[index]; } }
-        public void Add(UltraListViewItem item) { item.Selected = true; }
+        /// <summary>Selects an item and gives its index among the selected items.</summary>
+        public int Add(UltraListViewItem item)
+        {
+            item.Selected = true;
+            if (!list.Contains(item)) list.Add(item);
+            return list.IndexOf(item);
+        }
         public void Clear() { owner.SelectedIndices.Clear(); }
         public IEnumerator<UltraListViewItem> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
@@ -325,13 +338,13 @@ namespace Infragistics.Win.UltraWinListView
 
         public new SelectedItemsCollection SelectedItems { get { return new SelectedItemsCollection(this); } }
 
-        public new UltraListViewItem[] CheckedItems
+        public new List<UltraListViewItem> CheckedItems
         {
             get
             {
                 var list = new List<UltraListViewItem>();
                 foreach (ListViewItem i in base.CheckedItems) if (i is UltraListViewItem u) list.Add(u);
-                return list.ToArray();
+                return list;
             }
         }
 
@@ -379,10 +392,11 @@ namespace Infragistics.Win.UltraWinListView
             base.OnAfterLabelEdit(e);
             LabelEdit = false;
             if (e.Label == null || !(Items[e.Item] is UltraListViewItem item)) return;
-            var args = new ItemExitingEditModeEventArgs(item, new EmbeddableEditorBase(e.Label));
+            var editor = new EmbeddableEditorBase(e.Label);
+            var args = new ItemExitingEditModeEventArgs(item, editor);
             ItemExitingEditMode?.Invoke(this, args);
             if (args.Cancel || !args.ApplyChanges) e.CancelEdit = true;
-            else { e.CancelEdit = true; item.Value = e.Label; }
+            else { e.CancelEdit = true; item.Value = editor.Value; }
         }
 
         /// <summary>Clicking a header sorts by that column, then reverses.</summary>

@@ -152,11 +152,13 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public void AddRange(UltraTab[] tabs) { foreach (var t in tabs) Add(t); }
 
-        internal void Add(UltraTab tab)
+        /// <summary>Adds a tab (with its page) and gives its index.</summary>
+        public int Add(UltraTab tab)
         {
             tab.TabControl = owner;
             list.Add(tab);
             owner.Attach(tab);
+            return list.Count - 1;
         }
 
         public void Remove(UltraTab tab)
@@ -244,7 +246,8 @@ namespace Infragistics.Win.UltraWinTabControl
         public event TabClosingEventHandler TabClosing;
         public event TabClosedEventHandler TabClosed;
         public event ActiveTabChangedEventHandler ActiveTabChanged;
-        public event EventHandler TabScrolled;
+        /// <summary>Raised when the tab headers scroll; this stand-in lays every header out in a row, so they never scroll.</summary>
+        public event Infragistics.Win.UltraWinTabs.TabScrolledEventHandler TabScrolled { add { } remove { } }
 
         public void BeginInit() { }
         public void EndInit() { if (selected == null) SelectFirstVisible(null); }

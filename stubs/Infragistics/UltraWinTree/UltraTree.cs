@@ -99,7 +99,8 @@ namespace Infragistics.Win.UltraWinTree
         public string Key { get; set; }
         public object DataKey { get; set; }
         public object ListObject { get; internal set; }
-        public List<object> LeftImages { get; } = new List<object>();
+        /// <summary>The images shown left of the node's text (Add gives the image's index).</summary>
+        public ImagesCollection LeftImages { get; } = new ImagesCollection();
         public object Value { get { return Text; } set { Text = Convert.ToString(value); } }
         public Appearance Appearance { get { return Override.NodeAppearance; } set { Override.NodeAppearance = value; } }
 
@@ -120,6 +121,15 @@ namespace Infragistics.Win.UltraWinTree
 
         public new TreeNodesCollection Nodes { get { return new TreeNodesCollection(base.Nodes, this); } }
         public new UltraTreeNode Parent { get { return base.Parent as UltraTreeNode; } }
+        /// <summary>The collection holding this node: its parent's nodes, or the tree's root nodes (null when not in a tree).</summary>
+        public TreeNodesCollection ParentNodesCollection
+        {
+            get
+            {
+                if (base.Parent != null) return Parent != null ? Parent.Nodes : new TreeNodesCollection(base.Parent.Nodes, null);
+                return TreeView == null ? null : new TreeNodesCollection(TreeView.Nodes, null);
+            }
+        }
         public UltraTree Control { get { return TreeView as UltraTree; } }
         public bool IsSelected { get { return Selected; } }
 
@@ -207,6 +217,13 @@ namespace Infragistics.Win.UltraWinTree
     }
 
     /// <summary>The child nodes of a tree or node.</summary>
+    /// <summary>A list of images (Image objects, or keys/indexes of an image list).</summary>
+    public class ImagesCollection : List<object>
+    {
+        /// <summary>Adds an image and gives its index.</summary>
+        public new int Add(object image) { base.Add(image); return Count - 1; }
+    }
+
     public class TreeNodesCollection : IEnumerable<UltraTreeNode>
     {
         readonly TreeNodeCollection inner;

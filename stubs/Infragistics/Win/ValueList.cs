@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 
 namespace Infragistics.Win
 {
@@ -18,6 +19,9 @@ namespace Infragistics.Win
         public Appearance Appearance { get; set; } = new Appearance();
         public override string ToString() { return DisplayText ?? DataValue?.ToString() ?? string.Empty; }
     }
+
+    /// <summary>How a value list orders its items: by display text, or by data value.</summary>
+    public enum ValueListSortStyle { None, Ascending, Descending, AscendingByValue, DescendingByValue }
 
     /// <summary>The items of a value list or combo; tells its owner when it changes.</summary>
     [Serializable]
@@ -45,10 +49,30 @@ namespace Infragistics.Win
             return item;
         }
 
+        /// <summary>Inserts a new item for a data value at a position.</summary>
+        public ValueListItem Insert(int index, object dataValue, string displayText)
+        {
+            var item = new ValueListItem(dataValue, displayText);
+            base.Insert(index, item);
+            return item;
+        }
+
         public void AddRange(ValueListItem[] items)
         {
             foreach (var i in items) Items.Add(i);
             Changed?.Invoke();
+        }
+
+        /// <summary>Orders the items as the sort style says, without telling the owner (None leaves them as added).</summary>
+        internal void SortSilently(ValueListSortStyle style)
+        {
+            if (style == ValueListSortStyle.None || !(Items is List<ValueListItem> list)) return;
+            bool byValue = style == ValueListSortStyle.AscendingByValue || style == ValueListSortStyle.DescendingByValue;
+            int sign = style == ValueListSortStyle.Descending || style == ValueListSortStyle.DescendingByValue ? -1 : 1;
+            var sorted = list.OrderBy(i => byValue ? Convert.ToString(i.DataValue) : i.DisplayText ?? "", StringComparer.CurrentCultureIgnoreCase).ToList();
+            if (sign < 0) sorted.Reverse();
+            list.Clear();
+            list.AddRange(sorted);
         }
 
         /// <summary>Index of the first item whose data value equals the value, or -1.</summary>
