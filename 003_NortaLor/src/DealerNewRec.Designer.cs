@@ -288,7 +288,7 @@ namespace NortaLor
             this.dealerAddresses1.AccountCode = null;
             this.dealerAddresses1.AutoScroll = true;
             this.dealerAddresses1.BackColor = System.Drawing.Color.Transparent;
-            this.dealerAddresses1.CustomFieldType = CustomFieldTypes.ADDRESS_FIELDS;
+            this.dealerAddresses1.CustomFieldType = Utilities.CustomFieldTypes.ADDRESS_FIELDS;
             this.dealerAddresses1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dealerAddresses1.Location = new System.Drawing.Point(0, 0);
             this.dealerAddresses1.Name = "dealerAddresses1";

@@ -140,7 +140,7 @@ namespace NortaLor
             return mr;
         }
 
-        private object getCategoryEditor(string title, object parentKey)
+        private MultipleRecorder getCategoryEditor(string title, object parentKey)
         {
             // Starts from a clone of the area list, then sets its own title, parent key, hidden
             // headers and data source.
@@ -295,7 +295,7 @@ namespace NortaLor
             columnHeader1.Compulsory = false;
             columnHeader1.DataFieldName = "Item_Name";
             columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.AggregateObject;
-            columnHeader1.DateDefault = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
+            columnHeader1.DateDefault = "01/01/1900 00:00:00";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
             columnHeader1.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader1.DropdownValues")));
@@ -329,7 +329,7 @@ namespace NortaLor
             columnHeader2.Compulsory = false;
             columnHeader2.DataFieldName = "Item_ID";
             columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.AggregateObject;
-            columnHeader2.DateDefault = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
+            columnHeader2.DateDefault = "01/01/1900 00:00:00";
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
             columnHeader2.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader2.DropdownValues")));

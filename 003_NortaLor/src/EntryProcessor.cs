@@ -9,7 +9,6 @@ using Database;
 using Utilities;
 using Infragistics.Win.Misc;
 using MelroNexInterfaces;
-using Commons.AccessManagement;
 
 
 namespace NortaLor

@@ -20,7 +20,6 @@ using EventClasses;
 using LorviTia;
 using Library;
 using Utilities;
-using Utilities.Comms.Email;
 using Control = System.Windows.Forms.Control;
 using DataFormats = System.Windows.Forms.DataFormats;
 using DragDropEffects = System.Windows.Forms.DragDropEffects;

@@ -11,6 +11,7 @@ using Microsoft.VisualBasic;
 using Infragistics.Win.UltraWinGrid;
 
 using EventClasses;
+using Utilities;
 using InputPrompt;
 
 namespace NortaLor

@@ -295,9 +295,9 @@ namespace NortaLor
                 productionStageUnit1.Enabled = true;
 
                 if (e.NewSelections[0].Parent == null)
-                    productionStageUnit1.Mode = (_editMode) ? ProdStageUnitModes.STAGE_EDIT : ProdStageUnitModes.STAGE_EXECUTE;
+                    productionStageUnit1.Mode = (_editMode) ? ProdStageUnitModes.STAGE_EDIT : ProdStageUnitModes.STAGE_VIEW;
                 else
-                    productionStageUnit1.Mode = (_editMode) ? ProdStageUnitModes.TASK_EDIT : ProdStageUnitModes.TASK_EXECUTE;
+                    productionStageUnit1.Mode = (_editMode) ? ProdStageUnitModes.TASK_EDIT : ProdStageUnitModes.TASK_EXEC;
 
                 // Strips the one-letter "A"/"B" key prefix added in AddNode.
                 productionStageUnit1.ID = e.NewSelections[0].Key.Substring(1);

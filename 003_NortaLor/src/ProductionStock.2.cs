@@ -16,6 +16,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Security.Principal;
 using System.Windows;
 using System.Windows.Forms;
+using Utilities;
 
 
 namespace NortaLor

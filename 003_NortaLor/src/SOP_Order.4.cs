@@ -649,6 +649,8 @@ namespace NortaLor
             thread.Start();
         }
 
+        private delegate void SetRowDropdowns_CallBack();
+
         private void SetRowDropdowns_Thread()
         {
             if (gridEditor1.InvokeRequired)
@@ -1160,9 +1162,9 @@ namespace NortaLor
 
         private void RaiseAfterSavingOrder()
         {
-            if (AfterSavingOrder != null)
+            if (afterSavingOrderHandler != null)
             {
-                AfterSavingOrder(this, EventArgs.Empty);
+                afterSavingOrderHandler(this, EventArgs.Empty);
             }
         }
 

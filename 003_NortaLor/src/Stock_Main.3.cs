@@ -155,6 +155,17 @@ namespace NortaLor
 		/// <summary>
 		/// Saves All Records in this form..
 		/// </summary>
+		/// <summary>Pushes each product form copied from a saved title to ONIX.</summary>
+		private sealed class dv
+		{
+			public ONIX2_1 onix;
+
+			public void avl(string formCode)
+			{
+				onix.Synchronize_to_ONIX(formCode);
+			}
+		}
+
 		private bool SaveAllRecords()
 		{
 			bool success = false;

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Xml;
 using Utilities;
 using Commons;
-using System.Web.Services.Protocols;
 using EventClasses;
 using MelroNexInterfaces;
 

@@ -99,7 +99,7 @@ namespace NortaLor
             this.cboJNType.BackColor = System.Drawing.Color.Transparent;
             this.cboJNType.Canceled = false;
             this.cboJNType.CheckList = false;
-            this.cboJNType.CodeType = global::Focus.FAP.Utilities.MiscCodeTypes.Dealer_Journal;
+            this.cboJNType.CodeType = global::Utilities.MiscCodeTypes.Dealer_Journal;
             this.cboJNType.Customizable = false;
             this.cboJNType.DataFieldName = "";
             this.cboJNType.DataFieldType = FocusFAPInterfaces.FieldType.TEXT;

@@ -9,7 +9,6 @@ using System.Threading;
 using System.Threading.Tasks;
 
 using Utilities;
-using Utilities.ProductionClasses;
 using Focus.FAP.Utilities.Models;
 
 namespace NortaLor.Views

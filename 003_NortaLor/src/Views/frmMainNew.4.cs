@@ -484,7 +484,7 @@ namespace NortaLor.Views
         bool ModulePurchased(object obj)
         {
             FAP_Registry fReg = new FAP_Registry();
-            int appId = fReg.getModuleID(this.ApplicationCodeName);
+            int appId = fReg.getModuleID(ApplicationCodeName);
             for (int i = 0; i < modularCtrl.Length; i++) {
                 if (modularCtrl[i] != null) {
                     // An entry in modularCtrl is either one control or an object[] of controls,

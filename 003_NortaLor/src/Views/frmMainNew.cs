@@ -42,9 +42,9 @@ namespace NortaLor.Views
         private bool DataMgrWindowOpen;
         private bool DAM_WindowOpen;
         private bool ImportExport_WindowOpen;
-        private Scheduler queueHandler;
+        private Utilities.Scheduler queueHandler;
 
-        private Product_Police _police;
+        private Utilities.Product_Police _police;
         private PoliceActions _policeCommand;
         private string _policeMessage;
         private bool _ChatNotified;

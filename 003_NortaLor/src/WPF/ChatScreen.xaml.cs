@@ -8,6 +8,7 @@ using System.Windows.Media;
 using System.Windows.Shapes;
 using System.Windows.Threading;
 using Library;
+using Utilities;
 
 namespace NortaLor.WPF
 {

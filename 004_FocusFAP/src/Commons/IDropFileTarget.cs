@@ -7,6 +7,7 @@ namespace Commons
     /// <summary>What the screens use of a DropFileTarget.</summary>
     public interface IDropFileTarget
     {
-        object ProcessFiles { get; }
+        /// <summary>Handles the files dropped on the form (their paths).</summary>
+        void ProcessFiles(System.Array droppedFiles);
     }
 }

@@ -276,6 +276,34 @@ namespace Database
             }
         }
 
+        /// <summary>Runs the statements (QueryHandler text included) in one transaction: all or none. False (error handled) when one fails.</summary>
+        public bool ExecuteTransaction(IEnumerable<string> sqls)
+        {
+            MySqlTransaction transaction = null;
+            try
+            {
+                transaction = Connection.BeginTransaction();
+                int rows = 0;
+                foreach (string sql in sqls.Where(s => !string.IsNullOrWhiteSpace(s)))
+                {
+                    using (MySqlCommand command = Command(sql))
+                    {
+                        command.Transaction = transaction;
+                        rows += SqlCommandRunner.ExecuteNonQuery(command);
+                    }
+                }
+                transaction.Commit();
+                RowsAffected = rows;
+                return true;
+            }
+            catch (Exception ex)
+            {
+                try { if (transaction != null) { transaction.Rollback(); } } catch { }
+                Commons.CommonRoutines.HandleError(ex, true);
+                return false;
+            }
+        }
+
         #endregion
     }
 }

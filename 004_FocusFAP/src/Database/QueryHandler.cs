@@ -73,24 +73,26 @@ namespace Database
             _fields.RemoveAll(f => string.Equals(f.Field, fieldName, StringComparison.OrdinalIgnoreCase));
         }
 
-        public void AddWhereClause(Relation relation, Brackets open, string fieldName, Condition condition, object value, Brackets close, FieldType fieldType)
+        /// <summary>Adds a condition; returns this handler, so calls can be chained.</summary>
+        public QueryHandler AddWhereClause(Relation relation, Brackets open, string fieldName, Condition condition, object value, Brackets close, FieldType fieldType)
         {
             _where.Add(new Item { Relation = relation, Open = open, Field = fieldName, Condition = condition, Value = value, Close = close, Type = fieldType });
+            return this;
         }
 
-        public void AddWhereClause(Relation relation, Brackets open, string fieldName, Condition condition, object value, Brackets close = Brackets.None)
+        public QueryHandler AddWhereClause(Relation relation, Brackets open, string fieldName, Condition condition, object value, Brackets close = Brackets.None)
         {
-            AddWhereClause(relation, open, fieldName, condition, value, close, FieldType.Text);
+            return AddWhereClause(relation, open, fieldName, condition, value, close, FieldType.Text);
         }
 
-        public void AddWhereClause(Relation relation, Brackets open, string fieldName, Condition condition, object value, FieldType fieldType)
+        public QueryHandler AddWhereClause(Relation relation, Brackets open, string fieldName, Condition condition, object value, FieldType fieldType)
         {
-            AddWhereClause(relation, open, fieldName, condition, value, Brackets.None, fieldType);
+            return AddWhereClause(relation, open, fieldName, condition, value, Brackets.None, fieldType);
         }
 
-        public void AddWhereClause(Relation relation, string fieldName, Condition condition, object value, FieldType fieldType = FieldType.Text)
+        public QueryHandler AddWhereClause(Relation relation, string fieldName, Condition condition, object value, FieldType fieldType = FieldType.Text)
         {
-            AddWhereClause(relation, Brackets.None, fieldName, condition, value, Brackets.None, fieldType);
+            return AddWhereClause(relation, Brackets.None, fieldName, condition, value, Brackets.None, fieldType);
         }
 
         #endregion

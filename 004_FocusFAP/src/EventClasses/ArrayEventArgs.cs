@@ -7,11 +7,11 @@ namespace EventClasses
     /// <summary>Event data: ArrayEventArgs.</summary>
     public class ArrayEventArgs : EventArgs
     {
-        public ArrayEventArgs(object selectedOrders)
+        public ArrayEventArgs(string[] selectedOrders)
         {
             Codes = selectedOrders;
         }
 
-        public object Codes { get; set; }
+        public string[] Codes { get; set; }
     }
 }

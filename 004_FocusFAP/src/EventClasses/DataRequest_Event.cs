@@ -13,7 +13,7 @@ namespace EventClasses
 
         public object ColumnControl { get; set; }
 
-        public double ColumnIndex { get; set; }
+        public int ColumnIndex { get; set; }
 
         public int RowIndex { get; set; }
     }

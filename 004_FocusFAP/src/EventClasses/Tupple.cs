@@ -13,7 +13,7 @@ namespace EventClasses
 
         public Tupple(object key, string text)
         {
-            Key = key == null ? null : key.ToString();
+            Code = key;
             Text = text;
         }
 
@@ -22,14 +22,20 @@ namespace EventClasses
         {
         }
 
-        /// <summary>The value the item stands for (an account code, a record number...), as text.</summary>
-        public string Key { get; set; }
+        private object _code;
 
-        /// <summary>Same as Key: callers read the code of the chosen record through either name.</summary>
-        public string Code
+        /// <summary>The value the item stands for (an account code, a record number...), as text.</summary>
+        public string Key
         {
-            get { return Key; }
-            set { Key = value; }
+            get { return _code == null ? null : _code.ToString(); }
+            set { _code = value; }
+        }
+
+        /// <summary>The value itself as the raiser passed it (a code, or an object such as a grid row or a screen); its text is Key.</summary>
+        public object Code
+        {
+            get { return _code; }
+            set { _code = value; }
         }
 
         public string Text { get; set; }

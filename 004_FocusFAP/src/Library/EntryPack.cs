@@ -590,7 +590,7 @@ namespace Library
                 case CheckBox k: return k.Checked ? "True" : "False";
                 case ListBox _: return string.Join(";", SelectedListItems().Select(i => Convert.ToString(i.Key)));
                 case TreeView tv: return tv.SelectedNode == null ? "" : Convert.ToString(tv.SelectedNode.Tag);
-                case RecordFinder f: return f.Value;
+                case RecordFinder f: return Convert.ToString(f.Value);
                 case LinkLabel _: return _linkValue;
                 case null: return "";
                 default: return _editor.Text;

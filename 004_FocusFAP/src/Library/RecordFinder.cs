@@ -59,11 +59,11 @@ namespace Library
         public event EventHandler ValueModified;
         #endregion
 
-        /// <summary>The chosen (or typed) code.</summary>
-        public string Value
+        /// <summary>The chosen (or typed) code (object, like the editor value it stands for; read back as text).</summary>
+        public object Value
         {
             get { return base.Text.Trim(); }
-            set { SetText(value ?? ""); IsModified = false; }
+            set { SetText(value == null ? "" : value.ToString()); IsModified = false; }
         }
 
         /// <summary>The title of the chosen record.</summary>
@@ -217,7 +217,7 @@ namespace Library
         {
             var codes = Codes();
             if (codes.Count == 0) return;
-            int cur = codes.FindIndex(c => string.Equals(c, Value, StringComparison.OrdinalIgnoreCase));
+            int cur = codes.FindIndex(c => string.Equals(c, Text.Trim(), StringComparison.OrdinalIgnoreCase));
             int i = pick(codes, cur);
             if (i >= 0 && i < codes.Count && i != cur) SelectCode(codes[i], TitleOf(codes[i]));
         }
@@ -242,9 +242,9 @@ namespace Library
             if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down))
             {
                 e.Handled = true;
-                OpenDropDown(AllowAutoSearch ? Value : "", null);
+                OpenDropDown(AllowAutoSearch ? Text.Trim() : "", null);
             }
-            else if (e.KeyCode == Keys.Enter && IsModified && Value.Length > 0)
+            else if (e.KeyCode == Keys.Enter && IsModified && Text.Trim().Length > 0)
             {
                 e.Handled = true;
                 FindTyped();
@@ -254,7 +254,7 @@ namespace Library
         protected override void OnValidating(System.ComponentModel.CancelEventArgs e)
         {
             base.OnValidating(e);
-            if (IsModified && Value.Length > 0 && !ReadOnly) FindTyped();
+            if (IsModified && Text.Trim().Length > 0 && !ReadOnly) FindTyped();
         }
 
         /// <summary>The typed code: chosen at once when it is listed, otherwise the pad opens on it (or, for a free
@@ -263,9 +263,9 @@ namespace Library
         {
             DataTable table = RunQuery();
             if (table == null) { IsModified = false; RaiseItemSelectionEvent(); return; }
-            var exact = table.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Convert.ToString(r[Code_Field]), Value, StringComparison.OrdinalIgnoreCase));
+            var exact = table.Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(Convert.ToString(r[Code_Field]), Text.Trim(), StringComparison.OrdinalIgnoreCase));
             if (exact != null) SelectRow(exact);
-            else if (DropDownList || AllowAutoSearch) OpenDropDown(Value, null);
+            else if (DropDownList || AllowAutoSearch) OpenDropDown(Text.Trim(), null);
             else { IsModified = false; RaiseItemSelectionEvent(); }
         }
     }

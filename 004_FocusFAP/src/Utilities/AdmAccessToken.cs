@@ -11,6 +11,7 @@ namespace Utilities
         {
         }
 
-        public object access_token { get { throw new NotImplementedException("LanguageTranslator"); } }
+        /// <summary>The bearer token the translator service issued.</summary>
+        public string access_token { get; set; }
     }
 }

@@ -552,12 +552,12 @@ namespace Utilities
             throw new NotImplementedException("IFAP_LayoutController");
         }
 
-        public object LayoutFieldNamePrefix
+        public string LayoutFieldNamePrefix
         {
             get { throw new NotImplementedException("IFAP_LayoutController"); }
         }
 
-        public object LayoutTableName
+        public string LayoutTableName
         {
             get { throw new NotImplementedException("IFAP_LayoutController"); }
         }
@@ -572,7 +572,7 @@ namespace Utilities
             throw new NotImplementedException("IFAP_LayoutController");
         }
 
-        public object getLayouts_Field(string field)
+        public FAP_LayoutFieldArgs getLayouts_Field(string field)
         {
             throw new NotImplementedException("IFAP_LayoutController");
         }

@@ -107,7 +107,7 @@ namespace Utilities
             throw new NotImplementedException("ImportExportCSV");
         }
 
-        public object getProcessContent(object ids)
+        public string getProcessContent(string id)
         {
             throw new NotImplementedException("ImportExportCSV");
         }

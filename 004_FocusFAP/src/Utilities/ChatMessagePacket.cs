@@ -4,19 +4,19 @@ using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The ChatMessagePacket routines the screens call.</summary>
+    /// <summary>One chat message as the chat screen shows it: sender, sender colour, time and RTF text.</summary>
     public class ChatMessagePacket
     {
         public ChatMessagePacket()
         {
         }
 
-        public object Message { get { throw new NotImplementedException("ChatScreen.xaml"); } }
+        public string Message { get; set; }
 
-        public object MessageDate { get { throw new NotImplementedException("ChatScreen.xaml"); } }
+        public DateTime MessageDate { get; set; }
 
-        public object UserColor { get { throw new NotImplementedException("ChatScreen.xaml"); } }
+        public System.Drawing.Color UserColor { get; set; }
 
-        public object UserName { get { throw new NotImplementedException("ChatScreen.xaml"); } }
+        public string UserName { get; set; }
     }
 }

@@ -68,6 +68,9 @@ namespace Utilities
         /// <summary>The title of a misc code of the given type ("" when unknown).</summary>
         public static string getMiscCodeTitle(this string code, MiscCodeTypes codeType) { return SharedRoutines.getMiscCodeTitle(code, codeType); }
 
+        /// <summary>How many times the character occurs in the text.</summary>
+        public static int Frequency(this string text, char c) { int n = 0; foreach (char x in text ?? "") { if (x == c) n++; } return n; }
+
         /// <summary>Whether the text is a whole number that fits an int.</summary>
         public static bool IsInteger(this string text) { int v; return int.TryParse((text ?? "").Trim(), NumberStyles.Integer, CultureInfo.CurrentCulture, out v); }
 
@@ -128,6 +131,7 @@ namespace Utilities
             return items;
         }
         public static string HTMLDecode(this object value) { return SharedRoutines.HTMLDecode(value); }
+        public static bool isValidEmail(this string text) { return EmailWeb.isValidEmail(text); }
 
         /// <summary>The binary digits of the number, lowest first (5 gives 1, 0, 1).</summary>
         public static System.Collections.Generic.List<int> ToBase2Indexes(this int value)

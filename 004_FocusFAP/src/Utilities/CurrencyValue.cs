@@ -7,14 +7,18 @@ namespace Utilities
     /// <summary>The CurrencyValue routines the screens call.</summary>
     public class CurrencyValue
     {
-        public CurrencyValue(string fapCurrencyCode, object convAmt, object amt)
+        /// <summary>An amount in a currency: the currency code, the amount in local (base) currency and in the currency itself.</summary>
+        public CurrencyValue(string fapCurrencyCode, decimal convAmt, decimal amt)
         {
+            CurrencyCode = fapCurrencyCode ?? "";
+            LocalAmount = convAmt;
+            ForeignAmount = amt;
         }
 
-        public object CurrencyCode { get { throw new NotImplementedException("Payment"); } }
+        public string CurrencyCode { get; private set; }
 
-        public object ForeignAmount { get { throw new NotImplementedException("Payment"); } }
+        public decimal ForeignAmount { get; private set; }
 
-        public object LocalAmount { get { throw new NotImplementedException("Payment"); } }
+        public decimal LocalAmount { get; private set; }
     }
 }

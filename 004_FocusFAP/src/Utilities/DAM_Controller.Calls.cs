@@ -55,7 +55,7 @@ namespace Utilities
 
         public string FTP_User { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
 
-        public object GetStockELibraryAssets(string _stockCode, object toArray)
+        public DataSet GetStockELibraryAssets(string _stockCode, string[] fileExtensions)
         {
             throw new NotImplementedException("Stock_ELibrary");
         }
@@ -77,9 +77,15 @@ namespace Utilities
             throw new NotImplementedException("DigitalAssetProperty");
         }
 
-        public object getAreas()
+        public DataSet getAreas()
         {
             throw new NotImplementedException("DigitalAssetSingles");
+        }
+
+        /// <summary>Deletes the settings of asset areas (tabs) that hold no assets; true when done.</summary>
+        public bool DeleteRedundantAreaSettings()
+        {
+            throw new NotImplementedException("DigitalAssetManagement");
         }
 
         public DataSet getCategories(string parentKey, string @value, bool @value2)
@@ -137,7 +143,7 @@ namespace Utilities
             throw new NotImplementedException("DigitalAssetSingles");
         }
 
-        public object getThumbnailFile(string chapterID)
+        public System.Drawing.Image getThumbnailFile(string chapterID)
         {
             throw new NotImplementedException("Stock_ELibrary");
         }

@@ -23,9 +23,9 @@ namespace Utilities
         public const string PDF_FILE_TYPES = "pdf";
         public const string VIDEO_FILE_TYPES = "avi;mp4;mpg;mpeg;wmv;mov;flv";
         public const string MUSIC_FILE_TYPES = "mp3;wav;wma;m4a;aac;ogg";
-        private const string WORD_FILE_TYPES = "doc;docx;rtf;odt";
-        private const string EXCEL_FILE_TYPES = "xls;xlsx;csv;ods";
-        private const string BROWSER_FILE_TYPES = "htm;html;xml;txt";
+        public const string WORD_FILE_TYPES = "doc;docx;rtf;odt";
+        public const string EXCEL_FILE_TYPES = "xls;xlsx;csv;ods";
+        public const string BROWSER_FILE_TYPES = "htm;html;xml;txt";
 
         /// <summary>Raised for each thumbnail made; FileName is the thumbnail's path.</summary>
         public event EventHandler<DAM_Event> ThumbnailCreated;

@@ -5,6 +5,17 @@ namespace Utilities
     /// <summary>Fills the screens' combos from a query result (first table: code, then title).</summary>
     public static class DataSetExtensions
     {
+        /// <summary>The first column of the first table's rows, as text (empty when there is no table).</summary>
+        public static string[] ToArray(this DataSet ds)
+        {
+            if (ds == null || ds.Tables.Count == 0)
+                return new string[0];
+            var items = new System.Collections.Generic.List<string>();
+            foreach (DataRow rw in ds.Tables[0].Rows)
+                items.Add(rw[0].ToString());
+            return items.ToArray();
+        }
+
         /// <summary>A one-table, one-column ("Code") DataSet of the items, with a blank row first when asked.</summary>
         public static DataSet ToDataSet(this string[] items, bool includeBlank = false)
         {

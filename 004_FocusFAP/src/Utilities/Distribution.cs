@@ -49,7 +49,7 @@ namespace Utilities
             throw new NotImplementedException("DISTR_Staged_Orders");
         }
 
-        public bool MoveToNextStage(object ss, object _stage, object to)
+        public bool MoveToNextStage(string[] ss, object _stage, object to)
         {
             throw new NotImplementedException("DISTR_Staged_Orders");
         }
@@ -72,9 +72,14 @@ namespace Utilities
 
         public SalesOrderProcess SOP { get { throw new NotImplementedException("DISTR_Staged_Orders"); } }
 
+        /// <summary>The items as text (StagePrintActions give their names); empty for null.</summary>
         public List<string> ToStringList(object to)
         {
-            throw new NotImplementedException("DISTR_Staged_Orders");
+            List<string> list = new List<string>();
+            System.Collections.IEnumerable items = to as System.Collections.IEnumerable;
+            if (items == null) { return list; }
+            foreach (object item in items) { list.Add(Convert.ToString(item)); }
+            return list;
         }
 
         public void UpdateOrderCourier(string invRefs, object despatchCarrier)
@@ -82,7 +87,7 @@ namespace Utilities
             throw new NotImplementedException("DISTR_Staged_Orders");
         }
 
-        public object getActionsToBeDone(object ss, object _stage, object to)
+        public List<StagePrintActions> getActionsToBeDone(object ss, object _stage, object to)
         {
             throw new NotImplementedException("DIST_OrdersConsole");
         }
@@ -122,7 +127,7 @@ namespace Utilities
             throw new NotImplementedException("DISTR_Staged_Orders");
         }
 
-        public object getOrderRecNosWithSameDocNos(object reprintIssue, object ordRecNos)
+        public List<string> getOrderRecNosWithSameDocNos(object reprintIssue, object ordRecNos)
         {
             throw new NotImplementedException("DIST_OrdersConsole");
         }
@@ -132,7 +137,7 @@ namespace Utilities
             throw new NotImplementedException("DISTR_Staged_Orders");
         }
 
-        public double getStageCount(object toStage)
+        public int getStageCount(object toStage)
         {
             throw new NotImplementedException("DIST_OrdersConsole");
         }

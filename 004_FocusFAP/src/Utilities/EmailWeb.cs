@@ -12,9 +12,13 @@ namespace Utilities
         {
         }
 
+        /// <summary>Whether the text is one well-formed e-mail address (name@domain).</summary>
         public static bool isValidEmail(string @value)
         {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
+            string text = (@value ?? "").Trim();
+            if (text.Length == 0 || text.IndexOf('@') <= 0) { return false; }
+            try { return new System.Net.Mail.MailAddress(text).Address == text; }
+            catch (FormatException) { return false; }
         }
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();

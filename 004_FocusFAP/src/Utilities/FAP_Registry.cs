@@ -99,6 +99,11 @@ namespace Utilities
             return 0;
         }
 
+        public int getModuleID(string product)
+        {
+            return 0;
+        }
+
         /// <summary>The licensed scheduler module: none (0).</summary>
         public int getScheduleID(string licenseName, string activationCode)
         {
@@ -116,12 +121,22 @@ namespace Utilities
             return "";
         }
 
+        public string getProductLevel(string product)
+        {
+            return "";
+        }
+
         public bool IsAvailableModule(int moduleSet, int module)
         {
             return false;
         }
 
         public bool IsAvailableFAPModule(int module, string product)
+        {
+            return false;
+        }
+
+        public bool IsAvailableFAPModule(FAP_Modules module, string product)
         {
             return false;
         }

@@ -11,7 +11,7 @@ namespace Utilities
         {
         }
 
-        public static object CreateTestUser()
+        public static Focus.FAP.Interfaces.Models.HmrcTestUser CreateTestUser()
         {
             throw new NotImplementedException("TaxControl");
         }

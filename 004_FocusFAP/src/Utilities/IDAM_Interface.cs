@@ -8,12 +8,12 @@ namespace Utilities
     /// <summary>What the screens use of a DAM Interface.</summary>
     public interface IDAM_Interface
     {
-        object CreateThumbnailFiles(object handler, string sql, object fromAssetIndex, object toAssetIndex);
+        List<string> CreateThumbnailFiles(object handler, string sql, object fromAssetIndex, object toAssetIndex);
         bool DeleteAsset(List<string> assetIDs);
         bool DeleteCategory(object _rightClickedNode, object deleteAssets);
         bool ExecuteTransaction(object commands);
         void ExportAsset(object handle, string destinationFolder, string assetID);
-        object GetRecordset(object queryString);
+        DataSet GetRecordset(object queryString);
         bool InsertCategory(string parentKey, string newFolderID, string newFolderName);
         bool IsValidFile(string filenameNpath);
         void SaveThumbnail(object assetID, string filenameNpath);
@@ -26,8 +26,8 @@ namespace Utilities
         bool Sync_RemoveDirectory(string nodeNamePath, string _rightClickedNode);
         bool UpdateCategoryTitle(object treeNode, string treeNode2, string path);
         bool UseSameCategory { get; }
-        object getAssetCategoryFolders(string row);
-        double getAssetCount(string sql);
+        string getAssetCategoryFolders(string row);
+        int getAssetCount(string sql);
         string getAssetCriteria(string _AreaID, string categoryID, string _SearchFilter, string _FormatFilter, bool _ignoreFolders, object selectedCategoryIDs);
         DataSet getAssetRecord(string assetID);
         DataSet getAssetRecords(string _AreaID, string categoryID, string _SearchFilter, string _FormatFilter, bool _ignoreFolders, string selectedCategoryIDs);
@@ -35,15 +35,15 @@ namespace Utilities
         string getCategoryFolderID(string categoryNames);
         string getCategoryName(string _AreaID);
         string getFullPreviewFile(DataRow assetRow);
-        object getImageFormatID(string selectedItem);
+        string getImageFormatID(string selectedItem);
         object getImageFormats();
         string getPreviewFileName(double @value, string assetRow, string assetRow2);
         string getThumbnailFile(DataRow assetRow);
         void AbortAllThreads();
-        object Sync_FileDeleted { get; set; }
-        object Sync_FileDownloaded { get; set; }
-        object Sync_FolderAdded { get; set; }
-        object Sync_FolderDeleted { get; set; }
+        event System.EventHandler<DAM_Event> Sync_FileDeleted;
+        event System.EventHandler<SyncDownloadEvent> Sync_FileDownloaded;
+        event System.EventHandler<DAM_FolderEvent> Sync_FolderAdded;
+        event System.EventHandler<DAM_Event> Sync_FolderDeleted;
         DAM_Controller.eAssetArea getAssetArea(string assetID);
     }
 }

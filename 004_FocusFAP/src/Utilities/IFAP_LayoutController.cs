@@ -14,11 +14,11 @@ namespace Utilities
     public interface IFAP_LayoutController
     {
         bool InsertLayouts_Field(object fieldName, object fieldLabel, object entryType, object dropdownType, object whoCanUpdateEntry);
-        object LayoutFieldNamePrefix { get; }
-        object LayoutTableName { get; }
+        string LayoutFieldNamePrefix { get; }
+        string LayoutTableName { get; }
         bool UpdateLayouts_Field(object fieldName, object fieldLabel, object entryType, object dropdownType, object whoCanUpdateEntry);
         string getLayoutSettings(string uSERID);
-        object getLayouts_Field(string field);
+        FAP_LayoutFieldArgs getLayouts_Field(string field);
         DataSet getLayouts_Fields();
         bool setLayoutSettings(string uSERID, object layoutSettings);
     }

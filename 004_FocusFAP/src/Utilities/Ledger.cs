@@ -21,12 +21,12 @@ namespace Utilities
             throw new NotImplementedException("Payment");
         }
 
-        public string BuildAddress(string txtCode, bool @value = default)
+        public string BuildAddress(string txtCode, bool @value = default, bool @value2 = default)
         {
             throw new NotImplementedException("stockpanel");
         }
 
-        public object CanPrintReceipt { get { throw new NotImplementedException("Payment"); } }
+        public bool CanPrintReceipt { get { throw new NotImplementedException("Payment"); } }
 
         public bool ChangeCustomerReference(object recno, object cref, object accountCode)
         {
@@ -60,14 +60,14 @@ namespace Utilities
 
         public string CodeFormat { get { throw new NotImplementedException("DealerNewRec"); } }
 
-        public object ControlNominal { get { throw new NotImplementedException("LedgerPosting_Single"); } }
+        public NominalLedger ControlNominal { get { throw new NotImplementedException("LedgerPosting_Single"); } }
 
-        public object CopyMatrixToSortKey5Accounts(object accountCode, string[] ids)
+        public bool CopyMatrixToSortKey5Accounts(object accountCode, string[] ids)
         {
             throw new NotImplementedException("Matrix");
         }
 
-        public object CopyMatrixToSortKey5Accounts_Overwrite(object accountCode, object @value)
+        public bool CopyMatrixToSortKey5Accounts_Overwrite(object accountCode, object @value)
         {
             throw new NotImplementedException("Matrix");
         }
@@ -79,7 +79,7 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public object DefaultNominal { get { throw new NotImplementedException("LedgerPosting_Multi"); } }
+        public string DefaultNominal { get { throw new NotImplementedException("LedgerPosting_Multi"); } }
 
         public object DefaultTaxCode { get { throw new NotImplementedException("LedgerPosting_Multi"); } }
 
@@ -247,12 +247,12 @@ namespace Utilities
             throw new NotImplementedException("LedgerPosting_Single");
         }
 
-        public object PostBatchNC()
+        public DataSet PostBatchNC()
         {
             throw new NotImplementedException("frmMainNew");
         }
 
-        public object PostRealNC()
+        public DataSet PostRealNC()
         {
             throw new NotImplementedException("frmMainNew");
         }
@@ -267,7 +267,7 @@ namespace Utilities
             throw new NotImplementedException("BuildBalance");
         }
 
-        public object ReceiptExists(object refer)
+        public bool ReceiptExists(object refer)
         {
             throw new NotImplementedException("DealerProfile");
         }
@@ -322,7 +322,7 @@ namespace Utilities
 
         public object TransactionTable { get { throw new NotImplementedException("DBXeroUtility"); } }
 
-        public void UpdateLabelAddress(string txtCode)
+        public bool UpdateLabelAddress(string txtCode)
         {
             throw new NotImplementedException("Dealers");
         }
@@ -436,7 +436,7 @@ namespace Utilities
             throw new NotImplementedException("ConsignImport");
         }
 
-        public object getDealerNominalCode(object columnText)
+        public string getDealerNominalCode(string accountCode)
         {
             throw new NotImplementedException("LedgerPosting_Multi");
         }
@@ -466,7 +466,7 @@ namespace Utilities
             throw new NotImplementedException("Matrix");
         }
 
-        public object getDealerSource(string txtCode)
+        public string getDealerSource(string txtCode)
         {
             throw new NotImplementedException("Dealers");
         }
@@ -491,7 +491,7 @@ namespace Utilities
             throw new NotImplementedException("DealerNewRec");
         }
 
-        public object getDetailInsertHandler(bool isInvoice, string txtDocNo, object transactionDate, object transactionDueDate, object accountCode, string txtRef, string txtDescr, object transactionCurrency, object transactionPeriod, object transactionYear, string cboAnalysis, object txtDisc, string nomCode, string index, object index2, object details, double net, string taxCode, decimal vAT, bool updateNominal, long journalNo, bool isFWDTrans, bool isBWDTrans, string saleType)
+        public Database.QueryHandler getDetailInsertHandler(bool isInvoice, string txtDocNo, object transactionDate, object transactionDueDate, object accountCode, string txtRef, string txtDescr, object transactionCurrency, object transactionPeriod, object transactionYear, string cboAnalysis, object txtDisc, string nomCode, string index, object index2, object details, decimal net, string taxCode, decimal vAT, bool updateNominal, long journalNo, bool isFWDTrans, bool isBWDTrans, string saleType)
         {
             throw new NotImplementedException("LedgerPosting_Single");
         }
@@ -733,7 +733,10 @@ namespace Utilities
             throw new NotImplementedException("Dealers_Subjects");
         }
 
-        public object getDealerSummaries { get { throw new NotImplementedException("Dealers"); } }
+        public DataSet getDealerSummaries(string code)
+        {
+            throw new NotImplementedException("Dealers");
+        }
 
         public DataSet getDefaultsACC(string _acctCode)
         {
@@ -827,7 +830,7 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order");
         }
 
-        public object getDealerDueDate(string txtCode, object transactionDate)
+        public DateTime getDealerDueDate(string txtCode, DateTime transactionDate)
         {
             throw new NotImplementedException("SOP_Order");
         }

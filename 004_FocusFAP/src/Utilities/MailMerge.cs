@@ -21,10 +21,12 @@ namespace Utilities
             throw new NotImplementedException("MailMerger");
         }
 
-        public event EventHandler MergedFileSaved;
-        public event EventHandler ReleaseEnd;
-        public event EventHandler ReleaseInProgress;
-        public event EventHandler ReleasePaused;
+        /// <summary>Raised for each merged file written; e.Text is its path.</summary>
+        public event EventHandler<Tupple> MergedFileSaved;
+        /// <summary>Raised when the merge ends; e.Key is the session ID.</summary>
+        public event EventHandler<Tupple> ReleaseEnd;
+        public event EventHandler<ProgressEvent> ReleaseInProgress;
+        public event EventHandler<ProgressEvent> ReleasePaused;
         public string SessionID { get { throw new NotImplementedException("MailMerger"); } }
     }
 }

@@ -56,9 +56,17 @@ namespace Utilities
 
         public Ledger ACCOUNT { get { throw new NotImplementedException("Marketing"); } }
 
-        public object deleteCampaign { get { throw new NotImplementedException("Marketing"); } }
+        /// <summary>Deletes the campaign; true when done.</summary>
+        public bool deleteCampaign(string campaignName)
+        {
+            throw new NotImplementedException("Marketing");
+        }
 
-        public object getChartAnalysis { get { throw new NotImplementedException("Marketing"); } }
+        /// <summary>The top <paramref name="topNo"/> rows of the analysis for the account year, within the criteria.</summary>
+        public DataSet getChartAnalysis(CHART_ANALYSIS analysis, int topNo, string criteria)
+        {
+            throw new NotImplementedException("Marketing");
+        }
 
         public bool CampaignExists(object txtTitle)
         {

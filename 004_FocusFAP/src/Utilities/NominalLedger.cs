@@ -76,7 +76,8 @@ namespace Utilities
 
         public string EarningsControl { get { throw new NotImplementedException("FinancialEnding"); } }
 
-        public void FillNomTransInsertHandler(object qhs, long journalNo, string strDescr, object transactionDate, string debtorsControl, string @value, string details, string strRefNo, object m, object pmt, object nominalMonth, object nominalYear, bool @value2, object source, object accountCode, object transactionCurrency, decimal zeroPmt, decimal zeroPmt2, double currentRate, string @value3 = default)
+        /// <summary>Adds to qhs the insert of one nominal transaction line (debit or credit, base and foreign amounts).</summary>
+        public void FillNomTransInsertHandler(object qhs, long journalNo, string description, object transactionDate, string nominalCode, string analysis, string details, string refNo, object debit, object credit, object Trans_Prd, object Trans_Year, bool AllocateCR, object txn_source, object entity_code, object txn_currency, decimal debit_fx, decimal credit_fx, double rate, string @value3 = default)
         {
             throw new NotImplementedException("Allocation");
         }
@@ -91,7 +92,7 @@ namespace Utilities
             throw new NotImplementedException("NominalLayout");
         }
 
-        public double InsertNominalSubClass(string @value, string @value2, object type, object key, object tbl, object chartName)
+        public int InsertNominalSubClass(string @value, string @value2, object type, object key, object tbl, object chartName)
         {
             throw new NotImplementedException("NominalLayout");
         }
@@ -140,7 +141,7 @@ namespace Utilities
 
         public object PostingMode { get { throw new NotImplementedException("frmMainNew"); } }
 
-        public object PurchaseVATControl { get { throw new NotImplementedException("FinancialEnding"); } }
+        public string PurchaseVATControl { get { throw new NotImplementedException("FinancialEnding"); } }
 
         public string RecordID { get; set; }
 
@@ -155,7 +156,7 @@ namespace Utilities
             throw new NotImplementedException("FinancialEnding");
         }
 
-        public object SalesVATControl { get { throw new NotImplementedException("FinancialEnding"); } }
+        public string SalesVATControl { get { throw new NotImplementedException("FinancialEnding"); } }
 
         public string Source { get { throw new NotImplementedException("JournalPanel"); } }
 
@@ -212,12 +213,12 @@ namespace Utilities
             throw new NotImplementedException("ReportViewer_System");
         }
 
-        public object getAllTopClasses()
+        public DataSet getAllTopClasses()
         {
             throw new NotImplementedException("NominalNewRec");
         }
 
-        public object getApplicableTopClasses(string lblAcct)
+        public DataSet getApplicableTopClasses(string lblAcct)
         {
             throw new NotImplementedException("NominalNewRec");
         }
@@ -351,7 +352,8 @@ namespace Utilities
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
         public event EventHandler<EventClasses.Tupple> ReleaseStart;
-        public object ShowNominalMemo(object columnText, object applicationIcon)
+        /// <summary>Shows the nominal account's memo in a popup window with the icon.</summary>
+        public void ShowNominalMemo(string nominalCode, System.Drawing.Image applicationIcon)
         {
             throw new NotImplementedException("LedgerPosting_Multi");
         }

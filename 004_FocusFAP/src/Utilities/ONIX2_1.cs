@@ -68,7 +68,7 @@ namespace Utilities
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
         public event EventHandler<EventClasses.Tupple> ReleaseStart;
-        public string SALES { get { throw new NotImplementedException("ONIX_Shell"); } }
+        public Ledger SALES { get { throw new NotImplementedException("ONIX_Shell"); } }
 
         public StockLedger STOCK { get { throw new NotImplementedException("ONIX_Shell"); } }
 

@@ -13,6 +13,6 @@ namespace Utilities
 
         public Focus.FAP.Utilities.PoliceActions Action { get; set; }
 
-        public object Message { get; set; }
+        public string Message { get; set; }
     }
 }

@@ -25,5 +25,11 @@ namespace Utilities
         {
             throw new NotImplementedException("frmMainNew");
         }
+
+        /// <summary>Ends the policing Start began.</summary>
+        public void Stop()
+        {
+            throw new NotImplementedException("frmMainNew");
+        }
     }
 }

@@ -655,7 +655,8 @@ namespace Utilities
             throw new NotImplementedException("ProductionProfile");
         }
 
-        public object getProfileOrderRefs(object selectedProfileID, bool fromPOP)
+        /// <summary>The profile's purchase orders (fromPOP) or print instructions: document number (Item1) and title (Item2).</summary>
+        public List<Tuple<long, string>> getProfileOrderRefs(object selectedProfileID, bool fromPOP)
         {
             throw new NotImplementedException("ProductionProfile");
         }

@@ -13,9 +13,16 @@ namespace Utilities
         {
         }
 
+        /// <summary>The lines of the purchase order (VendorCode, StockCode, Quantity, CostCode, BKTitle, VendorCost...).</summary>
+        public DataSet getPOdetails(string refNo)
+        {
+            throw new NotImplementedException("LedgerPosting_Single");
+        }
+
         public Ledger ACCOUNT { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
 
-        public object CancelOrderLine(object rowIndex)
+        /// <summary>Cancels the order line with the record number; true when done.</summary>
+        public bool CancelOrderLine(object recNo)
         {
             throw new NotImplementedException("POP_PromptUnit");
         }
@@ -65,7 +72,7 @@ namespace Utilities
             throw new NotImplementedException("StockTransact");
         }
 
-        public string JOB { get { throw new NotImplementedException("POP_Order"); } }
+        public JobCosting JOB { get { throw new NotImplementedException("POP_Order"); } }
 
         public StockLedger STOCK { get { throw new NotImplementedException("POP_Order"); } }
 
@@ -86,7 +93,7 @@ namespace Utilities
             throw new NotImplementedException("POP_PromptUnit");
         }
 
-        public object getMaintenanceOrders(string sQL, object integerValue)
+        public DataSet getMaintenanceOrders(string sQL, POP_STATUS status)
         {
             throw new NotImplementedException("POP_Maintenance");
         }
@@ -111,7 +118,7 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-        public object getProd_ProfileID(long _costRecNo)
+        public int getProd_ProfileID(long _costRecNo)
         {
             throw new NotImplementedException("POP_Order");
         }

@@ -11,6 +11,7 @@ namespace Utilities
         {
         }
 
-        public object Area { get; set; }
+        /// <summary>The area the handles now enclose.</summary>
+        public System.Drawing.Rectangle Area { get; set; }
     }
 }

@@ -107,6 +107,11 @@ namespace Utilities
             throw new NotImplementedException("SOP_Maintenance");
         }
 
+        public bool Convert_SuspendedToActive(string[] recnos)
+        {
+            throw new NotImplementedException("DISTR_Staged_Orders");
+        }
+
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public CSVExportTypes DefaultCSVExport { get { throw new NotImplementedException("SOP_Order_Header"); } }
@@ -125,7 +130,7 @@ namespace Utilities
             throw new NotImplementedException("SOP_Returns");
         }
 
-        public object DetectMinPostageWT(object cboAreas, object postalWeight, ref string courier, ref string wT_Band)
+        public double DetectMinPostageWT(object cboAreas, object postalWeight, ref string courier, ref string wT_Band)
         {
             throw new NotImplementedException("SOP_Order_WeightPostage");
         }
@@ -147,7 +152,7 @@ namespace Utilities
             throw new NotImplementedException("SOP_Returns");
         }
 
-        public object GroupOrdersBy_Mode { get { throw new NotImplementedException("SOP_Release"); } }
+        public InvoicingGroups GroupOrdersBy_Mode { get { throw new NotImplementedException("SOP_Release"); } }
 
         public void InsertOrderDetail(object lst, string sopNumber, double orderNumber, string dealer, string subItems, string subItems2, object item, string subItems3, object subItems4, object subItems5, object subItems6, object subItems7, object subItems8, string @value, string subItems9, string subItems10, string @value2, string @value3, object subItems11, bool @value4, bool @value5, string curcode, string @value6, object subItems12, bool @value7, double d)
         {
@@ -164,7 +169,7 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order_Header");
         }
 
-        public bool NOMINAL { get { throw new NotImplementedException("SOP_OrderLine"); } }
+        public NominalLedger NOMINAL { get { throw new NotImplementedException("SOP_OrderLine"); } }
 
         public bool OrderIsEditable(object i)
         {
@@ -184,10 +189,10 @@ namespace Utilities
         public event EventHandler RecordSaved;
         public string Record_ID { get; set; }
 
-        public event EventHandler ReleaseAlert;
+        public event EventHandler<EventClasses.Tupple> ReleaseAlert;
         public event EventHandler ReleaseEnd;
-        public event EventHandler ReleaseInProgress;
-        public object ReleaseOrders(object docType, PaperTypes orderType, object integerValue, object integerValue2, object dateValue, object booleanValue, object dateValue2, object booleanValue2, object booleanValue3, string sQL, bool subscribersOnly, object printerSetting, object booleanValue4, object integerValue3, bool @value, object mANUAL)
+        public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
+        public bool ReleaseOrders(object docType, PaperTypes orderType, object integerValue, object integerValue2, object dateValue, object booleanValue, object dateValue2, object booleanValue2, object booleanValue3, string sQL, bool subscribersOnly, object printerSetting, object booleanValue4, object integerValue3, bool @value, object mANUAL)
         {
             throw new NotImplementedException("SOP_Release");
         }
@@ -231,7 +236,7 @@ namespace Utilities
 
         public IEnumerable<DataRow> Tables { get { throw new NotImplementedException("StockTransfer"); } }
 
-        public object TransactionDate { get { throw new NotImplementedException("SOP_Release"); } }
+        public DateTime TransactionDate { get { throw new NotImplementedException("SOP_Release"); } }
 
         public object TransactionPeriod { get; set; }
 
@@ -330,7 +335,7 @@ namespace Utilities
             throw new NotImplementedException("Stock_AutoInsert");
         }
 
-        public object getMaintenanceOrders(string filter)
+        public DataSet getMaintenanceOrders(string filter)
         {
             throw new NotImplementedException("SOP_Maintenance");
         }
@@ -426,12 +431,12 @@ namespace Utilities
             throw new NotImplementedException("SOP_Release");
         }
 
-        public object DocumentExists(object refer, double i)
+        public bool DocumentExists(object refer, double i)
         {
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object getDespatchInfo(string selectedRows, double i)
+        public string getDespatchInfo(string selectedRows, double i)
         {
             throw new NotImplementedException("DealerProfile");
         }
@@ -530,7 +535,7 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order");
         }
 
-        public double getNearestPackQty(string currentCode, double currentQty)
+        public int getNearestPackQty(string currentCode, int currentQty)
         {
             throw new NotImplementedException("SOP_Order");
         }

@@ -76,6 +76,12 @@ namespace Utilities
             throw new NotImplementedException("ScheduledJobs");
         }
 
+        /// <summary>Stops running queued jobs.</summary>
+        public void StopQueue()
+        {
+            throw new NotImplementedException("frmMainNew");
+        }
+
         public object RunQueueItems()
         {
             throw new NotImplementedException("frmMainNew");

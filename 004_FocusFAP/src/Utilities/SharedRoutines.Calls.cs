@@ -38,15 +38,15 @@ namespace Utilities
 
         public static bool CanCreateSalesOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
 
-        public static object CanDeleteCampaigns { get { throw new NotImplementedException("Marketing"); } }
+        public static bool CanDeleteCampaigns { get { throw new NotImplementedException("Marketing"); } }
 
         public static bool CanGloballyUpdateSOP { get { throw new NotImplementedException("frmMainNew"); } }
 
-        public static object CanOnlyViewCustomer { get { throw new NotImplementedException("Dealers"); } }
+        public static bool CanOnlyViewCustomer { get { throw new NotImplementedException("Dealers"); } }
 
         public static bool CanOnlyViewStock { get { throw new NotImplementedException("Stock.General"); } }
 
-        public static object CanOnlyViewSupplier { get { throw new NotImplementedException("Dealers"); } }
+        public static bool CanOnlyViewSupplier { get { throw new NotImplementedException("Dealers"); } }
 
         public static bool CanOverrideAcctOnStop { get { throw new NotImplementedException("LedgerPanel"); } }
 
@@ -58,10 +58,7 @@ namespace Utilities
 
         public static bool CanUpdateRoyaltyRates { get { throw new NotImplementedException("Royalty"); } }
 
-        public static void CanViewProfitability(string @value)
-        {
-            throw new NotImplementedException("Marketing");
-        }
+        public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
 
         public static bool CloseSession(object user)
         {
@@ -268,9 +265,17 @@ namespace Utilities
             throw new NotImplementedException("ConsignImport");
         }
 
-        public static Image ResizeImage(object img, double @value, double @value2)
+        /// <summary>A copy of the image drawn at width x height (null for no image).</summary>
+        public static Image ResizeImage(Image img, int @value, int @value2)
         {
-            throw new NotImplementedException("Stock_ELibrary");
+            if (img == null) return null;
+            var result = new Bitmap(Math.Max(1, @value), Math.Max(1, @value2));
+            using (Graphics g = Graphics.FromImage(result))
+            {
+                g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                g.DrawImage(img, 0, 0, result.Width, result.Height);
+            }
+            return result;
         }
 
         public static string RestrictLocation { get { throw new NotImplementedException("Stock_AutoInsert"); } }
@@ -375,7 +380,10 @@ namespace Utilities
 
         public static string VersionMenuFile { get { throw new NotImplementedException("frmMainNew"); } }
 
-        public static object getAcctCategoryList { get { throw new NotImplementedException("Dealers"); } }
+        public static DataSet getAcctCategoryList()
+        {
+            throw new NotImplementedException("Dealers");
+        }
 
         public static DataSet getAgeingGroups()
         {
@@ -627,12 +635,15 @@ namespace Utilities
             throw new NotImplementedException("frmMainNew");
         }
 
-        public static DataSet getRecentList(string @value, double @value2, object @value3)
+        public static DataSet getRecentList(string @value, int @value2, Func<string, bool> @value3 = null)
         {
             throw new NotImplementedException("ONIX_Shell");
         }
 
-        public static object getRecentPlaces { get { throw new NotImplementedException("frmMainNew"); } }
+        public static DataSet getRecentPlaces(int maxRecent)
+        {
+            throw new NotImplementedException("frmMainNew");
+        }
 
         public static object getRegions()
         {
@@ -654,7 +665,7 @@ namespace Utilities
             throw new NotImplementedException("ScheduledContents");
         }
 
-        public static object getSaleTypeNames()
+        public static DataSet getSaleTypeNames()
         {
             throw new NotImplementedException("Prefer_Others_SOP");
         }
@@ -709,7 +720,7 @@ namespace Utilities
             throw new NotImplementedException("BaseSheetController");
         }
 
-        public static object getUserLevel(string uSERID)
+        public static int getUserLevel(string uSERID)
         {
             throw new NotImplementedException("ProductionStageUnit");
         }
@@ -776,9 +787,16 @@ namespace Utilities
             throw new NotImplementedException("FAP_Messenger");
         }
 
-        public static object GetBulkEmailOptions()
+        /// <summary>The current company's bulk e-mail settings (OtherPrefers Mail_BulkSize, Mail_BulkInterval; 0 when unset).</summary>
+        public static Focus.FAP.Utilities.Models.BulkEmailOptions GetBulkEmailOptions()
         {
-            throw new NotImplementedException("MailMergerWord");
+            var db = new Database.DatabaseHandlers();
+            string where = string.Format("CompanyRecNo = {0}", Database.DatabaseHandlers.CompanyCode);
+            return new Focus.FAP.Utilities.Models.BulkEmailOptions
+            {
+                BulkSize = ToInteger(db.GetValue("OtherPrefers", "Mail_BulkSize", where)),
+                BulkInterval = ToInteger(db.GetValue("OtherPrefers", "Mail_BulkInterval", where))
+            };
         }
 
         public static double GetInstallmentRate(string installmentCode)
@@ -823,7 +841,7 @@ namespace Utilities
             throw new NotImplementedException("StartPage");
         }
 
-        public static object MailMergeLetters(string labelFileName, DataSet srcDataset, string mailMergeOutputDocFile, MailDataSourceTypes oDBC, object pRINTER, string @value, string @value2, object wORD, object @value3, object @value4, string printerName, object getNotifier, string @value5, bool @value6, string unsubscribeEmail = default, object attachments = default, object mergedFilePrefix = default)
+        public static MailMerge MailMergeLetters(string constFileName, DataSet constDataSet, string constSQLText, MailDataSourceTypes mode, object constMailDest, string constSubject, string constToEmail, object constEmailFormat, object constBatch, object constPause, string constPrinter, object constNotifier, string constMarket, bool redirectMail, string unsubscribeEmail = default, object attachments = default, object mergedFilePrefix = default)
         {
             throw new NotImplementedException("MailMerger");
         }
@@ -867,7 +885,7 @@ namespace Utilities
             throw new NotImplementedException("StartPage");
         }
 
-        public static bool UpgradeDBVersion(object p)
+        public static bool UpgradeDBVersion(Action<int> p)
         {
             throw new NotImplementedException("StartPage");
         }
@@ -1010,9 +1028,10 @@ namespace Utilities
             throw new NotImplementedException("LedgerPosting_Single");
         }
 
-        public static object getDueDate(object transactionDate, object day_Index, double mth)
+        /// <summary>The payment due date under the account's terms: the given months, then the given days, after the transaction date.</summary>
+        public static DateTime getDueDate(DateTime transactionDate, int days, int months)
         {
-            throw new NotImplementedException("LedgerPosting_Single");
+            return transactionDate.AddMonths(months).AddDays(days);
         }
 
         public static string getUserAccount()

@@ -204,13 +204,13 @@ namespace Utilities
         }
 
         /// <summary>The numbers first to last (key) with prefix + number (text).</summary>
-        public static DataSet getIntegerDataset(int first, int last, string prefix)
+        public static DataSet getIntegerDataset(int first, int last, string prefix, string suffix = "")
         {
             DataSet ds = new DataSet();
             DataTable t = ds.Tables.Add();
             t.Columns.Add("Key", typeof(int));
             t.Columns.Add("Text");
-            for (int i = first; i <= last; i++) { t.Rows.Add(i, (prefix ?? "") + i); }
+            for (int i = first; i <= last; i++) { t.Rows.Add(i, (prefix ?? "") + i + (suffix ?? "")); }
             return ds;
         }
 

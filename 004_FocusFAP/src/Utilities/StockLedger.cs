@@ -311,12 +311,24 @@ namespace Utilities
             throw new NotImplementedException("StockTake_e");
         }
 
+        /// <summary>The title of the stock item that has the ISBN.</summary>
+        public string getStockTitlewISBN(string isbn)
+        {
+            throw new NotImplementedException("LedgerPosting_Single");
+        }
+
+        /// <summary>Shows the stock item's memo in a popup window with the icon.</summary>
+        public void ShowStockMemo(string stockCode, System.Drawing.Image icon)
+        {
+            throw new NotImplementedException("LedgerPosting_Single");
+        }
+
         public DataSet getStockGroups()
         {
             throw new NotImplementedException("SalesRepManager");
         }
 
-        public object getStockImageFiles(string stockCode)
+        public string[] getStockImageFiles(string stockCode)
         {
             throw new NotImplementedException("Stock_ELibrary");
         }
@@ -331,7 +343,7 @@ namespace Utilities
             throw new NotImplementedException("Stock_Products");
         }
 
-        public object getStockTotalPages(string stockCode)
+        public int getStockTotalPages(string stockCode)
         {
             throw new NotImplementedException("POP_Order");
         }
@@ -391,7 +403,7 @@ namespace Utilities
             throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
 
-        public string getNewAccountCode()
+        public string getNewAccountCode(string basedOnCode = null)
         {
             throw new NotImplementedException("Product_Forms_Create");
         }
@@ -421,7 +433,7 @@ namespace Utilities
             throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
 
-        public void CopyToProductForms(object txtCode, object avl)
+        public void CopyToProductForms(string[] stockCodes, Action<string> formCodeDone)
         {
             throw new NotImplementedException("Stock_Main");
         }

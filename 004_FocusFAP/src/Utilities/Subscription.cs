@@ -30,6 +30,12 @@ namespace Utilities
             throw new NotImplementedException("Subscription_Register");
         }
 
+        /// <summary>The lines an automatic subscription order raises for the subscription.</summary>
+        public DataSet getAutoOrderList(string code)
+        {
+            throw new NotImplementedException("Subscribers_AutoOrder");
+        }
+
         public object getSubscriptionMembers(string _acctCode)
         {
             throw new NotImplementedException("Subscription_Register");
