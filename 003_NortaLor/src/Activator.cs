@@ -9,9 +9,9 @@ using Utilities;
 namespace NortaLor
 {
     /// <summary>
-    /// The "License Activator" popup: takes the licence name and activation code. The maker's
-    /// licence service can't be had here, so every code is refused (see FAP_Registry) and
-    /// LicenseActivated is never raised.
+    /// The "License Activator" popup: takes the licence name and activation code and has
+    /// FAP_Registry check them. The maker's licence service can't be had here, so the registry
+    /// refuses every code and LicenseActivated is never raised.
     /// </summary>
     public class Activator : UserControl
     {
@@ -43,11 +43,15 @@ namespace NortaLor
                 ErrorLogger.Prompt("Please enter the licence name and the activation code.");
                 return;
             }
-            // No activation code is valid: the licence service that would accept one is not part
-            // of this program.
-            ErrorLogger.Prompt("<b>Sorry, this activation code is not valid.</b><br/>The license has not been activated.");
-            txtCode.SelectAll();
-            txtCode.Focus();
+            if (!_registry.IsActivationCode(txtLicence.Text.Trim(), txtCode.Text.Trim()))
+            {
+                ErrorLogger.Prompt("<b>Sorry, this activation code is not valid.</b><br/>The license has not been activated.");
+                txtCode.SelectAll();
+                txtCode.Focus();
+                return;
+            }
+            _registry.FAP_ActivationCode = txtCode.Text.Trim();
+            if (LicenseActivated != null) LicenseActivated(this, new Tupple(txtCode.Text.Trim(), txtLicence.Text.Trim()));
         }
 
         void btnClose_Click(object sender, EventArgs e)

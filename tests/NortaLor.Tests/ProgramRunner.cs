@@ -14,7 +14,8 @@ namespace NortaLor.Tests
             Console.SetOut(output);
             try
             {
-                Assembly.Load(assembly).GetType(type).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { args });
+                MethodInfo main = Assembly.Load(assembly).GetType(type).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+                main.Invoke(null, main.GetParameters().Length == 0 ? null : new object[] { args });
             }
             finally
             {
