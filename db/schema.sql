@@ -885,6 +885,17 @@ CREATE TABLE IF NOT EXISTS [MiscCodes] (
   [Description2] VARCHAR(255) NULL DEFAULT '',
   [Type] INT NULL DEFAULT 0
 );
+-- Messages between users (FAP_Messenger reads RecNo, Subject, MessageRTF, sDate, Time).
+CREATE TABLE IF NOT EXISTS [NetworkMessages] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [MsgFrom] VARCHAR(255) NULL DEFAULT '',
+  [MsgTo] VARCHAR(255) NULL DEFAULT '',
+  [Subject] VARCHAR(255) NULL DEFAULT '',
+  [MessageRTF] LONGTEXT NULL,
+  [sDate] DATETIME NULL,
+  [Time] VARCHAR(20) NULL DEFAULT ''
+);
 CREATE TABLE IF NOT EXISTS [Nom_Trans] (
   [Journ_No] INT NULL DEFAULT 0,
   [Description] VARCHAR(255) NULL DEFAULT ''
@@ -955,7 +966,12 @@ CREATE TABLE IF NOT EXISTS [OpnCompany] (
   [bnkSortCode] VARCHAR(255) NULL DEFAULT '',
   [bnkIBANCode] VARCHAR(255) NULL DEFAULT '',
   [BankAddress] VARCHAR(255) NULL DEFAULT '',
-  [IsMTDLive] BIT NULL DEFAULT 0
+  [IsMTDLive] BIT NULL DEFAULT 0,
+  -- The sign-in reads the active default company (StartNewCompany makes the first) and whether it allows auto sign-in.
+  [IsDefault] BIT NULL DEFAULT 0,
+  [IsActive] BIT NULL DEFAULT 1,
+  [AllowAutoSignIn] BIT NULL DEFAULT 0,
+  UNIQUE KEY ix_OpnCompany ([CompanyCode])
 );
 CREATE TABLE IF NOT EXISTS [OtherPrefers] (
   [CompanyRecNo] INT NULL DEFAULT 0,
@@ -1688,9 +1704,18 @@ CREATE TABLE IF NOT EXISTS [SaleTypes] (
   [CompanyRecNo] INT NULL DEFAULT 0,
   [Description] VARCHAR(255) NULL DEFAULT ''
 );
+-- One row per sign-in (LoggedOn until signed off) or refused attempt (LoggedOn 0, Remarks say why).
 CREATE TABLE IF NOT EXISTS [SecurityLog] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
   [CompanyRecNo] INT NULL DEFAULT 0,
-  [LoggedOn] BIT NULL DEFAULT 0
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  [LoggedOn] BIT NULL DEFAULT 0,
+  [Exclusive] BIT NULL DEFAULT 0,
+  [LogOnTime] DATETIME NULL,
+  [LogOffTime] DATETIME NULL,
+  [Workstation] VARCHAR(255) NULL DEFAULT '',
+  [Remarks] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_SecurityLog ([CompanyRecNo], [UserID](100), [LoggedOn])
 );
 CREATE TABLE IF NOT EXISTS [SeriesBudgets] (
   [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
@@ -1976,7 +2001,21 @@ CREATE TABLE IF NOT EXISTS [User_Pass] (
   [ActivationDate] DATETIME NULL,
   [CantChat] BIT NULL DEFAULT 0,
   [For_FAP] BIT NULL DEFAULT 0,
-  [LoginPass] VARCHAR(255) NULL DEFAULT ''
+  -- The password as Utilities' Serialize stores it (Base64 of its UTF-8 bytes); ActivationDate NULL = never activated.
+  [LoginPass] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_User_Pass ([CompanyRecNo], [UserID](100))
+);
+-- Password levels of the users (User_Pass.Level_NO): the sign-in reads the expiry and the rights below.
+CREATE TABLE IF NOT EXISTS [Pwd_Levels] (
+  [Level_No] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [LoginTime] VARCHAR(255) NULL DEFAULT '',
+  [LogoffTime] VARCHAR(255) NULL DEFAULT '',
+  [ExpiryDays] INT NULL DEFAULT 0,
+  [CanChangePassword] BIT NULL DEFAULT 0,
+  [CanExclusivelySign] BIT NULL DEFAULT 0,
+  [IsAdmin] BIT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [XeroAccountMap] (
   [CompanyRecNo] INT NULL DEFAULT 0,
@@ -2024,4 +2063,61 @@ CREATE TABLE IF NOT EXISTS [Zones] (
   [Region] VARCHAR(255) NULL DEFAULT '',
   [Area] VARCHAR(255) NULL DEFAULT '',
   [Code] VARCHAR(255) NULL DEFAULT ''
+);
+-- main window
+-- What frmMainNew reads and writes beyond the sign-in: System Usage's columns on the sessions, company switches, the
+-- user's start-up window, menus granted to password levels, recent places and records, feed messages, chat forums, the
+-- monitor log of changes to watched tables.
+ALTER TABLE [SecurityLog] ADD COLUMN IF NOT EXISTS [ActiveWindow] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Critical] BIT NULL DEFAULT 0;
+ALTER TABLE [OpnCompany] ADD COLUMN IF NOT EXISTS [LogoFile] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [MaxWindows] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [MonitorDealers] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [MonitorStock] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [MonitorLocation] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [PostingMode] VARCHAR(20) NULL DEFAULT '';
+ALTER TABLE [User_Pass] ADD COLUMN IF NOT EXISTS [StartupWindow] VARCHAR(20) NULL DEFAULT '';
+ALTER TABLE [NetworkMessages] ADD COLUMN IF NOT EXISTS [IsRSS] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Link] VARCHAR(1000) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [ItemId] VARCHAR(1000) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [FeedUrl] VARCHAR(1000) NULL DEFAULT '';
+CREATE TABLE IF NOT EXISTS [Pwd_Menus] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Level_No] INT NULL DEFAULT 0,
+  [mnuCode] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Pwd_Menus ([CompanyRecNo], [Level_No])
+);
+CREATE TABLE IF NOT EXISTS [RecentPlaces] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  [WinCode] VARCHAR(255) NULL DEFAULT '',
+  [WinTitle] VARCHAR(255) NULL DEFAULT '',
+  [DateCreated] DATETIME(6) NULL,
+  KEY ix_RecentPlaces ([CompanyRecNo], [UserID](100))
+);
+CREATE TABLE IF NOT EXISTS [RecentCodes] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  [WinTitle] VARCHAR(255) NULL DEFAULT '',
+  [AccountCode] VARCHAR(255) NULL DEFAULT '',
+  [AccountTitle] VARCHAR(255) NULL DEFAULT '',
+  [DateCreated] DATETIME(6) NULL,
+  KEY ix_RecentCodes ([CompanyRecNo], [UserID](100), [WinTitle](100))
+);
+CREATE TABLE IF NOT EXISTS [Chat_Forums] (
+  [Forum_ID] INT NOT NULL PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [ForumUsers] TEXT NULL
+);
+CREATE TABLE IF NOT EXISTS [Chat_Users] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  [Forum_ID] INT NULL DEFAULT 0,
+  [StartedChat] BIT NULL DEFAULT 0,
+  [NotifyChat] BIT NULL DEFAULT 0,
+  KEY ix_Chat_Users ([CompanyRecNo], [UserID](100))
+);
+CREATE TABLE IF NOT EXISTS [MonitorLog] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [LogTable] VARCHAR(255) NULL DEFAULT '',
+  [LogAcct] VARCHAR(255) NULL DEFAULT '',
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  [LogDate] DATETIME NULL,
+  [SQLText] LONGTEXT NULL
 );

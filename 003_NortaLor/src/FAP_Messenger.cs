@@ -36,7 +36,8 @@ namespace NortaLor
 
         public event EventHandler PreferenceLinkClicked;
 
-        Tiled_MessageListBox _msgPanel;
+        // A Tiled_MessageListBox (WPF); dynamic, and null where WPF cannot run (Mono), so the messenger still opens.
+        dynamic _msgPanel;
         Thread _msgHandler;
         private bool _enabled;
         private string _logoFile;
@@ -46,13 +47,19 @@ namespace NortaLor
         public FAP_Messenger()
         {
             InitializeComponent();
-            _msgPanel = new Tiled_MessageListBox();
-            _msgPanel.DeleteMessage += new EventHandler<ID_CancelEvent>(_msgPanel_DeleteMessage);
-            _msgPanel.ViewMessage += new EventHandler<ID_CancelEvent>(_msgPanel_ViewMessage);
-            _msgPanel.ReplyMessage += new EventHandler<ID_CancelEvent>(_msgPanel_ReplyMessage);
-            _msgPanel.PingMessage += new EventHandler<ID_CancelEvent>(_msgPanel_PingMessage);
-            elementHost1.Child = _msgPanel;
+            try { CreateMessagePanel(); } catch (TypeLoadException) { } catch (System.IO.FileNotFoundException) { }
             EnableMessenger = false;
+        }
+
+        void CreateMessagePanel()
+        {
+            Tiled_MessageListBox panel = new Tiled_MessageListBox();
+            panel.DeleteMessage += new EventHandler<ID_CancelEvent>(_msgPanel_DeleteMessage);
+            panel.ViewMessage += new EventHandler<ID_CancelEvent>(_msgPanel_ViewMessage);
+            panel.ReplyMessage += new EventHandler<ID_CancelEvent>(_msgPanel_ReplyMessage);
+            panel.PingMessage += new EventHandler<ID_CancelEvent>(_msgPanel_PingMessage);
+            elementHost1.Child = panel;
+            _msgPanel = panel;
         }
 
         void _msgPanel_PingMessage(object sender, ID_CancelEvent e)
@@ -163,7 +170,7 @@ namespace NortaLor
         private void ClearMessages()
         {
             _lastRecNo = 0;
-            _msgPanel.ClearAll();
+            if (_msgPanel != null) _msgPanel.ClearAll();
 
 
         }
@@ -277,7 +284,7 @@ namespace NortaLor
         private void AddMessage_Called(string messageID, string messageSender, DateTime messageDate, string messageText, string subject)
         {
 
-            bool b = _msgPanel.AddMessage(messageID, messageSender, messageDate, messageText, subject);
+            bool b = _msgPanel != null && _msgPanel.AddMessage(messageID, messageSender, messageDate, messageText, subject);
 
 
         }

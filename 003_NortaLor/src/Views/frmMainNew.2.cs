@@ -31,7 +31,7 @@ namespace NortaLor.Views
                 // and splitting on space and '(' gives "dealers". For "DELETE FROM Locn_Qty WHERE
                 // ..." it gives "locn_qty". A statement with no space has no second element, so
                 // the index throws and the catch below handles it.
-                string table = e.Text.ToLowerInvariant().Replace(" from ", " ").Replace(" into ", " ").Split(new char[] { ' ', '(' })[1].Trim();
+                string table = e.Text.ToLowerInvariant().Replace(" from ", " ").Replace(" into ", " ").Split(new char[] { ' ', '(' })[1].Trim(' ', '[', ']');
                 switch (table)
                 {
                     case "dealers":

@@ -304,6 +304,7 @@ namespace NortaLor.Views
             // closed last, after the startup page is shown.
             Messenger.Default.Send<ForcedShutDown>(new ForcedShutDown("Forced shutdown."));
             TimedPromptForm = null;
+            _policeCommand = global::Focus.FAP.Utilities.PoliceActions.Null;
             // Close any window
             CloseAllWindows();
 
@@ -1017,7 +1018,7 @@ namespace NortaLor.Views
         void SetDamHandlers()
         {
             if (_wpfwindow == null) { return; }
-            _wpfwindow.Closed += (s, e1) =>
+            ((WPF_Library.Win_DAM)_wpfwindow).Closed += (s, e1) =>
             {
                 _wpfwindow = null;
             };

@@ -56,7 +56,8 @@ namespace NortaLor.Views
         List<Database_Chat> winChats = new List<Database_Chat>();
         private string _NoticeForum = "";
 
-        private WPF_Library.Win_DAM _wpfwindow;
+        // A Win_DAM (WPF) once opened; typed dynamic so the form loads where WPF cannot (Mono).
+        private dynamic _wpfwindow;
         object[] modularCtrl;
         private XeroHelperApi.Interfaces.IXeroUtility _xeroUtility;
 

@@ -38,8 +38,21 @@ namespace Database
 
         /// <summary>Rows the last statement changed (or a select returned).</summary>
         public static int RowsAffected;
-        /// <summary>The last SQL run, as sent to the server.</summary>
-        public static string QueryExecuted = "";
+        /// <summary>Raised after each statement that changes data, Text = its SQL with the parameter values written in.</summary>
+        public static event EventHandler<EventClasses.Tupple> QueryExecuted;
+
+        internal static void OnQueryExecuted(System.Data.Common.DbCommand command)
+        {
+            EventHandler<EventClasses.Tupple> handler = QueryExecuted;
+            if (handler == null) { return; }
+            string sql = command.CommandText;
+            foreach (System.Data.Common.DbParameter p in command.Parameters)
+            {
+                string v = p.Value == null || p.Value == DBNull.Value ? "NULL" : "'" + Convert.ToString(p.Value, System.Globalization.CultureInfo.InvariantCulture).Replace("'", "''") + "'";
+                sql = System.Text.RegularExpressions.Regex.Replace(sql, System.Text.RegularExpressions.Regex.Escape(p.ParameterName) + @"(?!\w)", v.Replace("$", "$$"));
+            }
+            handler(null, new EventClasses.Tupple(null, sql));
+        }
 
         /// <summary>The MySqlConnector connection string for the session's values (127.0.0.1:3306 unless they say otherwise).</summary>
         public static string ConnectionString

@@ -49,14 +49,13 @@ namespace Database
         {
             int rows = Prepare(command).ExecuteNonQuery();
             DatabaseHandlers.RowsAffected = rows;
-            DatabaseHandlers.QueryExecuted = command.CommandText;
+            DatabaseHandlers.OnQueryExecuted(command);
             return rows;
         }
 
         public static object ExecuteScalar(MySqlCommand command)
         {
             object value = Prepare(command).ExecuteScalar();
-            DatabaseHandlers.QueryExecuted = command.CommandText;
             return value;
         }
 
@@ -68,7 +67,6 @@ namespace Database
                 adapter.Fill(ds);
             }
             DatabaseHandlers.RowsAffected = ds.Tables.Count > 0 ? ds.Tables[0].Rows.Count : 0;
-            DatabaseHandlers.QueryExecuted = command.CommandText;
             return ds;
         }
     }

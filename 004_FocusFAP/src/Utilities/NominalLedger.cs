@@ -139,7 +139,15 @@ namespace Utilities
             throw new NotImplementedException("JournalPanel");
         }
 
-        public object PostingMode { get { throw new NotImplementedException("frmMainNew"); } }
+        /// <summary>How the company posts to the nominal ledger (OpnCompany.PostingMode; "Real-time" when not set).</summary>
+        public object PostingMode
+        {
+            get
+            {
+                string mode = Convert.ToString(SharedRoutines.MainValue("SELECT [PostingMode] FROM [OpnCompany] WHERE [CompanyCode] = @p0", Database.DatabaseHandlers.CompanyCode)) ?? "";
+                return mode.Trim() == "" ? "Real-time" : mode.Trim();
+            }
+        }
 
         public string PurchaseVATControl { get { throw new NotImplementedException("FinancialEnding"); } }
 

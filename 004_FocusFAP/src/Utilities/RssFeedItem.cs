@@ -1,22 +1,19 @@
 using System;
-using System.ComponentModel;
-using EventClasses;
-using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The RssFeedItem routines the screens call.</summary>
+    /// <summary>One item of an RSS feed.</summary>
     public class RssFeedItem
     {
+        public string Description { get; set; }
 
-        public string Description { get { throw new NotImplementedException("FAP_Messenger"); } }
+        /// <summary>The item's guid, or its link when it has none.</summary>
+        public object ItemId { get; set; }
 
-        public object ItemId { get { throw new NotImplementedException("FAP_Messenger"); } }
+        public object Link { get; set; }
 
-        public object Link { get { throw new NotImplementedException("FAP_Messenger"); } }
+        public object PublishDate { get; set; }
 
-        public object PublishDate { get { throw new NotImplementedException("FAP_Messenger"); } }
-
-        public object Title { get { throw new NotImplementedException("FAP_Messenger"); } }
+        public object Title { get; set; }
     }
 }

@@ -60,13 +60,6 @@ namespace Utilities
 
         public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
 
-        public static bool CloseSession(object user)
-        {
-            throw new NotImplementedException("SystemUsage");
-        }
-
-        public static string CompanyLogoFile { get { throw new NotImplementedException("frmMainNew"); } }
-
         public static decimal ConvertCurrencyTo_Forex(object poAmount, object vendorAc)
         {
             throw new NotImplementedException("ProductionPrintInstruction");
@@ -121,8 +114,6 @@ namespace Utilities
             throw new NotImplementedException("ConsignImport");
         }
 
-        public static string ExclusivelySignedBy { get { throw new NotImplementedException("frmMainNew"); } }
-
         public static DataSet ExplodeValues(string srcTable, string @value, string selCode = default, string @value2 = default, object epTerr = default)
         {
             throw new NotImplementedException("LookupFieldsSetter");
@@ -132,8 +123,6 @@ namespace Utilities
         {
             throw new NotImplementedException("Royalty_Mailing");
         }
-
-        public static bool FAP_Menus_Exist { get { throw new NotImplementedException("frmMainNew"); } }
 
         public static bool FilePermitted(object i)
         {
@@ -150,26 +139,9 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
         }
 
-        public static bool HasExclusiveSignOn { get { throw new NotImplementedException("frmMainNew"); } }
-
         public static object InsertPwdLevel()
         {
             throw new NotImplementedException("Prefer_Security");
-        }
-
-        public static bool InsertRecentCode(string @value, string stockCode, string title)
-        {
-            throw new NotImplementedException("ONIX_Shell");
-        }
-
-        public static bool InsertRecentPlace(string key, string buttonItem)
-        {
-            throw new NotImplementedException("frmMainNew");
-        }
-
-        public static bool IsAdminPass(string uSERID, object uSERPWD)
-        {
-            throw new NotImplementedException("Onix_21_Section");
         }
 
         public static bool IsAnyCritical()
@@ -183,16 +155,6 @@ namespace Utilities
             return new FAP_Registry().IsAvailableFAPModule((int)module, "FAP");
         }
 
-        public static bool IsCriticalSession(object user)
-        {
-            throw new NotImplementedException("SystemUsage");
-        }
-
-        public static bool IsForumMember(string code, string uSERID)
-        {
-            throw new NotImplementedException("frmMainNew");
-        }
-
         public static bool IsInSession_Any()
         {
             throw new NotImplementedException("FinancialEnding");
@@ -202,25 +164,7 @@ namespace Utilities
 
         public static bool IsReviewStorageRestricted { get { throw new NotImplementedException("Stock_ReviewStorage"); } }
 
-        public static bool IsUserIdInUse(string r)
-        {
-            throw new NotImplementedException("Database_Chat");
-        }
-
         public static object LabelSheetReportFile { get { throw new NotImplementedException("InvLabelSheetController"); } }
-
-        public static int MaxWindowsAllowed { get { throw new NotImplementedException("frmMainNew"); } }
-
-        public static bool MenuPermitted(string @value)
-        {
-            throw new NotImplementedException("frmMainNew");
-        }
-
-        public static bool MonitorDealers { get { throw new NotImplementedException("frmMainNew"); } }
-
-        public static bool MonitorLocation { get { throw new NotImplementedException("frmMainNew"); } }
-
-        public static bool MonitorStock { get { throw new NotImplementedException("frmMainNew"); } }
 
         public static object PLSheetReportFile { get { throw new NotImplementedException("PLSheetController"); } }
 
@@ -255,11 +199,6 @@ namespace Utilities
             get { return (System.Reflection.Assembly.GetEntryAssembly() ?? typeof(SharedRoutines).Assembly).GetName().Version.ToString(); }
         }
 
-        public static void RemoveCriticalFlags(object user)
-        {
-            throw new NotImplementedException("SystemUsage");
-        }
-
         public static double RenameFiles(object files, string @value)
         {
             throw new NotImplementedException("ConsignImport");
@@ -285,48 +224,14 @@ namespace Utilities
             throw new NotImplementedException("DataUtility");
         }
 
-        public static bool SecurityEstablished { get { throw new NotImplementedException("frmMainNew"); } }
-
         public static void SendFileToFTPsite(object fileName, object fTP_Address, object fTP_Folder, object fTP_User, object fTP_Password, bool @value)
         {
             throw new NotImplementedException("DigitalAsset_Functions");
         }
 
-        public static bool SendMessageToGroup(object integerValue, object rtfMessage)
-        {
-            throw new NotImplementedException("MessageSender");
-        }
-
-        public static bool SendMessageToUsers(object cboTo, object rtfMessage)
-        {
-            throw new NotImplementedException("MessageSender");
-        }
-
-        public static bool SetNotifyToChat(string @value, object forum_ID, bool @value2)
-        {
-            throw new NotImplementedException("Database_Chat");
-        }
-
-        public static bool SetStartedChat(string uSERID, object forum_ID, bool @value)
-        {
-            throw new NotImplementedException("Database_Chat");
-        }
-
-        public static bool StartedChat(string userID, object forum_ID)
-        {
-            throw new NotImplementedException("Database_Chat");
-        }
-
-        public static object StartupWindowCode { get { throw new NotImplementedException("frmMainNew"); } }
-
         public static string StripFolderName(object pdfFile)
         {
             throw new NotImplementedException("Stock_ELibrary_Manage_Unit");
-        }
-
-        public static bool UpdateActiveWindow(string t)
-        {
-            throw new NotImplementedException("frmMainNew");
         }
 
         public static bool UpdateCompany(object integerValue, object txtCompany, object txtAddr1, object txtAddr2, object txtAddr3, object txtAddr4, object txtAddr5, object txtTel, object txtFax, object txtTaxReg, object txtWareID, object numericValue, object imageFileName, object txtCompRegNo, object txtCompNotes, object txtWebsite, object txtEmail, object txtContactPerson, object txtbnkAcctName, object txtbnkAcctNo, object txtbnkSortCode, object txtbnkSwiftCode, object txtbnkIBANCode, object txtBankName, object txtBankAddress, object booleanValue)
@@ -344,11 +249,6 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
         }
 
-        public static bool UpdateMonitorLog(object getSourceValue, string @value, string @value2)
-        {
-            throw new NotImplementedException("frmMainNew");
-        }
-
         public static bool UpdatePwdLevel(object oKey, object oColT, object oColOne, object oColTw)
         {
             throw new NotImplementedException("Prefer_Security");
@@ -359,15 +259,6 @@ namespace Utilities
             throw new NotImplementedException("ToDoTools");
         }
 
-        public static bool UserCantChat(string @value)
-        {
-            throw new NotImplementedException("Database_Chat");
-        }
-
-        public static int UserPasswordLevel { get { throw new NotImplementedException("frmMainNew"); } }
-
-        public static string UserPasswordLevelTitle { get { throw new NotImplementedException("Database_Chat"); } }
-
         public static bool ValidateNumber(object dgStockTake, string columnIndex, bool @value)
         {
             throw new NotImplementedException("StockTaking");
@@ -377,8 +268,6 @@ namespace Utilities
         {
             throw new NotImplementedException("Dealers_Commission");
         }
-
-        public static string VersionMenuFile { get { throw new NotImplementedException("frmMainNew"); } }
 
         public static DataSet getAcctCategoryList()
         {
@@ -398,21 +287,6 @@ namespace Utilities
         public static DataSet getCalendarUnits()
         {
             throw new NotImplementedException("ScheduledContents");
-        }
-
-        public static DataSet getChatForum(string groupID)
-        {
-            throw new NotImplementedException("Database_Chat");
-        }
-
-        public static string getChatForumTitle(string forumID)
-        {
-            throw new NotImplementedException("frmMainNew");
-        }
-
-        public static DataSet getChatForums()
-        {
-            throw new NotImplementedException("Database_Chat");
         }
 
         public static DataSet getCodeFormats()
@@ -580,11 +454,6 @@ namespace Utilities
             throw new NotImplementedException("ContraPosting");
         }
 
-        public static string getNotifyingForum(string uSERID)
-        {
-            throw new NotImplementedException("frmMainNew");
-        }
-
         public static DataSet getOrderStatusTypes()
         {
             throw new NotImplementedException("SOP_Maintenance");
@@ -623,26 +492,6 @@ namespace Utilities
         public static DataSet getPwdLevelRecords()
         {
             throw new NotImplementedException("Prefer_Security");
-        }
-
-        public static DataSet getPwdLevelTitles()
-        {
-            throw new NotImplementedException("Prefer_Security");
-        }
-
-        public static DataSet getPwdMenuRecords(object userPasswordLevel)
-        {
-            throw new NotImplementedException("frmMainNew");
-        }
-
-        public static DataSet getRecentList(string @value, int @value2, Func<string, bool> @value3 = null)
-        {
-            throw new NotImplementedException("ONIX_Shell");
-        }
-
-        public static DataSet getRecentPlaces(int maxRecent)
-        {
-            throw new NotImplementedException("frmMainNew");
         }
 
         public static object getRegions()
@@ -695,11 +544,6 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
         }
 
-        public static DataSet getSystemUsageLog(bool @value)
-        {
-            throw new NotImplementedException("SystemUsage");
-        }
-
         public static DataSet getTableNames()
         {
             throw new NotImplementedException("PropertyEditorDataProvider");
@@ -725,11 +569,6 @@ namespace Utilities
             throw new NotImplementedException("ProductionStageUnit");
         }
 
-        public static DataSet getUserList(object userPasswordLevel = default)
-        {
-            throw new NotImplementedException("Database_Chat");
-        }
-
         public static DataSet getXmlEncodingStyles()
         {
             throw new NotImplementedException("Onix_21_Section");
@@ -745,23 +584,12 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Others_SOP");
         }
 
-        public static bool ActivatePassword(string txtUser2, string txtPwdNew1, string txtPwdNew2)
-        {
-            throw new NotImplementedException("StartPage");
-        }
-
         public static Image BuildImageDataFile(DataRow dataRow, string @value)
         {
             throw new NotImplementedException("CRM_Contact");
         }
 
         public static bool CanAddMiscCodes { get { throw new NotImplementedException("RightsHostBase"); } }
-
-        public static bool CanAutoLogIn { get { throw new NotImplementedException("StartPage"); } }
-
-        public static bool CanChangePassword { get { throw new NotImplementedException("StartPage"); } }
-
-        public static bool CanExclusivelySign { get { throw new NotImplementedException("StartPage"); } }
 
         public static bool CanOverrideCreditLimit { get { throw new NotImplementedException("SharedDialogs"); } }
 
@@ -776,16 +604,6 @@ namespace Utilities
         public static bool CanReleasePickingNotes { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public static bool CanUpdateCRMsetups { get { throw new NotImplementedException("CRM_MainControl"); } }
-
-        public static bool DeleteMessage(object iD)
-        {
-            throw new NotImplementedException("FAP_Messenger");
-        }
-
-        public static void DeleteRssMessages(double rSS_LimitDays)
-        {
-            throw new NotImplementedException("FAP_Messenger");
-        }
 
         /// <summary>The current company's bulk e-mail settings (OtherPrefers Mail_BulkSize, Mail_BulkInterval; 0 when unset).</summary>
         public static Focus.FAP.Utilities.Models.BulkEmailOptions GetBulkEmailOptions()
@@ -809,36 +627,11 @@ namespace Utilities
             throw new NotImplementedException("CRM_Contact");
         }
 
-        public static bool InsertNetworkMessage(string uSERID, object publishDate, string rtf, object title, object link, object itemId, object url)
-        {
-            throw new NotImplementedException("FAP_Messenger");
-        }
-
         public static bool IsLoggedOn { get; set; }
-
-        public static bool IsRSSMessage(object iD)
-        {
-            throw new NotImplementedException("FAP_Messenger");
-        }
-
-        public static bool IsRssLinkAccessed(object itemId)
-        {
-            throw new NotImplementedException("FAP_Messenger");
-        }
-
-        public static bool IsValidPass(object userName, object userPassword)
-        {
-            throw new NotImplementedException("StartPage");
-        }
 
         public static string LangSupport(string @value)
         {
             throw new NotImplementedException("CRM_TransitionEditor");
-        }
-
-        public static bool LogIntoDatabase(object userName, object userPassword, object exclusiveSignOn)
-        {
-            throw new NotImplementedException("StartPage");
         }
 
         public static MailMerge MailMergeLetters(string constFileName, DataSet constDataSet, string constSQLText, MailDataSourceTypes mode, object constMailDest, string constSubject, string constToEmail, object constEmailFormat, object constBatch, object constPause, string constPrinter, object constNotifier, string constMarket, bool redirectMail, string unsubscribeEmail = default, object attachments = default, object mergedFilePrefix = default)
@@ -846,22 +639,10 @@ namespace Utilities
             throw new NotImplementedException("MailMerger");
         }
 
-        public static bool MessageExists(object iD)
-        {
-            throw new NotImplementedException("FAP_Messenger");
-        }
-
         public static bool MiscCodeExists(object cboAcctCode, MiscCodeTypes contactCmp)
         {
             throw new NotImplementedException("CRM_Contact");
         }
-
-        public static bool PasswordExpired(object userName)
-        {
-            throw new NotImplementedException("StartPage");
-        }
-
-        public static bool PasswordNeverActivated { get { throw new NotImplementedException("StartPage"); } }
 
         public static void PopulateFields(object cboEmail, string @value)
         {
@@ -870,36 +651,11 @@ namespace Utilities
 
         public static bool READ_ERROR_LOGS { get { throw new NotImplementedException("EWI_Options"); } }
 
-        public static void SaveDBSructure(object notifyIcon1)
-        {
-            throw new NotImplementedException("StartPage");
-        }
-
-        public static bool SendMessageToUser(object userName, string productName)
-        {
-            throw new NotImplementedException("StartPage");
-        }
-
-        public static bool StartSession(object userName, object exclusiveSignOn)
-        {
-            throw new NotImplementedException("StartPage");
-        }
-
-        public static bool UpgradeDBVersion(Action<int> p)
-        {
-            throw new NotImplementedException("StartPage");
-        }
-
         public static bool UseSaleTypeInvoices { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public static DataSet getAcctTypeRecords_NonSubscriptionsOnly()
         {
             throw new NotImplementedException("CRM_TransitionEditor");
-        }
-
-        public static DataSet getActiveDefaultCompanyRecord()
-        {
-            throw new NotImplementedException("StartPage");
         }
 
         public static DataSet getAnalysis()
@@ -925,41 +681,6 @@ namespace Utilities
         public static string getMiscCodeTitle(string companyValue, object contactCmp)
         {
             throw new NotImplementedException("CRM_Contact");
-        }
-
-        public static DateTime getNetworkMessageDate(object iD)
-        {
-            throw new NotImplementedException("FAP_Messenger");
-        }
-
-        public static string getNetworkMessageFrom(object iD)
-        {
-            throw new NotImplementedException("FAP_Messenger");
-        }
-
-        public static string getNetworkMessageLink(object iD)
-        {
-            throw new NotImplementedException("FAP_Messenger");
-        }
-
-        public static string getNetworkMessageSubject(object iD)
-        {
-            throw new NotImplementedException("FAP_Messenger");
-        }
-
-        public static string getNetworkMessageText(object iD)
-        {
-            throw new NotImplementedException("FAP_Messenger");
-        }
-
-        public static string getNetworkMessageTime(object iD)
-        {
-            throw new NotImplementedException("FAP_Messenger");
-        }
-
-        public static DataSet getNetworkMessages(long _lastRecNo)
-        {
-            throw new NotImplementedException("FAP_Messenger");
         }
 
         public static string getSaleTypeReportFile(object docNos, object invoice)

@@ -91,6 +91,24 @@ namespace DevComponents.DotNetBar
         public ElementStyle TitleStyleMouseOver { get; } = new ElementStyle();
         public bool TitleVisible { get; set; } = true;
         public eVerticalItemsAlignment VerticalItemAlignment { get; set; }
+
+        public RibbonBar()
+        {
+            SetStyle(ControlStyles.ResizeRedraw, true);
+        }
+
+        /// <summary>Draws the title (Text) under the items and a line closing the group at the right.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Size s = ClientSize;
+            if (TitleVisible && !string.IsNullOrEmpty(Text))
+            {
+                Rectangle r = new Rectangle(0, s.Height - Font.Height - 4, s.Width, Font.Height + 4);
+                TextRenderer.DrawText(e.Graphics, Text, Font, r, SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
+            e.Graphics.DrawLine(SystemPens.ControlDark, s.Width - 1, 2, s.Width - 1, s.Height - 3);
+        }
     }
 
     /// <summary>A panel listing items.</summary>

@@ -1,0 +1,302 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Commons;
+using Database;
+using DevComponents.DotNetBar;
+using EventClasses;
+using FocusFAPInterfaces;
+using Library;
+using NortaLor.Views;
+using Utilities;
+using Xunit;
+
+namespace NortaLor.Tests
+{
+    /// <summary>The main window behind the licence check: created directly, signed in as a test user of company 1.</summary>
+    public class MainWindowTests : IDisposable
+    {
+        private const string User = "MWTEST";
+        private readonly frmMainNew main;
+
+        public MainWindowTests()
+        {
+            CommonRoutines.Scheduler_ON = true;
+            LauncherTests.SaveConnection("launcher-tests", "nortalor");
+            new DatabaseHandlers(ConnectionTypes.Local, "launcher-tests");
+            DatabaseHandlers.CompanyCode = 1;
+            DatabaseHandlers.USERID = User;
+            foreach (string table in new[] { "SecurityLog", "RecentPlaces", "NetworkMessages", "User_Pass" })
+            {
+                Sql("DELETE FROM [" + table + "] WHERE " + (table == "NetworkMessages" ? "[MsgTo] LIKE 'MW%' OR [MsgFrom] LIKE 'MW%'" : "[UserID] LIKE 'MW%'"));
+            }
+            Sql("INSERT INTO [User_Pass] ([CompanyRecNo], [UserID], [Level_NO], [For_FAP]) VALUES (1, @p0, 1, 1), (1, 'MWOTHER', 1, 1)", User);
+            Sql("INSERT INTO [SecurityLog] ([CompanyRecNo], [UserID], [LoggedOn], [LogOnTime], [Workstation]) VALUES (1, @p0, 1, NOW(), 'MW-PC')", User);
+            main = new frmMainNew();
+            main.Show();
+            Application.DoEvents();
+            // As after a sign-on: the menus and commands are on.
+            Call("EnableMenus", true);
+        }
+
+        public void Dispose()
+        {
+            Call("CloseAllWindows", new object[] { null });
+            main.Dispose();
+            DatabaseHandlers.USERID = "";
+        }
+
+        private static void Sql(string sql, params object[] values)
+        {
+            using (System.Data.Common.DbCommand command = new DatabaseHandlers().CurrentConnection.CreateCommand())
+            {
+                command.CommandText = sql;
+                for (int i = 0; i < values.Length; i++)
+                {
+                    System.Data.Common.DbParameter p = command.CreateParameter();
+                    p.ParameterName = "@p" + i;
+                    p.Value = values[i];
+                    command.Parameters.Add(p);
+                }
+                command.ExecuteNonQuery();
+            }
+        }
+
+        private T Field<T>(string name)
+        {
+            return (T)typeof(frmMainNew).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+        }
+
+        private object Call(string name, params object[] args)
+        {
+            MethodInfo m = typeof(frmMainNew).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
+                .First(x => x.Name == name && x.GetParameters().Length == args.Length && (name != "HandleMenus" || x.GetParameters()[0].ParameterType == typeof(string)));
+            return m.Invoke(main, args);
+        }
+
+        private string[] Windows()
+        {
+            Application.DoEvents();
+            return main.MdiChildren.Where(f => !f.IsDisposed).Select(f => f.Text).ToArray();
+        }
+
+        /// <summary>Runs the action while a modal window is up: checks and closes the first window titled so.</summary>
+        private static void WhileModal(string title, Action<Form> check, Action open)
+        {
+            Exception failure = null;
+            bool seen = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Text == title && x.Visible);
+                if (f == null) { return; }
+                timer.Stop();
+                seen = true;
+                try { check(f); } catch (Exception ex) { failure = ex; }
+                f.Close();
+            };
+            timer.Start();
+            open();
+            timer.Dispose();
+            Assert.True(seen, title + " never showed");
+            if (failure != null) { throw new Exception(failure.Message, failure); }
+        }
+
+        [Fact]
+        public void OpensWithItsRibbonTabsBarsButtonsAndTheStartPage()
+        {
+            Assert.Equal(new[] { "Accounts", "Distribution", "Publishing", "Maintenance", "Reports" },
+                new[] { "ribAccts", "ribDistrib", "ribPub", "ribMaint", "ribReps" }.Select(t => Field<RibbonTabItem>(t).Text));
+            Assert.Contains(Field<RibbonBar>("ribSL"), Field<RibbonPanel>("ribbonPanel1").Controls.Cast<Control>());
+            Assert.Same(Field<ButtonItem>("mnuCust"), Field<RibbonBar>("ribSL").Items[0]);
+            Assert.Equal("sysusage", Field<ButtonItem>("btnUsage").CommandParameter);
+            Assert.Contains("Start Page", Windows());
+        }
+
+        [Fact]
+        public void ARibbonButtonReachesItsClickHandlerAndBecomesARecentPlace()
+        {
+            Field<ButtonItem>("btnStandOrder").RaiseClick();
+            Assert.Contains("Standing Order", Windows());
+
+            DataTable places = SharedRoutines.getRecentPlaces(21).Tables[0];
+            Assert.Equal("btnStandOrder", places.Rows[0]["WinCode"]);
+            ButtonItem place = Field<ItemContainer>("mnuRecentPlaces").SubItems.Cast<ButtonItem>().First(b => (string)b.Tag == "btnStandOrder");
+            Assert.StartsWith("Standing Order [", place.Text);
+
+            // A recent place runs its command again.
+            Call("HandleMenus", "closeall", null);
+            place.RaiseClick();
+            Assert.Equal(new[] { "Standing Order" }, Windows());
+        }
+
+        [Fact]
+        public void CloseShutsTheActiveWindowAndCloseAllShutsEvery()
+        {
+            Call("ShowWindow", new UserControl(), "One", false);
+            Call("ShowWindow", new UserControl(), "Two", false);
+            Assert.Contains("Two", Windows());
+            Call("HandleMenus", "close", null);
+            Assert.Equal(2, Windows().Length);
+            Field<ButtonItem>("btnCloseAll").RaiseClick();
+            Assert.Empty(Windows());
+        }
+
+        [Fact]
+        public void RecordCommandsReachTheActiveRecordBrowser()
+        {
+            Browser screen = new Browser();
+            Call("ShowWindow", screen, "Records", false);
+            Application.DoEvents();
+            Assert.True(Field<Command>("AppCommandBrowse").Visible);
+            foreach (string b in new[] { "btnNew", "btnRefresh", "btnDelete", "btnFirst", "btnPrior", "btnNext", "btnLast", "btnPrint", "btnPreview", "btnPDF", "btnExcel", "btnCSV", "btnShare", "btnSave" })
+            {
+                Field<ButtonItem>(b).RaiseClick();
+            }
+            // Save asks first; unattended the answer is no.
+            Assert.Equal("New Refresh Delete First Previous Next Last Print Preview PDF Excel CSV Share", string.Join(" ", screen.Calls));
+
+            // A recent record sets the code on the window's browser.
+            Assert.True(SharedRoutines.InsertRecentCode("Records", "C001", "Customer One"));
+            Call("FillRecentCodeList");
+            Field<ItemContainer>("mnuRecent").SubItems.Cast<ButtonItem>().First(x => (string)x.Tag == "C001").RaiseClick();
+            Assert.Equal("C001", screen.AccountCode);
+        }
+
+        [Fact]
+        public void SystemUsageListsLiveSessionsAndLogsAUserOff()
+        {
+            Sql("INSERT INTO [SecurityLog] ([CompanyRecNo], [UserID], [LoggedOn], [LogOnTime], [Workstation], [ActiveWindow]) VALUES (1, 'MWOTHER', 1, NOW(), 'MW-PC2', 'Stock')");
+            Assert.True(SharedRoutines.UpdateActiveWindow("Standing Order"));
+            WhileModal("System Usage...", f =>
+            {
+                GridReport grid = (GridReport)f.Controls.Find("gridReport1", true)[0];
+                object source = grid.DataSource;
+                DataTable rows = source as DataTable ?? ((DataSet)source).Tables[0];
+                DataRow other = rows.Rows.Cast<DataRow>().Single(r => (string)r["User"] == "MWOTHER");
+                Assert.Equal("Stock", other["Active Window"]);
+                Assert.Equal("Standing Order", rows.Rows.Cast<DataRow>().Single(r => (string)r["User"] == User)["Active Window"]);
+            }, () => Field<ButtonItem>("btnUsage").RaiseClick());
+
+            Assert.True(SharedRoutines.CloseSession("MWOTHER"));
+            Assert.DoesNotContain(SharedRoutines.getSystemUsageLog(true).Tables[0].Rows.Cast<DataRow>(), r => (string)r["User"] == "MWOTHER");
+            Assert.Contains(SharedRoutines.getSystemUsageLog(false).Tables[0].Rows.Cast<DataRow>(), r => (string)r["User"] == "MWOTHER");
+        }
+
+        [Fact]
+        public void ABroadcastIsWrittenForEachUserAndReadInTheMessenger()
+        {
+            Type senderType = typeof(frmMainNew).Assembly.GetType("NortaLor.MessageSender");
+            UserControl sender = (UserControl)System.Activator.CreateInstance(senderType, true);
+            new Form { Controls = { sender } }.Show();
+            sender.Controls.Find("rtfMessage", true)[0].Text = "Stock-take on Friday";
+            senderType.GetMethod("btnSend_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sender, new object[] { null, EventArgs.Empty });
+
+            DatabaseHandlers.USERID = "MWOTHER";
+            DataTable inbox = SharedRoutines.getNetworkMessages(0).Tables[0];
+            DataRow message = inbox.Rows.Cast<DataRow>().Single(r => (string)r["MsgFrom"] == User);
+            Assert.Contains("Stock-take on Friday", (string)message["MessageRTF"]);
+
+            FAP_Messenger messenger = Field<FAP_Messenger>("messagingService1");
+            typeof(FAP_Messenger).GetMethod("_msgPanel_ViewMessage", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(messenger, new object[] { null, new ID_CancelEvent { ID = message["RecNo"].ToString() } });
+            Form viewer = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Viewing Network Message...");
+            Assert.Equal(User, viewer.Controls.Find("lblFrom", true).Select(c => c.Text).FirstOrDefault() ?? SharedRoutines.getNetworkMessageFrom(message["RecNo"]));
+            viewer.Close();
+        }
+
+        [Fact]
+        public void ThePoliceAsksForALogoutWhenTheSessionIsClosedElsewhere()
+        {
+            Product_Police police = new Product_Police();
+            Police_Event done = null;
+            police.PolicingDone += (s, e) => done = e;
+            police.Start();
+            MethodInfo patrol = typeof(Product_Police).GetMethod("Patrol", BindingFlags.NonPublic | BindingFlags.Instance);
+            patrol.Invoke(police, null);
+            Assert.Null(done);
+            SharedRoutines.CloseSession(User);
+            patrol.Invoke(police, null);
+            police.Stop();
+            Assert.Equal(Focus.FAP.Utilities.PoliceActions.Logout, done.Action);
+        }
+
+        [Fact]
+        public void TheTimedPromptOfALogoutClosesTheWindowsAndTheSession()
+        {
+            Call("ShowWindow", new UserControl(), "Work", false);
+            Call("_police_PolicingDone", null, new Police_Event { Action = Focus.FAP.Utilities.PoliceActions.Logout, Message = "Closed by the administrator." });
+            Call("logChecker_Tick", null, EventArgs.Empty);
+            Form prompt = Field<Form>("TimedPromptForm");
+            Assert.Contains("Closed by the administrator.", prompt.Controls.Find("lblMessage", true)[0].Text);
+            ((Button)prompt.Controls.Find("btnClose", true)[0]).PerformClick();
+            Assert.Null(Field<Form>("TimedPromptForm"));
+            Assert.DoesNotContain("Work", Windows());
+            // Signing off leaves no database chosen; the check reconnects.
+            new DatabaseHandlers(ConnectionTypes.Local, "launcher-tests");
+            DatabaseHandlers.CompanyCode = 1;
+            Assert.False(SharedRoutines.IsUserIdInUse(User));
+        }
+
+        [Fact]
+        public void ChangesToMonitoredRowsAreReadFromTheirStatement()
+        {
+            Assert.Equal("B'1", new PingQuery("UPDATE [Stock_Rec] SET [Title] = 'x' WHERE [Code] = 'B''1'").GetSourceValue("Code"));
+            Assert.Equal("C9", new PingQuery("INSERT INTO [Dealers] ([Name], [Code]) VALUES ('A, B', 'C9')").GetSourceValue("Code"));
+            Assert.Equal("S1", new PingQuery("DELETE FROM [Locn_Qty] WHERE [Stock_Code] = 'S1'").GetSourceValue("Stock_Code"));
+        }
+
+
+
+        [Fact]
+        public void ZZProbe()
+        {
+            foreach (string b in "chat sendemail startpage theme ribbon signon userprofile".Split(' '))
+            {
+                try
+                {
+                    Timer t = new Timer { Interval = 1500 }; t.Tick += delegate { t.Stop(); foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (f.Modal) { System.IO.File.AppendAllText("/tmp/mw/probe.txt", " modal " + f.Text + ":" + string.Join(",", f.Controls.Find("lvProfile", true).SelectMany(c => ((ListView)c).Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text))) + "\n"); f.Close(); } }; t.Start();
+                    if (b == "theme") Field<ButtonItem>("buttonStyleOffice2010Silver").RaiseClick();
+                    else if (b == "ribbon") Field<SwitchButtonItem>("switchButtonItem1").RaiseClick();
+                    else if (b == "signon") Call("StartupPage_UserLoggedOn", null, EventArgs.Empty);
+                    else Call("HandleMenus", b, null);
+                    Application.DoEvents();
+                    System.IO.File.AppendAllText("/tmp/mw/probe.txt", b + " OK " + string.Join("|", Application.OpenForms.Cast<Form>().Select(f => f.Text)) + " expanded=" + Field<RibbonControl>("rcMain").Expanded + " caption=" + main.Text + "\n");
+                }
+                catch (Exception ex) { System.IO.File.AppendAllText("/tmp/mw/probe.txt", b + " FAIL " + (ex.InnerException ?? ex).GetType().Name + " " + (ex.InnerException ?? ex).Message.Split('\n')[0] + (ex.InnerException ?? ex).StackTrace.Split('\n').FirstOrDefault() + "\n"); }
+            }
+        }
+
+        private sealed class Browser : UserControl, RecordBrowser
+        {
+            public readonly System.Collections.Generic.List<string> Calls = new System.Collections.Generic.List<string>();
+            public void NewRecord() { Calls.Add("New"); }
+            public void SaveRecord() { Calls.Add("Save"); }
+            public void ReLoadRecord() { Calls.Add("Refresh"); }
+            public void DeleteRecord() { Calls.Add("Delete"); }
+            public void FirstRecord() { Calls.Add("First"); }
+            public void PreviousRecord() { Calls.Add("Previous"); }
+            public void NextRecord() { Calls.Add("Next"); }
+            public void LastRecord() { Calls.Add("Last"); }
+            public void Print_DataList() { Calls.Add("Print"); }
+            public void Preview_DataList() { Calls.Add("Preview"); }
+            public void PDF_DataList() { Calls.Add("PDF"); }
+            public void Excel_DataList() { Calls.Add("Excel"); }
+            public void CSV_DataList() { Calls.Add("CSV"); }
+            public void Share_DataList() { Calls.Add("Share"); }
+            public bool SavingEnabled { get { return true; } }
+            public bool RefreshingEnabled { get { return true; } }
+            public bool DeletionEnabled { get { return true; } }
+            public bool CreatingEnabled { get { return true; } }
+            public bool BrowsingEnabled { get { return true; } }
+            public bool ContainsDataList { get { return true; } }
+            public bool PrintingEnabled { get { return true; } }
+            public bool PreviewEnabled { get { return true; } }
+            public string AccountCode { get; set; }
+            public event EventHandler<Tupple> AccountAccessed { add { } remove { } }
+            public event EventHandler PropertyValueChanged { add { } remove { } }
+        }
+    }
+}
