@@ -27,11 +27,12 @@ namespace NortaLor.Tests
             // Unattended, the offer to activate is answered no, as a user declining it.
             CommonRoutines.Scheduler_ON = true;
             long length = LogLength();
+            int openForms = Application.OpenForms.Count;
 
             ProgramRunner.Run("NortaLor", "NortaLor.Program");
 
             Assert.Contains("You do not have a valid license!", LoggedSince(length));
-            Assert.Equal(0, Application.OpenForms.Count);
+            Assert.Equal(openForms, Application.OpenForms.Count);
         }
 
         [Fact]
