@@ -1,5 +1,5 @@
 using System;
-using FocusELDALORInterfaces;
+using FocusFAPInterfaces;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;

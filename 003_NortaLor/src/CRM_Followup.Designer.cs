@@ -63,7 +63,7 @@ namespace NortaLor
             this.cboShare.CheckList = false;
             this.cboShare.Customizable = false;
             this.cboShare.DataFieldName = "";
-            this.cboShare.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.cboShare.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.cboShare.DataTableName = "";
             this.cboShare.DecimalPlaces = 2;
             this.cboShare.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -72,7 +72,7 @@ namespace NortaLor
             this.cboShare.EditorTopMargin = 15;
             this.cboShare.FieldType = InputPrompt.EntryType.CHECK_COMBO_BOX;
             this.cboShare.FileFilter = "All File (*.*)|*.*";
-            this.cboShare.FileSelectionType = MelroNexInterfaces.FileSelectorType.ANY_FILE;
+            this.cboShare.FileSelectionType = FocusFAPInterfaces.FileSelectorType.ANY_FILE;
             this.cboShare.FinderCriteriaFieldNames = null;
             this.cboShare.FinderType = EventClasses.FinderPadType.NULL;
             this.cboShare.InitialFolder = "C:\\";
@@ -123,7 +123,7 @@ namespace NortaLor
             this.cboDueDate.CheckList = false;
             this.cboDueDate.Customizable = false;
             this.cboDueDate.DataFieldName = "";
-            this.cboDueDate.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.cboDueDate.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.cboDueDate.DataTableName = "";
             this.cboDueDate.DecimalPlaces = 2;
             this.cboDueDate.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -132,7 +132,7 @@ namespace NortaLor
             this.cboDueDate.EditorTopMargin = 15;
             this.cboDueDate.FieldType = InputPrompt.EntryType.CALENDAR_COMBO_BOX;
             this.cboDueDate.FileFilter = "All File (*.*)|*.*";
-            this.cboDueDate.FileSelectionType = MelroNexInterfaces.FileSelectorType.ANY_FILE;
+            this.cboDueDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.ANY_FILE;
             this.cboDueDate.FinderCriteriaFieldNames = null;
             this.cboDueDate.FinderType = EventClasses.FinderPadType.NULL;
             this.cboDueDate.InitialFolder = "C:\\";
@@ -184,7 +184,7 @@ namespace NortaLor
             this.cboMethod.CodeType = Utilities.MiscCodeTypes.FOLLOWUP_METHOD;
             this.cboMethod.Customizable = false;
             this.cboMethod.DataFieldName = "";
-            this.cboMethod.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.cboMethod.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.cboMethod.DataTableName = "";
             this.cboMethod.DecimalPlaces = 2;
             this.cboMethod.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -193,7 +193,7 @@ namespace NortaLor
             this.cboMethod.EditorTopMargin = 15;
             this.cboMethod.FieldType = InputPrompt.EntryType.COMBO_BOX;
             this.cboMethod.FileFilter = "All File (*.*)|*.*";
-            this.cboMethod.FileSelectionType = MelroNexInterfaces.FileSelectorType.ANY_FILE;
+            this.cboMethod.FileSelectionType = FocusFAPInterfaces.FileSelectorType.ANY_FILE;
             this.cboMethod.FinderCriteriaFieldNames = null;
             this.cboMethod.FinderType = EventClasses.FinderPadType.NULL;
             this.cboMethod.InitialFolder = "C:\\";
@@ -246,7 +246,7 @@ namespace NortaLor
             this.cboAssignee.ContactTypeRestricted = true;
             this.cboAssignee.Customizable = false;
             this.cboAssignee.DataFieldName = "";
-            this.cboAssignee.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.cboAssignee.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.cboAssignee.DataTableName = "";
             this.cboAssignee.DecimalPlaces = 2;
             this.cboAssignee.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -256,7 +256,7 @@ namespace NortaLor
             this.cboAssignee.EditorTopMargin = 15;
             this.cboAssignee.FieldType = InputPrompt.EntryType.COMBO_BOX;
             this.cboAssignee.FileFilter = "All File (*.*)|*.*";
-            this.cboAssignee.FileSelectionType = MelroNexInterfaces.FileSelectorType.ANY_FILE;
+            this.cboAssignee.FileSelectionType = FocusFAPInterfaces.FileSelectorType.ANY_FILE;
             this.cboAssignee.FinderCriteriaFieldNames = null;
             this.cboAssignee.FinderType = EventClasses.FinderPadType.NULL;
             this.cboAssignee.InitialFolder = "C:\\";

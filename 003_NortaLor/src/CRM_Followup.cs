@@ -9,7 +9,7 @@ using NortaLor.Properties;
 
 using Library;
 
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 
 
 namespace NortaLor

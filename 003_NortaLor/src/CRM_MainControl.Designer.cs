@@ -102,7 +102,7 @@ namespace NortaLor
             this.tvCRM.Location = new System.Drawing.Point(0, 0);
             this.tvCRM.Name = "tvCRM";
             treeExNode1.Enabled = true;
-            treeExNode1.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode1.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode1.FileType = "*";
             treeExNode1.FinderType = EventClasses.FinderPadType.None;
             treeExNode1.Image_Left = global::NortaLor.Properties.Resources.network_tool;
@@ -110,7 +110,7 @@ namespace NortaLor
             treeExNode1.Items = new EventClasses.Tupple[0];
             treeExNode1.Key = "CRM";
             treeExNode2.Enabled = true;
-            treeExNode2.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode2.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode2.FileType = "*";
             treeExNode2.FinderType = EventClasses.FinderPadType.None;
             treeExNode2.Image_Left = global::NortaLor.Properties.Resources.users;
@@ -118,7 +118,7 @@ namespace NortaLor
             treeExNode2.Items = new EventClasses.Tupple[0];
             treeExNode2.Key = "CONT";
             treeExNode3.Enabled = true;
-            treeExNode3.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode3.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode3.FileType = "*";
             treeExNode3.FinderType = EventClasses.FinderPadType.None;
             treeExNode3.Image_Left = null;
@@ -132,7 +132,7 @@ namespace NortaLor
             treeExNode3.SourceTable = null;
             treeExNode3.Text = "Contacts Created Today";
             treeExNode4.Enabled = true;
-            treeExNode4.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode4.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode4.FileType = "*";
             treeExNode4.FinderType = EventClasses.FinderPadType.None;
             treeExNode4.Image_Left = null;
@@ -146,7 +146,7 @@ namespace NortaLor
             treeExNode4.SourceTable = null;
             treeExNode4.Text = "Contacts Updated Today";
             treeExNode5.Enabled = true;
-            treeExNode5.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode5.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode5.FileType = "*";
             treeExNode5.FinderType = EventClasses.FinderPadType.None;
             treeExNode5.Image_Left = null;
@@ -169,7 +169,7 @@ namespace NortaLor
             treeExNode2.SourceTable = null;
             treeExNode2.Text = "Contacts";
             treeExNode6.Enabled = true;
-            treeExNode6.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode6.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode6.FileType = "*";
             treeExNode6.FinderType = EventClasses.FinderPadType.None;
             treeExNode6.Image_Left = global::NortaLor.Properties.Resources.user4;
@@ -183,7 +183,7 @@ namespace NortaLor
             treeExNode6.SourceTable = null;
             treeExNode6.Text = "Leads";
             treeExNode7.Enabled = true;
-            treeExNode7.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode7.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode7.FileType = "*";
             treeExNode7.FinderType = EventClasses.FinderPadType.None;
             treeExNode7.Image_Left = global::NortaLor.Properties.Resources.user_card2;
@@ -191,7 +191,7 @@ namespace NortaLor
             treeExNode7.Items = new EventClasses.Tupple[0];
             treeExNode7.Key = "PROP";
             treeExNode8.Enabled = true;
-            treeExNode8.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode8.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode8.FileType = "*";
             treeExNode8.FinderType = EventClasses.FinderPadType.None;
             treeExNode8.Image_Left = null;
@@ -212,7 +212,7 @@ namespace NortaLor
             treeExNode7.SourceTable = null;
             treeExNode7.Text = "Opportunities";
             treeExNode9.Enabled = true;
-            treeExNode9.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode9.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode9.FileType = "*";
             treeExNode9.FinderType = EventClasses.FinderPadType.None;
             treeExNode9.Image_Left = global::NortaLor.Properties.Resources.medical2;
@@ -226,7 +226,7 @@ namespace NortaLor
             treeExNode9.SourceTable = null;
             treeExNode9.Text = "Support Cases";
             treeExNode10.Enabled = true;
-            treeExNode10.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode10.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode10.FileType = "*";
             treeExNode10.FinderType = EventClasses.FinderPadType.None;
             treeExNode10.Image_Left = global::NortaLor.Properties.Resources.calendar5;
@@ -234,7 +234,7 @@ namespace NortaLor
             treeExNode10.Items = new EventClasses.Tupple[0];
             treeExNode10.Key = "ActiveCal";
             treeExNode11.Enabled = true;
-            treeExNode11.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode11.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode11.FileType = "*";
             treeExNode11.FinderType = EventClasses.FinderPadType.None;
             treeExNode11.Image_Left = null;
@@ -248,7 +248,7 @@ namespace NortaLor
             treeExNode11.SourceTable = null;
             treeExNode11.Text = "Active projects";
             treeExNode12.Enabled = true;
-            treeExNode12.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode12.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode12.FileType = "*";
             treeExNode12.FinderType = EventClasses.FinderPadType.None;
             treeExNode12.Image_Left = null;
@@ -270,7 +270,7 @@ namespace NortaLor
             treeExNode10.SourceTable = null;
             treeExNode10.Text = "Calendar (Active projects)";
             treeExNode13.Enabled = true;
-            treeExNode13.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode13.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode13.FileType = "*";
             treeExNode13.FinderType = EventClasses.FinderPadType.None;
             treeExNode13.Image_Left = global::NortaLor.Properties.Resources.Time;
@@ -284,7 +284,7 @@ namespace NortaLor
             treeExNode13.SourceTable = null;
             treeExNode13.Text = "Events";
             treeExNode14.Enabled = true;
-            treeExNode14.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode14.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode14.FileType = "*";
             treeExNode14.FinderType = EventClasses.FinderPadType.None;
             treeExNode14.Image_Left = global::NortaLor.Properties.Resources.task;
@@ -292,7 +292,7 @@ namespace NortaLor
             treeExNode14.Items = new EventClasses.Tupple[0];
             treeExNode14.Key = "TASK";
             treeExNode15.Enabled = true;
-            treeExNode15.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode15.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode15.FileType = "*";
             treeExNode15.FinderType = EventClasses.FinderPadType.None;
             treeExNode15.Image_Left = null;
@@ -306,7 +306,7 @@ namespace NortaLor
             treeExNode15.SourceTable = null;
             treeExNode15.Text = "By Status";
             treeExNode16.Enabled = true;
-            treeExNode16.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode16.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode16.FileType = "*";
             treeExNode16.FinderType = EventClasses.FinderPadType.None;
             treeExNode16.Image_Left = null;
@@ -314,7 +314,7 @@ namespace NortaLor
             treeExNode16.Items = new EventClasses.Tupple[0];
             treeExNode16.Key = "TASK_DUE";
             treeExNode17.Enabled = true;
-            treeExNode17.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode17.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode17.FileType = "*";
             treeExNode17.FinderType = EventClasses.FinderPadType.None;
             treeExNode17.Image_Left = null;
@@ -328,7 +328,7 @@ namespace NortaLor
             treeExNode17.SourceTable = null;
             treeExNode17.Text = "Today";
             treeExNode18.Enabled = true;
-            treeExNode18.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode18.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode18.FileType = "*";
             treeExNode18.FinderType = EventClasses.FinderPadType.None;
             treeExNode18.Image_Left = null;
@@ -342,7 +342,7 @@ namespace NortaLor
             treeExNode18.SourceTable = null;
             treeExNode18.Text = "Yesterday";
             treeExNode19.Enabled = true;
-            treeExNode19.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode19.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode19.FileType = "*";
             treeExNode19.FinderType = EventClasses.FinderPadType.None;
             treeExNode19.Image_Left = null;
@@ -356,7 +356,7 @@ namespace NortaLor
             treeExNode19.SourceTable = null;
             treeExNode19.Text = "This Week";
             treeExNode20.Enabled = true;
-            treeExNode20.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode20.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode20.FileType = "*";
             treeExNode20.FinderType = EventClasses.FinderPadType.None;
             treeExNode20.Image_Left = null;
@@ -370,7 +370,7 @@ namespace NortaLor
             treeExNode20.SourceTable = null;
             treeExNode20.Text = "Last Week";
             treeExNode21.Enabled = true;
-            treeExNode21.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode21.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode21.FileType = "*";
             treeExNode21.FinderType = EventClasses.FinderPadType.None;
             treeExNode21.Image_Left = null;
@@ -384,7 +384,7 @@ namespace NortaLor
             treeExNode21.SourceTable = null;
             treeExNode21.Text = "This Month";
             treeExNode22.Enabled = true;
-            treeExNode22.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode22.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode22.FileType = "*";
             treeExNode22.FinderType = EventClasses.FinderPadType.None;
             treeExNode22.Image_Left = null;
@@ -398,7 +398,7 @@ namespace NortaLor
             treeExNode22.SourceTable = null;
             treeExNode22.Text = "Last Month";
             treeExNode23.Enabled = true;
-            treeExNode23.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode23.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode23.FileType = "*";
             treeExNode23.FinderType = EventClasses.FinderPadType.None;
             treeExNode23.Image_Left = null;
@@ -412,7 +412,7 @@ namespace NortaLor
             treeExNode23.SourceTable = null;
             treeExNode23.Text = "This Year";
             treeExNode24.Enabled = true;
-            treeExNode24.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode24.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode24.FileType = "*";
             treeExNode24.FinderType = EventClasses.FinderPadType.None;
             treeExNode24.Image_Left = null;
@@ -448,7 +448,7 @@ namespace NortaLor
             treeExNode14.SourceTable = null;
             treeExNode14.Text = "Tasks";
             treeExNode25.Enabled = true;
-            treeExNode25.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode25.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode25.FileType = "*";
             treeExNode25.FinderType = EventClasses.FinderPadType.None;
             treeExNode25.Image_Left = global::NortaLor.Properties.Resources.briefcase2;
@@ -462,7 +462,7 @@ namespace NortaLor
             treeExNode25.SourceTable = null;
             treeExNode25.Text = "Campaigns";
             treeExNode26.Enabled = true;
-            treeExNode26.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode26.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode26.FileType = "*";
             treeExNode26.FinderType = EventClasses.FinderPadType.None;
             treeExNode26.Image_Left = global::NortaLor.Properties.Resources.Note;
@@ -476,7 +476,7 @@ namespace NortaLor
             treeExNode26.SourceTable = null;
             treeExNode26.Text = "Notes";
             treeExNode27.Enabled = true;
-            treeExNode27.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode27.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode27.FileType = "*";
             treeExNode27.FinderType = EventClasses.FinderPadType.None;
             treeExNode27.Image_Left = global::NortaLor.Properties.Resources.money4;
@@ -490,7 +490,7 @@ namespace NortaLor
             treeExNode27.SourceTable = null;
             treeExNode27.Text = "Transactions";
             treeExNode28.Enabled = true;
-            treeExNode28.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode28.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode28.FileType = "*";
             treeExNode28.FinderType = EventClasses.FinderPadType.None;
             treeExNode28.Image_Left = null;
@@ -498,7 +498,7 @@ namespace NortaLor
             treeExNode28.Items = new EventClasses.Tupple[0];
             treeExNode28.Key = "LAYD";
             treeExNode29.Enabled = true;
-            treeExNode29.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode29.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode29.FileType = "*";
             treeExNode29.FinderType = EventClasses.FinderPadType.None;
             treeExNode29.Image_Left = null;
@@ -519,7 +519,7 @@ namespace NortaLor
             treeExNode28.SourceTable = null;
             treeExNode28.Text = "Layout Designs";
             treeExNode30.Enabled = true;
-            treeExNode30.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode30.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode30.FileType = "*";
             treeExNode30.FinderType = EventClasses.FinderPadType.None;
             treeExNode30.Image_Left = null;
@@ -527,7 +527,7 @@ namespace NortaLor
             treeExNode30.Items = new EventClasses.Tupple[0];
             treeExNode30.Key = "WRKF";
             treeExNode31.Enabled = true;
-            treeExNode31.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode31.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode31.FileType = "*";
             treeExNode31.FinderType = EventClasses.FinderPadType.None;
             treeExNode31.Image_Left = null;
@@ -541,7 +541,7 @@ namespace NortaLor
             treeExNode31.SourceTable = null;
             treeExNode31.Text = "Leads workflow";
             treeExNode32.Enabled = true;
-            treeExNode32.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode32.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode32.FileType = "*";
             treeExNode32.FinderType = EventClasses.FinderPadType.None;
             treeExNode32.Image_Left = null;
@@ -555,7 +555,7 @@ namespace NortaLor
             treeExNode32.SourceTable = null;
             treeExNode32.Text = "Opportunity workflow";
             treeExNode33.Enabled = true;
-            treeExNode33.FileSelectionMode = LorviTia.FileSelectorType.Directory;
+            treeExNode33.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Directory;
             treeExNode33.FileType = "*";
             treeExNode33.FinderType = EventClasses.FinderPadType.None;
             treeExNode33.Image_Left = null;

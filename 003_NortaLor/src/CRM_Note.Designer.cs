@@ -58,7 +58,7 @@ namespace NortaLor
             this.txtSubject.CheckList = false;
             this.txtSubject.Customizable = false;
             this.txtSubject.DataFieldName = "";
-            this.txtSubject.DataFieldType = MelroNexInterfaces.FieldType._String;
+            this.txtSubject.DataFieldType = FocusFAPInterfaces.FieldType._String;
             this.txtSubject.DataTableName = "";
             this.txtSubject.DecimalPlaces = ((short)(2));
             this.txtSubject.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -66,7 +66,7 @@ namespace NortaLor
             this.txtSubject.EditorTopMargin = 15;
             this.txtSubject.FieldType = InputPrompt.EntryType.Editor;
             this.txtSubject.FileFilter = "All File (*.*)|*.*";
-            this.txtSubject.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.txtSubject.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.txtSubject.FinderCriteriaFieldNames = null;
             this.txtSubject.FinderType = EventClasses.FinderPadType.None;
             this.txtSubject.InitialFolder = "C:\\";
@@ -118,7 +118,7 @@ namespace NortaLor
             this.txtDetails.CheckList = false;
             this.txtDetails.Customizable = false;
             this.txtDetails.DataFieldName = "";
-            this.txtDetails.DataFieldType = MelroNexInterfaces.FieldType._String;
+            this.txtDetails.DataFieldType = FocusFAPInterfaces.FieldType._String;
             this.txtDetails.DataTableName = "";
             this.txtDetails.DecimalPlaces = ((short)(2));
             this.txtDetails.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -126,7 +126,7 @@ namespace NortaLor
             this.txtDetails.EditorTopMargin = 15;
             this.txtDetails.FieldType = InputPrompt.EntryType.Editor;
             this.txtDetails.FileFilter = "All File (*.*)|*.*";
-            this.txtDetails.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.txtDetails.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.txtDetails.FinderCriteriaFieldNames = null;
             this.txtDetails.FinderType = EventClasses.FinderPadType.None;
             this.txtDetails.InitialFolder = "C:\\";
@@ -222,7 +222,7 @@ namespace NortaLor
             this.cboRefType.CheckList = false;
             this.cboRefType.Customizable = false;
             this.cboRefType.DataFieldName = "";
-            this.cboRefType.DataFieldType = MelroNexInterfaces.FieldType._String;
+            this.cboRefType.DataFieldType = FocusFAPInterfaces.FieldType._String;
             this.cboRefType.DataTableName = "";
             this.cboRefType.DecimalPlaces = ((short)(2));
             this.cboRefType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -231,7 +231,7 @@ namespace NortaLor
             this.cboRefType.Enabled = false;
             this.cboRefType.FieldType = InputPrompt.EntryType.DropDown;
             this.cboRefType.FileFilter = "All File (*.*)|*.*";
-            this.cboRefType.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.cboRefType.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.cboRefType.FinderCriteriaFieldNames = null;
             this.cboRefType.FinderType = EventClasses.FinderPadType.None;
             this.cboRefType.InitialFolder = "C:\\";
@@ -314,7 +314,7 @@ namespace NortaLor
             this.cboRefValue.ContactTypeRestricted = false;
             this.cboRefValue.Customizable = false;
             this.cboRefValue.DataFieldName = "";
-            this.cboRefValue.DataFieldType = MelroNexInterfaces.FieldType._String;
+            this.cboRefValue.DataFieldType = FocusFAPInterfaces.FieldType._String;
             this.cboRefValue.DataTableName = "";
             this.cboRefValue.DecimalPlaces = ((short)(2));
             this.cboRefValue.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -324,7 +324,7 @@ namespace NortaLor
             this.cboRefValue.Enabled = false;
             this.cboRefValue.FieldType = InputPrompt.EntryType.DropDown;
             this.cboRefValue.FileFilter = "All File (*.*)|*.*";
-            this.cboRefValue.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.cboRefValue.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.cboRefValue.FinderCriteriaFieldNames = null;
             this.cboRefValue.FinderType = EventClasses.FinderPadType.None;
             this.cboRefValue.InitialFolder = "C:\\";

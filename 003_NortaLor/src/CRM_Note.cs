@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Database;
 using EventClasses;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using Utilities;
 using Library;
 

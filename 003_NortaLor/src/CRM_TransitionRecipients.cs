@@ -136,7 +136,7 @@ namespace NortaLor
             lstRecipient1.CheckList = true;
             lstRecipient1.Customizable = false;
             lstRecipient1.DataFieldName = "";
-            lstRecipient1.DataFieldType = MelroNexInterfaces.FieldType.MemoField;
+            lstRecipient1.DataFieldType = FocusFAPInterfaces.FieldType.MemoField;
             lstRecipient1.DataTableName = "";
             lstRecipient1.DecimalPlaces = 2;
             lstRecipient1.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -144,7 +144,7 @@ namespace NortaLor
             lstRecipient1.EditorTopMargin = 15;
             lstRecipient1.FieldType = InputPrompt.EntryType.ListEntry;
             lstRecipient1.FileFilter = "All File (*.*)|*.*";
-            lstRecipient1.FileSelectionType = MelroNexInterfaces.FileSelectorType.SaveDialog;
+            lstRecipient1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.SaveDialog;
             lstRecipient1.FinderCriteriaFieldNames = null;
             lstRecipient1.FinderType = EventClasses.FinderPadType.StandardFinderPad;
             lstRecipient1.InitialFolder = "C:\\";

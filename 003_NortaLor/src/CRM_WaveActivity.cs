@@ -6,7 +6,7 @@ using Library;
 using EventClasses;
 using InputPrompt;
 using Utilities;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 
 namespace NortaLor
 {
@@ -204,7 +204,7 @@ namespace NortaLor
 			this.cboDetails.CheckList = false;
 			this.cboDetails.Customizable = false;
 			this.cboDetails.DataFieldName = "";
-			this.cboDetails.DataFieldType = MelroNexInterfaces.FieldType.TEXT;
+			this.cboDetails.DataFieldType = FocusFAPInterfaces.FieldType.TEXT;
 			this.cboDetails.DataTableName = "";
 			this.cboDetails.DecimalPlaces = 2;
 			this.cboDetails.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -213,7 +213,7 @@ namespace NortaLor
 			this.cboDetails.EditorTopMargin = 15;
 			this.cboDetails.FieldType = InputPrompt.EntryType.TextBox;
 			this.cboDetails.FileFilter = "All File (*.*)|*.*";
-			this.cboDetails.FileSelectionType = MelroNexInterfaces.FileSelectorType.COMMON;
+			this.cboDetails.FileSelectionType = FocusFAPInterfaces.FileSelectorType.COMMON;
 			this.cboDetails.FinderCriteriaFieldNames = null;
 			this.cboDetails.FinderType = EventClasses.FinderPadType.None;
 			this.cboDetails.InitialFolder = "C:\\";
@@ -263,7 +263,7 @@ namespace NortaLor
 			this.cboStartDate.CheckList = false;
 			this.cboStartDate.Customizable = false;
 			this.cboStartDate.DataFieldName = "";
-			this.cboStartDate.DataFieldType = MelroNexInterfaces.FieldType.TEXT;
+			this.cboStartDate.DataFieldType = FocusFAPInterfaces.FieldType.TEXT;
 			this.cboStartDate.DataTableName = "";
 			this.cboStartDate.DecimalPlaces = 2;
 			this.cboStartDate.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -272,7 +272,7 @@ namespace NortaLor
 			this.cboStartDate.EditorTopMargin = 15;
 			this.cboStartDate.FieldType = InputPrompt.EntryType.Date;
 			this.cboStartDate.FileFilter = "All File (*.*)|*.*";
-			this.cboStartDate.FileSelectionType = MelroNexInterfaces.FileSelectorType.COMMON;
+			this.cboStartDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.COMMON;
 			this.cboStartDate.FinderCriteriaFieldNames = null;
 			this.cboStartDate.FinderType = EventClasses.FinderPadType.None;
 			this.cboStartDate.InitialFolder = "C:\\";
@@ -322,7 +322,7 @@ namespace NortaLor
 			this.cboEndDate.CheckList = false;
 			this.cboEndDate.Customizable = false;
 			this.cboEndDate.DataFieldName = "";
-			this.cboEndDate.DataFieldType = MelroNexInterfaces.FieldType.TEXT;
+			this.cboEndDate.DataFieldType = FocusFAPInterfaces.FieldType.TEXT;
 			this.cboEndDate.DataTableName = "";
 			this.cboEndDate.DecimalPlaces = 2;
 			this.cboEndDate.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -331,7 +331,7 @@ namespace NortaLor
 			this.cboEndDate.EditorTopMargin = 15;
 			this.cboEndDate.FieldType = InputPrompt.EntryType.Date;
 			this.cboEndDate.FileFilter = "All File (*.*)|*.*";
-			this.cboEndDate.FileSelectionType = MelroNexInterfaces.FileSelectorType.COMMON;
+			this.cboEndDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.COMMON;
 			this.cboEndDate.FinderCriteriaFieldNames = null;
 			this.cboEndDate.FinderType = EventClasses.FinderPadType.None;
 			this.cboEndDate.InitialFolder = "C:\\";
@@ -381,7 +381,7 @@ namespace NortaLor
 			this.txtBudget.CheckList = false;
 			this.txtBudget.Customizable = false;
 			this.txtBudget.DataFieldName = "";
-			this.txtBudget.DataFieldType = MelroNexInterfaces.FieldType.TEXT;
+			this.txtBudget.DataFieldType = FocusFAPInterfaces.FieldType.TEXT;
 			this.txtBudget.DataTableName = "";
 			this.txtBudget.DecimalPlaces = 2;
 			this.txtBudget.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -390,7 +390,7 @@ namespace NortaLor
 			this.txtBudget.EditorTopMargin = 15;
 			this.txtBudget.FieldType = InputPrompt.EntryType.Numeric;
 			this.txtBudget.FileFilter = "All File (*.*)|*.*";
-			this.txtBudget.FileSelectionType = MelroNexInterfaces.FileSelectorType.COMMON;
+			this.txtBudget.FileSelectionType = FocusFAPInterfaces.FileSelectorType.COMMON;
 			this.txtBudget.FinderCriteriaFieldNames = null;
 			this.txtBudget.FinderType = EventClasses.FinderPadType.None;
 			this.txtBudget.InitialFolder = "C:\\";
@@ -440,7 +440,7 @@ namespace NortaLor
 			this.txtCost.CheckList = false;
 			this.txtCost.Customizable = false;
 			this.txtCost.DataFieldName = "";
-			this.txtCost.DataFieldType = MelroNexInterfaces.FieldType.TEXT;
+			this.txtCost.DataFieldType = FocusFAPInterfaces.FieldType.TEXT;
 			this.txtCost.DataTableName = "";
 			this.txtCost.DecimalPlaces = 2;
 			this.txtCost.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -449,7 +449,7 @@ namespace NortaLor
 			this.txtCost.EditorTopMargin = 15;
 			this.txtCost.FieldType = InputPrompt.EntryType.Numeric;
 			this.txtCost.FileFilter = "All File (*.*)|*.*";
-			this.txtCost.FileSelectionType = MelroNexInterfaces.FileSelectorType.COMMON;
+			this.txtCost.FileSelectionType = FocusFAPInterfaces.FileSelectorType.COMMON;
 			this.txtCost.FinderCriteriaFieldNames = null;
 			this.txtCost.FinderType = EventClasses.FinderPadType.None;
 			this.txtCost.InitialFolder = "C:\\";
@@ -500,7 +500,7 @@ namespace NortaLor
 			this.cboType.CodeType = Utilities.MiscCodeTypes.WaveTypes;
 			this.cboType.Customizable = false;
 			this.cboType.DataFieldName = "";
-			this.cboType.DataFieldType = MelroNexInterfaces.FieldType.TEXT;
+			this.cboType.DataFieldType = FocusFAPInterfaces.FieldType.TEXT;
 			this.cboType.DataTableName = "";
 			this.cboType.DecimalPlaces = 2;
 			this.cboType.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -509,7 +509,7 @@ namespace NortaLor
 			this.cboType.EditorTopMargin = 15;
 			this.cboType.FieldType = InputPrompt.EntryType.ComboBox;
 			this.cboType.FileFilter = "All File (*.*)|*.*";
-			this.cboType.FileSelectionType = MelroNexInterfaces.FileSelectorType.COMMON;
+			this.cboType.FileSelectionType = FocusFAPInterfaces.FileSelectorType.COMMON;
 			this.cboType.FinderCriteriaFieldNames = null;
 			this.cboType.FinderType = EventClasses.FinderPadType.None;
 			this.cboType.InitialFolder = "C:\\";
@@ -559,7 +559,7 @@ namespace NortaLor
 			this.txtName.CheckList = false;
 			this.txtName.Customizable = false;
 			this.txtName.DataFieldName = "";
-			this.txtName.DataFieldType = MelroNexInterfaces.FieldType.TEXT;
+			this.txtName.DataFieldType = FocusFAPInterfaces.FieldType.TEXT;
 			this.txtName.DataTableName = "";
 			this.txtName.DecimalPlaces = 2;
 			this.txtName.Dock = System.Windows.Forms.DockStyle.Top;
@@ -568,7 +568,7 @@ namespace NortaLor
 			this.txtName.EditorTopMargin = 15;
 			this.txtName.FieldType = InputPrompt.EntryType.TextBox;
 			this.txtName.FileFilter = "All File (*.*)|*.*";
-			this.txtName.FileSelectionType = MelroNexInterfaces.FileSelectorType.COMMON;
+			this.txtName.FileSelectionType = FocusFAPInterfaces.FileSelectorType.COMMON;
 			this.txtName.FinderCriteriaFieldNames = null;
 			this.txtName.FinderType = EventClasses.FinderPadType.None;
 			this.txtName.InitialFolder = "C:\\";
@@ -618,7 +618,7 @@ namespace NortaLor
 			this.cboGroup.CodeType = Utilities.MiscCodeTypes.MarketingGroups;
 			this.cboGroup.Customizable = false;
 			this.cboGroup.DataFieldName = "";
-			this.cboGroup.DataFieldType = MelroNexInterfaces.FieldType.TEXT;
+			this.cboGroup.DataFieldType = FocusFAPInterfaces.FieldType.TEXT;
 			this.cboGroup.DataTableName = "";
 			this.cboGroup.DecimalPlaces = 2;
 			this.cboGroup.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -627,7 +627,7 @@ namespace NortaLor
 			this.cboGroup.EditorTopMargin = 15;
 			this.cboGroup.FieldType = InputPrompt.EntryType.ComboBox;
 			this.cboGroup.FileFilter = "All File (*.*)|*.*";
-			this.cboGroup.FileSelectionType = MelroNexInterfaces.FileSelectorType.COMMON;
+			this.cboGroup.FileSelectionType = FocusFAPInterfaces.FileSelectorType.COMMON;
 			this.cboGroup.FinderCriteriaFieldNames = null;
 			this.cboGroup.FinderType = EventClasses.FinderPadType.None;
 			this.cboGroup.InitialFolder = "C:\\";

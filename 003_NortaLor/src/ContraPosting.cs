@@ -417,7 +417,7 @@ namespace NortaLor
 			this.txtCode.CheckList = false;
 			this.txtCode.Customizable = false;
 			this.txtCode.DataFieldName = "Licensee";
-			this.txtCode.DataFieldType = MelroNexInterfaces.FieldType.Integer_Field;
+			this.txtCode.DataFieldType = FocusFAPInterfaces.FieldType.Integer_Field;
 			this.txtCode.DataTableName = "Rights_Permissions";
 			this.txtCode.DecimalPlaces = 2;
 			this.txtCode.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -425,7 +425,7 @@ namespace NortaLor
 			this.txtCode.EditorTopMargin = 15;
 			this.txtCode.FieldType = InputPrompt.EntryType.SALES_LEDGERACCTCODE;
 			this.txtCode.FileFilter = "All File (*.*)|*.*";
-			this.txtCode.FileSelectionType = MelroNexInterfaces.FileSelectorType.AnyType;
+			this.txtCode.FileSelectionType = FocusFAPInterfaces.FileSelectorType.AnyType;
 			this.txtCode.FinderCriteriaFieldNames = null;
 			this.txtCode.FinderType = EventClasses.FinderPadType.RecordsFinder1;
 			this.txtCode.InitialFolder = "C:\\";
@@ -475,7 +475,7 @@ namespace NortaLor
 			this.cboMethod.CheckList = false;
 			this.cboMethod.Customizable = false;
 			this.cboMethod.DataFieldName = "Permit_Ref";
-			this.cboMethod.DataFieldType = MelroNexInterfaces.FieldType.Integer_Field;
+			this.cboMethod.DataFieldType = FocusFAPInterfaces.FieldType.Integer_Field;
 			this.cboMethod.DataTableName = "Rights_Permissions";
 			this.cboMethod.DecimalPlaces = 2;
 			this.cboMethod.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -483,7 +483,7 @@ namespace NortaLor
 			this.cboMethod.EditorTopMargin = 15;
 			this.cboMethod.FieldType = InputPrompt.EntryType.GENERAL_COMBOBOX;
 			this.cboMethod.FileFilter = "All File (*.*)|*.*";
-			this.cboMethod.FileSelectionType = MelroNexInterfaces.FileSelectorType.AnyType;
+			this.cboMethod.FileSelectionType = FocusFAPInterfaces.FileSelectorType.AnyType;
 			this.cboMethod.FinderCriteriaFieldNames = null;
 			this.cboMethod.FinderType = EventClasses.FinderPadType.RecordsFinder1;
 			this.cboMethod.InitialFolder = "C:\\";

@@ -49,7 +49,7 @@ partial class CustomFields
         columnHeader1.AutoSearchFields = null;
         columnHeader1.Compulsory = false;
         columnHeader1.DataFieldName = "";
-        columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+        columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
         columnHeader1.DateDefault = "01/01/1900 00:00:00";
         columnHeader1.DecimalPlaces = 2;
         columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -57,7 +57,7 @@ partial class CustomFields
         columnHeader1.Editor = EventClasses.EditControl.Dropdowns;
         columnHeader1.Enabled = true;
         columnHeader1.File_Filter = "*";
-        columnHeader1.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+        columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
         columnHeader1.FinderType = EventClasses.FinderPadType.None;
         columnHeader1.HasDecimalPlaces = false;
         columnHeader1.Lookup_CanCreate = false;
@@ -83,7 +83,7 @@ partial class CustomFields
         columnHeader2.AutoSearchFields = null;
         columnHeader2.Compulsory = false;
         columnHeader2.DataFieldName = "";
-        columnHeader2.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+        columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
         columnHeader2.DateDefault = "01/01/1900 00:00:00";
         columnHeader2.DecimalPlaces = 2;
         columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -91,7 +91,7 @@ partial class CustomFields
         columnHeader2.Editor = EventClasses.EditControl.Text;
         columnHeader2.Enabled = true;
         columnHeader2.File_Filter = "*";
-        columnHeader2.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+        columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
         columnHeader2.FinderType = EventClasses.FinderPadType.None;
         columnHeader2.HasDecimalPlaces = false;
         columnHeader2.Lookup_CanCreate = false;
@@ -117,7 +117,7 @@ partial class CustomFields
         columnHeader3.AutoSearchFields = null;
         columnHeader3.Compulsory = false;
         columnHeader3.DataFieldName = "";
-        columnHeader3.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+        columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
         columnHeader3.DateDefault = "01/01/1900 00:00:00";
         columnHeader3.DecimalPlaces = 2;
         columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -125,7 +125,7 @@ partial class CustomFields
         columnHeader3.Editor = EventClasses.EditControl.Dropdowns;
         columnHeader3.Enabled = true;
         columnHeader3.File_Filter = "*";
-        columnHeader3.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+        columnHeader3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
         columnHeader3.FinderType = EventClasses.FinderPadType.None;
         columnHeader3.HasDecimalPlaces = false;
         columnHeader3.Lookup_CanCreate = false;

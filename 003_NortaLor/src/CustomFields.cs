@@ -102,7 +102,7 @@ public partial class CustomFields : UserControl
     }
 
     private void setupLayout() {
-        EventClasses.ColumnHeader[] cols = { new EventClasses.ColumnHeader(string.Format("{0} Field", FieldPrefix), EventClasses.EditControl.Dropdowns, 100, _dbField_Name, MelroNexInterfaces.FieldType.STRING, ""), new EventClasses.ColumnHeader(string.Format("{0} Label", FieldPrefix), EventClasses.EditControl.Text, 90, _dbField_Label, MelroNexInterfaces.FieldType.STRING, ""), new EventClasses.ColumnHeader(string.Format("Lookup Type", FieldPrefix), EventClasses.EditControl.Dropdowns, 90, "LookupType", MelroNexInterfaces.FieldType.STRING, "", Infragistics.Win.DropDownStyle.DropDown, Utilities.SharedRoutines.getMiscCodeTypes()) };
+        EventClasses.ColumnHeader[] cols = { new EventClasses.ColumnHeader(string.Format("{0} Field", FieldPrefix), EventClasses.EditControl.Dropdowns, 100, _dbField_Name, FocusFAPInterfaces.FieldType.STRING, ""), new EventClasses.ColumnHeader(string.Format("{0} Label", FieldPrefix), EventClasses.EditControl.Text, 90, _dbField_Label, FocusFAPInterfaces.FieldType.STRING, ""), new EventClasses.ColumnHeader(string.Format("Lookup Type", FieldPrefix), EventClasses.EditControl.Dropdowns, 90, "LookupType", FocusFAPInterfaces.FieldType.STRING, "", Infragistics.Win.DropDownStyle.DropDown, Utilities.SharedRoutines.getMiscCodeTypes()) };
         cols[0].DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
         cols[0].Editor = EventClasses.EditControl.Dropdowns;
         cols[1].MaximumLength = 50;
@@ -144,7 +144,7 @@ public partial class CustomFields : UserControl
             this.treeRecorder1.DataTable = _dbTable;
             // The hidden column stamps the current company code on every saved row.
             this.treeRecorder1.HiddenHeaders = new EventClasses.ColumnHeader[] {
-				new EventClasses.ColumnHeader("CompanyRecNo", MelroNexInterfaces.FieldType.INTEGER, Database.DatabaseHandlers.CompanyCode)
+				new EventClasses.ColumnHeader("CompanyRecNo", FocusFAPInterfaces.FieldType.INTEGER, Database.DatabaseHandlers.CompanyCode)
 			};
             this.treeRecorder1.FillInsertHandlers(qhs, true);
         }

@@ -264,7 +264,7 @@ namespace NortaLor
             this.entryPack1.CheckList = false;
             this.entryPack1.Customizable = false;
             this.entryPack1.DataFieldName = "";
-            this.entryPack1.DataFieldType = FocusELDALORInterfaces.FieldType.Numeric;
+            this.entryPack1.DataFieldType = FocusFAPInterfaces.FieldType.Numeric;
             this.entryPack1.DataTableName = "";
             this.entryPack1.DecimalPlaces = 2;
             this.entryPack1.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -273,7 +273,7 @@ namespace NortaLor
             this.entryPack1.Enabled = false;
             this.entryPack1.FieldType = InputPrompt.EntryType.eLookup;
             this.entryPack1.FileFilter = "All File (*.*)|*.*";
-            this.entryPack1.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.Open;
+            this.entryPack1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.entryPack1.FinderCriteriaFieldNames = null;
             this.entryPack1.FinderType = EventClasses.FinderPadType.Standard;
             this.entryPack1.InitialFolder = "C:\\";
@@ -325,7 +325,7 @@ namespace NortaLor
             this.cboPicType.CheckList = false;
             this.cboPicType.Customizable = false;
             this.cboPicType.DataFieldName = "";
-            this.cboPicType.DataFieldType = FocusELDALORInterfaces.FieldType.Numeric;
+            this.cboPicType.DataFieldType = FocusFAPInterfaces.FieldType.Numeric;
             this.cboPicType.DataTableName = "";
             this.cboPicType.DecimalPlaces = 2;
             this.cboPicType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -333,7 +333,7 @@ namespace NortaLor
             this.cboPicType.EditorTopMargin = 15;
             this.cboPicType.FieldType = InputPrompt.EntryType.eLookup;
             this.cboPicType.FileFilter = "All File (*.*)|*.*";
-            this.cboPicType.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.Open;
+            this.cboPicType.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.cboPicType.FinderCriteriaFieldNames = null;
             this.cboPicType.FinderType = EventClasses.FinderPadType.Standard;
             this.cboPicType.InitialFolder = "C:\\";
@@ -389,7 +389,7 @@ namespace NortaLor
             this.txtDPI.CheckList = false;
             this.txtDPI.Customizable = false;
             this.txtDPI.DataFieldName = "";
-            this.txtDPI.DataFieldType = FocusELDALORInterfaces.FieldType.Numeric;
+            this.txtDPI.DataFieldType = FocusFAPInterfaces.FieldType.Numeric;
             this.txtDPI.DataTableName = "";
             this.txtDPI.DecimalPlaces = 2;
             this.txtDPI.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -397,7 +397,7 @@ namespace NortaLor
             this.txtDPI.EditorTopMargin = 15;
             this.txtDPI.FieldType = InputPrompt.EntryType.eNumeric;
             this.txtDPI.FileFilter = "All File (*.*)|*.*";
-            this.txtDPI.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.Open;
+            this.txtDPI.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.txtDPI.FinderCriteriaFieldNames = null;
             this.txtDPI.FinderType = EventClasses.FinderPadType.Standard;
             this.txtDPI.InitialFolder = "C:\\";

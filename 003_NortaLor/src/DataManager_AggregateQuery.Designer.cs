@@ -7,7 +7,7 @@ using Infragistics.Win.Misc;
 using Library;
 using Utilities;
 using EventClasses;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 
 namespace NortaLor {
 	public partial class DataManager_AggregateQuery {
@@ -74,7 +74,7 @@ namespace NortaLor {
             columnHeader1.AutoSearchFields = null;
             columnHeader1.Compulsory = false;
             columnHeader1.DataFieldName = "";
-            columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader1.DateDefault = "";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -82,7 +82,7 @@ namespace NortaLor {
             columnHeader1.Editor = EventClasses.EditControl.Dropdown;
             columnHeader1.Enabled = true;
             columnHeader1.File_Filter = "*";
-            columnHeader1.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             columnHeader1.FinderType = EventClasses.FinderPadType.None;
             columnHeader1.HasDecimalPlaces = false;
             columnHeader1.Lookup_CanCreate = false;
@@ -108,7 +108,7 @@ namespace NortaLor {
             columnHeader2.AutoSearchFields = null;
             columnHeader2.Compulsory = false;
             columnHeader2.DataFieldName = "";
-            columnHeader2.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader2.DateDefault = "";
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -116,7 +116,7 @@ namespace NortaLor {
             columnHeader2.Editor = EventClasses.EditControl.Dropdown;
             columnHeader2.Enabled = true;
             columnHeader2.File_Filter = "*";
-            columnHeader2.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             columnHeader2.FinderType = EventClasses.FinderPadType.None;
             columnHeader2.HasDecimalPlaces = false;
             columnHeader2.Lookup_CanCreate = false;
@@ -142,7 +142,7 @@ namespace NortaLor {
             columnHeader3.AutoSearchFields = null;
             columnHeader3.Compulsory = false;
             columnHeader3.DataFieldName = "";
-            columnHeader3.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader3.DateDefault = "";
             columnHeader3.DecimalPlaces = 2;
             columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -150,7 +150,7 @@ namespace NortaLor {
             columnHeader3.Editor = EventClasses.EditControl.Dropdown;
             columnHeader3.Enabled = true;
             columnHeader3.File_Filter = "*";
-            columnHeader3.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            columnHeader3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             columnHeader3.FinderType = EventClasses.FinderPadType.None;
             columnHeader3.HasDecimalPlaces = false;
             columnHeader3.Lookup_CanCreate = false;
@@ -176,7 +176,7 @@ namespace NortaLor {
             columnHeader4.AutoSearchFields = null;
             columnHeader4.Compulsory = false;
             columnHeader4.DataFieldName = "";
-            columnHeader4.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader4.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader4.DateDefault = "";
             columnHeader4.DecimalPlaces = 2;
             columnHeader4.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -184,7 +184,7 @@ namespace NortaLor {
             columnHeader4.Editor = EventClasses.EditControl.Dropdown;
             columnHeader4.Enabled = true;
             columnHeader4.File_Filter = "*";
-            columnHeader4.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            columnHeader4.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             columnHeader4.FinderType = EventClasses.FinderPadType.None;
             columnHeader4.HasDecimalPlaces = false;
             columnHeader4.Lookup_CanCreate = false;

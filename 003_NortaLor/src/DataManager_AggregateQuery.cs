@@ -5,7 +5,7 @@ using Infragistics.Win;
 using Library;
 using Utilities;
 using EventClasses;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 
 namespace NortaLor {
 	public partial class DataManager_AggregateQuery : UserControl {

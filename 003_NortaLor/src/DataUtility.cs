@@ -368,7 +368,7 @@ namespace NortaLor
             this.treeViewEx1.Location = new System.Drawing.Point(0, 0);
             this.treeViewEx1.Name = "treeViewEx1";
             utilNominalBalances.Enabled = true;
-            utilNominalBalances.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilNominalBalances.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilNominalBalances.FileType = "*";
             utilNominalBalances.FinderType = EventClasses.FinderPadType.Standard;
             utilNominalBalances.Image_Left = null;
@@ -382,7 +382,7 @@ namespace NortaLor
             utilNominalBalances.SourceTable = null;
             utilNominalBalances.Text = "1. Update current year balance of each nominal code with the sum of the period balances.";
             utilSalesTurnover.Enabled = true;
-            utilSalesTurnover.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilSalesTurnover.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilSalesTurnover.FileType = "*";
             utilSalesTurnover.FinderType = EventClasses.FinderPadType.Standard;
             utilSalesTurnover.Image_Left = null;
@@ -396,7 +396,7 @@ namespace NortaLor
             utilSalesTurnover.SourceTable = null;
             utilSalesTurnover.Text = "2. Update the sales turnover YTD of customers.";
             utilOrderDocType.Enabled = true;
-            utilOrderDocType.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilOrderDocType.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilOrderDocType.FileType = "*";
             utilOrderDocType.FinderType = EventClasses.FinderPadType.Standard;
             utilOrderDocType.Image_Left = null;
@@ -410,7 +410,7 @@ namespace NortaLor
             utilOrderDocType.SourceTable = "";
             utilOrderDocType.Text = "3. Update sales order details with its header's DocType.";
             utilMoveSales.Enabled = true;
-            utilMoveSales.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilMoveSales.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilMoveSales.FileType = "*";
             utilMoveSales.FinderType = EventClasses.FinderPadType.Standard;
             utilMoveSales.Image_Left = null;
@@ -418,7 +418,7 @@ namespace NortaLor
             utilMoveSales.Items = new EventClasses.Tupple[0];
             utilMoveSales.Key = "";
             moveSalesBranchLabel.Enabled = true;
-            moveSalesBranchLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            moveSalesBranchLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             moveSalesBranchLabel.FileType = "*";
             moveSalesBranchLabel.FinderType = EventClasses.FinderPadType.Standard;
             moveSalesBranchLabel.Image_Left = null;
@@ -426,7 +426,7 @@ namespace NortaLor
             moveSalesBranchLabel.Items = new EventClasses.Tupple[0];
             moveSalesBranchLabel.Key = "";
             moveSalesBranch.Enabled = true;
-            moveSalesBranch.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            moveSalesBranch.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             moveSalesBranch.FileType = "*";
             moveSalesBranch.FinderType = EventClasses.FinderPadType.Standard;
             moveSalesBranch.Image_Left = null;
@@ -463,7 +463,7 @@ namespace NortaLor
             moveSalesBranchLabel.SourceTable = null;
             moveSalesBranchLabel.Text = "Branch Account Code";
             moveSalesHeadOfficeLabel.Enabled = true;
-            moveSalesHeadOfficeLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            moveSalesHeadOfficeLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             moveSalesHeadOfficeLabel.FileType = "*";
             moveSalesHeadOfficeLabel.FinderType = EventClasses.FinderPadType.Standard;
             moveSalesHeadOfficeLabel.Image_Left = null;
@@ -471,7 +471,7 @@ namespace NortaLor
             moveSalesHeadOfficeLabel.Items = new EventClasses.Tupple[0];
             moveSalesHeadOfficeLabel.Key = "";
             moveSalesHeadOffice.Enabled = true;
-            moveSalesHeadOffice.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            moveSalesHeadOffice.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             moveSalesHeadOffice.FileType = "*";
             moveSalesHeadOffice.FinderType = EventClasses.FinderPadType.Standard;
             moveSalesHeadOffice.Image_Left = null;
@@ -516,7 +516,7 @@ namespace NortaLor
             utilMoveSales.SourceTable = null;
             utilMoveSales.Text = "4. Move sales transactions from branch office to head office.";
             utilMovePurchases.Enabled = true;
-            utilMovePurchases.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilMovePurchases.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilMovePurchases.FileType = "*";
             utilMovePurchases.FinderType = EventClasses.FinderPadType.Standard;
             utilMovePurchases.Image_Left = null;
@@ -524,7 +524,7 @@ namespace NortaLor
             utilMovePurchases.Items = new EventClasses.Tupple[0];
             utilMovePurchases.Key = "";
             movePurchFromLabel.Enabled = true;
-            movePurchFromLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            movePurchFromLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             movePurchFromLabel.FileType = "*";
             movePurchFromLabel.FinderType = EventClasses.FinderPadType.Standard;
             movePurchFromLabel.Image_Left = null;
@@ -532,7 +532,7 @@ namespace NortaLor
             movePurchFromLabel.Items = new EventClasses.Tupple[0];
             movePurchFromLabel.Key = "";
             movePurchFrom.Enabled = true;
-            movePurchFrom.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            movePurchFrom.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             movePurchFrom.FileType = "*";
             movePurchFrom.FinderType = EventClasses.FinderPadType.Standard;
             movePurchFrom.Image_Left = null;
@@ -569,7 +569,7 @@ namespace NortaLor
             movePurchFromLabel.SourceTable = "";
             movePurchFromLabel.Text = "From Account:";
             movePurchToLabel.Enabled = true;
-            movePurchToLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            movePurchToLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             movePurchToLabel.FileType = "*";
             movePurchToLabel.FinderType = EventClasses.FinderPadType.Standard;
             movePurchToLabel.Image_Left = null;
@@ -577,7 +577,7 @@ namespace NortaLor
             movePurchToLabel.Items = new EventClasses.Tupple[0];
             movePurchToLabel.Key = "";
             movePurchTo.Enabled = true;
-            movePurchTo.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            movePurchTo.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             movePurchTo.FileType = "*";
             movePurchTo.FinderType = EventClasses.FinderPadType.Standard;
             movePurchTo.Image_Left = null;
@@ -622,7 +622,7 @@ namespace NortaLor
             utilMovePurchases.SourceTable = null;
             utilMovePurchases.Text = "5. Move purchase transactions from Account to Account.";
             utilReverseNominal.Enabled = true;
-            utilReverseNominal.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilReverseNominal.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilReverseNominal.FileType = "*";
             utilReverseNominal.FinderType = EventClasses.FinderPadType.Standard;
             utilReverseNominal.Image_Left = null;
@@ -630,7 +630,7 @@ namespace NortaLor
             utilReverseNominal.Items = new EventClasses.Tupple[0];
             utilReverseNominal.Key = "";
             reverseNominalPeriodLabel.Enabled = true;
-            reverseNominalPeriodLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            reverseNominalPeriodLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             reverseNominalPeriodLabel.FileType = "*";
             reverseNominalPeriodLabel.FinderType = EventClasses.FinderPadType.Standard;
             reverseNominalPeriodLabel.Image_Left = null;
@@ -638,7 +638,7 @@ namespace NortaLor
             reverseNominalPeriodLabel.Items = new EventClasses.Tupple[0];
             reverseNominalPeriodLabel.Key = "";
             reverseNominalPeriod.Enabled = true;
-            reverseNominalPeriod.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            reverseNominalPeriod.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             reverseNominalPeriod.FileType = "*";
             reverseNominalPeriod.FinderType = EventClasses.FinderPadType.Standard;
             reverseNominalPeriod.Image_Left = null;
@@ -659,7 +659,7 @@ namespace NortaLor
             reverseNominalPeriodLabel.SourceTable = null;
             reverseNominalPeriodLabel.Text = "Period";
             reverseNominalYearLabel.Enabled = true;
-            reverseNominalYearLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            reverseNominalYearLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             reverseNominalYearLabel.FileType = "*";
             reverseNominalYearLabel.FinderType = EventClasses.FinderPadType.Standard;
             reverseNominalYearLabel.Image_Left = null;
@@ -667,7 +667,7 @@ namespace NortaLor
             reverseNominalYearLabel.Items = new EventClasses.Tupple[0];
             reverseNominalYearLabel.Key = "";
             reverseNominalYear.Enabled = true;
-            reverseNominalYear.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            reverseNominalYear.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             reverseNominalYear.FileType = "*";
             reverseNominalYear.FinderType = EventClasses.FinderPadType.Standard;
             reverseNominalYear.Image_Left = null;
@@ -696,7 +696,7 @@ namespace NortaLor
             utilReverseNominal.SourceTable = null;
             utilReverseNominal.Text = "6. Reverse incomplete nominal transactions.";
             utilFlagOrdersDone.Enabled = true;
-            utilFlagOrdersDone.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilFlagOrdersDone.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilFlagOrdersDone.FileType = "*";
             utilFlagOrdersDone.FinderType = EventClasses.FinderPadType.Standard;
             utilFlagOrdersDone.Image_Left = null;
@@ -710,7 +710,7 @@ namespace NortaLor
             utilFlagOrdersDone.SourceTable = "";
             utilFlagOrdersDone.Text = "7. For all active sales order headers that have no active details, flag STATUS as DONE.";
             utilOrderInputDate.Enabled = true;
-            utilOrderInputDate.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilOrderInputDate.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilOrderInputDate.FileType = "*";
             utilOrderInputDate.FinderType = EventClasses.FinderPadType.Standard;
             utilOrderInputDate.Image_Left = null;
@@ -724,7 +724,7 @@ namespace NortaLor
             utilOrderInputDate.SourceTable = null;
             utilOrderInputDate.Text = "8. Update the \'Input Date\' field of sales order details.";
             utilFxTotal.Enabled = true;
-            utilFxTotal.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilFxTotal.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilFxTotal.FileType = "*";
             utilFxTotal.FinderType = EventClasses.FinderPadType.Standard;
             utilFxTotal.Image_Left = null;
@@ -732,7 +732,7 @@ namespace NortaLor
             utilFxTotal.Items = new EventClasses.Tupple[0];
             utilFxTotal.Key = "";
             fxTotalCriteriaLabel.Enabled = true;
-            fxTotalCriteriaLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            fxTotalCriteriaLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             fxTotalCriteriaLabel.FileType = "*";
             fxTotalCriteriaLabel.FinderType = EventClasses.FinderPadType.Standard;
             fxTotalCriteriaLabel.Image_Left = null;
@@ -740,7 +740,7 @@ namespace NortaLor
             fxTotalCriteriaLabel.Items = new EventClasses.Tupple[0];
             fxTotalCriteriaLabel.Key = "";
             fxTotalCriteria.Enabled = true;
-            fxTotalCriteria.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            fxTotalCriteria.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             fxTotalCriteria.FileType = "*";
             fxTotalCriteria.FinderType = EventClasses.FinderPadType.Lookup;
             fxTotalCriteria.Image_Left = null;
@@ -768,7 +768,7 @@ namespace NortaLor
             utilFxTotal.SourceTable = null;
             utilFxTotal.Text = "9. Update sales transactions \'FX_Total\' field using the invoice header record lines.";
             utilConvertIsbn.Enabled = true;
-            utilConvertIsbn.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilConvertIsbn.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilConvertIsbn.FileType = "*";
             utilConvertIsbn.FinderType = EventClasses.FinderPadType.Standard;
             utilConvertIsbn.Image_Left = null;
@@ -776,7 +776,7 @@ namespace NortaLor
             utilConvertIsbn.Items = new EventClasses.Tupple[0];
             utilConvertIsbn.Key = "";
             convertIsbnCriteriaLabel.Enabled = true;
-            convertIsbnCriteriaLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            convertIsbnCriteriaLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             convertIsbnCriteriaLabel.FileType = "*";
             convertIsbnCriteriaLabel.FinderType = EventClasses.FinderPadType.Standard;
             convertIsbnCriteriaLabel.Image_Left = null;
@@ -784,7 +784,7 @@ namespace NortaLor
             convertIsbnCriteriaLabel.Items = new EventClasses.Tupple[0];
             convertIsbnCriteriaLabel.Key = "";
             convertIsbnCriteria.Enabled = true;
-            convertIsbnCriteria.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            convertIsbnCriteria.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             convertIsbnCriteria.FileType = "*";
             convertIsbnCriteria.FinderType = EventClasses.FinderPadType.Lookup;
             convertIsbnCriteria.Image_Left = null;
@@ -812,7 +812,7 @@ namespace NortaLor
             utilConvertIsbn.SourceTable = null;
             utilConvertIsbn.Text = "10. Convert old ISBN field to the new 13-digit ISBN format.";
             utilRecreateIsbn10.Enabled = true;
-            utilRecreateIsbn10.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilRecreateIsbn10.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilRecreateIsbn10.FileType = "*";
             utilRecreateIsbn10.FinderType = EventClasses.FinderPadType.Standard;
             utilRecreateIsbn10.Image_Left = null;
@@ -820,7 +820,7 @@ namespace NortaLor
             utilRecreateIsbn10.Items = new EventClasses.Tupple[0];
             utilRecreateIsbn10.Key = "";
             recreateIsbnCriteriaLabel.Enabled = true;
-            recreateIsbnCriteriaLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            recreateIsbnCriteriaLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             recreateIsbnCriteriaLabel.FileType = "*";
             recreateIsbnCriteriaLabel.FinderType = EventClasses.FinderPadType.Standard;
             recreateIsbnCriteriaLabel.Image_Left = null;
@@ -828,7 +828,7 @@ namespace NortaLor
             recreateIsbnCriteriaLabel.Items = new EventClasses.Tupple[0];
             recreateIsbnCriteriaLabel.Key = "";
             recreateIsbnCriteria.Enabled = true;
-            recreateIsbnCriteria.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            recreateIsbnCriteria.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             recreateIsbnCriteria.FileType = "*";
             recreateIsbnCriteria.FinderType = EventClasses.FinderPadType.Lookup;
             recreateIsbnCriteria.Image_Left = null;
@@ -856,7 +856,7 @@ namespace NortaLor
             utilRecreateIsbn10.SourceTable = null;
             utilRecreateIsbn10.Text = "11. Re-create the ISBN-10 field from the ISBN-13 field.";
             utilAreaCodes.Enabled = true;
-            utilAreaCodes.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilAreaCodes.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilAreaCodes.FileType = "*";
             utilAreaCodes.FinderType = EventClasses.FinderPadType.Standard;
             utilAreaCodes.Image_Left = null;
@@ -864,7 +864,7 @@ namespace NortaLor
             utilAreaCodes.Items = new EventClasses.Tupple[0];
             utilAreaCodes.Key = "";
             areaCodesCriteriaLabel.Enabled = true;
-            areaCodesCriteriaLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            areaCodesCriteriaLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             areaCodesCriteriaLabel.FileType = "*";
             areaCodesCriteriaLabel.FinderType = EventClasses.FinderPadType.Standard;
             areaCodesCriteriaLabel.Image_Left = null;
@@ -872,7 +872,7 @@ namespace NortaLor
             areaCodesCriteriaLabel.Items = new EventClasses.Tupple[0];
             areaCodesCriteriaLabel.Key = "";
             areaCodesCriteria.Enabled = true;
-            areaCodesCriteria.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            areaCodesCriteria.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             areaCodesCriteria.FileType = "*";
             areaCodesCriteria.FinderType = EventClasses.FinderPadType.Lookup;
             areaCodesCriteria.Image_Left = null;
@@ -900,7 +900,7 @@ namespace NortaLor
             utilAreaCodes.SourceTable = null;
             utilAreaCodes.Text = "12. Update sales transactions with the customer\'s area codes.";
             utilZeroInvoices.Enabled = true;
-            utilZeroInvoices.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilZeroInvoices.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilZeroInvoices.FileType = "*";
             utilZeroInvoices.FinderType = EventClasses.FinderPadType.Standard;
             utilZeroInvoices.Image_Left = null;
@@ -908,7 +908,7 @@ namespace NortaLor
             utilZeroInvoices.Items = new EventClasses.Tupple[0];
             utilZeroInvoices.Key = "";
             zeroInvFromPeriodLabel.Enabled = true;
-            zeroInvFromPeriodLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            zeroInvFromPeriodLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             zeroInvFromPeriodLabel.FileType = "*";
             zeroInvFromPeriodLabel.FinderType = EventClasses.FinderPadType.Standard;
             zeroInvFromPeriodLabel.Image_Left = null;
@@ -916,7 +916,7 @@ namespace NortaLor
             zeroInvFromPeriodLabel.Items = new EventClasses.Tupple[0];
             zeroInvFromPeriodLabel.Key = "";
             zeroInvFromPeriod.Enabled = true;
-            zeroInvFromPeriod.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            zeroInvFromPeriod.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             zeroInvFromPeriod.FileType = "*";
             zeroInvFromPeriod.FinderType = EventClasses.FinderPadType.Standard;
             zeroInvFromPeriod.Image_Left = null;
@@ -937,7 +937,7 @@ namespace NortaLor
             zeroInvFromPeriodLabel.SourceTable = null;
             zeroInvFromPeriodLabel.Text = "From Period";
             zeroInvToPeriodLabel.Enabled = true;
-            zeroInvToPeriodLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            zeroInvToPeriodLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             zeroInvToPeriodLabel.FileType = "*";
             zeroInvToPeriodLabel.FinderType = EventClasses.FinderPadType.Standard;
             zeroInvToPeriodLabel.Image_Left = null;
@@ -945,7 +945,7 @@ namespace NortaLor
             zeroInvToPeriodLabel.Items = new EventClasses.Tupple[0];
             zeroInvToPeriodLabel.Key = "";
             zeroInvToPeriod.Enabled = true;
-            zeroInvToPeriod.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            zeroInvToPeriod.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             zeroInvToPeriod.FileType = "*";
             zeroInvToPeriod.FinderType = EventClasses.FinderPadType.Standard;
             zeroInvToPeriod.Image_Left = null;
@@ -966,7 +966,7 @@ namespace NortaLor
             zeroInvToPeriodLabel.SourceTable = null;
             zeroInvToPeriodLabel.Text = "To Period";
             zeroInvYearLabel.Enabled = true;
-            zeroInvYearLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            zeroInvYearLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             zeroInvYearLabel.FileType = "*";
             zeroInvYearLabel.FinderType = EventClasses.FinderPadType.Standard;
             zeroInvYearLabel.Image_Left = null;
@@ -974,7 +974,7 @@ namespace NortaLor
             zeroInvYearLabel.Items = new EventClasses.Tupple[0];
             zeroInvYearLabel.Key = "";
             zeroInvYear.Enabled = true;
-            zeroInvYear.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            zeroInvYear.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             zeroInvYear.FileType = "*";
             zeroInvYear.FinderType = EventClasses.FinderPadType.Standard;
             zeroInvYear.Image_Left = null;
@@ -1004,7 +1004,7 @@ namespace NortaLor
             utilZeroInvoices.SourceTable = null;
             utilZeroInvoices.Text = "13. Update zero-amount SL invoice/credit header lines with the sum of its detail line amounts.";
             utilFindReplace.Enabled = true;
-            utilFindReplace.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilFindReplace.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilFindReplace.FileType = "*";
             utilFindReplace.FinderType = EventClasses.FinderPadType.Standard;
             utilFindReplace.Image_Left = null;
@@ -1012,7 +1012,7 @@ namespace NortaLor
             utilFindReplace.Items = new EventClasses.Tupple[0];
             utilFindReplace.Key = "";
             findTextLabel.Enabled = true;
-            findTextLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            findTextLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             findTextLabel.FileType = "*";
             findTextLabel.FinderType = EventClasses.FinderPadType.Standard;
             findTextLabel.Image_Left = null;
@@ -1020,7 +1020,7 @@ namespace NortaLor
             findTextLabel.Items = new EventClasses.Tupple[0];
             findTextLabel.Key = "";
             findText.Enabled = true;
-            findText.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            findText.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             findText.FileType = "*";
             findText.FinderType = EventClasses.FinderPadType.Standard;
             findText.Image_Left = null;
@@ -1041,7 +1041,7 @@ namespace NortaLor
             findTextLabel.SourceTable = null;
             findTextLabel.Text = "Find text:";
             replaceWithLabel.Enabled = true;
-            replaceWithLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            replaceWithLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             replaceWithLabel.FileType = "*";
             replaceWithLabel.FinderType = EventClasses.FinderPadType.Standard;
             replaceWithLabel.Image_Left = null;
@@ -1049,7 +1049,7 @@ namespace NortaLor
             replaceWithLabel.Items = new EventClasses.Tupple[0];
             replaceWithLabel.Key = "";
             replaceWith.Enabled = true;
-            replaceWith.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            replaceWith.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             replaceWith.FileType = "*";
             replaceWith.FinderType = EventClasses.FinderPadType.Standard;
             replaceWith.Image_Left = null;
@@ -1070,7 +1070,7 @@ namespace NortaLor
             replaceWithLabel.SourceTable = null;
             replaceWithLabel.Text = "Replace with:";
             findReplaceFilterLabel.Enabled = true;
-            findReplaceFilterLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            findReplaceFilterLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             findReplaceFilterLabel.FileType = "*";
             findReplaceFilterLabel.FinderType = EventClasses.FinderPadType.Standard;
             findReplaceFilterLabel.Image_Left = null;
@@ -1078,7 +1078,7 @@ namespace NortaLor
             findReplaceFilterLabel.Items = new EventClasses.Tupple[0];
             findReplaceFilterLabel.Key = "";
             findReplaceFilter.Enabled = true;
-            findReplaceFilter.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            findReplaceFilter.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             findReplaceFilter.FileType = "*";
             findReplaceFilter.FinderType = EventClasses.FinderPadType.Lookup;
             findReplaceFilter.Image_Left = null;
@@ -1108,7 +1108,7 @@ namespace NortaLor
             utilFindReplace.SourceTable = null;
             utilFindReplace.Text = "14. Find and Replace Text in stock blurbs.";
             utilHeaderTotals.Enabled = true;
-            utilHeaderTotals.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilHeaderTotals.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilHeaderTotals.FileType = "*";
             utilHeaderTotals.FinderType = EventClasses.FinderPadType.Standard;
             utilHeaderTotals.Image_Left = null;
@@ -1116,7 +1116,7 @@ namespace NortaLor
             utilHeaderTotals.Items = new EventClasses.Tupple[0];
             utilHeaderTotals.Key = "";
             headerTotalsFromLabel.Enabled = true;
-            headerTotalsFromLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            headerTotalsFromLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             headerTotalsFromLabel.FileType = "*";
             headerTotalsFromLabel.FinderType = EventClasses.FinderPadType.Standard;
             headerTotalsFromLabel.Image_Left = null;
@@ -1124,7 +1124,7 @@ namespace NortaLor
             headerTotalsFromLabel.Items = new EventClasses.Tupple[0];
             headerTotalsFromLabel.Key = "";
             headerTotalsFrom.Enabled = true;
-            headerTotalsFrom.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            headerTotalsFrom.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             headerTotalsFrom.FileType = "*";
             headerTotalsFrom.FinderType = EventClasses.FinderPadType.Standard;
             headerTotalsFrom.Image_Left = null;
@@ -1145,7 +1145,7 @@ namespace NortaLor
             headerTotalsFromLabel.SourceTable = null;
             headerTotalsFromLabel.Text = "From document number:";
             headerTotalsToLabel.Enabled = true;
-            headerTotalsToLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            headerTotalsToLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             headerTotalsToLabel.FileType = "*";
             headerTotalsToLabel.FinderType = EventClasses.FinderPadType.Standard;
             headerTotalsToLabel.Image_Left = null;
@@ -1153,7 +1153,7 @@ namespace NortaLor
             headerTotalsToLabel.Items = new EventClasses.Tupple[0];
             headerTotalsToLabel.Key = "";
             headerTotalsTo.Enabled = true;
-            headerTotalsTo.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            headerTotalsTo.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             headerTotalsTo.FileType = "*";
             headerTotalsTo.FinderType = EventClasses.FinderPadType.Standard;
             headerTotalsTo.Image_Left = null;
@@ -1174,7 +1174,7 @@ namespace NortaLor
             headerTotalsToLabel.SourceTable = null;
             headerTotalsToLabel.Text = "To document number:";
             headerTotalsDocTypeLabel.Enabled = true;
-            headerTotalsDocTypeLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            headerTotalsDocTypeLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             headerTotalsDocTypeLabel.FileType = "*";
             headerTotalsDocTypeLabel.FinderType = EventClasses.FinderPadType.Standard;
             headerTotalsDocTypeLabel.Image_Left = null;
@@ -1182,7 +1182,7 @@ namespace NortaLor
             headerTotalsDocTypeLabel.Items = new EventClasses.Tupple[0];
             headerTotalsDocTypeLabel.Key = "";
             headerTotalsDocType.Enabled = true;
-            headerTotalsDocType.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            headerTotalsDocType.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             headerTotalsDocType.FileType = "*";
             headerTotalsDocType.FinderType = EventClasses.FinderPadType.Standard;
             headerTotalsDocType.Image_Left = null;
@@ -1222,7 +1222,7 @@ namespace NortaLor
             utilHeaderTotals.SourceTable = null;
             utilHeaderTotals.Text = "15. Update transaction header lines with the sum of its detail line values.";
             utilAddresses.Enabled = true;
-            utilAddresses.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilAddresses.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilAddresses.FileType = "*";
             utilAddresses.FinderType = EventClasses.FinderPadType.Standard;
             utilAddresses.Image_Left = null;
@@ -1230,7 +1230,7 @@ namespace NortaLor
             utilAddresses.Items = new EventClasses.Tupple[0];
             utilAddresses.Key = "";
             addressesFromLabel.Enabled = true;
-            addressesFromLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            addressesFromLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             addressesFromLabel.FileType = "*";
             addressesFromLabel.FinderType = EventClasses.FinderPadType.Standard;
             addressesFromLabel.Image_Left = null;
@@ -1238,7 +1238,7 @@ namespace NortaLor
             addressesFromLabel.Items = new EventClasses.Tupple[0];
             addressesFromLabel.Key = "";
             addressesFrom.Enabled = true;
-            addressesFrom.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            addressesFrom.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             addressesFrom.FileType = "*";
             addressesFrom.FinderType = EventClasses.FinderPadType.Standard;
             addressesFrom.Image_Left = null;
@@ -1259,7 +1259,7 @@ namespace NortaLor
             addressesFromLabel.SourceTable = null;
             addressesFromLabel.Text = "From document number:";
             addressesToLabel.Enabled = true;
-            addressesToLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            addressesToLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             addressesToLabel.FileType = "*";
             addressesToLabel.FinderType = EventClasses.FinderPadType.Standard;
             addressesToLabel.Image_Left = null;
@@ -1267,7 +1267,7 @@ namespace NortaLor
             addressesToLabel.Items = new EventClasses.Tupple[0];
             addressesToLabel.Key = "";
             addressesTo.Enabled = true;
-            addressesTo.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            addressesTo.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             addressesTo.FileType = "*";
             addressesTo.FinderType = EventClasses.FinderPadType.Standard;
             addressesTo.Image_Left = null;
@@ -1288,7 +1288,7 @@ namespace NortaLor
             addressesToLabel.SourceTable = null;
             addressesToLabel.Text = "To document number:";
             addressesDocTypeLabel.Enabled = true;
-            addressesDocTypeLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            addressesDocTypeLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             addressesDocTypeLabel.FileType = "*";
             addressesDocTypeLabel.FinderType = EventClasses.FinderPadType.Standard;
             addressesDocTypeLabel.Image_Left = null;
@@ -1296,7 +1296,7 @@ namespace NortaLor
             addressesDocTypeLabel.Items = new EventClasses.Tupple[0];
             addressesDocTypeLabel.Key = "";
             addressesDocType.Enabled = true;
-            addressesDocType.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            addressesDocType.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             addressesDocType.FileType = "*";
             addressesDocType.FinderType = EventClasses.FinderPadType.Standard;
             addressesDocType.Image_Left = null;
@@ -1341,7 +1341,7 @@ namespace NortaLor
             utilAddresses.SourceTable = null;
             utilAddresses.Text = "16. Update invoice and delivery addresses of documents.";
             utilDuplicateInvoices.Enabled = true;
-            utilDuplicateInvoices.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilDuplicateInvoices.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilDuplicateInvoices.FileType = "*";
             utilDuplicateInvoices.FinderType = EventClasses.FinderPadType.Standard;
             utilDuplicateInvoices.Image_Left = null;
@@ -1355,7 +1355,7 @@ namespace NortaLor
             utilDuplicateInvoices.SourceTable = null;
             utilDuplicateInvoices.Text = "17. Replace duplicate (Non-SOP) sales invoice doc. numbers with new document numbers.";
             utilSundry.Enabled = true;
-            utilSundry.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilSundry.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilSundry.FileType = "*";
             utilSundry.FinderType = EventClasses.FinderPadType.Standard;
             utilSundry.Image_Left = null;
@@ -1363,7 +1363,7 @@ namespace NortaLor
             utilSundry.Items = new EventClasses.Tupple[0];
             utilSundry.Key = "";
             sundryLedger.Enabled = true;
-            sundryLedger.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            sundryLedger.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             sundryLedger.FileType = "*";
             sundryLedger.FinderType = EventClasses.FinderPadType.Standard;
             sundryLedger.Image_Left = null;
@@ -1387,7 +1387,7 @@ namespace NortaLor
             sundryLedger.SourceTable = null;
             sundryLedger.Text = "Sales_Trans";
             sundryType.Enabled = true;
-            sundryType.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            sundryType.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             sundryType.FileType = "*";
             sundryType.FinderType = EventClasses.FinderPadType.Standard;
             sundryType.Image_Left = null;
@@ -1421,7 +1421,7 @@ namespace NortaLor
             sundryType.SourceTable = null;
             sundryType.Text = "0";
             sundryCriteria.Enabled = true;
-            sundryCriteria.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            sundryCriteria.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             sundryCriteria.FileType = "*";
             sundryCriteria.FinderType = EventClasses.FinderPadType.Lookup;
             sundryCriteria.Image_Left = null;
@@ -1444,7 +1444,7 @@ namespace NortaLor
             utilSundry.SourceTable = null;
             utilSundry.Text = "18. Sundry Transaction Updates";
             utilStageTracking.Enabled = true;
-            utilStageTracking.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilStageTracking.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilStageTracking.FileType = "*";
             utilStageTracking.FinderType = EventClasses.FinderPadType.Standard;
             utilStageTracking.Image_Left = null;
@@ -1452,7 +1452,7 @@ namespace NortaLor
             utilStageTracking.Items = new EventClasses.Tupple[0];
             utilStageTracking.Key = "";
             stageTrackingFilterLabel.Enabled = true;
-            stageTrackingFilterLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            stageTrackingFilterLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             stageTrackingFilterLabel.FileType = "*";
             stageTrackingFilterLabel.FinderType = EventClasses.FinderPadType.Lookup;
             stageTrackingFilterLabel.Image_Left = null;
@@ -1460,7 +1460,7 @@ namespace NortaLor
             stageTrackingFilterLabel.Items = new EventClasses.Tupple[0];
             stageTrackingFilterLabel.Key = "";
             stageTrackingFilter.Enabled = true;
-            stageTrackingFilter.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            stageTrackingFilter.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             stageTrackingFilter.FileType = "*";
             stageTrackingFilter.FinderType = EventClasses.FinderPadType.Lookup;
             stageTrackingFilter.Image_Left = null;
@@ -1488,7 +1488,7 @@ namespace NortaLor
             utilStageTracking.SourceTable = null;
             utilStageTracking.Text = "19. Convert production to detailed Stage tracking.";
             utilAuditChecks.Enabled = false;
-            utilAuditChecks.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilAuditChecks.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilAuditChecks.FileType = "*";
             utilAuditChecks.FinderType = EventClasses.FinderPadType.Standard;
             utilAuditChecks.Image_Left = null;
@@ -1496,7 +1496,7 @@ namespace NortaLor
             utilAuditChecks.Items = new EventClasses.Tupple[0];
             utilAuditChecks.Key = "";
             auditChecksPanel.Enabled = true;
-            auditChecksPanel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            auditChecksPanel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             auditChecksPanel.FileType = "*";
             auditChecksPanel.FinderType = EventClasses.FinderPadType.Standard;
             auditChecksPanel.Image_Left = null;
@@ -1517,7 +1517,7 @@ namespace NortaLor
             utilAuditChecks.SourceTable = null;
             utilAuditChecks.Text = "20. Transaction Audit Checks";
             utilOnixUpdate.Enabled = true;
-            utilOnixUpdate.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilOnixUpdate.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilOnixUpdate.FileType = "*";
             utilOnixUpdate.FinderType = EventClasses.FinderPadType.Standard;
             utilOnixUpdate.Image_Left = null;
@@ -1525,7 +1525,7 @@ namespace NortaLor
             utilOnixUpdate.Items = new EventClasses.Tupple[0];
             utilOnixUpdate.Key = "";
             onixNewStockOnly.Enabled = true;
-            onixNewStockOnly.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            onixNewStockOnly.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             onixNewStockOnly.FileType = "*";
             onixNewStockOnly.FinderType = EventClasses.FinderPadType.Standard;
             onixNewStockOnly.Image_Left = null;
@@ -1539,7 +1539,7 @@ namespace NortaLor
             onixNewStockOnly.SourceTable = null;
             onixNewStockOnly.Text = "Only stock new to ONIX.";
             onixAllStock.Enabled = true;
-            onixAllStock.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            onixAllStock.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             onixAllStock.FileType = "*";
             onixAllStock.FinderType = EventClasses.FinderPadType.Standard;
             onixAllStock.Image_Left = null;
@@ -1547,7 +1547,7 @@ namespace NortaLor
             onixAllStock.Items = new EventClasses.Tupple[0];
             onixAllStock.Key = "";
             onixAllStockCriteria.Enabled = true;
-            onixAllStockCriteria.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            onixAllStockCriteria.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             onixAllStockCriteria.FileType = "*";
             onixAllStockCriteria.FinderType = EventClasses.FinderPadType.Lookup;
             onixAllStockCriteria.Image_Left = null;
@@ -1576,7 +1576,7 @@ namespace NortaLor
             utilOnixUpdate.SourceTable = null;
             utilOnixUpdate.Text = "21. Globally update Onix tables";
             utilImportOnix.Enabled = true;
-            utilImportOnix.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilImportOnix.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilImportOnix.FileType = "*";
             utilImportOnix.FinderType = EventClasses.FinderPadType.Standard;
             utilImportOnix.Image_Left = null;
@@ -1584,7 +1584,7 @@ namespace NortaLor
             utilImportOnix.Items = new EventClasses.Tupple[0];
             utilImportOnix.Key = "chkImpOnix";
             importOnixFile.Enabled = true;
-            importOnixFile.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            importOnixFile.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             importOnixFile.FileType = "csv";
             importOnixFile.FinderType = EventClasses.FinderPadType.Standard;
             importOnixFile.Image_Left = null;
@@ -1605,7 +1605,7 @@ namespace NortaLor
             utilImportOnix.SourceTable = null;
             utilImportOnix.Text = "22. Import Onix Codes (as downloaded from BIC website)";
             utilResetNotification.Enabled = true;
-            utilResetNotification.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilResetNotification.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilResetNotification.FileType = "*";
             utilResetNotification.FinderType = EventClasses.FinderPadType.Standard;
             utilResetNotification.Image_Left = null;
@@ -1613,7 +1613,7 @@ namespace NortaLor
             utilResetNotification.Items = new EventClasses.Tupple[0];
             utilResetNotification.Key = "";
             notificationFilterLabel.Enabled = true;
-            notificationFilterLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            notificationFilterLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             notificationFilterLabel.FileType = "*";
             notificationFilterLabel.FinderType = EventClasses.FinderPadType.Standard;
             notificationFilterLabel.Image_Left = null;
@@ -1621,7 +1621,7 @@ namespace NortaLor
             notificationFilterLabel.Items = new EventClasses.Tupple[0];
             notificationFilterLabel.Key = "";
             notificationFilter.Enabled = true;
-            notificationFilter.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            notificationFilter.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             notificationFilter.FileType = "*";
             notificationFilter.FinderType = EventClasses.FinderPadType.Lookup;
             notificationFilter.Image_Left = null;
@@ -1642,7 +1642,7 @@ namespace NortaLor
             notificationFilterLabel.SourceTable = null;
             notificationFilterLabel.Text = "Use records in";
             notificationValueLabel.Enabled = true;
-            notificationValueLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            notificationValueLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             notificationValueLabel.FileType = "*";
             notificationValueLabel.FinderType = EventClasses.FinderPadType.Standard;
             notificationValueLabel.Image_Left = null;
@@ -1650,7 +1650,7 @@ namespace NortaLor
             notificationValueLabel.Items = new EventClasses.Tupple[0];
             notificationValueLabel.Key = "";
             notificationValue.Enabled = true;
-            notificationValue.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            notificationValue.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             notificationValue.FileType = "*";
             notificationValue.FinderType = EventClasses.FinderPadType.Standard;
             notificationValue.Image_Left = null;
@@ -1679,7 +1679,7 @@ namespace NortaLor
             utilResetNotification.SourceTable = null;
             utilResetNotification.Text = "23. Reset ONIX Notification Types";
             utilPeriodsYears.Enabled = true;
-            utilPeriodsYears.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilPeriodsYears.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilPeriodsYears.FileType = "*";
             utilPeriodsYears.FinderType = EventClasses.FinderPadType.Standard;
             utilPeriodsYears.Image_Left = null;
@@ -1687,7 +1687,7 @@ namespace NortaLor
             utilPeriodsYears.Items = new EventClasses.Tupple[0];
             utilPeriodsYears.Key = "";
             periodsYearsRange.Enabled = true;
-            periodsYearsRange.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            periodsYearsRange.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             periodsYearsRange.FileType = "*";
             periodsYearsRange.FinderType = EventClasses.FinderPadType.Standard;
             periodsYearsRange.Image_Left = null;
@@ -1721,7 +1721,7 @@ namespace NortaLor
             periodsYearsRange.SourceTable = null;
             periodsYearsRange.Text = "0";
             periodsYearsLedger.Enabled = true;
-            periodsYearsLedger.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            periodsYearsLedger.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             periodsYearsLedger.FileType = "*";
             periodsYearsLedger.FinderType = EventClasses.FinderPadType.Standard;
             periodsYearsLedger.Image_Left = null;
@@ -1753,7 +1753,7 @@ namespace NortaLor
             utilPeriodsYears.SourceTable = null;
             utilPeriodsYears.Text = "24. Update transaction periods and years";
             utilDeleteOnix.Enabled = true;
-            utilDeleteOnix.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilDeleteOnix.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilDeleteOnix.FileType = "*";
             utilDeleteOnix.FinderType = EventClasses.FinderPadType.Standard;
             utilDeleteOnix.Image_Left = null;
@@ -1767,7 +1767,7 @@ namespace NortaLor
             utilDeleteOnix.SourceTable = null;
             utilDeleteOnix.Text = "25.  Delete all records in onix tables.";
             utilReservations.Enabled = true;
-            utilReservations.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilReservations.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilReservations.FileType = "*";
             utilReservations.FinderType = EventClasses.FinderPadType.Standard;
             utilReservations.Image_Left = null;
@@ -1781,7 +1781,7 @@ namespace NortaLor
             utilReservations.SourceTable = null;
             utilReservations.Text = "26. Re-align Reservation and Status.";
             utilFormMaps.Enabled = true;
-            utilFormMaps.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            utilFormMaps.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             utilFormMaps.FileType = "*";
             utilFormMaps.FinderType = EventClasses.FinderPadType.Standard;
             utilFormMaps.Image_Left = null;
@@ -1789,7 +1789,7 @@ namespace NortaLor
             utilFormMaps.Items = new EventClasses.Tupple[0];
             utilFormMaps.Key = "chkInitMaps";
             formMapsFile.Enabled = true;
-            formMapsFile.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            formMapsFile.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             formMapsFile.FileType = "csv";
             formMapsFile.FinderType = EventClasses.FinderPadType.Standard;
             formMapsFile.Image_Left = null;

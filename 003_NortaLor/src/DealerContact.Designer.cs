@@ -39,7 +39,7 @@ partial class DealerContact
         this.txtEmail.CheckList = false;
         this.txtEmail.Customizable = false;
         this.txtEmail.DataFieldName = "";
-        this.txtEmail.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+        this.txtEmail.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
         this.txtEmail.DataTableName = "";
         this.txtEmail.DecimalPlaces = 2;
         this.txtEmail.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -47,7 +47,7 @@ partial class DealerContact
         this.txtEmail.EditorTopMargin = 15;
         this.txtEmail.FieldType = InputPrompt.EntryType.Text;
         this.txtEmail.FileFilter = "All File (*.*)|*.*";
-        this.txtEmail.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+        this.txtEmail.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
         this.txtEmail.FinderCriteriaFieldNames = null;
         this.txtEmail.FinderType = EventClasses.FinderPadType.None;
         this.txtEmail.InitialFolder = "C:\\";
@@ -94,7 +94,7 @@ partial class DealerContact
         this.txtFax.CheckList = false;
         this.txtFax.Customizable = false;
         this.txtFax.DataFieldName = "";
-        this.txtFax.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+        this.txtFax.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
         this.txtFax.DataTableName = "";
         this.txtFax.DecimalPlaces = 2;
         this.txtFax.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -102,7 +102,7 @@ partial class DealerContact
         this.txtFax.EditorTopMargin = 15;
         this.txtFax.FieldType = InputPrompt.EntryType.Text;
         this.txtFax.FileFilter = "All File (*.*)|*.*";
-        this.txtFax.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+        this.txtFax.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
         this.txtFax.FinderCriteriaFieldNames = null;
         this.txtFax.FinderType = EventClasses.FinderPadType.None;
         this.txtFax.InitialFolder = "C:\\";
@@ -149,7 +149,7 @@ partial class DealerContact
         this.txtTel.CheckList = false;
         this.txtTel.Customizable = false;
         this.txtTel.DataFieldName = "";
-        this.txtTel.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+        this.txtTel.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
         this.txtTel.DataTableName = "";
         this.txtTel.DecimalPlaces = 2;
         this.txtTel.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -157,7 +157,7 @@ partial class DealerContact
         this.txtTel.EditorTopMargin = 15;
         this.txtTel.FieldType = InputPrompt.EntryType.Text;
         this.txtTel.FileFilter = "All File (*.*)|*.*";
-        this.txtTel.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+        this.txtTel.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
         this.txtTel.FinderCriteriaFieldNames = null;
         this.txtTel.FinderType = EventClasses.FinderPadType.None;
         this.txtTel.InitialFolder = "C:\\";
@@ -204,7 +204,7 @@ partial class DealerContact
         this.txtName.CheckList = false;
         this.txtName.Customizable = false;
         this.txtName.DataFieldName = "";
-        this.txtName.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+        this.txtName.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
         this.txtName.DataTableName = "";
         this.txtName.DecimalPlaces = 2;
         this.txtName.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -212,7 +212,7 @@ partial class DealerContact
         this.txtName.EditorTopMargin = 15;
         this.txtName.FieldType = InputPrompt.EntryType.Text;
         this.txtName.FileFilter = "All File (*.*)|*.*";
-        this.txtName.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+        this.txtName.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
         this.txtName.FinderCriteriaFieldNames = null;
         this.txtName.FinderType = EventClasses.FinderPadType.None;
         this.txtName.InitialFolder = "C:\\";

@@ -306,7 +306,7 @@ namespace NortaLor
             this.cboCountry.CheckList = false;
             this.cboCountry.Customizable = false;
             this.cboCountry.DataFieldName = "Country";
-            this.cboCountry.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.cboCountry.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.cboCountry.DataTableName = "";
             this.cboCountry.DecimalPlaces = 2;
             this.cboCountry.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -314,7 +314,7 @@ namespace NortaLor
             this.cboCountry.EditorTopMargin = 15;
             this.cboCountry.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboCountry.FileFilter = "All File (*.*)|*.*";
-            this.cboCountry.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.cboCountry.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.cboCountry.FinderCriteriaFieldNames = null;
             this.cboCountry.FinderType = EventClasses.FinderPadType.None;
             this.cboCountry.InitialFolder = "C:\\";
@@ -362,7 +362,7 @@ namespace NortaLor
             this.txtPost.CheckList = false;
             this.txtPost.Customizable = false;
             this.txtPost.DataFieldName = "PostCode";
-            this.txtPost.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtPost.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtPost.DataTableName = "";
             this.txtPost.DecimalPlaces = 2;
             this.txtPost.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -370,7 +370,7 @@ namespace NortaLor
             this.txtPost.EditorTopMargin = 15;
             this.txtPost.FieldType = InputPrompt.EntryType.TextBox;
             this.txtPost.FileFilter = "All File (*.*)|*.*";
-            this.txtPost.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtPost.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtPost.FinderCriteriaFieldNames = null;
             this.txtPost.FinderType = EventClasses.FinderPadType.None;
             this.txtPost.InitialFolder = "C:\\";
@@ -419,7 +419,7 @@ namespace NortaLor
             this.txtMobile.CheckList = false;
             this.txtMobile.Customizable = false;
             this.txtMobile.DataFieldName = "";
-            this.txtMobile.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtMobile.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtMobile.DataTableName = "";
             this.txtMobile.DecimalPlaces = 2;
             this.txtMobile.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -427,7 +427,7 @@ namespace NortaLor
             this.txtMobile.EditorTopMargin = 15;
             this.txtMobile.FieldType = InputPrompt.EntryType.TextBox;
             this.txtMobile.FileFilter = "All File (*.*)|*.*";
-            this.txtMobile.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtMobile.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtMobile.FinderCriteriaFieldNames = null;
             this.txtMobile.FinderType = EventClasses.FinderPadType.None;
             this.txtMobile.InitialFolder = "C:\\";
@@ -476,7 +476,7 @@ namespace NortaLor
             this.txtWebsite.CheckList = false;
             this.txtWebsite.Customizable = false;
             this.txtWebsite.DataFieldName = "";
-            this.txtWebsite.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtWebsite.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtWebsite.DataTableName = "";
             this.txtWebsite.DecimalPlaces = 2;
             this.txtWebsite.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -484,7 +484,7 @@ namespace NortaLor
             this.txtWebsite.EditorTopMargin = 15;
             this.txtWebsite.FieldType = InputPrompt.EntryType.TextBox;
             this.txtWebsite.FileFilter = "All File (*.*)|*.*";
-            this.txtWebsite.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtWebsite.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtWebsite.FinderCriteriaFieldNames = null;
             this.txtWebsite.FinderType = EventClasses.FinderPadType.None;
             this.txtWebsite.InitialFolder = "C:\\";
@@ -531,7 +531,7 @@ namespace NortaLor
             this.txtLast.CheckList = false;
             this.txtLast.Customizable = false;
             this.txtLast.DataFieldName = "Surname";
-            this.txtLast.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtLast.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtLast.DataTableName = "";
             this.txtLast.DecimalPlaces = 2;
             this.txtLast.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -539,7 +539,7 @@ namespace NortaLor
             this.txtLast.EditorTopMargin = 15;
             this.txtLast.FieldType = InputPrompt.EntryType.TextBox;
             this.txtLast.FileFilter = "All File (*.*)|*.*";
-            this.txtLast.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtLast.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtLast.FinderCriteriaFieldNames = null;
             this.txtLast.FinderType = EventClasses.FinderPadType.None;
             this.txtLast.InitialFolder = "C:\\";
@@ -588,7 +588,7 @@ namespace NortaLor
             this.cboTypeCode.CheckList = false;
             this.cboTypeCode.Customizable = false;
             this.cboTypeCode.DataFieldName = "";
-            this.cboTypeCode.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.cboTypeCode.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.cboTypeCode.DataTableName = "";
             this.cboTypeCode.DecimalPlaces = 2;
             this.cboTypeCode.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -596,7 +596,7 @@ namespace NortaLor
             this.cboTypeCode.EditorTopMargin = 15;
             this.cboTypeCode.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboTypeCode.FileFilter = "All File (*.*)|*.*";
-            this.cboTypeCode.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.cboTypeCode.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.cboTypeCode.FinderCriteriaFieldNames = null;
             this.cboTypeCode.FinderType = EventClasses.FinderPadType.None;
             this.cboTypeCode.InitialFolder = "C:\\";
@@ -643,7 +643,7 @@ namespace NortaLor
             this.cboTitle.CheckList = false;
             this.cboTitle.Customizable = false;
             this.cboTitle.DataFieldName = "Title";
-            this.cboTitle.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.cboTitle.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.cboTitle.DataTableName = "";
             this.cboTitle.DecimalPlaces = 2;
             this.cboTitle.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -651,7 +651,7 @@ namespace NortaLor
             this.cboTitle.EditorTopMargin = 15;
             this.cboTitle.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboTitle.FileFilter = "All File (*.*)|*.*";
-            this.cboTitle.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.cboTitle.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.cboTitle.FinderCriteriaFieldNames = null;
             this.cboTitle.FinderType = EventClasses.FinderPadType.None;
             this.cboTitle.InitialFolder = "C:\\";
@@ -698,7 +698,7 @@ namespace NortaLor
             this.cboAcctType.CheckList = false;
             this.cboAcctType.Customizable = false;
             this.cboAcctType.DataFieldName = "";
-            this.cboAcctType.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.cboAcctType.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.cboAcctType.DataTableName = "";
             this.cboAcctType.DecimalPlaces = 2;
             this.cboAcctType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -706,7 +706,7 @@ namespace NortaLor
             this.cboAcctType.EditorTopMargin = 15;
             this.cboAcctType.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboAcctType.FileFilter = "All File (*.*)|*.*";
-            this.cboAcctType.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.cboAcctType.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.cboAcctType.FinderCriteriaFieldNames = null;
             this.cboAcctType.FinderType = EventClasses.FinderPadType.None;
             this.cboAcctType.InitialFolder = "C:\\";
@@ -756,7 +756,7 @@ namespace NortaLor
             this.txtCompany.CheckList = false;
             this.txtCompany.Customizable = false;
             this.txtCompany.DataFieldName = "";
-            this.txtCompany.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtCompany.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtCompany.DataTableName = "";
             this.txtCompany.DecimalPlaces = 2;
             this.txtCompany.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -764,7 +764,7 @@ namespace NortaLor
             this.txtCompany.EditorTopMargin = 15;
             this.txtCompany.FieldType = InputPrompt.EntryType.TextBox;
             this.txtCompany.FileFilter = "All File (*.*)|*.*";
-            this.txtCompany.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtCompany.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtCompany.FinderCriteriaFieldNames = null;
             this.txtCompany.FinderType = EventClasses.FinderPadType.None;
             this.txtCompany.InitialFolder = "C:\\";
@@ -813,7 +813,7 @@ namespace NortaLor
             this.txtOther.CheckList = false;
             this.txtOther.Customizable = false;
             this.txtOther.DataFieldName = "OtherNames";
-            this.txtOther.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtOther.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtOther.DataTableName = "";
             this.txtOther.DecimalPlaces = 2;
             this.txtOther.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -821,7 +821,7 @@ namespace NortaLor
             this.txtOther.EditorTopMargin = 15;
             this.txtOther.FieldType = InputPrompt.EntryType.TextBox;
             this.txtOther.FileFilter = "All File (*.*)|*.*";
-            this.txtOther.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtOther.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtOther.FinderCriteriaFieldNames = null;
             this.txtOther.FinderType = EventClasses.FinderPadType.None;
             this.txtOther.InitialFolder = "C:\\";

@@ -380,7 +380,7 @@ namespace NortaLor
             this.tvMenus.Location = new System.Drawing.Point(2, 2);
             this.tvMenus.Name = "tvMenus";
             treeExNode1.Enabled = true;
-            treeExNode1.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode1.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode1.FileType = "*";
             treeExNode1.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode1.Image_Left = null;
@@ -388,7 +388,7 @@ namespace NortaLor
             treeExNode1.Items = new EventClasses.Tupple[0];
             treeExNode1.Key = "";
             treeExNode15.Enabled = true;
-            treeExNode15.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode15.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode15.FileType = "*";
             treeExNode15.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode15.Image_Left = global::NortaLor.Properties.Resources.contact_card;
@@ -402,7 +402,7 @@ namespace NortaLor
             treeExNode15.SourceTable = null;
             treeExNode15.Text = "Contact Details";
             treeExNode12.Enabled = true;
-            treeExNode12.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode12.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode12.FileType = "*";
             treeExNode12.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode12.Image_Left = global::NortaLor.Properties.Resources.User_normal;
@@ -416,7 +416,7 @@ namespace NortaLor
             treeExNode12.SourceTable = null;
             treeExNode12.Text = "Account Holder";
             treeExNode13.Enabled = true;
-            treeExNode13.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode13.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode13.FileType = "*";
             treeExNode13.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode13.Image_Left = global::NortaLor.Properties.Resources.briefcase_money;
@@ -439,7 +439,7 @@ namespace NortaLor
             treeExNode1.SourceTable = null;
             treeExNode1.Text = "Main";
             treeExNode25.Enabled = true;
-            treeExNode25.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode25.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode25.FileType = "*";
             treeExNode25.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode25.Image_Left = null;
@@ -447,7 +447,7 @@ namespace NortaLor
             treeExNode25.Items = new EventClasses.Tupple[0];
             treeExNode25.Key = "";
             treeExNode32.Enabled = true;
-            treeExNode32.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode32.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode32.FileType = "*";
             treeExNode32.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode32.Image_Left = global::NortaLor.Properties.Resources.user_card16;
@@ -461,7 +461,7 @@ namespace NortaLor
             treeExNode32.SourceTable = null;
             treeExNode32.Text = "General";
             treeExNode33.Enabled = true;
-            treeExNode33.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode33.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode33.FileType = "*";
             treeExNode33.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode33.Image_Left = global::NortaLor.Properties.Resources.truck2;
@@ -475,7 +475,7 @@ namespace NortaLor
             treeExNode33.SourceTable = null;
             treeExNode33.Text = "Distributors\' %Commission";
             treeExNode41.Enabled = true;
-            treeExNode41.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode41.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode41.FileType = "*";
             treeExNode41.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode41.Image_Left = global::NortaLor.Properties.Resources.home_user;
@@ -489,7 +489,7 @@ namespace NortaLor
             treeExNode41.SourceTable = null;
             treeExNode41.Text = "Bank Details";
             treeExNode45.Enabled = true;
-            treeExNode45.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode45.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode45.FileType = "*";
             treeExNode45.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode45.Image_Left = global::NortaLor.Properties.Resources.email;
@@ -503,7 +503,7 @@ namespace NortaLor
             treeExNode45.SourceTable = null;
             treeExNode45.Text = "Statements Email Body";
             treeExNode48.Enabled = true;
-            treeExNode48.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode48.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode48.FileType = "*";
             treeExNode48.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode48.Image_Left = global::NortaLor.Properties.Resources.businessman_information;
@@ -517,7 +517,7 @@ namespace NortaLor
             treeExNode48.SourceTable = null;
             treeExNode48.Text = "Author Blurb";
             treeExNode53.Enabled = true;
-            treeExNode53.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode53.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode53.FileType = "*";
             treeExNode53.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode53.Image_Left = global::NortaLor.Properties.Resources.Subscriptions2_16;
@@ -531,7 +531,7 @@ namespace NortaLor
             treeExNode53.SourceTable = null;
             treeExNode53.Text = "Subscriber details";
             treeExNode55.Enabled = true;
-            treeExNode55.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode55.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode55.FileType = "*";
             treeExNode55.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode55.Image_Left = global::NortaLor.Properties.Resources.picture;
@@ -558,7 +558,7 @@ namespace NortaLor
             treeExNode25.SourceTable = null;
             treeExNode25.Text = "Details";
             treeExNode56.Enabled = true;
-            treeExNode56.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode56.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode56.FileType = "*";
             treeExNode56.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode56.Image_Left = null;
@@ -566,7 +566,7 @@ namespace NortaLor
             treeExNode56.Items = new EventClasses.Tupple[0];
             treeExNode56.Key = "";
             treeExNode60.Enabled = true;
-            treeExNode60.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode60.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode60.FileType = "*";
             treeExNode60.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode60.Image_Left = global::NortaLor.Properties.Resources.applications;
@@ -580,7 +580,7 @@ namespace NortaLor
             treeExNode60.SourceTable = null;
             treeExNode60.Text = "Interests";
             treeExNode67.Enabled = true;
-            treeExNode67.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode67.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode67.FileType = "*";
             treeExNode67.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode67.Image_Left = global::NortaLor.Properties.Resources.applications;
@@ -594,7 +594,7 @@ namespace NortaLor
             treeExNode67.SourceTable = null;
             treeExNode67.Text = "Subjects";
             treeExNode70.Enabled = true;
-            treeExNode70.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode70.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode70.FileType = "*";
             treeExNode70.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode70.Image_Left = global::NortaLor.Properties.Resources.applications;
@@ -608,7 +608,7 @@ namespace NortaLor
             treeExNode70.SourceTable = null;
             treeExNode70.Text = "Keywords";
             treeExNode71.Enabled = true;
-            treeExNode71.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode71.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode71.FileType = "*";
             treeExNode71.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode71.Image_Left = global::NortaLor.Properties.Resources.applications;
@@ -632,7 +632,7 @@ namespace NortaLor
             treeExNode56.SourceTable = null;
             treeExNode56.Text = "Classifications";
             treeExNode72.Enabled = true;
-            treeExNode72.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode72.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode72.FileType = "*";
             treeExNode72.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode72.Image_Left = null;
@@ -640,7 +640,7 @@ namespace NortaLor
             treeExNode72.Items = new EventClasses.Tupple[0];
             treeExNode72.Key = "";
             treeExNode73.Enabled = true;
-            treeExNode73.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode73.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode73.FileType = "*";
             treeExNode73.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode73.Image_Left = global::NortaLor.Properties.Resources.chart8;
@@ -654,7 +654,7 @@ namespace NortaLor
             treeExNode73.SourceTable = null;
             treeExNode73.Text = "Charts";
             treeExNode74.Enabled = true;
-            treeExNode74.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode74.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode74.FileType = "*";
             treeExNode74.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode74.Image_Left = global::NortaLor.Properties.Resources.table2;
@@ -676,7 +676,7 @@ namespace NortaLor
             treeExNode72.SourceTable = null;
             treeExNode72.Text = "Analysis";
             treeExNode75.Enabled = true;
-            treeExNode75.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode75.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode75.FileType = "*";
             treeExNode75.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode75.Image_Left = null;
@@ -684,7 +684,7 @@ namespace NortaLor
             treeExNode75.Items = new EventClasses.Tupple[0];
             treeExNode75.Key = "";
             treeExNode76.Enabled = true;
-            treeExNode76.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode76.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode76.FileType = "*";
             treeExNode76.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode76.Image_Left = global::NortaLor.Properties.Resources.user_document;
@@ -705,7 +705,7 @@ namespace NortaLor
             treeExNode75.SourceTable = null;
             treeExNode75.Text = "Memos";
             treeExNode77.Enabled = true;
-            treeExNode77.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode77.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode77.FileType = "*";
             treeExNode77.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode77.Image_Left = null;
@@ -713,7 +713,7 @@ namespace NortaLor
             treeExNode77.Items = new EventClasses.Tupple[0];
             treeExNode77.Key = "";
             treeExNode78.Enabled = true;
-            treeExNode78.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode78.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode78.FileType = "*";
             treeExNode78.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode78.Image_Left = global::NortaLor.Properties.Resources.user_group;
@@ -734,7 +734,7 @@ namespace NortaLor
             treeExNode77.SourceTable = null;
             treeExNode77.Text = "Rights Profile";
             treeExNode79.Enabled = true;
-            treeExNode79.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode79.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode79.FileType = "*";
             treeExNode79.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode79.Image_Left = null;
@@ -742,7 +742,7 @@ namespace NortaLor
             treeExNode79.Items = new EventClasses.Tupple[0];
             treeExNode79.Key = "DAM";
             treeExNode80.Enabled = true;
-            treeExNode80.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Open;
+            treeExNode80.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Open;
             treeExNode80.FileType = "*";
             treeExNode80.FinderType = EventClasses.FinderPadType.NoFinder;
             treeExNode80.Image_Left = global::NortaLor.Properties.Resources.Dam_16;
@@ -786,7 +786,7 @@ namespace NortaLor
             this.cboAcctType.ContentOrientation = Library.Orientation.Horizontal;
             this.cboAcctType.Customizable = false;
             this.cboAcctType.DataFieldName = "";
-            this.cboAcctType.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            this.cboAcctType.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.cboAcctType.DataTableName = "";
             this.cboAcctType.DecimalPlaces = 2;
             this.cboAcctType.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -797,7 +797,7 @@ namespace NortaLor
             this.cboAcctType.EditorTopMargin = 15;
             this.cboAcctType.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboAcctType.FileFilter = "All File (*.*)|*.*";
-            this.cboAcctType.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            this.cboAcctType.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.cboAcctType.FinderCriteriaFieldNames = null;
             this.cboAcctType.FinderType = EventClasses.FinderPadType.NoFinder;
             this.cboAcctType.InitialFolder = "C:\\";
@@ -853,7 +853,7 @@ namespace NortaLor
             this.cboTypeCode.ContentOrientation = Library.Orientation.Horizontal;
             this.cboTypeCode.Customizable = false;
             this.cboTypeCode.DataFieldName = "";
-            this.cboTypeCode.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            this.cboTypeCode.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.cboTypeCode.DataTableName = "";
             this.cboTypeCode.DecimalPlaces = 2;
             this.cboTypeCode.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -864,7 +864,7 @@ namespace NortaLor
             this.cboTypeCode.EditorTopMargin = 15;
             this.cboTypeCode.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboTypeCode.FileFilter = "All File (*.*)|*.*";
-            this.cboTypeCode.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            this.cboTypeCode.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.cboTypeCode.FinderCriteriaFieldNames = null;
             this.cboTypeCode.FinderType = EventClasses.FinderPadType.NoFinder;
             this.cboTypeCode.InitialFolder = "C:\\";
@@ -919,7 +919,7 @@ namespace NortaLor
             this.txtCompany.ContentOrientation = Library.Orientation.Horizontal;
             this.txtCompany.Customizable = false;
             this.txtCompany.DataFieldName = "";
-            this.txtCompany.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            this.txtCompany.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.txtCompany.DataTableName = "";
             this.txtCompany.DecimalPlaces = 2;
             this.txtCompany.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -930,7 +930,7 @@ namespace NortaLor
             this.txtCompany.EditorTopMargin = 15;
             this.txtCompany.FieldType = InputPrompt.EntryType.TextBox;
             this.txtCompany.FileFilter = "All File (*.*)|*.*";
-            this.txtCompany.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            this.txtCompany.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.txtCompany.FinderCriteriaFieldNames = null;
             this.txtCompany.FinderType = EventClasses.FinderPadType.NoFinder;
             this.txtCompany.InitialFolder = "C:\\";
@@ -1001,7 +1001,7 @@ namespace NortaLor
             this.cboPosition.ContentOrientation = Library.Orientation.Horizontal;
             this.cboPosition.Customizable = false;
             this.cboPosition.DataFieldName = "Country";
-            this.cboPosition.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            this.cboPosition.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.cboPosition.DataTableName = "";
             this.cboPosition.DecimalPlaces = 2;
             this.cboPosition.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1012,7 +1012,7 @@ namespace NortaLor
             this.cboPosition.EditorTopMargin = 15;
             this.cboPosition.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboPosition.FileFilter = "All File (*.*)|*.*";
-            this.cboPosition.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            this.cboPosition.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.cboPosition.FinderCriteriaFieldNames = null;
             this.cboPosition.FinderType = EventClasses.FinderPadType.NoFinder;
             this.cboPosition.InitialFolder = "C:\\";
@@ -1066,7 +1066,7 @@ namespace NortaLor
             this.cboSuffix.ContentOrientation = Library.Orientation.Horizontal;
             this.cboSuffix.Customizable = false;
             this.cboSuffix.DataFieldName = "";
-            this.cboSuffix.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            this.cboSuffix.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.cboSuffix.DataTableName = "";
             this.cboSuffix.DecimalPlaces = 2;
             this.cboSuffix.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1077,7 +1077,7 @@ namespace NortaLor
             this.cboSuffix.EditorTopMargin = 15;
             this.cboSuffix.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboSuffix.FileFilter = "All File (*.*)|*.*";
-            this.cboSuffix.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            this.cboSuffix.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.cboSuffix.FinderCriteriaFieldNames = null;
             this.cboSuffix.FinderType = EventClasses.FinderPadType.NoFinder;
             this.cboSuffix.InitialFolder = "C:\\";
@@ -1129,7 +1129,7 @@ namespace NortaLor
             this.txtLast.ContentOrientation = Library.Orientation.Horizontal;
             this.txtLast.Customizable = false;
             this.txtLast.DataFieldName = "Surname";
-            this.txtLast.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            this.txtLast.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.txtLast.DataTableName = "";
             this.txtLast.DecimalPlaces = 2;
             this.txtLast.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1140,7 +1140,7 @@ namespace NortaLor
             this.txtLast.EditorTopMargin = 15;
             this.txtLast.FieldType = InputPrompt.EntryType.TextBox;
             this.txtLast.FileFilter = "All File (*.*)|*.*";
-            this.txtLast.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            this.txtLast.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.txtLast.FinderCriteriaFieldNames = null;
             this.txtLast.FinderType = EventClasses.FinderPadType.NoFinder;
             this.txtLast.InitialFolder = "C:\\";
@@ -1192,7 +1192,7 @@ namespace NortaLor
             this.txtOther.ContentOrientation = Library.Orientation.Horizontal;
             this.txtOther.Customizable = false;
             this.txtOther.DataFieldName = "OtherNames";
-            this.txtOther.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            this.txtOther.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.txtOther.DataTableName = "";
             this.txtOther.DecimalPlaces = 2;
             this.txtOther.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1203,7 +1203,7 @@ namespace NortaLor
             this.txtOther.EditorTopMargin = 15;
             this.txtOther.FieldType = InputPrompt.EntryType.TextBox;
             this.txtOther.FileFilter = "All File (*.*)|*.*";
-            this.txtOther.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            this.txtOther.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.txtOther.FinderCriteriaFieldNames = null;
             this.txtOther.FinderType = EventClasses.FinderPadType.NoFinder;
             this.txtOther.InitialFolder = "C:\\";
@@ -1255,7 +1255,7 @@ namespace NortaLor
             this.cboTitle.ContentOrientation = Library.Orientation.Horizontal;
             this.cboTitle.Customizable = false;
             this.cboTitle.DataFieldName = "Title";
-            this.cboTitle.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            this.cboTitle.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.cboTitle.DataTableName = "";
             this.cboTitle.DecimalPlaces = 2;
             this.cboTitle.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1266,7 +1266,7 @@ namespace NortaLor
             this.cboTitle.EditorTopMargin = 15;
             this.cboTitle.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboTitle.FileFilter = "All File (*.*)|*.*";
-            this.cboTitle.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            this.cboTitle.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.cboTitle.FinderCriteriaFieldNames = null;
             this.cboTitle.FinderType = EventClasses.FinderPadType.NoFinder;
             this.cboTitle.InitialFolder = "C:\\";

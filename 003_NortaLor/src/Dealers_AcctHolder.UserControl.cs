@@ -16,7 +16,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Library;
 using Utilities;
-using AlmenoFAPInterfaces;
+using FocusFAPInterfaces;
 
 namespace NortaLor
 {

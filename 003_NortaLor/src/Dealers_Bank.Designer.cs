@@ -1,6 +1,6 @@
 using System;
 using InputPrompt;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using EventClasses;
 
 
@@ -119,7 +119,7 @@ namespace NortaLor
             this.chkFactor.CheckList = false;
             this.chkFactor.Customizable = false;
             this.chkFactor.DataFieldName = "";
-            this.chkFactor.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.chkFactor.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.chkFactor.DataTableName = "";
             this.chkFactor.DecimalPlaces = 2;
             this.chkFactor.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -127,7 +127,7 @@ namespace NortaLor
             this.chkFactor.EditorTopMargin = 15;
             this.chkFactor.FieldType = InputPrompt.EntryType.Boolean;
             this.chkFactor.FileFilter = "All File (*.*)|*.*";
-            this.chkFactor.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.chkFactor.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.chkFactor.FinderCriteriaFieldNames = null;
             this.chkFactor.FinderType = EventClasses.FinderPadType.None;
             this.chkFactor.InitialFolder = "C:\\";
@@ -176,7 +176,7 @@ namespace NortaLor
             this.txtFaddr5.CheckList = false;
             this.txtFaddr5.Customizable = false;
             this.txtFaddr5.DataFieldName = "";
-            this.txtFaddr5.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.txtFaddr5.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.txtFaddr5.DataTableName = "";
             this.txtFaddr5.DecimalPlaces = 2;
             this.txtFaddr5.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -184,7 +184,7 @@ namespace NortaLor
             this.txtFaddr5.EditorTopMargin = 15;
             this.txtFaddr5.FieldType = InputPrompt.EntryType.PlainText;
             this.txtFaddr5.FileFilter = "All File (*.*)|*.*";
-            this.txtFaddr5.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.txtFaddr5.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.txtFaddr5.FinderCriteriaFieldNames = null;
             this.txtFaddr5.FinderType = EventClasses.FinderPadType.None;
             this.txtFaddr5.InitialFolder = "C:\\";
@@ -234,7 +234,7 @@ namespace NortaLor
             this.txtFname.CheckList = false;
             this.txtFname.Customizable = false;
             this.txtFname.DataFieldName = "";
-            this.txtFname.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.txtFname.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.txtFname.DataTableName = "";
             this.txtFname.DecimalPlaces = 2;
             this.txtFname.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -242,7 +242,7 @@ namespace NortaLor
             this.txtFname.EditorTopMargin = 15;
             this.txtFname.FieldType = InputPrompt.EntryType.PlainText;
             this.txtFname.FileFilter = "All File (*.*)|*.*";
-            this.txtFname.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.txtFname.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.txtFname.FinderCriteriaFieldNames = null;
             this.txtFname.FinderType = EventClasses.FinderPadType.None;
             this.txtFname.InitialFolder = "C:\\";
@@ -291,7 +291,7 @@ namespace NortaLor
             this.txtFaddr4.CheckList = false;
             this.txtFaddr4.Customizable = false;
             this.txtFaddr4.DataFieldName = "";
-            this.txtFaddr4.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.txtFaddr4.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.txtFaddr4.DataTableName = "";
             this.txtFaddr4.DecimalPlaces = 2;
             this.txtFaddr4.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -299,7 +299,7 @@ namespace NortaLor
             this.txtFaddr4.EditorTopMargin = 15;
             this.txtFaddr4.FieldType = InputPrompt.EntryType.PlainText;
             this.txtFaddr4.FileFilter = "All File (*.*)|*.*";
-            this.txtFaddr4.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.txtFaddr4.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.txtFaddr4.FinderCriteriaFieldNames = null;
             this.txtFaddr4.FinderType = EventClasses.FinderPadType.None;
             this.txtFaddr4.InitialFolder = "C:\\";
@@ -348,7 +348,7 @@ namespace NortaLor
             this.txtFaddr1.CheckList = false;
             this.txtFaddr1.Customizable = false;
             this.txtFaddr1.DataFieldName = "";
-            this.txtFaddr1.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.txtFaddr1.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.txtFaddr1.DataTableName = "";
             this.txtFaddr1.DecimalPlaces = 2;
             this.txtFaddr1.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -356,7 +356,7 @@ namespace NortaLor
             this.txtFaddr1.EditorTopMargin = 15;
             this.txtFaddr1.FieldType = InputPrompt.EntryType.PlainText;
             this.txtFaddr1.FileFilter = "All File (*.*)|*.*";
-            this.txtFaddr1.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.txtFaddr1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.txtFaddr1.FinderCriteriaFieldNames = null;
             this.txtFaddr1.FinderType = EventClasses.FinderPadType.None;
             this.txtFaddr1.InitialFolder = "C:\\";
@@ -405,7 +405,7 @@ namespace NortaLor
             this.txtFaddr3.CheckList = false;
             this.txtFaddr3.Customizable = false;
             this.txtFaddr3.DataFieldName = "";
-            this.txtFaddr3.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.txtFaddr3.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.txtFaddr3.DataTableName = "";
             this.txtFaddr3.DecimalPlaces = 2;
             this.txtFaddr3.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -413,7 +413,7 @@ namespace NortaLor
             this.txtFaddr3.EditorTopMargin = 15;
             this.txtFaddr3.FieldType = InputPrompt.EntryType.PlainText;
             this.txtFaddr3.FileFilter = "All File (*.*)|*.*";
-            this.txtFaddr3.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.txtFaddr3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.txtFaddr3.FinderCriteriaFieldNames = null;
             this.txtFaddr3.FinderType = EventClasses.FinderPadType.None;
             this.txtFaddr3.InitialFolder = "C:\\";
@@ -462,7 +462,7 @@ namespace NortaLor
             this.txtFaddr2.CheckList = false;
             this.txtFaddr2.Customizable = false;
             this.txtFaddr2.DataFieldName = "";
-            this.txtFaddr2.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.txtFaddr2.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.txtFaddr2.DataTableName = "";
             this.txtFaddr2.DecimalPlaces = 2;
             this.txtFaddr2.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -470,7 +470,7 @@ namespace NortaLor
             this.txtFaddr2.EditorTopMargin = 15;
             this.txtFaddr2.FieldType = InputPrompt.EntryType.PlainText;
             this.txtFaddr2.FileFilter = "All File (*.*)|*.*";
-            this.txtFaddr2.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.txtFaddr2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.txtFaddr2.FinderCriteriaFieldNames = null;
             this.txtFaddr2.FinderType = EventClasses.FinderPadType.None;
             this.txtFaddr2.InitialFolder = "C:\\";
@@ -517,7 +517,7 @@ namespace NortaLor
             this.chkDD.CheckList = false;
             this.chkDD.Customizable = false;
             this.chkDD.DataFieldName = "";
-            this.chkDD.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.chkDD.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.chkDD.DataTableName = "";
             this.chkDD.DecimalPlaces = 2;
             this.chkDD.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -525,7 +525,7 @@ namespace NortaLor
             this.chkDD.EditorTopMargin = 15;
             this.chkDD.FieldType = InputPrompt.EntryType.Boolean;
             this.chkDD.FileFilter = "All File (*.*)|*.*";
-            this.chkDD.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.chkDD.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.chkDD.FinderCriteriaFieldNames = null;
             this.chkDD.FinderType = EventClasses.FinderPadType.None;
             this.chkDD.InitialFolder = "C:\\";
@@ -572,7 +572,7 @@ namespace NortaLor
             this.DD_Amt.CheckList = false;
             this.DD_Amt.Customizable = false;
             this.DD_Amt.DataFieldName = "";
-            this.DD_Amt.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.DD_Amt.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.DD_Amt.DataTableName = "";
             this.DD_Amt.DecimalPlaces = 2;
             this.DD_Amt.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -580,7 +580,7 @@ namespace NortaLor
             this.DD_Amt.EditorTopMargin = 15;
             this.DD_Amt.FieldType = InputPrompt.EntryType.Currency;
             this.DD_Amt.FileFilter = "All File (*.*)|*.*";
-            this.DD_Amt.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.DD_Amt.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.DD_Amt.FinderCriteriaFieldNames = null;
             this.DD_Amt.FinderType = EventClasses.FinderPadType.None;
             this.DD_Amt.InitialFolder = "C:\\";
@@ -627,7 +627,7 @@ namespace NortaLor
             this.DD_Date.CheckList = false;
             this.DD_Date.Customizable = false;
             this.DD_Date.DataFieldName = "";
-            this.DD_Date.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.DD_Date.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.DD_Date.DataTableName = "";
             this.DD_Date.DecimalPlaces = 2;
             this.DD_Date.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -635,7 +635,7 @@ namespace NortaLor
             this.DD_Date.EditorTopMargin = 15;
             this.DD_Date.FieldType = InputPrompt.EntryType.Date;
             this.DD_Date.FileFilter = "All File (*.*)|*.*";
-            this.DD_Date.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.DD_Date.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.DD_Date.FinderCriteriaFieldNames = null;
             this.DD_Date.FinderType = EventClasses.FinderPadType.None;
             this.DD_Date.InitialFolder = "C:\\";
@@ -682,7 +682,7 @@ namespace NortaLor
             this.DD_Ref.CheckList = false;
             this.DD_Ref.Customizable = false;
             this.DD_Ref.DataFieldName = "";
-            this.DD_Ref.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.DD_Ref.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.DD_Ref.DataTableName = "";
             this.DD_Ref.DecimalPlaces = 2;
             this.DD_Ref.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -690,7 +690,7 @@ namespace NortaLor
             this.DD_Ref.EditorTopMargin = 15;
             this.DD_Ref.FieldType = InputPrompt.EntryType.PlainText;
             this.DD_Ref.FileFilter = "All File (*.*)|*.*";
-            this.DD_Ref.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.DD_Ref.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.DD_Ref.FinderCriteriaFieldNames = null;
             this.DD_Ref.FinderType = EventClasses.FinderPadType.None;
             this.DD_Ref.InitialFolder = "C:\\";
@@ -737,7 +737,7 @@ namespace NortaLor
             this.DD_SetDate.CheckList = false;
             this.DD_SetDate.Customizable = false;
             this.DD_SetDate.DataFieldName = "";
-            this.DD_SetDate.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.DD_SetDate.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.DD_SetDate.DataTableName = "";
             this.DD_SetDate.DecimalPlaces = 2;
             this.DD_SetDate.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -745,7 +745,7 @@ namespace NortaLor
             this.DD_SetDate.EditorTopMargin = 15;
             this.DD_SetDate.FieldType = InputPrompt.EntryType.Date;
             this.DD_SetDate.FileFilter = "All File (*.*)|*.*";
-            this.DD_SetDate.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.DD_SetDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.DD_SetDate.FinderCriteriaFieldNames = null;
             this.DD_SetDate.FinderType = EventClasses.FinderPadType.None;
             this.DD_SetDate.InitialFolder = "C:\\";
@@ -792,7 +792,7 @@ namespace NortaLor
             this.txtbnkPost.CheckList = false;
             this.txtbnkPost.Customizable = false;
             this.txtbnkPost.DataFieldName = "";
-            this.txtbnkPost.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.txtbnkPost.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.txtbnkPost.DataTableName = "";
             this.txtbnkPost.DecimalPlaces = 2;
             this.txtbnkPost.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -800,7 +800,7 @@ namespace NortaLor
             this.txtbnkPost.EditorTopMargin = 15;
             this.txtbnkPost.FieldType = InputPrompt.EntryType.PlainText;
             this.txtbnkPost.FileFilter = "All File (*.*)|*.*";
-            this.txtbnkPost.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.txtbnkPost.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.txtbnkPost.FinderCriteriaFieldNames = null;
             this.txtbnkPost.FinderType = EventClasses.FinderPadType.None;
             this.txtbnkPost.InitialFolder = "C:\\";
@@ -847,7 +847,7 @@ namespace NortaLor
             this.txtbnkName.CheckList = false;
             this.txtbnkName.Customizable = false;
             this.txtbnkName.DataFieldName = "";
-            this.txtbnkName.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.txtbnkName.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.txtbnkName.DataTableName = "";
             this.txtbnkName.DecimalPlaces = 2;
             this.txtbnkName.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -855,7 +855,7 @@ namespace NortaLor
             this.txtbnkName.EditorTopMargin = 15;
             this.txtbnkName.FieldType = InputPrompt.EntryType.PlainText;
             this.txtbnkName.FileFilter = "All File (*.*)|*.*";
-            this.txtbnkName.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.txtbnkName.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.txtbnkName.FinderCriteriaFieldNames = null;
             this.txtbnkName.FinderType = EventClasses.FinderPadType.None;
             this.txtbnkName.InitialFolder = "C:\\";
@@ -902,7 +902,7 @@ namespace NortaLor
             this.txtbnkSort.CheckList = false;
             this.txtbnkSort.Customizable = false;
             this.txtbnkSort.DataFieldName = "";
-            this.txtbnkSort.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.txtbnkSort.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.txtbnkSort.DataTableName = "";
             this.txtbnkSort.DecimalPlaces = 2;
             this.txtbnkSort.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -910,7 +910,7 @@ namespace NortaLor
             this.txtbnkSort.EditorTopMargin = 15;
             this.txtbnkSort.FieldType = InputPrompt.EntryType.PlainText;
             this.txtbnkSort.FileFilter = "All File (*.*)|*.*";
-            this.txtbnkSort.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.txtbnkSort.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.txtbnkSort.FinderCriteriaFieldNames = null;
             this.txtbnkSort.FinderType = EventClasses.FinderPadType.None;
             this.txtbnkSort.InitialFolder = "C:\\";
@@ -957,7 +957,7 @@ namespace NortaLor
             this.txtbnkAddr.CheckList = false;
             this.txtbnkAddr.Customizable = false;
             this.txtbnkAddr.DataFieldName = "";
-            this.txtbnkAddr.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.txtbnkAddr.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.txtbnkAddr.DataTableName = "";
             this.txtbnkAddr.DecimalPlaces = 2;
             this.txtbnkAddr.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -965,7 +965,7 @@ namespace NortaLor
             this.txtbnkAddr.EditorTopMargin = 15;
             this.txtbnkAddr.FieldType = InputPrompt.EntryType.PlainText;
             this.txtbnkAddr.FileFilter = "All File (*.*)|*.*";
-            this.txtbnkAddr.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.txtbnkAddr.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.txtbnkAddr.FinderCriteriaFieldNames = null;
             this.txtbnkAddr.FinderType = EventClasses.FinderPadType.None;
             this.txtbnkAddr.InitialFolder = "C:\\";
@@ -1012,7 +1012,7 @@ namespace NortaLor
             this.txtbnkAcctNo.CheckList = false;
             this.txtbnkAcctNo.Customizable = false;
             this.txtbnkAcctNo.DataFieldName = "";
-            this.txtbnkAcctNo.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.txtbnkAcctNo.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.txtbnkAcctNo.DataTableName = "";
             this.txtbnkAcctNo.DecimalPlaces = 2;
             this.txtbnkAcctNo.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -1020,7 +1020,7 @@ namespace NortaLor
             this.txtbnkAcctNo.EditorTopMargin = 15;
             this.txtbnkAcctNo.FieldType = InputPrompt.EntryType.PlainText;
             this.txtbnkAcctNo.FileFilter = "All File (*.*)|*.*";
-            this.txtbnkAcctNo.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.txtbnkAcctNo.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.txtbnkAcctNo.FinderCriteriaFieldNames = null;
             this.txtbnkAcctNo.FinderType = EventClasses.FinderPadType.None;
             this.txtbnkAcctNo.InitialFolder = "C:\\";
@@ -1067,7 +1067,7 @@ namespace NortaLor
             this.txtbnkTown.CheckList = false;
             this.txtbnkTown.Customizable = false;
             this.txtbnkTown.DataFieldName = "";
-            this.txtbnkTown.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.txtbnkTown.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.txtbnkTown.DataTableName = "";
             this.txtbnkTown.DecimalPlaces = 2;
             this.txtbnkTown.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -1075,7 +1075,7 @@ namespace NortaLor
             this.txtbnkTown.EditorTopMargin = 15;
             this.txtbnkTown.FieldType = InputPrompt.EntryType.PlainText;
             this.txtbnkTown.FileFilter = "All File (*.*)|*.*";
-            this.txtbnkTown.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.txtbnkTown.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.txtbnkTown.FinderCriteriaFieldNames = null;
             this.txtbnkTown.FinderType = EventClasses.FinderPadType.None;
             this.txtbnkTown.InitialFolder = "C:\\";
@@ -1122,7 +1122,7 @@ namespace NortaLor
             this.txtbnkAcctName.CheckList = false;
             this.txtbnkAcctName.Customizable = false;
             this.txtbnkAcctName.DataFieldName = "";
-            this.txtbnkAcctName.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.txtbnkAcctName.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.txtbnkAcctName.DataTableName = "";
             this.txtbnkAcctName.DecimalPlaces = 2;
             this.txtbnkAcctName.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -1130,7 +1130,7 @@ namespace NortaLor
             this.txtbnkAcctName.EditorTopMargin = 15;
             this.txtbnkAcctName.FieldType = InputPrompt.EntryType.PlainText;
             this.txtbnkAcctName.FileFilter = "All File (*.*)|*.*";
-            this.txtbnkAcctName.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.txtbnkAcctName.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.txtbnkAcctName.FinderCriteriaFieldNames = null;
             this.txtbnkAcctName.FinderType = EventClasses.FinderPadType.None;
             this.txtbnkAcctName.InitialFolder = "C:\\";
@@ -1177,7 +1177,7 @@ namespace NortaLor
             this.txtbnkCounty.CheckList = false;
             this.txtbnkCounty.Customizable = false;
             this.txtbnkCounty.DataFieldName = "";
-            this.txtbnkCounty.DataFieldType = MelroNexInterfaces.FieldType.Plain_Text;
+            this.txtbnkCounty.DataFieldType = FocusFAPInterfaces.FieldType.Plain_Text;
             this.txtbnkCounty.DataTableName = "";
             this.txtbnkCounty.DecimalPlaces = 2;
             this.txtbnkCounty.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -1185,7 +1185,7 @@ namespace NortaLor
             this.txtbnkCounty.EditorTopMargin = 15;
             this.txtbnkCounty.FieldType = InputPrompt.EntryType.PlainText;
             this.txtbnkCounty.FileFilter = "All File (*.*)|*.*";
-            this.txtbnkCounty.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileWithDialogs;
+            this.txtbnkCounty.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileWithDialogs;
             this.txtbnkCounty.FinderCriteriaFieldNames = null;
             this.txtbnkCounty.FinderType = EventClasses.FinderPadType.None;
             this.txtbnkCounty.InitialFolder = "C:\\";

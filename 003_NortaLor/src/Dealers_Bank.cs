@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using InputPrompt;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using EventClasses;
 using System.Data;
 

@@ -95,8 +95,8 @@ namespace NortaLor
         /// </summary>
         internal void FillDealerHandler(QueryHandler qh)
         {
-            qh.AddParameter("AuthorBlurb_RTF", epBlurbs.ValueRTF, MelroNexInterfaces.FieldType._Text);
-            qh.AddParameter("AuthorBlurb_HTM", epBlurbs.ValueHTML, MelroNexInterfaces.FieldType._Text);
+            qh.AddParameter("AuthorBlurb_RTF", epBlurbs.ValueRTF, FocusFAPInterfaces.FieldType._Text);
+            qh.AddParameter("AuthorBlurb_HTM", epBlurbs.ValueHTML, FocusFAPInterfaces.FieldType._Text);
         }
 
         #endregion

@@ -52,11 +52,11 @@ namespace NortaLor
         private void FillCommissionUpdateHandlers(List<QueryHandler> lst)
         {
             // first delete everything with this acctcode!
-            QueryHandler qh = new QueryHandler("Pub_Comm_Rates", MelroNexInterfaces.QueryType.Delete);
-            qh.AddWhereClause(MelroNexInterfaces.Relation._First, MelroNexInterfaces.Brackets._None, "AcctCode",
-               MelroNexInterfaces.Condition._Equals, acctCode, MelroNexInterfaces.Brackets._None, MelroNexInterfaces.FieldType._Text);
-            qh.AddWhereClause(MelroNexInterfaces.Relation._And, MelroNexInterfaces.Brackets._None, "CompanyRecNo",
-                MelroNexInterfaces.Condition._Equals, DatabaseHandlers.CompanyCode, MelroNexInterfaces.Brackets._None, MelroNexInterfaces.FieldType._Numeric);
+            QueryHandler qh = new QueryHandler("Pub_Comm_Rates", FocusFAPInterfaces.QueryType.Delete);
+            qh.AddWhereClause(FocusFAPInterfaces.Relation._First, FocusFAPInterfaces.Brackets._None, "AcctCode",
+               FocusFAPInterfaces.Condition._Equals, acctCode, FocusFAPInterfaces.Brackets._None, FocusFAPInterfaces.FieldType._Text);
+            qh.AddWhereClause(FocusFAPInterfaces.Relation._And, FocusFAPInterfaces.Brackets._None, "CompanyRecNo",
+                FocusFAPInterfaces.Condition._Equals, DatabaseHandlers.CompanyCode, FocusFAPInterfaces.Brackets._None, FocusFAPInterfaces.FieldType._Numeric);
             lst.Add(qh);
 
             // Commits any cell still being edited, so its value is included after CellEndEdit has
@@ -69,11 +69,11 @@ namespace NortaLor
                 // the rate and column 1 the account type.
                 if (dgCommRate.Rows[i].Cells[0].Value.ToDouble() != 0)
                 {
-                    qh = new QueryHandler("Pub_Comm_Rates", MelroNexInterfaces.QueryType.Insert);
-                    qh.AddParameter("AcctCode", acctCode, MelroNexInterfaces.FieldType._Text);
-                    qh.AddParameter("Rate", dgCommRate.Rows[i].Cells[0].Value, MelroNexInterfaces.FieldType._Numeric);
-                    qh.AddParameter("AcctType", dgCommRate.Rows[i].Cells[1].Value, MelroNexInterfaces.FieldType._Text);
-                    qh.AddParameter("CompanyRecNo", DatabaseHandlers.CompanyCode, MelroNexInterfaces.FieldType._Numeric);
+                    qh = new QueryHandler("Pub_Comm_Rates", FocusFAPInterfaces.QueryType.Insert);
+                    qh.AddParameter("AcctCode", acctCode, FocusFAPInterfaces.FieldType._Text);
+                    qh.AddParameter("Rate", dgCommRate.Rows[i].Cells[0].Value, FocusFAPInterfaces.FieldType._Numeric);
+                    qh.AddParameter("AcctType", dgCommRate.Rows[i].Cells[1].Value, FocusFAPInterfaces.FieldType._Text);
+                    qh.AddParameter("CompanyRecNo", DatabaseHandlers.CompanyCode, FocusFAPInterfaces.FieldType._Numeric);
                     lst.Add(qh);
                 }
             }

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
 using Database;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 
 namespace NortaLor
 {

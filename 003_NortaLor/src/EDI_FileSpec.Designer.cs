@@ -153,7 +153,7 @@ namespace NortaLor
             this.entryPack3.CheckList = false;
             this.entryPack3.Customizable = false;
             this.entryPack3.DataFieldName = "";
-            this.entryPack3.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.entryPack3.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.entryPack3.DataTableName = "EDI_DOC_Setting";
             this.entryPack3.DecimalPlaces = 2;
             this.entryPack3.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -162,7 +162,7 @@ namespace NortaLor
             this.entryPack3.EditorTopMargin = 20;
             this.entryPack3.FieldType = InputPrompt.EntryType.TEXT;
             this.entryPack3.FileFilter = "All File (*.*)|*.*";
-            this.entryPack3.FileSelectionType = MelroNexInterfaces.FileSelectorType.FILE;
+            this.entryPack3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FILE;
             this.entryPack3.FinderCriteriaFieldNames = null;
             this.entryPack3.FinderType = EventClasses.FinderPadType.NONE;
             this.entryPack3.InitialFolder = "C:\\";
@@ -216,7 +216,7 @@ namespace NortaLor
             this.entryPack2.CheckList = false;
             this.entryPack2.Customizable = false;
             this.entryPack2.DataFieldName = "";
-            this.entryPack2.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.entryPack2.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.entryPack2.DataTableName = "EDI_DOC_Setting";
             this.entryPack2.DecimalPlaces = 2;
             this.entryPack2.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -225,7 +225,7 @@ namespace NortaLor
             this.entryPack2.EditorTopMargin = 20;
             this.entryPack2.FieldType = InputPrompt.EntryType.TEXT;
             this.entryPack2.FileFilter = "All File (*.*)|*.*";
-            this.entryPack2.FileSelectionType = MelroNexInterfaces.FileSelectorType.FILE;
+            this.entryPack2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FILE;
             this.entryPack2.FinderCriteriaFieldNames = null;
             this.entryPack2.FinderType = EventClasses.FinderPadType.NONE;
             this.entryPack2.InitialFolder = "C:\\";
@@ -279,7 +279,7 @@ namespace NortaLor
             this.entryPack1.CheckList = false;
             this.entryPack1.Customizable = false;
             this.entryPack1.DataFieldName = "";
-            this.entryPack1.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.entryPack1.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.entryPack1.DataTableName = "EDI_DOC_Setting";
             this.entryPack1.DecimalPlaces = 2;
             this.entryPack1.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -288,7 +288,7 @@ namespace NortaLor
             this.entryPack1.EditorTopMargin = 20;
             this.entryPack1.FieldType = InputPrompt.EntryType.TEXT;
             this.entryPack1.FileFilter = "All File (*.*)|*.*";
-            this.entryPack1.FileSelectionType = MelroNexInterfaces.FileSelectorType.FILE;
+            this.entryPack1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FILE;
             this.entryPack1.FinderCriteriaFieldNames = null;
             this.entryPack1.FinderType = EventClasses.FinderPadType.NONE;
             this.entryPack1.InitialFolder = "C:\\";
@@ -344,7 +344,7 @@ namespace NortaLor
             this.tvSpec.Location = new System.Drawing.Point(6, 139);
             this.tvSpec.Name = "tvSpec";
             treeExNode1.Enabled = true;
-            treeExNode1.FileSelectionMode = MelroNexInterfaces.FileSelectorType.FILE;
+            treeExNode1.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.FILE;
             treeExNode1.FileType = "*";
             treeExNode1.FinderType = EventClasses.FinderPadType.NONE;
             treeExNode1.Image_Left = global::NortaLor.Properties.Resources.files;

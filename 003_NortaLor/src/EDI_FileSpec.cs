@@ -7,7 +7,7 @@ using System.Xml;
 using Library;
 using Database;
 using Utilities;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 
 using DevComponents.DotNetBar;
 using Infragistics.Win.UltraWinTree;

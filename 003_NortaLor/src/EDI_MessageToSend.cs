@@ -9,7 +9,7 @@ using Commons;
 using Utilities;
 using Database;
 using Library;
-using FocusELDALORInterfaces;
+using FocusFAPInterfaces;
 using System.IO;
 using System.Drawing.Imaging;
 using Infragistics.Win;
@@ -225,7 +225,7 @@ namespace NortaLor
             edi_ColumnHeader.AutoSearchFields = null;
             edi_ColumnHeader.Compulsory = false;
             edi_ColumnHeader.DataFieldName = "";
-            edi_ColumnHeader.DataFieldType = FocusELDALORInterfaces.FieldType.String;
+            edi_ColumnHeader.DataFieldType = FocusFAPInterfaces.FieldType.String;
             edi_ColumnHeader.DateDefault = "";
             edi_ColumnHeader.DecimalPlaces = 2;
             edi_ColumnHeader.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -256,7 +256,7 @@ namespace NortaLor
             send_ColumnHeader.AutoSearchFields = null;
             send_ColumnHeader.Compulsory = false;
             send_ColumnHeader.DataFieldName = "";
-            send_ColumnHeader.DataFieldType = FocusELDALORInterfaces.FieldType.String;
+            send_ColumnHeader.DataFieldType = FocusFAPInterfaces.FieldType.String;
             send_ColumnHeader.DateDefault = "";
             send_ColumnHeader.DecimalPlaces = 2;
             send_ColumnHeader.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -287,7 +287,7 @@ namespace NortaLor
             defn_ColumnHeader.AutoSearchFields = null;
             defn_ColumnHeader.Compulsory = false;
             defn_ColumnHeader.DataFieldName = "";
-            defn_ColumnHeader.DataFieldType = FocusELDALORInterfaces.FieldType.String;
+            defn_ColumnHeader.DataFieldType = FocusFAPInterfaces.FieldType.String;
             defn_ColumnHeader.DateDefault = "";
             defn_ColumnHeader.DecimalPlaces = 2;
             defn_ColumnHeader.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -318,7 +318,7 @@ namespace NortaLor
             recipref_ColumnHeader.AutoSearchFields = null;
             recipref_ColumnHeader.Compulsory = false;
             recipref_ColumnHeader.DataFieldName = "";
-            recipref_ColumnHeader.DataFieldType = FocusELDALORInterfaces.FieldType.String;
+            recipref_ColumnHeader.DataFieldType = FocusFAPInterfaces.FieldType.String;
             recipref_ColumnHeader.DateDefault = "";
             recipref_ColumnHeader.DecimalPlaces = 2;
             recipref_ColumnHeader.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -349,7 +349,7 @@ namespace NortaLor
             fileno_ColumnHeader.AutoSearchFields = null;
             fileno_ColumnHeader.Compulsory = false;
             fileno_ColumnHeader.DataFieldName = "";
-            fileno_ColumnHeader.DataFieldType = FocusELDALORInterfaces.FieldType.String;
+            fileno_ColumnHeader.DataFieldType = FocusFAPInterfaces.FieldType.String;
             fileno_ColumnHeader.DateDefault = "";
             fileno_ColumnHeader.DecimalPlaces = 2;
             fileno_ColumnHeader.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;

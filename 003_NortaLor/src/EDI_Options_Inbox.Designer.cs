@@ -95,7 +95,7 @@ namespace NortaLor
             this.entryPack1.ContentOrientation = Library.Orientation.Horizontal;
             this.entryPack1.Customizable = false;
             this.entryPack1.DataFieldName = "BackorderNoTFIN";
-            this.entryPack1.DataFieldType = AlmenoFAPInterfaces.FieldType.CharType;
+            this.entryPack1.DataFieldType = FocusFAPInterfaces.FieldType.CharType;
             this.entryPack1.DataTableName = "EDI_DEFAULTS";
             this.entryPack1.DecimalPlaces = 2;
             this.entryPack1.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -106,7 +106,7 @@ namespace NortaLor
             this.entryPack1.EditorTopMargin = 15;
             this.entryPack1.FieldType = InputPrompt.EntryType.CheckBoxType;
             this.entryPack1.FileFilter = "All File (*.*)|*.*";
-            this.entryPack1.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.Local;
+            this.entryPack1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Local;
             this.entryPack1.FinderCriteriaFieldNames = null;
             this.entryPack1.FinderType = EventClasses.FinderPadType.Normal;
             this.entryPack1.InitialFolder = "C:\\";
@@ -161,7 +161,7 @@ namespace NortaLor
             this.entryPack11.ContentOrientation = Library.Orientation.Horizontal;
             this.entryPack11.Customizable = false;
             this.entryPack11.DataFieldName = "NoNullStock";
-            this.entryPack11.DataFieldType = AlmenoFAPInterfaces.FieldType.CharType;
+            this.entryPack11.DataFieldType = FocusFAPInterfaces.FieldType.CharType;
             this.entryPack11.DataTableName = "EDI_DEFAULTS";
             this.entryPack11.DecimalPlaces = 2;
             this.entryPack11.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -172,7 +172,7 @@ namespace NortaLor
             this.entryPack11.EditorTopMargin = 15;
             this.entryPack11.FieldType = InputPrompt.EntryType.CheckBoxType;
             this.entryPack11.FileFilter = "All File (*.*)|*.*";
-            this.entryPack11.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.Local;
+            this.entryPack11.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Local;
             this.entryPack11.FinderCriteriaFieldNames = null;
             this.entryPack11.FinderType = EventClasses.FinderPadType.Normal;
             this.entryPack11.InitialFolder = "C:\\";
@@ -296,7 +296,7 @@ namespace NortaLor
             this.entryPack9.ContentOrientation = Library.Orientation.Horizontal;
             this.entryPack9.Customizable = false;
             this.entryPack9.DataFieldName = "Treat_CRE";
-            this.entryPack9.DataFieldType = AlmenoFAPInterfaces.FieldType.IntegerType;
+            this.entryPack9.DataFieldType = FocusFAPInterfaces.FieldType.IntegerType;
             this.entryPack9.DataTableName = "FLAT_User";
             this.entryPack9.DecimalPlaces = 2;
             this.entryPack9.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -307,7 +307,7 @@ namespace NortaLor
             this.entryPack9.EditorTopMargin = 15;
             this.entryPack9.FieldType = InputPrompt.EntryType.ComboBoxType;
             this.entryPack9.FileFilter = "All File (*.*)|*.*";
-            this.entryPack9.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.Local;
+            this.entryPack9.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Local;
             this.entryPack9.FinderCriteriaFieldNames = null;
             this.entryPack9.FinderType = EventClasses.FinderPadType.Normal;
             this.entryPack9.InitialFolder = "C:\\";
@@ -371,7 +371,7 @@ namespace NortaLor
             this.entryPack2.ContentOrientation = Library.Orientation.Horizontal;
             this.entryPack2.Customizable = false;
             this.entryPack2.DataFieldName = "Treat_INV";
-            this.entryPack2.DataFieldType = AlmenoFAPInterfaces.FieldType.IntegerType;
+            this.entryPack2.DataFieldType = FocusFAPInterfaces.FieldType.IntegerType;
             this.entryPack2.DataTableName = "FLAT_User";
             this.entryPack2.DecimalPlaces = 2;
             this.entryPack2.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -382,7 +382,7 @@ namespace NortaLor
             this.entryPack2.EditorTopMargin = 15;
             this.entryPack2.FieldType = InputPrompt.EntryType.ComboBoxType;
             this.entryPack2.FileFilter = "All File (*.*)|*.*";
-            this.entryPack2.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.Local;
+            this.entryPack2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Local;
             this.entryPack2.FinderCriteriaFieldNames = null;
             this.entryPack2.FinderType = EventClasses.FinderPadType.Normal;
             this.entryPack2.InitialFolder = "C:\\";
@@ -446,7 +446,7 @@ namespace NortaLor
             this.entryPack13.ContentOrientation = Library.Orientation.Horizontal;
             this.entryPack13.Customizable = false;
             this.entryPack13.DataFieldName = "In_Ext";
-            this.entryPack13.DataFieldType = AlmenoFAPInterfaces.FieldType.StringType;
+            this.entryPack13.DataFieldType = FocusFAPInterfaces.FieldType.StringType;
             this.entryPack13.DataTableName = "FLAT_User";
             this.entryPack13.DecimalPlaces = 2;
             this.entryPack13.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -457,7 +457,7 @@ namespace NortaLor
             this.entryPack13.EditorTopMargin = 15;
             this.entryPack13.FieldType = InputPrompt.EntryType.TextBoxType;
             this.entryPack13.FileFilter = "All File (*.*)|*.*";
-            this.entryPack13.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.Local;
+            this.entryPack13.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Local;
             this.entryPack13.FinderCriteriaFieldNames = null;
             this.entryPack13.FinderType = EventClasses.FinderPadType.Normal;
             this.entryPack13.InitialFolder = "C:\\";
@@ -511,7 +511,7 @@ namespace NortaLor
             this.entryPack14.ContentOrientation = Library.Orientation.Horizontal;
             this.entryPack14.Customizable = false;
             this.entryPack14.DataFieldName = "Remitt_Path";
-            this.entryPack14.DataFieldType = AlmenoFAPInterfaces.FieldType.StringType;
+            this.entryPack14.DataFieldType = FocusFAPInterfaces.FieldType.StringType;
             this.entryPack14.DataTableName = "FLAT_User";
             this.entryPack14.DecimalPlaces = 2;
             this.entryPack14.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -522,7 +522,7 @@ namespace NortaLor
             this.entryPack14.EditorTopMargin = 15;
             this.entryPack14.FieldType = InputPrompt.EntryType.FolderSelectorType;
             this.entryPack14.FileFilter = "All File (*.*)|*.*";
-            this.entryPack14.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.Local;
+            this.entryPack14.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Local;
             this.entryPack14.FinderCriteriaFieldNames = null;
             this.entryPack14.FinderType = EventClasses.FinderPadType.Normal;
             this.entryPack14.InitialFolder = "C:\\";
@@ -576,7 +576,7 @@ namespace NortaLor
             this.entryPack12.ContentOrientation = Library.Orientation.Horizontal;
             this.entryPack12.Customizable = false;
             this.entryPack12.DataFieldName = "Ren_Ext";
-            this.entryPack12.DataFieldType = AlmenoFAPInterfaces.FieldType.StringType;
+            this.entryPack12.DataFieldType = FocusFAPInterfaces.FieldType.StringType;
             this.entryPack12.DataTableName = "FLAT_User";
             this.entryPack12.DecimalPlaces = 2;
             this.entryPack12.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -587,7 +587,7 @@ namespace NortaLor
             this.entryPack12.EditorTopMargin = 15;
             this.entryPack12.FieldType = InputPrompt.EntryType.TextBoxType;
             this.entryPack12.FileFilter = "All File (*.*)|*.*";
-            this.entryPack12.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.Local;
+            this.entryPack12.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Local;
             this.entryPack12.FinderCriteriaFieldNames = null;
             this.entryPack12.FinderType = EventClasses.FinderPadType.Normal;
             this.entryPack12.InitialFolder = "C:\\";
@@ -641,7 +641,7 @@ namespace NortaLor
             this.txtExt_IN.ContentOrientation = Library.Orientation.Horizontal;
             this.txtExt_IN.Customizable = false;
             this.txtExt_IN.DataFieldName = "File_Ext";
-            this.txtExt_IN.DataFieldType = AlmenoFAPInterfaces.FieldType.StringType;
+            this.txtExt_IN.DataFieldType = FocusFAPInterfaces.FieldType.StringType;
             this.txtExt_IN.DataTableName = "EDI_DEFAULTS";
             this.txtExt_IN.DecimalPlaces = 2;
             this.txtExt_IN.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -652,7 +652,7 @@ namespace NortaLor
             this.txtExt_IN.EditorTopMargin = 15;
             this.txtExt_IN.FieldType = InputPrompt.EntryType.TextBoxType;
             this.txtExt_IN.FileFilter = "All File (*.*)|*.*";
-            this.txtExt_IN.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.Local;
+            this.txtExt_IN.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Local;
             this.txtExt_IN.FinderCriteriaFieldNames = null;
             this.txtExt_IN.FinderType = EventClasses.FinderPadType.Normal;
             this.txtExt_IN.InitialFolder = "C:\\";
@@ -706,7 +706,7 @@ namespace NortaLor
             this.txtFolder_IN.ContentOrientation = Library.Orientation.Horizontal;
             this.txtFolder_IN.Customizable = false;
             this.txtFolder_IN.DataFieldName = "File_Locn";
-            this.txtFolder_IN.DataFieldType = AlmenoFAPInterfaces.FieldType.StringType;
+            this.txtFolder_IN.DataFieldType = FocusFAPInterfaces.FieldType.StringType;
             this.txtFolder_IN.DataTableName = "EDI_DEFAULTS";
             this.txtFolder_IN.DecimalPlaces = 2;
             this.txtFolder_IN.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -717,7 +717,7 @@ namespace NortaLor
             this.txtFolder_IN.EditorTopMargin = 15;
             this.txtFolder_IN.FieldType = InputPrompt.EntryType.FolderSelectorType;
             this.txtFolder_IN.FileFilter = "All File (*.*)|*.*";
-            this.txtFolder_IN.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.Local;
+            this.txtFolder_IN.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Local;
             this.txtFolder_IN.FinderCriteriaFieldNames = null;
             this.txtFolder_IN.FinderType = EventClasses.FinderPadType.Normal;
             this.txtFolder_IN.InitialFolder = "C:\\";
@@ -787,7 +787,7 @@ namespace NortaLor
             this.chkPack_IN.ContentOrientation = Library.Orientation.Horizontal;
             this.chkPack_IN.Customizable = false;
             this.chkPack_IN.DataFieldName = "RaiseToPack";
-            this.chkPack_IN.DataFieldType = AlmenoFAPInterfaces.FieldType.CharType;
+            this.chkPack_IN.DataFieldType = FocusFAPInterfaces.FieldType.CharType;
             this.chkPack_IN.DataTableName = "EDI_DEFAULTS";
             this.chkPack_IN.DecimalPlaces = 2;
             this.chkPack_IN.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -798,7 +798,7 @@ namespace NortaLor
             this.chkPack_IN.EditorTopMargin = 15;
             this.chkPack_IN.FieldType = InputPrompt.EntryType.CheckBoxType;
             this.chkPack_IN.FileFilter = "All File (*.*)|*.*";
-            this.chkPack_IN.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.Local;
+            this.chkPack_IN.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Local;
             this.chkPack_IN.FinderCriteriaFieldNames = null;
             this.chkPack_IN.FinderType = EventClasses.FinderPadType.Normal;
             this.chkPack_IN.InitialFolder = "C:\\";
@@ -852,7 +852,7 @@ namespace NortaLor
             this.chkOmit_IN.ContentOrientation = Library.Orientation.Horizontal;
             this.chkOmit_IN.Customizable = false;
             this.chkOmit_IN.DataFieldName = "OmitObsolete";
-            this.chkOmit_IN.DataFieldType = AlmenoFAPInterfaces.FieldType.CharType;
+            this.chkOmit_IN.DataFieldType = FocusFAPInterfaces.FieldType.CharType;
             this.chkOmit_IN.DataTableName = "EDI_DEFAULTS";
             this.chkOmit_IN.DecimalPlaces = 2;
             this.chkOmit_IN.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -863,7 +863,7 @@ namespace NortaLor
             this.chkOmit_IN.EditorTopMargin = 15;
             this.chkOmit_IN.FieldType = InputPrompt.EntryType.CheckBoxType;
             this.chkOmit_IN.FileFilter = "All File (*.*)|*.*";
-            this.chkOmit_IN.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.Local;
+            this.chkOmit_IN.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Local;
             this.chkOmit_IN.FinderCriteriaFieldNames = null;
             this.chkOmit_IN.FinderType = EventClasses.FinderPadType.Normal;
             this.chkOmit_IN.InitialFolder = "C:\\";
@@ -917,7 +917,7 @@ namespace NortaLor
             this.entryPack16.ContentOrientation = Library.Orientation.Horizontal;
             this.entryPack16.Customizable = false;
             this.entryPack16.DataFieldName = "ExceptionsEmail";
-            this.entryPack16.DataFieldType = AlmenoFAPInterfaces.FieldType.StringType;
+            this.entryPack16.DataFieldType = FocusFAPInterfaces.FieldType.StringType;
             this.entryPack16.DataTableName = "EDI_DEFAULTS";
             this.entryPack16.DecimalPlaces = 2;
             this.entryPack16.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -928,7 +928,7 @@ namespace NortaLor
             this.entryPack16.EditorTopMargin = 15;
             this.entryPack16.FieldType = InputPrompt.EntryType.TextBoxType;
             this.entryPack16.FileFilter = "All File (*.*)|*.*";
-            this.entryPack16.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.Local;
+            this.entryPack16.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Local;
             this.entryPack16.FinderCriteriaFieldNames = null;
             this.entryPack16.FinderType = EventClasses.FinderPadType.Normal;
             this.entryPack16.InitialFolder = "C:\\";
@@ -982,7 +982,7 @@ namespace NortaLor
             this.cboLocn_IN.ContentOrientation = Library.Orientation.Horizontal;
             this.cboLocn_IN.Customizable = false;
             this.cboLocn_IN.DataFieldName = "STK_Locn";
-            this.cboLocn_IN.DataFieldType = AlmenoFAPInterfaces.FieldType.StringType;
+            this.cboLocn_IN.DataFieldType = FocusFAPInterfaces.FieldType.StringType;
             this.cboLocn_IN.DataTableName = "EDI_DEFAULTS";
             this.cboLocn_IN.DecimalPlaces = 2;
             this.cboLocn_IN.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -993,7 +993,7 @@ namespace NortaLor
             this.cboLocn_IN.EditorTopMargin = 15;
             this.cboLocn_IN.FieldType = InputPrompt.EntryType.ComboBoxType;
             this.cboLocn_IN.FileFilter = "All File (*.*)|*.*";
-            this.cboLocn_IN.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.Local;
+            this.cboLocn_IN.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Local;
             this.cboLocn_IN.FinderCriteriaFieldNames = null;
             this.cboLocn_IN.FinderType = EventClasses.FinderPadType.Normal;
             this.cboLocn_IN.InitialFolder = "C:\\";
@@ -1047,7 +1047,7 @@ namespace NortaLor
             this.cboSource_IN.ContentOrientation = Library.Orientation.Horizontal;
             this.cboSource_IN.Customizable = false;
             this.cboSource_IN.DataFieldName = "Source";
-            this.cboSource_IN.DataFieldType = AlmenoFAPInterfaces.FieldType.StringType;
+            this.cboSource_IN.DataFieldType = FocusFAPInterfaces.FieldType.StringType;
             this.cboSource_IN.DataTableName = "EDI_DEFAULTS";
             this.cboSource_IN.DecimalPlaces = 2;
             this.cboSource_IN.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1058,7 +1058,7 @@ namespace NortaLor
             this.cboSource_IN.EditorTopMargin = 15;
             this.cboSource_IN.FieldType = InputPrompt.EntryType.ComboBoxType;
             this.cboSource_IN.FileFilter = "All File (*.*)|*.*";
-            this.cboSource_IN.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.Local;
+            this.cboSource_IN.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Local;
             this.cboSource_IN.FinderCriteriaFieldNames = null;
             this.cboSource_IN.FinderType = EventClasses.FinderPadType.Normal;
             this.cboSource_IN.InitialFolder = "C:\\";
@@ -1112,7 +1112,7 @@ namespace NortaLor
             this.txtEAN_IN.ContentOrientation = Library.Orientation.Horizontal;
             this.txtEAN_IN.Customizable = false;
             this.txtEAN_IN.DataFieldName = "RecvCode";
-            this.txtEAN_IN.DataFieldType = AlmenoFAPInterfaces.FieldType.StringType;
+            this.txtEAN_IN.DataFieldType = FocusFAPInterfaces.FieldType.StringType;
             this.txtEAN_IN.DataTableName = "EDI_DEFAULTS";
             this.txtEAN_IN.DecimalPlaces = 2;
             this.txtEAN_IN.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1123,7 +1123,7 @@ namespace NortaLor
             this.txtEAN_IN.EditorTopMargin = 20;
             this.txtEAN_IN.FieldType = InputPrompt.EntryType.TextBoxType;
             this.txtEAN_IN.FileFilter = "All File (*.*)|*.*";
-            this.txtEAN_IN.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.Local;
+            this.txtEAN_IN.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Local;
             this.txtEAN_IN.FinderCriteriaFieldNames = null;
             this.txtEAN_IN.FinderType = EventClasses.FinderPadType.Normal;
             this.txtEAN_IN.InitialFolder = "C:\\";

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Library;
@@ -55,7 +55,7 @@ namespace NortaLor
             cboBARLocn.ContentOrientation = Library.Orientation.Left;
             cboBARLocn.Customizable = false;
             cboBARLocn.DataFieldName = "";
-            cboBARLocn.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            cboBARLocn.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             cboBARLocn.DataTableName = "";
             cboBARLocn.DecimalPlaces = 2;
             cboBARLocn.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -117,7 +117,7 @@ namespace NortaLor
             txtBARCriteria.ContentOrientation = Library.Orientation.Left;
             txtBARCriteria.Customizable = false;
             txtBARCriteria.DataFieldName = "";
-            txtBARCriteria.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            txtBARCriteria.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             txtBARCriteria.DataTableName = "";
             txtBARCriteria.DecimalPlaces = 2;
             txtBARCriteria.DefaultControlSize = new System.Drawing.Size(476, 172);

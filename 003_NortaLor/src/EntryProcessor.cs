@@ -8,7 +8,7 @@ using DataTable = System.Data.DataTable;
 using Database;
 using Utilities;
 using Infragistics.Win.Misc;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 
 
 namespace NortaLor

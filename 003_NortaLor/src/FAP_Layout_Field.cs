@@ -242,7 +242,7 @@ namespace NortaLor
             this.cboWho.CheckList = false;
             this.cboWho.Customizable = false;
             this.cboWho.DataFieldName = "";
-            this.cboWho.DataFieldType = MelroNexInterfaces.FieldType.FIELD;
+            this.cboWho.DataFieldType = FocusFAPInterfaces.FieldType.FIELD;
             this.cboWho.DataTableName = "";
             this.cboWho.DecimalPlaces = 2;
             this.cboWho.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -250,7 +250,7 @@ namespace NortaLor
             this.cboWho.EditorTopMargin = 15;
             this.cboWho.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboWho.FileFilter = "All File (*.*)|*.*";
-            this.cboWho.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.cboWho.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.cboWho.FinderCriteriaFieldNames = null;
             this.cboWho.FinderType = EventClasses.FinderPadType.CUSTOM;
             this.cboWho.InitialFolder = "C:\\";
@@ -310,7 +310,7 @@ namespace NortaLor
             this.cboDropType.CheckList = false;
             this.cboDropType.Customizable = false;
             this.cboDropType.DataFieldName = "";
-            this.cboDropType.DataFieldType = MelroNexInterfaces.FieldType.FIELD;
+            this.cboDropType.DataFieldType = FocusFAPInterfaces.FieldType.FIELD;
             this.cboDropType.DataTableName = "";
             this.cboDropType.DecimalPlaces = 2;
             this.cboDropType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -319,7 +319,7 @@ namespace NortaLor
             this.cboDropType.Enabled = false;
             this.cboDropType.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboDropType.FileFilter = "All File (*.*)|*.*";
-            this.cboDropType.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.cboDropType.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.cboDropType.FinderCriteriaFieldNames = null;
             this.cboDropType.FinderType = EventClasses.FinderPadType.CUSTOM;
             this.cboDropType.InitialFolder = "C:\\";
@@ -369,7 +369,7 @@ namespace NortaLor
             this.cboType.CheckList = false;
             this.cboType.Customizable = false;
             this.cboType.DataFieldName = "";
-            this.cboType.DataFieldType = MelroNexInterfaces.FieldType.FIELD;
+            this.cboType.DataFieldType = FocusFAPInterfaces.FieldType.FIELD;
             this.cboType.DataTableName = "";
             this.cboType.DecimalPlaces = 2;
             this.cboType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -377,7 +377,7 @@ namespace NortaLor
             this.cboType.EditorTopMargin = 15;
             this.cboType.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboType.FileFilter = "All File (*.*)|*.*";
-            this.cboType.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.cboType.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.cboType.FinderCriteriaFieldNames = null;
             this.cboType.FinderType = EventClasses.FinderPadType.CUSTOM;
             this.cboType.InitialFolder = "C:\\";
@@ -437,7 +437,7 @@ namespace NortaLor
             this.txtLabel.CheckList = false;
             this.txtLabel.Customizable = false;
             this.txtLabel.DataFieldName = "";
-            this.txtLabel.DataFieldType = MelroNexInterfaces.FieldType.FIELD;
+            this.txtLabel.DataFieldType = FocusFAPInterfaces.FieldType.FIELD;
             this.txtLabel.DataTableName = "";
             this.txtLabel.DecimalPlaces = 2;
             this.txtLabel.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -445,7 +445,7 @@ namespace NortaLor
             this.txtLabel.EditorTopMargin = 15;
             this.txtLabel.FieldType = InputPrompt.EntryType.TextBox;
             this.txtLabel.FileFilter = "All File (*.*)|*.*";
-            this.txtLabel.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.txtLabel.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.txtLabel.FinderCriteriaFieldNames = null;
             this.txtLabel.FinderType = EventClasses.FinderPadType.CUSTOM;
             this.txtLabel.InitialFolder = "C:\\";

@@ -1219,7 +1219,7 @@ namespace NortaLor
             this.treeViewEx1.Location = new System.Drawing.Point(0, 0);
             this.treeViewEx1.Name = "treeViewEx1";
             nodeYearEnd.Enabled = true;
-            nodeYearEnd.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeYearEnd.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeYearEnd.FileType = "*";
             nodeYearEnd.FinderType = EventClasses.FinderPadType.Default;
             nodeYearEnd.Image_Left = null;
@@ -1233,7 +1233,7 @@ namespace NortaLor
             nodeYearEnd.SourceTable = null;
             nodeYearEnd.Text = "Year-End Rollover";
             nodeSales.Enabled = true;
-            nodeSales.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeSales.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeSales.FileType = "*";
             nodeSales.FinderType = EventClasses.FinderPadType.Default;
             nodeSales.Image_Left = null;
@@ -1241,7 +1241,7 @@ namespace NortaLor
             nodeSales.Items = new EventClasses.Tupple[0];
             nodeSales.Key = "SL";
             nodeSalesPeriodEnd.Enabled = true;
-            nodeSalesPeriodEnd.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeSalesPeriodEnd.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeSalesPeriodEnd.FileType = "*";
             nodeSalesPeriodEnd.FinderType = EventClasses.FinderPadType.Default;
             nodeSalesPeriodEnd.Image_Left = null;
@@ -1249,7 +1249,7 @@ namespace NortaLor
             nodeSalesPeriodEnd.Items = new EventClasses.Tupple[0];
             nodeSalesPeriodEnd.Key = "SPE";
             nodeStock.Enabled = true;
-            nodeStock.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeStock.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeStock.FileType = "*";
             nodeStock.FinderType = EventClasses.FinderPadType.Default;
             nodeStock.Image_Left = null;
@@ -1257,7 +1257,7 @@ namespace NortaLor
             nodeStock.Items = new EventClasses.Tupple[0];
             nodeStock.Key = "STK";
             nodeStockOpeningLabel.Enabled = true;
-            nodeStockOpeningLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeStockOpeningLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeStockOpeningLabel.FileType = "*";
             nodeStockOpeningLabel.FinderType = EventClasses.FinderPadType.Default;
             nodeStockOpeningLabel.Image_Left = null;
@@ -1265,7 +1265,7 @@ namespace NortaLor
             nodeStockOpeningLabel.Items = new EventClasses.Tupple[0];
             nodeStockOpeningLabel.Key = "";
             nodeStockOpening.Enabled = true;
-            nodeStockOpening.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeStockOpening.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeStockOpening.FileType = "*";
             nodeStockOpening.FinderType = EventClasses.FinderPadType.Default;
             nodeStockOpening.Image_Left = null;
@@ -1290,7 +1290,7 @@ namespace NortaLor
             nodeStockOpeningLabel.SourceTable = null;
             nodeStockOpeningLabel.Text = "'Opening Stock' N/C";
             nodeStockClosingLabel.Enabled = true;
-            nodeStockClosingLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeStockClosingLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeStockClosingLabel.FileType = "*";
             nodeStockClosingLabel.FinderType = EventClasses.FinderPadType.Default;
             nodeStockClosingLabel.Image_Left = null;
@@ -1298,7 +1298,7 @@ namespace NortaLor
             nodeStockClosingLabel.Items = new EventClasses.Tupple[0];
             nodeStockClosingLabel.Key = "";
             nodeStockClosing.Enabled = true;
-            nodeStockClosing.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeStockClosing.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeStockClosing.FileType = "*";
             nodeStockClosing.FinderType = EventClasses.FinderPadType.Default;
             nodeStockClosing.Image_Left = null;
@@ -1323,7 +1323,7 @@ namespace NortaLor
             nodeStockClosingLabel.SourceTable = null;
             nodeStockClosingLabel.Text = "'Closing Stock' N/C";
             nodeStockBalanceLabel.Enabled = true;
-            nodeStockBalanceLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeStockBalanceLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeStockBalanceLabel.FileType = "*";
             nodeStockBalanceLabel.FinderType = EventClasses.FinderPadType.Default;
             nodeStockBalanceLabel.Image_Left = null;
@@ -1331,7 +1331,7 @@ namespace NortaLor
             nodeStockBalanceLabel.Items = new EventClasses.Tupple[0];
             nodeStockBalanceLabel.Key = "";
             nodeStockBalance.Enabled = true;
-            nodeStockBalance.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeStockBalance.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeStockBalance.FileType = "*";
             nodeStockBalance.FinderType = EventClasses.FinderPadType.Default;
             nodeStockBalance.Image_Left = null;
@@ -1356,7 +1356,7 @@ namespace NortaLor
             nodeStockBalanceLabel.SourceTable = null;
             nodeStockBalanceLabel.Text = "'Stock' N/C (Balance Sheet)";
             nodeStockValuation.Enabled = true;
-            nodeStockValuation.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeStockValuation.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeStockValuation.FileType = "*";
             nodeStockValuation.FinderType = EventClasses.FinderPadType.Default;
             nodeStockValuation.Image_Left = null;
@@ -1364,7 +1364,7 @@ namespace NortaLor
             nodeStockValuation.Items = new EventClasses.Tupple[0];
             nodeStockValuation.Key = "STK_VAL";
             nodeStockValuationFigure.Enabled = true;
-            nodeStockValuationFigure.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeStockValuationFigure.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeStockValuationFigure.FileType = "*";
             nodeStockValuationFigure.FinderType = EventClasses.FinderPadType.Default;
             nodeStockValuationFigure.Image_Left = null;
@@ -1385,7 +1385,7 @@ namespace NortaLor
             nodeStockValuation.SourceTable = null;
             nodeStockValuation.Text = "Last posted valuation figure:";
             nodeStockCriteriaLabel.Enabled = true;
-            nodeStockCriteriaLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeStockCriteriaLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeStockCriteriaLabel.FileType = "*";
             nodeStockCriteriaLabel.FinderType = EventClasses.FinderPadType.Default;
             nodeStockCriteriaLabel.Image_Left = null;
@@ -1393,7 +1393,7 @@ namespace NortaLor
             nodeStockCriteriaLabel.Items = new EventClasses.Tupple[0];
             nodeStockCriteriaLabel.Key = "";
             nodeStockCriteria.Enabled = true;
-            nodeStockCriteria.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeStockCriteria.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeStockCriteria.FileType = "*";
             nodeStockCriteria.FinderType = EventClasses.FinderPadType.Criteria;
             nodeStockCriteria.Image_Left = null;
@@ -1425,7 +1425,7 @@ namespace NortaLor
             nodeStock.SourceTable = null;
             nodeStock.Text = "Post stock valuation figures (Published Only)";
             nodeWip.Enabled = true;
-            nodeWip.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeWip.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeWip.FileType = "*";
             nodeWip.FinderType = EventClasses.FinderPadType.Default;
             nodeWip.Image_Left = null;
@@ -1433,7 +1433,7 @@ namespace NortaLor
             nodeWip.Items = new EventClasses.Tupple[0];
             nodeWip.Key = "WIP";
             nodeWipOpeningLabel.Enabled = true;
-            nodeWipOpeningLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeWipOpeningLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeWipOpeningLabel.FileType = "*";
             nodeWipOpeningLabel.FinderType = EventClasses.FinderPadType.Default;
             nodeWipOpeningLabel.Image_Left = null;
@@ -1441,7 +1441,7 @@ namespace NortaLor
             nodeWipOpeningLabel.Items = new EventClasses.Tupple[0];
             nodeWipOpeningLabel.Key = "";
             nodeWipOpening.Enabled = true;
-            nodeWipOpening.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeWipOpening.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeWipOpening.FileType = "*";
             nodeWipOpening.FinderType = EventClasses.FinderPadType.Default;
             nodeWipOpening.Image_Left = null;
@@ -1466,7 +1466,7 @@ namespace NortaLor
             nodeWipOpeningLabel.SourceTable = null;
             nodeWipOpeningLabel.Text = "'Opening Stock' N/C";
             nodeWipClosingLabel.Enabled = true;
-            nodeWipClosingLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeWipClosingLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeWipClosingLabel.FileType = "*";
             nodeWipClosingLabel.FinderType = EventClasses.FinderPadType.Default;
             nodeWipClosingLabel.Image_Left = null;
@@ -1474,7 +1474,7 @@ namespace NortaLor
             nodeWipClosingLabel.Items = new EventClasses.Tupple[0];
             nodeWipClosingLabel.Key = "";
             nodeWipClosing.Enabled = true;
-            nodeWipClosing.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeWipClosing.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeWipClosing.FileType = "*";
             nodeWipClosing.FinderType = EventClasses.FinderPadType.Default;
             nodeWipClosing.Image_Left = null;
@@ -1499,7 +1499,7 @@ namespace NortaLor
             nodeWipClosingLabel.SourceTable = null;
             nodeWipClosingLabel.Text = "'Closing Stock' N/C";
             nodeWipBalanceLabel.Enabled = true;
-            nodeWipBalanceLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeWipBalanceLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeWipBalanceLabel.FileType = "*";
             nodeWipBalanceLabel.FinderType = EventClasses.FinderPadType.Default;
             nodeWipBalanceLabel.Image_Left = null;
@@ -1507,7 +1507,7 @@ namespace NortaLor
             nodeWipBalanceLabel.Items = new EventClasses.Tupple[0];
             nodeWipBalanceLabel.Key = "";
             nodeWipBalance.Enabled = true;
-            nodeWipBalance.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeWipBalance.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeWipBalance.FileType = "*";
             nodeWipBalance.FinderType = EventClasses.FinderPadType.Default;
             nodeWipBalance.Image_Left = null;
@@ -1532,7 +1532,7 @@ namespace NortaLor
             nodeWipBalanceLabel.SourceTable = null;
             nodeWipBalanceLabel.Text = "'Stock' N/C (Balance Sheet)";
             nodeWipValuation.Enabled = true;
-            nodeWipValuation.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeWipValuation.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeWipValuation.FileType = "*";
             nodeWipValuation.FinderType = EventClasses.FinderPadType.Default;
             nodeWipValuation.Image_Left = null;
@@ -1540,7 +1540,7 @@ namespace NortaLor
             nodeWipValuation.Items = new EventClasses.Tupple[0];
             nodeWipValuation.Key = "WIP_VAL";
             nodeWipValuationFigure.Enabled = true;
-            nodeWipValuationFigure.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeWipValuationFigure.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeWipValuationFigure.FileType = "*";
             nodeWipValuationFigure.FinderType = EventClasses.FinderPadType.Default;
             nodeWipValuationFigure.Image_Left = null;
@@ -1561,7 +1561,7 @@ namespace NortaLor
             nodeWipValuation.SourceTable = null;
             nodeWipValuation.Text = "Last posted valuation figure:";
             nodeWipCriteriaLabel.Enabled = true;
-            nodeWipCriteriaLabel.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeWipCriteriaLabel.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeWipCriteriaLabel.FileType = "*";
             nodeWipCriteriaLabel.FinderType = EventClasses.FinderPadType.Default;
             nodeWipCriteriaLabel.Image_Left = null;
@@ -1569,7 +1569,7 @@ namespace NortaLor
             nodeWipCriteriaLabel.Items = new EventClasses.Tupple[0];
             nodeWipCriteriaLabel.Key = "";
             nodeWipCriteria.Enabled = true;
-            nodeWipCriteria.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeWipCriteria.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeWipCriteria.FileType = "*";
             nodeWipCriteria.FinderType = EventClasses.FinderPadType.Criteria;
             nodeWipCriteria.Image_Left = null;
@@ -1609,7 +1609,7 @@ namespace NortaLor
             nodeSalesPeriodEnd.SourceTable = null;
             nodeSalesPeriodEnd.Text = "Close the Period";
             nodeSalesYearEnd.Enabled = true;
-            nodeSalesYearEnd.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodeSalesYearEnd.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodeSalesYearEnd.FileType = "*";
             nodeSalesYearEnd.FinderType = EventClasses.FinderPadType.Default;
             nodeSalesYearEnd.Image_Left = null;
@@ -1631,7 +1631,7 @@ namespace NortaLor
             nodeSales.SourceTable = null;
             nodeSales.Text = "Sales Ledger";
             nodePurchase.Enabled = true;
-            nodePurchase.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodePurchase.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodePurchase.FileType = "*";
             nodePurchase.FinderType = EventClasses.FinderPadType.Default;
             nodePurchase.Image_Left = null;
@@ -1639,7 +1639,7 @@ namespace NortaLor
             nodePurchase.Items = new EventClasses.Tupple[0];
             nodePurchase.Key = "PL";
             nodePurchasePeriodEnd.Enabled = true;
-            nodePurchasePeriodEnd.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodePurchasePeriodEnd.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodePurchasePeriodEnd.FileType = "*";
             nodePurchasePeriodEnd.FinderType = EventClasses.FinderPadType.Default;
             nodePurchasePeriodEnd.Image_Left = null;
@@ -1653,7 +1653,7 @@ namespace NortaLor
             nodePurchasePeriodEnd.SourceTable = null;
             nodePurchasePeriodEnd.Text = "Close the Period";
             nodePurchaseYearEnd.Enabled = true;
-            nodePurchaseYearEnd.FileSelectionMode = MelroNexInterfaces.FileSelectorType.OpenFile;
+            nodePurchaseYearEnd.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.OpenFile;
             nodePurchaseYearEnd.FileType = "*";
             nodePurchaseYearEnd.FinderType = EventClasses.FinderPadType.Default;
             nodePurchaseYearEnd.Image_Left = null;
@@ -1798,7 +1798,7 @@ namespace NortaLor
             this.epProgress.ContentOrientation = Library.Orientation.Horizontal;
             this.epProgress.Customizable = false;
             this.epProgress.DataFieldName = "";
-            this.epProgress.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            this.epProgress.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.epProgress.DataTableName = "";
             this.epProgress.DecimalPlaces = 2;
             this.epProgress.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1809,7 +1809,7 @@ namespace NortaLor
             this.epProgress.EditorTopMargin = 15;
             this.epProgress.FieldType = InputPrompt.EntryType.ProgressBar;
             this.epProgress.FileFilter = "All File (*.*)|*.*";
-            this.epProgress.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.epProgress.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.epProgress.FinderCriteriaFieldNames = null;
             this.epProgress.FinderType = EventClasses.FinderPadType.Default;
             this.epProgress.InitialFolder = "C:\\";

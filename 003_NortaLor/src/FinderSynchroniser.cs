@@ -6,7 +6,7 @@ using System.Xml;
 using Commons;
 using Database;
 using EventClasses;
-using FocusELDALORInterfaces;
+using FocusFAPInterfaces;
 using Utilities;
 
 namespace NortaLor

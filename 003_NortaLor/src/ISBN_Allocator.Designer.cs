@@ -108,7 +108,7 @@ namespace NortaLor
             columnHeader1.AutoSearchFields = null;
             columnHeader1.Compulsory = false;
             columnHeader1.DataFieldName = "Imprint";
-            columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader1.DateDefault = "01/01/1900 00:00:00";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -116,7 +116,7 @@ namespace NortaLor
             columnHeader1.Editor = EventClasses.EditControl.Default;
             columnHeader1.Enabled = true;
             columnHeader1.File_Filter = "*";
-            columnHeader1.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader1.FinderType = EventClasses.FinderPadType.None;
             columnHeader1.HasDecimalPlaces = false;
             columnHeader1.Lookup_CanCreate = false;
@@ -142,7 +142,7 @@ namespace NortaLor
             columnHeader2.AutoSearchFields = null;
             columnHeader2.Compulsory = false;
             columnHeader2.DataFieldName = "ISBN_13";
-            columnHeader2.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader2.DateDefault = "01/01/1900 00:00:00";
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -150,7 +150,7 @@ namespace NortaLor
             columnHeader2.Editor = EventClasses.EditControl.Default;
             columnHeader2.Enabled = true;
             columnHeader2.File_Filter = "*";
-            columnHeader2.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader2.FinderType = EventClasses.FinderPadType.None;
             columnHeader2.HasDecimalPlaces = false;
             columnHeader2.Lookup_CanCreate = false;
@@ -176,7 +176,7 @@ namespace NortaLor
             columnHeader3.AutoSearchFields = null;
             columnHeader3.Compulsory = false;
             columnHeader3.DataFieldName = "AssignedTo";
-            columnHeader3.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader3.DateDefault = "01/01/1900 00:00:00";
             columnHeader3.DecimalPlaces = 2;
             columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -184,7 +184,7 @@ namespace NortaLor
             columnHeader3.Editor = EventClasses.EditControl.Default;
             columnHeader3.Enabled = true;
             columnHeader3.File_Filter = "*";
-            columnHeader3.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader3.FinderType = EventClasses.FinderPadType.None;
             columnHeader3.HasDecimalPlaces = false;
             columnHeader3.Lookup_CanCreate = false;
@@ -210,7 +210,7 @@ namespace NortaLor
             columnHeader4.AutoSearchFields = null;
             columnHeader4.Compulsory = false;
             columnHeader4.DataFieldName = "AssignedBy";
-            columnHeader4.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader4.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader4.DateDefault = "01/01/1900 00:00:00";
             columnHeader4.DecimalPlaces = 2;
             columnHeader4.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -218,7 +218,7 @@ namespace NortaLor
             columnHeader4.Editor = EventClasses.EditControl.Default;
             columnHeader4.Enabled = true;
             columnHeader4.File_Filter = "*";
-            columnHeader4.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader4.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader4.FinderType = EventClasses.FinderPadType.None;
             columnHeader4.HasDecimalPlaces = false;
             columnHeader4.Lookup_CanCreate = false;
@@ -244,7 +244,7 @@ namespace NortaLor
             columnHeader5.AutoSearchFields = null;
             columnHeader5.Compulsory = false;
             columnHeader5.DataFieldName = "AssignDate";
-            columnHeader5.DataFieldType = MelroNexInterfaces.FieldType.Date;
+            columnHeader5.DataFieldType = FocusFAPInterfaces.FieldType.Date;
             columnHeader5.DateDefault = "01/01/1900 00:00:00";
             columnHeader5.DecimalPlaces = 2;
             columnHeader5.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -252,7 +252,7 @@ namespace NortaLor
             columnHeader5.Editor = EventClasses.EditControl.Default;
             columnHeader5.Enabled = true;
             columnHeader5.File_Filter = "*";
-            columnHeader5.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader5.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader5.FinderType = EventClasses.FinderPadType.None;
             columnHeader5.HasDecimalPlaces = false;
             columnHeader5.Lookup_CanCreate = false;
@@ -278,7 +278,7 @@ namespace NortaLor
             columnHeader6.AutoSearchFields = null;
             columnHeader6.Compulsory = false;
             columnHeader6.DataFieldName = "CreatedBy";
-            columnHeader6.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader6.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader6.DateDefault = "01/01/1900 00:00:00";
             columnHeader6.DecimalPlaces = 2;
             columnHeader6.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -286,7 +286,7 @@ namespace NortaLor
             columnHeader6.Editor = EventClasses.EditControl.Default;
             columnHeader6.Enabled = true;
             columnHeader6.File_Filter = "*";
-            columnHeader6.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader6.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader6.FinderType = EventClasses.FinderPadType.None;
             columnHeader6.HasDecimalPlaces = false;
             columnHeader6.Lookup_CanCreate = false;
@@ -312,7 +312,7 @@ namespace NortaLor
             columnHeader7.AutoSearchFields = null;
             columnHeader7.Compulsory = false;
             columnHeader7.DataFieldName = "CreatedDate";
-            columnHeader7.DataFieldType = MelroNexInterfaces.FieldType.Date;
+            columnHeader7.DataFieldType = FocusFAPInterfaces.FieldType.Date;
             columnHeader7.DateDefault = "01/01/1900 00:00:00";
             columnHeader7.DecimalPlaces = 2;
             columnHeader7.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -320,7 +320,7 @@ namespace NortaLor
             columnHeader7.Editor = EventClasses.EditControl.Default;
             columnHeader7.Enabled = true;
             columnHeader7.File_Filter = "*";
-            columnHeader7.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader7.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader7.FinderType = EventClasses.FinderPadType.None;
             columnHeader7.HasDecimalPlaces = false;
             columnHeader7.Lookup_CanCreate = false;
@@ -357,7 +357,7 @@ namespace NortaLor
             gridEditorColumn1.ColumnIndex = 0;
             gridEditorColumn1.Compulsory = false;
             gridEditorColumn1.DataField = "Imprint";
-            gridEditorColumn1.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            gridEditorColumn1.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             gridEditorColumn1.DecimalPlaces = 2;
             gridEditorColumn1.DefaultValue = "";
             gridEditorColumn1.Enabled = true;
@@ -377,7 +377,7 @@ namespace NortaLor
             gridEditorColumn2.ColumnIndex = 1;
             gridEditorColumn2.Compulsory = false;
             gridEditorColumn2.DataField = "ISBN_13";
-            gridEditorColumn2.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            gridEditorColumn2.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             gridEditorColumn2.DecimalPlaces = 2;
             gridEditorColumn2.DefaultValue = "";
             gridEditorColumn2.Enabled = true;
@@ -397,7 +397,7 @@ namespace NortaLor
             gridEditorColumn3.ColumnIndex = 2;
             gridEditorColumn3.Compulsory = false;
             gridEditorColumn3.DataField = "AssignedTo";
-            gridEditorColumn3.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            gridEditorColumn3.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             gridEditorColumn3.DecimalPlaces = 2;
             gridEditorColumn3.DefaultValue = "";
             gridEditorColumn3.Enabled = true;
@@ -417,7 +417,7 @@ namespace NortaLor
             gridEditorColumn4.ColumnIndex = 3;
             gridEditorColumn4.Compulsory = false;
             gridEditorColumn4.DataField = "AssignedBy";
-            gridEditorColumn4.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            gridEditorColumn4.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             gridEditorColumn4.DecimalPlaces = 2;
             gridEditorColumn4.DefaultValue = "";
             gridEditorColumn4.Enabled = true;
@@ -437,7 +437,7 @@ namespace NortaLor
             gridEditorColumn5.ColumnIndex = 4;
             gridEditorColumn5.Compulsory = false;
             gridEditorColumn5.DataField = "AssignDate";
-            gridEditorColumn5.DataFieldType = MelroNexInterfaces.FieldType.Date;
+            gridEditorColumn5.DataFieldType = FocusFAPInterfaces.FieldType.Date;
             gridEditorColumn5.DecimalPlaces = 2;
             gridEditorColumn5.DefaultValue = "";
             gridEditorColumn5.Enabled = true;
@@ -457,7 +457,7 @@ namespace NortaLor
             gridEditorColumn6.ColumnIndex = 5;
             gridEditorColumn6.Compulsory = false;
             gridEditorColumn6.DataField = "CreatedBy";
-            gridEditorColumn6.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            gridEditorColumn6.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             gridEditorColumn6.DecimalPlaces = 2;
             gridEditorColumn6.DefaultValue = "";
             gridEditorColumn6.Enabled = true;
@@ -477,7 +477,7 @@ namespace NortaLor
             gridEditorColumn7.ColumnIndex = 6;
             gridEditorColumn7.Compulsory = false;
             gridEditorColumn7.DataField = "CreatedDate";
-            gridEditorColumn7.DataFieldType = MelroNexInterfaces.FieldType.Date;
+            gridEditorColumn7.DataFieldType = FocusFAPInterfaces.FieldType.Date;
             gridEditorColumn7.DecimalPlaces = 2;
             gridEditorColumn7.DefaultValue = "";
             gridEditorColumn7.Enabled = true;

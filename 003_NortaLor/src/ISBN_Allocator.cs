@@ -170,7 +170,7 @@ namespace NortaLor
         internal void FillUpdateHandlers(System.Collections.Generic.List<Database.QueryHandler> qhs)
         {
             EventClasses.ColumnHeader[] chs = new EventClasses.ColumnHeader[]{
-                new EventClasses.ColumnHeader("CompanyRecNo", MelroNexInterfaces.FieldType.Number, Database.DatabaseHandlers.CompanyCode)};
+                new EventClasses.ColumnHeader("CompanyRecNo", FocusFAPInterfaces.FieldType.Number, Database.DatabaseHandlers.CompanyCode)};
 
             mrISBNs.DataTableName = "ISBN_Allocation";
             // Rows are saved as inserts into ISBN_Allocation, each stamped with the current

@@ -92,7 +92,7 @@ namespace NortaLor
             columnHeader1.Compulsory = true;
             columnHeader1.CustomEditor = null;
             columnHeader1.DataFieldName = "Stock_Code";
-            columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.NOSPACESTRING;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.NOSPACESTRING;
             columnHeader1.DateDefault = "01/01/1900 00:00:00";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -100,7 +100,7 @@ namespace NortaLor
             columnHeader1.Editor = EventClasses.EditControl._FINDERPAD;
             columnHeader1.Enabled = true;
             columnHeader1.File_Filter = "*";
-            columnHeader1.FileSelectionType = MelroNexInterfaces.FileSelectorType.SELECT_FILE;
+            columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.SELECT_FILE;
             columnHeader1.FinderType = EventClasses.FinderPadType.STRING_FINDER;
             columnHeader1.HasDecimalPlaces = false;
             columnHeader1.Lookup_CanCreate = false;
@@ -143,7 +143,7 @@ namespace NortaLor
             columnHeader2.Compulsory = true;
             columnHeader2.CustomEditor = null;
             columnHeader2.DataFieldName = "Nominal";
-            columnHeader2.DataFieldType = MelroNexInterfaces.FieldType.NOSPACESTRING;
+            columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.NOSPACESTRING;
             columnHeader2.DateDefault = "01/01/1900 00:00:00";
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -151,7 +151,7 @@ namespace NortaLor
             columnHeader2.Editor = EventClasses.EditControl._DROPPAD;
             columnHeader2.Enabled = true;
             columnHeader2.File_Filter = "*";
-            columnHeader2.FileSelectionType = MelroNexInterfaces.FileSelectorType.SELECT_FILE;
+            columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.SELECT_FILE;
             columnHeader2.FinderType = EventClasses.FinderPadType.STRING_FINDER;
             columnHeader2.HasDecimalPlaces = false;
             columnHeader2.Lookup_CanCreate = false;
@@ -179,7 +179,7 @@ namespace NortaLor
             columnHeader3.Compulsory = true;
             columnHeader3.CustomEditor = null;
             columnHeader3.DataFieldName = "";
-            columnHeader3.DataFieldType = MelroNexInterfaces.FieldType.NOSPACESTRING;
+            columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.NOSPACESTRING;
             columnHeader3.DateDefault = "01/01/1900 00:00:00";
             columnHeader3.DecimalPlaces = 2;
             columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -187,7 +187,7 @@ namespace NortaLor
             columnHeader3.Editor = EventClasses.EditControl._TEXTBOX;
             columnHeader3.Enabled = true;
             columnHeader3.File_Filter = "*";
-            columnHeader3.FileSelectionType = MelroNexInterfaces.FileSelectorType.SELECT_FILE;
+            columnHeader3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.SELECT_FILE;
             columnHeader3.FinderType = EventClasses.FinderPadType.STRING_FINDER;
             columnHeader3.HasDecimalPlaces = false;
             columnHeader3.Lookup_CanCreate = false;
@@ -214,7 +214,7 @@ namespace NortaLor
             columnHeader4.Compulsory = false;
             columnHeader4.CustomEditor = null;
             columnHeader4.DataFieldName = "Details";
-            columnHeader4.DataFieldType = MelroNexInterfaces.FieldType.NOSPACESTRING;
+            columnHeader4.DataFieldType = FocusFAPInterfaces.FieldType.NOSPACESTRING;
             columnHeader4.DateDefault = "01/01/1900 00:00:00";
             columnHeader4.DecimalPlaces = 2;
             columnHeader4.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -222,7 +222,7 @@ namespace NortaLor
             columnHeader4.Editor = EventClasses.EditControl._NUMERIC_PLUSMINUS;
             columnHeader4.Enabled = true;
             columnHeader4.File_Filter = "*";
-            columnHeader4.FileSelectionType = MelroNexInterfaces.FileSelectorType.SELECT_FILE;
+            columnHeader4.FileSelectionType = FocusFAPInterfaces.FileSelectorType.SELECT_FILE;
             columnHeader4.FinderType = EventClasses.FinderPadType.STRING_FINDER;
             columnHeader4.HasDecimalPlaces = false;
             columnHeader4.Lookup_CanCreate = false;
@@ -249,7 +249,7 @@ namespace NortaLor
             columnHeader5.Compulsory = false;
             columnHeader5.CustomEditor = null;
             columnHeader5.DataFieldName = "TaxCode";
-            columnHeader5.DataFieldType = MelroNexInterfaces.FieldType.NOSPACESTRING;
+            columnHeader5.DataFieldType = FocusFAPInterfaces.FieldType.NOSPACESTRING;
             columnHeader5.DateDefault = "01/01/1900 00:00:00";
             columnHeader5.DecimalPlaces = 4;
             columnHeader5.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -257,7 +257,7 @@ namespace NortaLor
             columnHeader5.Editor = EventClasses.EditControl._NUMERIC_PLUSMINUS;
             columnHeader5.Enabled = true;
             columnHeader5.File_Filter = "*";
-            columnHeader5.FileSelectionType = MelroNexInterfaces.FileSelectorType.SELECT_FILE;
+            columnHeader5.FileSelectionType = FocusFAPInterfaces.FileSelectorType.SELECT_FILE;
             columnHeader5.FinderType = EventClasses.FinderPadType.STRING_FINDER;
             columnHeader5.HasDecimalPlaces = true;
             columnHeader5.Lookup_CanCreate = false;
@@ -285,7 +285,7 @@ namespace NortaLor
             columnHeader6.Compulsory = false;
             columnHeader6.CustomEditor = null;
             columnHeader6.DataFieldName = "Amount";
-            columnHeader6.DataFieldType = MelroNexInterfaces.FieldType.NONSPACESTRINGDECIMAL;
+            columnHeader6.DataFieldType = FocusFAPInterfaces.FieldType.NONSPACESTRINGDECIMAL;
             columnHeader6.DateDefault = "01/01/1900 00:00:00";
             columnHeader6.DecimalPlaces = 4;
             columnHeader6.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -293,7 +293,7 @@ namespace NortaLor
             columnHeader6.Editor = EventClasses.EditControl._NUMERIC_PLUSMINUS;
             columnHeader6.Enabled = true;
             columnHeader6.File_Filter = "*";
-            columnHeader6.FileSelectionType = MelroNexInterfaces.FileSelectorType.SELECT_FILE;
+            columnHeader6.FileSelectionType = FocusFAPInterfaces.FileSelectorType.SELECT_FILE;
             columnHeader6.FinderType = EventClasses.FinderPadType.STRING_FINDER;
             columnHeader6.HasDecimalPlaces = true;
             columnHeader6.Lookup_CanCreate = false;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using EventClasses;
 using Utilities;
 using Database;

@@ -71,7 +71,7 @@ namespace NortaLor
             columnHeader1.AutoSearchFields = null;
             columnHeader1.Compulsory = true;
             columnHeader1.DataFieldName = "";
-            columnHeader1.DataFieldType = global::MelroNexInterfaces.FieldType._StringField;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType._StringField;
             columnHeader1.DateDefault = "";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = global::Infragistics.Win.DropDownStyle.Default;
@@ -105,7 +105,7 @@ namespace NortaLor
             columnHeader2.AutoSearchFields = null;
             columnHeader2.Compulsory = false;
             columnHeader2.DataFieldName = "";
-            columnHeader2.DataFieldType = global::MelroNexInterfaces.FieldType._StringField;
+            columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType._StringField;
             columnHeader2.DateDefault = "";
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = global::Infragistics.Win.DropDownStyle.DropDown;
@@ -137,7 +137,7 @@ namespace NortaLor
             columnHeader3.AutoSearchFields = null;
             columnHeader3.Compulsory = true;
             columnHeader3.DataFieldName = "";
-            columnHeader3.DataFieldType = global::MelroNexInterfaces.FieldType._StringField;
+            columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType._StringField;
             columnHeader3.DateDefault = "";
             columnHeader3.DecimalPlaces = 2;
             columnHeader3.DropdownStyle = global::Infragistics.Win.DropDownStyle.Default;
@@ -171,7 +171,7 @@ namespace NortaLor
             columnHeader4.AutoSearchFields = null;
             columnHeader4.Compulsory = true;
             columnHeader4.DataFieldName = "";
-            columnHeader4.DataFieldType = global::MelroNexInterfaces.FieldType._StringField;
+            columnHeader4.DataFieldType = FocusFAPInterfaces.FieldType._StringField;
             columnHeader4.DateDefault = "";
             columnHeader4.DecimalPlaces = 2;
             columnHeader4.DropdownStyle = global::Infragistics.Win.DropDownStyle.Default;
@@ -203,7 +203,7 @@ namespace NortaLor
             columnHeader5.AutoSearchFields = null;
             columnHeader5.Compulsory = true;
             columnHeader5.DataFieldName = "";
-            columnHeader5.DataFieldType = global::MelroNexInterfaces.FieldType._StringField;
+            columnHeader5.DataFieldType = FocusFAPInterfaces.FieldType._StringField;
             columnHeader5.DateDefault = "";
             columnHeader5.DecimalPlaces = 2;
             columnHeader5.DropdownStyle = global::Infragistics.Win.DropDownStyle.DropDown;
@@ -235,7 +235,7 @@ namespace NortaLor
             columnHeader6.AutoSearchFields = null;
             columnHeader6.Compulsory = true;
             columnHeader6.DataFieldName = "";
-            columnHeader6.DataFieldType = global::MelroNexInterfaces.FieldType._StringField;
+            columnHeader6.DataFieldType = FocusFAPInterfaces.FieldType._StringField;
             columnHeader6.DateDefault = "";
             columnHeader6.DecimalPlaces = 2;
             columnHeader6.DropdownStyle = global::Infragistics.Win.DropDownStyle.Default;
@@ -267,7 +267,7 @@ namespace NortaLor
             columnHeader7.AutoSearchFields = null;
             columnHeader7.Compulsory = true;
             columnHeader7.DataFieldName = "";
-            columnHeader7.DataFieldType = global::MelroNexInterfaces.FieldType._StringField;
+            columnHeader7.DataFieldType = FocusFAPInterfaces.FieldType._StringField;
             columnHeader7.DateDefault = "";
             columnHeader7.DecimalPlaces = 2;
             columnHeader7.DropdownStyle = global::Infragistics.Win.DropDownStyle.Default;

@@ -1,6 +1,6 @@
 using Commons;
 using EventClasses;
-using FocusELDALORInterfaces;
+using FocusFAPInterfaces;
 using Infragistics.Win;
 using Library;
 using Utilities;
@@ -456,7 +456,7 @@ namespace NortaLor
 			columnHeader1.Compulsory = true;
 			columnHeader1.CustomEditor = null;
 			columnHeader1.DataFieldName = "";
-			columnHeader1.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+			columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			columnHeader1.DateDefault = "01/01/1900 00:00:00";
 			columnHeader1.DecimalPlaces = 2;
 			columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -464,7 +464,7 @@ namespace NortaLor
 			columnHeader1.Editor = EventClasses.EditControl.Lookup;
 			columnHeader1.Enabled = true;
 			columnHeader1.File_Filter = "*";
-			columnHeader1.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.OpenFile;
+			columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
 			columnHeader1.FinderType = EventClasses.FinderPadType.Default;
 			columnHeader1.HasDecimalPlaces = false;
 			columnHeader1.Lookup_CanCreate = false;
@@ -491,7 +491,7 @@ namespace NortaLor
 			columnHeader2.Compulsory = true;
 			columnHeader2.CustomEditor = null;
 			columnHeader2.DataFieldName = "";
-			columnHeader2.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+			columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			columnHeader2.DateDefault = "01/01/1900 00:00:00";
 			columnHeader2.DecimalPlaces = 2;
 			columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -499,7 +499,7 @@ namespace NortaLor
 			columnHeader2.Editor = EventClasses.EditControl.ComboBox;
 			columnHeader2.Enabled = true;
 			columnHeader2.File_Filter = "*";
-			columnHeader2.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.OpenFile;
+			columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
 			columnHeader2.FinderType = EventClasses.FinderPadType.Default;
 			columnHeader2.HasDecimalPlaces = false;
 			columnHeader2.Lookup_CanCreate = false;
@@ -526,7 +526,7 @@ namespace NortaLor
 			columnHeader3.Compulsory = true;
 			columnHeader3.CustomEditor = null;
 			columnHeader3.DataFieldName = "";
-			columnHeader3.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+			columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			columnHeader3.DateDefault = "01/01/1900 00:00:00";
 			columnHeader3.DecimalPlaces = 2;
 			columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -534,7 +534,7 @@ namespace NortaLor
 			columnHeader3.Editor = EventClasses.EditControl.DatePicker;
 			columnHeader3.Enabled = true;
 			columnHeader3.File_Filter = "*";
-			columnHeader3.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.OpenFile;
+			columnHeader3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
 			columnHeader3.FinderType = EventClasses.FinderPadType.Default;
 			columnHeader3.HasDecimalPlaces = false;
 			columnHeader3.Lookup_CanCreate = false;
@@ -561,7 +561,7 @@ namespace NortaLor
 			columnHeader4.Compulsory = false;
 			columnHeader4.CustomEditor = null;
 			columnHeader4.DataFieldName = "";
-			columnHeader4.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+			columnHeader4.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			columnHeader4.DateDefault = "01/01/1900 00:00:00";
 			columnHeader4.DecimalPlaces = 2;
 			columnHeader4.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -569,7 +569,7 @@ namespace NortaLor
 			columnHeader4.Editor = EventClasses.EditControl.None;
 			columnHeader4.Enabled = true;
 			columnHeader4.File_Filter = "*";
-			columnHeader4.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.OpenFile;
+			columnHeader4.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
 			columnHeader4.FinderType = EventClasses.FinderPadType.Default;
 			columnHeader4.HasDecimalPlaces = false;
 			columnHeader4.Lookup_CanCreate = false;
@@ -596,7 +596,7 @@ namespace NortaLor
 			columnHeader5.Compulsory = false;
 			columnHeader5.CustomEditor = null;
 			columnHeader5.DataFieldName = "";
-			columnHeader5.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+			columnHeader5.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			columnHeader5.DateDefault = "01/01/1900 00:00:00";
 			columnHeader5.DecimalPlaces = 2;
 			columnHeader5.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -604,7 +604,7 @@ namespace NortaLor
 			columnHeader5.Editor = EventClasses.EditControl.TextBox;
 			columnHeader5.Enabled = true;
 			columnHeader5.File_Filter = "*";
-			columnHeader5.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.OpenFile;
+			columnHeader5.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
 			columnHeader5.FinderType = EventClasses.FinderPadType.Default;
 			columnHeader5.HasDecimalPlaces = false;
 			columnHeader5.Lookup_CanCreate = false;
@@ -631,7 +631,7 @@ namespace NortaLor
 			columnHeader6.Compulsory = true;
 			columnHeader6.CustomEditor = null;
 			columnHeader6.DataFieldName = "";
-			columnHeader6.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+			columnHeader6.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			columnHeader6.DateDefault = "01/01/1900 00:00:00";
 			columnHeader6.DecimalPlaces = 2;
 			columnHeader6.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -639,7 +639,7 @@ namespace NortaLor
 			columnHeader6.Editor = EventClasses.EditControl.Lookup;
 			columnHeader6.Enabled = true;
 			columnHeader6.File_Filter = "*";
-			columnHeader6.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.OpenFile;
+			columnHeader6.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
 			columnHeader6.FinderType = EventClasses.FinderPadType.Default;
 			columnHeader6.HasDecimalPlaces = false;
 			columnHeader6.Lookup_CanCreate = false;
@@ -666,7 +666,7 @@ namespace NortaLor
 			columnHeader7.Compulsory = false;
 			columnHeader7.CustomEditor = null;
 			columnHeader7.DataFieldName = "";
-			columnHeader7.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+			columnHeader7.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			columnHeader7.DateDefault = "01/01/1900 00:00:00";
 			columnHeader7.DecimalPlaces = 2;
 			columnHeader7.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -674,7 +674,7 @@ namespace NortaLor
 			columnHeader7.Editor = EventClasses.EditControl.Lookup;
 			columnHeader7.Enabled = true;
 			columnHeader7.File_Filter = "*";
-			columnHeader7.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.OpenFile;
+			columnHeader7.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
 			columnHeader7.FinderType = EventClasses.FinderPadType.Default;
 			columnHeader7.HasDecimalPlaces = false;
 			columnHeader7.Lookup_CanCreate = false;
@@ -701,7 +701,7 @@ namespace NortaLor
 			columnHeader8.Compulsory = false;
 			columnHeader8.CustomEditor = null;
 			columnHeader8.DataFieldName = "";
-			columnHeader8.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+			columnHeader8.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			columnHeader8.DateDefault = "01/01/1900 00:00:00";
 			columnHeader8.DecimalPlaces = 2;
 			columnHeader8.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -709,7 +709,7 @@ namespace NortaLor
 			columnHeader8.Editor = EventClasses.EditControl.Numeric;
 			columnHeader8.Enabled = true;
 			columnHeader8.File_Filter = "*";
-			columnHeader8.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.OpenFile;
+			columnHeader8.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
 			columnHeader8.FinderType = EventClasses.FinderPadType.Default;
 			columnHeader8.HasDecimalPlaces = false;
 			columnHeader8.Lookup_CanCreate = false;
@@ -736,7 +736,7 @@ namespace NortaLor
 			columnHeader9.Compulsory = false;
 			columnHeader9.CustomEditor = null;
 			columnHeader9.DataFieldName = "";
-			columnHeader9.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+			columnHeader9.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			columnHeader9.DateDefault = "01/01/1900 00:00:00";
 			columnHeader9.DecimalPlaces = 2;
 			columnHeader9.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -744,7 +744,7 @@ namespace NortaLor
 			columnHeader9.Editor = EventClasses.EditControl.ComboBox;
 			columnHeader9.Enabled = true;
 			columnHeader9.File_Filter = "*";
-			columnHeader9.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.OpenFile;
+			columnHeader9.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
 			columnHeader9.FinderType = EventClasses.FinderPadType.Default;
 			columnHeader9.HasDecimalPlaces = false;
 			columnHeader9.Lookup_CanCreate = false;
@@ -771,7 +771,7 @@ namespace NortaLor
 			columnHeader10.Compulsory = true;
 			columnHeader10.CustomEditor = null;
 			columnHeader10.DataFieldName = "";
-			columnHeader10.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+			columnHeader10.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			columnHeader10.DateDefault = "01/01/1900 00:00:00";
 			columnHeader10.DecimalPlaces = 2;
 			columnHeader10.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -779,7 +779,7 @@ namespace NortaLor
 			columnHeader10.Editor = EventClasses.EditControl.TextBox;
 			columnHeader10.Enabled = true;
 			columnHeader10.File_Filter = "*";
-			columnHeader10.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.OpenFile;
+			columnHeader10.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
 			columnHeader10.FinderType = EventClasses.FinderPadType.Default;
 			columnHeader10.HasDecimalPlaces = false;
 			columnHeader10.Lookup_CanCreate = false;
@@ -806,7 +806,7 @@ namespace NortaLor
 			columnHeader11.Compulsory = false;
 			columnHeader11.CustomEditor = null;
 			columnHeader11.DataFieldName = "";
-			columnHeader11.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+			columnHeader11.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			columnHeader11.DateDefault = "01/01/1900 00:00:00";
 			columnHeader11.DecimalPlaces = 2;
 			columnHeader11.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -814,7 +814,7 @@ namespace NortaLor
 			columnHeader11.Editor = EventClasses.EditControl.Numeric;
 			columnHeader11.Enabled = true;
 			columnHeader11.File_Filter = "*";
-			columnHeader11.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.OpenFile;
+			columnHeader11.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
 			columnHeader11.FinderType = EventClasses.FinderPadType.Default;
 			columnHeader11.HasDecimalPlaces = true;
 			columnHeader11.Lookup_CanCreate = false;
@@ -841,7 +841,7 @@ namespace NortaLor
 			columnHeader12.Compulsory = true;
 			columnHeader12.CustomEditor = null;
 			columnHeader12.DataFieldName = "";
-			columnHeader12.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+			columnHeader12.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			columnHeader12.DateDefault = "01/01/1900 00:00:00";
 			columnHeader12.DecimalPlaces = 2;
 			columnHeader12.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -849,7 +849,7 @@ namespace NortaLor
 			columnHeader12.Editor = EventClasses.EditControl.Lookup;
 			columnHeader12.Enabled = true;
 			columnHeader12.File_Filter = "*";
-			columnHeader12.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.OpenFile;
+			columnHeader12.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
 			columnHeader12.FinderType = EventClasses.FinderPadType.Default;
 			columnHeader12.HasDecimalPlaces = false;
 			columnHeader12.Lookup_CanCreate = false;
@@ -876,7 +876,7 @@ namespace NortaLor
 			columnHeader13.Compulsory = false;
 			columnHeader13.CustomEditor = null;
 			columnHeader13.DataFieldName = "";
-			columnHeader13.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+			columnHeader13.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			columnHeader13.DateDefault = "01/01/1900 00:00:00";
 			columnHeader13.DecimalPlaces = 2;
 			columnHeader13.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -884,7 +884,7 @@ namespace NortaLor
 			columnHeader13.Editor = EventClasses.EditControl.Numeric;
 			columnHeader13.Enabled = true;
 			columnHeader13.File_Filter = "*";
-			columnHeader13.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.OpenFile;
+			columnHeader13.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
 			columnHeader13.FinderType = EventClasses.FinderPadType.Default;
 			columnHeader13.HasDecimalPlaces = true;
 			columnHeader13.Lookup_CanCreate = false;
@@ -911,7 +911,7 @@ namespace NortaLor
 			columnHeader14.Compulsory = false;
 			columnHeader14.CustomEditor = null;
 			columnHeader14.DataFieldName = "";
-			columnHeader14.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+			columnHeader14.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			columnHeader14.DateDefault = "01/01/1900 00:00:00";
 			columnHeader14.DecimalPlaces = 2;
 			columnHeader14.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -919,7 +919,7 @@ namespace NortaLor
 			columnHeader14.Editor = EventClasses.EditControl.None;
 			columnHeader14.Enabled = true;
 			columnHeader14.File_Filter = "*";
-			columnHeader14.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.OpenFile;
+			columnHeader14.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
 			columnHeader14.FinderType = EventClasses.FinderPadType.Default;
 			columnHeader14.HasDecimalPlaces = false;
 			columnHeader14.Lookup_CanCreate = false;

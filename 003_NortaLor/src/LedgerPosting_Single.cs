@@ -18,6 +18,7 @@ using System.Xml;
 using Commons;
 using EventClasses;
 using LorviTia;
+using FocusFAPInterfaces;
 using Library;
 using Utilities;
 using Control = System.Windows.Forms.Control;

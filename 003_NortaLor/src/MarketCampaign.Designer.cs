@@ -117,7 +117,7 @@ namespace NortaLor
             columnHeader1.Compulsory = false;
             columnHeader1.CustomEditor = null;
             columnHeader1.DataFieldName = "";
-            columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD;
             columnHeader1.DateDefault = "01/01/1900 00:00:00";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -125,7 +125,7 @@ namespace NortaLor
             columnHeader1.Editor = EventClasses.EditControl.EditBox;
             columnHeader1.Enabled = true;
             columnHeader1.File_Filter = "*";
-            columnHeader1.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             columnHeader1.FinderType = EventClasses.FinderPadType.SearchBox;
             columnHeader1.HasDecimalPlaces = false;
             columnHeader1.Lookup_CanCreate = false;
@@ -152,7 +152,7 @@ namespace NortaLor
             columnHeader2.Compulsory = false;
             columnHeader2.CustomEditor = null;
             columnHeader2.DataFieldName = "";
-            columnHeader2.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD;
+            columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD;
             columnHeader2.DateDefault = "01/01/1900 00:00:00";
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -160,7 +160,7 @@ namespace NortaLor
             columnHeader2.Editor = EventClasses.EditControl.EditBox;
             columnHeader2.Enabled = true;
             columnHeader2.File_Filter = "*";
-            columnHeader2.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             columnHeader2.FinderType = EventClasses.FinderPadType.SearchBox;
             columnHeader2.HasDecimalPlaces = false;
             columnHeader2.Lookup_CanCreate = false;
@@ -187,7 +187,7 @@ namespace NortaLor
             columnHeader3.Compulsory = false;
             columnHeader3.CustomEditor = null;
             columnHeader3.DataFieldName = "";
-            columnHeader3.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD;
+            columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD;
             columnHeader3.DateDefault = "01/01/1900 00:00:00";
             columnHeader3.DecimalPlaces = 2;
             columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -195,7 +195,7 @@ namespace NortaLor
             columnHeader3.Editor = EventClasses.EditControl.NumericBox;
             columnHeader3.Enabled = true;
             columnHeader3.File_Filter = "*";
-            columnHeader3.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            columnHeader3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             columnHeader3.FinderType = EventClasses.FinderPadType.SearchBox;
             columnHeader3.HasDecimalPlaces = true;
             columnHeader3.Lookup_CanCreate = false;
@@ -281,7 +281,7 @@ namespace NortaLor
             this.cboCodes.ContentOrientation = Library.Orientation.Horizontal;
             this.cboCodes.Customizable = false;
             this.cboCodes.DataFieldName = "";
-            this.cboCodes.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD;
+            this.cboCodes.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD;
             this.cboCodes.DataTableName = "";
             this.cboCodes.DecimalPlaces = 2;
             this.cboCodes.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -292,7 +292,7 @@ namespace NortaLor
             this.cboCodes.EditorTopMargin = 15;
             this.cboCodes.FieldType = InputPrompt.EntryType.SEARCH_BOX;
             this.cboCodes.FileFilter = "All File (*.*)|*.*";
-            this.cboCodes.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.cboCodes.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.cboCodes.FinderCriteriaFieldNames = null;
             this.cboCodes.FinderType = EventClasses.FinderPadType.SearchBox;
             this.cboCodes.InitialFolder = "C:\\";
@@ -495,7 +495,7 @@ namespace NortaLor
             this.entryPack12.ContentOrientation = Library.Orientation.Horizontal;
             this.entryPack12.Customizable = false;
             this.entryPack12.DataFieldName = "Notes";
-            this.entryPack12.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD;
+            this.entryPack12.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD;
             this.entryPack12.DataTableName = "";
             this.entryPack12.DecimalPlaces = 2;
             this.entryPack12.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -506,7 +506,7 @@ namespace NortaLor
             this.entryPack12.EditorTopMargin = 15;
             this.entryPack12.FieldType = InputPrompt.EntryType.EDIT_BOX;
             this.entryPack12.FileFilter = "All File (*.*)|*.*";
-            this.entryPack12.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.entryPack12.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.entryPack12.FinderCriteriaFieldNames = null;
             this.entryPack12.FinderType = EventClasses.FinderPadType.SearchBox;
             this.entryPack12.InitialFolder = "C:\\";
@@ -560,7 +560,7 @@ namespace NortaLor
             this.txtPromo.ContentOrientation = Library.Orientation.Horizontal;
             this.txtPromo.Customizable = false;
             this.txtPromo.DataFieldName = "Promo_Title";
-            this.txtPromo.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD;
+            this.txtPromo.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD;
             this.txtPromo.DataTableName = "";
             this.txtPromo.DecimalPlaces = 2;
             this.txtPromo.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -572,7 +572,7 @@ namespace NortaLor
             this.txtPromo.Enabled = false;
             this.txtPromo.FieldType = InputPrompt.EntryType.EDIT_BOX;
             this.txtPromo.FileFilter = "All File (*.*)|*.*";
-            this.txtPromo.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtPromo.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtPromo.FinderCriteriaFieldNames = null;
             this.txtPromo.FinderType = EventClasses.FinderPadType.SearchBox;
             this.txtPromo.InitialFolder = "C:\\";
@@ -626,7 +626,7 @@ namespace NortaLor
             this.txtParent.ContentOrientation = Library.Orientation.Horizontal;
             this.txtParent.Customizable = false;
             this.txtParent.DataFieldName = "Par_Campaign";
-            this.txtParent.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD;
+            this.txtParent.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD;
             this.txtParent.DataTableName = "";
             this.txtParent.DecimalPlaces = 2;
             this.txtParent.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -637,7 +637,7 @@ namespace NortaLor
             this.txtParent.EditorTopMargin = 15;
             this.txtParent.FieldType = InputPrompt.EntryType.COMBO_BOX;
             this.txtParent.FileFilter = "All File (*.*)|*.*";
-            this.txtParent.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtParent.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtParent.FinderCriteriaFieldNames = null;
             this.txtParent.FinderType = EventClasses.FinderPadType.SearchBox;
             this.txtParent.InitialFolder = "C:\\";
@@ -691,7 +691,7 @@ namespace NortaLor
             this.chkParent.ContentOrientation = Library.Orientation.Horizontal;
             this.chkParent.Customizable = false;
             this.chkParent.DataFieldName = "IsParent";
-            this.chkParent.DataFieldType = MelroNexInterfaces.FieldType.LOGICAL_FIELD;
+            this.chkParent.DataFieldType = FocusFAPInterfaces.FieldType.LOGICAL_FIELD;
             this.chkParent.DataTableName = "";
             this.chkParent.DecimalPlaces = 2;
             this.chkParent.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -702,7 +702,7 @@ namespace NortaLor
             this.chkParent.EditorTopMargin = 15;
             this.chkParent.FieldType = InputPrompt.EntryType.CHECK_BOX;
             this.chkParent.FileFilter = "All File (*.*)|*.*";
-            this.chkParent.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.chkParent.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.chkParent.FinderCriteriaFieldNames = null;
             this.chkParent.FinderType = EventClasses.FinderPadType.SearchBox;
             this.chkParent.InitialFolder = "C:\\";
@@ -756,7 +756,7 @@ namespace NortaLor
             this.entryPack8.ContentOrientation = Library.Orientation.Horizontal;
             this.entryPack8.Customizable = false;
             this.entryPack8.DataFieldName = "RRP_Price";
-            this.entryPack8.DataFieldType = MelroNexInterfaces.FieldType.NUMERIC_FIELD;
+            this.entryPack8.DataFieldType = FocusFAPInterfaces.FieldType.NUMERIC_FIELD;
             this.entryPack8.DataTableName = "";
             this.entryPack8.DecimalPlaces = 2;
             this.entryPack8.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -767,7 +767,7 @@ namespace NortaLor
             this.entryPack8.EditorTopMargin = 15;
             this.entryPack8.FieldType = InputPrompt.EntryType.NUMERIC_BOX;
             this.entryPack8.FileFilter = "All File (*.*)|*.*";
-            this.entryPack8.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.entryPack8.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.entryPack8.FinderCriteriaFieldNames = null;
             this.entryPack8.FinderType = EventClasses.FinderPadType.SearchBox;
             this.entryPack8.InitialFolder = "C:\\";
@@ -821,7 +821,7 @@ namespace NortaLor
             this.entryPack7.ContentOrientation = Library.Orientation.Horizontal;
             this.entryPack7.Customizable = false;
             this.entryPack7.DataFieldName = "Discount";
-            this.entryPack7.DataFieldType = MelroNexInterfaces.FieldType.NUMERIC_FIELD;
+            this.entryPack7.DataFieldType = FocusFAPInterfaces.FieldType.NUMERIC_FIELD;
             this.entryPack7.DataTableName = "";
             this.entryPack7.DecimalPlaces = 4;
             this.entryPack7.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -832,7 +832,7 @@ namespace NortaLor
             this.entryPack7.EditorTopMargin = 15;
             this.entryPack7.FieldType = InputPrompt.EntryType.NUMERIC_BOX;
             this.entryPack7.FileFilter = "All File (*.*)|*.*";
-            this.entryPack7.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.entryPack7.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.entryPack7.FinderCriteriaFieldNames = null;
             this.entryPack7.FinderType = EventClasses.FinderPadType.SearchBox;
             this.entryPack7.InitialFolder = "C:\\";
@@ -886,7 +886,7 @@ namespace NortaLor
             this.entryPack6.ContentOrientation = Library.Orientation.Horizontal;
             this.entryPack6.Customizable = false;
             this.entryPack6.DataFieldName = "More_Mails";
-            this.entryPack6.DataFieldType = MelroNexInterfaces.FieldType.NUMERIC_FIELD;
+            this.entryPack6.DataFieldType = FocusFAPInterfaces.FieldType.NUMERIC_FIELD;
             this.entryPack6.DataTableName = "";
             this.entryPack6.DecimalPlaces = 2;
             this.entryPack6.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -897,7 +897,7 @@ namespace NortaLor
             this.entryPack6.EditorTopMargin = 15;
             this.entryPack6.FieldType = InputPrompt.EntryType.NUMERIC_BOX;
             this.entryPack6.FileFilter = "All File (*.*)|*.*";
-            this.entryPack6.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.entryPack6.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.entryPack6.FinderCriteriaFieldNames = null;
             this.entryPack6.FinderType = EventClasses.FinderPadType.SearchBox;
             this.entryPack6.InitialFolder = "C:\\";
@@ -951,7 +951,7 @@ namespace NortaLor
             this.entryPack5.ContentOrientation = Library.Orientation.Horizontal;
             this.entryPack5.Customizable = false;
             this.entryPack5.DataFieldName = "Tot_Broch";
-            this.entryPack5.DataFieldType = MelroNexInterfaces.FieldType.NUMERIC_FIELD;
+            this.entryPack5.DataFieldType = FocusFAPInterfaces.FieldType.NUMERIC_FIELD;
             this.entryPack5.DataTableName = "";
             this.entryPack5.DecimalPlaces = 2;
             this.entryPack5.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -962,7 +962,7 @@ namespace NortaLor
             this.entryPack5.EditorTopMargin = 15;
             this.entryPack5.FieldType = InputPrompt.EntryType.NUMERIC_BOX;
             this.entryPack5.FileFilter = "All File (*.*)|*.*";
-            this.entryPack5.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.entryPack5.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.entryPack5.FinderCriteriaFieldNames = null;
             this.entryPack5.FinderType = EventClasses.FinderPadType.SearchBox;
             this.entryPack5.InitialFolder = "C:\\";
@@ -1016,7 +1016,7 @@ namespace NortaLor
             this.cboEndDate.ContentOrientation = Library.Orientation.Horizontal;
             this.cboEndDate.Customizable = false;
             this.cboEndDate.DataFieldName = "End_Date";
-            this.cboEndDate.DataFieldType = MelroNexInterfaces.FieldType.DATE_FIELD;
+            this.cboEndDate.DataFieldType = FocusFAPInterfaces.FieldType.DATE_FIELD;
             this.cboEndDate.DataTableName = "";
             this.cboEndDate.DecimalPlaces = 2;
             this.cboEndDate.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1027,7 +1027,7 @@ namespace NortaLor
             this.cboEndDate.EditorTopMargin = 15;
             this.cboEndDate.FieldType = InputPrompt.EntryType.DATE_BOX;
             this.cboEndDate.FileFilter = "All File (*.*)|*.*";
-            this.cboEndDate.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.cboEndDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.cboEndDate.FinderCriteriaFieldNames = null;
             this.cboEndDate.FinderType = EventClasses.FinderPadType.SearchBox;
             this.cboEndDate.InitialFolder = "C:\\";
@@ -1081,7 +1081,7 @@ namespace NortaLor
             this.cboStartDate.ContentOrientation = Library.Orientation.Horizontal;
             this.cboStartDate.Customizable = false;
             this.cboStartDate.DataFieldName = "Start_Date";
-            this.cboStartDate.DataFieldType = MelroNexInterfaces.FieldType.DATE_FIELD;
+            this.cboStartDate.DataFieldType = FocusFAPInterfaces.FieldType.DATE_FIELD;
             this.cboStartDate.DataTableName = "";
             this.cboStartDate.DecimalPlaces = 2;
             this.cboStartDate.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1092,7 +1092,7 @@ namespace NortaLor
             this.cboStartDate.EditorTopMargin = 15;
             this.cboStartDate.FieldType = InputPrompt.EntryType.DATE_BOX;
             this.cboStartDate.FileFilter = "All File (*.*)|*.*";
-            this.cboStartDate.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.cboStartDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.cboStartDate.FinderCriteriaFieldNames = null;
             this.cboStartDate.FinderType = EventClasses.FinderPadType.SearchBox;
             this.cboStartDate.InitialFolder = "C:\\";
@@ -1146,7 +1146,7 @@ namespace NortaLor
             this.entryPack2.ContentOrientation = Library.Orientation.Horizontal;
             this.entryPack2.Customizable = false;
             this.entryPack2.DataFieldName = "Name";
-            this.entryPack2.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD;
+            this.entryPack2.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD;
             this.entryPack2.DataTableName = "";
             this.entryPack2.DecimalPlaces = 2;
             this.entryPack2.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1157,7 +1157,7 @@ namespace NortaLor
             this.entryPack2.EditorTopMargin = 15;
             this.entryPack2.FieldType = InputPrompt.EntryType.EDIT_BOX;
             this.entryPack2.FileFilter = "All File (*.*)|*.*";
-            this.entryPack2.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.entryPack2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.entryPack2.FinderCriteriaFieldNames = null;
             this.entryPack2.FinderType = EventClasses.FinderPadType.SearchBox;
             this.entryPack2.InitialFolder = "C:\\";
@@ -1212,7 +1212,7 @@ namespace NortaLor
             this.txtTitle.ContentOrientation = Library.Orientation.Horizontal;
             this.txtTitle.Customizable = false;
             this.txtTitle.DataFieldName = "Title";
-            this.txtTitle.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD;
+            this.txtTitle.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD;
             this.txtTitle.DataTableName = "";
             this.txtTitle.DecimalPlaces = 2;
             this.txtTitle.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1223,7 +1223,7 @@ namespace NortaLor
             this.txtTitle.EditorTopMargin = 15;
             this.txtTitle.FieldType = InputPrompt.EntryType.EDIT_BOX;
             this.txtTitle.FileFilter = "All File (*.*)|*.*";
-            this.txtTitle.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtTitle.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtTitle.FinderCriteriaFieldNames = null;
             this.txtTitle.FinderType = EventClasses.FinderPadType.SearchBox;
             this.txtTitle.InitialFolder = "C:\\";

@@ -5,7 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using Commons;
 using EventClasses;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using InputPrompt;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

@@ -6,7 +6,7 @@ using Library;
 using Database;
 using InputPrompt;
 using Utilities;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using EventClasses;
 using Commons;
 using System.Linq;
@@ -531,38 +531,38 @@ namespace NortaLor
         internal void FillInsertHandlers(List<QueryHandler> qhs)
         {
             QueryHandler q = new QueryHandler("Matrix", QueryType.DELETE);
-            q.AddWhereClause(MelroNexInterfaces.Relation.NONE,
-                                MelroNexInterfaces.Brackets.NONE,
+            q.AddWhereClause(FocusFAPInterfaces.Relation.NONE,
+                                FocusFAPInterfaces.Brackets.NONE,
                                 "CompanyRecNo",
-                                MelroNexInterfaces.Condition.EQUAL,
+                                FocusFAPInterfaces.Condition.EQUAL,
                                 DatabaseHandlers.CompanyCode,
-                                MelroNexInterfaces.Brackets.NONE,
-                                MelroNexInterfaces.FieldType.NUMERIC_TYPE);
-            q.AddWhereClause(MelroNexInterfaces.Relation.AND,
-                                MelroNexInterfaces.Brackets.NONE,
+                                FocusFAPInterfaces.Brackets.NONE,
+                                FocusFAPInterfaces.FieldType.NUMERIC_TYPE);
+            q.AddWhereClause(FocusFAPInterfaces.Relation.AND,
+                                FocusFAPInterfaces.Brackets.NONE,
                                 "AcctCode",
-                                MelroNexInterfaces.Condition.EQUAL,
+                                FocusFAPInterfaces.Condition.EQUAL,
                                 xpPanel.AccountCode,
-                                MelroNexInterfaces.Brackets.NONE,
-                                MelroNexInterfaces.FieldType.CHARACTER_TYPE);
+                                FocusFAPInterfaces.Brackets.NONE,
+                                FocusFAPInterfaces.FieldType.CHARACTER_TYPE);
 
             qhs.Add(q);
 
             q = new QueryHandler("Matrix_Qty", QueryType.DELETE);
-            q.AddWhereClause(MelroNexInterfaces.Relation.NONE,
-                                MelroNexInterfaces.Brackets.NONE,
+            q.AddWhereClause(FocusFAPInterfaces.Relation.NONE,
+                                FocusFAPInterfaces.Brackets.NONE,
                                 "CompanyRecNo",
-                                MelroNexInterfaces.Condition.EQUAL,
+                                FocusFAPInterfaces.Condition.EQUAL,
                                 DatabaseHandlers.CompanyCode,
-                                MelroNexInterfaces.Brackets.NONE,
-                                MelroNexInterfaces.FieldType.NUMERIC_TYPE);
-            q.AddWhereClause(MelroNexInterfaces.Relation.AND,
-                                MelroNexInterfaces.Brackets.NONE,
+                                FocusFAPInterfaces.Brackets.NONE,
+                                FocusFAPInterfaces.FieldType.NUMERIC_TYPE);
+            q.AddWhereClause(FocusFAPInterfaces.Relation.AND,
+                                FocusFAPInterfaces.Brackets.NONE,
                                 "AcctCode",
-                                MelroNexInterfaces.Condition.EQUAL,
+                                FocusFAPInterfaces.Condition.EQUAL,
                                 xpPanel.AccountCode,
-                                MelroNexInterfaces.Brackets.NONE,
-                                MelroNexInterfaces.FieldType.CHARACTER_TYPE);
+                                FocusFAPInterfaces.Brackets.NONE,
+                                FocusFAPInterfaces.FieldType.CHARACTER_TYPE);
 
             qhs.Add(q);
 

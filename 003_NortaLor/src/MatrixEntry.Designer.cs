@@ -152,7 +152,7 @@ namespace NortaLor
             this.epDisc.CheckList = false;
             this.epDisc.Customizable = false;
             this.epDisc.DataFieldName = "Amount";
-            this.epDisc.DataFieldType = MelroNexInterfaces.FieldType.INT;
+            this.epDisc.DataFieldType = FocusFAPInterfaces.FieldType.INT;
             this.epDisc.DataTableName = "Matrix";
             this.epDisc.DecimalPlaces = 2;
             this.epDisc.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -160,7 +160,7 @@ namespace NortaLor
             this.epDisc.EditorTopMargin = 15;
             this.epDisc.FieldType = InputPrompt.EntryType.Number;
             this.epDisc.FileFilter = "All File (*.*)|*.*";
-            this.epDisc.FileSelectionType = MelroNexInterfaces.FileSelectorType.Unknown;
+            this.epDisc.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Unknown;
             this.epDisc.FinderCriteriaFieldNames = null;
             this.epDisc.FinderType = EventClasses.FinderPadType.NONE;
             this.epDisc.InitialFolder = "C:\\";
@@ -198,7 +198,7 @@ namespace NortaLor
             this.epPrice.CheckList = false;
             this.epPrice.Customizable = false;
             this.epPrice.DataFieldName = "Amount";
-            this.epPrice.DataFieldType = MelroNexInterfaces.FieldType.INT;
+            this.epPrice.DataFieldType = FocusFAPInterfaces.FieldType.INT;
             this.epPrice.DataTableName = "Matrix";
             this.epPrice.DecimalPlaces = 2;
             this.epPrice.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -206,7 +206,7 @@ namespace NortaLor
             this.epPrice.EditorTopMargin = 15;
             this.epPrice.FieldType = InputPrompt.EntryType.Number;
             this.epPrice.FileFilter = "All File (*.*)|*.*";
-            this.epPrice.FileSelectionType = MelroNexInterfaces.FileSelectorType.Unknown;
+            this.epPrice.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Unknown;
             this.epPrice.FinderCriteriaFieldNames = null;
             this.epPrice.FinderType = EventClasses.FinderPadType.NONE;
             this.epPrice.InitialFolder = "C:\\";
@@ -244,7 +244,7 @@ namespace NortaLor
             this.mrQty.CanHandleQuery = true;
             columnHeader1.Compulsory = false;
             columnHeader1.DataFieldName = "FroQty";
-            columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.INT;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.INT;
             columnHeader1.DateDefault = "";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -274,7 +274,7 @@ namespace NortaLor
             columnHeader1.Width = 82;
             columnHeader2.Compulsory = false;
             columnHeader2.DataFieldName = "ToQty";
-            columnHeader2.DataFieldType = MelroNexInterfaces.FieldType.INT;
+            columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.INT;
             columnHeader2.DateDefault = "";
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -304,7 +304,7 @@ namespace NortaLor
             columnHeader2.Width = 87;
             columnHeader3.Compulsory = false;
             columnHeader3.DataFieldName = "Price";
-            columnHeader3.DataFieldType = MelroNexInterfaces.FieldType.TEXT;
+            columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.TEXT;
             columnHeader3.DateDefault = "";
             columnHeader3.DecimalPlaces = 2;
             columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -334,7 +334,7 @@ namespace NortaLor
             columnHeader3.Width = 106;
             columnHeader4.Compulsory = false;
             columnHeader4.DataFieldName = "Discount";
-            columnHeader4.DataFieldType = MelroNexInterfaces.FieldType.TEXT;
+            columnHeader4.DataFieldType = FocusFAPInterfaces.FieldType.TEXT;
             columnHeader4.DateDefault = "";
             columnHeader4.DecimalPlaces = 2;
             columnHeader4.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Database;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using Library;
 using Utilities;
 
@@ -209,19 +209,19 @@ namespace NortaLor
         internal void FillInsertHandlers(System.Collections.Generic.List<QueryHandler> qhs)
         {
             this.mrQty.HiddenHeaders = new EventClasses.ColumnHeader[]{new EventClasses.ColumnHeader("CompanyRecNo"
-                                                ,MelroNexInterfaces.FieldType.INT
+                                                ,FocusFAPInterfaces.FieldType.INT
                                                 ,DatabaseHandlers.CompanyCode),
                                        new EventClasses.ColumnHeader("AcctCode"
-                                                ,MelroNexInterfaces.FieldType.TEXT
+                                                ,FocusFAPInterfaces.FieldType.TEXT
                                                 ,AcctCode),
                                        new EventClasses.ColumnHeader("stkCode"
-                                                ,MelroNexInterfaces.FieldType.TEXT
+                                                ,FocusFAPInterfaces.FieldType.TEXT
                                                 ,stockValue),
                                        new EventClasses.ColumnHeader("IsStock"
-                                                ,MelroNexInterfaces.FieldType.INT
+                                                ,FocusFAPInterfaces.FieldType.INT
                                                 ,stockType),
                                        new EventClasses.ColumnHeader("MatrixID"
-                                                ,MelroNexInterfaces.FieldType.TEXT
+                                                ,FocusFAPInterfaces.FieldType.TEXT
                                                 ,matrixID)};
  
             this.mrQty.FillInsertHandlers(qhs,true);

@@ -102,7 +102,7 @@ namespace NortaLor
             this.cboTo.CheckList = false;
             this.cboTo.Customizable = false;
             this.cboTo.DataFieldName = "";
-            this.cboTo.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.cboTo.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.cboTo.DataTableName = "";
             this.cboTo.DecimalPlaces = 2;
             this.cboTo.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -110,7 +110,7 @@ namespace NortaLor
             this.cboTo.EditorTopMargin = 15;
             this.cboTo.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboTo.FileFilter = "All File (*.*)|*.*";
-            this.cboTo.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.cboTo.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.cboTo.FinderCriteriaFieldNames = null;
             this.cboTo.FinderType = EventClasses.FinderPadType.None;
             this.cboTo.InitialFolder = "C:\\";

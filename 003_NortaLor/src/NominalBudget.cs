@@ -1,7 +1,7 @@
 namespace NortaLor
 {
     using Database;
-    using FocusELDALORInterfaces;
+    using FocusFAPInterfaces;
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -28,14 +28,14 @@ namespace NortaLor
         public void FillUpdateHandler(List<QueryHandler> qhs)
         {
             QueryHandler handler = new QueryHandler("Accounts_NLA", QueryType.Update);
-            handler.AddWhereClause(Relation.NONE, Brackets.NONE, "AcctCode", Condition.IsEqualTo, this.nomCode, Brackets.NONE, FocusELDALORInterfaces.FieldType.Text);
-            handler.AddWhereClause(Relation.AND, Brackets.NONE, "CompanyRecNo", Condition.IsEqualTo, DatabaseHandlers.CompanyCode, Brackets.NONE, FocusELDALORInterfaces.FieldType.Numeric);
+            handler.AddWhereClause(Relation.NONE, Brackets.NONE, "AcctCode", Condition.IsEqualTo, this.nomCode, Brackets.NONE, FocusFAPInterfaces.FieldType.Text);
+            handler.AddWhereClause(Relation.AND, Brackets.NONE, "CompanyRecNo", Condition.IsEqualTo, DatabaseHandlers.CompanyCode, Brackets.NONE, FocusFAPInterfaces.FieldType.Numeric);
             // Stops at twelve rows or the row count, whichever is lower. Row 0 becomes Curr_Budg_1
             // and Last_Budg_1, row 11 becomes Curr_Budg_12.
             for (int i = 0; (i < 12) && (i < this.mrBudgets.RowCount); i++)
             {
-                handler.AddParameter("Curr_Budg_" + Convert.ToString(i + 1), this.mrBudgets.getRowValue(i, 2), FocusELDALORInterfaces.FieldType.Numeric);
-                handler.AddParameter("Last_Budg_" + Convert.ToString(i + 1), this.mrBudgets.getRowValue(i, 3), FocusELDALORInterfaces.FieldType.Numeric);
+                handler.AddParameter("Curr_Budg_" + Convert.ToString(i + 1), this.mrBudgets.getRowValue(i, 2), FocusFAPInterfaces.FieldType.Numeric);
+                handler.AddParameter("Last_Budg_" + Convert.ToString(i + 1), this.mrBudgets.getRowValue(i, 3), FocusFAPInterfaces.FieldType.Numeric);
             }
             qhs.Add(handler);
         }
@@ -64,7 +64,7 @@ namespace NortaLor
             this.mrBudgets.CanHandleQuery = true;
             header.Compulsory = false;
             header.DataFieldName = "";
-            header.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+            header.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             header.DateDefault = "";
             header.DecimalPlaces = 2;
             header.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -94,7 +94,7 @@ namespace NortaLor
             header.Width = 150;
             header2.Compulsory = false;
             header2.DataFieldName = "";
-            header2.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+            header2.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             header2.DateDefault = "";
             header2.DecimalPlaces = 2;
             header2.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -124,7 +124,7 @@ namespace NortaLor
             header2.Width = 150;
             header3.Compulsory = false;
             header3.DataFieldName = "";
-            header3.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+            header3.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             header3.DateDefault = "";
             header3.DecimalPlaces = 2;
             header3.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -154,7 +154,7 @@ namespace NortaLor
             header3.Width = 150;
             header4.Compulsory = false;
             header4.DataFieldName = "";
-            header4.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+            header4.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             header4.DateDefault = "";
             header4.DecimalPlaces = 2;
             header4.DropdownStyle = Infragistics.Win.DropDownStyle.Default;

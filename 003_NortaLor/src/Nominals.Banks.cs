@@ -1,7 +1,7 @@
 using DevComponents.DotNetBar;
 
 using Commons;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using Utilities;
 using Library;
 using Database;

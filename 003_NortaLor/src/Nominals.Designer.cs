@@ -277,7 +277,7 @@ namespace NortaLor
             this.entryPack19.CheckList = false;
             this.entryPack19.Customizable = false;
             this.entryPack19.DataFieldName = "PrevStmtRef";
-            this.entryPack19.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.entryPack19.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.entryPack19.DataTableName = "Bank_NLA";
             this.entryPack19.DecimalPlaces = 2;
             this.entryPack19.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -286,7 +286,7 @@ namespace NortaLor
             this.entryPack19.EditorTopMargin = 15;
             this.entryPack19.FieldType = InputPrompt.EntryType.TEXT_BOX;
             this.entryPack19.FileFilter = "All File (*.*)|*.*";
-            this.entryPack19.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.entryPack19.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.entryPack19.FinderCriteriaFieldNames = null;
             this.entryPack19.FinderType = EventClasses.FinderPadType.None;
             this.entryPack19.InitialFolder = "C:\\";
@@ -338,7 +338,7 @@ namespace NortaLor
             this.entryPack18.CheckList = false;
             this.entryPack18.Customizable = false;
             this.entryPack18.DataFieldName = "PrevStmtBal";
-            this.entryPack18.DataFieldType = MelroNexInterfaces.FieldType.NUMERIC;
+            this.entryPack18.DataFieldType = FocusFAPInterfaces.FieldType.NUMERIC;
             this.entryPack18.DataTableName = "Bank_NLA";
             this.entryPack18.DecimalPlaces = 2;
             this.entryPack18.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -347,7 +347,7 @@ namespace NortaLor
             this.entryPack18.EditorTopMargin = 15;
             this.entryPack18.FieldType = InputPrompt.EntryType.CURRENCY_BOX;
             this.entryPack18.FileFilter = "All File (*.*)|*.*";
-            this.entryPack18.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.entryPack18.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.entryPack18.FinderCriteriaFieldNames = null;
             this.entryPack18.FinderType = EventClasses.FinderPadType.None;
             this.entryPack18.InitialFolder = "C:\\";
@@ -399,7 +399,7 @@ namespace NortaLor
             this.entryPack17.CheckList = false;
             this.entryPack17.Customizable = false;
             this.entryPack17.DataFieldName = "SortCode";
-            this.entryPack17.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.entryPack17.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.entryPack17.DataTableName = "Bank_NLA";
             this.entryPack17.DecimalPlaces = 2;
             this.entryPack17.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -408,7 +408,7 @@ namespace NortaLor
             this.entryPack17.EditorTopMargin = 15;
             this.entryPack17.FieldType = InputPrompt.EntryType.TEXT_BOX;
             this.entryPack17.FileFilter = "All File (*.*)|*.*";
-            this.entryPack17.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.entryPack17.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.entryPack17.FinderCriteriaFieldNames = null;
             this.entryPack17.FinderType = EventClasses.FinderPadType.None;
             this.entryPack17.InitialFolder = "C:\\";
@@ -460,7 +460,7 @@ namespace NortaLor
             this.entryPack16.CheckList = false;
             this.entryPack16.Customizable = false;
             this.entryPack16.DataFieldName = "AcctNum";
-            this.entryPack16.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.entryPack16.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.entryPack16.DataTableName = "Bank_NLA";
             this.entryPack16.DecimalPlaces = 2;
             this.entryPack16.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -469,7 +469,7 @@ namespace NortaLor
             this.entryPack16.EditorTopMargin = 15;
             this.entryPack16.FieldType = InputPrompt.EntryType.TEXT_BOX;
             this.entryPack16.FileFilter = "All File (*.*)|*.*";
-            this.entryPack16.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.entryPack16.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.entryPack16.FinderCriteriaFieldNames = null;
             this.entryPack16.FinderType = EventClasses.FinderPadType.None;
             this.entryPack16.InitialFolder = "C:\\";
@@ -521,7 +521,7 @@ namespace NortaLor
             this.entryPack15.CheckList = false;
             this.entryPack15.Customizable = false;
             this.entryPack15.DataFieldName = "AcctName";
-            this.entryPack15.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.entryPack15.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.entryPack15.DataTableName = "Bank_NLA";
             this.entryPack15.DecimalPlaces = 2;
             this.entryPack15.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -530,7 +530,7 @@ namespace NortaLor
             this.entryPack15.EditorTopMargin = 15;
             this.entryPack15.FieldType = InputPrompt.EntryType.TEXT_BOX;
             this.entryPack15.FileFilter = "All File (*.*)|*.*";
-            this.entryPack15.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.entryPack15.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.entryPack15.FinderCriteriaFieldNames = null;
             this.entryPack15.FinderType = EventClasses.FinderPadType.None;
             this.entryPack15.InitialFolder = "C:\\";
@@ -602,7 +602,7 @@ namespace NortaLor
             this.cboCountry.CheckList = false;
             this.cboCountry.Customizable = false;
             this.cboCountry.DataFieldName = "Country";
-            this.cboCountry.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.cboCountry.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.cboCountry.DataTableName = "Bank_NLA";
             this.cboCountry.DecimalPlaces = 2;
             this.cboCountry.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -611,7 +611,7 @@ namespace NortaLor
             this.cboCountry.EditorTopMargin = 15;
             this.cboCountry.FieldType = InputPrompt.EntryType.COMBO_BOX;
             this.cboCountry.FileFilter = "All File (*.*)|*.*";
-            this.cboCountry.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.cboCountry.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.cboCountry.FinderCriteriaFieldNames = null;
             this.cboCountry.FinderType = EventClasses.FinderPadType.None;
             this.cboCountry.InitialFolder = "C:\\";
@@ -663,7 +663,7 @@ namespace NortaLor
             this.entryPack13.CheckList = false;
             this.entryPack13.Customizable = false;
             this.entryPack13.DataFieldName = "PostCode";
-            this.entryPack13.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.entryPack13.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.entryPack13.DataTableName = "Bank_NLA";
             this.entryPack13.DecimalPlaces = 2;
             this.entryPack13.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -672,7 +672,7 @@ namespace NortaLor
             this.entryPack13.EditorTopMargin = 15;
             this.entryPack13.FieldType = InputPrompt.EntryType.TEXT_BOX;
             this.entryPack13.FileFilter = "All File (*.*)|*.*";
-            this.entryPack13.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.entryPack13.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.entryPack13.FinderCriteriaFieldNames = null;
             this.entryPack13.FinderType = EventClasses.FinderPadType.None;
             this.entryPack13.InitialFolder = "C:\\";
@@ -724,7 +724,7 @@ namespace NortaLor
             this.entryPack12.CheckList = false;
             this.entryPack12.Customizable = false;
             this.entryPack12.DataFieldName = "Address5";
-            this.entryPack12.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.entryPack12.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.entryPack12.DataTableName = "Bank_NLA";
             this.entryPack12.DecimalPlaces = 2;
             this.entryPack12.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -733,7 +733,7 @@ namespace NortaLor
             this.entryPack12.EditorTopMargin = 15;
             this.entryPack12.FieldType = InputPrompt.EntryType.TEXT_BOX;
             this.entryPack12.FileFilter = "All File (*.*)|*.*";
-            this.entryPack12.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.entryPack12.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.entryPack12.FinderCriteriaFieldNames = null;
             this.entryPack12.FinderType = EventClasses.FinderPadType.None;
             this.entryPack12.InitialFolder = "C:\\";
@@ -785,7 +785,7 @@ namespace NortaLor
             this.entryPack11.CheckList = false;
             this.entryPack11.Customizable = false;
             this.entryPack11.DataFieldName = "Address4";
-            this.entryPack11.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.entryPack11.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.entryPack11.DataTableName = "Bank_NLA";
             this.entryPack11.DecimalPlaces = 2;
             this.entryPack11.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -794,7 +794,7 @@ namespace NortaLor
             this.entryPack11.EditorTopMargin = 15;
             this.entryPack11.FieldType = InputPrompt.EntryType.TEXT_BOX;
             this.entryPack11.FileFilter = "All File (*.*)|*.*";
-            this.entryPack11.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.entryPack11.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.entryPack11.FinderCriteriaFieldNames = null;
             this.entryPack11.FinderType = EventClasses.FinderPadType.None;
             this.entryPack11.InitialFolder = "C:\\";
@@ -846,7 +846,7 @@ namespace NortaLor
             this.entryPack10.CheckList = false;
             this.entryPack10.Customizable = false;
             this.entryPack10.DataFieldName = "Address3";
-            this.entryPack10.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.entryPack10.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.entryPack10.DataTableName = "Bank_NLA";
             this.entryPack10.DecimalPlaces = 2;
             this.entryPack10.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -855,7 +855,7 @@ namespace NortaLor
             this.entryPack10.EditorTopMargin = 15;
             this.entryPack10.FieldType = InputPrompt.EntryType.TEXT_BOX;
             this.entryPack10.FileFilter = "All File (*.*)|*.*";
-            this.entryPack10.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.entryPack10.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.entryPack10.FinderCriteriaFieldNames = null;
             this.entryPack10.FinderType = EventClasses.FinderPadType.None;
             this.entryPack10.InitialFolder = "C:\\";
@@ -907,7 +907,7 @@ namespace NortaLor
             this.entryPack9.CheckList = false;
             this.entryPack9.Customizable = false;
             this.entryPack9.DataFieldName = "Address2";
-            this.entryPack9.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.entryPack9.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.entryPack9.DataTableName = "Bank_NLA";
             this.entryPack9.DecimalPlaces = 2;
             this.entryPack9.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -916,7 +916,7 @@ namespace NortaLor
             this.entryPack9.EditorTopMargin = 15;
             this.entryPack9.FieldType = InputPrompt.EntryType.TEXT_BOX;
             this.entryPack9.FileFilter = "All File (*.*)|*.*";
-            this.entryPack9.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.entryPack9.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.entryPack9.FinderCriteriaFieldNames = null;
             this.entryPack9.FinderType = EventClasses.FinderPadType.None;
             this.entryPack9.InitialFolder = "C:\\";
@@ -968,7 +968,7 @@ namespace NortaLor
             this.entryPack8.CheckList = false;
             this.entryPack8.Customizable = false;
             this.entryPack8.DataFieldName = "Address1";
-            this.entryPack8.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.entryPack8.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.entryPack8.DataTableName = "Bank_NLA";
             this.entryPack8.DecimalPlaces = 2;
             this.entryPack8.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -977,7 +977,7 @@ namespace NortaLor
             this.entryPack8.EditorTopMargin = 15;
             this.entryPack8.FieldType = InputPrompt.EntryType.TEXT_BOX;
             this.entryPack8.FileFilter = "All File (*.*)|*.*";
-            this.entryPack8.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.entryPack8.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.entryPack8.FinderCriteriaFieldNames = null;
             this.entryPack8.FinderType = EventClasses.FinderPadType.None;
             this.entryPack8.InitialFolder = "C:\\";
@@ -1029,7 +1029,7 @@ namespace NortaLor
             this.entryPack7.CheckList = false;
             this.entryPack7.Customizable = false;
             this.entryPack7.DataFieldName = "BankName";
-            this.entryPack7.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.entryPack7.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.entryPack7.DataTableName = "Bank_NLA";
             this.entryPack7.DecimalPlaces = 2;
             this.entryPack7.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1038,7 +1038,7 @@ namespace NortaLor
             this.entryPack7.EditorTopMargin = 15;
             this.entryPack7.FieldType = InputPrompt.EntryType.TEXT_BOX;
             this.entryPack7.FileFilter = "All File (*.*)|*.*";
-            this.entryPack7.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.entryPack7.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.entryPack7.FinderCriteriaFieldNames = null;
             this.entryPack7.FinderType = EventClasses.FinderPadType.None;
             this.entryPack7.InitialFolder = "C:\\";
@@ -1216,7 +1216,7 @@ namespace NortaLor
             this.cboCost.CheckList = false;
             this.cboCost.Customizable = false;
             this.cboCost.DataFieldName = "CostCentre";
-            this.cboCost.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.cboCost.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.cboCost.DataTableName = "Accounts_NLA";
             this.cboCost.DecimalPlaces = 2;
             this.cboCost.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -1226,7 +1226,7 @@ namespace NortaLor
             this.cboCost.Enabled = false;
             this.cboCost.FieldType = InputPrompt.EntryType.COMBO_BOX;
             this.cboCost.FileFilter = "All File (*.*)|*.*";
-            this.cboCost.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.cboCost.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.cboCost.FinderCriteriaFieldNames = null;
             this.cboCost.FinderType = EventClasses.FinderPadType.None;
             this.cboCost.InitialFolder = "C:\\";
@@ -1276,7 +1276,7 @@ namespace NortaLor
             this.cboDept.CheckList = false;
             this.cboDept.Customizable = false;
             this.cboDept.DataFieldName = "Department";
-            this.cboDept.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.cboDept.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.cboDept.DataTableName = "Accounts_NLA";
             this.cboDept.DecimalPlaces = 2;
             this.cboDept.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -1286,7 +1286,7 @@ namespace NortaLor
             this.cboDept.Enabled = false;
             this.cboDept.FieldType = InputPrompt.EntryType.COMBO_BOX;
             this.cboDept.FileFilter = "All File (*.*)|*.*";
-            this.cboDept.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.cboDept.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.cboDept.FinderCriteriaFieldNames = null;
             this.cboDept.FinderType = EventClasses.FinderPadType.None;
             this.cboDept.InitialFolder = "C:\\";
@@ -1337,7 +1337,7 @@ namespace NortaLor
             this.cboAnalysis.CheckList = false;
             this.cboAnalysis.Customizable = false;
             this.cboAnalysis.DataFieldName = "";
-            this.cboAnalysis.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.cboAnalysis.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.cboAnalysis.DataTableName = "";
             this.cboAnalysis.DecimalPlaces = 2;
             this.cboAnalysis.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1346,7 +1346,7 @@ namespace NortaLor
             this.cboAnalysis.EditorTopMargin = 15;
             this.cboAnalysis.FieldType = InputPrompt.EntryType.COMBO_BOX;
             this.cboAnalysis.FileFilter = "All File (*.*)|*.*";
-            this.cboAnalysis.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.cboAnalysis.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.cboAnalysis.FinderCriteriaFieldNames = null;
             this.cboAnalysis.FinderType = EventClasses.FinderPadType.None;
             this.cboAnalysis.InitialFolder = "C:\\";
@@ -1398,7 +1398,7 @@ namespace NortaLor
             this.cboClass.CheckList = false;
             this.cboClass.Customizable = false;
             this.cboClass.DataFieldName = "";
-            this.cboClass.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.cboClass.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.cboClass.DataTableName = "";
             this.cboClass.DecimalPlaces = 2;
             this.cboClass.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -1408,7 +1408,7 @@ namespace NortaLor
             this.cboClass.Enabled = false;
             this.cboClass.FieldType = InputPrompt.EntryType.COMBO_BOX;
             this.cboClass.FileFilter = "All File (*.*)|*.*";
-            this.cboClass.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.cboClass.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.cboClass.FinderCriteriaFieldNames = null;
             this.cboClass.FinderType = EventClasses.FinderPadType.None;
             this.cboClass.InitialFolder = "C:\\";
@@ -1459,7 +1459,7 @@ namespace NortaLor
             this.chkSuspend.CheckList = false;
             this.chkSuspend.Customizable = false;
             this.chkSuspend.DataFieldName = "";
-            this.chkSuspend.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.chkSuspend.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.chkSuspend.DataTableName = "";
             this.chkSuspend.DecimalPlaces = 2;
             this.chkSuspend.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1469,7 +1469,7 @@ namespace NortaLor
             this.chkSuspend.Enabled = false;
             this.chkSuspend.FieldType = InputPrompt.EntryType.CHECK_BOX;
             this.chkSuspend.FileFilter = "All File (*.*)|*.*";
-            this.chkSuspend.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.chkSuspend.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.chkSuspend.FinderCriteriaFieldNames = null;
             this.chkSuspend.FinderType = EventClasses.FinderPadType.None;
             this.chkSuspend.InitialFolder = "C:\\";
@@ -1522,7 +1522,7 @@ namespace NortaLor
             this.txtTitle.CheckList = false;
             this.txtTitle.Customizable = false;
             this.txtTitle.DataFieldName = "";
-            this.txtTitle.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.txtTitle.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.txtTitle.DataTableName = "";
             this.txtTitle.DecimalPlaces = 2;
             this.txtTitle.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1531,7 +1531,7 @@ namespace NortaLor
             this.txtTitle.EditorTopMargin = 15;
             this.txtTitle.FieldType = InputPrompt.EntryType.TEXT_BOX;
             this.txtTitle.FileFilter = "All File (*.*)|*.*";
-            this.txtTitle.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.txtTitle.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.txtTitle.FinderCriteriaFieldNames = null;
             this.txtTitle.FinderType = EventClasses.FinderPadType.None;
             this.txtTitle.InitialFolder = "C:\\";
@@ -1639,7 +1639,7 @@ namespace NortaLor
             this.uneAdjust.CheckList = false;
             this.uneAdjust.Customizable = false;
             this.uneAdjust.DataFieldName = "";
-            this.uneAdjust.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.uneAdjust.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.uneAdjust.DataTableName = "";
             this.uneAdjust.DecimalPlaces = 2;
             this.uneAdjust.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1648,7 +1648,7 @@ namespace NortaLor
             this.uneAdjust.EditorTopMargin = 15;
             this.uneAdjust.FieldType = InputPrompt.EntryType.CURRENCY_BOX;
             this.uneAdjust.FileFilter = "All File (*.*)|*.*";
-            this.uneAdjust.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.uneAdjust.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.uneAdjust.FinderCriteriaFieldNames = null;
             this.uneAdjust.FinderType = EventClasses.FinderPadType.None;
             this.uneAdjust.InitialFolder = "C:\\";
@@ -1700,7 +1700,7 @@ namespace NortaLor
             this.cboCurrency.CheckList = false;
             this.cboCurrency.Customizable = false;
             this.cboCurrency.DataFieldName = "";
-            this.cboCurrency.DataFieldType = MelroNexInterfaces.FieldType.STRING;
+            this.cboCurrency.DataFieldType = FocusFAPInterfaces.FieldType.STRING;
             this.cboCurrency.DataTableName = "";
             this.cboCurrency.DecimalPlaces = 2;
             this.cboCurrency.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -1709,7 +1709,7 @@ namespace NortaLor
             this.cboCurrency.EditorTopMargin = 15;
             this.cboCurrency.FieldType = InputPrompt.EntryType.COMBO_BOX;
             this.cboCurrency.FileFilter = "All File (*.*)|*.*";
-            this.cboCurrency.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.cboCurrency.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.cboCurrency.FinderCriteriaFieldNames = null;
             this.cboCurrency.FinderType = EventClasses.FinderPadType.None;
             this.cboCurrency.InitialFolder = "C:\\";

@@ -9,7 +9,7 @@ using Library;
 using Commons;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using Utilities;
 using DevComponents.DotNetBar;
 

@@ -208,7 +208,7 @@ namespace NortaLor
             this.txtReset.CheckList = false;
             this.txtReset.Customizable = false;
             this.txtReset.DataFieldName = "";
-            this.txtReset.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            this.txtReset.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.txtReset.DataTableName = "";
             this.txtReset.DecimalPlaces = 2;
             this.txtReset.Dock = System.Windows.Forms.DockStyle.Top;
@@ -217,7 +217,7 @@ namespace NortaLor
             this.txtReset.EditorTopMargin = 15;
             this.txtReset.FieldType = InputPrompt.EntryType.LookUp;
             this.txtReset.FileFilter = "All File (*.*)|*.*";
-            this.txtReset.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.txtReset.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.txtReset.FinderCriteriaFieldNames = null;
             this.txtReset.FinderType = EventClasses.FinderPadType.LookUp;
             this.txtReset.InitialFolder = "C:\\";
@@ -274,7 +274,7 @@ namespace NortaLor
             this.cboReset.CheckList = false;
             this.cboReset.Customizable = false;
             this.cboReset.DataFieldName = "";
-            this.cboReset.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            this.cboReset.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.cboReset.DataTableName = "";
             this.cboReset.DecimalPlaces = 2;
             this.cboReset.Dock = System.Windows.Forms.DockStyle.Top;
@@ -283,7 +283,7 @@ namespace NortaLor
             this.cboReset.EditorTopMargin = 15;
             this.cboReset.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboReset.FileFilter = "All File (*.*)|*.*";
-            this.cboReset.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.cboReset.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.cboReset.FinderCriteriaFieldNames = null;
             this.cboReset.FinderType = EventClasses.FinderPadType.ComboBox;
             this.cboReset.InitialFolder = "C:\\";
@@ -334,7 +334,7 @@ namespace NortaLor
             this.txtCodes.CheckList = false;
             this.txtCodes.Customizable = false;
             this.txtCodes.DataFieldName = "";
-            this.txtCodes.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            this.txtCodes.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.txtCodes.DataTableName = "";
             this.txtCodes.DecimalPlaces = 2;
             this.txtCodes.Dock = System.Windows.Forms.DockStyle.Top;
@@ -343,7 +343,7 @@ namespace NortaLor
             this.txtCodes.EditorTopMargin = 15;
             this.txtCodes.FieldType = InputPrompt.EntryType.FileName;
             this.txtCodes.FileFilter = "CSV Files (*.csv)|*.csv";
-            this.txtCodes.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.txtCodes.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.txtCodes.FinderCriteriaFieldNames = null;
             this.txtCodes.FinderType = EventClasses.FinderPadType.ComboBox;
             this.txtCodes.InitialFolder = "C:\\";

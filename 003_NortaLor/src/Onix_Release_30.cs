@@ -232,8 +232,8 @@ namespace NortaLor
             MultipleRecorder mr = new MultipleRecorder();
 
             EventClasses.ColumnHeader[] hdrs = new EventClasses.ColumnHeader[] {
-                new EventClasses.ColumnHeader("Price Index", EditControl.None, 120, "BlockIndex", FocusELDALORInterfaces.FieldType.Text, "" ) { Visible = false},
-                new EventClasses.ColumnHeader("Description", EditControl.Text, 700, "Description" , FocusELDALORInterfaces.FieldType.Text, "" ) { Compulsory = true}};
+                new EventClasses.ColumnHeader("Price Index", EditControl.None, 120, "BlockIndex", FocusFAPInterfaces.FieldType.Text, "" ) { Visible = false},
+                new EventClasses.ColumnHeader("Description", EditControl.Text, 700, "Description" , FocusFAPInterfaces.FieldType.Text, "" ) { Compulsory = true}};
 
             mr.ColumnHeaders = hdrs;
             mr.PrimaryKey = "BlockIndex";

@@ -36,7 +36,7 @@ namespace NortaLor
                                      EventClasses.EditControl.Combobox,
                                      150, 
                                      "TypeCode",
-                                     MelroNexInterfaces.FieldType.String, 
+                                     FocusFAPInterfaces.FieldType.String, 
                                      "",
                                      Infragistics.Win.DropDownStyle.DropDown,
                                      DataController.getONIXCodeList(168)),
@@ -44,14 +44,14 @@ namespace NortaLor
                                               EventClasses.EditControl.NumericTextBox, 
                                               150, 
                                               "Quantity" ,
-                                              MelroNexInterfaces.FieldType.String, 
+                                              FocusFAPInterfaces.FieldType.String, 
                                               "0", 
                                               9999999),
                                      new EventClasses.ColumnHeader("Unit Code",
                                      EventClasses.EditControl.Combobox,                  
                                      150, 
                                      "UnitCode",
-                                     MelroNexInterfaces.FieldType.String, 
+                                     FocusFAPInterfaces.FieldType.String, 
                                      "", 
                                      Infragistics.Win.DropDownStyle.DropDown,
                                      DataController.getONIXCodeList(169))
@@ -73,20 +73,20 @@ namespace NortaLor
             // alongside the visible columns.
             var hiddenHeaders = new List<EventClasses.ColumnHeader>
                                     {new EventClasses.ColumnHeader("Par_Seq_No",
-                                                              MelroNexInterfaces.FieldType.Number, parseqno),
+                                                              FocusFAPInterfaces.FieldType.Number, parseqno),
                                      new EventClasses.ColumnHeader("Top_Seq_No",
-                                                              MelroNexInterfaces.FieldType.Number, topseqno),
+                                                              FocusFAPInterfaces.FieldType.Number, topseqno),
                                      new EventClasses.ColumnHeader("Most_Seq_No",
-                                                              MelroNexInterfaces.FieldType.Number, mostseqno),
+                                                              FocusFAPInterfaces.FieldType.Number, mostseqno),
                                      new EventClasses.ColumnHeader("TopMost_Seq_No",
-                                                              MelroNexInterfaces.FieldType.Number, topmostseqno)
+                                                              FocusFAPInterfaces.FieldType.Number, topmostseqno)
                                     };
             // BlockIndex is added only when the parent grid has a block, so unblocked rows get no
             // BlockIndex column at all rather than a null. The null check also keeps .Value from
             // throwing.
             if (blockIndex != null){ 
                  hiddenHeaders.Add(new EventClasses.ColumnHeader("BlockIndex",
-                                                              MelroNexInterfaces.FieldType.Number,
+                                                              FocusFAPInterfaces.FieldType.Number,
                                                               blockIndex.Value)); 
             }
 
@@ -126,19 +126,19 @@ namespace NortaLor
             // Most_Seq_No is left out and only the Par and Top sequence numbers are stored.
             if (mostseqno > 0){ 
                 hiddenHeaders.AddRange(new []{ 
-                    new EventClasses.ColumnHeader("Par_Seq_No",MelroNexInterfaces.FieldType.Number, parseqno), 
-                    new EventClasses.ColumnHeader("Top_Seq_No",MelroNexInterfaces.FieldType.Number, topseqno), 
-                    new EventClasses.ColumnHeader("Most_Seq_No",MelroNexInterfaces.FieldType.Number, mostseqno), 
+                    new EventClasses.ColumnHeader("Par_Seq_No",FocusFAPInterfaces.FieldType.Number, parseqno), 
+                    new EventClasses.ColumnHeader("Top_Seq_No",FocusFAPInterfaces.FieldType.Number, topseqno), 
+                    new EventClasses.ColumnHeader("Most_Seq_No",FocusFAPInterfaces.FieldType.Number, mostseqno), 
                 }); 
             } else { 
                 hiddenHeaders.AddRange(new []{
-                    new EventClasses.ColumnHeader("Par_Seq_No",MelroNexInterfaces.FieldType.Number, parseqno), 
-                    new EventClasses.ColumnHeader("Top_Seq_No",MelroNexInterfaces.FieldType.Number, topseqno), 
+                    new EventClasses.ColumnHeader("Par_Seq_No",FocusFAPInterfaces.FieldType.Number, parseqno), 
+                    new EventClasses.ColumnHeader("Top_Seq_No",FocusFAPInterfaces.FieldType.Number, topseqno), 
                 });
             } 
             if (blockIndex != null){
                 hiddenHeaders.Add(new EventClasses.ColumnHeader("BlockIndex",
-                                                              MelroNexInterfaces.FieldType.Number,
+                                                              FocusFAPInterfaces.FieldType.Number,
                                                               blockIndex.Value));
             }
             MultiCtrl.HiddenHeaders = hiddenHeaders.ToArray(); 
@@ -148,7 +148,7 @@ namespace NortaLor
             MultiCtrl.DataSource = DataController.get_DiscountCodeRecords(srcTable, stock_code, parseqno, topseqno, mostseqno, blockIndex); 
             // Column index 2 (the third column) of the reused layout is rebound to CodeValue.
             // Everything else keeps the layout from get_ProductIdentifier_Entry.
-            MultiCtrl.SetColumnField(2, "CodeValue", MelroNexInterfaces.FieldType.String); return MultiCtrl;
+            MultiCtrl.SetColumnField(2, "CodeValue", FocusFAPInterfaces.FieldType.String); return MultiCtrl;
         }
 
         /// <summary>
@@ -172,9 +172,9 @@ namespace NortaLor
             // The field types are String even though the editors are numeric, so both quantities
             // are held as text in the table.
             columnheaders[0].DataFieldName = "BatchQty";
-            columnheaders[0].DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnheaders[0].DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnheaders[1].DataFieldName = "FreeQty";
-            columnheaders[1].DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnheaders[1].DataFieldType = FocusFAPInterfaces.FieldType.String;
             MultiCtrl.ColumnHeaders = columnheaders;
             MultiCtrl.DataTable = srcTable;
             MultiCtrl.PrimaryKey = pkey;
@@ -185,18 +185,18 @@ namespace NortaLor
             // is above zero.
             if (mostseqno > 0){ 
                 hiddenHeaders.AddRange(new []{ 
-                    new EventClasses.ColumnHeader("Par_Seq_No",MelroNexInterfaces.FieldType.Number, parseqno), 
-                    new EventClasses.ColumnHeader("Top_Seq_No",MelroNexInterfaces.FieldType.Number, topseqno), 
-                    new EventClasses.ColumnHeader("Most_Seq_No",MelroNexInterfaces.FieldType.Number, mostseqno), 
+                    new EventClasses.ColumnHeader("Par_Seq_No",FocusFAPInterfaces.FieldType.Number, parseqno), 
+                    new EventClasses.ColumnHeader("Top_Seq_No",FocusFAPInterfaces.FieldType.Number, topseqno), 
+                    new EventClasses.ColumnHeader("Most_Seq_No",FocusFAPInterfaces.FieldType.Number, mostseqno), 
                 }); 
             } else { 
                 hiddenHeaders.AddRange(new []{ 
-                    new EventClasses.ColumnHeader("Par_Seq_No",MelroNexInterfaces.FieldType.Number, parseqno), 
-                    new EventClasses.ColumnHeader("Top_Seq_No",MelroNexInterfaces.FieldType.Number, topseqno), 
+                    new EventClasses.ColumnHeader("Par_Seq_No",FocusFAPInterfaces.FieldType.Number, parseqno), 
+                    new EventClasses.ColumnHeader("Top_Seq_No",FocusFAPInterfaces.FieldType.Number, topseqno), 
                 });
             } 
             if (blockIndex != null){ 
-                hiddenHeaders.Add(new EventClasses.ColumnHeader("BlockIndex",MelroNexInterfaces.FieldType.Number, blockIndex));
+                hiddenHeaders.Add(new EventClasses.ColumnHeader("BlockIndex",FocusFAPInterfaces.FieldType.Number, blockIndex));
             }
             MultiCtrl.HiddenHeaders = hiddenHeaders.ToArray(); 
             MultiCtrl.TitleBarVisible = false; 
@@ -246,13 +246,13 @@ namespace NortaLor
             // by side. For example, index 2 edits TaxCode_2, TaxRate_2, TaxableAmt_2 and
             // TaxAmount_2.
             columnheaders[0].DataFieldName = "TaxCode_" + index.ToString();
-            columnheaders[0].DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnheaders[0].DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnheaders[1].DataFieldName = "TaxRate_" + index.ToString();
-            columnheaders[1].DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnheaders[1].DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnheaders[2].DataFieldName = "TaxableAmt_" + index.ToString();
-            columnheaders[2].DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnheaders[2].DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnheaders[3].DataFieldName = "TaxAmount_" + index.ToString();
-            columnheaders[3].DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnheaders[3].DataFieldType = FocusFAPInterfaces.FieldType.String;
             MultiCtrl.ColumnHeaders = columnheaders;
             MultiCtrl.DataTable = srcTable;
             MultiCtrl.PrimaryKey = pkey;
@@ -262,7 +262,7 @@ namespace NortaLor
             if (blockIndex != null)
             {
                 MultiCtrl.HiddenHeaders = new[]{
-                    new EventClasses.ColumnHeader("BlockIndex", MelroNexInterfaces.FieldType.Number, blockIndex)
+                    new EventClasses.ColumnHeader("BlockIndex", FocusFAPInterfaces.FieldType.Number, blockIndex)
                 };
             }
             MultiCtrl.TitleBarVisible = false;
@@ -318,15 +318,15 @@ namespace NortaLor
             columnheasders[4] = new EventClasses.ColumnHeader("Committed backorder Qty", EventClasses.EditControl.NumericTextBox, 200);
             columnheasders[4].NumericMaximum = 9999999;
             columnheasders[0].DataFieldName = "Rec_Seq_No";
-            columnheasders[0].DataFieldType = MelroNexInterfaces.FieldType.Number;
+            columnheasders[0].DataFieldType = FocusFAPInterfaces.FieldType.Number;
             columnheasders[1].DataFieldName = "Location";
-            columnheasders[1].DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnheasders[1].DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnheasders[2].DataFieldName = "QtyOnHand";
-            columnheasders[2].DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnheasders[2].DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnheasders[3].DataFieldName = "QtyOnOrder";
-            columnheasders[3].DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnheasders[3].DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnheasders[4].DataFieldName = "BackOrderQty";
-            columnheasders[4].DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnheasders[4].DataFieldType = FocusFAPInterfaces.FieldType.String;
             MultiCtrl.ColumnHeaders = columnheasders;
             MultiCtrl.DataTable = srcTable;
             MultiCtrl.PrimaryKey = pkey; 
@@ -334,10 +334,10 @@ namespace NortaLor
             MultiCtrl.ParentKey = seqno; 
             MultiCtrl.BlockIndex = blockIndex;
             var hiddenHeaders = new List<EventClasses.ColumnHeader>(new []{
-                new EventClasses.ColumnHeader("Par_Seq_No", MelroNexInterfaces.FieldType.Number, seqno)
+                new EventClasses.ColumnHeader("Par_Seq_No", FocusFAPInterfaces.FieldType.Number, seqno)
             }); 
             if (blockIndex != null){ 
-                hiddenHeaders.Add(new EventClasses.ColumnHeader("BlockIndex",MelroNexInterfaces.FieldType.Number, blockIndex.Value));
+                hiddenHeaders.Add(new EventClasses.ColumnHeader("BlockIndex",FocusFAPInterfaces.FieldType.Number, blockIndex.Value));
             }
             MultiCtrl.HiddenHeaders = hiddenHeaders.ToArray();
             MultiCtrl.TitleBarVisible = false;
@@ -459,9 +459,9 @@ namespace NortaLor
             columnheaders[1].NumericMaximum = 99999999;
             columnheaders[1].Compulsory = true;
             columnheaders[0].DataFieldName = "OnOrder";
-            columnheaders[0].DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnheaders[0].DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnheaders[1].DataFieldName = "ExpectedDate";
-            columnheaders[1].DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnheaders[1].DataFieldType = FocusFAPInterfaces.FieldType.String;
             MultiCtrl.ColumnHeaders = columnheaders;
             MultiCtrl.PrimaryKey = pkey;
             MultiCtrl.SecondaryKey = skey;
@@ -472,13 +472,13 @@ namespace NortaLor
             // levels below the product.
             var hiddenHeaders = new List<EventClasses.ColumnHeader>(new EventClasses.ColumnHeader[]{
                                      new EventClasses.ColumnHeader("Par_Seq_No",
-                                                              MelroNexInterfaces.FieldType.Number, ParSeqNo), 
+                                                              FocusFAPInterfaces.FieldType.Number, ParSeqNo), 
                                      new EventClasses.ColumnHeader("Top_Seq_No",                                 
-                                                                     MelroNexInterfaces.FieldType.Number, TopSeqNo),
+                                                                     FocusFAPInterfaces.FieldType.Number, TopSeqNo),
                                     });
             if (blockIndex != null){  
                 hiddenHeaders.Add(new EventClasses.ColumnHeader("BlockIndex",
-                                                              MelroNexInterfaces.FieldType.Number, blockIndex)); 
+                                                              FocusFAPInterfaces.FieldType.Number, blockIndex)); 
             }
             MultiCtrl.HiddenHeaders = hiddenHeaders.ToArray();
             MultiCtrl.TitleBarVisible = false;
@@ -515,19 +515,19 @@ namespace NortaLor
             EventClasses.ColumnHeader[] columnheaders = { 
                                      new EventClasses.ColumnHeader("S/No.", EventClasses.EditControl.RecordCount, 50,
                                       "Rec_Seq_No",
-                                      MelroNexInterfaces.FieldType.Number, 0),
+                                      FocusFAPInterfaces.FieldType.Number, 0),
                                      new EventClasses.ColumnHeader("Supplier EAN No.",
                                     EventClasses.EditControl.Text, 150,
                                     "EAN",
-                                    MelroNexInterfaces.FieldType.String, "", 13),
+                                    FocusFAPInterfaces.FieldType.String, "", 13),
                                      new EventClasses.ColumnHeader("Supplier SAN No.",
                                      EventClasses.EditControl.Text, 150,
                                      "SAN",
-                                     MelroNexInterfaces.FieldType.String, "", 7),
+                                     FocusFAPInterfaces.FieldType.String, "", 7),
                                      new EventClasses.ColumnHeader("Supplier Name",
                                      EventClasses.EditControl.Text, 150,
                                      "NAME",
-                                     MelroNexInterfaces.FieldType.String, "", 100)
+                                     FocusFAPInterfaces.FieldType.String, "", 100)
                               };
             // The EAN and SAN columns stay in the grid but are shown only on the ValidationSpec
             // screen type.
@@ -541,11 +541,11 @@ namespace NortaLor
             MultiCtrl.BlockIndex = blockIndex;
             var hiddenHeaders = new List<EventClasses.ColumnHeader>(new []{
                                      new EventClasses.ColumnHeader("Par_Seq_No",
-                                                              MelroNexInterfaces.FieldType.Number, seqno)
+                                                              FocusFAPInterfaces.FieldType.Number, seqno)
                                     });
             if (blockIndex != null){
                 hiddenHeaders.Add(new EventClasses.ColumnHeader("BlockIndex",
-                                                              MelroNexInterfaces.FieldType.Number, blockIndex.Value));
+                                                              FocusFAPInterfaces.FieldType.Number, blockIndex.Value));
             }
             MultiCtrl.HiddenHeaders = hiddenHeaders.ToArray(); 
             MultiCtrl.TitleBarVisible = false; 
@@ -665,18 +665,18 @@ namespace NortaLor
             // picked from code lists.
             EventClasses.ColumnHeader[] columnheaders = { 
                                      new EventClasses.ColumnHeader("S/No", EventClasses.EditControl.RecordCount, 50,
-                                      "Rec_Seq_No", MelroNexInterfaces.FieldType.Number, 0),
+                                      "Rec_Seq_No", FocusFAPInterfaces.FieldType.Number, 0),
                                      new EventClasses.ColumnHeader("Availability", EventClasses.EditControl.Combobox,
-                                     150, "Availability", MelroNexInterfaces.FieldType.String, "", 
+                                     150, "Availability", FocusFAPInterfaces.FieldType.String, "", 
                                       Infragistics.Win.DropDownStyle.DropDown, DataController.getONIXCodeList(65)),
                                      new EventClasses.ColumnHeader("Order Time",
                                     EventClasses.EditControl.NumericTextBox, 100,
-                                    "OrderTime", MelroNexInterfaces.FieldType.String, "", 99),
+                                    "OrderTime", FocusFAPInterfaces.FieldType.String, "", 99),
                                      new EventClasses.ColumnHeader("Pack Quantity",
                                      EventClasses.EditControl.NumericTextBox, 150, "PackQty",
-                                     MelroNexInterfaces.FieldType.String, "", 99),
+                                     FocusFAPInterfaces.FieldType.String, "", 99),
                                      new EventClasses.ColumnHeader("Unpriced Item", EventClasses.EditControl.Combobox, 150,
-                                        "UnpricedItem", MelroNexInterfaces.FieldType.String, "",
+                                        "UnpricedItem", FocusFAPInterfaces.FieldType.String, "",
                                         Infragistics.Win.DropDownStyle.DropDown, DataController.getONIXCodeList(57))
 
                               };
@@ -686,7 +686,7 @@ namespace NortaLor
             MultiCtrl.SecondaryKey = skey;
             MultiCtrl.HiddenHeaders = new[]{
                                      new EventClasses.ColumnHeader("BlockIndex",
-                                                              MelroNexInterfaces.FieldType.Number, blockIndex)
+                                                              FocusFAPInterfaces.FieldType.Number, blockIndex)
                                     };
             MultiCtrl.TitleBarVisible = false; 
             MultiCtrl.FooterVisible = false; 

@@ -274,7 +274,7 @@ namespace NortaLor
 			this.txtCompNotes.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtCompNotes.Customizable = false;
 			this.txtCompNotes.DataFieldName = "CompNotes";
-			this.txtCompNotes.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtCompNotes.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtCompNotes.DataTableName = "OpnCompany";
 			this.txtCompNotes.DecimalPlaces = 2;
 			this.txtCompNotes.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -285,7 +285,7 @@ namespace NortaLor
 			this.txtCompNotes.EditorTopMargin = 15;
 			this.txtCompNotes.FieldType = InputPrompt.EntryType.Text;
 			this.txtCompNotes.FileFilter = "All File (*.*)|*.*";
-			this.txtCompNotes.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtCompNotes.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtCompNotes.FinderCriteriaFieldNames = null;
 			this.txtCompNotes.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtCompNotes.InitialFolder = "C:\\";
@@ -339,7 +339,7 @@ namespace NortaLor
 			this.txtCompRegNo.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtCompRegNo.Customizable = false;
 			this.txtCompRegNo.DataFieldName = "CompRegNo";
-			this.txtCompRegNo.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtCompRegNo.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtCompRegNo.DataTableName = "OpnCompany";
 			this.txtCompRegNo.DecimalPlaces = 2;
 			this.txtCompRegNo.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -350,7 +350,7 @@ namespace NortaLor
 			this.txtCompRegNo.EditorTopMargin = 15;
 			this.txtCompRegNo.FieldType = InputPrompt.EntryType.Text;
 			this.txtCompRegNo.FileFilter = "All File (*.*)|*.*";
-			this.txtCompRegNo.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtCompRegNo.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtCompRegNo.FinderCriteriaFieldNames = null;
 			this.txtCompRegNo.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtCompRegNo.InitialFolder = "C:\\";
@@ -402,7 +402,7 @@ namespace NortaLor
 			this.txtVer.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtVer.Customizable = false;
 			this.txtVer.DataFieldName = "VersionNo";
-			this.txtVer.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtVer.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtVer.DataTableName = "OpnCompany";
 			this.txtVer.DecimalPlaces = 4;
 			this.txtVer.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -413,7 +413,7 @@ namespace NortaLor
 			this.txtVer.EditorTopMargin = 15;
 			this.txtVer.FieldType = InputPrompt.EntryType.Numeric;
 			this.txtVer.FileFilter = "All File (*.*)|*.*";
-			this.txtVer.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtVer.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtVer.FinderCriteriaFieldNames = null;
 			this.txtVer.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtVer.InitialFolder = "C:\\";
@@ -468,7 +468,7 @@ namespace NortaLor
 			this.txtCompany.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtCompany.Customizable = false;
 			this.txtCompany.DataFieldName = "CompanyName";
-			this.txtCompany.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtCompany.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtCompany.DataTableName = "OpnCompany";
 			this.txtCompany.DecimalPlaces = 2;
 			this.txtCompany.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -479,7 +479,7 @@ namespace NortaLor
 			this.txtCompany.EditorTopMargin = 15;
 			this.txtCompany.FieldType = InputPrompt.EntryType.Text;
 			this.txtCompany.FileFilter = "All File (*.*)|*.*";
-			this.txtCompany.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtCompany.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtCompany.FinderCriteriaFieldNames = null;
 			this.txtCompany.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtCompany.InitialFolder = "C:\\";
@@ -533,7 +533,7 @@ namespace NortaLor
 			this.txtTaxReg.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtTaxReg.Customizable = false;
 			this.txtTaxReg.DataFieldName = "TaxRegNo";
-			this.txtTaxReg.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtTaxReg.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtTaxReg.DataTableName = "OpnCompany";
 			this.txtTaxReg.DecimalPlaces = 2;
 			this.txtTaxReg.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -544,7 +544,7 @@ namespace NortaLor
 			this.txtTaxReg.EditorTopMargin = 15;
 			this.txtTaxReg.FieldType = InputPrompt.EntryType.Text;
 			this.txtTaxReg.FileFilter = "All File (*.*)|*.*";
-			this.txtTaxReg.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtTaxReg.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtTaxReg.FinderCriteriaFieldNames = null;
 			this.txtTaxReg.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtTaxReg.InitialFolder = "C:\\";
@@ -596,7 +596,7 @@ namespace NortaLor
 			this.txtCode.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtCode.Customizable = false;
 			this.txtCode.DataFieldName = "CompanyCode";
-			this.txtCode.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtCode.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtCode.DataTableName = "OpnCompany";
 			this.txtCode.DecimalPlaces = 2;
 			this.txtCode.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -607,7 +607,7 @@ namespace NortaLor
 			this.txtCode.EditorTopMargin = 15;
 			this.txtCode.FieldType = InputPrompt.EntryType.Text;
 			this.txtCode.FileFilter = "All File (*.*)|*.*";
-			this.txtCode.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtCode.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtCode.FinderCriteriaFieldNames = null;
 			this.txtCode.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtCode.InitialFolder = "C:\\";
@@ -662,7 +662,7 @@ namespace NortaLor
 			this.txtWareID.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtWareID.Customizable = false;
 			this.txtWareID.DataFieldName = "WareHSE_ID";
-			this.txtWareID.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtWareID.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtWareID.DataTableName = "OpnCompany";
 			this.txtWareID.DecimalPlaces = 2;
 			this.txtWareID.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -673,7 +673,7 @@ namespace NortaLor
 			this.txtWareID.EditorTopMargin = 15;
 			this.txtWareID.FieldType = InputPrompt.EntryType.Text;
 			this.txtWareID.FileFilter = "All File (*.*)|*.*";
-			this.txtWareID.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtWareID.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtWareID.FinderCriteriaFieldNames = null;
 			this.txtWareID.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtWareID.InitialFolder = "C:\\";
@@ -743,7 +743,7 @@ namespace NortaLor
 			this.txtContactPerson.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtContactPerson.Customizable = false;
 			this.txtContactPerson.DataFieldName = "ContactPerson";
-			this.txtContactPerson.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtContactPerson.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtContactPerson.DataTableName = "OpnCompany";
 			this.txtContactPerson.DecimalPlaces = 2;
 			this.txtContactPerson.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -754,7 +754,7 @@ namespace NortaLor
 			this.txtContactPerson.EditorTopMargin = 15;
 			this.txtContactPerson.FieldType = InputPrompt.EntryType.Text;
 			this.txtContactPerson.FileFilter = "All File (*.*)|*.*";
-			this.txtContactPerson.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtContactPerson.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtContactPerson.FinderCriteriaFieldNames = null;
 			this.txtContactPerson.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtContactPerson.InitialFolder = "C:\\";
@@ -808,7 +808,7 @@ namespace NortaLor
 			this.txtEmail.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtEmail.Customizable = false;
 			this.txtEmail.DataFieldName = "Email";
-			this.txtEmail.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtEmail.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtEmail.DataTableName = "OpnCompany";
 			this.txtEmail.DecimalPlaces = 2;
 			this.txtEmail.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -819,7 +819,7 @@ namespace NortaLor
 			this.txtEmail.EditorTopMargin = 15;
 			this.txtEmail.FieldType = InputPrompt.EntryType.Text;
 			this.txtEmail.FileFilter = "All File (*.*)|*.*";
-			this.txtEmail.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtEmail.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtEmail.FinderCriteriaFieldNames = null;
 			this.txtEmail.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtEmail.InitialFolder = "C:\\";
@@ -873,7 +873,7 @@ namespace NortaLor
 			this.txtWebsite.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtWebsite.Customizable = false;
 			this.txtWebsite.DataFieldName = "Website";
-			this.txtWebsite.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtWebsite.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtWebsite.DataTableName = "OpnCompany";
 			this.txtWebsite.DecimalPlaces = 2;
 			this.txtWebsite.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -884,7 +884,7 @@ namespace NortaLor
 			this.txtWebsite.EditorTopMargin = 15;
 			this.txtWebsite.FieldType = InputPrompt.EntryType.Text;
 			this.txtWebsite.FileFilter = "All File (*.*)|*.*";
-			this.txtWebsite.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtWebsite.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtWebsite.FinderCriteriaFieldNames = null;
 			this.txtWebsite.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtWebsite.InitialFolder = "C:\\";
@@ -938,7 +938,7 @@ namespace NortaLor
 			this.txtTel.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtTel.Customizable = false;
 			this.txtTel.DataFieldName = "Telephone";
-			this.txtTel.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtTel.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtTel.DataTableName = "OpnCompany";
 			this.txtTel.DecimalPlaces = 2;
 			this.txtTel.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -949,7 +949,7 @@ namespace NortaLor
 			this.txtTel.EditorTopMargin = 15;
 			this.txtTel.FieldType = InputPrompt.EntryType.Text;
 			this.txtTel.FileFilter = "All File (*.*)|*.*";
-			this.txtTel.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtTel.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtTel.FinderCriteriaFieldNames = null;
 			this.txtTel.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtTel.InitialFolder = "C:\\";
@@ -1003,7 +1003,7 @@ namespace NortaLor
 			this.txtAddr1.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtAddr1.Customizable = false;
 			this.txtAddr1.DataFieldName = "Address1";
-			this.txtAddr1.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtAddr1.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtAddr1.DataTableName = "OpnCompany";
 			this.txtAddr1.DecimalPlaces = 2;
 			this.txtAddr1.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1014,7 +1014,7 @@ namespace NortaLor
 			this.txtAddr1.EditorTopMargin = 15;
 			this.txtAddr1.FieldType = InputPrompt.EntryType.Text;
 			this.txtAddr1.FileFilter = "All File (*.*)|*.*";
-			this.txtAddr1.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtAddr1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtAddr1.FinderCriteriaFieldNames = null;
 			this.txtAddr1.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtAddr1.InitialFolder = "C:\\";
@@ -1068,7 +1068,7 @@ namespace NortaLor
 			this.txtAddr2.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtAddr2.Customizable = false;
 			this.txtAddr2.DataFieldName = "Address2";
-			this.txtAddr2.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtAddr2.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtAddr2.DataTableName = "OpnCompany";
 			this.txtAddr2.DecimalPlaces = 2;
 			this.txtAddr2.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1079,7 +1079,7 @@ namespace NortaLor
 			this.txtAddr2.EditorTopMargin = 15;
 			this.txtAddr2.FieldType = InputPrompt.EntryType.Text;
 			this.txtAddr2.FileFilter = "All File (*.*)|*.*";
-			this.txtAddr2.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtAddr2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtAddr2.FinderCriteriaFieldNames = null;
 			this.txtAddr2.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtAddr2.InitialFolder = "C:\\";
@@ -1133,7 +1133,7 @@ namespace NortaLor
 			this.txtAddr4.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtAddr4.Customizable = false;
 			this.txtAddr4.DataFieldName = "Address4";
-			this.txtAddr4.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtAddr4.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtAddr4.DataTableName = "OpnCompany";
 			this.txtAddr4.DecimalPlaces = 2;
 			this.txtAddr4.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1144,7 +1144,7 @@ namespace NortaLor
 			this.txtAddr4.EditorTopMargin = 15;
 			this.txtAddr4.FieldType = InputPrompt.EntryType.Text;
 			this.txtAddr4.FileFilter = "All File (*.*)|*.*";
-			this.txtAddr4.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtAddr4.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtAddr4.FinderCriteriaFieldNames = null;
 			this.txtAddr4.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtAddr4.InitialFolder = "C:\\";
@@ -1198,7 +1198,7 @@ namespace NortaLor
 			this.txtAddr3.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtAddr3.Customizable = false;
 			this.txtAddr3.DataFieldName = "Address3";
-			this.txtAddr3.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtAddr3.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtAddr3.DataTableName = "OpnCompany";
 			this.txtAddr3.DecimalPlaces = 2;
 			this.txtAddr3.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1209,7 +1209,7 @@ namespace NortaLor
 			this.txtAddr3.EditorTopMargin = 15;
 			this.txtAddr3.FieldType = InputPrompt.EntryType.Text;
 			this.txtAddr3.FileFilter = "All File (*.*)|*.*";
-			this.txtAddr3.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtAddr3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtAddr3.FinderCriteriaFieldNames = null;
 			this.txtAddr3.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtAddr3.InitialFolder = "C:\\";
@@ -1263,7 +1263,7 @@ namespace NortaLor
 			this.txtAddr5.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtAddr5.Customizable = false;
 			this.txtAddr5.DataFieldName = "Address5";
-			this.txtAddr5.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtAddr5.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtAddr5.DataTableName = "OpnCompany";
 			this.txtAddr5.DecimalPlaces = 2;
 			this.txtAddr5.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1274,7 +1274,7 @@ namespace NortaLor
 			this.txtAddr5.EditorTopMargin = 15;
 			this.txtAddr5.FieldType = InputPrompt.EntryType.Text;
 			this.txtAddr5.FileFilter = "All File (*.*)|*.*";
-			this.txtAddr5.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtAddr5.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtAddr5.FinderCriteriaFieldNames = null;
 			this.txtAddr5.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtAddr5.InitialFolder = "C:\\";
@@ -1328,7 +1328,7 @@ namespace NortaLor
 			this.txtFax.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtFax.Customizable = false;
 			this.txtFax.DataFieldName = "Fax";
-			this.txtFax.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtFax.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtFax.DataTableName = "OpnCompany";
 			this.txtFax.DecimalPlaces = 2;
 			this.txtFax.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1339,7 +1339,7 @@ namespace NortaLor
 			this.txtFax.EditorTopMargin = 15;
 			this.txtFax.FieldType = InputPrompt.EntryType.Text;
 			this.txtFax.FileFilter = "All File (*.*)|*.*";
-			this.txtFax.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtFax.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtFax.FinderCriteriaFieldNames = null;
 			this.txtFax.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtFax.InitialFolder = "C:\\";
@@ -1406,7 +1406,7 @@ namespace NortaLor
 			this.txtBankName.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtBankName.Customizable = false;
 			this.txtBankName.DataFieldName = "BankName";
-			this.txtBankName.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtBankName.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtBankName.DataTableName = "OpnCompany";
 			this.txtBankName.DecimalPlaces = 2;
 			this.txtBankName.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1417,7 +1417,7 @@ namespace NortaLor
 			this.txtBankName.EditorTopMargin = 15;
 			this.txtBankName.FieldType = InputPrompt.EntryType.Text;
 			this.txtBankName.FileFilter = "All File (*.*)|*.*";
-			this.txtBankName.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtBankName.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtBankName.FinderCriteriaFieldNames = null;
 			this.txtBankName.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtBankName.InitialFolder = "C:\\";
@@ -1471,7 +1471,7 @@ namespace NortaLor
 			this.txtbnkAcctName.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtbnkAcctName.Customizable = false;
 			this.txtbnkAcctName.DataFieldName = "bnkAcctName";
-			this.txtbnkAcctName.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtbnkAcctName.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtbnkAcctName.DataTableName = "OpnCompany";
 			this.txtbnkAcctName.DecimalPlaces = 2;
 			this.txtbnkAcctName.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1482,7 +1482,7 @@ namespace NortaLor
 			this.txtbnkAcctName.EditorTopMargin = 15;
 			this.txtbnkAcctName.FieldType = InputPrompt.EntryType.Text;
 			this.txtbnkAcctName.FileFilter = "All File (*.*)|*.*";
-			this.txtbnkAcctName.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtbnkAcctName.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtbnkAcctName.FinderCriteriaFieldNames = null;
 			this.txtbnkAcctName.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtbnkAcctName.InitialFolder = "C:\\";
@@ -1536,7 +1536,7 @@ namespace NortaLor
 			this.txtbnkAcctNo.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtbnkAcctNo.Customizable = false;
 			this.txtbnkAcctNo.DataFieldName = "bnkAcctNo";
-			this.txtbnkAcctNo.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtbnkAcctNo.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtbnkAcctNo.DataTableName = "OpnCompany";
 			this.txtbnkAcctNo.DecimalPlaces = 2;
 			this.txtbnkAcctNo.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1547,7 +1547,7 @@ namespace NortaLor
 			this.txtbnkAcctNo.EditorTopMargin = 15;
 			this.txtbnkAcctNo.FieldType = InputPrompt.EntryType.Text;
 			this.txtbnkAcctNo.FileFilter = "All File (*.*)|*.*";
-			this.txtbnkAcctNo.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtbnkAcctNo.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtbnkAcctNo.FinderCriteriaFieldNames = null;
 			this.txtbnkAcctNo.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtbnkAcctNo.InitialFolder = "C:\\";
@@ -1601,7 +1601,7 @@ namespace NortaLor
 			this.txtbnkSwiftCode.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtbnkSwiftCode.Customizable = false;
 			this.txtbnkSwiftCode.DataFieldName = "bnkSwiftCode";
-			this.txtbnkSwiftCode.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtbnkSwiftCode.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtbnkSwiftCode.DataTableName = "OpnCompany";
 			this.txtbnkSwiftCode.DecimalPlaces = 2;
 			this.txtbnkSwiftCode.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1612,7 +1612,7 @@ namespace NortaLor
 			this.txtbnkSwiftCode.EditorTopMargin = 15;
 			this.txtbnkSwiftCode.FieldType = InputPrompt.EntryType.Text;
 			this.txtbnkSwiftCode.FileFilter = "All File (*.*)|*.*";
-			this.txtbnkSwiftCode.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtbnkSwiftCode.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtbnkSwiftCode.FinderCriteriaFieldNames = null;
 			this.txtbnkSwiftCode.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtbnkSwiftCode.InitialFolder = "C:\\";
@@ -1666,7 +1666,7 @@ namespace NortaLor
 			this.txtbnkSortCode.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtbnkSortCode.Customizable = false;
 			this.txtbnkSortCode.DataFieldName = "bnkSortCode";
-			this.txtbnkSortCode.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtbnkSortCode.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtbnkSortCode.DataTableName = "OpnCompany";
 			this.txtbnkSortCode.DecimalPlaces = 2;
 			this.txtbnkSortCode.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1677,7 +1677,7 @@ namespace NortaLor
 			this.txtbnkSortCode.EditorTopMargin = 15;
 			this.txtbnkSortCode.FieldType = InputPrompt.EntryType.Text;
 			this.txtbnkSortCode.FileFilter = "All File (*.*)|*.*";
-			this.txtbnkSortCode.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtbnkSortCode.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtbnkSortCode.FinderCriteriaFieldNames = null;
 			this.txtbnkSortCode.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtbnkSortCode.InitialFolder = "C:\\";
@@ -1731,7 +1731,7 @@ namespace NortaLor
 			this.txtbnkIBANCode.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtbnkIBANCode.Customizable = false;
 			this.txtbnkIBANCode.DataFieldName = "bnkIBANCode";
-			this.txtbnkIBANCode.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtbnkIBANCode.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtbnkIBANCode.DataTableName = "OpnCompany";
 			this.txtbnkIBANCode.DecimalPlaces = 2;
 			this.txtbnkIBANCode.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1742,7 +1742,7 @@ namespace NortaLor
 			this.txtbnkIBANCode.EditorTopMargin = 15;
 			this.txtbnkIBANCode.FieldType = InputPrompt.EntryType.Text;
 			this.txtbnkIBANCode.FileFilter = "All File (*.*)|*.*";
-			this.txtbnkIBANCode.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtbnkIBANCode.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtbnkIBANCode.FinderCriteriaFieldNames = null;
 			this.txtbnkIBANCode.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtbnkIBANCode.InitialFolder = "C:\\";
@@ -1796,7 +1796,7 @@ namespace NortaLor
 			this.txtBankAddress.ContentOrientation = Library.Orientation.Horizontal;
 			this.txtBankAddress.Customizable = false;
 			this.txtBankAddress.DataFieldName = "BankAddress";
-			this.txtBankAddress.DataFieldType = MelroNexInterfaces.FieldType.String;
+			this.txtBankAddress.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			this.txtBankAddress.DataTableName = "OpnCompany";
 			this.txtBankAddress.DecimalPlaces = 2;
 			this.txtBankAddress.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1807,7 +1807,7 @@ namespace NortaLor
 			this.txtBankAddress.EditorTopMargin = 15;
 			this.txtBankAddress.FieldType = InputPrompt.EntryType.Text;
 			this.txtBankAddress.FileFilter = "All File (*.*)|*.*";
-			this.txtBankAddress.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.txtBankAddress.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.txtBankAddress.FinderCriteriaFieldNames = null;
 			this.txtBankAddress.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.txtBankAddress.InitialFolder = "C:\\";
@@ -1903,7 +1903,7 @@ namespace NortaLor
 			this.chkIsMTDLive.ContentOrientation = Library.Orientation.Horizontal;
 			this.chkIsMTDLive.Customizable = false;
 			this.chkIsMTDLive.DataFieldName = "IsMTDLive";
-			this.chkIsMTDLive.DataFieldType = MelroNexInterfaces.FieldType.Boolean;
+			this.chkIsMTDLive.DataFieldType = FocusFAPInterfaces.FieldType.Boolean;
 			this.chkIsMTDLive.DataTableName = "OpnCompany";
 			this.chkIsMTDLive.DecimalPlaces = 2;
 			this.chkIsMTDLive.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1914,7 +1914,7 @@ namespace NortaLor
 			this.chkIsMTDLive.EditorTopMargin = 15;
 			this.chkIsMTDLive.FieldType = InputPrompt.EntryType.Boolean;
 			this.chkIsMTDLive.FileFilter = "All File (*.*)|*.*";
-			this.chkIsMTDLive.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+			this.chkIsMTDLive.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
 			this.chkIsMTDLive.FinderCriteriaFieldNames = null;
 			this.chkIsMTDLive.FinderType = EventClasses.FinderPadType.NonLookupFinder;
 			this.chkIsMTDLive.InitialFolder = "C:\\";

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Database;
 using InputPrompt;
 using EventClasses;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using Utilities;
 using Library;
 using ColumnHeader = EventClasses.ColumnHeader;
@@ -719,7 +719,7 @@ namespace NortaLor
             gridEditorColumn1.ColumnIndex = 0;
             gridEditorColumn1.Compulsory = false;
             gridEditorColumn1.DataField = "";
-            gridEditorColumn1.DataFieldType = MelroNexInterfaces.FieldType.VarChar;
+            gridEditorColumn1.DataFieldType = FocusFAPInterfaces.FieldType.VarChar;
             gridEditorColumn1.DecimalPlaces = 4;
             gridEditorColumn1.DefaultValue = "";
             gridEditorColumn1.Enabled = true;
@@ -738,7 +738,7 @@ namespace NortaLor
             gridEditorColumn2.ColumnIndex = 1;
             gridEditorColumn2.Compulsory = false;
             gridEditorColumn2.DataField = "";
-            gridEditorColumn2.DataFieldType = MelroNexInterfaces.FieldType.VarChar;
+            gridEditorColumn2.DataFieldType = FocusFAPInterfaces.FieldType.VarChar;
             gridEditorColumn2.DecimalPlaces = 4;
             gridEditorColumn2.DefaultValue = "";
             gridEditorColumn2.Enabled = true;

@@ -318,7 +318,7 @@ namespace NortaLor
             this.txtSuffix.CheckList = false;
             this.txtSuffix.Customizable = false;
             this.txtSuffix.DataFieldName = "";
-            this.txtSuffix.DataFieldType = MelroNexInterfaces.FieldType.INTEGER;
+            this.txtSuffix.DataFieldType = FocusFAPInterfaces.FieldType.INTEGER;
             this.txtSuffix.DecimalPlaces = 2;
             this.txtSuffix.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
             this.txtSuffix.EditorLeftMargin = 91;
@@ -355,7 +355,7 @@ namespace NortaLor
             this.txtLen.CheckList = false;
             this.txtLen.Customizable = false;
             this.txtLen.DataFieldName = "";
-            this.txtLen.DataFieldType = MelroNexInterfaces.FieldType.INTEGER;
+            this.txtLen.DataFieldType = FocusFAPInterfaces.FieldType.INTEGER;
             this.txtLen.DecimalPlaces = 2;
             this.txtLen.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
             this.txtLen.EditorLeftMargin = 91;
@@ -392,7 +392,7 @@ namespace NortaLor
             this.txtLastNo.CheckList = false;
             this.txtLastNo.Customizable = false;
             this.txtLastNo.DataFieldName = "";
-            this.txtLastNo.DataFieldType = MelroNexInterfaces.FieldType.INTEGER;
+            this.txtLastNo.DataFieldType = FocusFAPInterfaces.FieldType.INTEGER;
             this.txtLastNo.DecimalPlaces = 2;
             this.txtLastNo.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
             this.txtLastNo.EditorLeftMargin = 91;
@@ -429,7 +429,7 @@ namespace NortaLor
             this.txtPrefix.CheckList = false;
             this.txtPrefix.Customizable = false;
             this.txtPrefix.DataFieldName = "";
-            this.txtPrefix.DataFieldType = MelroNexInterfaces.FieldType.INTEGER;
+            this.txtPrefix.DataFieldType = FocusFAPInterfaces.FieldType.INTEGER;
             this.txtPrefix.DecimalPlaces = 2;
             this.txtPrefix.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
             this.txtPrefix.EditorLeftMargin = 91;
@@ -466,7 +466,7 @@ namespace NortaLor
             this.txtFreeStyle.CheckList = false;
             this.txtFreeStyle.Customizable = false;
             this.txtFreeStyle.DataFieldName = "";
-            this.txtFreeStyle.DataFieldType = MelroNexInterfaces.FieldType.INTEGER;
+            this.txtFreeStyle.DataFieldType = FocusFAPInterfaces.FieldType.INTEGER;
             this.txtFreeStyle.DecimalPlaces = 2;
             this.txtFreeStyle.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
             this.txtFreeStyle.EditorLeftMargin = 91;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Database;
 using Utilities;
 
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using Infragistics.Win.Misc;
 using Library;
 namespace NortaLor

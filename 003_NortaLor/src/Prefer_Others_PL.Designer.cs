@@ -101,7 +101,7 @@ namespace NortaLor
             this.cboRepJob.CheckList = false;
             this.cboRepJob.Customizable = false;
             this.cboRepJob.DataFieldName = "JOB_Doc";
-            this.cboRepJob.DataFieldType = MelroNexInterfaces.FieldType.Alphanumeric;
+            this.cboRepJob.DataFieldType = FocusFAPInterfaces.FieldType.Alphanumeric;
             this.cboRepJob.DataTableName = "Purch_Prefers";
             this.cboRepJob.DecimalPlaces = 2;
             this.cboRepJob.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -109,7 +109,7 @@ namespace NortaLor
             this.cboRepJob.EditorTopMargin = 15;
             this.cboRepJob.FieldType = InputPrompt.EntryType.DropDownList;
             this.cboRepJob.FileFilter = "All File (*.*)|*.*";
-            this.cboRepJob.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.cboRepJob.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.cboRepJob.FinderCriteriaFieldNames = null;
             this.cboRepJob.FinderType = EventClasses.FinderPadType.StandardFinder;
             this.cboRepJob.InitialFolder = "C:\\";
@@ -155,7 +155,7 @@ namespace NortaLor
             this.cboRepSupp.CheckList = false;
             this.cboRepSupp.Customizable = false;
             this.cboRepSupp.DataFieldName = "STMT_Doc";
-            this.cboRepSupp.DataFieldType = MelroNexInterfaces.FieldType.Alphanumeric;
+            this.cboRepSupp.DataFieldType = FocusFAPInterfaces.FieldType.Alphanumeric;
             this.cboRepSupp.DataTableName = "Purch_Prefers";
             this.cboRepSupp.DecimalPlaces = 2;
             this.cboRepSupp.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -163,7 +163,7 @@ namespace NortaLor
             this.cboRepSupp.EditorTopMargin = 15;
             this.cboRepSupp.FieldType = InputPrompt.EntryType.DropDownList;
             this.cboRepSupp.FileFilter = "All File (*.*)|*.*";
-            this.cboRepSupp.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.cboRepSupp.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.cboRepSupp.FinderCriteriaFieldNames = null;
             this.cboRepSupp.FinderType = EventClasses.FinderPadType.StandardFinder;
             this.cboRepSupp.InitialFolder = "C:\\";
@@ -220,7 +220,7 @@ namespace NortaLor
             this.entryPack5.CheckList = false;
             this.entryPack5.Customizable = false;
             this.entryPack5.DataFieldName = "AllowBWDPost";
-            this.entryPack5.DataFieldType = MelroNexInterfaces.FieldType.Logical;
+            this.entryPack5.DataFieldType = FocusFAPInterfaces.FieldType.Logical;
             this.entryPack5.DataTableName = "Purch_Prefers";
             this.entryPack5.DecimalPlaces = 2;
             this.entryPack5.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -228,7 +228,7 @@ namespace NortaLor
             this.entryPack5.EditorTopMargin = 15;
             this.entryPack5.FieldType = InputPrompt.EntryType.CheckBox;
             this.entryPack5.FileFilter = "All File (*.*)|*.*";
-            this.entryPack5.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.entryPack5.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.entryPack5.FinderCriteriaFieldNames = null;
             this.entryPack5.FinderType = EventClasses.FinderPadType.StandardFinder;
             this.entryPack5.InitialFolder = "C:\\";
@@ -272,7 +272,7 @@ namespace NortaLor
             this.entryPack6.CheckList = false;
             this.entryPack6.Customizable = false;
             this.entryPack6.DataFieldName = "AllowFWDPost";
-            this.entryPack6.DataFieldType = MelroNexInterfaces.FieldType.Logical;
+            this.entryPack6.DataFieldType = FocusFAPInterfaces.FieldType.Logical;
             this.entryPack6.DataTableName = "Purch_Prefers";
             this.entryPack6.DecimalPlaces = 2;
             this.entryPack6.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -280,7 +280,7 @@ namespace NortaLor
             this.entryPack6.EditorTopMargin = 15;
             this.entryPack6.FieldType = InputPrompt.EntryType.CheckBox;
             this.entryPack6.FileFilter = "All File (*.*)|*.*";
-            this.entryPack6.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.entryPack6.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.entryPack6.FinderCriteriaFieldNames = null;
             this.entryPack6.FinderType = EventClasses.FinderPadType.StandardFinder;
             this.entryPack6.InitialFolder = "C:\\";
@@ -324,7 +324,7 @@ namespace NortaLor
             this.entryPack3.CheckList = false;
             this.entryPack3.Customizable = false;
             this.entryPack3.DataFieldName = "AllowJobCodes";
-            this.entryPack3.DataFieldType = MelroNexInterfaces.FieldType.Logical;
+            this.entryPack3.DataFieldType = FocusFAPInterfaces.FieldType.Logical;
             this.entryPack3.DataTableName = "Purch_Prefers";
             this.entryPack3.DecimalPlaces = 2;
             this.entryPack3.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -332,7 +332,7 @@ namespace NortaLor
             this.entryPack3.EditorTopMargin = 15;
             this.entryPack3.FieldType = InputPrompt.EntryType.CheckBox;
             this.entryPack3.FileFilter = "All File (*.*)|*.*";
-            this.entryPack3.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.entryPack3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.entryPack3.FinderCriteriaFieldNames = null;
             this.entryPack3.FinderType = EventClasses.FinderPadType.StandardFinder;
             this.entryPack3.InitialFolder = "C:\\";
@@ -390,7 +390,7 @@ namespace NortaLor
             this.entryPack11.CheckList = false;
             this.entryPack11.Customizable = false;
             this.entryPack11.DataFieldName = "Use_ChqNo";
-            this.entryPack11.DataFieldType = MelroNexInterfaces.FieldType.Logical;
+            this.entryPack11.DataFieldType = FocusFAPInterfaces.FieldType.Logical;
             this.entryPack11.DataTableName = "Purch_Prefers";
             this.entryPack11.DecimalPlaces = 2;
             this.entryPack11.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -398,7 +398,7 @@ namespace NortaLor
             this.entryPack11.EditorTopMargin = 15;
             this.entryPack11.FieldType = InputPrompt.EntryType.CheckBox;
             this.entryPack11.FileFilter = "All File (*.*)|*.*";
-            this.entryPack11.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.entryPack11.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.entryPack11.FinderCriteriaFieldNames = null;
             this.entryPack11.FinderType = EventClasses.FinderPadType.StandardFinder;
             this.entryPack11.InitialFolder = "C:\\";
@@ -444,7 +444,7 @@ namespace NortaLor
             this.cboPayMethod.CheckList = false;
             this.cboPayMethod.Customizable = false;
             this.cboPayMethod.DataFieldName = "Chq_PayMd";
-            this.cboPayMethod.DataFieldType = MelroNexInterfaces.FieldType.Alphanumeric;
+            this.cboPayMethod.DataFieldType = FocusFAPInterfaces.FieldType.Alphanumeric;
             this.cboPayMethod.DataTableName = "Purch_Prefers";
             this.cboPayMethod.DecimalPlaces = 2;
             this.cboPayMethod.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -452,7 +452,7 @@ namespace NortaLor
             this.cboPayMethod.EditorTopMargin = 15;
             this.cboPayMethod.FieldType = InputPrompt.EntryType.DropDownList;
             this.cboPayMethod.FileFilter = "All File (*.*)|*.*";
-            this.cboPayMethod.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.cboPayMethod.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.cboPayMethod.FinderCriteriaFieldNames = null;
             this.cboPayMethod.FinderType = EventClasses.FinderPadType.StandardFinder;
             this.cboPayMethod.InitialFolder = "C:\\";
@@ -498,7 +498,7 @@ namespace NortaLor
             this.cboRepRemmit.CheckList = false;
             this.cboRepRemmit.Customizable = false;
             this.cboRepRemmit.DataFieldName = "Cheq_Doc";
-            this.cboRepRemmit.DataFieldType = MelroNexInterfaces.FieldType.Alphanumeric;
+            this.cboRepRemmit.DataFieldType = FocusFAPInterfaces.FieldType.Alphanumeric;
             this.cboRepRemmit.DataTableName = "Purch_Prefers";
             this.cboRepRemmit.DecimalPlaces = 2;
             this.cboRepRemmit.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -506,7 +506,7 @@ namespace NortaLor
             this.cboRepRemmit.EditorTopMargin = 15;
             this.cboRepRemmit.FieldType = InputPrompt.EntryType.DropDownList;
             this.cboRepRemmit.FileFilter = "All File (*.*)|*.*";
-            this.cboRepRemmit.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.cboRepRemmit.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.cboRepRemmit.FinderCriteriaFieldNames = null;
             this.cboRepRemmit.FinderType = EventClasses.FinderPadType.StandardFinder;
             this.cboRepRemmit.InitialFolder = "C:\\";

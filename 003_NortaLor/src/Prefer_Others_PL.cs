@@ -3,7 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using Utilities;
 using InputPrompt;
 using Library;

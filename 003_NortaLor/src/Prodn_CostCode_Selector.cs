@@ -52,7 +52,7 @@ namespace NortaLor
             this.cboCostCode.CheckList = false;
             this.cboCostCode.Customizable = false;
             this.cboCostCode.DataFieldName = "";
-            this.cboCostCode.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.cboCostCode.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.cboCostCode.DataTableName = "";
             this.cboCostCode.DecimalPlaces = 2;
             this.cboCostCode.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -60,7 +60,7 @@ namespace NortaLor
             this.cboCostCode.EditorTopMargin = 15;
             this.cboCostCode.FieldType = InputPrompt.EntryType.Combo;
             this.cboCostCode.FileFilter = "All File (*.*)|*.*";
-            this.cboCostCode.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.cboCostCode.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.cboCostCode.FinderCriteriaFieldNames = null;
             this.cboCostCode.FinderType = EventClasses.FinderPadType.None;
             this.cboCostCode.InitialFolder = "C:\\";

@@ -270,7 +270,7 @@ namespace NortaLor
             this.txtEndT.CheckList = false;
             this.txtEndT.Customizable = false;
             this.txtEndT.DataFieldName = "";
-            this.txtEndT.DataFieldType = AlmenoFAPInterfaces.FieldType.Text;
+            this.txtEndT.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.txtEndT.DataTableName = "";
             this.txtEndT.DecimalPlaces = 2;
             this.txtEndT.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -278,7 +278,7 @@ namespace NortaLor
             this.txtEndT.EditorTopMargin = 15;
             this.txtEndT.FieldType = InputPrompt.EntryType.Time;
             this.txtEndT.FileFilter = "All File (*.*)|*.*";
-            this.txtEndT.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.OpenFile;
+            this.txtEndT.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtEndT.FinderCriteriaFieldNames = null;
             this.txtEndT.FinderType = EventClasses.FinderPadType.None;
             this.txtEndT.ForeColor = System.Drawing.Color.Navy;
@@ -326,7 +326,7 @@ namespace NortaLor
             this.chkAllDay.CheckList = false;
             this.chkAllDay.Customizable = false;
             this.chkAllDay.DataFieldName = "";
-            this.chkAllDay.DataFieldType = AlmenoFAPInterfaces.FieldType.Text;
+            this.chkAllDay.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.chkAllDay.DataTableName = "";
             this.chkAllDay.DecimalPlaces = 2;
             this.chkAllDay.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -334,7 +334,7 @@ namespace NortaLor
             this.chkAllDay.EditorTopMargin = 15;
             this.chkAllDay.FieldType = InputPrompt.EntryType.CheckBox;
             this.chkAllDay.FileFilter = "All File (*.*)|*.*";
-            this.chkAllDay.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.OpenFile;
+            this.chkAllDay.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.chkAllDay.FinderCriteriaFieldNames = null;
             this.chkAllDay.FinderType = EventClasses.FinderPadType.None;
             this.chkAllDay.ForeColor = System.Drawing.Color.Navy;
@@ -382,7 +382,7 @@ namespace NortaLor
             this.txtStartT.CheckList = false;
             this.txtStartT.Customizable = false;
             this.txtStartT.DataFieldName = "";
-            this.txtStartT.DataFieldType = AlmenoFAPInterfaces.FieldType.Text;
+            this.txtStartT.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.txtStartT.DataTableName = "";
             this.txtStartT.DecimalPlaces = 2;
             this.txtStartT.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -390,7 +390,7 @@ namespace NortaLor
             this.txtStartT.EditorTopMargin = 15;
             this.txtStartT.FieldType = InputPrompt.EntryType.Time;
             this.txtStartT.FileFilter = "All File (*.*)|*.*";
-            this.txtStartT.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.OpenFile;
+            this.txtStartT.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtStartT.FinderCriteriaFieldNames = null;
             this.txtStartT.FinderType = EventClasses.FinderPadType.None;
             this.txtStartT.ForeColor = System.Drawing.Color.Navy;
@@ -450,7 +450,7 @@ namespace NortaLor
             this.txtEnd.CheckList = false;
             this.txtEnd.Customizable = false;
             this.txtEnd.DataFieldName = "";
-            this.txtEnd.DataFieldType = AlmenoFAPInterfaces.FieldType.Text;
+            this.txtEnd.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.txtEnd.DataTableName = "";
             this.txtEnd.DecimalPlaces = 2;
             this.txtEnd.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -458,7 +458,7 @@ namespace NortaLor
             this.txtEnd.EditorTopMargin = 15;
             this.txtEnd.FieldType = InputPrompt.EntryType.Free;
             this.txtEnd.FileFilter = "All File (*.*)|*.*";
-            this.txtEnd.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.OpenFile;
+            this.txtEnd.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtEnd.FinderCriteriaFieldNames = null;
             this.txtEnd.FinderType = EventClasses.FinderPadType.None;
             this.txtEnd.ForeColor = System.Drawing.Color.Navy;
@@ -508,7 +508,7 @@ namespace NortaLor
             this.txtStart.CheckList = false;
             this.txtStart.Customizable = false;
             this.txtStart.DataFieldName = "";
-            this.txtStart.DataFieldType = AlmenoFAPInterfaces.FieldType.Text;
+            this.txtStart.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.txtStart.DataTableName = "";
             this.txtStart.DecimalPlaces = 2;
             this.txtStart.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -516,7 +516,7 @@ namespace NortaLor
             this.txtStart.EditorTopMargin = 15;
             this.txtStart.FieldType = InputPrompt.EntryType.Free;
             this.txtStart.FileFilter = "All File (*.*)|*.*";
-            this.txtStart.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.OpenFile;
+            this.txtStart.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtStart.FinderCriteriaFieldNames = null;
             this.txtStart.FinderType = EventClasses.FinderPadType.None;
             this.txtStart.ForeColor = System.Drawing.Color.Navy;
@@ -576,7 +576,7 @@ namespace NortaLor
             this.txtLocation.CheckList = false;
             this.txtLocation.Customizable = false;
             this.txtLocation.DataFieldName = "";
-            this.txtLocation.DataFieldType = AlmenoFAPInterfaces.FieldType.Text;
+            this.txtLocation.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.txtLocation.DataTableName = "";
             this.txtLocation.DecimalPlaces = 2;
             this.txtLocation.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -584,7 +584,7 @@ namespace NortaLor
             this.txtLocation.EditorTopMargin = 15;
             this.txtLocation.FieldType = InputPrompt.EntryType.Free;
             this.txtLocation.FileFilter = "All File (*.*)|*.*";
-            this.txtLocation.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.OpenFile;
+            this.txtLocation.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtLocation.FinderCriteriaFieldNames = null;
             this.txtLocation.FinderType = EventClasses.FinderPadType.None;
             this.txtLocation.ForeColor = System.Drawing.Color.Navy;
@@ -635,7 +635,7 @@ namespace NortaLor
             this.txtSubject.CheckList = false;
             this.txtSubject.Customizable = false;
             this.txtSubject.DataFieldName = "";
-            this.txtSubject.DataFieldType = AlmenoFAPInterfaces.FieldType.Text;
+            this.txtSubject.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.txtSubject.DataTableName = "";
             this.txtSubject.DecimalPlaces = 2;
             this.txtSubject.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -643,7 +643,7 @@ namespace NortaLor
             this.txtSubject.EditorTopMargin = 15;
             this.txtSubject.FieldType = InputPrompt.EntryType.Free;
             this.txtSubject.FileFilter = "All File (*.*)|*.*";
-            this.txtSubject.FileSelectionType = AlmenoFAPInterfaces.FileSelectorType.OpenFile;
+            this.txtSubject.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtSubject.FinderCriteriaFieldNames = null;
             this.txtSubject.FinderType = EventClasses.FinderPadType.None;
             this.txtSubject.ForeColor = System.Drawing.Color.Navy;

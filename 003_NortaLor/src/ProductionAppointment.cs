@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Infragistics.Win.UltraWinTabControl;
 using System.Windows;
-using AlmenoFAPInterfaces;
+using FocusFAPInterfaces;
 using Condition = FocusFAPInterfaces.Condition;
 using Database;
 

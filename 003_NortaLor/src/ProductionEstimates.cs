@@ -159,13 +159,13 @@ namespace NortaLor
             // Prod_Profile.
             if (profID > 0)
             {
-                QueryHandler qh = new QueryHandler("Prod_Profile", AlmenoFAPInterfaces.QueryType.UPDATE_QUERY);
-                qh.AddWhereClause(AlmenoFAPInterfaces.Relation.NONE, AlmenoFAPInterfaces.Brackets.NONE, "Profile_ID", AlmenoFAPInterfaces.Condition.EQUALS, this.profileID, AlmenoFAPInterfaces.Brackets.NONE, AlmenoFAPInterfaces.FieldType.NUMERICAL);
-                qh.AddWhereClause(AlmenoFAPInterfaces.Relation.AND, AlmenoFAPInterfaces.Brackets.NONE, "CompanyRecNo", AlmenoFAPInterfaces.Condition.EQUALS, DatabaseHandlers.CompanyCode, AlmenoFAPInterfaces.Brackets.NONE, AlmenoFAPInterfaces.FieldType.NUMERICAL);
+                QueryHandler qh = new QueryHandler("Prod_Profile", FocusFAPInterfaces.QueryType.UPDATE_QUERY);
+                qh.AddWhereClause(FocusFAPInterfaces.Relation.NONE, FocusFAPInterfaces.Brackets.NONE, "Profile_ID", FocusFAPInterfaces.Condition.EQUALS, this.profileID, FocusFAPInterfaces.Brackets.NONE, FocusFAPInterfaces.FieldType.NUMERICAL);
+                qh.AddWhereClause(FocusFAPInterfaces.Relation.AND, FocusFAPInterfaces.Brackets.NONE, "CompanyRecNo", FocusFAPInterfaces.Condition.EQUALS, DatabaseHandlers.CompanyCode, FocusFAPInterfaces.Brackets.NONE, FocusFAPInterfaces.FieldType.NUMERICAL);
                 // The stored totals are parsed from the two read-only boxes, so they hold the last
                 // recalculated or loaded values.
-                qh.AddParameter("Prod_Cost", Convert.ToDouble(this.txtProdCost.ControlText), AlmenoFAPInterfaces.FieldType.NUMERICAL);
-                qh.AddParameter("EstimateCosts", Convert.ToDouble(this.txtTotalCost.ControlText), AlmenoFAPInterfaces.FieldType.NUMERICAL);
+                qh.AddParameter("Prod_Cost", Convert.ToDouble(this.txtProdCost.ControlText), FocusFAPInterfaces.FieldType.NUMERICAL);
+                qh.AddParameter("EstimateCosts", Convert.ToDouble(this.txtTotalCost.ControlText), FocusFAPInterfaces.FieldType.NUMERICAL);
                 qhs.Add(qh);
             }
         }

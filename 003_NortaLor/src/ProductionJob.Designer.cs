@@ -211,7 +211,7 @@ namespace NortaLor
             this.txtRemind.CheckList = false;
             this.txtRemind.Customizable = false;
             this.txtRemind.DataFieldName = "";
-            this.txtRemind.DataFieldType = MelroNexInterfaces.FieldType.Numeric;
+            this.txtRemind.DataFieldType = FocusFAPInterfaces.FieldType.Numeric;
             this.txtRemind.DataTableName = "";
             this.txtRemind.DecimalPlaces = 2;
             this.txtRemind.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -219,7 +219,7 @@ namespace NortaLor
             this.txtRemind.EditorTopMargin = 15;
             this.txtRemind.FieldType = InputPrompt.EntryType.NUMERIC;
             this.txtRemind.FileFilter = "All File (*.*)|*.*";
-            this.txtRemind.FileSelectionType = MelroNexInterfaces.FileSelectorType.NA;
+            this.txtRemind.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NA;
             this.txtRemind.FinderCriteriaFieldNames = null;
             this.txtRemind.FinderType = EventClasses.FinderPadType.None;
             this.txtRemind.InitialFolder = "C:\\";
@@ -261,7 +261,7 @@ namespace NortaLor
             this.cboRemind.CheckList = false;
             this.cboRemind.Customizable = false;
             this.cboRemind.DataFieldName = "";
-            this.cboRemind.DataFieldType = MelroNexInterfaces.FieldType.Numeric;
+            this.cboRemind.DataFieldType = FocusFAPInterfaces.FieldType.Numeric;
             this.cboRemind.DataTableName = "";
             this.cboRemind.DecimalPlaces = 2;
             this.cboRemind.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -269,7 +269,7 @@ namespace NortaLor
             this.cboRemind.EditorTopMargin = 15;
             this.cboRemind.FieldType = InputPrompt.EntryType.COMBOBOX;
             this.cboRemind.FileFilter = "All File (*.*)|*.*";
-            this.cboRemind.FileSelectionType = MelroNexInterfaces.FileSelectorType.NA;
+            this.cboRemind.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NA;
             this.cboRemind.FinderCriteriaFieldNames = null;
             this.cboRemind.FinderType = EventClasses.FinderPadType.None;
             this.cboRemind.InitialFolder = "C:\\";

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using EventClasses;
 using Infragistics.Win.UltraWinEditors;
 

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using EventClasses;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using Utilities;
 using Library;
 using Infragistics.Win.UltraWinTabControl;
@@ -465,7 +465,7 @@ namespace NortaLor
 			this.cboPress.CheckList = false;
 			this.cboPress.Customizable = false;
 			this.cboPress.DataFieldName = "";
-			this.cboPress.DataFieldType = MelroNexInterfaces.FieldType.Text;
+			this.cboPress.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			this.cboPress.DataTableName = "";
 			this.cboPress.DecimalPlaces = 2;
 			this.cboPress.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -473,7 +473,7 @@ namespace NortaLor
 			this.cboPress.EditorTopMargin = 15;
 			this.cboPress.FieldType = InputPrompt.EntryType.ComboList;
 			this.cboPress.FileFilter = "All File (*.*)|*.*";
-			this.cboPress.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+			this.cboPress.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
 			this.cboPress.FinderCriteriaFieldNames = null;
 			this.cboPress.FinderType = EventClasses.FinderPadType.None;
 			this.cboPress.InitialFolder = "C:\\";
@@ -510,7 +510,7 @@ namespace NortaLor
 			this.chkPress.CheckList = false;
 			this.chkPress.Customizable = false;
 			this.chkPress.DataFieldName = "";
-			this.chkPress.DataFieldType = MelroNexInterfaces.FieldType.Text;
+			this.chkPress.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			this.chkPress.DataTableName = "";
 			this.chkPress.DecimalPlaces = 2;
 			this.chkPress.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -518,7 +518,7 @@ namespace NortaLor
 			this.chkPress.EditorTopMargin = 15;
 			this.chkPress.FieldType = InputPrompt.EntryType.Boolean;
 			this.chkPress.FileFilter = "All File (*.*)|*.*";
-			this.chkPress.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+			this.chkPress.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
 			this.chkPress.FinderCriteriaFieldNames = null;
 			this.chkPress.FinderType = EventClasses.FinderPadType.None;
 			this.chkPress.InitialFolder = "C:\\";
@@ -556,7 +556,7 @@ namespace NortaLor
 			this.cboColor.CheckList = false;
 			this.cboColor.Customizable = false;
 			this.cboColor.DataFieldName = "";
-			this.cboColor.DataFieldType = MelroNexInterfaces.FieldType.Text;
+			this.cboColor.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			this.cboColor.DataTableName = "";
 			this.cboColor.DecimalPlaces = 2;
 			this.cboColor.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -564,7 +564,7 @@ namespace NortaLor
 			this.cboColor.EditorTopMargin = 15;
 			this.cboColor.FieldType = InputPrompt.EntryType.ComboList;
 			this.cboColor.FileFilter = "All File (*.*)|*.*";
-			this.cboColor.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+			this.cboColor.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
 			this.cboColor.FinderCriteriaFieldNames = null;
 			this.cboColor.FinderType = EventClasses.FinderPadType.None;
 			this.cboColor.InitialFolder = "C:\\";
@@ -601,7 +601,7 @@ namespace NortaLor
 			this.chkColor.CheckList = false;
 			this.chkColor.Customizable = false;
 			this.chkColor.DataFieldName = "";
-			this.chkColor.DataFieldType = MelroNexInterfaces.FieldType.Text;
+			this.chkColor.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			this.chkColor.DataTableName = "";
 			this.chkColor.DecimalPlaces = 2;
 			this.chkColor.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -609,7 +609,7 @@ namespace NortaLor
 			this.chkColor.EditorTopMargin = 15;
 			this.chkColor.FieldType = InputPrompt.EntryType.Boolean;
 			this.chkColor.FileFilter = "All File (*.*)|*.*";
-			this.chkColor.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+			this.chkColor.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
 			this.chkColor.FinderCriteriaFieldNames = null;
 			this.chkColor.FinderType = EventClasses.FinderPadType.None;
 			this.chkColor.InitialFolder = "C:\\";
@@ -647,7 +647,7 @@ namespace NortaLor
 			this.cboType.CheckList = false;
 			this.cboType.Customizable = false;
 			this.cboType.DataFieldName = "";
-			this.cboType.DataFieldType = MelroNexInterfaces.FieldType.Text;
+			this.cboType.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			this.cboType.DataTableName = "";
 			this.cboType.DecimalPlaces = 2;
 			this.cboType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -655,7 +655,7 @@ namespace NortaLor
 			this.cboType.EditorTopMargin = 15;
 			this.cboType.FieldType = InputPrompt.EntryType.ComboList;
 			this.cboType.FileFilter = "All File (*.*)|*.*";
-			this.cboType.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+			this.cboType.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
 			this.cboType.FinderCriteriaFieldNames = null;
 			this.cboType.FinderType = EventClasses.FinderPadType.None;
 			this.cboType.InitialFolder = "C:\\";
@@ -692,7 +692,7 @@ namespace NortaLor
 			this.chkType.CheckList = false;
 			this.chkType.Customizable = false;
 			this.chkType.DataFieldName = "";
-			this.chkType.DataFieldType = MelroNexInterfaces.FieldType.Text;
+			this.chkType.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			this.chkType.DataTableName = "";
 			this.chkType.DecimalPlaces = 2;
 			this.chkType.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -700,7 +700,7 @@ namespace NortaLor
 			this.chkType.EditorTopMargin = 15;
 			this.chkType.FieldType = InputPrompt.EntryType.Boolean;
 			this.chkType.FileFilter = "All File (*.*)|*.*";
-			this.chkType.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+			this.chkType.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
 			this.chkType.FinderCriteriaFieldNames = null;
 			this.chkType.FinderType = EventClasses.FinderPadType.None;
 			this.chkType.InitialFolder = "C:\\";
@@ -738,7 +738,7 @@ namespace NortaLor
 			this.cboBind.CheckList = false;
 			this.cboBind.Customizable = false;
 			this.cboBind.DataFieldName = "";
-			this.cboBind.DataFieldType = MelroNexInterfaces.FieldType.Text;
+			this.cboBind.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			this.cboBind.DataTableName = "";
 			this.cboBind.DecimalPlaces = 2;
 			this.cboBind.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -746,7 +746,7 @@ namespace NortaLor
 			this.cboBind.EditorTopMargin = 15;
 			this.cboBind.FieldType = InputPrompt.EntryType.ComboList;
 			this.cboBind.FileFilter = "All File (*.*)|*.*";
-			this.cboBind.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+			this.cboBind.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
 			this.cboBind.FinderCriteriaFieldNames = null;
 			this.cboBind.FinderType = EventClasses.FinderPadType.None;
 			this.cboBind.InitialFolder = "C:\\";
@@ -783,7 +783,7 @@ namespace NortaLor
 			this.chkBind.CheckList = false;
 			this.chkBind.Customizable = false;
 			this.chkBind.DataFieldName = "";
-			this.chkBind.DataFieldType = MelroNexInterfaces.FieldType.Text;
+			this.chkBind.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			this.chkBind.DataTableName = "";
 			this.chkBind.DecimalPlaces = 2;
 			this.chkBind.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -791,7 +791,7 @@ namespace NortaLor
 			this.chkBind.EditorTopMargin = 15;
 			this.chkBind.FieldType = InputPrompt.EntryType.Boolean;
 			this.chkBind.FileFilter = "All File (*.*)|*.*";
-			this.chkBind.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+			this.chkBind.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
 			this.chkBind.FinderCriteriaFieldNames = null;
 			this.chkBind.FinderType = EventClasses.FinderPadType.None;
 			this.chkBind.InitialFolder = "C:\\";
@@ -829,7 +829,7 @@ namespace NortaLor
 			this.cboSizes.CheckList = false;
 			this.cboSizes.Customizable = false;
 			this.cboSizes.DataFieldName = "";
-			this.cboSizes.DataFieldType = MelroNexInterfaces.FieldType.Text;
+			this.cboSizes.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			this.cboSizes.DataTableName = "";
 			this.cboSizes.DecimalPlaces = 2;
 			this.cboSizes.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -837,7 +837,7 @@ namespace NortaLor
 			this.cboSizes.EditorTopMargin = 15;
 			this.cboSizes.FieldType = InputPrompt.EntryType.ComboList;
 			this.cboSizes.FileFilter = "All File (*.*)|*.*";
-			this.cboSizes.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+			this.cboSizes.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
 			this.cboSizes.FinderCriteriaFieldNames = null;
 			this.cboSizes.FinderType = EventClasses.FinderPadType.None;
 			this.cboSizes.InitialFolder = "C:\\";
@@ -874,7 +874,7 @@ namespace NortaLor
 			this.chkSizes.CheckList = false;
 			this.chkSizes.Customizable = false;
 			this.chkSizes.DataFieldName = "";
-			this.chkSizes.DataFieldType = MelroNexInterfaces.FieldType.Text;
+			this.chkSizes.DataFieldType = FocusFAPInterfaces.FieldType.Text;
 			this.chkSizes.DataTableName = "";
 			this.chkSizes.DecimalPlaces = 2;
 			this.chkSizes.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -882,7 +882,7 @@ namespace NortaLor
 			this.chkSizes.EditorTopMargin = 15;
 			this.chkSizes.FieldType = InputPrompt.EntryType.Boolean;
 			this.chkSizes.FileFilter = "All File (*.*)|*.*";
-			this.chkSizes.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+			this.chkSizes.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
 			this.chkSizes.FinderCriteriaFieldNames = null;
 			this.chkSizes.FinderType = EventClasses.FinderPadType.None;
 			this.chkSizes.InitialFolder = "C:\\";

@@ -99,11 +99,11 @@ namespace NortaLor
                new EventClasses.ColumnHeader("Disc%", EditControl.NumericBox, 70)
                 };
             cols[0].DataFieldName = "Geo_Area";
-            cols[0].DataFieldType = MelroNexInterfaces.FieldType.ForeignKey;
-            cols[1].NumericMinimum = 0; cols[1].DataFieldName = "Revw_Qty"; cols[1].DataFieldType = MelroNexInterfaces.FieldType.NumericEntry;
-            cols[2].NumericMinimum = 0; cols[2].DataFieldName = "Sales_Qty"; cols[2].DataFieldType = MelroNexInterfaces.FieldType.NumericEntry;
+            cols[0].DataFieldType = FocusFAPInterfaces.FieldType.ForeignKey;
+            cols[1].NumericMinimum = 0; cols[1].DataFieldName = "Revw_Qty"; cols[1].DataFieldType = FocusFAPInterfaces.FieldType.NumericEntry;
+            cols[2].NumericMinimum = 0; cols[2].DataFieldName = "Sales_Qty"; cols[2].DataFieldType = FocusFAPInterfaces.FieldType.NumericEntry;
             // The discount is a percentage, 0 to 100, with decimals allowed.
-            cols[3].NumericMaximum = 100; cols[3].NumericMinimum = 0; cols[3].HasDecimalPlaces = true; cols[3].DataFieldName = "Discount"; cols[3].DataFieldType = MelroNexInterfaces.FieldType.NumericEntry;
+            cols[3].NumericMaximum = 100; cols[3].NumericMinimum = 0; cols[3].HasDecimalPlaces = true; cols[3].DataFieldName = "Discount"; cols[3].DataFieldType = FocusFAPInterfaces.FieldType.NumericEntry;
             magr.ColumnHeaders = cols;
             magr.Height = 200; magr.FooterVisible = false; magr.TitleBarVisible = false; magr.UseLineEditor = false;
             // Area rows come from saved budgets or defaults, so rows cannot be added or removed
@@ -112,10 +112,10 @@ namespace NortaLor
             magr.DataTable = "Prod_Profile_Forms";
             string formCode = mrForms.getRowValue(e.RowIndex, 0).ToString();
             // Hidden keys tie each area row to parent stock, form, profile and company.
-            magr.HiddenHeaders = new EventClasses.ColumnHeader[] {new EventClasses.ColumnHeader("ParentStock", MelroNexInterfaces.FieldType.ForeignKey, this.stock_code),
-            new EventClasses.ColumnHeader("StockCode",MelroNexInterfaces.FieldType.ForeignKey,formCode),
-            new EventClasses.ColumnHeader("Profile_ID",MelroNexInterfaces.FieldType.NumericEntry,this.ProfileID),
-            new EventClasses.ColumnHeader("CompanyRecNo",MelroNexInterfaces.FieldType.NumericEntry,Database.DatabaseHandlers.CompanyCode)
+            magr.HiddenHeaders = new EventClasses.ColumnHeader[] {new EventClasses.ColumnHeader("ParentStock", FocusFAPInterfaces.FieldType.ForeignKey, this.stock_code),
+            new EventClasses.ColumnHeader("StockCode",FocusFAPInterfaces.FieldType.ForeignKey,formCode),
+            new EventClasses.ColumnHeader("Profile_ID",FocusFAPInterfaces.FieldType.NumericEntry,this.ProfileID),
+            new EventClasses.ColumnHeader("CompanyRecNo",FocusFAPInterfaces.FieldType.NumericEntry,Database.DatabaseHandlers.CompanyCode)
             };
             // The form code travels in Tag, because mr_LineValidating is shared by every expanded
             // form.
@@ -307,7 +307,7 @@ namespace NortaLor
             columnHeader1.Compulsory = false;
             columnHeader1.CustomEditor = null;
             columnHeader1.DataFieldName = "";
-            columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.ForeignKey;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.ForeignKey;
             columnHeader1.DateDefault = "01/01/1900 00:00:00";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -315,7 +315,7 @@ namespace NortaLor
             columnHeader1.Editor = EventClasses.EditControl.EntryPad;
             columnHeader1.Enabled = true;
             columnHeader1.File_Filter = "*";
-            columnHeader1.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader1.FinderType = EventClasses.FinderPadType.Standard;
             columnHeader1.HasDecimalPlaces = false;
             columnHeader1.Lookup_CanCreate = false;
@@ -358,7 +358,7 @@ namespace NortaLor
             columnHeader2.Compulsory = false;
             columnHeader2.CustomEditor = null;
             columnHeader2.DataFieldName = "";
-            columnHeader2.DataFieldType = MelroNexInterfaces.FieldType.ForeignKey;
+            columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.ForeignKey;
             columnHeader2.DateDefault = "01/01/1900 00:00:00";
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -366,7 +366,7 @@ namespace NortaLor
             columnHeader2.Editor = EventClasses.EditControl.EntryPad;
             columnHeader2.Enabled = true;
             columnHeader2.File_Filter = "*";
-            columnHeader2.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader2.FinderType = EventClasses.FinderPadType.Standard;
             columnHeader2.HasDecimalPlaces = false;
             columnHeader2.Lookup_CanCreate = false;
@@ -393,7 +393,7 @@ namespace NortaLor
             columnHeader3.Compulsory = false;
             columnHeader3.CustomEditor = null;
             columnHeader3.DataFieldName = "";
-            columnHeader3.DataFieldType = MelroNexInterfaces.FieldType.ForeignKey;
+            columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.ForeignKey;
             columnHeader3.DateDefault = "01/01/1900 00:00:00";
             columnHeader3.DecimalPlaces = 2;
             columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -401,7 +401,7 @@ namespace NortaLor
             columnHeader3.Editor = EventClasses.EditControl.EntryPad;
             columnHeader3.Enabled = true;
             columnHeader3.File_Filter = "*";
-            columnHeader3.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader3.FinderType = EventClasses.FinderPadType.Standard;
             columnHeader3.HasDecimalPlaces = false;
             columnHeader3.Lookup_CanCreate = false;
@@ -470,7 +470,7 @@ namespace NortaLor
             this.entryPack72.CheckList = false;
             this.entryPack72.Customizable = false;
             this.entryPack72.DataFieldName = "Comment";
-            this.entryPack72.DataFieldType = MelroNexInterfaces.FieldType.ForeignKey;
+            this.entryPack72.DataFieldType = FocusFAPInterfaces.FieldType.ForeignKey;
             this.entryPack72.DataTableName = "Prod_Profile";
             this.entryPack72.DecimalPlaces = 2;
             this.entryPack72.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("entryPack72.DropdownItems")));
@@ -480,7 +480,7 @@ namespace NortaLor
             this.entryPack72.EditorTopMargin = 15;
             this.entryPack72.FieldType = InputPrompt.EntryType.Text;
             this.entryPack72.FileFilter = "All File (*.*)|*.*";
-            this.entryPack72.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.entryPack72.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.entryPack72.FinderCriteriaFieldNames = null;
             this.entryPack72.FinderType = EventClasses.FinderPadType.Standard;
             this.entryPack72.InitialFolder = "C:\\";
@@ -531,7 +531,7 @@ namespace NortaLor
             this.entryPack71.CheckList = false;
             this.entryPack71.Customizable = false;
             this.entryPack71.DataFieldName = "Reviewer";
-            this.entryPack71.DataFieldType = MelroNexInterfaces.FieldType.ForeignKey;
+            this.entryPack71.DataFieldType = FocusFAPInterfaces.FieldType.ForeignKey;
             this.entryPack71.DataTableName = "Prod_Profile";
             this.entryPack71.DecimalPlaces = 2;
             this.entryPack71.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("entryPack71.DropdownItems")));
@@ -541,7 +541,7 @@ namespace NortaLor
             this.entryPack71.EditorTopMargin = 15;
             this.entryPack71.FieldType = InputPrompt.EntryType.Text;
             this.entryPack71.FileFilter = "All File (*.*)|*.*";
-            this.entryPack71.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.entryPack71.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.entryPack71.FinderCriteriaFieldNames = null;
             this.entryPack71.FinderType = EventClasses.FinderPadType.Standard;
             this.entryPack71.InitialFolder = "C:\\";
@@ -592,7 +592,7 @@ namespace NortaLor
             this.txtPrintRun.CheckList = false;
             this.txtPrintRun.Customizable = false;
             this.txtPrintRun.DataFieldName = "PrintRun";
-            this.txtPrintRun.DataFieldType = MelroNexInterfaces.FieldType.NumericEntry;
+            this.txtPrintRun.DataFieldType = FocusFAPInterfaces.FieldType.NumericEntry;
             this.txtPrintRun.DataTableName = "Prod_Profile";
             this.txtPrintRun.DecimalPlaces = 2;
             this.txtPrintRun.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("txtPrintRun.DropdownItems")));
@@ -602,7 +602,7 @@ namespace NortaLor
             this.txtPrintRun.EditorTopMargin = 15;
             this.txtPrintRun.FieldType = InputPrompt.EntryType.Text;
             this.txtPrintRun.FileFilter = "All File (*.*)|*.*";
-            this.txtPrintRun.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.txtPrintRun.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.txtPrintRun.FinderCriteriaFieldNames = null;
             this.txtPrintRun.FinderType = EventClasses.FinderPadType.Standard;
             this.txtPrintRun.InitialFolder = "C:\\";
@@ -653,7 +653,7 @@ namespace NortaLor
             this.txtReviewCopies.CheckList = false;
             this.txtReviewCopies.Customizable = false;
             this.txtReviewCopies.DataFieldName = "Revw_Copy";
-            this.txtReviewCopies.DataFieldType = MelroNexInterfaces.FieldType.NumericEntry;
+            this.txtReviewCopies.DataFieldType = FocusFAPInterfaces.FieldType.NumericEntry;
             this.txtReviewCopies.DataTableName = "Prod_Profile";
             this.txtReviewCopies.DecimalPlaces = 2;
             this.txtReviewCopies.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("txtReviewCopies.DropdownItems")));
@@ -663,7 +663,7 @@ namespace NortaLor
             this.txtReviewCopies.EditorTopMargin = 15;
             this.txtReviewCopies.FieldType = InputPrompt.EntryType.Numeric;
             this.txtReviewCopies.FileFilter = "All File (*.*)|*.*";
-            this.txtReviewCopies.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.txtReviewCopies.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.txtReviewCopies.FinderCriteriaFieldNames = null;
             this.txtReviewCopies.FinderType = EventClasses.FinderPadType.Standard;
             this.txtReviewCopies.InitialFolder = "C:\\";

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Library;
 using Utilities;
 using Database;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using EventClasses;
 using Infragistics.Win;
 using System.Collections.Generic;
@@ -340,7 +340,7 @@ namespace NortaLor
 			this.mrScales.CanHandleQuery = true;
 			columnHeader1.Compulsory = false;
 			columnHeader1.DataFieldName = "Paper";
-			columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.String;
+			columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			columnHeader1.DateDefault = "";
 			columnHeader1.DecimalPlaces = 2;
 			columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -368,7 +368,7 @@ namespace NortaLor
 			columnHeader1.Width = 150;
 			columnHeader2.Compulsory = false;
 			columnHeader2.DataFieldName = "Format";
-			columnHeader2.DataFieldType = MelroNexInterfaces.FieldType.String;
+			columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			columnHeader2.DateDefault = "";
 			columnHeader2.DecimalPlaces = 2;
 			columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -396,7 +396,7 @@ namespace NortaLor
 			columnHeader2.Width = 150;
 			columnHeader3.Compulsory = false;
 			columnHeader3.DataFieldName = "Color";
-			columnHeader3.DataFieldType = MelroNexInterfaces.FieldType.String;
+			columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			columnHeader3.DateDefault = "";
 			columnHeader3.DecimalPlaces = 2;
 			columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -424,7 +424,7 @@ namespace NortaLor
 			columnHeader3.Width = 150;
 			columnHeader4.Compulsory = false;
 			columnHeader4.DataFieldName = "Binding";
-			columnHeader4.DataFieldType = MelroNexInterfaces.FieldType.String;
+			columnHeader4.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			columnHeader4.DateDefault = "";
 			columnHeader4.DecimalPlaces = 2;
 			columnHeader4.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -452,7 +452,7 @@ namespace NortaLor
 			columnHeader4.Width = 150;
 			columnHeader5.Compulsory = false;
 			columnHeader5.DataFieldName = "Press_Type";
-			columnHeader5.DataFieldType = MelroNexInterfaces.FieldType.String;
+			columnHeader5.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			columnHeader5.DateDefault = "";
 			columnHeader5.DecimalPlaces = 2;
 			columnHeader5.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -480,7 +480,7 @@ namespace NortaLor
 			columnHeader5.Width = 150;
 			columnHeader6.Compulsory = false;
 			columnHeader6.DataFieldName = "Prod_Form";
-			columnHeader6.DataFieldType = MelroNexInterfaces.FieldType.String;
+			columnHeader6.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			columnHeader6.DateDefault = "";
 			columnHeader6.DecimalPlaces = 2;
 			columnHeader6.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -508,7 +508,7 @@ namespace NortaLor
 			columnHeader6.Width = 150;
 			columnHeader7.Compulsory = false;
 			columnHeader7.DataFieldName = "";
-			columnHeader7.DataFieldType = MelroNexInterfaces.FieldType.String;
+			columnHeader7.DataFieldType = FocusFAPInterfaces.FieldType.String;
 			columnHeader7.DateDefault = "";
 			columnHeader7.DecimalPlaces = 2;
 			columnHeader7.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;

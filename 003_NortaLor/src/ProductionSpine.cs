@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using EventClasses;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using Commons;
 using Database;
 

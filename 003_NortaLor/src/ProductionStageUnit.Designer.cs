@@ -107,7 +107,7 @@ namespace NortaLor
             this.chkQueued.CheckList = false;
             this.chkQueued.Customizable = false;
             this.chkQueued.DataFieldName = "queued";
-            this.chkQueued.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.chkQueued.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.chkQueued.DataTableName = "";
             this.chkQueued.DecimalPlaces = 2;
             this.chkQueued.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -115,7 +115,7 @@ namespace NortaLor
             this.chkQueued.EditorTopMargin = 15;
             this.chkQueued.FieldType = InputPrompt.EntryType.CheckBox;
             this.chkQueued.FileFilter = "All File (*.*)|*.*";
-            this.chkQueued.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            this.chkQueued.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.chkQueued.FinderCriteriaFieldNames = null;
             this.chkQueued.FinderType = EventClasses.FinderPadType.None;
             this.chkQueued.InitialFolder = "C:\\";
@@ -186,7 +186,7 @@ namespace NortaLor
             this.epMemo.CheckList = false;
             this.epMemo.Customizable = false;
             this.epMemo.DataFieldName = "memo";
-            this.epMemo.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.epMemo.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.epMemo.DataTableName = "";
             this.epMemo.DecimalPlaces = 2;
             this.epMemo.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -194,7 +194,7 @@ namespace NortaLor
             this.epMemo.EditorTopMargin = 15;
             this.epMemo.FieldType = InputPrompt.EntryType.Text;
             this.epMemo.FileFilter = "All File (*.*)|*.*";
-            this.epMemo.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            this.epMemo.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.epMemo.FinderCriteriaFieldNames = null;
             this.epMemo.FinderType = EventClasses.FinderPadType.None;
             this.epMemo.InitialFolder = "C:\\";
@@ -239,7 +239,7 @@ namespace NortaLor
             this.epUsers.CheckList = false;
             this.epUsers.Customizable = false;
             this.epUsers.DataFieldName = "users";
-            this.epUsers.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.epUsers.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.epUsers.DataTableName = "";
             this.epUsers.DecimalPlaces = 2;
             this.epUsers.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -247,7 +247,7 @@ namespace NortaLor
             this.epUsers.EditorTopMargin = 15;
             this.epUsers.FieldType = InputPrompt.EntryType.ComboBox;
             this.epUsers.FileFilter = "All File (*.*)|*.*";
-            this.epUsers.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            this.epUsers.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.epUsers.FinderCriteriaFieldNames = null;
             this.epUsers.FinderType = EventClasses.FinderPadType.None;
             this.epUsers.InitialFolder = "C:\\";
@@ -317,7 +317,7 @@ namespace NortaLor
             this.dtExec.CheckList = false;
             this.dtExec.Customizable = false;
             this.dtExec.DataFieldName = "date";
-            this.dtExec.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.dtExec.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.dtExec.DataTableName = "";
             this.dtExec.DecimalPlaces = 2;
             this.dtExec.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -326,7 +326,7 @@ namespace NortaLor
             this.dtExec.Enabled = false;
             this.dtExec.FieldType = InputPrompt.EntryType.Date;
             this.dtExec.FileFilter = "All File (*.*)|*.*";
-            this.dtExec.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            this.dtExec.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.dtExec.FinderCriteriaFieldNames = null;
             this.dtExec.FinderType = EventClasses.FinderPadType.None;
             this.dtExec.InitialFolder = "C:\\";
@@ -371,7 +371,7 @@ namespace NortaLor
             this.chkExec.CheckList = false;
             this.chkExec.Customizable = false;
             this.chkExec.DataFieldName = "done";
-            this.chkExec.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.chkExec.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.chkExec.DataTableName = "";
             this.chkExec.DecimalPlaces = 2;
             this.chkExec.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -379,7 +379,7 @@ namespace NortaLor
             this.chkExec.EditorTopMargin = 15;
             this.chkExec.FieldType = InputPrompt.EntryType.CheckBox;
             this.chkExec.FileFilter = "All File (*.*)|*.*";
-            this.chkExec.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            this.chkExec.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.chkExec.FinderCriteriaFieldNames = null;
             this.chkExec.FinderType = EventClasses.FinderPadType.None;
             this.chkExec.InitialFolder = "C:\\";
@@ -448,7 +448,7 @@ namespace NortaLor
             this.chkQueued2.CheckList = false;
             this.chkQueued2.Customizable = false;
             this.chkQueued2.DataFieldName = "";
-            this.chkQueued2.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.chkQueued2.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.chkQueued2.DataTableName = "";
             this.chkQueued2.DecimalPlaces = 2;
             this.chkQueued2.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -456,7 +456,7 @@ namespace NortaLor
             this.chkQueued2.EditorTopMargin = 15;
             this.chkQueued2.FieldType = InputPrompt.EntryType.CheckBox;
             this.chkQueued2.FileFilter = "All File (*.*)|*.*";
-            this.chkQueued2.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            this.chkQueued2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.chkQueued2.FinderCriteriaFieldNames = null;
             this.chkQueued2.FinderType = EventClasses.FinderPadType.None;
             this.chkQueued2.InitialFolder = "C:\\";
@@ -563,7 +563,7 @@ namespace NortaLor
             this.epDescr.CheckList = false;
             this.epDescr.Customizable = false;
             this.epDescr.DataFieldName = "title";
-            this.epDescr.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.epDescr.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.epDescr.DataTableName = "";
             this.epDescr.DecimalPlaces = 2;
             this.epDescr.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -571,7 +571,7 @@ namespace NortaLor
             this.epDescr.EditorTopMargin = 15;
             this.epDescr.FieldType = InputPrompt.EntryType.Text;
             this.epDescr.FileFilter = "All File (*.*)|*.*";
-            this.epDescr.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            this.epDescr.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.epDescr.FinderCriteriaFieldNames = null;
             this.epDescr.FinderType = EventClasses.FinderPadType.None;
             this.epDescr.InitialFolder = "C:\\";
@@ -639,7 +639,7 @@ namespace NortaLor
             this.epMilestones.CheckList = true;
             this.epMilestones.Customizable = false;
             this.epMilestones.DataFieldName = "track";
-            this.epMilestones.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.epMilestones.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.epMilestones.DataTableName = "";
             this.epMilestones.DecimalPlaces = 2;
             this.epMilestones.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -648,7 +648,7 @@ namespace NortaLor
             this.epMilestones.EditorTopMargin = 15;
             this.epMilestones.FieldType = InputPrompt.EntryType.ListBox;
             this.epMilestones.FileFilter = "All File (*.*)|*.*";
-            this.epMilestones.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            this.epMilestones.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.epMilestones.FinderCriteriaFieldNames = null;
             this.epMilestones.FinderType = EventClasses.FinderPadType.None;
             this.epMilestones.InitialFolder = "C:\\";
@@ -729,7 +729,7 @@ namespace NortaLor
             columnHeader1.AutoSearchFields = null;
             columnHeader1.Compulsory = false;
             columnHeader1.DataFieldName = "";
-            columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader1.DateDefault = "";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -737,7 +737,7 @@ namespace NortaLor
             columnHeader1.Editor = EventClasses.EditControl.ComboBox;
             columnHeader1.Enabled = true;
             columnHeader1.File_Filter = "*";
-            columnHeader1.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader1.FinderType = EventClasses.FinderPadType.None;
             columnHeader1.HasDecimalPlaces = false;
             columnHeader1.Lookup_CanCreate = false;
@@ -763,7 +763,7 @@ namespace NortaLor
             columnHeader2.AutoSearchFields = null;
             columnHeader2.Compulsory = false;
             columnHeader2.DataFieldName = "";
-            columnHeader2.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader2.DateDefault = "";
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -771,7 +771,7 @@ namespace NortaLor
             columnHeader2.Editor = EventClasses.EditControl.ComboBox;
             columnHeader2.Enabled = true;
             columnHeader2.File_Filter = "*";
-            columnHeader2.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader2.FinderType = EventClasses.FinderPadType.None;
             columnHeader2.HasDecimalPlaces = false;
             columnHeader2.Lookup_CanCreate = false;

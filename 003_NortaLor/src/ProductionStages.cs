@@ -8,7 +8,7 @@ using System.Xml;
 using Infragistics.Win.UltraWinTree;
 using System.ComponentModel;
 using Commons;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using Infragistics.Win.UltraWinDock;
 using System.Data;
 using Infragistics.Win.UltraWinStatusBar;

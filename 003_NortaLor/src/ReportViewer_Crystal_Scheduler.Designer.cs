@@ -188,7 +188,7 @@ namespace NortaLor
             columnHeader1.AutoSearchFields = null;
             columnHeader1.Compulsory = false;
             columnHeader1.DataFieldName = "";
-            columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader1.DateDefault = "01/01/1900 00:00:00";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -196,7 +196,7 @@ namespace NortaLor
             columnHeader1.Editor = EventClasses.EditControl.Label;
             columnHeader1.Enabled = true;
             columnHeader1.File_Filter = "*";
-            columnHeader1.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             columnHeader1.FinderType = EventClasses.FinderPadType.None;
             columnHeader1.HasDecimalPlaces = false;
             columnHeader1.Lookup_CanCreate = false;
@@ -273,7 +273,7 @@ namespace NortaLor
             this.txtBody.CheckList = false;
             this.txtBody.Customizable = false;
             this.txtBody.DataFieldName = "";
-            this.txtBody.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtBody.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtBody.DataTableName = "";
             this.txtBody.DecimalPlaces = 2;
             this.txtBody.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -282,7 +282,7 @@ namespace NortaLor
             this.txtBody.EditorTopMargin = 15;
             this.txtBody.FieldType = InputPrompt.EntryType.TextBox;
             this.txtBody.FileFilter = "All File (*.*)|*.*";
-            this.txtBody.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtBody.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtBody.FinderCriteriaFieldNames = null;
             this.txtBody.FinderType = EventClasses.FinderPadType.None;
             this.txtBody.InitialFolder = "C:\\";
@@ -330,7 +330,7 @@ namespace NortaLor
             this.cboAttach.CheckList = false;
             this.cboAttach.Customizable = false;
             this.cboAttach.DataFieldName = "";
-            this.cboAttach.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.cboAttach.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.cboAttach.DataTableName = "";
             this.cboAttach.DecimalPlaces = 2;
             this.cboAttach.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -339,7 +339,7 @@ namespace NortaLor
             this.cboAttach.EditorTopMargin = 15;
             this.cboAttach.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboAttach.FileFilter = "All File (*.*)|*.*";
-            this.cboAttach.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.cboAttach.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.cboAttach.FinderCriteriaFieldNames = null;
             this.cboAttach.FinderType = EventClasses.FinderPadType.None;
             this.cboAttach.InitialFolder = "C:\\";
@@ -445,7 +445,7 @@ namespace NortaLor
             this.chkZip.CheckList = false;
             this.chkZip.Customizable = false;
             this.chkZip.DataFieldName = "";
-            this.chkZip.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.chkZip.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.chkZip.DataTableName = "";
             this.chkZip.DecimalPlaces = 2;
             this.chkZip.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -454,7 +454,7 @@ namespace NortaLor
             this.chkZip.EditorTopMargin = 15;
             this.chkZip.FieldType = InputPrompt.EntryType.CheckBox;
             this.chkZip.FileFilter = "All File (*.*)|*.*";
-            this.chkZip.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.chkZip.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.chkZip.FinderCriteriaFieldNames = null;
             this.chkZip.FinderType = EventClasses.FinderPadType.None;
             this.chkZip.InitialFolder = "C:\\";

@@ -285,8 +285,8 @@ namespace NortaLor
              ColumnHeader[] columHeaders = new ColumnHeader[] 
                  {
                         new ColumnHeader("Name",EditControl.TextBox,100)
-                    ,    new ColumnHeader("Value",inputControl, 120,"",MelroNexInterfaces.FieldType.String,dvalue,Infragistics.Win.DropDownStyle.Default,ds)
-                    ,    new ColumnHeader("To Value",inputControl, 120,"",MelroNexInterfaces.FieldType.String,dvalue,Infragistics.Win.DropDownStyle.Default,ds)
+                    ,    new ColumnHeader("Value",inputControl, 120,"",FocusFAPInterfaces.FieldType.String,dvalue,Infragistics.Win.DropDownStyle.Default,ds)
+                    ,    new ColumnHeader("To Value",inputControl, 120,"",FocusFAPInterfaces.FieldType.String,dvalue,Infragistics.Win.DropDownStyle.Default,ds)
                     };
             columHeaders[0].TextDefault = node.Attributes["name"].Value;
             switch (node.Attributes["prompttype"].Value)

@@ -40,11 +40,11 @@ namespace NortaLor {
             DataSet ds3 = rgt.getTerritories();
             gridEditor1.ColumnOverrides =
                        new GridEditorColumn[] {
-                                new GridEditorColumn(0,InputPrompt.EntryType.IsString,ds1,MelroNexInterfaces.FieldType.STRINGTYPE,0,0,"Rights", true),
-                                new GridEditorColumn(1,InputPrompt.EntryType.IsString,ds2,MelroNexInterfaces.FieldType.STRINGTYPE,0,0,"Language", true),
-                                new GridEditorColumn(2,InputPrompt.EntryType.IsString,ds3,MelroNexInterfaces.FieldType.STRINGTYPE,0,0,"Exclusive", true),
-                                new GridEditorColumn(3,InputPrompt.EntryType.IsString,ds3,MelroNexInterfaces.FieldType.STRINGTYPE,0,0,"Non_Exclusive", false),
-                                new GridEditorColumn(4,InputPrompt.EntryType.IsString,ds3,MelroNexInterfaces.FieldType.STRINGTYPE,0,0,"Excluding", false)};
+                                new GridEditorColumn(0,InputPrompt.EntryType.IsString,ds1,FocusFAPInterfaces.FieldType.STRINGTYPE,0,0,"Rights", true),
+                                new GridEditorColumn(1,InputPrompt.EntryType.IsString,ds2,FocusFAPInterfaces.FieldType.STRINGTYPE,0,0,"Language", true),
+                                new GridEditorColumn(2,InputPrompt.EntryType.IsString,ds3,FocusFAPInterfaces.FieldType.STRINGTYPE,0,0,"Exclusive", true),
+                                new GridEditorColumn(3,InputPrompt.EntryType.IsString,ds3,FocusFAPInterfaces.FieldType.STRINGTYPE,0,0,"Non_Exclusive", false),
+                                new GridEditorColumn(4,InputPrompt.EntryType.IsString,ds3,FocusFAPInterfaces.FieldType.STRINGTYPE,0,0,"Excluding", false)};
             SharedDialogs.PopulateCombo(ds1, cboRights);
             SharedDialogs.PopulateCombo(ds2, cboLanguage);
             SharedDialogs.PopulateCombo(ds3, cboTerr_Exclud);
@@ -127,7 +127,7 @@ namespace NortaLor {
         private void mrAllowed_DropDownSelected(object sender, RecLine_Event e) {
         }
         private void mrAllowed_AfterNewLineAdded(object sender, LineAdded_Event e) {
-            e.OriginatorKey = this.rgt.DATABASE.Insert_DBField("Rights_Allowed", "StockCode", stkCode, MelroNexInterfaces.FieldType.STRINGTYPE, true);
+            e.OriginatorKey = this.rgt.DATABASE.Insert_DBField("Rights_Allowed", "StockCode", stkCode, FocusFAPInterfaces.FieldType.STRINGTYPE, true);
         }
         private void Rights_Allowed_Load(object sender, EventArgs e) {
 
@@ -286,7 +286,7 @@ namespace NortaLor {
             this.cboTerr_Exclud.CheckList = false;
             this.cboTerr_Exclud.Customizable = false;
             this.cboTerr_Exclud.DataFieldName = "Excluded_Tertry";
-            this.cboTerr_Exclud.DataFieldType = MelroNexInterfaces.FieldType.STRINGTYPE;
+            this.cboTerr_Exclud.DataFieldType = FocusFAPInterfaces.FieldType.STRINGTYPE;
             this.cboTerr_Exclud.DataTableName = "Rights_Titles";
             this.cboTerr_Exclud.DecimalPlaces = 2;
             this.cboTerr_Exclud.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -294,7 +294,7 @@ namespace NortaLor {
             this.cboTerr_Exclud.EditorTopMargin = 15;
             this.cboTerr_Exclud.FieldType = InputPrompt.EntryType.IsString;
             this.cboTerr_Exclud.FileFilter = "All File (*.*)|*.*";
-            this.cboTerr_Exclud.FileSelectionType = MelroNexInterfaces.FileSelectorType.Selector_File;
+            this.cboTerr_Exclud.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Selector_File;
             this.cboTerr_Exclud.FinderCriteriaFieldNames = null;
             this.cboTerr_Exclud.FinderType = EventClasses.FinderPadType.Finder_Standard;
             this.cboTerr_Exclud.InitialFolder = "C:\\";
@@ -343,7 +343,7 @@ namespace NortaLor {
             this.cboTerr_NonExcl.CheckList = false;
             this.cboTerr_NonExcl.Customizable = false;
             this.cboTerr_NonExcl.DataFieldName = "NonExclu_Tertry";
-            this.cboTerr_NonExcl.DataFieldType = MelroNexInterfaces.FieldType.STRINGTYPE;
+            this.cboTerr_NonExcl.DataFieldType = FocusFAPInterfaces.FieldType.STRINGTYPE;
             this.cboTerr_NonExcl.DataTableName = "Rights_Titles";
             this.cboTerr_NonExcl.DecimalPlaces = 2;
             this.cboTerr_NonExcl.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -351,7 +351,7 @@ namespace NortaLor {
             this.cboTerr_NonExcl.EditorTopMargin = 15;
             this.cboTerr_NonExcl.FieldType = InputPrompt.EntryType.IsString;
             this.cboTerr_NonExcl.FileFilter = "All File (*.*)|*.*";
-            this.cboTerr_NonExcl.FileSelectionType = MelroNexInterfaces.FileSelectorType.Selector_File;
+            this.cboTerr_NonExcl.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Selector_File;
             this.cboTerr_NonExcl.FinderCriteriaFieldNames = null;
             this.cboTerr_NonExcl.FinderType = EventClasses.FinderPadType.Finder_Standard;
             this.cboTerr_NonExcl.InitialFolder = "C:\\";
@@ -400,7 +400,7 @@ namespace NortaLor {
             this.cboTerr_Exclus.CheckList = false;
             this.cboTerr_Exclus.Customizable = false;
             this.cboTerr_Exclus.DataFieldName = "Exclusive_Tertry";
-            this.cboTerr_Exclus.DataFieldType = MelroNexInterfaces.FieldType.STRINGTYPE;
+            this.cboTerr_Exclus.DataFieldType = FocusFAPInterfaces.FieldType.STRINGTYPE;
             this.cboTerr_Exclus.DataTableName = "Rights_Titles";
             this.cboTerr_Exclus.DecimalPlaces = 2;
             this.cboTerr_Exclus.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -408,7 +408,7 @@ namespace NortaLor {
             this.cboTerr_Exclus.EditorTopMargin = 15;
             this.cboTerr_Exclus.FieldType = InputPrompt.EntryType.IsString;
             this.cboTerr_Exclus.FileFilter = "All File (*.*)|*.*";
-            this.cboTerr_Exclus.FileSelectionType = MelroNexInterfaces.FileSelectorType.Selector_File;
+            this.cboTerr_Exclus.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Selector_File;
             this.cboTerr_Exclus.FinderCriteriaFieldNames = null;
             this.cboTerr_Exclus.FinderType = EventClasses.FinderPadType.Finder_Standard;
             this.cboTerr_Exclus.InitialFolder = "C:\\";
@@ -457,7 +457,7 @@ namespace NortaLor {
             this.cboLanguage.CheckList = false;
             this.cboLanguage.Customizable = false;
             this.cboLanguage.DataFieldName = "Language";
-            this.cboLanguage.DataFieldType = MelroNexInterfaces.FieldType.STRINGTYPE;
+            this.cboLanguage.DataFieldType = FocusFAPInterfaces.FieldType.STRINGTYPE;
             this.cboLanguage.DataTableName = "";
             this.cboLanguage.DecimalPlaces = 2;
             this.cboLanguage.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -465,7 +465,7 @@ namespace NortaLor {
             this.cboLanguage.EditorTopMargin = 15;
             this.cboLanguage.FieldType = InputPrompt.EntryType.IsString;
             this.cboLanguage.FileFilter = "All File (*.*)|*.*";
-            this.cboLanguage.FileSelectionType = MelroNexInterfaces.FileSelectorType.Selector_File;
+            this.cboLanguage.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Selector_File;
             this.cboLanguage.FinderCriteriaFieldNames = null;
             this.cboLanguage.FinderType = EventClasses.FinderPadType.Finder_Standard;
             this.cboLanguage.InitialFolder = "C:\\";
@@ -514,7 +514,7 @@ namespace NortaLor {
             this.cboRights.CheckList = false;
             this.cboRights.Customizable = false;
             this.cboRights.DataFieldName = "RightsCode";
-            this.cboRights.DataFieldType = MelroNexInterfaces.FieldType.STRINGTYPE;
+            this.cboRights.DataFieldType = FocusFAPInterfaces.FieldType.STRINGTYPE;
             this.cboRights.DataTableName = "";
             this.cboRights.DecimalPlaces = 2;
             this.cboRights.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -522,7 +522,7 @@ namespace NortaLor {
             this.cboRights.EditorTopMargin = 15;
             this.cboRights.FieldType = InputPrompt.EntryType.IsString;
             this.cboRights.FileFilter = "All File (*.*)|*.*";
-            this.cboRights.FileSelectionType = MelroNexInterfaces.FileSelectorType.Selector_File;
+            this.cboRights.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Selector_File;
             this.cboRights.FinderCriteriaFieldNames = null;
             this.cboRights.FinderType = EventClasses.FinderPadType.Finder_Standard;
             this.cboRights.InitialFolder = "C:\\";

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using Commons;
 using DevComponents.DotNetBar;
 using EventClasses;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using GalaSoft.MvvmLight.Messaging;
 using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinGrid;

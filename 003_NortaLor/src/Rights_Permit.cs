@@ -231,8 +231,8 @@ namespace NortaLor {
 				permitID = Guid.NewGuid().ToString();
 				processor.IndexField = "Permit_ID";
 				processor.IndexValue = permitID;
-				mrTitles.HiddenHeaders = new ColumnHeader[] {new ColumnHeader("Permit_Ref", MelroNexInterfaces.FieldType.TEXT_FIELD_TYPE,permitID),
-					new ColumnHeader("CompanyRecNo", MelroNexInterfaces.FieldType.NUMERIC_FIELD_TYPE, DatabaseHandlers.CompanyCode)
+				mrTitles.HiddenHeaders = new ColumnHeader[] {new ColumnHeader("Permit_Ref", FocusFAPInterfaces.FieldType.TEXT_FIELD_TYPE,permitID),
+					new ColumnHeader("CompanyRecNo", FocusFAPInterfaces.FieldType.NUMERIC_FIELD_TYPE, DatabaseHandlers.CompanyCode)
 				};
 
 			}
@@ -279,8 +279,8 @@ namespace NortaLor {
 			Boolean bRet = processor.LoadRecord("Permit_ID", permitID);
 			// Hidden headers are set before the rows load, so lines added later carry this
 			// permit's key.
-			mrTitles.HiddenHeaders = new ColumnHeader[] {new ColumnHeader("Permit_Ref", MelroNexInterfaces.FieldType.TEXT_FIELD_TYPE,permitID),
-					new ColumnHeader("CompanyRecNo", MelroNexInterfaces.FieldType.NUMERIC_FIELD_TYPE, DatabaseHandlers.CompanyCode)
+			mrTitles.HiddenHeaders = new ColumnHeader[] {new ColumnHeader("Permit_Ref", FocusFAPInterfaces.FieldType.TEXT_FIELD_TYPE,permitID),
+					new ColumnHeader("CompanyRecNo", FocusFAPInterfaces.FieldType.NUMERIC_FIELD_TYPE, DatabaseHandlers.CompanyCode)
 			};
 
 			mrTitles.DataSource = rgt.getPermitTitles(permitID);
@@ -405,7 +405,7 @@ namespace NortaLor {
 			this.cboMedium.CodeType = Utilities.MiscCodeTypes.PermitMedium;
 			this.cboMedium.Customizable = false;
 			this.cboMedium.DataFieldName = "Medium";
-			this.cboMedium.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD_TYPE;
+			this.cboMedium.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD_TYPE;
 			this.cboMedium.DataTableName = "Rights_Permissions";
 			this.cboMedium.DecimalPlaces = 2;
 			this.cboMedium.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -414,7 +414,7 @@ namespace NortaLor {
 			this.cboMedium.EditorTopMargin = 15;
 			this.cboMedium.FieldType = InputPrompt.EntryType.ComboBox;
 			this.cboMedium.FileFilter = "All File (*.*)|*.*";
-			this.cboMedium.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.cboMedium.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.cboMedium.FinderCriteriaFieldNames = null;
 			this.cboMedium.FinderType = EventClasses.FinderPadType.Standard;
 			this.cboMedium.InitialFolder = "C:\\";
@@ -465,7 +465,7 @@ namespace NortaLor {
 			this.entryPack9.CheckList = false;
 			this.entryPack9.Customizable = false;
 			this.entryPack9.DataFieldName = "Copies_Recv";
-			this.entryPack9.DataFieldType = MelroNexInterfaces.FieldType.DATE_FIELD_TYPE;
+			this.entryPack9.DataFieldType = FocusFAPInterfaces.FieldType.DATE_FIELD_TYPE;
 			this.entryPack9.DataTableName = "Rights_Permissions";
 			this.entryPack9.DecimalPlaces = 2;
 			this.entryPack9.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -474,7 +474,7 @@ namespace NortaLor {
 			this.entryPack9.EditorTopMargin = 15;
 			this.entryPack9.FieldType = InputPrompt.EntryType.DateBox;
 			this.entryPack9.FileFilter = "All File (*.*)|*.*";
-			this.entryPack9.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.entryPack9.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.entryPack9.FinderCriteriaFieldNames = null;
 			this.entryPack9.FinderType = EventClasses.FinderPadType.Standard;
 			this.entryPack9.InitialFolder = "C:\\";
@@ -525,7 +525,7 @@ namespace NortaLor {
 			this.entryPack8.CheckList = false;
 			this.entryPack8.Customizable = false;
 			this.entryPack8.DataFieldName = "Copies_Due";
-			this.entryPack8.DataFieldType = MelroNexInterfaces.FieldType.DATE_FIELD_TYPE;
+			this.entryPack8.DataFieldType = FocusFAPInterfaces.FieldType.DATE_FIELD_TYPE;
 			this.entryPack8.DataTableName = "Rights_Permissions";
 			this.entryPack8.DecimalPlaces = 2;
 			this.entryPack8.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -534,7 +534,7 @@ namespace NortaLor {
 			this.entryPack8.EditorTopMargin = 15;
 			this.entryPack8.FieldType = InputPrompt.EntryType.DateBox;
 			this.entryPack8.FileFilter = "All File (*.*)|*.*";
-			this.entryPack8.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.entryPack8.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.entryPack8.FinderCriteriaFieldNames = null;
 			this.entryPack8.FinderType = EventClasses.FinderPadType.Standard;
 			this.entryPack8.InitialFolder = "C:\\";
@@ -585,7 +585,7 @@ namespace NortaLor {
 			this.entryPack7.CheckList = false;
 			this.entryPack7.Customizable = false;
 			this.entryPack7.DataFieldName = "Comp_Copies";
-			this.entryPack7.DataFieldType = MelroNexInterfaces.FieldType.NUMERIC_FIELD_TYPE;
+			this.entryPack7.DataFieldType = FocusFAPInterfaces.FieldType.NUMERIC_FIELD_TYPE;
 			this.entryPack7.DataTableName = "Rights_Permissions";
 			this.entryPack7.DecimalPlaces = 2;
 			this.entryPack7.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -594,7 +594,7 @@ namespace NortaLor {
 			this.entryPack7.EditorTopMargin = 15;
 			this.entryPack7.FieldType = InputPrompt.EntryType.NumericBox;
 			this.entryPack7.FileFilter = "All File (*.*)|*.*";
-			this.entryPack7.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.entryPack7.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.entryPack7.FinderCriteriaFieldNames = null;
 			this.entryPack7.FinderType = EventClasses.FinderPadType.Standard;
 			this.entryPack7.InitialFolder = "C:\\";
@@ -645,7 +645,7 @@ namespace NortaLor {
 			this.entryPack6.CheckList = false;
 			this.entryPack6.Customizable = false;
 			this.entryPack6.DataFieldName = "Initials";
-			this.entryPack6.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD_TYPE;
+			this.entryPack6.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD_TYPE;
 			this.entryPack6.DataTableName = "Rights_Permissions";
 			this.entryPack6.DecimalPlaces = 2;
 			this.entryPack6.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -654,7 +654,7 @@ namespace NortaLor {
 			this.entryPack6.EditorTopMargin = 15;
 			this.entryPack6.FieldType = InputPrompt.EntryType.TextBox;
 			this.entryPack6.FileFilter = "All File (*.*)|*.*";
-			this.entryPack6.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.entryPack6.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.entryPack6.FinderCriteriaFieldNames = null;
 			this.entryPack6.FinderType = EventClasses.FinderPadType.Standard;
 			this.entryPack6.InitialFolder = "C:\\";
@@ -705,7 +705,7 @@ namespace NortaLor {
 			this.entryPack5.CheckList = false;
 			this.entryPack5.Customizable = false;
 			this.entryPack5.DataFieldName = "Editor";
-			this.entryPack5.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD_TYPE;
+			this.entryPack5.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD_TYPE;
 			this.entryPack5.DataTableName = "Rights_Permissions";
 			this.entryPack5.DecimalPlaces = 2;
 			this.entryPack5.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -714,7 +714,7 @@ namespace NortaLor {
 			this.entryPack5.EditorTopMargin = 15;
 			this.entryPack5.FieldType = InputPrompt.EntryType.TextBox;
 			this.entryPack5.FileFilter = "All File (*.*)|*.*";
-			this.entryPack5.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.entryPack5.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.entryPack5.FinderCriteriaFieldNames = null;
 			this.entryPack5.FinderType = EventClasses.FinderPadType.Standard;
 			this.entryPack5.InitialFolder = "C:\\";
@@ -765,7 +765,7 @@ namespace NortaLor {
 			this.cboForms.CheckList = false;
 			this.cboForms.Customizable = false;
 			this.cboForms.DataFieldName = "Format";
-			this.cboForms.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD_TYPE;
+			this.cboForms.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD_TYPE;
 			this.cboForms.DataTableName = "Rights_Permissions";
 			this.cboForms.DecimalPlaces = 2;
 			this.cboForms.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -774,7 +774,7 @@ namespace NortaLor {
 			this.cboForms.EditorTopMargin = 15;
 			this.cboForms.FieldType = InputPrompt.EntryType.ComboBox;
 			this.cboForms.FileFilter = "All File (*.*)|*.*";
-			this.cboForms.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.cboForms.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.cboForms.FinderCriteriaFieldNames = null;
 			this.cboForms.FinderType = EventClasses.FinderPadType.Standard;
 			this.cboForms.InitialFolder = "C:\\";
@@ -840,7 +840,7 @@ namespace NortaLor {
 			this.cboDecision.CodeType = Utilities.MiscCodeTypes.PermitDecision;
 			this.cboDecision.Customizable = false;
 			this.cboDecision.DataFieldName = "Decision";
-			this.cboDecision.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD_TYPE;
+			this.cboDecision.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD_TYPE;
 			this.cboDecision.DataTableName = "Rights_Permissions";
 			this.cboDecision.DecimalPlaces = 2;
 			this.cboDecision.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -849,7 +849,7 @@ namespace NortaLor {
 			this.cboDecision.EditorTopMargin = 15;
 			this.cboDecision.FieldType = InputPrompt.EntryType.ComboBox;
 			this.cboDecision.FileFilter = "All File (*.*)|*.*";
-			this.cboDecision.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.cboDecision.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.cboDecision.FinderCriteriaFieldNames = null;
 			this.cboDecision.FinderType = EventClasses.FinderPadType.Standard;
 			this.cboDecision.InitialFolder = "C:\\";
@@ -900,7 +900,7 @@ namespace NortaLor {
 			this.txtCode.CheckList = false;
 			this.txtCode.Customizable = false;
 			this.txtCode.DataFieldName = "Licensee";
-			this.txtCode.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD_TYPE;
+			this.txtCode.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD_TYPE;
 			this.txtCode.DataTableName = "Rights_Permissions";
 			this.txtCode.DecimalPlaces = 2;
 			this.txtCode.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -909,7 +909,7 @@ namespace NortaLor {
 			this.txtCode.EditorTopMargin = 15;
 			this.txtCode.FieldType = InputPrompt.EntryType.FinderBox;
 			this.txtCode.FileFilter = "All File (*.*)|*.*";
-			this.txtCode.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.txtCode.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.txtCode.FinderCriteriaFieldNames = null;
 			this.txtCode.FinderType = EventClasses.FinderPadType.Standard;
 			this.txtCode.InitialFolder = "C:\\";
@@ -974,7 +974,7 @@ namespace NortaLor {
 			this.entryPack1.CheckList = false;
 			this.entryPack1.Customizable = false;
 			this.entryPack1.DataFieldName = "Remarks";
-			this.entryPack1.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD_TYPE;
+			this.entryPack1.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD_TYPE;
 			this.entryPack1.DataTableName = "Rights_Permissions";
 			this.entryPack1.DecimalPlaces = 2;
 			this.entryPack1.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -983,7 +983,7 @@ namespace NortaLor {
 			this.entryPack1.EditorTopMargin = 15;
 			this.entryPack1.FieldType = InputPrompt.EntryType.TextBox;
 			this.entryPack1.FileFilter = "All File (*.*)|*.*";
-			this.entryPack1.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.entryPack1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.entryPack1.FinderCriteriaFieldNames = null;
 			this.entryPack1.FinderType = EventClasses.FinderPadType.Standard;
 			this.entryPack1.InitialFolder = "C:\\";
@@ -1034,7 +1034,7 @@ namespace NortaLor {
 			this.cboDate.CheckList = false;
 			this.cboDate.Customizable = false;
 			this.cboDate.DataFieldName = "Permit_Date";
-			this.cboDate.DataFieldType = MelroNexInterfaces.FieldType.DATE_FIELD_TYPE;
+			this.cboDate.DataFieldType = FocusFAPInterfaces.FieldType.DATE_FIELD_TYPE;
 			this.cboDate.DataTableName = "Rights_Permissions";
 			this.cboDate.DecimalPlaces = 2;
 			this.cboDate.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1043,7 +1043,7 @@ namespace NortaLor {
 			this.cboDate.EditorTopMargin = 15;
 			this.cboDate.FieldType = InputPrompt.EntryType.DateBox;
 			this.cboDate.FileFilter = "All File (*.*)|*.*";
-			this.cboDate.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.cboDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.cboDate.FinderCriteriaFieldNames = null;
 			this.cboDate.FinderType = EventClasses.FinderPadType.Standard;
 			this.cboDate.InitialFolder = "C:\\";
@@ -1094,7 +1094,7 @@ namespace NortaLor {
 			this.entryPack13.CheckList = false;
 			this.entryPack13.Customizable = false;
 			this.entryPack13.DataFieldName = "Cancel_Date";
-			this.entryPack13.DataFieldType = MelroNexInterfaces.FieldType.DATE_FIELD_TYPE;
+			this.entryPack13.DataFieldType = FocusFAPInterfaces.FieldType.DATE_FIELD_TYPE;
 			this.entryPack13.DataTableName = "Rights_Permissions";
 			this.entryPack13.DecimalPlaces = 2;
 			this.entryPack13.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1103,7 +1103,7 @@ namespace NortaLor {
 			this.entryPack13.EditorTopMargin = 15;
 			this.entryPack13.FieldType = InputPrompt.EntryType.DateBox;
 			this.entryPack13.FileFilter = "All File (*.*)|*.*";
-			this.entryPack13.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.entryPack13.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.entryPack13.FinderCriteriaFieldNames = null;
 			this.entryPack13.FinderType = EventClasses.FinderPadType.Standard;
 			this.entryPack13.InitialFolder = "C:\\";
@@ -1154,7 +1154,7 @@ namespace NortaLor {
 			this.chkGranted.CheckList = false;
 			this.chkGranted.Customizable = false;
 			this.chkGranted.DataFieldName = "Granted";
-			this.chkGranted.DataFieldType = MelroNexInterfaces.FieldType.BOOLEAN_FIELD_TYPE;
+			this.chkGranted.DataFieldType = FocusFAPInterfaces.FieldType.BOOLEAN_FIELD_TYPE;
 			this.chkGranted.DataTableName = "Rights_Permissions";
 			this.chkGranted.DecimalPlaces = 2;
 			this.chkGranted.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1163,7 +1163,7 @@ namespace NortaLor {
 			this.chkGranted.EditorTopMargin = 15;
 			this.chkGranted.FieldType = InputPrompt.EntryType.CheckBox;
 			this.chkGranted.FileFilter = "All File (*.*)|*.*";
-			this.chkGranted.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.chkGranted.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.chkGranted.FinderCriteriaFieldNames = null;
 			this.chkGranted.FinderType = EventClasses.FinderPadType.Standard;
 			this.chkGranted.InitialFolder = "C:\\";
@@ -1214,7 +1214,7 @@ namespace NortaLor {
 			this.entryPack10.CheckList = false;
 			this.entryPack10.Customizable = false;
 			this.entryPack10.DataFieldName = "Permit_Ref";
-			this.entryPack10.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD_TYPE;
+			this.entryPack10.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD_TYPE;
 			this.entryPack10.DataTableName = "Rights_Permissions";
 			this.entryPack10.DecimalPlaces = 2;
 			this.entryPack10.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1223,7 +1223,7 @@ namespace NortaLor {
 			this.entryPack10.EditorTopMargin = 15;
 			this.entryPack10.FieldType = InputPrompt.EntryType.TextBox;
 			this.entryPack10.FileFilter = "All File (*.*)|*.*";
-			this.entryPack10.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.entryPack10.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.entryPack10.FinderCriteriaFieldNames = null;
 			this.entryPack10.FinderType = EventClasses.FinderPadType.Standard;
 			this.entryPack10.InitialFolder = "C:\\";
@@ -1293,7 +1293,7 @@ namespace NortaLor {
 			this.cboType.CodeType = Utilities.MiscCodeTypes.PermitType;
 			this.cboType.Customizable = false;
 			this.cboType.DataFieldName = "Permit_Type";
-			this.cboType.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD_TYPE;
+			this.cboType.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD_TYPE;
 			this.cboType.DataTableName = "Rights_Permissions";
 			this.cboType.DecimalPlaces = 2;
 			this.cboType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1302,7 +1302,7 @@ namespace NortaLor {
 			this.cboType.EditorTopMargin = 15;
 			this.cboType.FieldType = InputPrompt.EntryType.ComboBox;
 			this.cboType.FileFilter = "All File (*.*)|*.*";
-			this.cboType.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.cboType.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.cboType.FinderCriteriaFieldNames = null;
 			this.cboType.FinderType = EventClasses.FinderPadType.Standard;
 			this.cboType.InitialFolder = "C:\\";
@@ -1386,7 +1386,7 @@ namespace NortaLor {
 			this.cboTerritory.CheckList = false;
 			this.cboTerritory.Customizable = false;
 			this.cboTerritory.DataFieldName = "Territory";
-			this.cboTerritory.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD_TYPE;
+			this.cboTerritory.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD_TYPE;
 			this.cboTerritory.DataTableName = "Rights_Permissions";
 			this.cboTerritory.DecimalPlaces = 2;
 			this.cboTerritory.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1395,7 +1395,7 @@ namespace NortaLor {
 			this.cboTerritory.EditorTopMargin = 15;
 			this.cboTerritory.FieldType = InputPrompt.EntryType.ComboBox;
 			this.cboTerritory.FileFilter = "All File (*.*)|*.*";
-			this.cboTerritory.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.cboTerritory.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.cboTerritory.FinderCriteriaFieldNames = null;
 			this.cboTerritory.FinderType = EventClasses.FinderPadType.Standard;
 			this.cboTerritory.InitialFolder = "C:\\";
@@ -1446,7 +1446,7 @@ namespace NortaLor {
 			this.cboLanguage.CheckList = false;
 			this.cboLanguage.Customizable = false;
 			this.cboLanguage.DataFieldName = "Language";
-			this.cboLanguage.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD_TYPE;
+			this.cboLanguage.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD_TYPE;
 			this.cboLanguage.DataTableName = "Rights_Permissions";
 			this.cboLanguage.DecimalPlaces = 2;
 			this.cboLanguage.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1455,7 +1455,7 @@ namespace NortaLor {
 			this.cboLanguage.EditorTopMargin = 15;
 			this.cboLanguage.FieldType = InputPrompt.EntryType.ComboBox;
 			this.cboLanguage.FileFilter = "All File (*.*)|*.*";
-			this.cboLanguage.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.cboLanguage.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.cboLanguage.FinderCriteriaFieldNames = null;
 			this.cboLanguage.FinderType = EventClasses.FinderPadType.Standard;
 			this.cboLanguage.InitialFolder = "C:\\";
@@ -1506,7 +1506,7 @@ namespace NortaLor {
 			this.cboRights.CheckList = false;
 			this.cboRights.Customizable = false;
 			this.cboRights.DataFieldName = "RightsCode";
-			this.cboRights.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD_TYPE;
+			this.cboRights.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD_TYPE;
 			this.cboRights.DataTableName = "Rights_Permissions";
 			this.cboRights.DecimalPlaces = 2;
 			this.cboRights.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1515,7 +1515,7 @@ namespace NortaLor {
 			this.cboRights.EditorTopMargin = 15;
 			this.cboRights.FieldType = InputPrompt.EntryType.ComboBox;
 			this.cboRights.FileFilter = "All File (*.*)|*.*";
-			this.cboRights.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			this.cboRights.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			this.cboRights.FinderCriteriaFieldNames = null;
 			this.cboRights.FinderType = EventClasses.FinderPadType.Standard;
 			this.cboRights.InitialFolder = "C:\\";
@@ -1568,7 +1568,7 @@ namespace NortaLor {
 			columnHeader1.AutoSearchFields = null;
 			columnHeader1.Compulsory = false;
 			columnHeader1.DataFieldName = "StockCode";
-			columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD_TYPE;
+			columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD_TYPE;
 			columnHeader1.DateDefault = "01/01/1900 00:00:00";
 			columnHeader1.DecimalPlaces = 2;
 			columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -1576,7 +1576,7 @@ namespace NortaLor {
 			columnHeader1.Editor = EventClasses.EditControl.FinderBox;
 			columnHeader1.Enabled = true;
 			columnHeader1.File_Filter = "*";
-			columnHeader1.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			columnHeader1.FinderType = EventClasses.FinderPadType.Standard;
 			columnHeader1.HasDecimalPlaces = false;
 			columnHeader1.Lookup_CanCreate = false;
@@ -1618,7 +1618,7 @@ namespace NortaLor {
 			columnHeader2.AutoSearchFields = null;
 			columnHeader2.Compulsory = false;
 			columnHeader2.DataFieldName = "Permit_Fee";
-			columnHeader2.DataFieldType = MelroNexInterfaces.FieldType.NUMERIC_FIELD_TYPE;
+			columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.NUMERIC_FIELD_TYPE;
 			columnHeader2.DateDefault = "01/01/1900 00:00:00";
 			columnHeader2.DecimalPlaces = 2;
 			columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -1626,7 +1626,7 @@ namespace NortaLor {
 			columnHeader2.Editor = EventClasses.EditControl.NumericBox;
 			columnHeader2.Enabled = true;
 			columnHeader2.File_Filter = "*";
-			columnHeader2.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			columnHeader2.FinderType = EventClasses.FinderPadType.Standard;
 			columnHeader2.HasDecimalPlaces = true;
 			columnHeader2.Lookup_CanCreate = false;
@@ -1652,7 +1652,7 @@ namespace NortaLor {
 			columnHeader3.AutoSearchFields = null;
 			columnHeader3.Compulsory = false;
 			columnHeader3.DataFieldName = "Processed";
-			columnHeader3.DataFieldType = MelroNexInterfaces.FieldType.BOOLEAN_FIELD_TYPE;
+			columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.BOOLEAN_FIELD_TYPE;
 			columnHeader3.DateDefault = "01/01/1900 00:00:00";
 			columnHeader3.DecimalPlaces = 2;
 			columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1660,7 +1660,7 @@ namespace NortaLor {
 			columnHeader3.Editor = EventClasses.EditControl.CheckBox;
 			columnHeader3.Enabled = false;
 			columnHeader3.File_Filter = "*";
-			columnHeader3.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			columnHeader3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			columnHeader3.FinderType = EventClasses.FinderPadType.Standard;
 			columnHeader3.HasDecimalPlaces = false;
 			columnHeader3.Lookup_CanCreate = false;
@@ -1686,7 +1686,7 @@ namespace NortaLor {
 			columnHeader4.AutoSearchFields = null;
 			columnHeader4.Compulsory = false;
 			columnHeader4.DataFieldName = "Paid";
-			columnHeader4.DataFieldType = MelroNexInterfaces.FieldType.BOOLEAN_FIELD_TYPE;
+			columnHeader4.DataFieldType = FocusFAPInterfaces.FieldType.BOOLEAN_FIELD_TYPE;
 			columnHeader4.DateDefault = "01/01/1900 00:00:00";
 			columnHeader4.DecimalPlaces = 2;
 			columnHeader4.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -1694,7 +1694,7 @@ namespace NortaLor {
 			columnHeader4.Editor = EventClasses.EditControl.LinkLabel;
 			columnHeader4.Enabled = true;
 			columnHeader4.File_Filter = "*";
-			columnHeader4.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			columnHeader4.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			columnHeader4.FinderType = EventClasses.FinderPadType.Standard;
 			columnHeader4.HasDecimalPlaces = false;
 			columnHeader4.Lookup_CanCreate = false;
@@ -1720,7 +1720,7 @@ namespace NortaLor {
 			columnHeader5.AutoSearchFields = null;
 			columnHeader5.Compulsory = false;
 			columnHeader5.DataFieldName = "PaidAmt";
-			columnHeader5.DataFieldType = MelroNexInterfaces.FieldType.NUMERIC_FIELD_TYPE;
+			columnHeader5.DataFieldType = FocusFAPInterfaces.FieldType.NUMERIC_FIELD_TYPE;
 			columnHeader5.DateDefault = "01/01/1900 00:00:00";
 			columnHeader5.DecimalPlaces = 2;
 			columnHeader5.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -1728,7 +1728,7 @@ namespace NortaLor {
 			columnHeader5.Editor = EventClasses.EditControl.NumericBox;
 			columnHeader5.Enabled = true;
 			columnHeader5.File_Filter = "*";
-			columnHeader5.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			columnHeader5.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			columnHeader5.FinderType = EventClasses.FinderPadType.Standard;
 			columnHeader5.HasDecimalPlaces = true;
 			columnHeader5.Lookup_CanCreate = false;
@@ -1754,7 +1754,7 @@ namespace NortaLor {
 			columnHeader6.AutoSearchFields = null;
 			columnHeader6.Compulsory = false;
 			columnHeader6.DataFieldName = "";
-			columnHeader6.DataFieldType = MelroNexInterfaces.FieldType.TEXT_FIELD_TYPE;
+			columnHeader6.DataFieldType = FocusFAPInterfaces.FieldType.TEXT_FIELD_TYPE;
 			columnHeader6.DateDefault = "01/01/1900 00:00:00";
 			columnHeader6.DecimalPlaces = 2;
 			columnHeader6.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -1762,7 +1762,7 @@ namespace NortaLor {
 			columnHeader6.Editor = EventClasses.EditControl.TextBox;
 			columnHeader6.Enabled = true;
 			columnHeader6.File_Filter = "*";
-			columnHeader6.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			columnHeader6.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			columnHeader6.FinderType = EventClasses.FinderPadType.Standard;
 			columnHeader6.HasDecimalPlaces = false;
 			columnHeader6.Lookup_CanCreate = false;
@@ -1788,7 +1788,7 @@ namespace NortaLor {
 			columnHeader7.AutoSearchFields = null;
 			columnHeader7.Compulsory = false;
 			columnHeader7.DataFieldName = "Order_Ref";
-			columnHeader7.DataFieldType = MelroNexInterfaces.FieldType.NUMERIC_FIELD_TYPE;
+			columnHeader7.DataFieldType = FocusFAPInterfaces.FieldType.NUMERIC_FIELD_TYPE;
 			columnHeader7.DateDefault = "01/01/1900 00:00:00";
 			columnHeader7.DecimalPlaces = 2;
 			columnHeader7.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -1796,7 +1796,7 @@ namespace NortaLor {
 			columnHeader7.Editor = EventClasses.EditControl.TextBox;
 			columnHeader7.Enabled = true;
 			columnHeader7.File_Filter = "*";
-			columnHeader7.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+			columnHeader7.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
 			columnHeader7.FinderType = EventClasses.FinderPadType.Standard;
 			columnHeader7.HasDecimalPlaces = false;
 			columnHeader7.Lookup_CanCreate = false;

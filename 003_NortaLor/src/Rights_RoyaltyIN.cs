@@ -569,7 +569,7 @@ namespace NortaLor
             columnHeader1.AutoSearchFields = null;
             columnHeader1.Compulsory = false;
             columnHeader1.DataFieldName = "";
-            columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader1.DateDefault = "01/01/1900 00:00:00";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -577,7 +577,7 @@ namespace NortaLor
             columnHeader1.Editor = EventClasses.EditControl.Numeric;
             columnHeader1.Enabled = true;
             columnHeader1.File_Filter = "*";
-            columnHeader1.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader1.FinderType = EventClasses.FinderPadType.Standard;
             columnHeader1.HasDecimalPlaces = false;
             columnHeader1.Lookup_CanCreate = false;
@@ -603,7 +603,7 @@ namespace NortaLor
             columnHeader2.AutoSearchFields = null;
             columnHeader2.Compulsory = false;
             columnHeader2.DataFieldName = "";
-            columnHeader2.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader2.DateDefault = "01/01/1900 00:00:00";
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -611,7 +611,7 @@ namespace NortaLor
             columnHeader2.Editor = EventClasses.EditControl.Numeric;
             columnHeader2.Enabled = true;
             columnHeader2.File_Filter = "*";
-            columnHeader2.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader2.FinderType = EventClasses.FinderPadType.Standard;
             columnHeader2.HasDecimalPlaces = true;
             columnHeader2.Lookup_CanCreate = false;
@@ -637,7 +637,7 @@ namespace NortaLor
             columnHeader3.AutoSearchFields = null;
             columnHeader3.Compulsory = false;
             columnHeader3.DataFieldName = "";
-            columnHeader3.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader3.DateDefault = "01/01/1900 00:00:00";
             columnHeader3.DecimalPlaces = 2;
             columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -645,7 +645,7 @@ namespace NortaLor
             columnHeader3.Editor = EventClasses.EditControl.None;
             columnHeader3.Enabled = true;
             columnHeader3.File_Filter = "*";
-            columnHeader3.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader3.FinderType = EventClasses.FinderPadType.Standard;
             columnHeader3.HasDecimalPlaces = false;
             columnHeader3.Lookup_CanCreate = false;
@@ -671,7 +671,7 @@ namespace NortaLor
             columnHeader4.AutoSearchFields = null;
             columnHeader4.Compulsory = false;
             columnHeader4.DataFieldName = "";
-            columnHeader4.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader4.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader4.DateDefault = "01/01/1900 00:00:00";
             columnHeader4.DecimalPlaces = 2;
             columnHeader4.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -679,7 +679,7 @@ namespace NortaLor
             columnHeader4.Editor = EventClasses.EditControl.None;
             columnHeader4.Enabled = true;
             columnHeader4.File_Filter = "*";
-            columnHeader4.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader4.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader4.FinderType = EventClasses.FinderPadType.Standard;
             columnHeader4.HasDecimalPlaces = false;
             columnHeader4.Lookup_CanCreate = false;
@@ -705,7 +705,7 @@ namespace NortaLor
             columnHeader5.AutoSearchFields = null;
             columnHeader5.Compulsory = false;
             columnHeader5.DataFieldName = "";
-            columnHeader5.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader5.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader5.DateDefault = "01/01/1900 00:00:00";
             columnHeader5.DecimalPlaces = 2;
             columnHeader5.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -713,7 +713,7 @@ namespace NortaLor
             columnHeader5.Editor = EventClasses.EditControl.None;
             columnHeader5.Enabled = true;
             columnHeader5.File_Filter = "*";
-            columnHeader5.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader5.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader5.FinderType = EventClasses.FinderPadType.Standard;
             columnHeader5.HasDecimalPlaces = false;
             columnHeader5.Lookup_CanCreate = false;
@@ -739,7 +739,7 @@ namespace NortaLor
             columnHeader6.AutoSearchFields = null;
             columnHeader6.Compulsory = false;
             columnHeader6.DataFieldName = "";
-            columnHeader6.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader6.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader6.DateDefault = "01/01/1900 00:00:00";
             columnHeader6.DecimalPlaces = 2;
             columnHeader6.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -747,7 +747,7 @@ namespace NortaLor
             columnHeader6.Editor = EventClasses.EditControl.None;
             columnHeader6.Enabled = true;
             columnHeader6.File_Filter = "*";
-            columnHeader6.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader6.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader6.FinderType = EventClasses.FinderPadType.Standard;
             columnHeader6.HasDecimalPlaces = false;
             columnHeader6.Lookup_CanCreate = false;
@@ -773,7 +773,7 @@ namespace NortaLor
             columnHeader7.AutoSearchFields = null;
             columnHeader7.Compulsory = false;
             columnHeader7.DataFieldName = "";
-            columnHeader7.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader7.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader7.DateDefault = "01/01/1900 00:00:00";
             columnHeader7.DecimalPlaces = 2;
             columnHeader7.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -781,7 +781,7 @@ namespace NortaLor
             columnHeader7.Editor = EventClasses.EditControl.None;
             columnHeader7.Enabled = true;
             columnHeader7.File_Filter = "*";
-            columnHeader7.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader7.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader7.FinderType = EventClasses.FinderPadType.Standard;
             columnHeader7.HasDecimalPlaces = false;
             columnHeader7.Lookup_CanCreate = false;
@@ -807,7 +807,7 @@ namespace NortaLor
             columnHeader8.AutoSearchFields = null;
             columnHeader8.Compulsory = false;
             columnHeader8.DataFieldName = "";
-            columnHeader8.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            columnHeader8.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             columnHeader8.DateDefault = "01/01/1900 00:00:00";
             columnHeader8.DecimalPlaces = 2;
             columnHeader8.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -815,7 +815,7 @@ namespace NortaLor
             columnHeader8.Editor = EventClasses.EditControl.None;
             columnHeader8.Enabled = true;
             columnHeader8.File_Filter = "*";
-            columnHeader8.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader8.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader8.FinderType = EventClasses.FinderPadType.Standard;
             columnHeader8.HasDecimalPlaces = false;
             columnHeader8.Lookup_CanCreate = false;
@@ -949,7 +949,7 @@ namespace NortaLor
             cboDate.CheckList = false;
             cboDate.Customizable = false;
             cboDate.DataFieldName = "";
-            cboDate.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            cboDate.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             cboDate.DataTableName = "";
             cboDate.DecimalPlaces = 2;
             cboDate.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -957,7 +957,7 @@ namespace NortaLor
             cboDate.EditorTopMargin = 15;
             cboDate.FieldType = InputPrompt.EntryType.Date;
             cboDate.FileFilter = "All File (*.*)|*.*";
-            cboDate.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            cboDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             cboDate.FinderCriteriaFieldNames = null;
             cboDate.FinderType = EventClasses.FinderPadType.Standard;
             cboDate.InitialFolder = "C:\\";
@@ -1004,7 +1004,7 @@ namespace NortaLor
             txtStmtNo.CheckList = false;
             txtStmtNo.Customizable = false;
             txtStmtNo.DataFieldName = "";
-            txtStmtNo.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            txtStmtNo.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             txtStmtNo.DataTableName = "";
             txtStmtNo.DecimalPlaces = 2;
             txtStmtNo.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -1012,7 +1012,7 @@ namespace NortaLor
             txtStmtNo.EditorTopMargin = 15;
             txtStmtNo.FieldType = InputPrompt.EntryType.Text;
             txtStmtNo.FileFilter = "All File (*.*)|*.*";
-            txtStmtNo.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            txtStmtNo.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             txtStmtNo.FinderCriteriaFieldNames = null;
             txtStmtNo.FinderType = EventClasses.FinderPadType.Standard;
             txtStmtNo.InitialFolder = "C:\\";
@@ -1059,7 +1059,7 @@ namespace NortaLor
             txtNarration.CheckList = false;
             txtNarration.Customizable = false;
             txtNarration.DataFieldName = "";
-            txtNarration.DataFieldType = MelroNexInterfaces.FieldType.Text;
+            txtNarration.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             txtNarration.DataTableName = "";
             txtNarration.DecimalPlaces = 2;
             txtNarration.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -1067,7 +1067,7 @@ namespace NortaLor
             txtNarration.EditorTopMargin = 15;
             txtNarration.FieldType = InputPrompt.EntryType.Text;
             txtNarration.FileFilter = "All File (*.*)|*.*";
-            txtNarration.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            txtNarration.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             txtNarration.FinderCriteriaFieldNames = null;
             txtNarration.FinderType = EventClasses.FinderPadType.Standard;
             txtNarration.InitialFolder = "C:\\";

@@ -278,7 +278,7 @@ namespace NortaLor
             this.txtTitle.ContentOrientation = Library.Orientation.Horizontal;
             this.txtTitle.Customizable = false;
             this.txtTitle.DataFieldName = "";
-            this.txtTitle.DataFieldType = MelroNexInterfaces.FieldType.TextArea;
+            this.txtTitle.DataFieldType = FocusFAPInterfaces.FieldType.TextArea;
             this.txtTitle.DataTableName = "";
             this.txtTitle.DecimalPlaces = 2;
             this.txtTitle.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("txtTitle.DropdownItems")));
@@ -288,7 +288,7 @@ namespace NortaLor
             this.txtTitle.EditorTopMargin = 15;
             this.txtTitle.FieldType = InputPrompt.EntryType.general;
             this.txtTitle.FileFilter = "All File (*.*)|*.*";
-            this.txtTitle.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtTitle.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtTitle.FinderCriteriaFieldNames = null;
             this.txtTitle.FinderType = EventClasses.FinderPadType.None;
             this.txtTitle.InitialFolder = "C:\\";

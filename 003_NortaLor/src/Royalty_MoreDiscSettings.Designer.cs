@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using EventClasses;
 using Library;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using System.Runtime.CompilerServices;
 
 namespace NortaLor
@@ -57,7 +57,7 @@ namespace NortaLor
             this.txtFrom.ContentOrientation = Library.Orientation.Default;
             this.txtFrom.Customizable = false;
             this.txtFrom.DataFieldName = "";
-            this.txtFrom.DataFieldType = MelroNexInterfaces.FieldType.eQty;
+            this.txtFrom.DataFieldType = FocusFAPInterfaces.FieldType.eQty;
             this.txtFrom.DataTableName = "";
             this.txtFrom.DecimalPlaces = 2;
             this.txtFrom.Dock = System.Windows.Forms.DockStyle.Top;
@@ -68,7 +68,7 @@ namespace NortaLor
             this.txtFrom.EditorTopMargin = 15;
             this.txtFrom.FieldType = InputPrompt.EntryType.Numeric;
             this.txtFrom.FileFilter = "All File (*.*)|*.*";
-            this.txtFrom.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.txtFrom.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.txtFrom.FinderCriteriaFieldNames = null;
             this.txtFrom.FinderType = EventClasses.FinderPadType.ePassPhrase;
             this.txtFrom.InitialFolder = @"C:\";
@@ -120,7 +120,7 @@ namespace NortaLor
             this.txtTo.ContentOrientation = Library.Orientation.Default;
             this.txtTo.Customizable = false;
             this.txtTo.DataFieldName = "";
-            this.txtTo.DataFieldType = MelroNexInterfaces.FieldType.eQty;
+            this.txtTo.DataFieldType = FocusFAPInterfaces.FieldType.eQty;
             this.txtTo.DataTableName = "";
             this.txtTo.DecimalPlaces = 2;
             this.txtTo.Dock = System.Windows.Forms.DockStyle.Top;
@@ -131,7 +131,7 @@ namespace NortaLor
             this.txtTo.EditorTopMargin = 15;
             this.txtTo.FieldType = InputPrompt.EntryType.Numeric;
             this.txtTo.FileFilter = "All File (*.*)|*.*";
-            this.txtTo.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.txtTo.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.txtTo.FinderCriteriaFieldNames = null;
             this.txtTo.FinderType = EventClasses.FinderPadType.ePassPhrase;
             this.txtTo.InitialFolder = @"C:\";
@@ -184,7 +184,7 @@ namespace NortaLor
             this.optNet.ContentOrientation = Library.Orientation.Default;
             this.optNet.Customizable = false;
             this.optNet.DataFieldName = "";
-            this.optNet.DataFieldType = MelroNexInterfaces.FieldType.eQty;
+            this.optNet.DataFieldType = FocusFAPInterfaces.FieldType.eQty;
             this.optNet.DataTableName = "";
             this.optNet.DecimalPlaces = 2;
             this.optNet.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("optNet.DropdownItems")));
@@ -194,7 +194,7 @@ namespace NortaLor
             this.optNet.EditorTopMargin = 15;
             this.optNet.FieldType = InputPrompt.EntryType.RadioBoolean;
             this.optNet.FileFilter = "All File (*.*)|*.*";
-            this.optNet.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.optNet.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.optNet.FinderCriteriaFieldNames = null;
             this.optNet.FinderType = EventClasses.FinderPadType.ePassPhrase;
             this.optNet.InitialFolder = @"C:\";
@@ -247,7 +247,7 @@ namespace NortaLor
             this.optRRP.ContentOrientation = Library.Orientation.Default;
             this.optRRP.Customizable = false;
             this.optRRP.DataFieldName = "";
-            this.optRRP.DataFieldType = MelroNexInterfaces.FieldType.eQty;
+            this.optRRP.DataFieldType = FocusFAPInterfaces.FieldType.eQty;
             this.optRRP.DataTableName = "";
             this.optRRP.DecimalPlaces = 2;
             this.optRRP.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("optRRP.DropdownItems")));
@@ -257,7 +257,7 @@ namespace NortaLor
             this.optRRP.EditorTopMargin = 15;
             this.optRRP.FieldType = InputPrompt.EntryType.RadioBoolean;
             this.optRRP.FileFilter = "All File (*.*)|*.*";
-            this.optRRP.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.optRRP.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.optRRP.FinderCriteriaFieldNames = null;
             this.optRRP.FinderType = EventClasses.FinderPadType.ePassPhrase;
             this.optRRP.InitialFolder = @"C:\";

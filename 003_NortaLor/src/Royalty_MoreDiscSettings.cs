@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using EventClasses;
 using Library;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 
 namespace NortaLor
 {

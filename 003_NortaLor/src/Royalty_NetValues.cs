@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using Database;
 using System.IO;
 
@@ -149,7 +149,7 @@ namespace NortaLor
             this.mrRoyalty.CanHandleQuery = true;
             columnHeader1.Compulsory = false;
             columnHeader1.DataFieldName = "AreaCode";
-            columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.WCHAR;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.WCHAR;
             columnHeader1.DateDefault = "";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -177,7 +177,7 @@ namespace NortaLor
             columnHeader1.Width = 296;
             columnHeader2.Compulsory = false;
             columnHeader2.DataFieldName = "RoyQtyPaid";
-            columnHeader2.DataFieldType = MelroNexInterfaces.FieldType.INTEGER;
+            columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.INTEGER;
             columnHeader2.DateDefault = "";
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -205,7 +205,7 @@ namespace NortaLor
             columnHeader2.Width = 150;
             columnHeader3.Compulsory = false;
             columnHeader3.DataFieldName = "RoyNetPaid";
-            columnHeader3.DataFieldType = MelroNexInterfaces.FieldType.INTEGER;
+            columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.INTEGER;
             columnHeader3.DateDefault = "";
             columnHeader3.DecimalPlaces = 2;
             columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -266,7 +266,7 @@ namespace NortaLor
             this.txtQuantity.CheckList = false;
             this.txtQuantity.Customizable = false;
             this.txtQuantity.DataFieldName = "";
-            this.txtQuantity.DataFieldType = MelroNexInterfaces.FieldType.WCHAR;
+            this.txtQuantity.DataFieldType = FocusFAPInterfaces.FieldType.WCHAR;
             this.txtQuantity.DataTableName = "";
             this.txtQuantity.DecimalPlaces = 2;
             this.txtQuantity.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -274,7 +274,7 @@ namespace NortaLor
             this.txtQuantity.EditorTopMargin = 15;
             this.txtQuantity.FieldType = InputPrompt.EntryType.NUMERIC;
             this.txtQuantity.FileFilter = "All File (*.*)|*.*";
-            this.txtQuantity.FileSelectionType = MelroNexInterfaces.FileSelectorType.ANYALL;
+            this.txtQuantity.FileSelectionType = FocusFAPInterfaces.FileSelectorType.ANYALL;
             this.txtQuantity.InitialFolder = "C:\\";
             this.txtQuantity.Key = null;
             this.txtQuantity.LabelText = "Net Quantity:";
@@ -306,7 +306,7 @@ namespace NortaLor
             this.txtAmount.CheckList = false;
             this.txtAmount.Customizable = false;
             this.txtAmount.DataFieldName = "";
-            this.txtAmount.DataFieldType = MelroNexInterfaces.FieldType.WCHAR;
+            this.txtAmount.DataFieldType = FocusFAPInterfaces.FieldType.WCHAR;
             this.txtAmount.DataTableName = "";
             this.txtAmount.DecimalPlaces = 2;
             this.txtAmount.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -314,7 +314,7 @@ namespace NortaLor
             this.txtAmount.EditorTopMargin = 15;
             this.txtAmount.FieldType = InputPrompt.EntryType.NUMERIC;
             this.txtAmount.FileFilter = "All File (*.*)|*.*";
-            this.txtAmount.FileSelectionType = MelroNexInterfaces.FileSelectorType.ANYALL;
+            this.txtAmount.FileSelectionType = FocusFAPInterfaces.FileSelectorType.ANYALL;
             this.txtAmount.InitialFolder = "C:\\";
             this.txtAmount.Key = null;
             this.txtAmount.LabelText = "Net Amount:";

@@ -162,7 +162,7 @@ namespace NortaLor {
             columnHeader1.Compulsory = true;
             columnHeader1.CustomEditor = null;
             columnHeader1.DataFieldName = "";
-            columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader1.DateDefault = "01/01/1900 00:00:00";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -170,7 +170,7 @@ namespace NortaLor {
             columnHeader1.Editor = EventClasses.EditControl.Combobox;
             columnHeader1.Enabled = true;
             columnHeader1.File_Filter = "*";
-            columnHeader1.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader1.FinderType = EventClasses.FinderPadType.None;
             columnHeader1.HasDecimalPlaces = false;
             columnHeader1.Lookup_CanCreate = false;
@@ -199,7 +199,7 @@ namespace NortaLor {
             columnHeader2.Compulsory = true;
             columnHeader2.CustomEditor = null;
             columnHeader2.DataFieldName = "";
-            columnHeader2.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader2.DateDefault = "01/01/1900 00:00:00";
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -207,7 +207,7 @@ namespace NortaLor {
             columnHeader2.Editor = EventClasses.EditControl.Lookup;
             columnHeader2.Enabled = true;
             columnHeader2.File_Filter = "*";
-            columnHeader2.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader2.FinderType = EventClasses.FinderPadType.None;
             columnHeader2.HasDecimalPlaces = false;
             columnHeader2.Lookup_CanCreate = true;
@@ -250,7 +250,7 @@ namespace NortaLor {
             columnHeader3.Compulsory = false;
             columnHeader3.CustomEditor = null;
             columnHeader3.DataFieldName = "";
-            columnHeader3.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader3.DateDefault = "01/01/1900 00:00:00";
             columnHeader3.DecimalPlaces = 2;
             columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -258,7 +258,7 @@ namespace NortaLor {
             columnHeader3.Editor = EventClasses.EditControl.StringEditor;
             columnHeader3.Enabled = true;
             columnHeader3.File_Filter = "*";
-            columnHeader3.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader3.FinderType = EventClasses.FinderPadType.None;
             columnHeader3.HasDecimalPlaces = false;
             columnHeader3.Lookup_CanCreate = false;
@@ -285,7 +285,7 @@ namespace NortaLor {
             columnHeader4.Compulsory = true;
             columnHeader4.CustomEditor = null;
             columnHeader4.DataFieldName = "";
-            columnHeader4.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader4.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader4.DateDefault = "01/01/1900 00:00:00";
             columnHeader4.DecimalPlaces = 2;
             columnHeader4.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -293,7 +293,7 @@ namespace NortaLor {
             columnHeader4.Editor = EventClasses.EditControl.NumericEditor;
             columnHeader4.Enabled = true;
             columnHeader4.File_Filter = "*";
-            columnHeader4.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader4.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader4.FinderType = EventClasses.FinderPadType.None;
             columnHeader4.HasDecimalPlaces = false;
             columnHeader4.Lookup_CanCreate = false;
@@ -320,7 +320,7 @@ namespace NortaLor {
             columnHeader5.Compulsory = false;
             columnHeader5.CustomEditor = null;
             columnHeader5.DataFieldName = "";
-            columnHeader5.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader5.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader5.DateDefault = "01/01/1900 00:00:00";
             columnHeader5.DecimalPlaces = 2;
             columnHeader5.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -328,7 +328,7 @@ namespace NortaLor {
             columnHeader5.Editor = EventClasses.EditControl.ArbitraryEditor;
             columnHeader5.Enabled = true;
             columnHeader5.File_Filter = "*";
-            columnHeader5.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader5.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader5.FinderType = EventClasses.FinderPadType.None;
             columnHeader5.HasDecimalPlaces = false;
             columnHeader5.Lookup_CanCreate = false;
@@ -355,7 +355,7 @@ namespace NortaLor {
             columnHeader6.Compulsory = false;
             columnHeader6.CustomEditor = null;
             columnHeader6.DataFieldName = "";
-            columnHeader6.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader6.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader6.DateDefault = "01/01/1900 00:00:00";
             columnHeader6.DecimalPlaces = 2;
             columnHeader6.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -363,7 +363,7 @@ namespace NortaLor {
             columnHeader6.Editor = EventClasses.EditControl.ArbitraryEditor;
             columnHeader6.Enabled = true;
             columnHeader6.File_Filter = "*";
-            columnHeader6.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader6.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader6.FinderType = EventClasses.FinderPadType.None;
             columnHeader6.HasDecimalPlaces = false;
             columnHeader6.Lookup_CanCreate = false;
@@ -390,7 +390,7 @@ namespace NortaLor {
             columnHeader7.Compulsory = false;
             columnHeader7.CustomEditor = null;
             columnHeader7.DataFieldName = "";
-            columnHeader7.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader7.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader7.DateDefault = "01/01/1900 00:00:00";
             columnHeader7.DecimalPlaces = 2;
             columnHeader7.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -398,7 +398,7 @@ namespace NortaLor {
             columnHeader7.Editor = EventClasses.EditControl.StringEditor;
             columnHeader7.Enabled = true;
             columnHeader7.File_Filter = "*";
-            columnHeader7.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader7.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader7.FinderType = EventClasses.FinderPadType.None;
             columnHeader7.HasDecimalPlaces = true;
             columnHeader7.Lookup_CanCreate = false;
@@ -425,7 +425,7 @@ namespace NortaLor {
             columnHeader8.Compulsory = false;
             columnHeader8.CustomEditor = null;
             columnHeader8.DataFieldName = "";
-            columnHeader8.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader8.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader8.DateDefault = "01/01/1900 00:00:00";
             columnHeader8.DecimalPlaces = 2;
             columnHeader8.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -433,7 +433,7 @@ namespace NortaLor {
             columnHeader8.Editor = EventClasses.EditControl.StringEditor;
             columnHeader8.Enabled = true;
             columnHeader8.File_Filter = "*";
-            columnHeader8.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader8.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader8.FinderType = EventClasses.FinderPadType.None;
             columnHeader8.HasDecimalPlaces = true;
             columnHeader8.Lookup_CanCreate = false;
@@ -460,7 +460,7 @@ namespace NortaLor {
             columnHeader9.Compulsory = false;
             columnHeader9.CustomEditor = null;
             columnHeader9.DataFieldName = "";
-            columnHeader9.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader9.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader9.DateDefault = "01/01/1900 00:00:00";
             columnHeader9.DecimalPlaces = 2;
             columnHeader9.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -468,7 +468,7 @@ namespace NortaLor {
             columnHeader9.Editor = EventClasses.EditControl.NumericEditor;
             columnHeader9.Enabled = true;
             columnHeader9.File_Filter = "*";
-            columnHeader9.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader9.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader9.FinderType = EventClasses.FinderPadType.None;
             columnHeader9.HasDecimalPlaces = true;
             columnHeader9.Lookup_CanCreate = false;
@@ -495,7 +495,7 @@ namespace NortaLor {
             columnHeader10.Compulsory = true;
             columnHeader10.CustomEditor = null;
             columnHeader10.DataFieldName = "";
-            columnHeader10.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader10.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader10.DateDefault = "01/01/1900 00:00:00";
             columnHeader10.DecimalPlaces = 2;
             columnHeader10.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -503,7 +503,7 @@ namespace NortaLor {
             columnHeader10.Editor = EventClasses.EditControl.Lookup;
             columnHeader10.Enabled = true;
             columnHeader10.File_Filter = "*";
-            columnHeader10.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader10.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader10.FinderType = EventClasses.FinderPadType.None;
             columnHeader10.HasDecimalPlaces = false;
             columnHeader10.Lookup_CanCreate = false;
@@ -532,7 +532,7 @@ namespace NortaLor {
             columnHeader11.Compulsory = false;
             columnHeader11.CustomEditor = null;
             columnHeader11.DataFieldName = "";
-            columnHeader11.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader11.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader11.DateDefault = "01/01/1900 00:00:00";
             columnHeader11.DecimalPlaces = 2;
             columnHeader11.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -540,7 +540,7 @@ namespace NortaLor {
             columnHeader11.Editor = EventClasses.EditControl.Combobox;
             columnHeader11.Enabled = true;
             columnHeader11.File_Filter = "*";
-            columnHeader11.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader11.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader11.FinderType = EventClasses.FinderPadType.None;
             columnHeader11.HasDecimalPlaces = false;
             columnHeader11.Lookup_CanCreate = false;
@@ -567,7 +567,7 @@ namespace NortaLor {
             columnHeader12.Compulsory = true;
             columnHeader12.CustomEditor = null;
             columnHeader12.DataFieldName = "";
-            columnHeader12.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader12.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader12.DateDefault = "01/01/1900 00:00:00";
             columnHeader12.DecimalPlaces = 2;
             columnHeader12.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -575,7 +575,7 @@ namespace NortaLor {
             columnHeader12.Editor = EventClasses.EditControl.Combobox;
             columnHeader12.Enabled = true;
             columnHeader12.File_Filter = "*";
-            columnHeader12.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader12.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader12.FinderType = EventClasses.FinderPadType.None;
             columnHeader12.HasDecimalPlaces = false;
             columnHeader12.Lookup_CanCreate = false;
@@ -602,7 +602,7 @@ namespace NortaLor {
             columnHeader13.Compulsory = false;
             columnHeader13.CustomEditor = null;
             columnHeader13.DataFieldName = "";
-            columnHeader13.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader13.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader13.DateDefault = "01/01/1900 00:00:00";
             columnHeader13.DecimalPlaces = 2;
             columnHeader13.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -610,7 +610,7 @@ namespace NortaLor {
             columnHeader13.Editor = EventClasses.EditControl.Combobox;
             columnHeader13.Enabled = true;
             columnHeader13.File_Filter = "*";
-            columnHeader13.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader13.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader13.FinderType = EventClasses.FinderPadType.None;
             columnHeader13.HasDecimalPlaces = false;
             columnHeader13.Lookup_CanCreate = false;
@@ -637,7 +637,7 @@ namespace NortaLor {
             columnHeader14.Compulsory = false;
             columnHeader14.CustomEditor = null;
             columnHeader14.DataFieldName = "";
-            columnHeader14.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader14.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader14.DateDefault = "01/01/1900 00:00:00";
             columnHeader14.DecimalPlaces = 2;
             columnHeader14.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -645,7 +645,7 @@ namespace NortaLor {
             columnHeader14.Editor = EventClasses.EditControl.Combobox;
             columnHeader14.Enabled = true;
             columnHeader14.File_Filter = "*";
-            columnHeader14.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader14.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader14.FinderType = EventClasses.FinderPadType.None;
             columnHeader14.HasDecimalPlaces = false;
             columnHeader14.Lookup_CanCreate = false;
@@ -672,7 +672,7 @@ namespace NortaLor {
             columnHeader15.Compulsory = false;
             columnHeader15.CustomEditor = null;
             columnHeader15.DataFieldName = "";
-            columnHeader15.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader15.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader15.DateDefault = "01/01/1900 00:00:00";
             columnHeader15.DecimalPlaces = 2;
             columnHeader15.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -680,7 +680,7 @@ namespace NortaLor {
             columnHeader15.Editor = EventClasses.EditControl.Combobox;
             columnHeader15.Enabled = true;
             columnHeader15.File_Filter = "*";
-            columnHeader15.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader15.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader15.FinderType = EventClasses.FinderPadType.None;
             columnHeader15.HasDecimalPlaces = false;
             columnHeader15.Lookup_CanCreate = false;
@@ -707,7 +707,7 @@ namespace NortaLor {
             columnHeader16.Compulsory = true;
             columnHeader16.CustomEditor = null;
             columnHeader16.DataFieldName = "";
-            columnHeader16.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader16.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader16.DateDefault = "01/01/1900 00:00:00";
             columnHeader16.DecimalPlaces = 2;
             columnHeader16.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -715,7 +715,7 @@ namespace NortaLor {
             columnHeader16.Editor = EventClasses.EditControl.CheckBox;
             columnHeader16.Enabled = true;
             columnHeader16.File_Filter = "*";
-            columnHeader16.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader16.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader16.FinderType = EventClasses.FinderPadType.None;
             columnHeader16.HasDecimalPlaces = false;
             columnHeader16.Lookup_CanCreate = false;
@@ -742,7 +742,7 @@ namespace NortaLor {
             columnHeader17.Compulsory = false;
             columnHeader17.CustomEditor = null;
             columnHeader17.DataFieldName = "";
-            columnHeader17.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader17.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader17.DateDefault = "01/01/1900 00:00:00";
             columnHeader17.DecimalPlaces = 2;
             columnHeader17.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -750,7 +750,7 @@ namespace NortaLor {
             columnHeader17.Editor = EventClasses.EditControl.NumericEditor;
             columnHeader17.Enabled = true;
             columnHeader17.File_Filter = "*";
-            columnHeader17.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader17.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader17.FinderType = EventClasses.FinderPadType.None;
             columnHeader17.HasDecimalPlaces = false;
             columnHeader17.Lookup_CanCreate = false;
@@ -777,7 +777,7 @@ namespace NortaLor {
             columnHeader18.Compulsory = false;
             columnHeader18.CustomEditor = null;
             columnHeader18.DataFieldName = "";
-            columnHeader18.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader18.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader18.DateDefault = "01/01/1900 00:00:00";
             columnHeader18.DecimalPlaces = 2;
             columnHeader18.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -785,7 +785,7 @@ namespace NortaLor {
             columnHeader18.Editor = EventClasses.EditControl.CheckBox;
             columnHeader18.Enabled = true;
             columnHeader18.File_Filter = "*";
-            columnHeader18.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader18.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader18.FinderType = EventClasses.FinderPadType.None;
             columnHeader18.HasDecimalPlaces = false;
             columnHeader18.Lookup_CanCreate = false;
@@ -812,7 +812,7 @@ namespace NortaLor {
             columnHeader19.Compulsory = false;
             columnHeader19.CustomEditor = null;
             columnHeader19.DataFieldName = "";
-            columnHeader19.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader19.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader19.DateDefault = "01/01/1900 00:00:00";
             columnHeader19.DecimalPlaces = 2;
             columnHeader19.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -820,7 +820,7 @@ namespace NortaLor {
             columnHeader19.Editor = EventClasses.EditControl.CheckBox;
             columnHeader19.Enabled = true;
             columnHeader19.File_Filter = "*";
-            columnHeader19.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader19.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader19.FinderType = EventClasses.FinderPadType.None;
             columnHeader19.HasDecimalPlaces = false;
             columnHeader19.Lookup_CanCreate = false;
@@ -847,7 +847,7 @@ namespace NortaLor {
             columnHeader20.Compulsory = false;
             columnHeader20.CustomEditor = null;
             columnHeader20.DataFieldName = "";
-            columnHeader20.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader20.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader20.DateDefault = "01/01/1900 00:00:00";
             columnHeader20.DecimalPlaces = 2;
             columnHeader20.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -855,7 +855,7 @@ namespace NortaLor {
             columnHeader20.Editor = EventClasses.EditControl.None;
             columnHeader20.Enabled = true;
             columnHeader20.File_Filter = "*";
-            columnHeader20.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader20.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader20.FinderType = EventClasses.FinderPadType.None;
             columnHeader20.HasDecimalPlaces = false;
             columnHeader20.Lookup_CanCreate = false;
@@ -882,7 +882,7 @@ namespace NortaLor {
             columnHeader21.Compulsory = false;
             columnHeader21.CustomEditor = null;
             columnHeader21.DataFieldName = "";
-            columnHeader21.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader21.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader21.DateDefault = "01/01/1900 00:00:00";
             columnHeader21.DecimalPlaces = 2;
             columnHeader21.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -890,7 +890,7 @@ namespace NortaLor {
             columnHeader21.Editor = EventClasses.EditControl.NumericEditor;
             columnHeader21.Enabled = true;
             columnHeader21.File_Filter = "*";
-            columnHeader21.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader21.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader21.FinderType = EventClasses.FinderPadType.None;
             columnHeader21.HasDecimalPlaces = false;
             columnHeader21.Lookup_CanCreate = false;
@@ -917,7 +917,7 @@ namespace NortaLor {
             columnHeader22.Compulsory = false;
             columnHeader22.CustomEditor = null;
             columnHeader22.DataFieldName = "";
-            columnHeader22.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader22.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader22.DateDefault = "01/01/1900 00:00:00";
             columnHeader22.DecimalPlaces = 2;
             columnHeader22.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -925,7 +925,7 @@ namespace NortaLor {
             columnHeader22.Editor = EventClasses.EditControl.ArbitraryEditor;
             columnHeader22.Enabled = true;
             columnHeader22.File_Filter = "*";
-            columnHeader22.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader22.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader22.FinderType = EventClasses.FinderPadType.None;
             columnHeader22.HasDecimalPlaces = false;
             columnHeader22.Lookup_CanCreate = false;
@@ -952,7 +952,7 @@ namespace NortaLor {
             columnHeader23.Compulsory = false;
             columnHeader23.CustomEditor = null;
             columnHeader23.DataFieldName = "";
-            columnHeader23.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader23.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader23.DateDefault = "01/01/1900 00:00:00";
             columnHeader23.DecimalPlaces = 2;
             columnHeader23.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -960,7 +960,7 @@ namespace NortaLor {
             columnHeader23.Editor = EventClasses.EditControl.ArbitraryEditor;
             columnHeader23.Enabled = true;
             columnHeader23.File_Filter = "*";
-            columnHeader23.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader23.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader23.FinderType = EventClasses.FinderPadType.None;
             columnHeader23.HasDecimalPlaces = false;
             columnHeader23.Lookup_CanCreate = false;
@@ -987,7 +987,7 @@ namespace NortaLor {
             columnHeader24.Compulsory = false;
             columnHeader24.CustomEditor = null;
             columnHeader24.DataFieldName = "";
-            columnHeader24.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader24.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader24.DateDefault = "01/01/1900 00:00:00";
             columnHeader24.DecimalPlaces = 2;
             columnHeader24.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -995,7 +995,7 @@ namespace NortaLor {
             columnHeader24.Editor = EventClasses.EditControl.CheckBox;
             columnHeader24.Enabled = true;
             columnHeader24.File_Filter = "*";
-            columnHeader24.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader24.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader24.FinderType = EventClasses.FinderPadType.None;
             columnHeader24.HasDecimalPlaces = false;
             columnHeader24.Lookup_CanCreate = false;
@@ -1022,7 +1022,7 @@ namespace NortaLor {
             columnHeader25.Compulsory = false;
             columnHeader25.CustomEditor = null;
             columnHeader25.DataFieldName = "";
-            columnHeader25.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader25.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader25.DateDefault = "01/01/1900 00:00:00";
             columnHeader25.DecimalPlaces = 2;
             columnHeader25.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1030,7 +1030,7 @@ namespace NortaLor {
             columnHeader25.Editor = EventClasses.EditControl.StringEditor;
             columnHeader25.Enabled = true;
             columnHeader25.File_Filter = "*";
-            columnHeader25.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader25.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader25.FinderType = EventClasses.FinderPadType.None;
             columnHeader25.HasDecimalPlaces = false;
             columnHeader25.Lookup_CanCreate = false;
@@ -1057,7 +1057,7 @@ namespace NortaLor {
             columnHeader26.Compulsory = false;
             columnHeader26.CustomEditor = null;
             columnHeader26.DataFieldName = "";
-            columnHeader26.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader26.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader26.DateDefault = "01/01/1900 00:00:00";
             columnHeader26.DecimalPlaces = 2;
             columnHeader26.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1065,7 +1065,7 @@ namespace NortaLor {
             columnHeader26.Editor = EventClasses.EditControl.StringEditor;
             columnHeader26.Enabled = true;
             columnHeader26.File_Filter = "*";
-            columnHeader26.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader26.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader26.FinderType = EventClasses.FinderPadType.None;
             columnHeader26.HasDecimalPlaces = false;
             columnHeader26.Lookup_CanCreate = false;
@@ -1092,7 +1092,7 @@ namespace NortaLor {
             columnHeader27.Compulsory = false;
             columnHeader27.CustomEditor = null;
             columnHeader27.DataFieldName = "";
-            columnHeader27.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader27.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader27.DateDefault = "01/01/1900 00:00:00";
             columnHeader27.DecimalPlaces = 2;
             columnHeader27.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1100,7 +1100,7 @@ namespace NortaLor {
             columnHeader27.Editor = EventClasses.EditControl.StringEditor;
             columnHeader27.Enabled = true;
             columnHeader27.File_Filter = "*";
-            columnHeader27.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader27.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader27.FinderType = EventClasses.FinderPadType.None;
             columnHeader27.HasDecimalPlaces = false;
             columnHeader27.Lookup_CanCreate = false;
@@ -1127,7 +1127,7 @@ namespace NortaLor {
             columnHeader28.Compulsory = false;
             columnHeader28.CustomEditor = null;
             columnHeader28.DataFieldName = "";
-            columnHeader28.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader28.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader28.DateDefault = "01/01/1900 00:00:00";
             columnHeader28.DecimalPlaces = 2;
             columnHeader28.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1135,7 +1135,7 @@ namespace NortaLor {
             columnHeader28.Editor = EventClasses.EditControl.StringEditor;
             columnHeader28.Enabled = true;
             columnHeader28.File_Filter = "*";
-            columnHeader28.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader28.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader28.FinderType = EventClasses.FinderPadType.None;
             columnHeader28.HasDecimalPlaces = false;
             columnHeader28.Lookup_CanCreate = false;
@@ -1162,7 +1162,7 @@ namespace NortaLor {
             columnHeader29.Compulsory = false;
             columnHeader29.CustomEditor = null;
             columnHeader29.DataFieldName = "";
-            columnHeader29.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader29.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader29.DateDefault = "01/01/1900 00:00:00";
             columnHeader29.DecimalPlaces = 2;
             columnHeader29.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1170,7 +1170,7 @@ namespace NortaLor {
             columnHeader29.Editor = EventClasses.EditControl.CheckBox;
             columnHeader29.Enabled = true;
             columnHeader29.File_Filter = "*";
-            columnHeader29.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader29.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader29.FinderType = EventClasses.FinderPadType.None;
             columnHeader29.HasDecimalPlaces = false;
             columnHeader29.Lookup_CanCreate = false;
@@ -1308,7 +1308,7 @@ namespace NortaLor {
             this.mskDateReqdBy.ContentOrientation = Library.Orientation.Horizontal;
             this.mskDateReqdBy.Customizable = false;
             this.mskDateReqdBy.DataFieldName = "";
-            this.mskDateReqdBy.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            this.mskDateReqdBy.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             this.mskDateReqdBy.DataTableName = "";
             this.mskDateReqdBy.DecimalPlaces = ((int)(2));
             this.mskDateReqdBy.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1319,7 +1319,7 @@ namespace NortaLor {
             this.mskDateReqdBy.EditorTopMargin = ((int)(15));
             this.mskDateReqdBy.FieldType = InputPrompt.EntryType.DateAndTime;
             this.mskDateReqdBy.FileFilter = "All File (*.*)|*.*";
-            this.mskDateReqdBy.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.mskDateReqdBy.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.mskDateReqdBy.FinderCriteriaFieldNames = null;
             this.mskDateReqdBy.FinderType = EventClasses.FinderPadType.None;
             this.mskDateReqdBy.InitialFolder = "C:\\";
@@ -1464,7 +1464,7 @@ namespace NortaLor {
             this.cboShipper.ContentOrientation = Library.Orientation.Horizontal;
             this.cboShipper.Customizable = false;
             this.cboShipper.DataFieldName = "";
-            this.cboShipper.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            this.cboShipper.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             this.cboShipper.DataTableName = "";
             this.cboShipper.DecimalPlaces = ((int)(2));
             this.cboShipper.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1475,7 +1475,7 @@ namespace NortaLor {
             this.cboShipper.EditorTopMargin = ((int)(15));
             this.cboShipper.FieldType = InputPrompt.EntryType.UnSignedNumeric;
             this.cboShipper.FileFilter = "All File (*.*)|*.*";
-            this.cboShipper.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.cboShipper.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.cboShipper.FinderCriteriaFieldNames = null;
             this.cboShipper.FinderType = EventClasses.FinderPadType.None;
             this.cboShipper.InitialFolder = "C:\\";
@@ -1562,7 +1562,7 @@ namespace NortaLor {
             this.cboCourierType.ContentOrientation = Library.Orientation.Horizontal;
             this.cboCourierType.Customizable = false;
             this.cboCourierType.DataFieldName = "";
-            this.cboCourierType.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            this.cboCourierType.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             this.cboCourierType.DataTableName = "";
             this.cboCourierType.DecimalPlaces = ((int)(2));
             this.cboCourierType.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1573,7 +1573,7 @@ namespace NortaLor {
             this.cboCourierType.EditorTopMargin = ((int)(15));
             this.cboCourierType.FieldType = InputPrompt.EntryType.UnSignedNumeric;
             this.cboCourierType.FileFilter = "All File (*.*)|*.*";
-            this.cboCourierType.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.cboCourierType.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.cboCourierType.FinderCriteriaFieldNames = null;
             this.cboCourierType.FinderType = EventClasses.FinderPadType.None;
             this.cboCourierType.InitialFolder = "C:\\";
@@ -1667,7 +1667,7 @@ namespace NortaLor {
             this.chkClose.ContentOrientation = Library.Orientation.Horizontal;
             this.chkClose.Customizable = false;
             this.chkClose.DataFieldName = "";
-            this.chkClose.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            this.chkClose.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             this.chkClose.DataTableName = "";
             this.chkClose.DecimalPlaces = ((int)(2));
             this.chkClose.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1678,7 +1678,7 @@ namespace NortaLor {
             this.chkClose.EditorTopMargin = ((int)(15));
             this.chkClose.FieldType = InputPrompt.EntryType.BooleanType;
             this.chkClose.FileFilter = "All File (*.*)|*.*";
-            this.chkClose.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.chkClose.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.chkClose.FinderCriteriaFieldNames = null;
             this.chkClose.FinderType = EventClasses.FinderPadType.None;
             this.chkClose.InitialFolder = "C:\\";
@@ -1756,7 +1756,7 @@ namespace NortaLor {
             columnHeader30.Compulsory = false;
             columnHeader30.CustomEditor = null;
             columnHeader30.DataFieldName = "";
-            columnHeader30.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader30.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader30.DateDefault = "01/01/1900 00:00:00";
             columnHeader30.DecimalPlaces = 2;
             columnHeader30.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1764,7 +1764,7 @@ namespace NortaLor {
             columnHeader30.Editor = EventClasses.EditControl.None;
             columnHeader30.Enabled = true;
             columnHeader30.File_Filter = "*";
-            columnHeader30.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader30.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader30.FinderType = EventClasses.FinderPadType.None;
             columnHeader30.HasDecimalPlaces = false;
             columnHeader30.Lookup_CanCreate = false;
@@ -1791,7 +1791,7 @@ namespace NortaLor {
             columnHeader31.Compulsory = false;
             columnHeader31.CustomEditor = null;
             columnHeader31.DataFieldName = "";
-            columnHeader31.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader31.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader31.DateDefault = "01/01/1900 00:00:00";
             columnHeader31.DecimalPlaces = 2;
             columnHeader31.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1799,7 +1799,7 @@ namespace NortaLor {
             columnHeader31.Editor = EventClasses.EditControl.None;
             columnHeader31.Enabled = true;
             columnHeader31.File_Filter = "*";
-            columnHeader31.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader31.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader31.FinderType = EventClasses.FinderPadType.None;
             columnHeader31.HasDecimalPlaces = false;
             columnHeader31.Lookup_CanCreate = false;
@@ -1826,7 +1826,7 @@ namespace NortaLor {
             columnHeader32.Compulsory = false;
             columnHeader32.CustomEditor = null;
             columnHeader32.DataFieldName = "";
-            columnHeader32.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader32.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader32.DateDefault = "01/01/1900 00:00:00";
             columnHeader32.DecimalPlaces = 2;
             columnHeader32.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1834,7 +1834,7 @@ namespace NortaLor {
             columnHeader32.Editor = EventClasses.EditControl.None;
             columnHeader32.Enabled = true;
             columnHeader32.File_Filter = "*";
-            columnHeader32.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader32.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader32.FinderType = EventClasses.FinderPadType.None;
             columnHeader32.HasDecimalPlaces = false;
             columnHeader32.Lookup_CanCreate = false;
@@ -1861,7 +1861,7 @@ namespace NortaLor {
             columnHeader33.Compulsory = false;
             columnHeader33.CustomEditor = null;
             columnHeader33.DataFieldName = "";
-            columnHeader33.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader33.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader33.DateDefault = "01/01/1900 00:00:00";
             columnHeader33.DecimalPlaces = 2;
             columnHeader33.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1869,7 +1869,7 @@ namespace NortaLor {
             columnHeader33.Editor = EventClasses.EditControl.None;
             columnHeader33.Enabled = true;
             columnHeader33.File_Filter = "*";
-            columnHeader33.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader33.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader33.FinderType = EventClasses.FinderPadType.None;
             columnHeader33.HasDecimalPlaces = false;
             columnHeader33.Lookup_CanCreate = false;
@@ -1896,7 +1896,7 @@ namespace NortaLor {
             columnHeader34.Compulsory = false;
             columnHeader34.CustomEditor = null;
             columnHeader34.DataFieldName = "";
-            columnHeader34.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader34.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader34.DateDefault = "01/01/1900 00:00:00";
             columnHeader34.DecimalPlaces = 2;
             columnHeader34.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1904,7 +1904,7 @@ namespace NortaLor {
             columnHeader34.Editor = EventClasses.EditControl.None;
             columnHeader34.Enabled = true;
             columnHeader34.File_Filter = "*";
-            columnHeader34.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader34.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader34.FinderType = EventClasses.FinderPadType.None;
             columnHeader34.HasDecimalPlaces = false;
             columnHeader34.Lookup_CanCreate = false;
@@ -1931,7 +1931,7 @@ namespace NortaLor {
             columnHeader35.Compulsory = false;
             columnHeader35.CustomEditor = null;
             columnHeader35.DataFieldName = "";
-            columnHeader35.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader35.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader35.DateDefault = "01/01/1900 00:00:00";
             columnHeader35.DecimalPlaces = 2;
             columnHeader35.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1939,7 +1939,7 @@ namespace NortaLor {
             columnHeader35.Editor = EventClasses.EditControl.None;
             columnHeader35.Enabled = true;
             columnHeader35.File_Filter = "*";
-            columnHeader35.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            columnHeader35.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             columnHeader35.FinderType = EventClasses.FinderPadType.None;
             columnHeader35.HasDecimalPlaces = false;
             columnHeader35.Lookup_CanCreate = false;
@@ -2029,7 +2029,7 @@ namespace NortaLor {
             this.totalNET.ContentOrientation = Library.Orientation.Horizontal;
             this.totalNET.Customizable = false;
             this.totalNET.DataFieldName = "";
-            this.totalNET.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            this.totalNET.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             this.totalNET.DataTableName = "";
             this.totalNET.DecimalPlaces = ((int)(2));
             this.totalNET.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -2040,7 +2040,7 @@ namespace NortaLor {
             this.totalNET.EditorTopMargin = ((int)(15));
             this.totalNET.FieldType = InputPrompt.EntryType.NumericType;
             this.totalNET.FileFilter = "All File (*.*)|*.*";
-            this.totalNET.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.totalNET.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.totalNET.FinderCriteriaFieldNames = null;
             this.totalNET.FinderType = EventClasses.FinderPadType.None;
             this.totalNET.InitialFolder = "C:\\";
@@ -2107,7 +2107,7 @@ namespace NortaLor {
             this.totalVAT.ContentOrientation = Library.Orientation.Horizontal;
             this.totalVAT.Customizable = false;
             this.totalVAT.DataFieldName = "";
-            this.totalVAT.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            this.totalVAT.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             this.totalVAT.DataTableName = "";
             this.totalVAT.DecimalPlaces = ((int)(2));
             this.totalVAT.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -2118,7 +2118,7 @@ namespace NortaLor {
             this.totalVAT.EditorTopMargin = ((int)(15));
             this.totalVAT.FieldType = InputPrompt.EntryType.NumericType;
             this.totalVAT.FileFilter = "All File (*.*)|*.*";
-            this.totalVAT.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.totalVAT.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.totalVAT.FinderCriteriaFieldNames = null;
             this.totalVAT.FinderType = EventClasses.FinderPadType.None;
             this.totalVAT.InitialFolder = "C:\\";
@@ -2185,7 +2185,7 @@ namespace NortaLor {
             this.totalGross.ContentOrientation = Library.Orientation.Horizontal;
             this.totalGross.Customizable = false;
             this.totalGross.DataFieldName = "";
-            this.totalGross.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            this.totalGross.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             this.totalGross.DataTableName = "";
             this.totalGross.DecimalPlaces = ((int)(2));
             this.totalGross.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -2196,7 +2196,7 @@ namespace NortaLor {
             this.totalGross.EditorTopMargin = ((int)(15));
             this.totalGross.FieldType = InputPrompt.EntryType.NumericType;
             this.totalGross.FileFilter = "All File (*.*)|*.*";
-            this.totalGross.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.totalGross.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.totalGross.FinderCriteriaFieldNames = null;
             this.totalGross.FinderType = EventClasses.FinderPadType.None;
             this.totalGross.InitialFolder = "C:\\";
@@ -2263,7 +2263,7 @@ namespace NortaLor {
             this.totalWeight.ContentOrientation = Library.Orientation.Horizontal;
             this.totalWeight.Customizable = false;
             this.totalWeight.DataFieldName = "";
-            this.totalWeight.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            this.totalWeight.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             this.totalWeight.DataTableName = "";
             this.totalWeight.DecimalPlaces = ((int)(2));
             this.totalWeight.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -2274,7 +2274,7 @@ namespace NortaLor {
             this.totalWeight.EditorTopMargin = ((int)(15));
             this.totalWeight.FieldType = InputPrompt.EntryType.NumericType;
             this.totalWeight.FileFilter = "All File (*.*)|*.*";
-            this.totalWeight.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.totalWeight.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.totalWeight.FinderCriteriaFieldNames = null;
             this.totalWeight.FinderType = EventClasses.FinderPadType.None;
             this.totalWeight.InitialFolder = "C:\\";
@@ -2341,7 +2341,7 @@ namespace NortaLor {
             this.totalDisc.ContentOrientation = Library.Orientation.Horizontal;
             this.totalDisc.Customizable = false;
             this.totalDisc.DataFieldName = "";
-            this.totalDisc.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            this.totalDisc.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             this.totalDisc.DataTableName = "";
             this.totalDisc.DecimalPlaces = ((int)(2));
             this.totalDisc.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -2352,7 +2352,7 @@ namespace NortaLor {
             this.totalDisc.EditorTopMargin = ((int)(15));
             this.totalDisc.FieldType = InputPrompt.EntryType.NumericType;
             this.totalDisc.FileFilter = "All File (*.*)|*.*";
-            this.totalDisc.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.totalDisc.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.totalDisc.FinderCriteriaFieldNames = null;
             this.totalDisc.FinderType = EventClasses.FinderPadType.None;
             this.totalDisc.InitialFolder = "C:\\";
@@ -2419,7 +2419,7 @@ namespace NortaLor {
             this.totalQty.ContentOrientation = Library.Orientation.Horizontal;
             this.totalQty.Customizable = false;
             this.totalQty.DataFieldName = "";
-            this.totalQty.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            this.totalQty.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             this.totalQty.DataTableName = "";
             this.totalQty.DecimalPlaces = ((int)(2));
             this.totalQty.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -2430,7 +2430,7 @@ namespace NortaLor {
             this.totalQty.EditorTopMargin = ((int)(15));
             this.totalQty.FieldType = InputPrompt.EntryType.NumericType;
             this.totalQty.FileFilter = "All File (*.*)|*.*";
-            this.totalQty.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.totalQty.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.totalQty.FinderCriteriaFieldNames = null;
             this.totalQty.FinderType = EventClasses.FinderPadType.None;
             this.totalQty.InitialFolder = "C:\\";
@@ -2497,7 +2497,7 @@ namespace NortaLor {
             this.chkProcess.ContentOrientation = Library.Orientation.Horizontal;
             this.chkProcess.Customizable = false;
             this.chkProcess.DataFieldName = "";
-            this.chkProcess.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            this.chkProcess.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             this.chkProcess.DataTableName = "";
             this.chkProcess.DecimalPlaces = ((int)(2));
             this.chkProcess.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -2508,7 +2508,7 @@ namespace NortaLor {
             this.chkProcess.EditorTopMargin = ((int)(15));
             this.chkProcess.FieldType = InputPrompt.EntryType.BooleanType;
             this.chkProcess.FileFilter = "All File (*.*)|*.*";
-            this.chkProcess.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.chkProcess.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.chkProcess.FinderCriteriaFieldNames = null;
             this.chkProcess.FinderType = EventClasses.FinderPadType.None;
             this.chkProcess.InitialFolder = "C:\\";

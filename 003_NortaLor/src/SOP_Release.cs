@@ -1025,7 +1025,7 @@ namespace NortaLor
             this.cboGrpBy.CheckList = false;
             this.cboGrpBy.Customizable = false;
             this.cboGrpBy.DataFieldName = "OrderGrp";
-            this.cboGrpBy.DataFieldType = FocusELDALORInterfaces.FieldType.Integer;
+            this.cboGrpBy.DataFieldType = FocusFAPInterfaces.FieldType.Integer;
             this.cboGrpBy.DataTableName = "SOP_Prefers";
             this.cboGrpBy.DecimalPlaces = 2;
             this.cboGrpBy.Dock = System.Windows.Forms.DockStyle.Top;
@@ -1034,7 +1034,7 @@ namespace NortaLor
             this.cboGrpBy.EditorTopMargin = 15;
             this.cboGrpBy.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboGrpBy.FileFilter = "All File (*.*)|*.*";
-            this.cboGrpBy.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.Open;
+            this.cboGrpBy.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.cboGrpBy.FinderCriteriaFieldNames = null;
             this.cboGrpBy.FinderType = EventClasses.FinderPadType.None;
             this.cboGrpBy.InitialFolder = "C:\\";
@@ -1096,7 +1096,7 @@ namespace NortaLor
             this.chkRelWithDues.CheckList = false;
             this.chkRelWithDues.Customizable = false;
             this.chkRelWithDues.DataFieldName = "";
-            this.chkRelWithDues.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+            this.chkRelWithDues.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.chkRelWithDues.DataTableName = "";
             this.chkRelWithDues.DecimalPlaces = 2;
             this.chkRelWithDues.Dock = System.Windows.Forms.DockStyle.Top;
@@ -1106,7 +1106,7 @@ namespace NortaLor
             this.chkRelWithDues.Enabled = false;
             this.chkRelWithDues.FieldType = InputPrompt.EntryType.CheckBox;
             this.chkRelWithDues.FileFilter = "All File (*.*)|*.*";
-            this.chkRelWithDues.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.Open;
+            this.chkRelWithDues.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.chkRelWithDues.FinderCriteriaFieldNames = null;
             this.chkRelWithDues.FinderType = EventClasses.FinderPadType.None;
             this.chkRelWithDues.InitialFolder = "C:\\";
@@ -1168,7 +1168,7 @@ namespace NortaLor
             this.chkPick.CheckList = false;
             this.chkPick.Customizable = false;
             this.chkPick.DataFieldName = "";
-            this.chkPick.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+            this.chkPick.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.chkPick.DataTableName = "";
             this.chkPick.DecimalPlaces = 2;
             this.chkPick.Dock = System.Windows.Forms.DockStyle.Top;
@@ -1177,7 +1177,7 @@ namespace NortaLor
             this.chkPick.EditorTopMargin = 15;
             this.chkPick.FieldType = InputPrompt.EntryType.CheckBox;
             this.chkPick.FileFilter = "All File (*.*)|*.*";
-            this.chkPick.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.Open;
+            this.chkPick.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.chkPick.FinderCriteriaFieldNames = null;
             this.chkPick.FinderType = EventClasses.FinderPadType.None;
             this.chkPick.InitialFolder = "C:\\";
@@ -1224,7 +1224,7 @@ namespace NortaLor
             this.chkSubscr.CheckList = false;
             this.chkSubscr.Customizable = false;
             this.chkSubscr.DataFieldName = "";
-            this.chkSubscr.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+            this.chkSubscr.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.chkSubscr.DataTableName = "";
             this.chkSubscr.DecimalPlaces = 2;
             this.chkSubscr.Dock = System.Windows.Forms.DockStyle.Top;
@@ -1233,7 +1233,7 @@ namespace NortaLor
             this.chkSubscr.EditorTopMargin = 15;
             this.chkSubscr.FieldType = InputPrompt.EntryType.CheckBox;
             this.chkSubscr.FileFilter = "All File (*.*)|*.*";
-            this.chkSubscr.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.Open;
+            this.chkSubscr.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.chkSubscr.FinderCriteriaFieldNames = null;
             this.chkSubscr.FinderType = EventClasses.FinderPadType.None;
             this.chkSubscr.InitialFolder = "C:\\";
@@ -1280,7 +1280,7 @@ namespace NortaLor
             this.cboDue.CheckList = false;
             this.cboDue.Customizable = false;
             this.cboDue.DataFieldName = "";
-            this.cboDue.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+            this.cboDue.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.cboDue.DataTableName = "";
             this.cboDue.DecimalPlaces = 2;
             this.cboDue.Dock = System.Windows.Forms.DockStyle.Top;
@@ -1290,7 +1290,7 @@ namespace NortaLor
             this.cboDue.Enabled = false;
             this.cboDue.FieldType = InputPrompt.EntryType.Date;
             this.cboDue.FileFilter = "All File (*.*)|*.*";
-            this.cboDue.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.Open;
+            this.cboDue.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.cboDue.FinderCriteriaFieldNames = null;
             this.cboDue.FinderType = EventClasses.FinderPadType.None;
             this.cboDue.InitialFolder = "C:\\";
@@ -1337,7 +1337,7 @@ namespace NortaLor
             this.chkDue.CheckList = false;
             this.chkDue.Customizable = false;
             this.chkDue.DataFieldName = "";
-            this.chkDue.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+            this.chkDue.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.chkDue.DataTableName = "";
             this.chkDue.DecimalPlaces = 2;
             this.chkDue.Dock = System.Windows.Forms.DockStyle.Top;
@@ -1346,7 +1346,7 @@ namespace NortaLor
             this.chkDue.EditorTopMargin = 15;
             this.chkDue.FieldType = InputPrompt.EntryType.CheckBox;
             this.chkDue.FileFilter = "All File (*.*)|*.*";
-            this.chkDue.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.Open;
+            this.chkDue.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.chkDue.FinderCriteriaFieldNames = null;
             this.chkDue.FinderType = EventClasses.FinderPadType.None;
             this.chkDue.InitialFolder = "C:\\";
@@ -1393,7 +1393,7 @@ namespace NortaLor
             this.cboDate.CheckList = false;
             this.cboDate.Customizable = false;
             this.cboDate.DataFieldName = "";
-            this.cboDate.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+            this.cboDate.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.cboDate.DataTableName = "";
             this.cboDate.DecimalPlaces = 2;
             this.cboDate.Dock = System.Windows.Forms.DockStyle.Top;
@@ -1402,7 +1402,7 @@ namespace NortaLor
             this.cboDate.EditorTopMargin = 15;
             this.cboDate.FieldType = InputPrompt.EntryType.Date;
             this.cboDate.FileFilter = "All File (*.*)|*.*";
-            this.cboDate.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.Open;
+            this.cboDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.cboDate.FinderCriteriaFieldNames = null;
             this.cboDate.FinderType = EventClasses.FinderPadType.None;
             this.cboDate.InitialFolder = "C:\\";
@@ -1461,7 +1461,7 @@ namespace NortaLor
             this.txtPeriod.CheckList = false;
             this.txtPeriod.Customizable = false;
             this.txtPeriod.DataFieldName = "";
-            this.txtPeriod.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+            this.txtPeriod.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.txtPeriod.DataTableName = "";
             this.txtPeriod.DecimalPlaces = 2;
             this.txtPeriod.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -1469,7 +1469,7 @@ namespace NortaLor
             this.txtPeriod.EditorTopMargin = 15;
             this.txtPeriod.FieldType = InputPrompt.EntryType.Text;
             this.txtPeriod.FileFilter = "All File (*.*)|*.*";
-            this.txtPeriod.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.Open;
+            this.txtPeriod.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.txtPeriod.FinderCriteriaFieldNames = null;
             this.txtPeriod.FinderType = EventClasses.FinderPadType.None;
             this.txtPeriod.InitialFolder = "C:\\";
@@ -1528,7 +1528,7 @@ namespace NortaLor
             this.cboSpool.CheckList = false;
             this.cboSpool.Customizable = false;
             this.cboSpool.DataFieldName = "";
-            this.cboSpool.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+            this.cboSpool.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.cboSpool.DataTableName = "";
             this.cboSpool.DecimalPlaces = 2;
             this.cboSpool.Dock = System.Windows.Forms.DockStyle.Top;
@@ -1537,7 +1537,7 @@ namespace NortaLor
             this.cboSpool.EditorTopMargin = 15;
             this.cboSpool.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboSpool.FileFilter = "All File (*.*)|*.*";
-            this.cboSpool.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.Open;
+            this.cboSpool.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.cboSpool.FinderCriteriaFieldNames = null;
             this.cboSpool.FinderType = EventClasses.FinderPadType.None;
             this.cboSpool.InitialFolder = "C:\\";
@@ -1584,7 +1584,7 @@ namespace NortaLor
             this.cboType.CheckList = false;
             this.cboType.Customizable = false;
             this.cboType.DataFieldName = "";
-            this.cboType.DataFieldType = FocusELDALORInterfaces.FieldType.Text;
+            this.cboType.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.cboType.DataTableName = "";
             this.cboType.DecimalPlaces = 2;
             this.cboType.Dock = System.Windows.Forms.DockStyle.Top;
@@ -1593,7 +1593,7 @@ namespace NortaLor
             this.cboType.EditorTopMargin = 15;
             this.cboType.FieldType = InputPrompt.EntryType.ComboBox;
             this.cboType.FileFilter = "All File (*.*)|*.*";
-            this.cboType.FileSelectionType = FocusELDALORInterfaces.FileSelectorType.Open;
+            this.cboType.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             this.cboType.FinderCriteriaFieldNames = null;
             this.cboType.FinderType = EventClasses.FinderPadType.None;
             this.cboType.InitialFolder = "C:\\";

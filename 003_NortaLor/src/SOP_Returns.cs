@@ -1093,7 +1093,7 @@ namespace NortaLor
             this.txtCode.CheckList = false;
             this.txtCode.Customizable = false;
             this.txtCode.DataFieldName = "";
-            this.txtCode.DataFieldType = MelroNexInterfaces.FieldType.Letters;
+            this.txtCode.DataFieldType = FocusFAPInterfaces.FieldType.Letters;
             this.txtCode.DataTableName = "";
             this.txtCode.DecimalPlaces = ((byte)(2));
             this.txtCode.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -1102,7 +1102,7 @@ namespace NortaLor
             this.txtCode.EditorTopMargin = 15;
             this.txtCode.FieldType = InputPrompt.EntryType.Finder;
             this.txtCode.FileFilter = "All File (*.*)|*.*";
-            this.txtCode.FileSelectionType = MelroNexInterfaces.FileSelectorType.General;
+            this.txtCode.FileSelectionType = FocusFAPInterfaces.FileSelectorType.General;
             this.txtCode.FinderCriteriaFieldNames = null;
             this.txtCode.FinderType = EventClasses.FinderPadType.OK_Cancel;
             this.txtCode.InitialFolder = "C:\\";

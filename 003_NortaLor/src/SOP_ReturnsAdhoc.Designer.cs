@@ -45,7 +45,7 @@ namespace NortaLor
             columnHeader1.AutoSearchFields = null;
             columnHeader1.Compulsory = true;
             columnHeader1.DataFieldName = "";
-            columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader1.DateDefault = "01/01/1900 00:00:00";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -53,7 +53,7 @@ namespace NortaLor
             columnHeader1.Editor = EventClasses.EditControl.LookupBox;
             columnHeader1.Enabled = true;
             columnHeader1.File_Filter = "*";
-            columnHeader1.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader1.FinderType = EventClasses.FinderPadType.None;
             columnHeader1.HasDecimalPlaces = false;
             columnHeader1.Lookup_CanCreate = false;
@@ -93,7 +93,7 @@ namespace NortaLor
             columnHeader2.AutoSearchFields = null;
             columnHeader2.Compulsory = true;
             columnHeader2.DataFieldName = "";
-            columnHeader2.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader2.DateDefault = "01/01/1900 00:00:00";
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -101,7 +101,7 @@ namespace NortaLor
             columnHeader2.Editor = EventClasses.EditControl.ComboBox;
             columnHeader2.Enabled = true;
             columnHeader2.File_Filter = "*";
-            columnHeader2.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader2.FinderType = EventClasses.FinderPadType.None;
             columnHeader2.HasDecimalPlaces = false;
             columnHeader2.Lookup_CanCreate = false;
@@ -127,7 +127,7 @@ namespace NortaLor
             columnHeader3.AutoSearchFields = null;
             columnHeader3.Compulsory = true;
             columnHeader3.DataFieldName = "";
-            columnHeader3.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader3.DateDefault = "01/01/1900 00:00:00";
             columnHeader3.DecimalPlaces = 2;
             columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -135,7 +135,7 @@ namespace NortaLor
             columnHeader3.Editor = EventClasses.EditControl.LookupBox;
             columnHeader3.Enabled = true;
             columnHeader3.File_Filter = "*";
-            columnHeader3.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader3.FinderType = EventClasses.FinderPadType.None;
             columnHeader3.HasDecimalPlaces = false;
             columnHeader3.Lookup_CanCreate = false;
@@ -177,7 +177,7 @@ namespace NortaLor
             columnHeader4.AutoSearchFields = null;
             columnHeader4.Compulsory = false;
             columnHeader4.DataFieldName = "";
-            columnHeader4.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader4.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader4.DateDefault = "01/01/1900 00:00:00";
             columnHeader4.DecimalPlaces = 2;
             columnHeader4.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -185,7 +185,7 @@ namespace NortaLor
             columnHeader4.Editor = EventClasses.EditControl.TextBox;
             columnHeader4.Enabled = true;
             columnHeader4.File_Filter = "*";
-            columnHeader4.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader4.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader4.FinderType = EventClasses.FinderPadType.None;
             columnHeader4.HasDecimalPlaces = false;
             columnHeader4.Lookup_CanCreate = false;
@@ -211,7 +211,7 @@ namespace NortaLor
             columnHeader5.AutoSearchFields = null;
             columnHeader5.Compulsory = true;
             columnHeader5.DataFieldName = "";
-            columnHeader5.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader5.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader5.DateDefault = "01/01/1900 00:00:00";
             columnHeader5.DecimalPlaces = 2;
             columnHeader5.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -219,7 +219,7 @@ namespace NortaLor
             columnHeader5.Editor = EventClasses.EditControl.NumericBox;
             columnHeader5.Enabled = true;
             columnHeader5.File_Filter = "*";
-            columnHeader5.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader5.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader5.FinderType = EventClasses.FinderPadType.None;
             columnHeader5.HasDecimalPlaces = false;
             columnHeader5.Lookup_CanCreate = false;
@@ -245,7 +245,7 @@ namespace NortaLor
             columnHeader6.AutoSearchFields = null;
             columnHeader6.Compulsory = true;
             columnHeader6.DataFieldName = "";
-            columnHeader6.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader6.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader6.DateDefault = "01/01/1900 00:00:00";
             columnHeader6.DecimalPlaces = 2;
             columnHeader6.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -253,7 +253,7 @@ namespace NortaLor
             columnHeader6.Editor = EventClasses.EditControl.ComboBox;
             columnHeader6.Enabled = true;
             columnHeader6.File_Filter = "*";
-            columnHeader6.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader6.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader6.FinderType = EventClasses.FinderPadType.None;
             columnHeader6.HasDecimalPlaces = false;
             columnHeader6.Lookup_CanCreate = false;
@@ -279,7 +279,7 @@ namespace NortaLor
             columnHeader7.AutoSearchFields = null;
             columnHeader7.Compulsory = false;
             columnHeader7.DataFieldName = "";
-            columnHeader7.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader7.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader7.DateDefault = "01/01/1900 00:00:00";
             columnHeader7.DecimalPlaces = 2;
             columnHeader7.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -287,7 +287,7 @@ namespace NortaLor
             columnHeader7.Editor = EventClasses.EditControl.TextBox;
             columnHeader7.Enabled = true;
             columnHeader7.File_Filter = "*";
-            columnHeader7.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader7.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader7.FinderType = EventClasses.FinderPadType.None;
             columnHeader7.HasDecimalPlaces = false;
             columnHeader7.Lookup_CanCreate = false;
@@ -313,7 +313,7 @@ namespace NortaLor
             columnHeader8.AutoSearchFields = null;
             columnHeader8.Compulsory = false;
             columnHeader8.DataFieldName = "";
-            columnHeader8.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader8.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader8.DateDefault = "01/01/1900 00:00:00";
             columnHeader8.DecimalPlaces = 2;
             columnHeader8.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -321,7 +321,7 @@ namespace NortaLor
             columnHeader8.Editor = EventClasses.EditControl.NumericBox;
             columnHeader8.Enabled = true;
             columnHeader8.File_Filter = "*";
-            columnHeader8.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader8.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader8.FinderType = EventClasses.FinderPadType.None;
             columnHeader8.HasDecimalPlaces = true;
             columnHeader8.Lookup_CanCreate = false;
@@ -347,7 +347,7 @@ namespace NortaLor
             columnHeader9.AutoSearchFields = null;
             columnHeader9.Compulsory = false;
             columnHeader9.DataFieldName = "";
-            columnHeader9.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader9.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader9.DateDefault = "01/01/1900 00:00:00";
             columnHeader9.DecimalPlaces = 2;
             columnHeader9.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -355,7 +355,7 @@ namespace NortaLor
             columnHeader9.Editor = EventClasses.EditControl.NumericBox;
             columnHeader9.Enabled = true;
             columnHeader9.File_Filter = "*";
-            columnHeader9.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader9.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader9.FinderType = EventClasses.FinderPadType.None;
             columnHeader9.HasDecimalPlaces = true;
             columnHeader9.Lookup_CanCreate = false;
@@ -381,7 +381,7 @@ namespace NortaLor
             columnHeader10.AutoSearchFields = null;
             columnHeader10.Compulsory = false;
             columnHeader10.DataFieldName = "";
-            columnHeader10.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader10.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader10.DateDefault = "01/01/1900 00:00:00";
             columnHeader10.DecimalPlaces = 2;
             columnHeader10.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -389,7 +389,7 @@ namespace NortaLor
             columnHeader10.Editor = EventClasses.EditControl.ComboBox;
             columnHeader10.Enabled = true;
             columnHeader10.File_Filter = "*";
-            columnHeader10.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader10.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader10.FinderType = EventClasses.FinderPadType.None;
             columnHeader10.HasDecimalPlaces = false;
             columnHeader10.Lookup_CanCreate = false;
@@ -415,7 +415,7 @@ namespace NortaLor
             columnHeader11.AutoSearchFields = null;
             columnHeader11.Compulsory = false;
             columnHeader11.DataFieldName = "";
-            columnHeader11.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader11.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader11.DateDefault = "01/01/1900 00:00:00";
             columnHeader11.DecimalPlaces = 2;
             columnHeader11.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -423,7 +423,7 @@ namespace NortaLor
             columnHeader11.Editor = EventClasses.EditControl.NumericBox;
             columnHeader11.Enabled = true;
             columnHeader11.File_Filter = "*";
-            columnHeader11.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader11.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader11.FinderType = EventClasses.FinderPadType.None;
             columnHeader11.HasDecimalPlaces = true;
             columnHeader11.Lookup_CanCreate = false;
@@ -449,7 +449,7 @@ namespace NortaLor
             columnHeader12.AutoSearchFields = null;
             columnHeader12.Compulsory = false;
             columnHeader12.DataFieldName = "";
-            columnHeader12.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader12.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader12.DateDefault = "01/01/1900 00:00:00";
             columnHeader12.DecimalPlaces = 2;
             columnHeader12.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -457,7 +457,7 @@ namespace NortaLor
             columnHeader12.Editor = EventClasses.EditControl.DateBox;
             columnHeader12.Enabled = true;
             columnHeader12.File_Filter = "*";
-            columnHeader12.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader12.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader12.FinderType = EventClasses.FinderPadType.None;
             columnHeader12.HasDecimalPlaces = false;
             columnHeader12.Lookup_CanCreate = false;
@@ -483,7 +483,7 @@ namespace NortaLor
             columnHeader13.AutoSearchFields = null;
             columnHeader13.Compulsory = false;
             columnHeader13.DataFieldName = "";
-            columnHeader13.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader13.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader13.DateDefault = "01/01/1900 00:00:00";
             columnHeader13.DecimalPlaces = 2;
             columnHeader13.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -491,7 +491,7 @@ namespace NortaLor
             columnHeader13.Editor = EventClasses.EditControl.CheckBox;
             columnHeader13.Enabled = true;
             columnHeader13.File_Filter = "*";
-            columnHeader13.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader13.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader13.FinderType = EventClasses.FinderPadType.None;
             columnHeader13.HasDecimalPlaces = false;
             columnHeader13.Lookup_CanCreate = false;
@@ -517,7 +517,7 @@ namespace NortaLor
             columnHeader14.AutoSearchFields = null;
             columnHeader14.Compulsory = false;
             columnHeader14.DataFieldName = "";
-            columnHeader14.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader14.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader14.DateDefault = "01/01/1900 00:00:00";
             columnHeader14.DecimalPlaces = 2;
             columnHeader14.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -525,7 +525,7 @@ namespace NortaLor
             columnHeader14.Editor = EventClasses.EditControl.Label;
             columnHeader14.Enabled = true;
             columnHeader14.File_Filter = "*";
-            columnHeader14.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader14.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader14.FinderType = EventClasses.FinderPadType.None;
             columnHeader14.HasDecimalPlaces = false;
             columnHeader14.Lookup_CanCreate = false;
@@ -551,7 +551,7 @@ namespace NortaLor
             columnHeader15.AutoSearchFields = null;
             columnHeader15.Compulsory = false;
             columnHeader15.DataFieldName = "";
-            columnHeader15.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader15.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader15.DateDefault = "01/01/1900 00:00:00";
             columnHeader15.DecimalPlaces = 2;
             columnHeader15.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -559,7 +559,7 @@ namespace NortaLor
             columnHeader15.Editor = EventClasses.EditControl.Label;
             columnHeader15.Enabled = true;
             columnHeader15.File_Filter = "*";
-            columnHeader15.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader15.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader15.FinderType = EventClasses.FinderPadType.None;
             columnHeader15.HasDecimalPlaces = false;
             columnHeader15.Lookup_CanCreate = false;
@@ -585,7 +585,7 @@ namespace NortaLor
             columnHeader16.AutoSearchFields = null;
             columnHeader16.Compulsory = false;
             columnHeader16.DataFieldName = "";
-            columnHeader16.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader16.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader16.DateDefault = "01/01/1900 00:00:00";
             columnHeader16.DecimalPlaces = 2;
             columnHeader16.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -593,7 +593,7 @@ namespace NortaLor
             columnHeader16.Editor = EventClasses.EditControl.Label;
             columnHeader16.Enabled = true;
             columnHeader16.File_Filter = "*";
-            columnHeader16.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader16.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader16.FinderType = EventClasses.FinderPadType.None;
             columnHeader16.HasDecimalPlaces = false;
             columnHeader16.Lookup_CanCreate = false;
@@ -619,7 +619,7 @@ namespace NortaLor
             columnHeader17.AutoSearchFields = null;
             columnHeader17.Compulsory = false;
             columnHeader17.DataFieldName = "";
-            columnHeader17.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader17.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader17.DateDefault = "01/01/1900 00:00:00";
             columnHeader17.DecimalPlaces = 2;
             columnHeader17.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -627,7 +627,7 @@ namespace NortaLor
             columnHeader17.Editor = EventClasses.EditControl.Label;
             columnHeader17.Enabled = true;
             columnHeader17.File_Filter = "*";
-            columnHeader17.FileSelectionType = MelroNexInterfaces.FileSelectorType.Open;
+            columnHeader17.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Open;
             columnHeader17.FinderType = EventClasses.FinderPadType.None;
             columnHeader17.HasDecimalPlaces = false;
             columnHeader17.Lookup_CanCreate = false;

@@ -565,7 +565,7 @@ namespace NortaLor
             this.txtCodeNew.CheckList = false;
             this.txtCodeNew.Customizable = false;
             this.txtCodeNew.DataFieldName = "";
-            this.txtCodeNew.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtCodeNew.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtCodeNew.DataTableName = "";
             this.txtCodeNew.DecimalPlaces = 2;
             this.txtCodeNew.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -573,7 +573,7 @@ namespace NortaLor
             this.txtCodeNew.EditorTopMargin = 15;
             this.txtCodeNew.FieldType = InputPrompt.EntryType.Lookup;
             this.txtCodeNew.FileFilter = "All File (*.*)|*.*";
-            this.txtCodeNew.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtCodeNew.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtCodeNew.FinderCriteriaFieldNames = null;
             this.txtCodeNew.FinderType = EventClasses.FinderPadType.Standard;
             this.txtCodeNew.InitialFolder = "C:\\";
@@ -625,7 +625,7 @@ namespace NortaLor
             this.txtCodeOld.CheckList = false;
             this.txtCodeOld.Customizable = false;
             this.txtCodeOld.DataFieldName = "";
-            this.txtCodeOld.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtCodeOld.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtCodeOld.DataTableName = "";
             this.txtCodeOld.DecimalPlaces = 2;
             this.txtCodeOld.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -633,7 +633,7 @@ namespace NortaLor
             this.txtCodeOld.EditorTopMargin = 15;
             this.txtCodeOld.FieldType = InputPrompt.EntryType.Lookup;
             this.txtCodeOld.FileFilter = "All File (*.*)|*.*";
-            this.txtCodeOld.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtCodeOld.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtCodeOld.FinderCriteriaFieldNames = null;
             this.txtCodeOld.FinderType = EventClasses.FinderPadType.Standard;
             this.txtCodeOld.InitialFolder = "C:\\";
@@ -685,7 +685,7 @@ namespace NortaLor
             this.cboTaxNew.CheckList = false;
             this.cboTaxNew.Customizable = false;
             this.cboTaxNew.DataFieldName = "";
-            this.cboTaxNew.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.cboTaxNew.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.cboTaxNew.DataTableName = "";
             this.cboTaxNew.DecimalPlaces = 2;
             this.cboTaxNew.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -693,7 +693,7 @@ namespace NortaLor
             this.cboTaxNew.EditorTopMargin = 15;
             this.cboTaxNew.FieldType = InputPrompt.EntryType.Combo;
             this.cboTaxNew.FileFilter = "All File (*.*)|*.*";
-            this.cboTaxNew.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.cboTaxNew.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.cboTaxNew.FinderCriteriaFieldNames = null;
             this.cboTaxNew.FinderType = EventClasses.FinderPadType.Criteria;
             this.cboTaxNew.InitialFolder = "C:\\";
@@ -731,7 +731,7 @@ namespace NortaLor
             this.cboTaxOld.CheckList = false;
             this.cboTaxOld.Customizable = false;
             this.cboTaxOld.DataFieldName = "";
-            this.cboTaxOld.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.cboTaxOld.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.cboTaxOld.DataTableName = "";
             this.cboTaxOld.DecimalPlaces = 2;
             this.cboTaxOld.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -739,7 +739,7 @@ namespace NortaLor
             this.cboTaxOld.EditorTopMargin = 15;
             this.cboTaxOld.FieldType = InputPrompt.EntryType.Combo;
             this.cboTaxOld.FileFilter = "All File (*.*)|*.*";
-            this.cboTaxOld.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.cboTaxOld.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.cboTaxOld.FinderCriteriaFieldNames = null;
             this.cboTaxOld.FinderType = EventClasses.FinderPadType.Criteria;
             this.cboTaxOld.InitialFolder = "C:\\";
@@ -777,7 +777,7 @@ namespace NortaLor
             this.txtToDate.CheckList = false;
             this.txtToDate.Customizable = false;
             this.txtToDate.DataFieldName = "";
-            this.txtToDate.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtToDate.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtToDate.DataTableName = "";
             this.txtToDate.DecimalPlaces = 2;
             this.txtToDate.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -785,7 +785,7 @@ namespace NortaLor
             this.txtToDate.EditorTopMargin = 15;
             this.txtToDate.FieldType = InputPrompt.EntryType.Date;
             this.txtToDate.FileFilter = "All File (*.*)|*.*";
-            this.txtToDate.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtToDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtToDate.FinderCriteriaFieldNames = null;
             this.txtToDate.FinderType = EventClasses.FinderPadType.Criteria;
             this.txtToDate.InitialFolder = "C:\\";
@@ -821,7 +821,7 @@ namespace NortaLor
             this.txtFromDate.CheckList = false;
             this.txtFromDate.Customizable = false;
             this.txtFromDate.DataFieldName = "";
-            this.txtFromDate.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtFromDate.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtFromDate.DataTableName = "";
             this.txtFromDate.DecimalPlaces = 2;
             this.txtFromDate.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -829,7 +829,7 @@ namespace NortaLor
             this.txtFromDate.EditorTopMargin = 15;
             this.txtFromDate.FieldType = InputPrompt.EntryType.Date;
             this.txtFromDate.FileFilter = "All File (*.*)|*.*";
-            this.txtFromDate.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtFromDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtFromDate.FinderCriteriaFieldNames = null;
             this.txtFromDate.FinderType = EventClasses.FinderPadType.Criteria;
             this.txtFromDate.InitialFolder = "C:\\";
@@ -867,7 +867,7 @@ namespace NortaLor
             this.txtCritHD.CheckList = false;
             this.txtCritHD.Customizable = false;
             this.txtCritHD.DataFieldName = "";
-            this.txtCritHD.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtCritHD.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtCritHD.DataTableName = "";
             this.txtCritHD.DecimalPlaces = 2;
             this.txtCritHD.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -875,7 +875,7 @@ namespace NortaLor
             this.txtCritHD.EditorTopMargin = 15;
             this.txtCritHD.FieldType = InputPrompt.EntryType.Lookup;
             this.txtCritHD.FileFilter = "All File (*.*)|*.*";
-            this.txtCritHD.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtCritHD.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtCritHD.FinderCriteriaFieldNames = null;
             this.txtCritHD.FinderType = EventClasses.FinderPadType.Criteria;
             this.txtCritHD.InitialFolder = "C:\\";
@@ -913,7 +913,7 @@ namespace NortaLor
             this.txtCritDT.CheckList = false;
             this.txtCritDT.Customizable = false;
             this.txtCritDT.DataFieldName = "";
-            this.txtCritDT.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtCritDT.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtCritDT.DataTableName = "";
             this.txtCritDT.DecimalPlaces = 2;
             this.txtCritDT.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -921,7 +921,7 @@ namespace NortaLor
             this.txtCritDT.EditorTopMargin = 15;
             this.txtCritDT.FieldType = InputPrompt.EntryType.Lookup;
             this.txtCritDT.FileFilter = "All File (*.*)|*.*";
-            this.txtCritDT.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.txtCritDT.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.txtCritDT.FinderCriteriaFieldNames = null;
             this.txtCritDT.FinderType = EventClasses.FinderPadType.Criteria;
             this.txtCritDT.InitialFolder = "C:\\";
@@ -959,7 +959,7 @@ namespace NortaLor
             this.entryPack2.CheckList = false;
             this.entryPack2.Customizable = false;
             this.entryPack2.DataFieldName = "";
-            this.entryPack2.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.entryPack2.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.entryPack2.DataTableName = "";
             this.entryPack2.DecimalPlaces = 2;
             this.entryPack2.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -967,7 +967,7 @@ namespace NortaLor
             this.entryPack2.EditorTopMargin = 15;
             this.entryPack2.FieldType = InputPrompt.EntryType.Lookup;
             this.entryPack2.FileFilter = "All File (*.*)|*.*";
-            this.entryPack2.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.entryPack2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.entryPack2.FinderCriteriaFieldNames = null;
             this.entryPack2.FinderType = EventClasses.FinderPadType.Criteria;
             this.entryPack2.InitialFolder = "C:\\";

@@ -67,7 +67,7 @@ namespace NortaLor
             this.cboDate.CheckList = false;
             this.cboDate.Customizable = false;
             this.cboDate.DataFieldName = "";
-            this.cboDate.DataFieldType = MelroNexInterfaces.FieldType.DateTime;
+            this.cboDate.DataFieldType = FocusFAPInterfaces.FieldType.DateTime;
             this.cboDate.DataTableName = "";
             this.cboDate.DecimalPlaces = 2;
             this.cboDate.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -76,7 +76,7 @@ namespace NortaLor
             this.cboDate.EditorTopMargin = 15;
             this.cboDate.FieldType = InputPrompt.EntryType.FreeText;
             this.cboDate.FileFilter = "All File (*.*)|*.*";
-            this.cboDate.FileSelectionType = MelroNexInterfaces.FileSelectorType.Both;
+            this.cboDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Both;
             this.cboDate.FinderCriteriaFieldNames = null;
             this.cboDate.FinderType = EventClasses.FinderPadType.Normal;
             this.cboDate.InitialFolder = "C:\\";
@@ -123,7 +123,7 @@ namespace NortaLor
             this.chkDel.CheckList = false;
             this.chkDel.Customizable = false;
             this.chkDel.DataFieldName = "";
-            this.chkDel.DataFieldType = MelroNexInterfaces.FieldType.DateTime;
+            this.chkDel.DataFieldType = FocusFAPInterfaces.FieldType.DateTime;
             this.chkDel.DataTableName = "";
             this.chkDel.DecimalPlaces = 2;
             this.chkDel.Dock = System.Windows.Forms.DockStyle.Right;
@@ -132,7 +132,7 @@ namespace NortaLor
             this.chkDel.EditorTopMargin = 15;
             this.chkDel.FieldType = InputPrompt.EntryType.CheckBox;
             this.chkDel.FileFilter = "All File (*.*)|*.*";
-            this.chkDel.FileSelectionType = MelroNexInterfaces.FileSelectorType.Both;
+            this.chkDel.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Both;
             this.chkDel.FinderCriteriaFieldNames = null;
             this.chkDel.FinderType = EventClasses.FinderPadType.Normal;
             this.chkDel.InitialFolder = "C:\\";
@@ -181,7 +181,7 @@ namespace NortaLor
             this.chkDate.CheckList = false;
             this.chkDate.Customizable = false;
             this.chkDate.DataFieldName = "";
-            this.chkDate.DataFieldType = MelroNexInterfaces.FieldType.DateTime;
+            this.chkDate.DataFieldType = FocusFAPInterfaces.FieldType.DateTime;
             this.chkDate.DataTableName = "";
             this.chkDate.DecimalPlaces = 2;
             this.chkDate.Dock = System.Windows.Forms.DockStyle.Left;
@@ -190,7 +190,7 @@ namespace NortaLor
             this.chkDate.EditorTopMargin = 15;
             this.chkDate.FieldType = InputPrompt.EntryType.CheckBox;
             this.chkDate.FileFilter = "All File (*.*)|*.*";
-            this.chkDate.FileSelectionType = MelroNexInterfaces.FileSelectorType.Both;
+            this.chkDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Both;
             this.chkDate.FinderCriteriaFieldNames = null;
             this.chkDate.FinderType = EventClasses.FinderPadType.Normal;
             this.chkDate.InitialFolder = "C:\\";
@@ -238,7 +238,7 @@ namespace NortaLor
             this.cboTime.CheckList = false;
             this.cboTime.Customizable = false;
             this.cboTime.DataFieldName = "";
-            this.cboTime.DataFieldType = MelroNexInterfaces.FieldType.DateTime;
+            this.cboTime.DataFieldType = FocusFAPInterfaces.FieldType.DateTime;
             this.cboTime.DataTableName = "";
             this.cboTime.DecimalPlaces = 2;
             this.cboTime.Dock = System.Windows.Forms.DockStyle.Left;
@@ -247,7 +247,7 @@ namespace NortaLor
             this.cboTime.EditorTopMargin = 15;
             this.cboTime.FieldType = InputPrompt.EntryType.FreeText;
             this.cboTime.FileFilter = "All File (*.*)|*.*";
-            this.cboTime.FileSelectionType = MelroNexInterfaces.FileSelectorType.Both;
+            this.cboTime.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Both;
             this.cboTime.FinderCriteriaFieldNames = null;
             this.cboTime.FinderType = EventClasses.FinderPadType.Normal;
             this.cboTime.InitialFolder = "C:\\";
@@ -323,7 +323,7 @@ namespace NortaLor
             this.txtJobTitle.CheckList = false;
             this.txtJobTitle.Customizable = false;
             this.txtJobTitle.DataFieldName = "";
-            this.txtJobTitle.DataFieldType = MelroNexInterfaces.FieldType.DateTime;
+            this.txtJobTitle.DataFieldType = FocusFAPInterfaces.FieldType.DateTime;
             this.txtJobTitle.DataTableName = "";
             this.txtJobTitle.DecimalPlaces = 2;
             this.txtJobTitle.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -332,7 +332,7 @@ namespace NortaLor
             this.txtJobTitle.EditorTopMargin = 15;
             this.txtJobTitle.FieldType = InputPrompt.EntryType.Text;
             this.txtJobTitle.FileFilter = "All File (*.*)|*.*";
-            this.txtJobTitle.FileSelectionType = MelroNexInterfaces.FileSelectorType.Both;
+            this.txtJobTitle.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Both;
             this.txtJobTitle.FinderCriteriaFieldNames = null;
             this.txtJobTitle.FinderType = EventClasses.FinderPadType.Normal;
             this.txtJobTitle.InitialFolder = "C:\\";
@@ -379,7 +379,7 @@ namespace NortaLor
             this.chkSysDate.CheckList = false;
             this.chkSysDate.Customizable = false;
             this.chkSysDate.DataFieldName = "";
-            this.chkSysDate.DataFieldType = MelroNexInterfaces.FieldType.DateTime;
+            this.chkSysDate.DataFieldType = FocusFAPInterfaces.FieldType.DateTime;
             this.chkSysDate.DataTableName = "";
             this.chkSysDate.DecimalPlaces = 2;
             this.chkSysDate.Dock = System.Windows.Forms.DockStyle.Right;
@@ -388,7 +388,7 @@ namespace NortaLor
             this.chkSysDate.EditorTopMargin = 15;
             this.chkSysDate.FieldType = InputPrompt.EntryType.CheckBox;
             this.chkSysDate.FileFilter = "All File (*.*)|*.*";
-            this.chkSysDate.FileSelectionType = MelroNexInterfaces.FileSelectorType.Both;
+            this.chkSysDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Both;
             this.chkSysDate.FinderCriteriaFieldNames = null;
             this.chkSysDate.FinderType = EventClasses.FinderPadType.Normal;
             this.chkSysDate.InitialFolder = "C:\\";
@@ -439,7 +439,7 @@ namespace NortaLor
             columnHeader1.AutoSearchFields = null;
             columnHeader1.Compulsory = false;
             columnHeader1.DataFieldName = "";
-            columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.DateTime;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.DateTime;
             columnHeader1.DateDefault = "01/01/1900 00:00:00";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -447,7 +447,7 @@ namespace NortaLor
             columnHeader1.Editor = EventClasses.EditControl.TextEditor;
             columnHeader1.Enabled = true;
             columnHeader1.File_Filter = "*";
-            columnHeader1.FileSelectionType = MelroNexInterfaces.FileSelectorType.Both;
+            columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Both;
             columnHeader1.FinderType = EventClasses.FinderPadType.Normal;
             columnHeader1.HasDecimalPlaces = false;
             columnHeader1.Lookup_CanCreate = false;

@@ -64,7 +64,7 @@ namespace NortaLor
                 dB_Login1.ServerPort = DatabaseHandlers.ServerPort;
                 dB_Login1.DataSourceName = DatabaseHandlers.DataSourceName;
                 // A server named "CLOUD", in any letter case, forces the Cloud connection type.
-                dB_Login1.ConnectionType = DatabaseHandlers.ServerName.ToUpper() == "CLOUD" ? MelroNexInterfaces.ConnectionTypes.Cloud : DatabaseHandlers.ConnectionType;
+                dB_Login1.ConnectionType = DatabaseHandlers.ServerName.ToUpper() == "CLOUD" ? FocusFAPInterfaces.ConnectionTypes.Cloud : DatabaseHandlers.ConnectionType;
 
                 if (!_canSaveSettings)
                 {
@@ -215,7 +215,7 @@ namespace NortaLor
 
             // The stored int maps straight onto the enum, and SaveLoginSettings writes it back as
             // an int, so the enum values must stay stable.
-            dB_Login1.ConnectionType = (MelroNexInterfaces.ConnectionTypes)connectionType;
+            dB_Login1.ConnectionType = (FocusFAPInterfaces.ConnectionTypes)connectionType;
             dB_Login1.ServerName = sDatasource;
             dB_Login1.DatabaseName = DBName;
             dB_Login1.DatabaseType = sDBType;
@@ -1124,7 +1124,7 @@ namespace NortaLor
             // 
             this.dB_Login1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dB_Login1.BackColor = System.Drawing.Color.Transparent;
-            this.dB_Login1.ConnectionType = default(MelroNexInterfaces.ConnectionTypes);
+            this.dB_Login1.ConnectionType = default(FocusFAPInterfaces.ConnectionTypes);
             this.dB_Login1.EnableLogin_CE = true;
             this.dB_Login1.EnableLogin_Cloud = true;
             this.dB_Login1.EnableLogin_DSN = true;

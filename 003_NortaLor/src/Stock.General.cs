@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 
 using Infragistics.Win;
 

@@ -107,7 +107,7 @@ namespace NortaLor
             columnHeader1.AutoSearchFields = null;
             columnHeader1.Compulsory = true;
             columnHeader1.DataFieldName = "Stock_Code";
-            columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.TextType;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.TextType;
             columnHeader1.DateDefault = "01/01/1900 00:00:00";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -115,7 +115,7 @@ namespace NortaLor
             columnHeader1.Editor = EventClasses.EditControl.Button_Editor;
             columnHeader1.Enabled = true;
             columnHeader1.File_Filter = "*";
-            columnHeader1.FileSelectionType = MelroNexInterfaces.FileSelectorType.Separate;
+            columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Separate;
             columnHeader1.FinderType = EventClasses.FinderPadType.Search;
             columnHeader1.HasDecimalPlaces = false;
             columnHeader1.Lookup_CanCreate = false;
@@ -157,7 +157,7 @@ namespace NortaLor
             columnHeader2.AutoSearchFields = null;
             columnHeader2.Compulsory = true;
             columnHeader2.DataFieldName = "Nominal";
-            columnHeader2.DataFieldType = MelroNexInterfaces.FieldType.TextType;
+            columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.TextType;
             columnHeader2.DateDefault = "01/01/1900 00:00:00";
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
@@ -165,7 +165,7 @@ namespace NortaLor
             columnHeader2.Editor = EventClasses.EditControl.ComboBox_Editor;
             columnHeader2.Enabled = true;
             columnHeader2.File_Filter = "*";
-            columnHeader2.FileSelectionType = MelroNexInterfaces.FileSelectorType.Separate;
+            columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Separate;
             columnHeader2.FinderType = EventClasses.FinderPadType.Search;
             columnHeader2.HasDecimalPlaces = false;
             columnHeader2.Lookup_CanCreate = false;
@@ -192,7 +192,7 @@ namespace NortaLor
             columnHeader3.AutoSearchFields = null;
             columnHeader3.Compulsory = false;
             columnHeader3.DataFieldName = "";
-            columnHeader3.DataFieldType = MelroNexInterfaces.FieldType.TextType;
+            columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.TextType;
             columnHeader3.DateDefault = "01/01/1900 00:00:00";
             columnHeader3.DecimalPlaces = 2;
             columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -200,7 +200,7 @@ namespace NortaLor
             columnHeader3.Editor = EventClasses.EditControl.Numeric_Editor;
             columnHeader3.Enabled = true;
             columnHeader3.File_Filter = "*";
-            columnHeader3.FileSelectionType = MelroNexInterfaces.FileSelectorType.Separate;
+            columnHeader3.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Separate;
             columnHeader3.FinderType = EventClasses.FinderPadType.Search;
             columnHeader3.HasDecimalPlaces = false;
             columnHeader3.Lookup_CanCreate = false;
@@ -226,7 +226,7 @@ namespace NortaLor
             columnHeader4.AutoSearchFields = null;
             columnHeader4.Compulsory = false;
             columnHeader4.DataFieldName = "Details";
-            columnHeader4.DataFieldType = MelroNexInterfaces.FieldType.TextType;
+            columnHeader4.DataFieldType = FocusFAPInterfaces.FieldType.TextType;
             columnHeader4.DateDefault = "01/01/1900 00:00:00";
             columnHeader4.DecimalPlaces = 2;
             columnHeader4.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -234,7 +234,7 @@ namespace NortaLor
             columnHeader4.Editor = EventClasses.EditControl.Numeric_Editor;
             columnHeader4.Enabled = true;
             columnHeader4.File_Filter = "*";
-            columnHeader4.FileSelectionType = MelroNexInterfaces.FileSelectorType.Separate;
+            columnHeader4.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Separate;
             columnHeader4.FinderType = EventClasses.FinderPadType.Search;
             columnHeader4.HasDecimalPlaces = true;
             columnHeader4.Lookup_CanCreate = false;
@@ -260,7 +260,7 @@ namespace NortaLor
             columnHeader5.AutoSearchFields = null;
             columnHeader5.Compulsory = true;
             columnHeader5.DataFieldName = "TaxCode";
-            columnHeader5.DataFieldType = MelroNexInterfaces.FieldType.TextType;
+            columnHeader5.DataFieldType = FocusFAPInterfaces.FieldType.TextType;
             columnHeader5.DateDefault = "01/01/1900 00:00:00";
             columnHeader5.DecimalPlaces = 2;
             columnHeader5.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -268,7 +268,7 @@ namespace NortaLor
             columnHeader5.Editor = EventClasses.EditControl.Button_Editor;
             columnHeader5.Enabled = true;
             columnHeader5.File_Filter = "*";
-            columnHeader5.FileSelectionType = MelroNexInterfaces.FileSelectorType.Separate;
+            columnHeader5.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Separate;
             columnHeader5.FinderType = EventClasses.FinderPadType.Search;
             columnHeader5.HasDecimalPlaces = false;
             columnHeader5.Lookup_CanCreate = false;
@@ -295,7 +295,7 @@ namespace NortaLor
             columnHeader6.AutoSearchFields = null;
             columnHeader6.Compulsory = false;
             columnHeader6.DataFieldName = "Amount";
-            columnHeader6.DataFieldType = MelroNexInterfaces.FieldType.NumericType;
+            columnHeader6.DataFieldType = FocusFAPInterfaces.FieldType.NumericType;
             columnHeader6.DateDefault = "01/01/1900 00:00:00";
             columnHeader6.DecimalPlaces = 2;
             columnHeader6.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -303,7 +303,7 @@ namespace NortaLor
             columnHeader6.Editor = EventClasses.EditControl.Numeric_Editor;
             columnHeader6.Enabled = true;
             columnHeader6.File_Filter = "*";
-            columnHeader6.FileSelectionType = MelroNexInterfaces.FileSelectorType.Separate;
+            columnHeader6.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Separate;
             columnHeader6.FinderType = EventClasses.FinderPadType.Search;
             columnHeader6.HasDecimalPlaces = true;
             columnHeader6.Lookup_CanCreate = false;
@@ -329,7 +329,7 @@ namespace NortaLor
             columnHeader7.AutoSearchFields = null;
             columnHeader7.Compulsory = false;
             columnHeader7.DataFieldName = "";
-            columnHeader7.DataFieldType = MelroNexInterfaces.FieldType.TextType;
+            columnHeader7.DataFieldType = FocusFAPInterfaces.FieldType.TextType;
             columnHeader7.DateDefault = "01/01/1900 00:00:00";
             columnHeader7.DecimalPlaces = 2;
             columnHeader7.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -337,7 +337,7 @@ namespace NortaLor
             columnHeader7.Editor = EventClasses.EditControl.Unused_Editor;
             columnHeader7.Enabled = true;
             columnHeader7.File_Filter = "*";
-            columnHeader7.FileSelectionType = MelroNexInterfaces.FileSelectorType.Separate;
+            columnHeader7.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Separate;
             columnHeader7.FinderType = EventClasses.FinderPadType.Search;
             columnHeader7.HasDecimalPlaces = false;
             columnHeader7.Lookup_CanCreate = false;
@@ -363,7 +363,7 @@ namespace NortaLor
             columnHeader8.AutoSearchFields = null;
             columnHeader8.Compulsory = false;
             columnHeader8.DataFieldName = "";
-            columnHeader8.DataFieldType = MelroNexInterfaces.FieldType.TextType;
+            columnHeader8.DataFieldType = FocusFAPInterfaces.FieldType.TextType;
             columnHeader8.DateDefault = "01/01/1900 00:00:00";
             columnHeader8.DecimalPlaces = 2;
             columnHeader8.DropdownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -371,7 +371,7 @@ namespace NortaLor
             columnHeader8.Editor = EventClasses.EditControl.Unused_Editor;
             columnHeader8.Enabled = true;
             columnHeader8.File_Filter = "*";
-            columnHeader8.FileSelectionType = MelroNexInterfaces.FileSelectorType.Separate;
+            columnHeader8.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Separate;
             columnHeader8.FinderType = EventClasses.FinderPadType.Search;
             columnHeader8.HasDecimalPlaces = false;
             columnHeader8.Lookup_CanCreate = false;

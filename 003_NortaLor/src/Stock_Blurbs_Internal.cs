@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using Commons;
 using Database;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinListBar;

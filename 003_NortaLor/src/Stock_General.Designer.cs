@@ -116,7 +116,7 @@ namespace NortaLor
             this.cboLocn.ContentOrientation = Library.Orientation.Horizontal;
             this.cboLocn.Customizable = false;
             this.cboLocn.DataFieldName = "";
-            this.cboLocn.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.cboLocn.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.cboLocn.DataTableName = "";
             this.cboLocn.DecimalPlaces = 2;
             this.cboLocn.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -127,7 +127,7 @@ namespace NortaLor
             this.cboLocn.EditorTopMargin = 15;
             this.cboLocn.FieldType = InputPrompt.EntryType.LookupType;
             this.cboLocn.FileFilter = "All File (*.*)|*.*";
-            this.cboLocn.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.cboLocn.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.cboLocn.FinderCriteriaFieldNames = null;
             this.cboLocn.FinderType = EventClasses.FinderPadType.SearchType;
             this.cboLocn.InitialFolder = "C:\\";
@@ -226,7 +226,7 @@ namespace NortaLor
             columnHeader6.Compulsory = false;
             columnHeader6.CustomEditor = null;
             columnHeader6.DataFieldName = "";
-            columnHeader6.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            columnHeader6.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             columnHeader6.DateDefault = "01/01/1900 00:00:00";
             columnHeader6.DecimalPlaces = 2;
             columnHeader6.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -234,7 +234,7 @@ namespace NortaLor
             columnHeader6.Editor = EventClasses.EditControl.DropDownList;
             columnHeader6.Enabled = true;
             columnHeader6.File_Filter = "*";
-            columnHeader6.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            columnHeader6.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             columnHeader6.FinderType = EventClasses.FinderPadType.SearchType;
             columnHeader6.HasDecimalPlaces = false;
             columnHeader6.Lookup_CanCreate = false;
@@ -261,7 +261,7 @@ namespace NortaLor
             columnHeader7.Compulsory = false;
             columnHeader7.CustomEditor = null;
             columnHeader7.DataFieldName = "";
-            columnHeader7.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            columnHeader7.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             columnHeader7.DateDefault = "01/01/1900 00:00:00";
             columnHeader7.DecimalPlaces = 2;
             columnHeader7.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -269,7 +269,7 @@ namespace NortaLor
             columnHeader7.Editor = EventClasses.EditControl.None;
             columnHeader7.Enabled = true;
             columnHeader7.File_Filter = "*";
-            columnHeader7.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            columnHeader7.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             columnHeader7.FinderType = EventClasses.FinderPadType.SearchType;
             columnHeader7.HasDecimalPlaces = false;
             columnHeader7.Lookup_CanCreate = false;
@@ -296,7 +296,7 @@ namespace NortaLor
             columnHeader8.Compulsory = false;
             columnHeader8.CustomEditor = null;
             columnHeader8.DataFieldName = "";
-            columnHeader8.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            columnHeader8.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             columnHeader8.DateDefault = "01/01/1900 00:00:00";
             columnHeader8.DecimalPlaces = 2;
             columnHeader8.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -304,7 +304,7 @@ namespace NortaLor
             columnHeader8.Editor = EventClasses.EditControl.None;
             columnHeader8.Enabled = true;
             columnHeader8.File_Filter = "*";
-            columnHeader8.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            columnHeader8.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             columnHeader8.FinderType = EventClasses.FinderPadType.SearchType;
             columnHeader8.HasDecimalPlaces = false;
             columnHeader8.Lookup_CanCreate = false;
@@ -331,7 +331,7 @@ namespace NortaLor
             columnHeader9.Compulsory = false;
             columnHeader9.CustomEditor = null;
             columnHeader9.DataFieldName = "";
-            columnHeader9.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            columnHeader9.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             columnHeader9.DateDefault = "01/01/1900 00:00:00";
             columnHeader9.DecimalPlaces = 2;
             columnHeader9.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -339,7 +339,7 @@ namespace NortaLor
             columnHeader9.Editor = EventClasses.EditControl.None;
             columnHeader9.Enabled = true;
             columnHeader9.File_Filter = "*";
-            columnHeader9.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            columnHeader9.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             columnHeader9.FinderType = EventClasses.FinderPadType.SearchType;
             columnHeader9.HasDecimalPlaces = false;
             columnHeader9.Lookup_CanCreate = false;
@@ -366,7 +366,7 @@ namespace NortaLor
             columnHeader10.Compulsory = false;
             columnHeader10.CustomEditor = null;
             columnHeader10.DataFieldName = "";
-            columnHeader10.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            columnHeader10.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             columnHeader10.DateDefault = "01/01/1900 00:00:00";
             columnHeader10.DecimalPlaces = 2;
             columnHeader10.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -374,7 +374,7 @@ namespace NortaLor
             columnHeader10.Editor = EventClasses.EditControl.None;
             columnHeader10.Enabled = true;
             columnHeader10.File_Filter = "*";
-            columnHeader10.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            columnHeader10.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             columnHeader10.FinderType = EventClasses.FinderPadType.SearchType;
             columnHeader10.HasDecimalPlaces = false;
             columnHeader10.Lookup_CanCreate = false;
@@ -401,7 +401,7 @@ namespace NortaLor
             columnHeader13.Compulsory = false;
             columnHeader13.CustomEditor = null;
             columnHeader13.DataFieldName = "";
-            columnHeader13.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            columnHeader13.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             columnHeader13.DateDefault = "01/01/1900 00:00:00";
             columnHeader13.DecimalPlaces = 2;
             columnHeader13.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -409,7 +409,7 @@ namespace NortaLor
             columnHeader13.Editor = EventClasses.EditControl.None;
             columnHeader13.Enabled = true;
             columnHeader13.File_Filter = "*";
-            columnHeader13.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            columnHeader13.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             columnHeader13.FinderType = EventClasses.FinderPadType.SearchType;
             columnHeader13.HasDecimalPlaces = false;
             columnHeader13.Lookup_CanCreate = false;
@@ -436,7 +436,7 @@ namespace NortaLor
             columnHeader14.Compulsory = false;
             columnHeader14.CustomEditor = null;
             columnHeader14.DataFieldName = "";
-            columnHeader14.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            columnHeader14.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             columnHeader14.DateDefault = "01/01/1900 00:00:00";
             columnHeader14.DecimalPlaces = 2;
             columnHeader14.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -444,7 +444,7 @@ namespace NortaLor
             columnHeader14.Editor = EventClasses.EditControl.None;
             columnHeader14.Enabled = true;
             columnHeader14.File_Filter = "*";
-            columnHeader14.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            columnHeader14.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             columnHeader14.FinderType = EventClasses.FinderPadType.SearchType;
             columnHeader14.HasDecimalPlaces = false;
             columnHeader14.Lookup_CanCreate = false;
@@ -471,7 +471,7 @@ namespace NortaLor
             columnHeader15.Compulsory = false;
             columnHeader15.CustomEditor = null;
             columnHeader15.DataFieldName = "";
-            columnHeader15.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            columnHeader15.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             columnHeader15.DateDefault = "01/01/1900 00:00:00";
             columnHeader15.DecimalPlaces = 2;
             columnHeader15.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -479,7 +479,7 @@ namespace NortaLor
             columnHeader15.Editor = EventClasses.EditControl.None;
             columnHeader15.Enabled = true;
             columnHeader15.File_Filter = "*";
-            columnHeader15.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            columnHeader15.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             columnHeader15.FinderType = EventClasses.FinderPadType.SearchType;
             columnHeader15.HasDecimalPlaces = false;
             columnHeader15.Lookup_CanCreate = false;
@@ -506,7 +506,7 @@ namespace NortaLor
             columnHeader16.Compulsory = false;
             columnHeader16.CustomEditor = null;
             columnHeader16.DataFieldName = "";
-            columnHeader16.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            columnHeader16.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             columnHeader16.DateDefault = "01/01/1900 00:00:00";
             columnHeader16.DecimalPlaces = 2;
             columnHeader16.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -514,7 +514,7 @@ namespace NortaLor
             columnHeader16.Editor = EventClasses.EditControl.None;
             columnHeader16.Enabled = true;
             columnHeader16.File_Filter = "*";
-            columnHeader16.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            columnHeader16.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             columnHeader16.FinderType = EventClasses.FinderPadType.SearchType;
             columnHeader16.HasDecimalPlaces = false;
             columnHeader16.Lookup_CanCreate = false;
@@ -541,7 +541,7 @@ namespace NortaLor
             columnHeader17.Compulsory = false;
             columnHeader17.CustomEditor = null;
             columnHeader17.DataFieldName = "";
-            columnHeader17.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            columnHeader17.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             columnHeader17.DateDefault = "01/01/1900 00:00:00";
             columnHeader17.DecimalPlaces = 2;
             columnHeader17.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -549,7 +549,7 @@ namespace NortaLor
             columnHeader17.Editor = EventClasses.EditControl.None;
             columnHeader17.Enabled = true;
             columnHeader17.File_Filter = "*";
-            columnHeader17.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            columnHeader17.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             columnHeader17.FinderType = EventClasses.FinderPadType.SearchType;
             columnHeader17.HasDecimalPlaces = false;
             columnHeader17.Lookup_CanCreate = false;
@@ -641,7 +641,7 @@ namespace NortaLor
             this.lnkGetCosts.ContentOrientation = Library.Orientation.Horizontal;
             this.lnkGetCosts.Customizable = false;
             this.lnkGetCosts.DataFieldName = "";
-            this.lnkGetCosts.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.lnkGetCosts.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.lnkGetCosts.DataTableName = "";
             this.lnkGetCosts.DecimalPlaces = 2;
             this.lnkGetCosts.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -652,7 +652,7 @@ namespace NortaLor
             this.lnkGetCosts.EditorTopMargin = 15;
             this.lnkGetCosts.FieldType = InputPrompt.EntryType.HyperLinkType;
             this.lnkGetCosts.FileFilter = "All File (*.*)|*.*";
-            this.lnkGetCosts.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.lnkGetCosts.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.lnkGetCosts.FinderCriteriaFieldNames = null;
             this.lnkGetCosts.FinderType = EventClasses.FinderPadType.SearchType;
             this.lnkGetCosts.InitialFolder = "C:\\";
@@ -706,7 +706,7 @@ namespace NortaLor
             this.uneCost2.ContentOrientation = Library.Orientation.Horizontal;
             this.uneCost2.Customizable = false;
             this.uneCost2.DataFieldName = "";
-            this.uneCost2.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.uneCost2.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.uneCost2.DataTableName = "";
             this.uneCost2.DecimalPlaces = 4;
             this.uneCost2.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -717,7 +717,7 @@ namespace NortaLor
             this.uneCost2.EditorTopMargin = 15;
             this.uneCost2.FieldType = InputPrompt.EntryType.NumericType;
             this.uneCost2.FileFilter = "All File (*.*)|*.*";
-            this.uneCost2.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.uneCost2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.uneCost2.FinderCriteriaFieldNames = null;
             this.uneCost2.FinderType = EventClasses.FinderPadType.SearchType;
             this.uneCost2.InitialFolder = "C:\\";
@@ -771,7 +771,7 @@ namespace NortaLor
             this.uneWriteDN.ContentOrientation = Library.Orientation.Horizontal;
             this.uneWriteDN.Customizable = false;
             this.uneWriteDN.DataFieldName = "";
-            this.uneWriteDN.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.uneWriteDN.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.uneWriteDN.DataTableName = "";
             this.uneWriteDN.DecimalPlaces = 2;
             this.uneWriteDN.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -782,7 +782,7 @@ namespace NortaLor
             this.uneWriteDN.EditorTopMargin = 15;
             this.uneWriteDN.FieldType = InputPrompt.EntryType.NumericType;
             this.uneWriteDN.FileFilter = "All File (*.*)|*.*";
-            this.uneWriteDN.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.uneWriteDN.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.uneWriteDN.FinderCriteriaFieldNames = null;
             this.uneWriteDN.FinderType = EventClasses.FinderPadType.SearchType;
             this.uneWriteDN.InitialFolder = "C:\\";
@@ -836,7 +836,7 @@ namespace NortaLor
             this.uneCost1.ContentOrientation = Library.Orientation.Horizontal;
             this.uneCost1.Customizable = false;
             this.uneCost1.DataFieldName = "";
-            this.uneCost1.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.uneCost1.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.uneCost1.DataTableName = "";
             this.uneCost1.DecimalPlaces = 4;
             this.uneCost1.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -847,7 +847,7 @@ namespace NortaLor
             this.uneCost1.EditorTopMargin = 15;
             this.uneCost1.FieldType = InputPrompt.EntryType.NumericType;
             this.uneCost1.FileFilter = "All File (*.*)|*.*";
-            this.uneCost1.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.uneCost1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.uneCost1.FinderCriteriaFieldNames = null;
             this.uneCost1.FinderType = EventClasses.FinderPadType.SearchType;
             this.uneCost1.InitialFolder = "C:\\";
@@ -936,7 +936,7 @@ namespace NortaLor
             this.chkStatus.ContentOrientation = Library.Orientation.Horizontal;
             this.chkStatus.Customizable = false;
             this.chkStatus.DataFieldName = "";
-            this.chkStatus.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.chkStatus.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.chkStatus.DataTableName = "";
             this.chkStatus.DecimalPlaces = 2;
             this.chkStatus.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -947,7 +947,7 @@ namespace NortaLor
             this.chkStatus.EditorTopMargin = 15;
             this.chkStatus.FieldType = InputPrompt.EntryType.BooleanType;
             this.chkStatus.FileFilter = "All File (*.*)|*.*";
-            this.chkStatus.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.chkStatus.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.chkStatus.FinderCriteriaFieldNames = null;
             this.chkStatus.FinderType = EventClasses.FinderPadType.SearchType;
             this.chkStatus.InitialFolder = "C:\\";
@@ -1002,7 +1002,7 @@ namespace NortaLor
             columnHeader11.Compulsory = false;
             columnHeader11.CustomEditor = null;
             columnHeader11.DataFieldName = "Keyword";
-            columnHeader11.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            columnHeader11.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             columnHeader11.DateDefault = "01/01/1900 00:00:00";
             columnHeader11.DecimalPlaces = 2;
             columnHeader11.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -1010,7 +1010,7 @@ namespace NortaLor
             columnHeader11.Editor = EventClasses.EditControl.TextBox;
             columnHeader11.Enabled = true;
             columnHeader11.File_Filter = "*";
-            columnHeader11.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            columnHeader11.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             columnHeader11.FinderType = EventClasses.FinderPadType.SearchType;
             columnHeader11.HasDecimalPlaces = false;
             columnHeader11.Lookup_CanCreate = false;
@@ -1076,7 +1076,7 @@ namespace NortaLor
             this.txtPublisher.ContentOrientation = Library.Orientation.Horizontal;
             this.txtPublisher.Customizable = false;
             this.txtPublisher.DataFieldName = "";
-            this.txtPublisher.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.txtPublisher.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.txtPublisher.DataTableName = "";
             this.txtPublisher.DecimalPlaces = 2;
             this.txtPublisher.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1087,7 +1087,7 @@ namespace NortaLor
             this.txtPublisher.EditorTopMargin = 15;
             this.txtPublisher.FieldType = InputPrompt.EntryType.FinderType;
             this.txtPublisher.FileFilter = "All File (*.*)|*.*";
-            this.txtPublisher.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.txtPublisher.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.txtPublisher.FinderCriteriaFieldNames = null;
             this.txtPublisher.FinderType = EventClasses.FinderPadType.SearchType;
             this.txtPublisher.InitialFolder = "C:\\";
@@ -1153,7 +1153,7 @@ namespace NortaLor
             this.uneThickness.ContentOrientation = Library.Orientation.Horizontal;
             this.uneThickness.Customizable = false;
             this.uneThickness.DataFieldName = "";
-            this.uneThickness.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.uneThickness.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.uneThickness.DataTableName = "";
             this.uneThickness.DecimalPlaces = 4;
             this.uneThickness.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1164,7 +1164,7 @@ namespace NortaLor
             this.uneThickness.EditorTopMargin = 15;
             this.uneThickness.FieldType = InputPrompt.EntryType.NumericType;
             this.uneThickness.FileFilter = "All File (*.*)|*.*";
-            this.uneThickness.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.uneThickness.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.uneThickness.FinderCriteriaFieldNames = null;
             this.uneThickness.FinderType = EventClasses.FinderPadType.SearchType;
             this.uneThickness.InitialFolder = "C:\\";
@@ -1216,7 +1216,7 @@ namespace NortaLor
             this.uneWeight.ContentOrientation = Library.Orientation.Horizontal;
             this.uneWeight.Customizable = false;
             this.uneWeight.DataFieldName = "";
-            this.uneWeight.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.uneWeight.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.uneWeight.DataTableName = "";
             this.uneWeight.DecimalPlaces = 4;
             this.uneWeight.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1227,7 +1227,7 @@ namespace NortaLor
             this.uneWeight.EditorTopMargin = 15;
             this.uneWeight.FieldType = InputPrompt.EntryType.NumericType;
             this.uneWeight.FileFilter = "All File (*.*)|*.*";
-            this.uneWeight.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.uneWeight.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.uneWeight.FinderCriteriaFieldNames = null;
             this.uneWeight.FinderType = EventClasses.FinderPadType.SearchType;
             this.uneWeight.InitialFolder = "C:\\";
@@ -1279,7 +1279,7 @@ namespace NortaLor
             this.cboTax.ContentOrientation = Library.Orientation.Horizontal;
             this.cboTax.Customizable = false;
             this.cboTax.DataFieldName = "";
-            this.cboTax.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.cboTax.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.cboTax.DataTableName = "";
             this.cboTax.DecimalPlaces = 2;
             this.cboTax.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1290,7 +1290,7 @@ namespace NortaLor
             this.cboTax.EditorTopMargin = 15;
             this.cboTax.FieldType = InputPrompt.EntryType.LookupType;
             this.cboTax.FileFilter = "All File (*.*)|*.*";
-            this.cboTax.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.cboTax.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.cboTax.FinderCriteriaFieldNames = null;
             this.cboTax.FinderType = EventClasses.FinderPadType.SearchType;
             this.cboTax.InitialFolder = "C:\\";
@@ -1342,7 +1342,7 @@ namespace NortaLor
             this.chkObsolete.ContentOrientation = Library.Orientation.Horizontal;
             this.chkObsolete.Customizable = false;
             this.chkObsolete.DataFieldName = "";
-            this.chkObsolete.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.chkObsolete.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.chkObsolete.DataTableName = "";
             this.chkObsolete.DecimalPlaces = 2;
             this.chkObsolete.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1353,7 +1353,7 @@ namespace NortaLor
             this.chkObsolete.EditorTopMargin = 15;
             this.chkObsolete.FieldType = InputPrompt.EntryType.BooleanType;
             this.chkObsolete.FileFilter = "All File (*.*)|*.*";
-            this.chkObsolete.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.chkObsolete.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.chkObsolete.FinderCriteriaFieldNames = null;
             this.chkObsolete.FinderType = EventClasses.FinderPadType.SearchType;
             this.chkObsolete.InitialFolder = "C:\\";
@@ -1405,7 +1405,7 @@ namespace NortaLor
             this.txtSubTitle.ContentOrientation = Library.Orientation.Horizontal;
             this.txtSubTitle.Customizable = false;
             this.txtSubTitle.DataFieldName = "";
-            this.txtSubTitle.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.txtSubTitle.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.txtSubTitle.DataTableName = "";
             this.txtSubTitle.DecimalPlaces = 2;
             this.txtSubTitle.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1416,7 +1416,7 @@ namespace NortaLor
             this.txtSubTitle.EditorTopMargin = 15;
             this.txtSubTitle.FieldType = InputPrompt.EntryType.TextType;
             this.txtSubTitle.FileFilter = "All File (*.*)|*.*";
-            this.txtSubTitle.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.txtSubTitle.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.txtSubTitle.FinderCriteriaFieldNames = null;
             this.txtSubTitle.FinderType = EventClasses.FinderPadType.SearchType;
             this.txtSubTitle.InitialFolder = "C:\\";
@@ -1468,7 +1468,7 @@ namespace NortaLor
             this.cboStopDate.ContentOrientation = Library.Orientation.Horizontal;
             this.cboStopDate.Customizable = false;
             this.cboStopDate.DataFieldName = "";
-            this.cboStopDate.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.cboStopDate.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.cboStopDate.DataTableName = "";
             this.cboStopDate.DecimalPlaces = 2;
             this.cboStopDate.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1479,7 +1479,7 @@ namespace NortaLor
             this.cboStopDate.EditorTopMargin = 15;
             this.cboStopDate.FieldType = InputPrompt.EntryType.DateType;
             this.cboStopDate.FileFilter = "All File (*.*)|*.*";
-            this.cboStopDate.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.cboStopDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.cboStopDate.FinderCriteriaFieldNames = null;
             this.cboStopDate.FinderType = EventClasses.FinderPadType.SearchType;
             this.cboStopDate.InitialFolder = "C:\\";
@@ -1531,7 +1531,7 @@ namespace NortaLor
             this.chkNonStock.ContentOrientation = Library.Orientation.Horizontal;
             this.chkNonStock.Customizable = false;
             this.chkNonStock.DataFieldName = "";
-            this.chkNonStock.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.chkNonStock.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.chkNonStock.DataTableName = "";
             this.chkNonStock.DecimalPlaces = 2;
             this.chkNonStock.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1542,7 +1542,7 @@ namespace NortaLor
             this.chkNonStock.EditorTopMargin = 15;
             this.chkNonStock.FieldType = InputPrompt.EntryType.BooleanType;
             this.chkNonStock.FileFilter = "All File (*.*)|*.*";
-            this.chkNonStock.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.chkNonStock.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.chkNonStock.FinderCriteriaFieldNames = null;
             this.chkNonStock.FinderType = EventClasses.FinderPadType.SearchType;
             this.chkNonStock.InitialFolder = "C:\\";
@@ -1594,7 +1594,7 @@ namespace NortaLor
             this.chkConsignment.ContentOrientation = Library.Orientation.Horizontal;
             this.chkConsignment.Customizable = false;
             this.chkConsignment.DataFieldName = "";
-            this.chkConsignment.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.chkConsignment.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.chkConsignment.DataTableName = "";
             this.chkConsignment.DecimalPlaces = 2;
             this.chkConsignment.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1605,7 +1605,7 @@ namespace NortaLor
             this.chkConsignment.EditorTopMargin = 15;
             this.chkConsignment.FieldType = InputPrompt.EntryType.BooleanType;
             this.chkConsignment.FileFilter = "All File (*.*)|*.*";
-            this.chkConsignment.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.chkConsignment.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.chkConsignment.FinderCriteriaFieldNames = null;
             this.chkConsignment.FinderType = EventClasses.FinderPadType.SearchType;
             this.chkConsignment.InitialFolder = "C:\\";
@@ -1657,7 +1657,7 @@ namespace NortaLor
             this.chkInspectable.ContentOrientation = Library.Orientation.Horizontal;
             this.chkInspectable.Customizable = false;
             this.chkInspectable.DataFieldName = "";
-            this.chkInspectable.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.chkInspectable.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.chkInspectable.DataTableName = "";
             this.chkInspectable.DecimalPlaces = 2;
             this.chkInspectable.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1668,7 +1668,7 @@ namespace NortaLor
             this.chkInspectable.EditorTopMargin = 15;
             this.chkInspectable.FieldType = InputPrompt.EntryType.BooleanType;
             this.chkInspectable.FileFilter = "All File (*.*)|*.*";
-            this.chkInspectable.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.chkInspectable.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.chkInspectable.FinderCriteriaFieldNames = null;
             this.chkInspectable.FinderType = EventClasses.FinderPadType.SearchType;
             this.chkInspectable.InitialFolder = "C:\\";
@@ -1720,7 +1720,7 @@ namespace NortaLor
             this.cboPubDate.ContentOrientation = Library.Orientation.Horizontal;
             this.cboPubDate.Customizable = false;
             this.cboPubDate.DataFieldName = "";
-            this.cboPubDate.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.cboPubDate.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.cboPubDate.DataTableName = "";
             this.cboPubDate.DecimalPlaces = 2;
             this.cboPubDate.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1731,7 +1731,7 @@ namespace NortaLor
             this.cboPubDate.EditorTopMargin = 15;
             this.cboPubDate.FieldType = InputPrompt.EntryType.DateType;
             this.cboPubDate.FileFilter = "All File (*.*)|*.*";
-            this.cboPubDate.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.cboPubDate.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.cboPubDate.FinderCriteriaFieldNames = null;
             this.cboPubDate.FinderType = EventClasses.FinderPadType.SearchType;
             this.cboPubDate.InitialFolder = "C:\\";
@@ -1783,7 +1783,7 @@ namespace NortaLor
             this.txtBinNo.ContentOrientation = Library.Orientation.Horizontal;
             this.txtBinNo.Customizable = false;
             this.txtBinNo.DataFieldName = "";
-            this.txtBinNo.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.txtBinNo.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.txtBinNo.DataTableName = "";
             this.txtBinNo.DecimalPlaces = 2;
             this.txtBinNo.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1794,7 +1794,7 @@ namespace NortaLor
             this.txtBinNo.EditorTopMargin = 15;
             this.txtBinNo.FieldType = InputPrompt.EntryType.TextType;
             this.txtBinNo.FileFilter = "All File (*.*)|*.*";
-            this.txtBinNo.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.txtBinNo.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.txtBinNo.FinderCriteriaFieldNames = null;
             this.txtBinNo.FinderType = EventClasses.FinderPadType.SearchType;
             this.txtBinNo.InitialFolder = "C:\\";
@@ -1846,7 +1846,7 @@ namespace NortaLor
             this.chkOnStop.ContentOrientation = Library.Orientation.Horizontal;
             this.chkOnStop.Customizable = false;
             this.chkOnStop.DataFieldName = "";
-            this.chkOnStop.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.chkOnStop.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.chkOnStop.DataTableName = "";
             this.chkOnStop.DecimalPlaces = 2;
             this.chkOnStop.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1857,7 +1857,7 @@ namespace NortaLor
             this.chkOnStop.EditorTopMargin = 15;
             this.chkOnStop.FieldType = InputPrompt.EntryType.BooleanType;
             this.chkOnStop.FileFilter = "All File (*.*)|*.*";
-            this.chkOnStop.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.chkOnStop.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.chkOnStop.FinderCriteriaFieldNames = null;
             this.chkOnStop.FinderType = EventClasses.FinderPadType.SearchType;
             this.chkOnStop.InitialFolder = "C:\\";
@@ -1909,7 +1909,7 @@ namespace NortaLor
             this.txtBarCode.ContentOrientation = Library.Orientation.Horizontal;
             this.txtBarCode.Customizable = false;
             this.txtBarCode.DataFieldName = "";
-            this.txtBarCode.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.txtBarCode.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.txtBarCode.DataTableName = "";
             this.txtBarCode.DecimalPlaces = 2;
             this.txtBarCode.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1920,7 +1920,7 @@ namespace NortaLor
             this.txtBarCode.EditorTopMargin = 15;
             this.txtBarCode.FieldType = InputPrompt.EntryType.TextType;
             this.txtBarCode.FileFilter = "All File (*.*)|*.*";
-            this.txtBarCode.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.txtBarCode.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.txtBarCode.FinderCriteriaFieldNames = null;
             this.txtBarCode.FinderType = EventClasses.FinderPadType.SearchType;
             this.txtBarCode.InitialFolder = "C:\\";
@@ -1972,7 +1972,7 @@ namespace NortaLor
             this.chkPublished.ContentOrientation = Library.Orientation.Horizontal;
             this.chkPublished.Customizable = false;
             this.chkPublished.DataFieldName = "";
-            this.chkPublished.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.chkPublished.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.chkPublished.DataTableName = "";
             this.chkPublished.DecimalPlaces = 2;
             this.chkPublished.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -1983,7 +1983,7 @@ namespace NortaLor
             this.chkPublished.EditorTopMargin = 15;
             this.chkPublished.FieldType = InputPrompt.EntryType.BooleanType;
             this.chkPublished.FileFilter = "All File (*.*)|*.*";
-            this.chkPublished.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.chkPublished.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.chkPublished.FinderCriteriaFieldNames = null;
             this.chkPublished.FinderType = EventClasses.FinderPadType.SearchType;
             this.chkPublished.InitialFolder = "C:\\";
@@ -2035,7 +2035,7 @@ namespace NortaLor
             this.uneBinNo.ContentOrientation = Library.Orientation.Horizontal;
             this.uneBinNo.Customizable = false;
             this.uneBinNo.DataFieldName = "";
-            this.uneBinNo.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.uneBinNo.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.uneBinNo.DataTableName = "";
             this.uneBinNo.DecimalPlaces = 2;
             this.uneBinNo.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -2046,7 +2046,7 @@ namespace NortaLor
             this.uneBinNo.EditorTopMargin = 15;
             this.uneBinNo.FieldType = InputPrompt.EntryType.NumericType;
             this.uneBinNo.FileFilter = "All File (*.*)|*.*";
-            this.uneBinNo.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.uneBinNo.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.uneBinNo.FinderCriteriaFieldNames = null;
             this.uneBinNo.FinderType = EventClasses.FinderPadType.SearchType;
             this.uneBinNo.InitialFolder = "C:\\";
@@ -2099,7 +2099,7 @@ namespace NortaLor
             this.cboStatus.ContentOrientation = Library.Orientation.Horizontal;
             this.cboStatus.Customizable = false;
             this.cboStatus.DataFieldName = "";
-            this.cboStatus.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.cboStatus.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.cboStatus.DataTableName = "";
             this.cboStatus.DecimalPlaces = 2;
             this.cboStatus.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -2110,7 +2110,7 @@ namespace NortaLor
             this.cboStatus.EditorTopMargin = 15;
             this.cboStatus.FieldType = InputPrompt.EntryType.LookupType;
             this.cboStatus.FileFilter = "All File (*.*)|*.*";
-            this.cboStatus.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.cboStatus.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.cboStatus.FinderCriteriaFieldNames = null;
             this.cboStatus.FinderType = EventClasses.FinderPadType.SearchType;
             this.cboStatus.InitialFolder = "C:\\";
@@ -2163,7 +2163,7 @@ namespace NortaLor
             this.cboDimensions.ContentOrientation = Library.Orientation.Horizontal;
             this.cboDimensions.Customizable = false;
             this.cboDimensions.DataFieldName = "";
-            this.cboDimensions.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.cboDimensions.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.cboDimensions.DataTableName = "";
             this.cboDimensions.DecimalPlaces = 2;
             this.cboDimensions.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -2174,7 +2174,7 @@ namespace NortaLor
             this.cboDimensions.EditorTopMargin = 15;
             this.cboDimensions.FieldType = InputPrompt.EntryType.LookupType;
             this.cboDimensions.FileFilter = "All File (*.*)|*.*";
-            this.cboDimensions.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.cboDimensions.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.cboDimensions.FinderCriteriaFieldNames = null;
             this.cboDimensions.FinderType = EventClasses.FinderPadType.SearchType;
             this.cboDimensions.InitialFolder = "C:\\";
@@ -2235,7 +2235,7 @@ namespace NortaLor
             this.chkPODOverride.ContentOrientation = Library.Orientation.Horizontal;
             this.chkPODOverride.Customizable = false;
             this.chkPODOverride.DataFieldName = "";
-            this.chkPODOverride.DataFieldType = MelroNexInterfaces.FieldType.CharacterType;
+            this.chkPODOverride.DataFieldType = FocusFAPInterfaces.FieldType.CharacterType;
             this.chkPODOverride.DataTableName = "";
             this.chkPODOverride.DecimalPlaces = 2;
             this.chkPODOverride.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -2246,7 +2246,7 @@ namespace NortaLor
             this.chkPODOverride.EditorTopMargin = 15;
             this.chkPODOverride.FieldType = InputPrompt.EntryType.BooleanType;
             this.chkPODOverride.FileFilter = "All File (*.*)|*.*";
-            this.chkPODOverride.FileSelectionType = MelroNexInterfaces.FileSelectorType.NONE;
+            this.chkPODOverride.FileSelectionType = FocusFAPInterfaces.FileSelectorType.NONE;
             this.chkPODOverride.FinderCriteriaFieldNames = null;
             this.chkPODOverride.FinderType = EventClasses.FinderPadType.SearchType;
             this.chkPODOverride.InitialFolder = "C:\\";

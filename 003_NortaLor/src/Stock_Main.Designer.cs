@@ -227,7 +227,7 @@ namespace NortaLor
             this.txtISBN13.ContentOrientation = Library.Orientation.Horizontal;
             this.txtISBN13.Customizable = false;
             this.txtISBN13.DataFieldName = "";
-            this.txtISBN13.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtISBN13.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtISBN13.DataTableName = "";
             this.txtISBN13.DecimalPlaces = 2;
             this.txtISBN13.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -238,7 +238,7 @@ namespace NortaLor
             this.txtISBN13.EditorTopMargin = 15;
             this.txtISBN13.FieldType = InputPrompt.EntryType.ISBN;
             this.txtISBN13.FileFilter = "All File (*.*)|*.*";
-            this.txtISBN13.FileSelectionType = MelroNexInterfaces.FileSelectorType.Folder;
+            this.txtISBN13.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Folder;
             this.txtISBN13.FinderCriteriaFieldNames = null;
             this.txtISBN13.FinderType = EventClasses.FinderPadType.default_Lookup;
             this.txtISBN13.InitialFolder = "C:\\";
@@ -293,7 +293,7 @@ namespace NortaLor
             this.txtEpubFormat.ContentOrientation = Library.Orientation.Horizontal;
             this.txtEpubFormat.Customizable = false;
             this.txtEpubFormat.DataFieldName = "";
-            this.txtEpubFormat.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtEpubFormat.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtEpubFormat.DataTableName = "";
             this.txtEpubFormat.DecimalPlaces = 2;
             this.txtEpubFormat.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -305,7 +305,7 @@ namespace NortaLor
             this.txtEpubFormat.Enabled = false;
             this.txtEpubFormat.FieldType = InputPrompt.EntryType.Text;
             this.txtEpubFormat.FileFilter = "All File (*.*)|*.*";
-            this.txtEpubFormat.FileSelectionType = MelroNexInterfaces.FileSelectorType.Folder;
+            this.txtEpubFormat.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Folder;
             this.txtEpubFormat.FinderCriteriaFieldNames = null;
             this.txtEpubFormat.FinderType = EventClasses.FinderPadType.default_Lookup;
             this.txtEpubFormat.InitialFolder = "C:\\";
@@ -359,7 +359,7 @@ namespace NortaLor
             this.txtEpubType.ContentOrientation = Library.Orientation.Horizontal;
             this.txtEpubType.Customizable = false;
             this.txtEpubType.DataFieldName = "";
-            this.txtEpubType.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtEpubType.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtEpubType.DataTableName = "";
             this.txtEpubType.DecimalPlaces = 2;
             this.txtEpubType.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -371,7 +371,7 @@ namespace NortaLor
             this.txtEpubType.Enabled = false;
             this.txtEpubType.FieldType = InputPrompt.EntryType.Text;
             this.txtEpubType.FileFilter = "All File (*.*)|*.*";
-            this.txtEpubType.FileSelectionType = MelroNexInterfaces.FileSelectorType.Folder;
+            this.txtEpubType.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Folder;
             this.txtEpubType.FinderCriteriaFieldNames = null;
             this.txtEpubType.FinderType = EventClasses.FinderPadType.default_Lookup;
             this.txtEpubType.InitialFolder = "C:\\";
@@ -423,7 +423,7 @@ namespace NortaLor
             this.cboForm.ContentOrientation = Library.Orientation.Horizontal;
             this.cboForm.Customizable = false;
             this.cboForm.DataFieldName = "";
-            this.cboForm.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.cboForm.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.cboForm.DataTableName = "";
             this.cboForm.DecimalPlaces = 2;
             this.cboForm.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -434,7 +434,7 @@ namespace NortaLor
             this.cboForm.EditorTopMargin = 15;
             this.cboForm.FieldType = InputPrompt.EntryType.Text;
             this.cboForm.FileFilter = "All File (*.*)|*.*";
-            this.cboForm.FileSelectionType = MelroNexInterfaces.FileSelectorType.Folder;
+            this.cboForm.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Folder;
             this.cboForm.FinderCriteriaFieldNames = null;
             this.cboForm.FinderType = EventClasses.FinderPadType.default_Lookup;
             this.cboForm.InitialFolder = "C:\\";
@@ -488,7 +488,7 @@ namespace NortaLor
             this.txtOnixTitle.ContentOrientation = Library.Orientation.Horizontal;
             this.txtOnixTitle.Customizable = false;
             this.txtOnixTitle.DataFieldName = "";
-            this.txtOnixTitle.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtOnixTitle.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtOnixTitle.DataTableName = "";
             this.txtOnixTitle.DecimalPlaces = 2;
             this.txtOnixTitle.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -500,7 +500,7 @@ namespace NortaLor
             this.txtOnixTitle.Enabled = false;
             this.txtOnixTitle.FieldType = InputPrompt.EntryType.String;
             this.txtOnixTitle.FileFilter = "All File (*.*)|*.*";
-            this.txtOnixTitle.FileSelectionType = MelroNexInterfaces.FileSelectorType.Folder;
+            this.txtOnixTitle.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Folder;
             this.txtOnixTitle.FinderCriteriaFieldNames = null;
             this.txtOnixTitle.FinderType = EventClasses.FinderPadType.default_Lookup;
             this.txtOnixTitle.InitialFolder = "C:\\";
@@ -552,7 +552,7 @@ namespace NortaLor
             this.txtISBN10.ContentOrientation = Library.Orientation.Horizontal;
             this.txtISBN10.Customizable = false;
             this.txtISBN10.DataFieldName = "";
-            this.txtISBN10.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtISBN10.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtISBN10.DataTableName = "";
             this.txtISBN10.DecimalPlaces = 2;
             this.txtISBN10.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -563,7 +563,7 @@ namespace NortaLor
             this.txtISBN10.EditorTopMargin = 15;
             this.txtISBN10.FieldType = InputPrompt.EntryType.ISBN;
             this.txtISBN10.FileFilter = "All File (*.*)|*.*";
-            this.txtISBN10.FileSelectionType = MelroNexInterfaces.FileSelectorType.Folder;
+            this.txtISBN10.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Folder;
             this.txtISBN10.FinderCriteriaFieldNames = null;
             this.txtISBN10.FinderType = EventClasses.FinderPadType.default_Lookup;
             this.txtISBN10.InitialFolder = "C:\\";
@@ -615,7 +615,7 @@ namespace NortaLor
             this.chkUseOnixTitle.ContentOrientation = Library.Orientation.Horizontal;
             this.chkUseOnixTitle.Customizable = false;
             this.chkUseOnixTitle.DataFieldName = "";
-            this.chkUseOnixTitle.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.chkUseOnixTitle.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.chkUseOnixTitle.DataTableName = "";
             this.chkUseOnixTitle.DecimalPlaces = 2;
             this.chkUseOnixTitle.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -626,7 +626,7 @@ namespace NortaLor
             this.chkUseOnixTitle.EditorTopMargin = 15;
             this.chkUseOnixTitle.FieldType = InputPrompt.EntryType.Logic;
             this.chkUseOnixTitle.FileFilter = "All File (*.*)|*.*";
-            this.chkUseOnixTitle.FileSelectionType = MelroNexInterfaces.FileSelectorType.Folder;
+            this.chkUseOnixTitle.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Folder;
             this.chkUseOnixTitle.FinderCriteriaFieldNames = null;
             this.chkUseOnixTitle.FinderType = EventClasses.FinderPadType.default_Lookup;
             this.chkUseOnixTitle.InitialFolder = "C:\\";
@@ -678,7 +678,7 @@ namespace NortaLor
             this.txtTitlePrefix.ContentOrientation = Library.Orientation.Horizontal;
             this.txtTitlePrefix.Customizable = false;
             this.txtTitlePrefix.DataFieldName = "";
-            this.txtTitlePrefix.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtTitlePrefix.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtTitlePrefix.DataTableName = "";
             this.txtTitlePrefix.DecimalPlaces = 2;
             this.txtTitlePrefix.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -689,7 +689,7 @@ namespace NortaLor
             this.txtTitlePrefix.EditorTopMargin = 15;
             this.txtTitlePrefix.FieldType = InputPrompt.EntryType.String;
             this.txtTitlePrefix.FileFilter = "All File (*.*)|*.*";
-            this.txtTitlePrefix.FileSelectionType = MelroNexInterfaces.FileSelectorType.Folder;
+            this.txtTitlePrefix.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Folder;
             this.txtTitlePrefix.FinderCriteriaFieldNames = null;
             this.txtTitlePrefix.FinderType = EventClasses.FinderPadType.default_Lookup;
             this.txtTitlePrefix.InitialFolder = "C:\\";
@@ -741,7 +741,7 @@ namespace NortaLor
             this.txtCatalogCode.ContentOrientation = Library.Orientation.Horizontal;
             this.txtCatalogCode.Customizable = false;
             this.txtCatalogCode.DataFieldName = "";
-            this.txtCatalogCode.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtCatalogCode.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtCatalogCode.DataTableName = "";
             this.txtCatalogCode.DecimalPlaces = 2;
             this.txtCatalogCode.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -752,7 +752,7 @@ namespace NortaLor
             this.txtCatalogCode.EditorTopMargin = 15;
             this.txtCatalogCode.FieldType = InputPrompt.EntryType.String;
             this.txtCatalogCode.FileFilter = "All File (*.*)|*.*";
-            this.txtCatalogCode.FileSelectionType = MelroNexInterfaces.FileSelectorType.Folder;
+            this.txtCatalogCode.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Folder;
             this.txtCatalogCode.FinderCriteriaFieldNames = null;
             this.txtCatalogCode.FinderType = EventClasses.FinderPadType.default_Lookup;
             this.txtCatalogCode.InitialFolder = "C:\\";
@@ -804,7 +804,7 @@ namespace NortaLor
             this.txtTitle.ContentOrientation = Library.Orientation.Horizontal;
             this.txtTitle.Customizable = false;
             this.txtTitle.DataFieldName = "";
-            this.txtTitle.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtTitle.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtTitle.DataTableName = "";
             this.txtTitle.DecimalPlaces = 2;
             this.txtTitle.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -815,7 +815,7 @@ namespace NortaLor
             this.txtTitle.EditorTopMargin = 15;
             this.txtTitle.FieldType = InputPrompt.EntryType.String;
             this.txtTitle.FileFilter = "All File (*.*)|*.*";
-            this.txtTitle.FileSelectionType = MelroNexInterfaces.FileSelectorType.Folder;
+            this.txtTitle.FileSelectionType = FocusFAPInterfaces.FileSelectorType.Folder;
             this.txtTitle.FinderCriteriaFieldNames = null;
             this.txtTitle.FinderType = EventClasses.FinderPadType.default_Lookup;
             this.txtTitle.InitialFolder = "C:\\";
@@ -979,7 +979,7 @@ namespace NortaLor
             this.tvMenus.Location = new System.Drawing.Point(2, 2);
             this.tvMenus.Name = "tvMenus";
             treeExNode36.Enabled = true;
-            treeExNode36.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode36.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode36.FileType = "*";
             treeExNode36.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode36.Image_Left = null;
@@ -987,7 +987,7 @@ namespace NortaLor
             treeExNode36.Items = new EventClasses.Tupple[0];
             treeExNode36.Key = "";
             treeExNode1.Enabled = true;
-            treeExNode1.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode1.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode1.FileType = "*";
             treeExNode1.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode1.Image_Left = global::NortaLor.Properties.Resources.computer;
@@ -1001,7 +1001,7 @@ namespace NortaLor
             treeExNode1.SourceTable = null;
             treeExNode1.Text = "General";
             treeExNode2.Enabled = true;
-            treeExNode2.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode2.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode2.FileType = "*";
             treeExNode2.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode2.Image_Left = global::NortaLor.Properties.Resources.Book;
@@ -1015,7 +1015,7 @@ namespace NortaLor
             treeExNode2.SourceTable = null;
             treeExNode2.Text = "Publishing Details";
             treeExNode3.Enabled = true;
-            treeExNode3.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode3.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode3.FileType = "*";
             treeExNode3.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode3.Image_Left = global::NortaLor.Properties.Resources.briefcase_money;
@@ -1029,7 +1029,7 @@ namespace NortaLor
             treeExNode3.SourceTable = null;
             treeExNode3.Text = "Sales Details";
             treeExNode4.Enabled = true;
-            treeExNode4.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode4.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode4.FileType = "*";
             treeExNode4.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode4.Image_Left = global::NortaLor.Properties.Resources.box_full;
@@ -1043,7 +1043,7 @@ namespace NortaLor
             treeExNode4.SourceTable = null;
             treeExNode4.Text = "Assemblies/Related products";
             treeExNode5.Enabled = true;
-            treeExNode5.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode5.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode5.FileType = "*";
             treeExNode5.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode5.Image_Left = global::NortaLor.Properties.Resources.table2;
@@ -1057,7 +1057,7 @@ namespace NortaLor
             treeExNode5.SourceTable = null;
             treeExNode5.Text = "User-Defined Entries";
             treeExNode6.Enabled = true;
-            treeExNode6.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode6.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode6.FileType = "*";
             treeExNode6.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode6.Image_Left = global::NortaLor.Properties.Resources.atom1;
@@ -1083,7 +1083,7 @@ namespace NortaLor
             treeExNode36.SourceTable = null;
             treeExNode36.Text = "General";
             treeExNode7.Enabled = true;
-            treeExNode7.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode7.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode7.FileType = "*";
             treeExNode7.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode7.Image_Left = null;
@@ -1091,7 +1091,7 @@ namespace NortaLor
             treeExNode7.Items = new EventClasses.Tupple[0];
             treeExNode7.Key = "";
             treeExNode8.Enabled = true;
-            treeExNode8.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode8.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode8.FileType = "*";
             treeExNode8.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode8.Image_Left = global::NortaLor.Properties.Resources.Writer2;
@@ -1105,7 +1105,7 @@ namespace NortaLor
             treeExNode8.SourceTable = null;
             treeExNode8.Text = "Stock Blurbs";
             treeExNode9.Enabled = true;
-            treeExNode9.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode9.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode9.FileType = "*";
             treeExNode9.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode9.Image_Left = global::NortaLor.Properties.Resources.report_write;
@@ -1119,7 +1119,7 @@ namespace NortaLor
             treeExNode9.SourceTable = null;
             treeExNode9.Text = "Internal Blurbs";
             treeExNode10.Enabled = true;
-            treeExNode10.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode10.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode10.FileType = "*";
             treeExNode10.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode10.Image_Left = global::NortaLor.Properties.Resources.picture;
@@ -1133,7 +1133,7 @@ namespace NortaLor
             treeExNode10.SourceTable = null;
             treeExNode10.Text = "Stock Images";
             treeExNode11.Enabled = true;
-            treeExNode11.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode11.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode11.FileType = "*";
             treeExNode11.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode11.Image_Left = global::NortaLor.Properties.Resources.Writer1;
@@ -1147,7 +1147,7 @@ namespace NortaLor
             treeExNode11.SourceTable = null;
             treeExNode11.Text = "Memos & Notes";
             treeExNode12.Enabled = true;
-            treeExNode12.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode12.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode12.FileType = "*";
             treeExNode12.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode12.Image_Left = global::NortaLor.Properties.Resources.data_history;
@@ -1172,7 +1172,7 @@ namespace NortaLor
             treeExNode7.SourceTable = null;
             treeExNode7.Text = "Description & Images";
             treeExNode24.Enabled = true;
-            treeExNode24.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode24.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode24.FileType = "*";
             treeExNode24.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode24.Image_Left = null;
@@ -1180,7 +1180,7 @@ namespace NortaLor
             treeExNode24.Items = new EventClasses.Tupple[0];
             treeExNode24.Key = "";
             treeExNode13.Enabled = true;
-            treeExNode13.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode13.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode13.FileType = "*";
             treeExNode13.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode13.Image_Left = global::NortaLor.Properties.Resources.applications1;
@@ -1194,7 +1194,7 @@ namespace NortaLor
             treeExNode13.SourceTable = null;
             treeExNode13.Text = "Goods Received";
             treeExNode14.Enabled = true;
-            treeExNode14.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode14.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode14.FileType = "*";
             treeExNode14.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode14.Image_Left = global::NortaLor.Properties.Resources.applications1;
@@ -1208,7 +1208,7 @@ namespace NortaLor
             treeExNode14.SourceTable = null;
             treeExNode14.Text = "Purchase Orders";
             treeExNode15.Enabled = true;
-            treeExNode15.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode15.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode15.FileType = "*";
             treeExNode15.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode15.Image_Left = global::NortaLor.Properties.Resources.applications1;
@@ -1222,7 +1222,7 @@ namespace NortaLor
             treeExNode15.SourceTable = null;
             treeExNode15.Text = "Purchase Orders Received";
             treeExNode16.Enabled = true;
-            treeExNode16.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode16.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode16.FileType = "*";
             treeExNode16.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode16.Image_Left = global::NortaLor.Properties.Resources.applications1;
@@ -1236,7 +1236,7 @@ namespace NortaLor
             treeExNode16.SourceTable = null;
             treeExNode16.Text = "Stock Adjustments";
             treeExNode17.Enabled = true;
-            treeExNode17.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode17.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode17.FileType = "*";
             treeExNode17.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode17.Image_Left = global::NortaLor.Properties.Resources.applications1;
@@ -1250,7 +1250,7 @@ namespace NortaLor
             treeExNode17.SourceTable = null;
             treeExNode17.Text = "Stock Issues";
             treeExNode18.Enabled = true;
-            treeExNode18.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode18.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode18.FileType = "*";
             treeExNode18.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode18.Image_Left = global::NortaLor.Properties.Resources.applications1;
@@ -1264,7 +1264,7 @@ namespace NortaLor
             treeExNode18.SourceTable = null;
             treeExNode18.Text = "Stock Reservations";
             treeExNode19.Enabled = true;
-            treeExNode19.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode19.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode19.FileType = "*";
             treeExNode19.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode19.Image_Left = global::NortaLor.Properties.Resources.applications1;
@@ -1278,7 +1278,7 @@ namespace NortaLor
             treeExNode19.SourceTable = null;
             treeExNode19.Text = "Stock Transfers";
             treeExNode20.Enabled = true;
-            treeExNode20.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode20.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode20.FileType = "*";
             treeExNode20.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode20.Image_Left = global::NortaLor.Properties.Resources.chart8;
@@ -1292,7 +1292,7 @@ namespace NortaLor
             treeExNode20.SourceTable = null;
             treeExNode20.Text = "Sales Analysis";
             treeExNode21.Enabled = true;
-            treeExNode21.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode21.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode21.FileType = "*";
             treeExNode21.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode21.Image_Left = global::NortaLor.Properties.Resources.mail_out;
@@ -1321,7 +1321,7 @@ namespace NortaLor
             treeExNode24.SourceTable = null;
             treeExNode24.Text = "Activity";
             treeExNode25.Enabled = true;
-            treeExNode25.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode25.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode25.FileType = "*";
             treeExNode25.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode25.Image_Left = null;
@@ -1329,7 +1329,7 @@ namespace NortaLor
             treeExNode25.Items = new EventClasses.Tupple[0];
             treeExNode25.Key = "";
             treeExNode26.Enabled = true;
-            treeExNode26.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode26.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode26.FileType = "*";
             treeExNode26.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode26.Image_Left = global::NortaLor.Properties.Resources.businessman2;
@@ -1343,7 +1343,7 @@ namespace NortaLor
             treeExNode26.SourceTable = null;
             treeExNode26.Text = "Supplier";
             treeExNode27.Enabled = true;
-            treeExNode27.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode27.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode27.FileType = "*";
             treeExNode27.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode27.Image_Left = global::NortaLor.Properties.Resources.money7;
@@ -1365,7 +1365,7 @@ namespace NortaLor
             treeExNode25.SourceTable = null;
             treeExNode25.Text = "Supplies & Distribution";
             treeExNode28.Enabled = true;
-            treeExNode28.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode28.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode28.FileType = "*";
             treeExNode28.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode28.Image_Left = null;
@@ -1373,7 +1373,7 @@ namespace NortaLor
             treeExNode28.Items = new EventClasses.Tupple[0];
             treeExNode28.Key = "ROY_";
             treeExNode29.Enabled = true;
-            treeExNode29.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode29.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode29.FileType = "*";
             treeExNode29.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode29.Image_Left = global::NortaLor.Properties.Resources.balance2;
@@ -1394,7 +1394,7 @@ namespace NortaLor
             treeExNode28.SourceTable = null;
             treeExNode28.Text = "Royalty Settings";
             treeExNode30.Enabled = true;
-            treeExNode30.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode30.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode30.FileType = "*";
             treeExNode30.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode30.Image_Left = null;
@@ -1402,7 +1402,7 @@ namespace NortaLor
             treeExNode30.Items = new EventClasses.Tupple[0];
             treeExNode30.Key = "ONX_";
             treeExNode31.Enabled = true;
-            treeExNode31.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode31.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode31.FileType = "*";
             treeExNode31.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode31.Image_Left = global::NortaLor.Properties.Resources.XML;
@@ -1423,7 +1423,7 @@ namespace NortaLor
             treeExNode30.SourceTable = null;
             treeExNode30.Text = "Onix Product";
             treeExNode32.Enabled = true;
-            treeExNode32.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode32.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode32.FileType = "*";
             treeExNode32.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode32.Image_Left = null;
@@ -1431,7 +1431,7 @@ namespace NortaLor
             treeExNode32.Items = new EventClasses.Tupple[0];
             treeExNode32.Key = "RGT";
             treeExNode33.Enabled = true;
-            treeExNode33.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode33.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode33.FileType = "*";
             treeExNode33.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode33.Image_Left = global::NortaLor.Properties.Resources.EditStock;
@@ -1452,7 +1452,7 @@ namespace NortaLor
             treeExNode32.SourceTable = null;
             treeExNode32.Text = "Sales Rights";
             treeExNode34.Enabled = true;
-            treeExNode34.FileSelectionMode = MelroNexInterfaces.FileSelectorType.Folder;
+            treeExNode34.FileSelectionMode = FocusFAPInterfaces.FileSelectorType.Folder;
             treeExNode34.FileType = "*";
             treeExNode34.FinderType = EventClasses.FinderPadType.default_Lookup;
             treeExNode34.Image_Left = null;

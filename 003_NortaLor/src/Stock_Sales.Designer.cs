@@ -67,7 +67,7 @@ namespace NortaLor
             this.txtInvComment.ContentOrientation = Library.Orientation.Horizontal;
             this.txtInvComment.Customizable = false;
             this.txtInvComment.DataFieldName = "";
-            this.txtInvComment.DataFieldType = MelroNexInterfaces.FieldType.StringField;
+            this.txtInvComment.DataFieldType = FocusFAPInterfaces.FieldType.StringField;
             this.txtInvComment.DataTableName = "";
             this.txtInvComment.DecimalPlaces = 2;
             this.txtInvComment.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("txtInvComment.DropdownItems")));
@@ -77,7 +77,7 @@ namespace NortaLor
             this.txtInvComment.EditorTopMargin = 20;
             this.txtInvComment.FieldType = InputPrompt.EntryType.Standard;
             this.txtInvComment.FileFilter = "All File (*.*)|*.*";
-            this.txtInvComment.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileSelector_None;
+            this.txtInvComment.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileSelector_None;
             this.txtInvComment.FinderCriteriaFieldNames = null;
             this.txtInvComment.FinderType = EventClasses.FinderPadType.Basic;
             this.txtInvComment.InitialFolder = "C:\\";
@@ -129,7 +129,7 @@ namespace NortaLor
             this.txtContractNo.ContentOrientation = Library.Orientation.Horizontal;
             this.txtContractNo.Customizable = false;
             this.txtContractNo.DataFieldName = "";
-            this.txtContractNo.DataFieldType = MelroNexInterfaces.FieldType.StringField;
+            this.txtContractNo.DataFieldType = FocusFAPInterfaces.FieldType.StringField;
             this.txtContractNo.DataTableName = "";
             this.txtContractNo.DecimalPlaces = 2;
             this.txtContractNo.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("txtContractNo.DropdownItems")));
@@ -139,7 +139,7 @@ namespace NortaLor
             this.txtContractNo.EditorTopMargin = 15;
             this.txtContractNo.FieldType = InputPrompt.EntryType.Standard;
             this.txtContractNo.FileFilter = "All File (*.*)|*.*";
-            this.txtContractNo.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileSelector_None;
+            this.txtContractNo.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileSelector_None;
             this.txtContractNo.FinderCriteriaFieldNames = null;
             this.txtContractNo.FinderType = EventClasses.FinderPadType.Basic;
             this.txtContractNo.InitialFolder = "C:\\";
@@ -191,7 +191,7 @@ namespace NortaLor
             this.unePackQty.ContentOrientation = Library.Orientation.Horizontal;
             this.unePackQty.Customizable = false;
             this.unePackQty.DataFieldName = "";
-            this.unePackQty.DataFieldType = MelroNexInterfaces.FieldType.StringField;
+            this.unePackQty.DataFieldType = FocusFAPInterfaces.FieldType.StringField;
             this.unePackQty.DataTableName = "";
             this.unePackQty.DecimalPlaces = 2;
             this.unePackQty.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("unePackQty.DropdownItems")));
@@ -201,7 +201,7 @@ namespace NortaLor
             this.unePackQty.EditorTopMargin = 15;
             this.unePackQty.FieldType = InputPrompt.EntryType.IntegerNumberEntry;
             this.unePackQty.FileFilter = "All File (*.*)|*.*";
-            this.unePackQty.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileSelector_None;
+            this.unePackQty.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileSelector_None;
             this.unePackQty.FinderCriteriaFieldNames = null;
             this.unePackQty.FinderType = EventClasses.FinderPadType.Basic;
             this.unePackQty.InitialFolder = "C:\\";
@@ -253,7 +253,7 @@ namespace NortaLor
             this.uneBuyQty.ContentOrientation = Library.Orientation.Horizontal;
             this.uneBuyQty.Customizable = false;
             this.uneBuyQty.DataFieldName = "";
-            this.uneBuyQty.DataFieldType = MelroNexInterfaces.FieldType.StringField;
+            this.uneBuyQty.DataFieldType = FocusFAPInterfaces.FieldType.StringField;
             this.uneBuyQty.DataTableName = "";
             this.uneBuyQty.DecimalPlaces = 2;
             this.uneBuyQty.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("uneBuyQty.DropdownItems")));
@@ -263,7 +263,7 @@ namespace NortaLor
             this.uneBuyQty.EditorTopMargin = 15;
             this.uneBuyQty.FieldType = InputPrompt.EntryType.IntegerNumberEntry;
             this.uneBuyQty.FileFilter = "All File (*.*)|*.*";
-            this.uneBuyQty.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileSelector_None;
+            this.uneBuyQty.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileSelector_None;
             this.uneBuyQty.FinderCriteriaFieldNames = null;
             this.uneBuyQty.FinderType = EventClasses.FinderPadType.Basic;
             this.uneBuyQty.InitialFolder = "C:\\";
@@ -315,7 +315,7 @@ namespace NortaLor
             this.uneReOrder.ContentOrientation = Library.Orientation.Horizontal;
             this.uneReOrder.Customizable = false;
             this.uneReOrder.DataFieldName = "";
-            this.uneReOrder.DataFieldType = MelroNexInterfaces.FieldType.StringField;
+            this.uneReOrder.DataFieldType = FocusFAPInterfaces.FieldType.StringField;
             this.uneReOrder.DataTableName = "";
             this.uneReOrder.DecimalPlaces = 2;
             this.uneReOrder.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("uneReOrder.DropdownItems")));
@@ -325,7 +325,7 @@ namespace NortaLor
             this.uneReOrder.EditorTopMargin = 15;
             this.uneReOrder.FieldType = InputPrompt.EntryType.IntegerNumberEntry;
             this.uneReOrder.FileFilter = "All File (*.*)|*.*";
-            this.uneReOrder.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileSelector_None;
+            this.uneReOrder.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileSelector_None;
             this.uneReOrder.FinderCriteriaFieldNames = null;
             this.uneReOrder.FinderType = EventClasses.FinderPadType.Basic;
             this.uneReOrder.InitialFolder = "C:\\";
@@ -377,7 +377,7 @@ namespace NortaLor
             this.uneSuppPackQty.ContentOrientation = Library.Orientation.Horizontal;
             this.uneSuppPackQty.Customizable = false;
             this.uneSuppPackQty.DataFieldName = "";
-            this.uneSuppPackQty.DataFieldType = MelroNexInterfaces.FieldType.StringField;
+            this.uneSuppPackQty.DataFieldType = FocusFAPInterfaces.FieldType.StringField;
             this.uneSuppPackQty.DataTableName = "";
             this.uneSuppPackQty.DecimalPlaces = 2;
             this.uneSuppPackQty.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("uneSuppPackQty.DropdownItems")));
@@ -387,7 +387,7 @@ namespace NortaLor
             this.uneSuppPackQty.EditorTopMargin = 15;
             this.uneSuppPackQty.FieldType = InputPrompt.EntryType.IntegerNumberEntry;
             this.uneSuppPackQty.FileFilter = "All File (*.*)|*.*";
-            this.uneSuppPackQty.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileSelector_None;
+            this.uneSuppPackQty.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileSelector_None;
             this.uneSuppPackQty.FinderCriteriaFieldNames = null;
             this.uneSuppPackQty.FinderType = EventClasses.FinderPadType.Basic;
             this.uneSuppPackQty.InitialFolder = "C:\\";
@@ -439,7 +439,7 @@ namespace NortaLor
             this.txtPurchNC.ContentOrientation = Library.Orientation.Horizontal;
             this.txtPurchNC.Customizable = false;
             this.txtPurchNC.DataFieldName = "";
-            this.txtPurchNC.DataFieldType = MelroNexInterfaces.FieldType.StringField;
+            this.txtPurchNC.DataFieldType = FocusFAPInterfaces.FieldType.StringField;
             this.txtPurchNC.DataTableName = "";
             this.txtPurchNC.DecimalPlaces = 2;
             this.txtPurchNC.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("txtPurchNC.DropdownItems")));
@@ -449,7 +449,7 @@ namespace NortaLor
             this.txtPurchNC.EditorTopMargin = 15;
             this.txtPurchNC.FieldType = InputPrompt.EntryType.Nominal_Account;
             this.txtPurchNC.FileFilter = "All File (*.*)|*.*";
-            this.txtPurchNC.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileSelector_None;
+            this.txtPurchNC.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileSelector_None;
             this.txtPurchNC.FinderCriteriaFieldNames = null;
             this.txtPurchNC.FinderType = EventClasses.FinderPadType.Basic;
             this.txtPurchNC.InitialFolder = "C:\\";
@@ -501,7 +501,7 @@ namespace NortaLor
             this.txtSalesNC.ContentOrientation = Library.Orientation.Horizontal;
             this.txtSalesNC.Customizable = false;
             this.txtSalesNC.DataFieldName = "";
-            this.txtSalesNC.DataFieldType = MelroNexInterfaces.FieldType.StringField;
+            this.txtSalesNC.DataFieldType = FocusFAPInterfaces.FieldType.StringField;
             this.txtSalesNC.DataTableName = "";
             this.txtSalesNC.DecimalPlaces = 2;
             this.txtSalesNC.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("txtSalesNC.DropdownItems")));
@@ -511,7 +511,7 @@ namespace NortaLor
             this.txtSalesNC.EditorTopMargin = 15;
             this.txtSalesNC.FieldType = InputPrompt.EntryType.Nominal_Account;
             this.txtSalesNC.FileFilter = "All File (*.*)|*.*";
-            this.txtSalesNC.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileSelector_None;
+            this.txtSalesNC.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileSelector_None;
             this.txtSalesNC.FinderCriteriaFieldNames = null;
             this.txtSalesNC.FinderType = EventClasses.FinderPadType.Basic;
             this.txtSalesNC.InitialFolder = "C:\\";
@@ -563,7 +563,7 @@ namespace NortaLor
             this.cboAniversary.ContentOrientation = Library.Orientation.Horizontal;
             this.cboAniversary.Customizable = false;
             this.cboAniversary.DataFieldName = "";
-            this.cboAniversary.DataFieldType = MelroNexInterfaces.FieldType.StringField;
+            this.cboAniversary.DataFieldType = FocusFAPInterfaces.FieldType.StringField;
             this.cboAniversary.DataTableName = "";
             this.cboAniversary.DecimalPlaces = 2;
             this.cboAniversary.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("cboAniversary.DropdownItems")));
@@ -573,7 +573,7 @@ namespace NortaLor
             this.cboAniversary.EditorTopMargin = 15;
             this.cboAniversary.FieldType = InputPrompt.EntryType.Select_From_List;
             this.cboAniversary.FileFilter = "All File (*.*)|*.*";
-            this.cboAniversary.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileSelector_None;
+            this.cboAniversary.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileSelector_None;
             this.cboAniversary.FinderCriteriaFieldNames = null;
             this.cboAniversary.FinderType = EventClasses.FinderPadType.Basic;
             this.cboAniversary.InitialFolder = "C:\\";
@@ -626,7 +626,7 @@ namespace NortaLor
             this.cboCondition.ContentOrientation = Library.Orientation.Horizontal;
             this.cboCondition.Customizable = false;
             this.cboCondition.DataFieldName = "";
-            this.cboCondition.DataFieldType = MelroNexInterfaces.FieldType.StringField;
+            this.cboCondition.DataFieldType = FocusFAPInterfaces.FieldType.StringField;
             this.cboCondition.DataTableName = "";
             this.cboCondition.DecimalPlaces = 2;
             this.cboCondition.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("cboCondition.DropdownItems")));
@@ -636,7 +636,7 @@ namespace NortaLor
             this.cboCondition.EditorTopMargin = 15;
             this.cboCondition.FieldType = InputPrompt.EntryType.Select_From_List;
             this.cboCondition.FileFilter = "All File (*.*)|*.*";
-            this.cboCondition.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileSelector_None;
+            this.cboCondition.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileSelector_None;
             this.cboCondition.FinderCriteriaFieldNames = null;
             this.cboCondition.FinderType = EventClasses.FinderPadType.Basic;
             this.cboCondition.InitialFolder = "C:\\";
@@ -689,7 +689,7 @@ namespace NortaLor
             this.cboPurchAnalysis.ContentOrientation = Library.Orientation.Horizontal;
             this.cboPurchAnalysis.Customizable = false;
             this.cboPurchAnalysis.DataFieldName = "";
-            this.cboPurchAnalysis.DataFieldType = MelroNexInterfaces.FieldType.StringField;
+            this.cboPurchAnalysis.DataFieldType = FocusFAPInterfaces.FieldType.StringField;
             this.cboPurchAnalysis.DataTableName = "";
             this.cboPurchAnalysis.DecimalPlaces = 2;
             this.cboPurchAnalysis.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("cboPurchAnalysis.DropdownItems")));
@@ -699,7 +699,7 @@ namespace NortaLor
             this.cboPurchAnalysis.EditorTopMargin = 15;
             this.cboPurchAnalysis.FieldType = InputPrompt.EntryType.Select_From_List;
             this.cboPurchAnalysis.FileFilter = "All File (*.*)|*.*";
-            this.cboPurchAnalysis.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileSelector_None;
+            this.cboPurchAnalysis.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileSelector_None;
             this.cboPurchAnalysis.FinderCriteriaFieldNames = null;
             this.cboPurchAnalysis.FinderType = EventClasses.FinderPadType.Basic;
             this.cboPurchAnalysis.InitialFolder = "C:\\";
@@ -752,7 +752,7 @@ namespace NortaLor
             this.cboSalesAnalysis.ContentOrientation = Library.Orientation.Horizontal;
             this.cboSalesAnalysis.Customizable = false;
             this.cboSalesAnalysis.DataFieldName = "";
-            this.cboSalesAnalysis.DataFieldType = MelroNexInterfaces.FieldType.StringField;
+            this.cboSalesAnalysis.DataFieldType = FocusFAPInterfaces.FieldType.StringField;
             this.cboSalesAnalysis.DataTableName = "";
             this.cboSalesAnalysis.DecimalPlaces = 2;
             this.cboSalesAnalysis.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("cboSalesAnalysis.DropdownItems")));
@@ -762,7 +762,7 @@ namespace NortaLor
             this.cboSalesAnalysis.EditorTopMargin = 15;
             this.cboSalesAnalysis.FieldType = InputPrompt.EntryType.Select_From_List;
             this.cboSalesAnalysis.FileFilter = "All File (*.*)|*.*";
-            this.cboSalesAnalysis.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileSelector_None;
+            this.cboSalesAnalysis.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileSelector_None;
             this.cboSalesAnalysis.FinderCriteriaFieldNames = null;
             this.cboSalesAnalysis.FinderType = EventClasses.FinderPadType.Basic;
             this.cboSalesAnalysis.InitialFolder = "C:\\";
@@ -815,7 +815,7 @@ namespace NortaLor
             this.cboPack.ContentOrientation = Library.Orientation.Horizontal;
             this.cboPack.Customizable = false;
             this.cboPack.DataFieldName = "";
-            this.cboPack.DataFieldType = MelroNexInterfaces.FieldType.StringField;
+            this.cboPack.DataFieldType = FocusFAPInterfaces.FieldType.StringField;
             this.cboPack.DataTableName = "";
             this.cboPack.DecimalPlaces = 2;
             this.cboPack.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("cboPack.DropdownItems")));
@@ -825,7 +825,7 @@ namespace NortaLor
             this.cboPack.EditorTopMargin = 15;
             this.cboPack.FieldType = InputPrompt.EntryType.Select_From_List;
             this.cboPack.FileFilter = "All File (*.*)|*.*";
-            this.cboPack.FileSelectionType = MelroNexInterfaces.FileSelectorType.FileSelector_None;
+            this.cboPack.FileSelectionType = FocusFAPInterfaces.FileSelectorType.FileSelector_None;
             this.cboPack.FinderCriteriaFieldNames = null;
             this.cboPack.FinderType = EventClasses.FinderPadType.Basic;
             this.cboPack.InitialFolder = "C:\\";

@@ -130,24 +130,24 @@ namespace NortaLor
         {
             get
             {
-                Database.QueryHandler updateStock = new Database.QueryHandler("Stock_Rec", MelroNexInterfaces.QueryType.Update);
+                Database.QueryHandler updateStock = new Database.QueryHandler("Stock_Rec", FocusFAPInterfaces.QueryType.Update);
                      // The update is limited to this stock code within the current company. Its
                      // column names must match those read in LoadRecords.
-                     updateStock.AddWhereClause(MelroNexInterfaces.Relation.NONE, MelroNexInterfaces.Brackets.NONE, "Code", MelroNexInterfaces.Condition.EQUAL_TO, this.Stock_Code, MelroNexInterfaces.Brackets.NONE, MelroNexInterfaces.FieldType.StringField);
-                     updateStock.AddWhereClause(MelroNexInterfaces.Relation.AND, MelroNexInterfaces.Brackets.NONE, "CompanyRecNo", MelroNexInterfaces.Condition.EQUAL_TO, Database.DatabaseHandlers.CompanyCode, MelroNexInterfaces.Brackets.NONE, MelroNexInterfaces.FieldType.NumericField);
-                     updateStock.AddParameter("Sales_Nominal", this.txtSalesNC.Text, MelroNexInterfaces.FieldType.StringField);
-                     updateStock.AddParameter("Purch_Nominal", this.txtPurchNC.Text, MelroNexInterfaces.FieldType.StringField);
-                     updateStock.AddParameter("Pack_Unit", this.cboPack.Value, MelroNexInterfaces.FieldType.StringField);
-                     updateStock.AddParameter("Sales_Analysis", this.cboSalesAnalysis.Value, MelroNexInterfaces.FieldType.StringField);
-                     updateStock.AddParameter("Purch_Analysis", this.cboPurchAnalysis.Value, MelroNexInterfaces.FieldType.StringField);
-                     updateStock.AddParameter("Condition", this.cboCondition.Value, MelroNexInterfaces.FieldType.StringField);
-                     updateStock.AddParameter("AniversaryMth", this.cboAniversary.SelectedIndex, MelroNexInterfaces.FieldType.NumericField);
-                     updateStock.AddParameter("INV_Comment", this.txtInvComment.Text, MelroNexInterfaces.FieldType.StringField);
-                     updateStock.AddParameter("Pack_Qty", this.unePackQty.Value, MelroNexInterfaces.FieldType.NumericField);
-                     updateStock.AddParameter("Supp_Pack_Qty", this.uneSuppPackQty.Value ,MelroNexInterfaces.FieldType.NumericField);
-                     updateStock.AddParameter("MinStock", this.uneReOrder.Value, MelroNexInterfaces.FieldType.NumericField);
-                     updateStock.AddParameter("BuyQty", this.uneBuyQty.Value, MelroNexInterfaces.FieldType.NumericField);
-                     updateStock.AddParameter("ContractNo", this.txtContractNo.Text, MelroNexInterfaces.FieldType.StringField);
+                     updateStock.AddWhereClause(FocusFAPInterfaces.Relation.NONE, FocusFAPInterfaces.Brackets.NONE, "Code", FocusFAPInterfaces.Condition.EQUAL_TO, this.Stock_Code, FocusFAPInterfaces.Brackets.NONE, FocusFAPInterfaces.FieldType.StringField);
+                     updateStock.AddWhereClause(FocusFAPInterfaces.Relation.AND, FocusFAPInterfaces.Brackets.NONE, "CompanyRecNo", FocusFAPInterfaces.Condition.EQUAL_TO, Database.DatabaseHandlers.CompanyCode, FocusFAPInterfaces.Brackets.NONE, FocusFAPInterfaces.FieldType.NumericField);
+                     updateStock.AddParameter("Sales_Nominal", this.txtSalesNC.Text, FocusFAPInterfaces.FieldType.StringField);
+                     updateStock.AddParameter("Purch_Nominal", this.txtPurchNC.Text, FocusFAPInterfaces.FieldType.StringField);
+                     updateStock.AddParameter("Pack_Unit", this.cboPack.Value, FocusFAPInterfaces.FieldType.StringField);
+                     updateStock.AddParameter("Sales_Analysis", this.cboSalesAnalysis.Value, FocusFAPInterfaces.FieldType.StringField);
+                     updateStock.AddParameter("Purch_Analysis", this.cboPurchAnalysis.Value, FocusFAPInterfaces.FieldType.StringField);
+                     updateStock.AddParameter("Condition", this.cboCondition.Value, FocusFAPInterfaces.FieldType.StringField);
+                     updateStock.AddParameter("AniversaryMth", this.cboAniversary.SelectedIndex, FocusFAPInterfaces.FieldType.NumericField);
+                     updateStock.AddParameter("INV_Comment", this.txtInvComment.Text, FocusFAPInterfaces.FieldType.StringField);
+                     updateStock.AddParameter("Pack_Qty", this.unePackQty.Value, FocusFAPInterfaces.FieldType.NumericField);
+                     updateStock.AddParameter("Supp_Pack_Qty", this.uneSuppPackQty.Value ,FocusFAPInterfaces.FieldType.NumericField);
+                     updateStock.AddParameter("MinStock", this.uneReOrder.Value, FocusFAPInterfaces.FieldType.NumericField);
+                     updateStock.AddParameter("BuyQty", this.uneBuyQty.Value, FocusFAPInterfaces.FieldType.NumericField);
+                     updateStock.AddParameter("ContractNo", this.txtContractNo.Text, FocusFAPInterfaces.FieldType.StringField);
                      return updateStock;
             }
         }

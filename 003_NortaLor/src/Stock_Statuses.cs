@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using Utilities;
 using Library;
 using Commons;

@@ -303,7 +303,7 @@ namespace NortaLor
             this.cboReqdBy.CheckList = false;
             this.cboReqdBy.Customizable = false;
             this.cboReqdBy.DataFieldName = "";
-            this.cboReqdBy.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.cboReqdBy.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.cboReqdBy.DataTableName = "";
             this.cboReqdBy.DecimalPlaces = 2;
             this.cboReqdBy.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -311,7 +311,7 @@ namespace NortaLor
             this.cboReqdBy.EditorTopMargin = 15;
             this.cboReqdBy.FieldType = InputPrompt.EntryType.Date;
             this.cboReqdBy.FileFilter = "All File (*.*)|*.*";
-            this.cboReqdBy.FileSelectionType = MelroNexInterfaces.FileSelectorType.None_GetFolders;
+            this.cboReqdBy.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None_GetFolders;
             this.cboReqdBy.FinderCriteriaFieldNames = null;
             this.cboReqdBy.FinderType = EventClasses.FinderPadType.Default;
             this.cboReqdBy.InitialFolder = "C:\\";
@@ -361,7 +361,7 @@ namespace NortaLor
             this.txtCustRef.CheckList = false;
             this.txtCustRef.Customizable = false;
             this.txtCustRef.DataFieldName = "";
-            this.txtCustRef.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.txtCustRef.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.txtCustRef.DataTableName = "";
             this.txtCustRef.DecimalPlaces = 2;
             this.txtCustRef.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -369,7 +369,7 @@ namespace NortaLor
             this.txtCustRef.EditorTopMargin = 15;
             this.txtCustRef.FieldType = InputPrompt.EntryType.Normal;
             this.txtCustRef.FileFilter = "All File (*.*)|*.*";
-            this.txtCustRef.FileSelectionType = MelroNexInterfaces.FileSelectorType.None_GetFolders;
+            this.txtCustRef.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None_GetFolders;
             this.txtCustRef.FinderCriteriaFieldNames = null;
             this.txtCustRef.FinderType = EventClasses.FinderPadType.Default;
             this.txtCustRef.InitialFolder = "C:\\";
@@ -419,7 +419,7 @@ namespace NortaLor
             this.cboLocn.CheckList = false;
             this.cboLocn.Customizable = false;
             this.cboLocn.DataFieldName = "";
-            this.cboLocn.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.cboLocn.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.cboLocn.DataTableName = "";
             this.cboLocn.DecimalPlaces = 2;
             this.cboLocn.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
@@ -427,7 +427,7 @@ namespace NortaLor
             this.cboLocn.EditorTopMargin = 15;
             this.cboLocn.FieldType = InputPrompt.EntryType.TagList;
             this.cboLocn.FileFilter = "All File (*.*)|*.*";
-            this.cboLocn.FileSelectionType = MelroNexInterfaces.FileSelectorType.None_GetFolders;
+            this.cboLocn.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None_GetFolders;
             this.cboLocn.FinderCriteriaFieldNames = null;
             this.cboLocn.FinderType = EventClasses.FinderPadType.Default;
             this.cboLocn.InitialFolder = "C:\\";
@@ -507,7 +507,7 @@ namespace NortaLor
             columnHeader1.AutoSearchFields = null;
             columnHeader1.Compulsory = false;
             columnHeader1.DataFieldName = "";
-            columnHeader1.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader1.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader1.DateDefault = "01/01/1900 00:00:00";
             columnHeader1.DecimalPlaces = 2;
             columnHeader1.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -515,7 +515,7 @@ namespace NortaLor
             columnHeader1.Editor = EventClasses.EditControl.None;
             columnHeader1.Enabled = true;
             columnHeader1.File_Filter = "*";
-            columnHeader1.FileSelectionType = MelroNexInterfaces.FileSelectorType.None_GetFolders;
+            columnHeader1.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None_GetFolders;
             columnHeader1.FinderType = EventClasses.FinderPadType.Default;
             columnHeader1.HasDecimalPlaces = false;
             columnHeader1.Lookup_CanCreate = false;
@@ -541,7 +541,7 @@ namespace NortaLor
             columnHeader2.AutoSearchFields = null;
             columnHeader2.Compulsory = false;
             columnHeader2.DataFieldName = "";
-            columnHeader2.DataFieldType = MelroNexInterfaces.FieldType.String;
+            columnHeader2.DataFieldType = FocusFAPInterfaces.FieldType.String;
             columnHeader2.DateDefault = "01/01/1900 00:00:00";
             columnHeader2.DecimalPlaces = 2;
             columnHeader2.DropdownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -549,7 +549,7 @@ namespace NortaLor
             columnHeader2.Editor = EventClasses.EditControl.None;
             columnHeader2.Enabled = true;
             columnHeader2.File_Filter = "*";
-            columnHeader2.FileSelectionType = MelroNexInterfaces.FileSelectorType.None_GetFolders;
+            columnHeader2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None_GetFolders;
             columnHeader2.FinderType = EventClasses.FinderPadType.Default;
             columnHeader2.HasDecimalPlaces = false;
             columnHeader2.Lookup_CanCreate = false;
@@ -649,7 +649,7 @@ namespace NortaLor
             this.pBar.CheckList = false;
             this.pBar.Customizable = false;
             this.pBar.DataFieldName = "";
-            this.pBar.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.pBar.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.pBar.DataTableName = "";
             this.pBar.DecimalPlaces = 2;
             this.pBar.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -657,7 +657,7 @@ namespace NortaLor
             this.pBar.EditorTopMargin = 15;
             this.pBar.FieldType = InputPrompt.EntryType.Numeric;
             this.pBar.FileFilter = "All File (*.*)|*.*";
-            this.pBar.FileSelectionType = MelroNexInterfaces.FileSelectorType.None_GetFolders;
+            this.pBar.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None_GetFolders;
             this.pBar.FinderCriteriaFieldNames = null;
             this.pBar.FinderType = EventClasses.FinderPadType.Default;
             this.pBar.InitialFolder = "C:\\";

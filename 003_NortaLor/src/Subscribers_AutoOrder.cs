@@ -7,7 +7,7 @@ using System.Xml;
 using Utilities;
 using Commons;
 using EventClasses;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 
 namespace NortaLor
 {

@@ -393,7 +393,7 @@ namespace NortaLor
             this.entryPack2.ContentOrientation = Library.Orientation.Horizontal;
             this.entryPack2.Customizable = false;
             this.entryPack2.DataFieldName = "";
-            this.entryPack2.DataFieldType = MelroNexInterfaces.FieldType.String;
+            this.entryPack2.DataFieldType = FocusFAPInterfaces.FieldType.String;
             this.entryPack2.DataTableName = "";
             this.entryPack2.DecimalPlaces = 2;
             this.entryPack2.DropdownItems = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("entryPack2.DropdownItems")));
@@ -403,7 +403,7 @@ namespace NortaLor
             this.entryPack2.EditorTopMargin = 15;
             this.entryPack2.FieldType = InputPrompt.EntryType.COMBO_BOX;
             this.entryPack2.FileFilter = "All File (*.*)|*.*";
-            this.entryPack2.FileSelectionType = MelroNexInterfaces.FileSelectorType.OpenFile;
+            this.entryPack2.FileSelectionType = FocusFAPInterfaces.FileSelectorType.OpenFile;
             this.entryPack2.FinderCriteriaFieldNames = null;
             this.entryPack2.FinderType = EventClasses.FinderPadType.Standard;
             this.entryPack2.InitialFolder = "C:\\";

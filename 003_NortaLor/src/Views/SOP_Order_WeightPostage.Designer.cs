@@ -121,7 +121,7 @@ namespace NortaLor.Views
             this.txtPostalWT.ContentOrientation = Library.Orientation.Horizontal;
             this.txtPostalWT.Customizable = false;
             this.txtPostalWT.DataFieldName = "";
-            this.txtPostalWT.DataFieldType = MelroNexInterfaces.FieldType.Double;
+            this.txtPostalWT.DataFieldType = FocusFAPInterfaces.FieldType.Double;
             this.txtPostalWT.DataTableName = "";
             this.txtPostalWT.DecimalPlaces = 2;
             this.txtPostalWT.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -132,7 +132,7 @@ namespace NortaLor.Views
             this.txtPostalWT.EditorTopMargin = 18;
             this.txtPostalWT.FieldType = InputPrompt.EntryType.Numeric;
             this.txtPostalWT.FileFilter = "All File (*.*)|*.*";
-            this.txtPostalWT.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.txtPostalWT.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.txtPostalWT.FinderCriteriaFieldNames = null;
             this.txtPostalWT.FinderType = EventClasses.FinderPadType.None;
             this.txtPostalWT.InitialFolder = "C:\\";
@@ -184,7 +184,7 @@ namespace NortaLor.Views
             this.cboCarriers.ContentOrientation = Library.Orientation.Horizontal;
             this.cboCarriers.Customizable = false;
             this.cboCarriers.DataFieldName = "";
-            this.cboCarriers.DataFieldType = MelroNexInterfaces.FieldType.Double;
+            this.cboCarriers.DataFieldType = FocusFAPInterfaces.FieldType.Double;
             this.cboCarriers.DataTableName = "";
             this.cboCarriers.DecimalPlaces = 2;
             this.cboCarriers.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -195,7 +195,7 @@ namespace NortaLor.Views
             this.cboCarriers.EditorTopMargin = 15;
             this.cboCarriers.FieldType = InputPrompt.EntryType.Text;
             this.cboCarriers.FileFilter = "All File (*.*)|*.*";
-            this.cboCarriers.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.cboCarriers.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.cboCarriers.FinderCriteriaFieldNames = null;
             this.cboCarriers.FinderType = EventClasses.FinderPadType.None;
             this.cboCarriers.InitialFolder = "C:\\";
@@ -247,7 +247,7 @@ namespace NortaLor.Views
             this.txtWTpostage.ContentOrientation = Library.Orientation.Horizontal;
             this.txtWTpostage.Customizable = false;
             this.txtWTpostage.DataFieldName = "";
-            this.txtWTpostage.DataFieldType = MelroNexInterfaces.FieldType.Double;
+            this.txtWTpostage.DataFieldType = FocusFAPInterfaces.FieldType.Double;
             this.txtWTpostage.DataTableName = "";
             this.txtWTpostage.DecimalPlaces = 2;
             this.txtWTpostage.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -258,7 +258,7 @@ namespace NortaLor.Views
             this.txtWTpostage.EditorTopMargin = 18;
             this.txtWTpostage.FieldType = InputPrompt.EntryType.Numeric;
             this.txtWTpostage.FileFilter = "All File (*.*)|*.*";
-            this.txtWTpostage.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.txtWTpostage.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.txtWTpostage.FinderCriteriaFieldNames = null;
             this.txtWTpostage.FinderType = EventClasses.FinderPadType.None;
             this.txtWTpostage.InitialFolder = "C:\\";
@@ -310,7 +310,7 @@ namespace NortaLor.Views
             this.cboAreas.ContentOrientation = Library.Orientation.Horizontal;
             this.cboAreas.Customizable = false;
             this.cboAreas.DataFieldName = "";
-            this.cboAreas.DataFieldType = MelroNexInterfaces.FieldType.Double;
+            this.cboAreas.DataFieldType = FocusFAPInterfaces.FieldType.Double;
             this.cboAreas.DataTableName = "";
             this.cboAreas.DecimalPlaces = 2;
             this.cboAreas.DefaultControlSize = new System.Drawing.Size(476, 172);
@@ -321,7 +321,7 @@ namespace NortaLor.Views
             this.cboAreas.EditorTopMargin = 15;
             this.cboAreas.FieldType = InputPrompt.EntryType.Text;
             this.cboAreas.FileFilter = "All File (*.*)|*.*";
-            this.cboAreas.FileSelectionType = MelroNexInterfaces.FileSelectorType.None;
+            this.cboAreas.FileSelectionType = FocusFAPInterfaces.FileSelectorType.None;
             this.cboAreas.FinderCriteriaFieldNames = null;
             this.cboAreas.FinderType = EventClasses.FinderPadType.None;
             this.cboAreas.InitialFolder = "C:\\";

@@ -178,7 +178,7 @@ namespace NortaLor.Views
             this.txtIndex.CheckList = false;
             this.txtIndex.Customizable = false;
             this.txtIndex.DataFieldName = "";
-            this.txtIndex.DataFieldType = MelroNexInterfaces.FieldType.Int;
+            this.txtIndex.DataFieldType = FocusFAPInterfaces.FieldType.Int;
             this.txtIndex.DataTableName = "";
             this.txtIndex.DecimalPlaces = 2;
             this.txtIndex.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -187,7 +187,7 @@ namespace NortaLor.Views
             this.txtIndex.EditorTopMargin = 15;
             this.txtIndex.FieldType = InputPrompt.EntryType.Numeric;
             this.txtIndex.FileFilter = "All File (*.*)|*.*";
-            this.txtIndex.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.txtIndex.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.txtIndex.FinderCriteriaFieldNames = null;
             this.txtIndex.FinderType = EventClasses.FinderPadType.None;
             this.txtIndex.InitialFolder = "C:\\";
@@ -238,7 +238,7 @@ namespace NortaLor.Views
             this.txtPrice.CheckList = false;
             this.txtPrice.Customizable = false;
             this.txtPrice.DataFieldName = "";
-            this.txtPrice.DataFieldType = MelroNexInterfaces.FieldType.Int;
+            this.txtPrice.DataFieldType = FocusFAPInterfaces.FieldType.Int;
             this.txtPrice.DataTableName = "";
             this.txtPrice.DecimalPlaces = 2;
             this.txtPrice.DropDownStyle = Infragistics.Win.DropDownStyle.Default;
@@ -247,7 +247,7 @@ namespace NortaLor.Views
             this.txtPrice.EditorTopMargin = 15;
             this.txtPrice.FieldType = InputPrompt.EntryType.Decimal;
             this.txtPrice.FileFilter = "All File (*.*)|*.*";
-            this.txtPrice.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.txtPrice.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.txtPrice.FinderCriteriaFieldNames = null;
             this.txtPrice.FinderType = EventClasses.FinderPadType.None;
             this.txtPrice.InitialFolder = "C:\\";
@@ -309,7 +309,7 @@ namespace NortaLor.Views
             this.txtFile.CheckList = false;
             this.txtFile.Customizable = false;
             this.txtFile.DataFieldName = "";
-            this.txtFile.DataFieldType = MelroNexInterfaces.FieldType.Int;
+            this.txtFile.DataFieldType = FocusFAPInterfaces.FieldType.Int;
             this.txtFile.DataTableName = "";
             this.txtFile.DecimalPlaces = 2;
             this.txtFile.Dock = System.Windows.Forms.DockStyle.Top;
@@ -319,7 +319,7 @@ namespace NortaLor.Views
             this.txtFile.EditorTopMargin = 15;
             this.txtFile.FieldType = InputPrompt.EntryType.FileBox;
             this.txtFile.FileFilter = "PDF File (*.pdf)|*.pdf";
-            this.txtFile.FileSelectionType = MelroNexInterfaces.FileSelectorType.File;
+            this.txtFile.FileSelectionType = FocusFAPInterfaces.FileSelectorType.File;
             this.txtFile.FinderCriteriaFieldNames = null;
             this.txtFile.FinderType = EventClasses.FinderPadType.None;
             this.txtFile.InitialFolder = "C:\\";

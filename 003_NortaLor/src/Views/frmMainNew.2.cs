@@ -256,13 +256,13 @@ namespace NortaLor.Views
             this.icConnection.SubItems.Clear();
             switch (DatabaseHandlers.ConnectionType)
             {
-                case MelroNexInterfaces.ConnectionTypes.Local:
+                case FocusFAPInterfaces.ConnectionTypes.Local:
                     this.icConnection.SubItems.Add(new LabelItem("", string.Format("User = {0};", DatabaseHandlers.USERID)));
                     this.icConnection.SubItems.Add(new LabelItem("", string.Format("Server = {0};", DatabaseHandlers.ServerName)));
                     this.icConnection.SubItems.Add(new LabelItem("", string.Format("DB = {0};", DatabaseHandlers.DatabaseName)));
                     break;
 
-                case MelroNexInterfaces.ConnectionTypes.OLEDB:
+                case FocusFAPInterfaces.ConnectionTypes.OLEDB:
                     this.icConnection.SubItems.Add(new LabelItem("", string.Format("DSN = {0};", DatabaseHandlers.DataSourceName)));
                     break;
 

@@ -126,7 +126,7 @@ namespace Database
         /// <summary>Copies these values into the session's static connection values of DatabaseHandlers.</summary>
         public void ApplyToSession()
         {
-            DatabaseHandlers.ConnectionType = (MelroNexInterfaces.ConnectionTypes)ConnectionType;
+            DatabaseHandlers.ConnectionType = (FocusFAPInterfaces.ConnectionTypes)ConnectionType;
             DatabaseHandlers.ServerName = ServerName;
             DatabaseHandlers.DatabaseName = DatabaseName;
             DatabaseHandlers.AuthenticateSQL = AuthenticateSQL;

@@ -16,7 +16,7 @@ namespace Database
     {
         #region Session values
 
-        public static MelroNexInterfaces.ConnectionTypes ConnectionType;
+        public static FocusFAPInterfaces.ConnectionTypes ConnectionType;
         public static string ServerName = "";
         public static string DatabaseName = "";
         public static bool AuthenticateSQL;
@@ -130,7 +130,7 @@ namespace Database
         {
             ConnectionSettings settings = ConnectionSettings.LoadRequired(connectionName);
             settings.ApplyToSession();
-            ConnectionType = (MelroNexInterfaces.ConnectionTypes)(int)connectionType;
+            ConnectionType = (FocusFAPInterfaces.ConnectionTypes)(int)connectionType;
             _connection = new MySqlConnection(ConnectionString);
             _connection.Open();
         }

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MelroNexInterfaces;
+using FocusFAPInterfaces;
 using MySqlConnector;
 
 namespace Library
