@@ -251,22 +251,48 @@ namespace NortaLor.Tests
 
 
         [Fact]
-        public void ZZProbe()
+        public void StartPageThemeRibbonStateAndAnUnconfirmedExit()
         {
-            foreach (string b in "chat sendemail startpage theme ribbon signon userprofile".Split(' '))
+            Call("CloseAllWindows", new object[] { null });
+            Call("HandleMenus", "startpage", null);
+            Assert.Equal(new[] { "Start Page" }, Windows());
+
+            Field<ButtonItem>("buttonStyleOffice2010Silver").RaiseClick();
+            Assert.Equal(eStyle.Office2010Silver, StyleManager.Style);
+            bool expanded = Field<RibbonControl>("rcMain").Expanded;
+            Field<SwitchButtonItem>("switchButtonItem1").RaiseClick();
+            Assert.NotEqual(expanded, Field<RibbonControl>("rcMain").Expanded);
+
+            // Exit asks first; unattended the answer is no, so the window and the session stay.
+            Field<ButtonItem>("buttonExit").RaiseClick();
+            Assert.True(main.Visible);
+            Assert.True(SharedRoutines.IsUserIdInUse(User));
+        }
+
+        [Fact]
+        public void SignOnEndsTheSessionWhileTheLicenceAllowsNoUser()
+        {
+            Call("StartupPage_UserLoggedOn", null, EventArgs.Empty);
+            Assert.True(Field<ItemContainer>("mnuRecentPlaces").Visible);
+            // The licence allows no user (FAP_Registry refuses), so the police's user limit closes the session.
+            new DatabaseHandlers(ConnectionTypes.Local, "launcher-tests");
+            DatabaseHandlers.CompanyCode = 1;
+            Assert.False(SharedRoutines.IsUserIdInUse(User));
+        }
+
+        [Fact]
+        public void ChatForumAndUserProfileOpen()
+        {
+            Field<ButtonItem>("btnChat").RaiseClick();
+            Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is Database_Chat && f.Visible);
+            Call("CloseChatRooms");
+
+            WhileModal("User Profile", f =>
             {
-                try
-                {
-                    Timer t = new Timer { Interval = 1500 }; t.Tick += delegate { t.Stop(); foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (f.Modal) { System.IO.File.AppendAllText("/tmp/mw/probe.txt", " modal " + f.Text + ":" + string.Join(",", f.Controls.Find("lvProfile", true).SelectMany(c => ((ListView)c).Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text))) + "\n"); f.Close(); } }; t.Start();
-                    if (b == "theme") Field<ButtonItem>("buttonStyleOffice2010Silver").RaiseClick();
-                    else if (b == "ribbon") Field<SwitchButtonItem>("switchButtonItem1").RaiseClick();
-                    else if (b == "signon") Call("StartupPage_UserLoggedOn", null, EventArgs.Empty);
-                    else Call("HandleMenus", b, null);
-                    Application.DoEvents();
-                    System.IO.File.AppendAllText("/tmp/mw/probe.txt", b + " OK " + string.Join("|", Application.OpenForms.Cast<Form>().Select(f => f.Text)) + " expanded=" + Field<RibbonControl>("rcMain").Expanded + " caption=" + main.Text + "\n");
-                }
-                catch (Exception ex) { System.IO.File.AppendAllText("/tmp/mw/probe.txt", b + " FAIL " + (ex.InnerException ?? ex).GetType().Name + " " + (ex.InnerException ?? ex).Message.Split('\n')[0] + (ex.InnerException ?? ex).StackTrace.Split('\n').FirstOrDefault() + "\n"); }
-            }
+                ListView profile = (ListView)f.Controls.Find("lvProfile", true)[0];
+                Assert.Equal(User, profile.Items[0].SubItems[1].Text);
+                Assert.Equal("Administrator", profile.Items[1].SubItems[1].Text);
+            }, () => Field<ButtonItem>("btnUserProfile").RaiseClick());
         }
 
         private sealed class Browser : UserControl, RecordBrowser
