@@ -133,6 +133,28 @@ namespace NortaLor.Tests
         }
 
         [Fact]
+        public void EveryButtonOnTheMenusCommandHasTheHandlerItsNameKeys()
+        {
+            Command menus = Field<Command>("AppCommandMenus");
+            ButtonItem[] buttons = typeof(frmMainNew).GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                .Where(f => f.FieldType == typeof(ButtonItem)).Select(f => (ButtonItem)f.GetValue(main))
+                .Where(b => b != null && b.Command == menus && string.IsNullOrEmpty(b.CommandParameter as string)).ToArray();
+            Assert.True(buttons.Length > 50, buttons.Length + " buttons");
+            string[] unhandled = buttons.Select(b => b.Name)
+                .Where(n => n != "btnRealign" && typeof(frmMainNew).GetMethod(n + "_Click", BindingFlags.NonPublic | BindingFlags.Instance) == null).ToArray();
+            Assert.Empty(unhandled);
+        }
+
+        [Fact]
+        public void SendEmailOpensTheEmailEditor()
+        {
+            Call("HandleMenus", "sendemail", null);
+            Form editor = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is frmEmailEditor);
+            Assert.NotNull(editor);
+            editor.Close();
+        }
+
+        [Fact]
         public void CloseShutsTheActiveWindowAndCloseAllShutsEvery()
         {
             Call("ShowWindow", new UserControl(), "One", false);
