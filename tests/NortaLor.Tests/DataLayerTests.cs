@@ -22,51 +22,68 @@ namespace NortaLor.Tests
         [Fact]
         public void InsertSelectUpdateDeleteRoundTripOnMariaDb()
         {
-            Assert.True(db.ExecuteQuery("CREATE TEMPORARY TABLE [dl_items] ([Code] VARCHAR(20), [Qty] INT, [Price] DECIMAL(10,2), [Due] DATETIME, [Active] BIT)"));
-            QueryHandler insert = new QueryHandler("dl_items", QueryType.Insert);
-            insert.AddParameter("Code", "O'Brien");
-            insert.AddParameter("Qty", "12", FieldType.Integer);
-            insert.AddParameter("Price", 9.5, FieldType.Numeric);
-            insert.AddParameter("Due", "2026-03-31", FieldType.Date);
-            insert.AddParameter("Active", "yes", FieldType.Boolean);
-            Assert.True(db.ExecuteQuery(insert));
-            Assert.Equal(1, DatabaseHandlers.RowsAffected);
+            // Each statement runs on a pooled connection of its own, so the table is a real one, dropped at the end.
+            db.ExecuteQuery("DROP TABLE IF EXISTS [dl_items]", false);
+            Assert.True(db.ExecuteQuery("CREATE TABLE [dl_items] ([Code] VARCHAR(20), [Qty] INT, [Price] DECIMAL(10,2), [Due] DATETIME, [Active] BIT)"));
+            try
+            {
+                QueryHandler insert = new QueryHandler("dl_items", QueryType.Insert);
+                insert.AddParameter("Code", "O'Brien");
+                insert.AddParameter("Qty", "12", FieldType.Integer);
+                insert.AddParameter("Price", 9.5, FieldType.Numeric);
+                insert.AddParameter("Due", "2026-03-31", FieldType.Date);
+                insert.AddParameter("Active", "yes", FieldType.Boolean);
+                Assert.True(db.ExecuteQuery(insert));
+                Assert.Equal(1, DatabaseHandlers.RowsAffected);
 
-            QueryHandler select = new QueryHandler("dl_items", QueryType.Select);
-            select.AddWhereClause(Relation.None, "Code", Condition.Equal, "O'Brien");
-            DataTable rows = db.GetDataTable(select.ToString());
-            Assert.Equal(1, rows.Rows.Count);
-            Assert.Equal(12, SharedRoutines.ToInteger(rows.Rows[0]["Qty"]));
-            Assert.Equal(9.5m, SharedRoutines.ToDecimal(rows.Rows[0]["Price"]));
-            Assert.Equal(new DateTime(2026, 3, 31), SharedRoutines.ToDateTime(rows.Rows[0]["Due"]));
-            Assert.True(SharedRoutines.ToBoolean(rows.Rows[0]["Active"]));
+                QueryHandler select = new QueryHandler("dl_items", QueryType.Select);
+                select.AddWhereClause(Relation.None, "Code", Condition.Equal, "O'Brien");
+                DataTable rows = db.GetDataTable(select.ToString());
+                Assert.Equal(1, rows.Rows.Count);
+                Assert.Equal(12, SharedRoutines.ToInteger(rows.Rows[0]["Qty"]));
+                Assert.Equal(9.5m, SharedRoutines.ToDecimal(rows.Rows[0]["Price"]));
+                Assert.Equal(new DateTime(2026, 3, 31), SharedRoutines.ToDateTime(rows.Rows[0]["Due"]));
+                Assert.True(SharedRoutines.ToBoolean(rows.Rows[0]["Active"]));
 
-            QueryHandler update = new QueryHandler("dl_items", QueryType.Update);
-            update.AddParameter("Qty", 7, FieldType.Integer);
-            update.AddWhereClause(Relation.None, "Code", Condition.Equal, "O'Brien");
-            Assert.True(db.ExecuteQuery(update));
-            // The T-SQL forms are rewritten where the command runs.
-            Assert.Equal(7, SharedRoutines.ToInteger(db.GetValue("SELECT TOP 1 ISNULL([Qty], 0) FROM dbo.[dl_items] WHERE [Due] < GETDATE()")));
+                QueryHandler update = new QueryHandler("dl_items", QueryType.Update);
+                update.AddParameter("Qty", 7, FieldType.Integer);
+                update.AddWhereClause(Relation.None, "Code", Condition.Equal, "O'Brien");
+                Assert.True(db.ExecuteQuery(update));
+                // The T-SQL forms are rewritten where the command runs.
+                Assert.Equal(7, SharedRoutines.ToInteger(db.GetValue("SELECT TOP 1 ISNULL([Qty], 0) FROM dbo.[dl_items] WHERE [Due] < GETDATE()")));
 
-            QueryHandler delete = new QueryHandler("dl_items", QueryType.Delete);
-            delete.AddWhereClause(Relation.None, "Code", Condition.Equal, "O'Brien");
-            Assert.True(db.ExecuteQuery(delete));
-            Assert.Equal(1, DatabaseHandlers.RowsAffected);
-            Assert.Equal(0, db.getRecordCount("dl_items", ""));
+                QueryHandler delete = new QueryHandler("dl_items", QueryType.Delete);
+                delete.AddWhereClause(Relation.None, "Code", Condition.Equal, "O'Brien");
+                Assert.True(db.ExecuteQuery(delete));
+                Assert.Equal(1, DatabaseHandlers.RowsAffected);
+                Assert.Equal(0, db.getRecordCount("dl_items", ""));
+            }
+            finally
+            {
+                db.ExecuteQuery("DROP TABLE IF EXISTS [dl_items]", false);
+            }
         }
 
         [Fact]
         public void AFailedStatementInATransactionLeavesNoRowAndReportsFalse()
         {
-            db.ExecuteQuery("CREATE TEMPORARY TABLE [dl_pairs] ([Code] VARCHAR(20) NOT NULL PRIMARY KEY)");
-            QueryHandler first = new QueryHandler("dl_pairs", QueryType.Insert);
-            first.AddParameter("Code", "A");
-            QueryHandler repeat = new QueryHandler("dl_pairs", QueryType.Insert);
-            repeat.AddParameter("Code", "A");
+            db.ExecuteQuery("DROP TABLE IF EXISTS [dl_pairs]", false);
+            Assert.True(db.ExecuteQuery("CREATE TABLE [dl_pairs] ([Code] VARCHAR(20) NOT NULL PRIMARY KEY)"));
+            try
+            {
+                QueryHandler first = new QueryHandler("dl_pairs", QueryType.Insert);
+                first.AddParameter("Code", "A");
+                QueryHandler repeat = new QueryHandler("dl_pairs", QueryType.Insert);
+                repeat.AddParameter("Code", "A");
 
-            Assert.False(db.ExecuteTransaction(new[] { first, repeat }));
-            Assert.Equal(0, db.getRecordCount("dl_pairs", ""));
-            Assert.False(db.ExecuteQuery("SELECT * FROM [no_such_table]", false));
+                Assert.False(db.ExecuteTransaction(new[] { first, repeat }));
+                Assert.Equal(0, db.getRecordCount("dl_pairs", ""));
+                Assert.False(db.ExecuteQuery("SELECT * FROM [no_such_table]", false));
+            }
+            finally
+            {
+                db.ExecuteQuery("DROP TABLE IF EXISTS [dl_pairs]", false);
+            }
         }
 
         [Fact]

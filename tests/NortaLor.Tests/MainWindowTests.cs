@@ -50,7 +50,8 @@ namespace NortaLor.Tests
 
         private static void Sql(string sql, params object[] values)
         {
-            using (System.Data.Common.DbCommand command = new DatabaseHandlers().CurrentConnection.CreateCommand())
+            using (System.Data.Common.DbConnection connection = new DatabaseHandlers().CreateConnection())
+            using (System.Data.Common.DbCommand command = connection.CreateCommand())
             {
                 command.CommandText = sql;
                 for (int i = 0; i < values.Length; i++)

@@ -116,7 +116,10 @@ namespace Database
 
         #endregion
 
+        /// <summary>The handler's own connection, opened only when CurrentConnection is asked for.</summary>
         private MySqlConnection _connection;
+        /// <summary>The session's connection string when this handler first connected: the handler keeps to that database.</summary>
+        private string _connectionString;
 
         public DatabaseHandlers()
         {
@@ -131,39 +134,50 @@ namespace Database
             ConnectionSettings settings = ConnectionSettings.LoadRequired(connectionName);
             settings.ApplyToSession();
             ConnectionType = (FocusFAPInterfaces.ConnectionTypes)(int)connectionType;
-            _connection = new MySqlConnection(ConnectionString);
-            _connection.Open();
+            using (Open()) { }
         }
 
-        /// <summary>This handler's open connection (opened on first use).</summary>
+        /// <summary>
+        /// This handler's own open connection (opened on first use, kept while the handler lives) for callers that run
+        /// commands of their own. The handler's reads and writes don't use it: each opens a pooled connection of its own.
+        /// </summary>
         public DbConnection CurrentConnection
-        {
-            get { return Connection; }
-        }
-
-        private MySqlConnection Connection
         {
             get
             {
-                if (_connection == null) { _connection = new MySqlConnection(ConnectionString); }
-                if (_connection.State != ConnectionState.Open)
+                if (_connection == null || _connection.State != ConnectionState.Open)
                 {
-                    _connection.Close();
-                    _connection.ConnectionString = ConnectionString;
-                    _connection.Open();
+                    if (_connection != null) { _connection.Dispose(); }
+                    _connection = Open();
                 }
                 return _connection;
             }
         }
 
-        /// <summary>A new open connection to the session's database (null, logged, when the server refuses); the caller disposes it.</summary>
+        /// <summary>A pooled connection to the handler's database, opened; the caller closes it (back to MySqlConnector's pool).</summary>
+        private MySqlConnection Open()
+        {
+            string connectionString = _connectionString ?? ConnectionString;
+            MySqlConnection connection = new MySqlConnection(connectionString);
+            try
+            {
+                connection.Open();
+                _connectionString = connectionString;
+                return connection;
+            }
+            catch
+            {
+                connection.Dispose();
+                throw;
+            }
+        }
+
+        /// <summary>A new open (pooled) connection to the handler's database (null, logged, when the server refuses); the caller disposes it.</summary>
         public DbConnection CreateConnection()
         {
             try
             {
-                MySqlConnection connection = new MySqlConnection(ConnectionString);
-                connection.Open();
-                return connection;
+                return Open();
             }
             catch (Exception ex)
             {
@@ -172,20 +186,53 @@ namespace Database
             }
         }
 
+        /// <summary>true when the handler's database accepts a connection.</summary>
         public bool HasDatabaseConnection
         {
             get
             {
-                try { return Connection.State == ConnectionState.Open; }
+                try
+                {
+                    using (MySqlConnection connection = Open()) { return connection.State == ConnectionState.Open; }
+                }
                 catch (Exception ex) { ErrorLogger.LogError(ex); return false; }
             }
         }
 
-        private MySqlCommand Command(string sql)
+        /// <summary>Runs the work on a command for the SQL (QueryHandler values bound), on a pooled connection opened for it and closed after.</summary>
+        private T Run<T>(string sql, Func<MySqlCommand, T> work)
         {
-            MySqlCommand command = new MySqlCommand(sql, Connection);
-            QueryHandler.BindIssued(command);
-            return command;
+            using (MySqlConnection connection = Open())
+            using (MySqlCommand command = new MySqlCommand(sql, connection))
+            {
+                QueryHandler.BindIssued(command);
+                return work(command);
+            }
+        }
+
+        /// <summary>
+        /// Runs the work in one transaction on one pooled connection: committed when it returns, rolled back when it
+        /// throws. False (error handled) on failure; RowsAffected = the rows the work reports.
+        /// </summary>
+        private bool InTransaction(Func<MySqlConnection, MySqlTransaction, int> work)
+        {
+            try
+            {
+                int rows;
+                using (MySqlConnection connection = Open())
+                using (MySqlTransaction transaction = connection.BeginTransaction())
+                {
+                    rows = work(connection, transaction);
+                    transaction.Commit();
+                }
+                RowsAffected = rows;
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Commons.CommonRoutines.HandleError(ex, true);
+                return false;
+            }
         }
 
         #region Reading
@@ -193,7 +240,7 @@ namespace Database
         /// <summary>The rows the SQL selects.</summary>
         public DataSet GetRecordset(string sql)
         {
-            using (MySqlCommand command = Command(sql)) { return SqlCommandRunner.Fill(command); }
+            return Run(sql, SqlCommandRunner.Fill);
         }
 
         /// <summary>The first table of the SQL's result (empty when it returns none).</summary>
@@ -206,11 +253,8 @@ namespace Database
         /// <summary>The first column of the first row the SQL returns (null when none).</summary>
         public object GetValue(string sql)
         {
-            using (MySqlCommand command = Command(sql))
-            {
-                object value = SqlCommandRunner.ExecuteScalar(command);
-                return value == DBNull.Value ? null : value;
-            }
+            object value = Run(sql, SqlCommandRunner.ExecuteScalar);
+            return value == DBNull.Value ? null : value;
         }
 
         /// <summary>The field of the first row of the table that the WHERE condition selects (null when none).</summary>
@@ -250,7 +294,7 @@ namespace Database
         {
             try
             {
-                using (MySqlCommand command = Command(sql)) { SqlCommandRunner.ExecuteNonQuery(command); }
+                Run(sql, SqlCommandRunner.ExecuteNonQuery);
                 return true;
             }
             catch (Exception ex)
@@ -268,53 +312,33 @@ namespace Database
         /// <summary>Runs the handlers' statements in one transaction: all or none. False (error handled) when one fails.</summary>
         public bool ExecuteTransaction(IEnumerable<QueryHandler> queries)
         {
-            MySqlTransaction transaction = null;
-            try
+            return InTransaction((connection, transaction) =>
             {
-                transaction = Connection.BeginTransaction();
                 int rows = 0;
                 foreach (QueryHandler q in queries.Where(q => q != null))
                 {
-                    using (MySqlCommand command = q.CreateCommand(Connection, transaction)) { rows += SqlCommandRunner.ExecuteNonQuery(command); }
+                    using (MySqlCommand command = q.CreateCommand(connection, transaction)) { rows += SqlCommandRunner.ExecuteNonQuery(command); }
                 }
-                transaction.Commit();
-                RowsAffected = rows;
-                return true;
-            }
-            catch (Exception ex)
-            {
-                try { if (transaction != null) { transaction.Rollback(); } } catch { }
-                Commons.CommonRoutines.HandleError(ex, true);
-                return false;
-            }
+                return rows;
+            });
         }
 
         /// <summary>Runs the statements (QueryHandler text included) in one transaction: all or none. False (error handled) when one fails.</summary>
         public bool ExecuteTransaction(IEnumerable<string> sqls)
         {
-            MySqlTransaction transaction = null;
-            try
+            return InTransaction((connection, transaction) =>
             {
-                transaction = Connection.BeginTransaction();
                 int rows = 0;
                 foreach (string sql in sqls.Where(s => !string.IsNullOrWhiteSpace(s)))
                 {
-                    using (MySqlCommand command = Command(sql))
+                    using (MySqlCommand command = new MySqlCommand(sql, connection, transaction))
                     {
-                        command.Transaction = transaction;
+                        QueryHandler.BindIssued(command);
                         rows += SqlCommandRunner.ExecuteNonQuery(command);
                     }
                 }
-                transaction.Commit();
-                RowsAffected = rows;
-                return true;
-            }
-            catch (Exception ex)
-            {
-                try { if (transaction != null) { transaction.Rollback(); } } catch { }
-                Commons.CommonRoutines.HandleError(ex, true);
-                return false;
-            }
+                return rows;
+            });
         }
 
         #endregion

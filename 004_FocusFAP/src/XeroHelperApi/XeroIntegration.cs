@@ -14,7 +14,8 @@ namespace XeroHelperApi
             public OtherPrefer(int companyRecNo)
             {
                 CompanyRecNo = companyRecNo;
-                using (DbCommand command = new DatabaseHandlers().CurrentConnection.CreateCommand())
+                using (DbConnection connection = new DatabaseHandlers().CreateConnection() ?? throw new InvalidOperationException("The database can not be reached; see the error log."))
+                using (DbCommand command = connection.CreateCommand())
                 {
                     command.CommandText = "SELECT E_BAR_EmailAddress, E_BAR_Password FROM OtherPrefers WHERE CompanyRecNo = @company";
                     DbParameter company = command.CreateParameter();
