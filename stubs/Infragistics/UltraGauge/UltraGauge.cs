@@ -152,7 +152,7 @@ namespace Infragistics.Win.UltraWinGauge
     {
         RadialGaugeNeedle dragging;
 
-        public UltraGauge() { SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true); }
+        public UltraGauge() { SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true); }
 
         public List<Gauge> Gauges { get; } = new List<Gauge>();
         public event MarkerEventHandler MarkerValueChanged;

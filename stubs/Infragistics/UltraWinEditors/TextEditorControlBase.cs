@@ -72,6 +72,13 @@ namespace Infragistics.Win.UltraWinEditors
         public TextEditorControlBase() { ButtonsRight = new EditorButtonsCollection(this, b => EditorButtonClick?.Invoke(this, new EditorButtonEventArgs(b))); }
 
         public EditorButtonsCollection ButtonsRight { get; }
+
+        /// <summary>A text box can't show through its parent, so a transparent colour gives the usual text box colour.</summary>
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set { base.BackColor = value.A < 255 ? SystemColors.Window : value; }
+        }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public DefaultableBoolean UseFlatMode { get; set; }
         public new UIElementBorderStyle BorderStyle
