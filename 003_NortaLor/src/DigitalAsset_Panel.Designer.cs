@@ -281,6 +281,6 @@ namespace NortaLor
 		private System.Windows.Forms.PropertyGrid propertyGrid1;
 		private Library.File_Previewer file_Previewer1;
 		private System.Windows.Forms.Integration.ElementHost elementHost1;
-		private NortaLor.WPF.DAM_List damViewer1;
+		private dynamic damViewer1;
 	}
 }

@@ -49,6 +49,7 @@ namespace NortaLor
 
         private void setupListView()
         {
+            NortaLor.WPF.DAM_List damViewer1 = this.damViewer1;
             damViewer1.SelectionKeyPressed += viewer_SelectionKeyPressed;
             damViewer1.SelectionChanged += damViewer1_SelectionChanged;
             damViewer1.DoubleClick += damViewer1_DoubleClick;

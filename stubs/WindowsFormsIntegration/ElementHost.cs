@@ -7,6 +7,12 @@ namespace System.Windows.Forms.Integration
     /// </summary>
     public class ElementHost : Control
     {
+        /// <summary>Like WPF's host, accepts a transparent BackColor (designer code sets one).</summary>
+        public ElementHost()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         /// <summary>The hosted WPF element (kept, not shown).</summary>
         public object Child { get; set; }
 

@@ -1,17 +1,11 @@
-using System.Windows.Controls;
 using Focus.FAP.CRM.Courses.Interfaces;
 using Utilities;
 
 namespace Focus.FAP.CRM.Courses.Views
 {
-    /// <summary>The contact panel (WPF; not run here) of a CRM record: its contact, and the viewer that adds and edits its records.</summary>
-    public class V_ContactPanel : UserControl
+    /// <summary>The contact panel of a CRM record (WPF in the product; a plain class here, as WPF does not run under Mono): its contact, and the viewer that adds and edits its records.</summary>
+    public class V_ContactPanel
     {
-        public V_ContactPanel()
-        {
-            Content = new Grid();
-        }
-
         /// <summary>The screen that handles the panel's add and edit requests.</summary>
         public IContactPanelViewer PanelViewer { get; set; }
 

@@ -1,17 +1,11 @@
 using System;
-using System.Windows.Controls;
 
 namespace WPF_Library.Controls
 {
-    /// <summary>The document and media previewer (WPF; not run here): shows <see cref="DocumentFile"/>, with full-screen and playlist requests raised to the host.</summary>
-    public class OfficePreviewer : UserControl
+    /// <summary>The document and media previewer (WPF in the product; a plain class here, as WPF does not run under Mono): holds <see cref="DocumentFile"/>, with full-screen and playlist requests raised to the host.</summary>
+    public class OfficePreviewer
     {
         private string _file = "";
-
-        public OfficePreviewer()
-        {
-            Content = new TextBlock();
-        }
 
         public event EventHandler NormalScreenRequested;
         public event EventHandler FullScreenRequested;
@@ -24,7 +18,7 @@ namespace WPF_Library.Controls
         public string DocumentFile
         {
             get { return _file; }
-            set { _file = value ?? ""; ((TextBlock)Content).Text = System.IO.Path.GetFileName(_file); }
+            set { _file = value ?? ""; }
         }
 
         /// <summary>True when the last file could not be shown.</summary>

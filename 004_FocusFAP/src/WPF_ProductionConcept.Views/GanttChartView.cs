@@ -1,24 +1,20 @@
 using System;
 using System.Data;
-using System.Windows.Controls;
 using Focus.FAP.Utilities.Interfaces;
 
 namespace WPF_ProductionConcept.Views
 {
-    /// <summary>The production Gantt chart (WPF, not run here): the schedule's task rows and their date range.</summary>
-    public class GanttChartView : UserControl
+    /// <summary>The production Gantt chart (WPF in the product; a plain class here, as WPF does not run under Mono): the schedule's task rows and their date range.</summary>
+    public class GanttChartView
     {
-        private readonly DataGrid _grid = new DataGrid();
         private DataSet _data;
         private DataSet _tasks;
         private DataSet _resources;
 
         public GanttChartView()
         {
-            Content = _grid;
             ProjectStartDate = DateTime.Today;
             ProjectEndDate = DateTime.Today;
-            _grid.CellEditEnding += (s, e) => IsModified = true;
         }
 
         public string GanttChartTitle { get; set; }
@@ -43,7 +39,6 @@ namespace WPF_ProductionConcept.Views
         public void SetGanttData(DataSet data)
         {
             _data = data;
-            _grid.ItemsSource = data != null && data.Tables.Count > 0 ? data.Tables[0].DefaultView : null;
         }
 
         /// <summary>Writes the edited task rows back through the host.</summary>

@@ -1,15 +1,13 @@
-using System.Windows.Controls;
 using Focus.FAP.Utilities.Interfaces;
 
 namespace WrappedLibraryWPF.GDPR.Views
 {
-    /// <summary>The GDPR deletion panel (WPF, not run here) for an account; the host decides and removes.</summary>
-    public class GDPRDeletion : UserControl
+    /// <summary>The GDPR deletion panel for an account (a WPF view in the product; a plain class here, as WPF does not run under Mono); the host decides and removes.</summary>
+    public class GDPRDeletion
     {
         public GDPRDeletion(IGDPRDeletionHost host)
         {
             Host = host;
-            Content = new Grid();
         }
 
         public IGDPRDeletionHost Host { get; private set; }

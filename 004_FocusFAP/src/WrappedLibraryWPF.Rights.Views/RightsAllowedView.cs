@@ -1,19 +1,12 @@
 using System;
-using System.Windows.Controls;
+using System.Data;
 using WrappedLibraryWPF.Rights.Interfaces;
 
 namespace WrappedLibraryWPF.Rights.Views
 {
-    /// <summary>The rights allowed for a stock item (WPF, not run here), read through the host.</summary>
-    public class RightsAllowedView : UserControl
+    /// <summary>The rights allowed for a stock item (WPF in the product; a plain class here, as WPF does not run under Mono), read through the host.</summary>
+    public class RightsAllowedView
     {
-        private readonly DataGrid _grid = new DataGrid { IsReadOnly = true };
-
-        public RightsAllowedView()
-        {
-            Content = _grid;
-        }
-
         /// <summary>Raised after the host saved or deleted a right allowed.</summary>
         public event EventHandler RightsAllowedChanged;
 
@@ -21,12 +14,15 @@ namespace WrappedLibraryWPF.Rights.Views
 
         public string StockCode { get; private set; }
 
+        /// <summary>The rights allowed last read (null when none).</summary>
+        public DataView RightsAllowed { get; private set; }
+
         public void SetRightsHost(IRightsHost host, string stockCode)
         {
             RightsHost = host;
             StockCode = stockCode;
             var ds = host == null ? null : host.GetAllowedRightsRecords(stockCode);
-            _grid.ItemsSource = ds != null && ds.Tables.Count > 0 ? ds.Tables[0].DefaultView : null;
+            RightsAllowed = ds != null && ds.Tables.Count > 0 ? ds.Tables[0].DefaultView : null;
         }
 
         /// <summary>Deletes a right allowed through the host and shows the list again.</summary>

@@ -1,33 +1,16 @@
 using System;
-using System.Windows;
-using System.Windows.Controls;
+using System.Data;
 using WrappedLibraryWPF.Rights.Interfaces;
 
 namespace WrappedLibraryWPF.Rights.Views
 {
-    /// <summary>The rights record editor (WPF, not run here): one interest or contract of a stock item.</summary>
-    public class RightsDataView : UserControl
+    /// <summary>The rights record editor (WPF in the product; a plain class here, as WPF does not run under Mono): one interest or contract of a stock item.</summary>
+    public class RightsDataView
     {
-        private readonly DataGrid _grid = new DataGrid { IsReadOnly = true };
-
-        public RightsDataView()
-        {
-            var save = new Button { Content = "Save", Margin = new Thickness(4) };
-            var cancel = new Button { Content = "Cancel", Margin = new Thickness(4) };
-            save.Click += (s, e) => SaveButtonClicked?.Invoke(this, EventArgs.Empty);
-            cancel.Click += (s, e) => CancelButtonClicked?.Invoke(this, EventArgs.Empty);
-            var buttons = new StackPanel { Orientation = Orientation.Horizontal };
-            buttons.Children.Add(save);
-            buttons.Children.Add(cancel);
-            var dock = new DockPanel();
-            DockPanel.SetDock(buttons, Dock.Bottom);
-            dock.Children.Add(buttons);
-            dock.Children.Add(_grid);
-            Content = dock;
-        }
-
+        /// <summary>Raised by the view's Save button (not shown here).</summary>
         public event EventHandler SaveButtonClicked;
 
+        /// <summary>Raised by the view's Cancel button (not shown here).</summary>
         public event EventHandler CancelButtonClicked;
 
         public IRightsHost RightsHost { get; set; }
@@ -38,13 +21,16 @@ namespace WrappedLibraryWPF.Rights.Views
 
         public bool AsConfirmed { get; private set; }
 
-        /// <summary>Shows the full record of the request given, read through the host.</summary>
+        /// <summary>The record last read (null when none).</summary>
+        public DataView Details { get; private set; }
+
+        /// <summary>Reads the full record of the request given through the host.</summary>
         public void LoadRightsDetails(string requestId, bool asConfirmed)
         {
             RequestId = requestId;
             AsConfirmed = asConfirmed;
             var ds = RightsHost == null ? null : RightsHost.LoadFullRightsData(requestId);
-            _grid.ItemsSource = ds != null && ds.Tables.Count > 0 ? ds.Tables[0].DefaultView : null;
+            Details = ds != null && ds.Tables.Count > 0 ? ds.Tables[0].DefaultView : null;
         }
     }
 }

@@ -2,27 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Windows;
-using System.Windows.Controls;
 using System.Xml.Linq;
 
 namespace WrappedLibraryWPF
 {
     /// <summary>
-    /// A criteria panel (WPF, not run here) built from a layout such as
+    /// A criteria panel (WPF in the product; a plain class here, as WPF does not run under Mono) built from a layout such as
     /// &lt;criteria&gt;&lt;entry type='numeric' label='..' fieldname='Table.Field' isrange='true'&gt;&lt;values from='..' to='..'/&gt;&lt;/entry&gt;&lt;/criteria&gt;;
-    /// <see cref="GetValueSql"/> turns the values entered into a SQL condition.
+    /// <see cref="GetValueSql"/> turns the entries' values into a SQL condition.
     /// </summary>
-    public class DisplayCriteria : UserControl
+    public class DisplayCriteria
     {
         private static readonly string[] NumericTypes = { "numeric", "popupint", "dropdownbool" };
-        private readonly StackPanel _panel = new StackPanel();
-        private readonly List<Tuple<XElement, TextBox, TextBox>> _entries = new List<Tuple<XElement, TextBox, TextBox>>();
 
-        public DisplayCriteria()
-        {
-            Content = new ScrollViewer { Content = _panel };
-        }
+        /// <summary>Each entry with its from value and its to value (null unless a range).</summary>
+        private readonly List<Tuple<XElement, string, string>> _entries = new List<Tuple<XElement, string, string>>();
 
         /// <summary>The user asked to run with the criteria entered.</summary>
         public event EventHandler ExecuteRequested;
@@ -33,29 +27,16 @@ namespace WrappedLibraryWPF
         public void InitializeUI(object controller, string layoutXml)
         {
             Controller = controller;
-            _panel.Children.Clear();
             _entries.Clear();
             XElement root = XElement.Parse(layoutXml);
             foreach (XElement entry in root.Elements("entry"))
             {
                 bool range = string.Equals((string)entry.Attribute("isrange"), "true", StringComparison.OrdinalIgnoreCase);
                 XElement values = entry.Element("values");
-                var from = new TextBox { Width = 140, Margin = new Thickness(2), Text = values == null ? string.Empty : (string)values.Attribute("from") ?? string.Empty };
-                var to = range ? new TextBox { Width = 140, Margin = new Thickness(2), Text = values == null ? string.Empty : (string)values.Attribute("to") ?? string.Empty } : null;
-                var row = new StackPanel { Orientation = Orientation.Horizontal };
-                row.Children.Add(new Label { Content = (string)entry.Attribute("label"), Width = 160 });
-                row.Children.Add(from);
-                if (to != null)
-                {
-                    row.Children.Add(new Label { Content = "to" });
-                    row.Children.Add(to);
-                }
-                _panel.Children.Add(row);
+                string from = values == null ? string.Empty : (string)values.Attribute("from") ?? string.Empty;
+                string to = range ? (values == null ? string.Empty : (string)values.Attribute("to") ?? string.Empty) : null;
                 _entries.Add(Tuple.Create(entry, from, to));
             }
-            var run = new Button { Content = "Execute", HorizontalAlignment = HorizontalAlignment.Left, Margin = new Thickness(4) };
-            run.Click += (s, e) => ExecuteRequested?.Invoke(this, EventArgs.Empty);
-            _panel.Children.Add(run);
         }
 
         /// <summary>The condition for every entry with a value, joined with AND (empty when none).</summary>
@@ -66,8 +47,8 @@ namespace WrappedLibraryWPF
             {
                 string field = (string)e.Item1.Attribute("fieldname");
                 bool numeric = NumericTypes.Contains(((string)e.Item1.Attribute("type") ?? string.Empty).ToLowerInvariant());
-                string from = e.Item2.Text.Trim();
-                string to = e.Item3 == null ? string.Empty : e.Item3.Text.Trim();
+                string from = e.Item2.Trim();
+                string to = e.Item3 == null ? string.Empty : e.Item3.Trim();
                 if (string.IsNullOrEmpty(field) || (from.Length == 0 && to.Length == 0))
                 {
                     continue;

@@ -1,22 +1,22 @@
 using System;
-using System.Windows.Controls;
+using System.Text;
 
 namespace WrappedLibraryWPF
 {
-    /// <summary>A running log (WPF, not run here): each message is appended with its time.</summary>
-    public class LogAggregator : UserControl
+    /// <summary>A running log (WPF in the product; a plain class here, as WPF does not run under Mono): each message is appended with its time.</summary>
+    public class LogAggregator
     {
-        private readonly TextBox _log = new TextBox { IsReadOnly = true, TextWrapping = System.Windows.TextWrapping.Wrap, VerticalScrollBarVisibility = ScrollBarVisibility.Auto };
+        private readonly StringBuilder _log = new StringBuilder();
 
-        public LogAggregator()
+        /// <summary>The log so far.</summary>
+        public string Text
         {
-            Content = _log;
+            get { return _log.ToString(); }
         }
 
         public void LogMessage(string message)
         {
-            _log.AppendText(string.Format("{0:HH:mm:ss}  {1}{2}", DateTime.Now, message, Environment.NewLine));
-            _log.ScrollToEnd();
+            _log.AppendFormat("{0:HH:mm:ss}  {1}{2}", DateTime.Now, message, Environment.NewLine);
         }
     }
 }

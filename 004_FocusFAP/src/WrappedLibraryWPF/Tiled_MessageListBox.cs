@@ -1,20 +1,16 @@
 using System;
-using System.Linq;
-using System.Windows;
-using System.Windows.Controls;
+using System.Collections.Generic;
 using Utilities;
 
 namespace WrappedLibraryWPF
 {
-    /// <summary>The messenger's message tiles (WPF, not run here); each tile's buttons ask the host, who may cancel.</summary>
-    public class Tiled_MessageListBox : UserControl
+    /// <summary>
+    /// The messenger's message tiles (WPF in the product; a plain class here, as WPF does not run under Mono):
+    /// the ids of the messages shown, newest first. Each tile's buttons ask the host, who may cancel.
+    /// </summary>
+    public class Tiled_MessageListBox
     {
-        private readonly StackPanel _tiles = new StackPanel();
-
-        public Tiled_MessageListBox()
-        {
-            Content = new ScrollViewer { Content = _tiles };
-        }
+        private readonly List<string> _tiles = new List<string>();
 
         public event EventHandler<ID_CancelEvent> DeleteMessage;
 
@@ -26,49 +22,24 @@ namespace WrappedLibraryWPF
 
         public void ClearAll()
         {
-            _tiles.Children.Clear();
+            _tiles.Clear();
         }
 
         /// <summary>Adds a tile for the message; false when one with the same id is shown already.</summary>
         public bool AddMessage(string messageID, string sender, DateTime date, string text, string subject)
         {
-            if (_tiles.Children.OfType<FrameworkElement>().Any(t => Equals(t.Tag, messageID)))
+            if (_tiles.Contains(messageID))
             {
                 return false;
             }
-            var tile = new StackPanel { Tag = messageID, Margin = new Thickness(4) };
-            tile.Children.Add(new TextBlock { Text = string.Format("{0}  {1:g}", sender, date), FontWeight = FontWeights.Bold });
-            tile.Children.Add(new TextBlock { Text = subject ?? string.Empty });
-            tile.Children.Add(new TextBlock { Text = text ?? string.Empty, TextWrapping = TextWrapping.Wrap });
-            var buttons = new StackPanel { Orientation = Orientation.Horizontal };
-            buttons.Children.Add(Button("View", messageID, () => ViewMessage));
-            buttons.Children.Add(Button("Reply", messageID, () => ReplyMessage));
-            buttons.Children.Add(Button("Delete", messageID, () => DeleteMessage, tile));
-            tile.Children.Add(buttons);
-            _tiles.Children.Insert(0, tile);
             var ping = new ID_CancelEvent { ID = messageID };
             PingMessage?.Invoke(this, ping);
             if (ping.Cancel)
             {
-                _tiles.Children.Remove(tile);
                 return false;
             }
+            _tiles.Insert(0, messageID);
             return true;
-        }
-
-        private Button Button(string caption, string id, Func<EventHandler<ID_CancelEvent>> handler, UIElement removeOnSuccess = null)
-        {
-            var b = new Button { Content = caption, Margin = new Thickness(2) };
-            b.Click += (s, e) =>
-            {
-                var args = new ID_CancelEvent { ID = id };
-                handler()?.Invoke(this, args);
-                if (!args.Cancel && removeOnSuccess != null)
-                {
-                    _tiles.Children.Remove(removeOnSuccess);
-                }
-            };
-            return b;
         }
     }
 }

@@ -1,15 +1,8 @@
-using System.Windows.Controls;
-
 namespace XeroIntegrationWpf
 {
-    /// <summary>The Xero integration panel (WPF; not run here), hosted by the Xero integration form.</summary>
-    public class XeroIntegrationUI : UserControl
+    /// <summary>The Xero integration panel hosted by the Xero integration form (WPF in the product; a plain class here, as WPF does not run under Mono).</summary>
+    public class XeroIntegrationUI
     {
-        public XeroIntegrationUI()
-        {
-            Content = new Grid();
-        }
-
         /// <summary>The host's Xero data access (an XeroHelperApi IXeroUtility).</summary>
         public object Utility { get; set; }
     }
