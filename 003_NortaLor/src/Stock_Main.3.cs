@@ -152,9 +152,6 @@ namespace NortaLor
 		public void SaveRecord()
 		{bool success = SaveAllRecords();}
 
-		/// <summary>
-		/// Saves All Records in this form..
-		/// </summary>
 		/// <summary>Pushes each product form copied from a saved title to ONIX.</summary>
 		private sealed class dv
 		{
@@ -166,6 +163,9 @@ namespace NortaLor
 			}
 		}
 
+		/// <summary>
+		/// Saves All Records in this form..
+		/// </summary>
 		private bool SaveAllRecords()
 		{
 			bool success = false;
