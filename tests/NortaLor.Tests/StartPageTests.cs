@@ -263,6 +263,39 @@ namespace NortaLor.Tests
         }
 
         [Fact]
+        public void CreateMakesTheNamedDatabaseWithItsTablesAndFirstUser()
+        {
+            string name = "sp_new_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                using (Control page = NewStartPage())
+                {
+                    Field<UltraTabControl>(page, "ultraTabControl1").Tabs[1].Selected = true;
+                    DB_Login connection = Field<DB_Login>(page, "dB_Login1");
+                    connection.ServerIPAddress = "127.0.0.1";
+                    connection.ServerPort = Environment.GetEnvironmentVariable("NORTALOR_DB_PORT") ?? "3306";
+                    connection.DatabaseName = name;
+                    connection.DatabaseUserID = "nortalor";
+                    connection.DatabasePassword = "nortalor";
+                    System.Collections.Generic.IEnumerable<Control> all(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+                    Button create = all(connection).OfType<Button>().Single(b => b.Text == "Create...");
+                    long length = LogLength();
+
+                    create.PerformClick();
+                    Assert.Contains("has been created", LoggedSince(length));
+                    create.PerformClick();
+                    Assert.Contains("already exists", LoggedSince(length));
+                }
+                Assert.Equal(2, SharedRoutines.ToInteger(db.GetValue("SELECT COUNT(*) FROM information_schema.TABLES WHERE TABLE_SCHEMA = '" + name + "' AND TABLE_NAME IN ('user_pass', 'opncompany')")));
+                Assert.Equal("ADMIN", db.GetValue("SELECT [UserID] FROM [" + name + "].[User_Pass]"));
+            }
+            finally
+            {
+                db.ExecuteQuery("DROP DATABASE IF EXISTS `" + name + "`");
+            }
+        }
+
+        [Fact]
         public void SavedConfigurationsAreListedAndSwitchedWhileSignedOff()
         {
             LauncherTests.SaveConnection("sp-tests-first", "nortalor");

@@ -60,28 +60,34 @@ namespace Database
             get
             {
                 if (!string.IsNullOrWhiteSpace(DirectConnectionString)) { return DirectConnectionString; }
-                string host = (ServerIPAddress ?? "").Trim();
-                if (host.Length == 0)
-                {
-                    host = (ServerName ?? "").Trim();
-                    int slash = host.IndexOfAny(new[] { '\\', ',' });
-                    if (slash >= 0) { host = host.Substring(0, slash); }
-                    if (host == "" || host == "." || host.Equals("(local)", StringComparison.OrdinalIgnoreCase)) { host = "127.0.0.1"; }
-                }
-                uint port;
-                MySqlConnectionStringBuilder b = new MySqlConnectionStringBuilder
-                {
-                    Server = host,
-                    Port = uint.TryParse((ServerPort ?? "").Trim(), out port) && port > 0 ? port : 3306,
-                    Database = DatabaseName ?? "",
-                    UserID = DatabaseUserID ?? "",
-                    Password = DatabasePassword ?? "",
-                    AllowUserVariables = true,
-                    ConvertZeroDateTime = true,
-                    DefaultCommandTimeout = (uint)Math.Max(TimeoutDuration, 30)
-                };
-                return b.ConnectionString;
+                return BuildConnectionString(ServerName, ServerIPAddress, ServerPort, DatabaseName, DatabaseUserID, DatabasePassword, TimeoutDuration);
             }
+        }
+
+        /// <summary>The MySqlConnector connection string for these values: the server by address, else by name (127.0.0.1 for a local one), 3306 unless the port says otherwise.</summary>
+        public static string BuildConnectionString(string serverName, string address, string serverPort, string database, string user, string password, int timeout)
+        {
+            string host = (address ?? "").Trim();
+            if (host.Length == 0)
+            {
+                host = (serverName ?? "").Trim();
+                int slash = host.IndexOfAny(new[] { '\\', ',' });
+                if (slash >= 0) { host = host.Substring(0, slash); }
+                if (host == "" || host == "." || host.Equals("(local)", StringComparison.OrdinalIgnoreCase)) { host = "127.0.0.1"; }
+            }
+            uint port;
+            MySqlConnectionStringBuilder b = new MySqlConnectionStringBuilder
+            {
+                Server = host,
+                Port = uint.TryParse((serverPort ?? "").Trim(), out port) && port > 0 ? port : 3306,
+                Database = database ?? "",
+                UserID = user ?? "",
+                Password = password ?? "",
+                AllowUserVariables = true,
+                ConvertZeroDateTime = true,
+                DefaultCommandTimeout = (uint)Math.Max(timeout, 30)
+            };
+            return b.ConnectionString;
         }
 
         /// <summary>true when the session's values open a connection.</summary>

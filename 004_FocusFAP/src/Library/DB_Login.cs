@@ -1,8 +1,13 @@
 using System;
 using System.Drawing;
+using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Commons;
+using Database;
 using FocusFAPInterfaces;
 using MySqlConnector;
+using Utilities;
 
 namespace Library
 {
@@ -55,7 +60,7 @@ namespace Library
             _type.SelectedIndexChanged += (s, e) => ApplyType();
             _windowsAuth.CheckedChanged += (s, e) => _user.Enabled = _password.Enabled = !_windowsAuth.Checked;
             _ok.Click += (s, e) => OkButtonClicked?.Invoke(this, EventArgs.Empty);
-            _create.Click += (s, e) => { throw new NotImplementedException("Sign-in page: create a new database"); };
+            _create.Click += (s, e) => CreateDatabase();
         }
 
         public event EventHandler OkButtonClicked;
@@ -118,20 +123,47 @@ namespace Library
         /// <summary>The connection string of these values (the server by address and port, else by name; 3306 by default).</summary>
         public string ConnectionString
         {
-            get
-            {
-                string host = ServerIPAddress.Length > 0 ? ServerIPAddress : ServerName;
-                int cut = host.IndexOfAny(new[] { '\\', ',' });
-                if (cut >= 0) host = host.Substring(0, cut);
-                if (host == "" || host == "." || host.Equals("(local)", StringComparison.OrdinalIgnoreCase)) host = "127.0.0.1";
-                uint port;
-                return new MySqlConnectionStringBuilder
-                {
-                    Server = host, Port = uint.TryParse(ServerPort, out port) && port > 0 ? port : 3306, Database = DatabaseName,
-                    UserID = DatabaseUserID, Password = DatabasePassword, DefaultCommandTimeout = (uint)Math.Max(30, TimeoutDuration)
-                }.ConnectionString;
-            }
+            get { return DatabaseHandlers.BuildConnectionString(ServerName, ServerIPAddress, ServerPort, DatabaseName, DatabaseUserID, DatabasePassword, TimeoutDuration); }
         }
         #endregion
+
+        /// <summary>
+        /// Creates the database named here on the server given here, then its tables and first rows from db/schema.sql and
+        /// db/seed.sql beside the program (statements end with ';' at a line end). An existing database is left alone.
+        /// </summary>
+        private void CreateDatabase()
+        {
+            string name = DatabaseName;
+            if (!Regex.IsMatch(name, "^[A-Za-z0-9_]+$"))
+            {
+                ErrorLogger.Prompt("Please enter a database name of letters, digits and underscores only.");
+                return;
+            }
+            try
+            {
+                using (MySqlConnection c = new MySqlConnection(DatabaseHandlers.BuildConnectionString(ServerName, ServerIPAddress, ServerPort, "", DatabaseUserID, DatabasePassword, TimeoutDuration)))
+                {
+                    c.Open();
+                    new MySqlCommand("CREATE DATABASE `" + name + "`", c).ExecuteNonQuery();
+                    c.ChangeDatabase(name);
+                    foreach (string file in new[] { "schema.sql", "seed.sql" })
+                    {
+                        foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(CommonRoutines.ApplicationPath, "db", file)), @";[ \t]*\r?$", RegexOptions.Multiline))
+                        {
+                            if (sql.Trim().Length > 0) new MySqlCommand(sql, c).ExecuteNonQuery();
+                        }
+                    }
+                }
+                ErrorLogger.Prompt("The database '" + name + "' has been created; sign in to it to make its first company.");
+            }
+            catch (MySqlException ex) when (ex.ErrorCode == MySqlErrorCode.DatabaseCreateExists)
+            {
+                ErrorLogger.Prompt("The database '" + name + "' already exists; it has been left as it is.");
+            }
+            catch (Exception ex)
+            {
+                ex.HandleError();
+            }
+        }
     }
 }
