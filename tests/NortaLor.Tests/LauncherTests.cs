@@ -29,21 +29,6 @@ namespace NortaLor.Tests
             settings.Save();
         }
 
-        private static string LoggedSince(long length)
-        {
-            if (!File.Exists(ErrorLogger.ErrorLogFile))
-            {
-                return "";
-            }
-            string log = File.ReadAllText(ErrorLogger.ErrorLogFile);
-            return log.Substring((int)Math.Min(length, log.Length));
-        }
-
-        private static long LogLength()
-        {
-            return File.Exists(ErrorLogger.ErrorLogFile) ? new FileInfo(ErrorLogger.ErrorLogFile).Length : 0;
-        }
-
         [Fact]
         public void WithNoArgumentPrintsTheUsageTextAndWaitsTenSeconds()
         {
@@ -86,14 +71,14 @@ namespace NortaLor.Tests
             SaveConnection("launcher-tests", "nortalor");
             SaveConnection("launcher-tests-wrong", "wrong password");
             string empty = ProgramRunner.NewFolder();
-            long length = LogLength();
+            long length = Harness.LogLength();
 
             Assert.Equal("", Launch("", "0", "launcher-tests", "100", "100", empty));
             Assert.Equal("", Launch("", "0", "launcher-tests", "100"));
             Assert.Equal("", Launch("", "0", "no-such-connection", "100", "100", empty));
             Assert.Equal("", Launch("", "0", "launcher-tests-wrong", "100", "100", empty));
 
-            string logged = LoggedSince(length);
+            string logged = Harness.LoggedSince(length);
             Assert.Contains("IndexOutOfRangeException", logged);
             Assert.Contains("no-such-connection", logged);
             Assert.Contains("Access denied", logged);

@@ -34,11 +34,8 @@ namespace NortaLor.Tests
             }
             Sql("INSERT INTO [User_Pass] ([CompanyRecNo], [UserID], [Level_NO], [For_FAP]) VALUES (1, @p0, 1, 1), (1, 'MWOTHER', 1, 1)", User);
             Sql("INSERT INTO [SecurityLog] ([CompanyRecNo], [UserID], [LoggedOn], [LogOnTime], [Workstation]) VALUES (1, @p0, 1, NOW(), 'MW-PC')", User);
-            main = new frmMainNew();
-            main.Show();
-            Application.DoEvents();
             // As after a sign-on: the menus and commands are on.
-            Call("EnableMenus", true);
+            main = Harness.OpenMain();
         }
 
         public void Dispose()
@@ -50,59 +47,22 @@ namespace NortaLor.Tests
 
         private static void Sql(string sql, params object[] values)
         {
-            using (System.Data.Common.DbConnection connection = new DatabaseHandlers().CreateConnection())
-            using (System.Data.Common.DbCommand command = connection.CreateCommand())
-            {
-                command.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                {
-                    System.Data.Common.DbParameter p = command.CreateParameter();
-                    p.ParameterName = "@p" + i;
-                    p.Value = values[i];
-                    command.Parameters.Add(p);
-                }
-                command.ExecuteNonQuery();
-            }
+            Harness.Sql(sql, values);
         }
 
         private T Field<T>(string name)
         {
-            return (T)typeof(frmMainNew).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+            return Harness.Field<T>(main, name);
         }
 
         private object Call(string name, params object[] args)
         {
-            MethodInfo m = typeof(frmMainNew).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
-                .First(x => x.Name == name && x.GetParameters().Length == args.Length && (name != "HandleMenus" || x.GetParameters()[0].ParameterType == typeof(string)));
-            return m.Invoke(main, args);
+            return Harness.Call(main, name, args);
         }
 
         private string[] Windows()
         {
-            Application.DoEvents();
-            return main.MdiChildren.Where(f => !f.IsDisposed).Select(f => f.Text).ToArray();
-        }
-
-        /// <summary>Runs the action while a modal window is up: checks and closes the first window titled so.</summary>
-        private static void WhileModal(string title, Action<Form> check, Action open)
-        {
-            Exception failure = null;
-            bool seen = false;
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
-            {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Text == title && x.Visible);
-                if (f == null) { return; }
-                timer.Stop();
-                seen = true;
-                try { check(f); } catch (Exception ex) { failure = ex; }
-                f.Close();
-            };
-            timer.Start();
-            open();
-            timer.Dispose();
-            Assert.True(seen, title + " never showed");
-            if (failure != null) { throw new Exception(failure.Message, failure); }
+            return Harness.Windows(main);
         }
 
         [Fact]
@@ -193,7 +153,7 @@ namespace NortaLor.Tests
         {
             Sql("INSERT INTO [SecurityLog] ([CompanyRecNo], [UserID], [LoggedOn], [LogOnTime], [Workstation], [ActiveWindow]) VALUES (1, 'MWOTHER', 1, NOW(), 'MW-PC2', 'Stock')");
             Assert.True(SharedRoutines.UpdateActiveWindow("Standing Order"));
-            WhileModal("System Usage...", f =>
+            Harness.WhileModal("System Usage...", f =>
             {
                 GridReport grid = (GridReport)f.Controls.Find("gridReport1", true)[0];
                 object source = grid.DataSource;
@@ -310,7 +270,7 @@ namespace NortaLor.Tests
             Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is Database_Chat && f.Visible);
             Call("CloseChatRooms");
 
-            WhileModal("User Profile", f =>
+            Harness.WhileModal("User Profile", f =>
             {
                 ListView profile = (ListView)f.Controls.Find("lvProfile", true)[0];
                 Assert.Equal(User, profile.Items[0].SubItems[1].Text);

@@ -62,23 +62,22 @@ namespace NortaLor.Tests
 
         private static T Field<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            return Harness.Field<T>(owner, name);
         }
 
         private static object Call(object owner, string name, params object[] args)
         {
-            return owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+            return Harness.Call(owner, name, args);
         }
 
         private static long LogLength()
         {
-            return File.Exists(ErrorLogger.ErrorLogFile) ? new FileInfo(ErrorLogger.ErrorLogFile).Length : 0;
+            return Harness.LogLength();
         }
 
         private static string LoggedSince(long length)
         {
-            string log = File.Exists(ErrorLogger.ErrorLogFile) ? File.ReadAllText(ErrorLogger.ErrorLogFile) : "";
-            return log.Substring((int)Math.Min(length, log.Length));
+            return Harness.LoggedSince(length);
         }
 
         private DataTable Sessions(string user)

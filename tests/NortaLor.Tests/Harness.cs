@@ -1,0 +1,265 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Commons;
+using Database;
+using FocusFAPInterfaces;
+using NortaLor.Views;
+using Utilities;
+using Xunit;
+
+namespace NortaLor.Tests
+{
+    /// <summary>
+    /// What the tests share: the database made by db/, a company of the test's own behind the licence check, the main
+    /// window signed in, reflection into screens, modal windows, answers to the program's questions and the error log.
+    /// </summary>
+    internal static class Harness
+    {
+        internal const string Connection = "launcher-tests";
+
+        /// <summary>Connects as the sign-in does, to company <paramref name="company"/> as <paramref name="user"/>.</summary>
+        internal static DatabaseHandlers Connect(int company = 1, string user = "")
+        {
+            CommonRoutines.Scheduler_ON = true;
+            LauncherTests.SaveConnection(Connection, "nortalor");
+            DatabaseHandlers db = new DatabaseHandlers(ConnectionTypes.Local, Connection);
+            DatabaseHandlers.CompanyCode = company;
+            DatabaseHandlers.USERID = user;
+            return db;
+        }
+
+        /// <summary>
+        /// Company <paramref name="company"/> (not the default one) with an administrator <paramref name="user"/> signed on:
+        /// every row of the company is deleted first, so each test class starts from an empty company of its own.
+        /// </summary>
+        internal static DatabaseHandlers SignOn(int company, string user)
+        {
+            DatabaseHandlers db = Connect(company, user);
+            Wipe(company);
+            Sql("INSERT INTO [OpnCompany] ([CompanyCode], [CompanyName], [IsDefault]) VALUES (@p0, @p1, 0)", company, "Company " + company);
+            Sql("INSERT INTO [Pwd_Levels] ([Level_No], [CompanyRecNo], [Title], [IsAdmin]) VALUES (@p0, @p0, 'Administrator', 1)", company);
+            Sql("INSERT INTO [User_Pass] ([CompanyRecNo], [UserID], [Level_NO], [For_FAP]) VALUES (@p0, @p1, @p0, 1)", company, user);
+            Sql("INSERT INTO [SecurityLog] ([CompanyRecNo], [UserID], [LoggedOn], [LogOnTime], [Workstation]) VALUES (@p0, @p1, 1, NOW(), 'TEST-PC')", company, user);
+            SharedRoutines.IsLoggedOn = true;
+            return db;
+        }
+
+        /// <summary>Deletes the rows of the company from every table that has a CompanyRecNo column (and its OpnCompany row).</summary>
+        internal static void Wipe(int company)
+        {
+            foreach (DataRow table in Rows("SELECT [TABLE_NAME] FROM information_schema.COLUMNS WHERE [TABLE_SCHEMA] = DATABASE() AND [COLUMN_NAME] = 'CompanyRecNo'").Rows)
+            {
+                Sql("DELETE FROM [" + table[0] + "] WHERE [CompanyRecNo] = @p0", company);
+            }
+            Sql("DELETE FROM [OpnCompany] WHERE [CompanyCode] = @p0", company);
+        }
+
+        /// <summary>The main window as after a sign-on: shown, its menus and commands on.</summary>
+        internal static frmMainNew OpenMain()
+        {
+            frmMainNew main = new frmMainNew();
+            main.Show();
+            Application.DoEvents();
+            Call(main, "EnableMenus", true);
+            return main;
+        }
+
+        /// <summary>Closes every window the main window holds, and the main window.</summary>
+        internal static void CloseMain(frmMainNew main)
+        {
+            Call(main, "CloseAllWindows", new object[] { null });
+            main.Dispose();
+        }
+
+        /// <summary>The titles of the main window's open windows.</summary>
+        internal static string[] Windows(frmMainNew main)
+        {
+            Application.DoEvents();
+            return main.MdiChildren.Where(f => !f.IsDisposed).Select(f => f.Text).ToArray();
+        }
+
+        /// <summary>The first control of the type in the main window's open windows.</summary>
+        internal static T Screen<T>(frmMainNew main) where T : Control
+        {
+            Application.DoEvents();
+            return main.MdiChildren.SelectMany(f => f.Controls.Cast<Control>()).OfType<T>().FirstOrDefault();
+        }
+
+        #region Database
+
+        internal static int Sql(string sql, params object[] values)
+        {
+            using (DbConnection connection = new DatabaseHandlers().CreateConnection())
+            using (DbCommand command = Command(connection, sql, values))
+            {
+                return command.ExecuteNonQuery();
+            }
+        }
+
+        internal static DataTable Rows(string sql, params object[] values)
+        {
+            using (DbConnection connection = new DatabaseHandlers().CreateConnection())
+            using (DbCommand command = Command(connection, sql, values))
+            using (DbDataReader reader = command.ExecuteReader())
+            {
+                DataTable table = new DataTable();
+                table.Load(reader);
+                return table;
+            }
+        }
+
+        internal static object Value(string sql, params object[] values)
+        {
+            DataTable table = Rows(sql, values);
+            return table.Rows.Count == 0 ? null : table.Rows[0][0];
+        }
+
+        private static DbCommand Command(DbConnection connection, string sql, object[] values)
+        {
+            DbCommand command = connection.CreateCommand();
+            command.CommandText = sql;
+            for (int i = 0; i < values.Length; i++)
+            {
+                DbParameter p = command.CreateParameter();
+                p.ParameterName = "@p" + i;
+                p.Value = values[i] ?? DBNull.Value;
+                command.Parameters.Add(p);
+            }
+            return command;
+        }
+
+        #endregion
+
+        #region Reflection
+
+        internal static T Field<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (field != null)
+                {
+                    return (T)field.GetValue(owner);
+                }
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>Calls the instance method of that name whose parameters take the arguments (null fits any reference).</summary>
+        internal static object Call(object owner, string name, params object[] args)
+        {
+            MethodInfo method = owner.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
+                .Where(m => m.Name == name && m.GetParameters().Length == args.Length)
+                .First(m => m.GetParameters().Select((p, i) => args[i] == null ? !p.ParameterType.IsValueType : p.ParameterType.IsInstanceOfType(args[i])).All(fits => fits));
+            try
+            {
+                return method.Invoke(owner, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw new Exception(ex.InnerException.Message, ex.InnerException);
+            }
+        }
+
+        /// <summary>Clicks the button of that name on the screen, as the user does.</summary>
+        internal static void Click(Control screen, string button)
+        {
+            object item = Field<object>(screen, button);
+            MethodInfo click = item.GetType().GetMethod("PerformClick", Type.EmptyTypes) ?? item.GetType().GetMethod("RaiseClick", Type.EmptyTypes);
+            click.Invoke(item, null);
+            Application.DoEvents();
+        }
+
+        #endregion
+
+        #region Modal windows and questions
+
+        /// <summary>Runs the action while a modal window is up: checks and closes the first window titled so.</summary>
+        internal static void WhileModal(string title, Action<Form> check, Action open)
+        {
+            Exception failure = null;
+            bool seen = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Text == title && x.Visible);
+                if (f == null) { return; }
+                timer.Stop();
+                seen = true;
+                try { check(f); } catch (Exception ex) { failure = ex; }
+                f.Close();
+            };
+            timer.Start();
+            open();
+            timer.Dispose();
+            Assert.True(seen, title + " never showed");
+            if (failure != null) { throw new Exception(failure.Message, failure); }
+        }
+
+        /// <summary>
+        /// Runs the action as a user who answers each of the program's questions with <paramref name="button"/> (Yes, No,
+        /// OK, Cancel) and acknowledges each message; returns the texts of the questions and messages in the order shown.
+        /// </summary>
+        internal static string[] Answering(string button, Action act)
+        {
+            System.Collections.Generic.List<string> shown = new System.Collections.Generic.List<string>();
+            bool unattended = CommonRoutines.Scheduler_ON;
+            CommonRoutines.Scheduler_ON = false;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().FullName.Contains("MessageBox")).ToArray())
+                {
+                    Button[] buttons = Descendants(box).OfType<Button>().ToArray();
+                    Button answer = buttons.FirstOrDefault(b => b.Text.Replace("&", "") == button) ?? buttons.FirstOrDefault(b => b.Text.Replace("&", "") == "OK");
+                    if (answer == null) { continue; }
+                    shown.Add(string.Join(" ", Descendants(box).Where(c => !(c is Button)).Select(c => c.Text).Where(t => t.Length > 0)) +
+                        (box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box) ?? ""));
+                    answer.PerformClick();
+                }
+            };
+            timer.Start();
+            try
+            {
+                act();
+            }
+            finally
+            {
+                timer.Dispose();
+                CommonRoutines.Scheduler_ON = unattended;
+            }
+            return shown.ToArray();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in Descendants(c)) { yield return d; }
+            }
+        }
+
+        #endregion
+
+        #region Error log
+
+        internal static long LogLength()
+        {
+            return File.Exists(ErrorLogger.ErrorLogFile) ? new FileInfo(ErrorLogger.ErrorLogFile).Length : 0;
+        }
+
+        internal static string LoggedSince(long length)
+        {
+            string log = File.Exists(ErrorLogger.ErrorLogFile) ? File.ReadAllText(ErrorLogger.ErrorLogFile) : "";
+            return log.Substring((int)Math.Min(length, log.Length));
+        }
+
+        #endregion
+    }
+}
