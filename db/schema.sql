@@ -2121,3 +2121,45 @@ CREATE TABLE IF NOT EXISTS [MonitorLog] (
   [LogDate] DATETIME NULL,
   [SQLText] LONGTEXT NULL
 );
+
+-- Tables and columns that the screens of Preferences and security read and write.
+--
+
+-- Tables and columns that the screens of Sales and purchase ledger accounts read and write.
+--
+
+-- Tables and columns that the screens of Ledger postings read and write.
+--
+
+-- Tables and columns that the screens of Nominal ledger and cash book read and write.
+--
+
+-- Tables and columns that the screens of Stock, consignment and job costing read and write.
+--
+
+-- Tables and columns that the screens of Sales orders read and write.
+--
+
+-- Tables and columns that the screens of Purchase orders read and write.
+--
+
+-- Tables and columns that the screens of Fulfilment, sales reps and subscriptions read and write.
+--
+
+-- Tables and columns that the screens of Royalty and rights read and write.
+--
+
+-- Tables and columns that the screens of Editorial and production read and write.
+--
+
+-- Tables and columns that the screens of CRM, marketing, reviews, mail merge and email read and write.
+--
+
+-- Tables and columns that the screens of ONIX, EWI, EDI and disk files read and write.
+--
+
+-- Tables and columns that the screens of Digital asset management read and write.
+--
+
+-- Tables and columns that the screens of Data tools, scheduled jobs and custom reports read and write.
+--

@@ -7,7 +7,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The CRM Handler routines the screens call.</summary>
-    public class CRM_Handler : Utilities.IDashboard_Handler, Utilities.IFAP_LayoutController
+    public partial class CRM_Handler : Utilities.IDashboard_Handler, Utilities.IFAP_LayoutController
     {
         public CRM_Handler()
         {

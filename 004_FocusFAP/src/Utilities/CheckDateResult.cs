@@ -5,7 +5,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The CheckDateResult routines the screens call.</summary>
-    public class CheckDateResult
+    public partial class CheckDateResult
     {
         public CheckDateResult()
         {

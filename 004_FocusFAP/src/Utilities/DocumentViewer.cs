@@ -6,7 +6,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The DocumentViewer routines the screens call.</summary>
-    public class DocumentViewer
+    public partial class DocumentViewer
     {
         public DocumentViewer()
         {

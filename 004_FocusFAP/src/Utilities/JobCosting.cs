@@ -6,7 +6,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The JobCosting routines the screens call.</summary>
-    public class JobCosting
+    public partial class JobCosting
     {
         public JobCosting()
         {

@@ -8,7 +8,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The Ledger routines the screens call.</summary>
-    public class Ledger : Focus.FAP.Utilities.Interfaces.IAccountLedger
+    public partial class Ledger : Focus.FAP.Utilities.Interfaces.IAccountLedger
     {
         /// <summary>The sales (customers) ledger when forSalesLedger, else the purchase (suppliers) ledger.</summary>
         public Ledger(bool forSalesLedger)

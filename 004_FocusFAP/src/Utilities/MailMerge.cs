@@ -5,7 +5,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The MailMerge routines the screens call.</summary>
-    public class MailMerge
+    public partial class MailMerge
     {
         public MailMerge(object parameters)
         {

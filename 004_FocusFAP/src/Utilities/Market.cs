@@ -6,7 +6,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The Market routines the screens call.</summary>
-    public class Market
+    public partial class Market
     {
         public Market()
         {

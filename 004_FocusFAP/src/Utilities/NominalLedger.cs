@@ -6,7 +6,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The NominalLedger routines the screens call.</summary>
-    public class NominalLedger
+    public partial class NominalLedger
     {
         public NominalLedger()
         {

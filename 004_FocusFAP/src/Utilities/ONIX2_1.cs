@@ -7,7 +7,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The ONIX2 1 routines the screens call.</summary>
-    public class ONIX2_1
+    public partial class ONIX2_1
     {
         public ONIX2_1()
         {

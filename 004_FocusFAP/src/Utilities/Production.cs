@@ -7,7 +7,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The Production routines the screens call.</summary>
-    public class Production : IProduction
+    public partial class Production : IProduction
     {
         public Production()
         {

@@ -7,7 +7,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The PurchaseOrderProcess routines the screens call.</summary>
-    public class PurchaseOrderProcess
+    public partial class PurchaseOrderProcess
     {
         public PurchaseOrderProcess()
         {

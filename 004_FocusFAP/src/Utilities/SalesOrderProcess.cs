@@ -7,7 +7,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The SalesOrderProcess routines the screens call.</summary>
-    public class SalesOrderProcess
+    public partial class SalesOrderProcess
     {
         public SalesOrderProcess(object @value)
         {

@@ -6,7 +6,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The Scheduler routines the screens call.</summary>
-    public class Scheduler
+    public partial class Scheduler
     {
         public Scheduler()
         {

@@ -6,7 +6,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The StockLedger routines the screens call.</summary>
-    public class StockLedger
+    public partial class StockLedger
     {
         public StockLedger()
         {

@@ -6,7 +6,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The Subscription routines the screens call.</summary>
-    public class Subscription : Utilities.IDashboard_Handler
+    public partial class Subscription : Utilities.IDashboard_Handler
     {
         public Subscription()
         {
