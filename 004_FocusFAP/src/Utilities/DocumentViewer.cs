@@ -33,37 +33,12 @@ namespace Utilities
             throw new NotImplementedException("BaseSheetController");
         }
 
-        public void PreviewList()
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
         public void Print(object printerUsed, string reportFormula)
         {
             throw new NotImplementedException("BaseSheetController");
         }
 
-        public void PrintList()
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
         public string ReportSource { get; set; }
-
-        public void SaveDataToCSV()
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
-        public void SaveDataToExcel()
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
-        public void SaveDataToPDF()
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
 
         public void ShowReport(object reportFormula, object @value = default)
         {

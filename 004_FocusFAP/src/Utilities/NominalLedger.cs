@@ -172,11 +172,6 @@ namespace Utilities
 
         public object StructureSeparator { get { throw new NotImplementedException("NominalNewRec"); } }
 
-        public double ToString()
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
         public DateTime TransactionDate { get { throw new NotImplementedException("JournalPanel"); } }
 
         public bool UpdateNominalLayout(string cboLayouts, object booleanValue)

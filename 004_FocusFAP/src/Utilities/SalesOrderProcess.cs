@@ -20,21 +20,12 @@ namespace Utilities
             throw new NotImplementedException("DealerProfile");
         }
 
-        public object AllDayEvent { get { throw new NotImplementedException("SharedDialogs"); } }
-
         public bool Allocate_n_Reserve { get { throw new NotImplementedException("SOP_Order_Header"); } }
 
         public event EventHandler AppointmentAdded;
         public event EventHandler AppointmentCopied;
         public event EventHandler AppointmentDeleted;
         public event EventHandler AppointmentUpdated;
-        public object ApptDescription { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object ApptEnd { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object ApptLocation { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object ApptStart { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public string ApptSubject { get; set; }
 
@@ -60,45 +51,7 @@ namespace Utilities
 
         public object CRMObjectType { get; set; }
 
-        public object CRM_AssignedEmployee { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Attendees { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Company { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Cost_Actual { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Cost_Budget { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Distributions { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Priority { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Purpose { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_RelatedContact { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Response_Actual { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Response_Budget { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Revenue_Actual { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Revenue_Budget { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_SharedUsers { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Status { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Tags { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Type { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Waves { get { throw new NotImplementedException("SharedDialogs"); } }
-
         public bool CanExportCSV { get { throw new NotImplementedException("SOP_Order_Header"); } }
-
-        public object CodeName { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public CRM_ContactTypes ContactType { get; set; }
 
@@ -273,8 +226,6 @@ namespace Utilities
         }
 
         public bool Using2Tier { get { throw new NotImplementedException("SOP_Release"); } }
-
-        public object Value { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public bool eDeliveryActivated { get { throw new NotImplementedException("SOP_Release"); } }
 

@@ -21,8 +21,6 @@ namespace Utilities
             throw new NotImplementedException("Stock_Main");
         }
 
-        public bool AutoCloseTabs { get { throw new NotImplementedException("SharedDialogs"); } }
-
         public bool BlurbExists(string stock_Code, double id)
         {
             throw new NotImplementedException("Stock_Blurbs");
@@ -129,13 +127,6 @@ namespace Utilities
         public void RepairRoyaltyStatements()
         {
             throw new NotImplementedException("Royalty_Mailing");
-        }
-
-        public object SelectedItems { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object ShowDialog()
-        {
-            throw new NotImplementedException("SharedDialogs");
         }
 
         public bool StockTakeByStockCode { get { throw new NotImplementedException("StockTake_e"); } }
