@@ -542,6 +542,8 @@ namespace NortaLor.Views
             this.Controls.Add(this.bar1);
             this.Controls.Add(this.rcMain);
             this.ClientSize = new Size(1024, 700);
+            // The constructor sizes the form to the screen's working area; centred, it fills it.
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.KeyPreview = true;
             this.Name = "frmMainNew";
             this.Text = "NortaLor";
@@ -613,6 +615,8 @@ namespace NortaLor.Views
             bar.Text = text;
             bar.Dock = DockStyle.Left;
             bar.Size = new Size(width, 90);
+            // A bar that the window is too narrow for drops its items down from one button.
+            bar.AutoOverflowEnabled = true;
             bar.Items.AddRange(items);
             return bar;
         }

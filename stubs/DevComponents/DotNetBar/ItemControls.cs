@@ -82,9 +82,17 @@ namespace DevComponents.DotNetBar
         public bool Stretch { get; set; }
     }
 
-    /// <summary>A group of ribbon items with a title.</summary>
+    /// <summary>
+    /// A group of ribbon items with a title; as wide as its items and its title need. With
+    /// <see cref="AutoOverflowEnabled"/>, the RibbonPanel collapses it into one button that drops its items down when the
+    /// panel is too narrow for every bar.
+    /// </summary>
     public class RibbonBar : ItemControl
     {
+        private bool collapsed;
+        private bool shown = true;
+        private ButtonItem overflow;
+
         public bool AutoOverflowEnabled { get; set; }
         public ElementStyle BackgroundMouseOverStyle { get; } = new ElementStyle();
         public ElementStyle TitleStyle { get; } = new ElementStyle();
@@ -95,6 +103,57 @@ namespace DevComponents.DotNetBar
         public RibbonBar()
         {
             SetStyle(ControlStyles.ResizeRedraw, true);
+            AutoSize = true;
+            AutoSizeMode = AutoSizeMode.GrowAndShrink;
+        }
+
+        /// <summary>The width of the items side by side, and at least that of the title.</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Size s = base.GetPreferredSize(proposedSize);
+            int title = TitleVisible && !string.IsNullOrEmpty(Text) ? TextRenderer.MeasureText(Text, Font).Width + 8 : 0;
+            return new Size(Math.Max(s.Width + 2, title), s.Height);
+        }
+
+        /// <summary>Whether the bar's own Visible is set (its parent may still be hidden).</summary>
+        internal bool Shown
+        {
+            get { return shown; }
+        }
+
+        protected override void SetVisibleCore(bool value)
+        {
+            shown = value;
+            base.SetVisibleCore(value);
+        }
+
+        /// <summary>Shows one button titled as the bar, dropping its items down, instead of the items.</summary>
+        internal bool Collapsed
+        {
+            get { return collapsed; }
+            set
+            {
+                if (collapsed == value) return;
+                collapsed = value;
+                RefreshItems();
+                PerformLayout();
+            }
+        }
+
+        protected override IEnumerable<BaseItem> ShownItems()
+        {
+            if (!collapsed) return Items;
+            if (overflow == null)
+            {
+                overflow = new ButtonItem(Name + "_overflow", Text);
+                overflow.Click += delegate
+                {
+                    Control view = overflow.GetView();
+                    ItemPopup.Show(Items, view.PointToScreen(new Point(0, view.Height)));
+                };
+            }
+            overflow.Text = Text;
+            return new BaseItem[] { overflow };
         }
 
         /// <summary>Draws the title (Text) under the items and a line closing the group at the right.</summary>

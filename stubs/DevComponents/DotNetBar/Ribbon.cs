@@ -166,10 +166,50 @@ namespace DevComponents.DotNetBar
         public ElementStyle Style { get; } = new ElementStyle();
     }
 
-    /// <summary>The page of a ribbon tab, holding its RibbonBars.</summary>
+    /// <summary>
+    /// The page of a ribbon tab, holding its RibbonBars. When the bars docked side by side are wider than the panel,
+    /// those allowing overflow collapse, the right-most first, until they fit.
+    /// </summary>
     public class RibbonPanel : PanelControl
     {
+        private bool fitting;
+
         public RibbonTabItem RibbonTabItem { get; set; }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            FitBars();
+            base.OnLayout(levent);
+        }
+
+        private void FitBars()
+        {
+            if (fitting || ClientSize.Width <= 0) return;
+            fitting = true;
+            try
+            {
+                // Docked left, the last control added stands left-most.
+                List<RibbonBar> bars = new List<RibbonBar>();
+                for (int i = Controls.Count - 1; i >= 0; i--)
+                {
+                    if (Controls[i] is RibbonBar b && b.Shown && b.Dock == DockStyle.Left) bars.Add(b);
+                }
+                foreach (RibbonBar b in bars) b.Collapsed = false;
+                int total = 0;
+                foreach (RibbonBar b in bars) total += b.GetPreferredSize(Size.Empty).Width;
+                for (int i = bars.Count - 1; i >= 0 && total > ClientSize.Width; i--)
+                {
+                    if (!bars[i].AutoOverflowEnabled) continue;
+                    int width = bars[i].GetPreferredSize(Size.Empty).Width;
+                    bars[i].Collapsed = true;
+                    total += bars[i].GetPreferredSize(Size.Empty).Width - width;
+                }
+            }
+            finally
+            {
+                fitting = false;
+            }
+        }
     }
 
     /// <summary>A form styled like Office.</summary>
