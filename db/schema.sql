@@ -2124,6 +2124,33 @@ CREATE TABLE IF NOT EXISTS [MonitorLog] (
 
 -- Tables and columns that the screens of Preferences and security read and write.
 --
+-- Security: the rights a password level grants (Prefer_Security_Level, SharedRoutines.LevelRights).
+ALTER TABLE [Pwd_Levels] ADD COLUMN IF NOT EXISTS [CanOverrideCreditLimit] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanOverrideStockOnStop] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanOverrideAcctOnStop] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanReleaseInvoices] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanReleaseCreditNotes] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanReleaseDeliveryNotes] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanReleasePickingNotes] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanCreateSalesOrders] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanCreateCreditNoteOrders] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanGloballyUpdateSOP] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanUpdateAndDeleteInDataMgr] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanSetDealersOnStop] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanSetStockOnStop] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanOnlyViewCustomer] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanOnlyViewSupplier] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanOnlyViewStock] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanViewProfitability] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanUpdateRoyaltyRates] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanAddMiscCodes] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanDeleteCampaigns] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanUpdateCRMsetups] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanAutomateEcommerce] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanUpdateProdWorkflow] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanUseProductionProposal] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanUseProductionTemplate] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanUseProductionVendors] BIT NULL DEFAULT 0;
 
 -- Tables and columns that the screens of Sales and purchase ledger accounts read and write.
 --

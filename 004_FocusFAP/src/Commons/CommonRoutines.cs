@@ -109,9 +109,13 @@ namespace Commons
             }
         }
 
+        /// <summary>
+        /// Appends the text to the file: callers pass false to start a file (the security menu file is written with one
+        /// call starting it and then one appending each menu).
+        /// </summary>
         public static void WriteToFile(string fileName, string text)
         {
-            WriteToFile(fileName, text, false);
+            WriteToFile(fileName, text, true);
         }
 
         /// <summary>Writes (or appends) the text to the file, creating its folder.</summary>

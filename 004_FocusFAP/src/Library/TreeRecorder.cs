@@ -168,15 +168,26 @@ namespace Library
             set { _headers = value ?? new EventClasses.ColumnHeader[0]; BuildColumns(); }
         }
 
+        /// <summary>Fields written with every line (each header's FixedValue unless the line holds its own); the lines stay.</summary>
         public EventClasses.ColumnHeader[] HiddenHeaders
         {
             get { return _hidden; }
-            set { _hidden = value ?? new EventClasses.ColumnHeader[0]; BuildColumns(); }
+            set
+            {
+                _hidden = value ?? new EventClasses.ColumnHeader[0];
+                if (Grid.Rows.Count == 0) { BuildColumns(); return; }
+                foreach (var h in _hidden)
+                    if (!Grid.Columns.Contains("h_" + FieldOf(h)))
+                        Grid.Columns.Insert(Grid.Columns["__key"].Index, new DataGridViewTextBoxColumn { Name = "h_" + FieldOf(h), HeaderText = h.Text, Visible = false });
+            }
         }
 
         public int ColumnCount => _headers.Length;
 
-        /// <summary>Loads the lines from a DataTable, DataSet (first table) or DataView, matching columns by DataFieldName.</summary>
+        /// <summary>
+        /// Loads the lines from a DataTable, DataSet (first table) or DataView, matching columns by DataFieldName. When no
+        /// header names a field, the table's first column is the key and the columns after it fill the headers in order.
+        /// </summary>
         public object DataSource
         {
             get { return _dataSource; }
@@ -186,9 +197,11 @@ namespace Library
                 DataTable t = value as DataTable ?? (value as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault() ?? (value as DataView)?.ToTable();
                 ClearRows();
                 if (t == null) return;
+                bool byPosition = _headers.Length > 0 && _headers.All(h => FieldOf(h) == "");
                 foreach (DataRow r in t.Rows)
                 {
-                    var vals = _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
+                    var vals = byPosition ? _headers.Select((h, c) => c + 1 < t.Columns.Count ? r[c + 1] : null).ToArray()
+                        : _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
                     object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName) ? r[0] : null);
                     int i = InsertRow(vals, key);
                     foreach (var h in _hidden)
@@ -425,11 +438,19 @@ namespace Library
             else cell.Value = v is DBNull ? null : v;
         }
 
+        /// <summary>Raises AfterNewLineAdded for a new line; a key the handler gives (OriginatorKey) becomes the line's key.</summary>
+        private void LineAdded(int row)
+        {
+            var e = new LineAdded_Event(row);
+            AfterNewLineAdded?.Invoke(this, e);
+            if (e.OriginatorKey != null && row < Grid.Rows.Count) SetRowKey(row, e.OriginatorKey);
+        }
+
         /// <summary>Adds a line with the given column values and key, raising AfterNewLineAdded; gives its index.</summary>
         public int AddRow(string[] values, object key)
         {
             int i = InsertRow(values, key);
-            AfterNewLineAdded?.Invoke(this, new LineAdded_Event(i));
+            LineAdded(i);
             ComputeFooterValues();
             return i;
         }
@@ -441,7 +462,7 @@ namespace Library
         {
             int i = InsertRow(values, key);
             Grid.Rows[i].Tag = tag;
-            AfterNewLineAdded?.Invoke(this, new LineAdded_Event(i));
+            LineAdded(i);
             ComputeFooterValues();
             return i;
         }
@@ -453,7 +474,7 @@ namespace Library
             int i = InsertRow(Enumerable.Range(0, _headers.Length).Select(c => src.Cells[c].Value).ToArray(), getRowKey(row));
             foreach (var h in _hidden) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = src.Cells["h_" + FieldOf(h)].Value;
             Grid.Rows[i].Tag = src.Tag;
-            AfterNewLineAdded?.Invoke(this, new LineAdded_Event(i));
+            LineAdded(i);
             ComputeFooterValues();
             return i;
         }
@@ -932,16 +953,24 @@ namespace Library
         #region Saving
         /// <summary>
         /// Adds to <paramref name="handlers"/> one insert of each line into <see cref="DataTable"/>: every column's
-        /// DataFieldName with the line's value, the hidden columns, and <see cref="PrimaryKey"/> set to ParentKey.
-        /// With <paramref name="deleteFirst"/> a delete of the parent's existing lines comes first.
+        /// DataFieldName with the line's value, the hidden columns (which take the place of a column of the same field),
+        /// and <see cref="PrimaryKey"/> set to ParentKey. With <paramref name="deleteFirst"/> a delete of the parent's
+        /// existing lines comes first; without a PrimaryKey, of the rows holding the hidden columns' fixed values.
         /// </summary>
         public void FillInsertHandlers(List<Database.QueryHandler> handlers, bool deleteFirst)
         {
             if (string.IsNullOrEmpty(DataTable)) throw new InvalidOperationException("The recorder has no DataTable to save its lines to.");
-            if (deleteFirst && !string.IsNullOrEmpty(PrimaryKey))
+            Grid.EndEdit();
+            var fixedKeys = _hidden.Where(h => FieldOf(h) != "" && h.UseInDeleteHandler && h.FixedValue != null).ToList();
+            if (deleteFirst && (!string.IsNullOrEmpty(PrimaryKey) || fixedKeys.Count > 0))
             {
                 var del = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Delete);
-                del.AddWhereClause(FocusFAPInterfaces.Relation.None, FocusFAPInterfaces.Brackets.None, PrimaryKey, FocusFAPInterfaces.Condition.Equals, ParentKey);
+                if (!string.IsNullOrEmpty(PrimaryKey))
+                    del.AddWhereClause(FocusFAPInterfaces.Relation.None, FocusFAPInterfaces.Brackets.None, PrimaryKey, FocusFAPInterfaces.Condition.Equals, ParentKey);
+                else
+                    for (int k = 0; k < fixedKeys.Count; k++)
+                        del.AddWhereClause(k == 0 ? FocusFAPInterfaces.Relation.None : FocusFAPInterfaces.Relation.And, FocusFAPInterfaces.Brackets.None,
+                            FieldOf(fixedKeys[k]), FocusFAPInterfaces.Condition.Equals, fixedKeys[k].FixedValue, fixedKeys[k].DataFieldType);
                 handlers.Add(del);
             }
             for (int i = 0; i < Grid.Rows.Count; i++)
@@ -949,11 +978,23 @@ namespace Library
                 var q = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Insert);
                 if (!string.IsNullOrEmpty(PrimaryKey)) q.AddParameter(PrimaryKey, ParentKey);
                 for (int c = 0; c < _headers.Length; c++)
-                    if (FieldOf(_headers[c]) != "") q.AddParameter(FieldOf(_headers[c]), getRowValue(i, c));
+                    if (FieldOf(_headers[c]) != "" && !_hidden.Any(h => string.Equals(FieldOf(h), FieldOf(_headers[c]), StringComparison.OrdinalIgnoreCase)))
+                        q.AddParameter(FieldOf(_headers[c]), SavedValue(_headers[c], getRowValue(i, c)), _headers[c].DataFieldType);
                 foreach (var h in _hidden)
-                    if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey) q.AddParameter(FieldOf(h), Grid.Rows[i].Cells["h_" + FieldOf(h)].Value);
+                    if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey)
+                    {
+                        object v = Grid.Columns.Contains("h_" + FieldOf(h)) ? Grid.Rows[i].Cells["h_" + FieldOf(h)].Value : null;
+                        q.AddParameter(FieldOf(h), SavedValue(h, v ?? h.FixedValue), h.DataFieldType);
+                    }
                 handlers.Add(q);
             }
+        }
+
+        /// <summary>A line's value as its field stores it: an empty date is no date (NULL).</summary>
+        private static object SavedValue(EventClasses.ColumnHeader h, object v)
+        {
+            bool date = h.DataFieldType == FocusFAPInterfaces.FieldType.Date || h.DataFieldType == FocusFAPInterfaces.FieldType.DateTime;
+            return date && (v == null || v is DBNull || Convert.ToString(v).Trim() == "") ? null : v;
         }
         #endregion
     }

@@ -40,8 +40,6 @@ namespace Utilities
 
         public static bool CanDeleteCampaigns { get { throw new NotImplementedException("Marketing"); } }
 
-        public static bool CanGloballyUpdateSOP { get { throw new NotImplementedException("frmMainNew"); } }
-
         public static bool CanOnlyViewCustomer { get { throw new NotImplementedException("Dealers"); } }
 
         public static bool CanOnlyViewStock { get { throw new NotImplementedException("Stock.General"); } }
@@ -53,8 +51,6 @@ namespace Utilities
         public static bool CanSetDealersOnStop { get { throw new NotImplementedException("Dealers_AcctHolder"); } }
 
         public static bool CanSetStockOnStop { get { throw new NotImplementedException("Stock.General"); } }
-
-        public static bool CanUpdateAndDeleteInDataMgr { get { throw new NotImplementedException("frmMainNew"); } }
 
         public static bool CanUpdateRoyaltyRates { get { throw new NotImplementedException("Royalty"); } }
 
@@ -90,11 +86,6 @@ namespace Utilities
         public static bool DeleteCourierCostBrkDown(object rowKey)
         {
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
-        public static bool DeletePwdLevel(object rowKey)
-        {
-            throw new NotImplementedException("Prefer_Security");
         }
 
         public static bool DisableStockEntries { get { throw new NotImplementedException("Stock.General"); } }
@@ -137,11 +128,6 @@ namespace Utilities
         public static DataSet GetInstallmentRates()
         {
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static object InsertPwdLevel()
-        {
-            throw new NotImplementedException("Prefer_Security");
         }
 
         public static bool IsAnyCritical()
@@ -247,11 +233,6 @@ namespace Utilities
         public static bool UpdateCourierRecord(string carrierCode, object columnText)
         {
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
-        public static bool UpdatePwdLevel(object oKey, object oColT, object oColOne, object oColTw)
-        {
-            throw new NotImplementedException("Prefer_Security");
         }
 
         public static object UpdateUserEmail(string rowIndex, string columnValue)
@@ -474,11 +455,6 @@ namespace Utilities
             throw new NotImplementedException("PROD_StageEditor");
         }
 
-        public static DataSet getPasswordRecords()
-        {
-            throw new NotImplementedException("Prefer_Security");
-        }
-
         public static object getPaymentCharges()
         {
             throw new NotImplementedException("Prefer_Others_Gen");
@@ -487,11 +463,6 @@ namespace Utilities
         public static System.Drawing.Printing.PrinterSettings getPrinterSetting(object _setting)
         {
             throw new NotImplementedException("Royalty");
-        }
-
-        public static DataSet getPwdLevelRecords()
-        {
-            throw new NotImplementedException("Prefer_Security");
         }
 
         public static object getRegions()
@@ -591,17 +562,9 @@ namespace Utilities
 
         public static bool CanAddMiscCodes { get { throw new NotImplementedException("RightsHostBase"); } }
 
-        public static bool CanOverrideCreditLimit { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public static bool CanOverrideStockOnStop { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public static bool CanReleaseCreditNotes { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public static bool CanReleaseDeliveryNotes { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public static bool CanReleaseInvoices { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public static bool CanReleasePickingNotes { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public static bool CanUpdateCRMsetups { get { throw new NotImplementedException("CRM_MainControl"); } }
 

@@ -150,10 +150,10 @@ namespace Utilities
                 "AND (@p1 OR [Level_NO] = @p2) ORDER BY [UserID]", Company, all, ToInteger(userPasswordLevel)));
         }
 
-        /// <summary>The password levels (number, title).</summary>
+        /// <summary>The company's password levels (number, title).</summary>
         public static DataSet getPwdLevelTitles()
         {
-            return AsDataSet(MainRows("SELECT [Level_No], [Title] FROM [Pwd_Levels] ORDER BY [Level_No]"));
+            return AsDataSet(MainRows("SELECT [Level_No], [Title] FROM [Pwd_Levels] WHERE [CompanyRecNo] = @p0 ORDER BY [Level_No]", Company));
         }
 
         /// <summary>The user's own details for the User Profile window (one row).</summary>
