@@ -215,7 +215,8 @@ namespace Library
             return col.Index;
         }
 
-        public object GetCellValue(int row, object column) => GridRows[row].Cells[ColumnIndex(column)].Value;
+        /// <summary>The cell's value; "" for an empty cell or a row the grid does not have (such as row 0 of an empty grid).</summary>
+        public object GetCellValue(int row, object column) => row < 0 || row >= GridRows.Count ? "" : GridRows[row].Cells[ColumnIndex(column)].Value ?? "";
         public object getRowValue(int row, int column) => GridRows[row].Cells[column].Value ?? "";
         public void setRowValue(int row, int column, object value) { SetCellValue(column, row, value); }
 

@@ -331,9 +331,10 @@ namespace Library
         public string getDataFieldName(int column) => FieldOf(_headers[column]);
         public int getColumnIndex(string dataFieldName) => Array.FindIndex(_headers, h => string.Equals(FieldOf(h), dataFieldName, StringComparison.OrdinalIgnoreCase));
 
-        /// <summary>Gives a drop-down column its items (rows of a DataSet/DataTable: first column the key, second the text).</summary>
+        /// <summary>Gives a drop-down column its items (rows of a DataSet/DataTable: first column the key, second the text); a column the recorder has not is passed over.</summary>
         public void setDropdownValues(int column, object items)
         {
+            if (column < 0 || column >= _headers.Length) return;
             if (!(Grid.Columns[column] is DataGridViewComboBoxColumn c))
             {
                 var old = Grid.Columns[column];

@@ -24,7 +24,6 @@ namespace Utilities
             throw new NotImplementedException("DigitalAsset_Formatter");
         }
 
-
         public static IDAM_Interface getDAM_Interface(string _AreaID)
         {
             throw new NotImplementedException("DigitalAsset_Panel");
@@ -47,13 +46,7 @@ namespace Utilities
             throw new NotImplementedException("DigitalAssetProperty");
         }
 
-        public string FTP_Address { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
 
-        public string FTP_Folder { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
-
-        public string FTP_Password { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
-
-        public string FTP_User { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
 
         public DataSet GetStockELibraryAssets(string _stockCode, string[] fileExtensions)
         {

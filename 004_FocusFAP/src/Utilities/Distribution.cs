@@ -97,9 +97,13 @@ namespace Utilities
             throw new NotImplementedException("DIST_OrdersConsole");
         }
 
+        /// <summary>The company's rules moving staged orders on by how far they are fulfilled and how long they have waited.</summary>
         public object getFulfillmentRules()
         {
-            throw new NotImplementedException("Prefer_Others_DISTR");
+            DataSet ds = new DataSet();
+            ds.Tables.Add(SharedRoutines.MainRows("SELECT [From_Fulfill], [To_Fulfill], [From_Days], [To_Days], [MoveToStage] FROM [D_FulfillmentRules] " +
+                "WHERE [CompanyRecNo] = @p0 ORDER BY [From_Fulfill], [From_Days]", Database.DatabaseHandlers.CompanyCode));
+            return ds;
         }
 
         public void getIssuedDateRange(double count, ref DateTime dtStart, ref DateTime dtFinish)

@@ -376,11 +376,6 @@ namespace Utilities
             throw new NotImplementedException("Dealers");
         }
 
-        public DataSet getDealerAddrTypes()
-        {
-            throw new NotImplementedException("CustomFieldsLIVE");
-        }
-
         public DataSet getDealerAddress(string _acctCode)
         {
             throw new NotImplementedException("CustomFieldsLIVE");
@@ -739,11 +734,6 @@ namespace Utilities
         }
 
         public DataSet getDefaultsACC(string _acctCode)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Dealers");
-        }
-
-        public DataSet getDefaultsALL()
         {
             throw new NotImplementedException("Prefer_Defaults_Dealers");
         }

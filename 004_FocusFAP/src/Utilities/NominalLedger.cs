@@ -236,11 +236,6 @@ namespace Utilities
             throw new NotImplementedException("ReportViewer_System");
         }
 
-        public DataSet getBankNominalRecord()
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
         public object getCashBookBanks()
         {
             throw new NotImplementedException("CashBook_Main");
@@ -264,11 +259,6 @@ namespace Utilities
         public DataSet getJournalAmounts(object paymentRow, string bankControl)
         {
             throw new NotImplementedException("Payment");
-        }
-
-        public DataSet getNominalAccounts(string replace = default)
-        {
-            throw new NotImplementedException("SharedDialogs");
         }
 
         public string getNominalAcctType(string nominalCode)

@@ -13,8 +13,6 @@ namespace Utilities
         {
         }
 
-        public static string[] _STANDARD_BLURBS { get { throw new NotImplementedException("Prefer_Others_STK"); } }
-
         public static string getOnixConfigFile(ONIX_Sections product, OnixScreenType r21)
         {
             throw new NotImplementedException("Onix_Release_21");
@@ -103,22 +101,8 @@ namespace Utilities
 
         public event EventHandler ValidityEnd;
         public event EventHandler<EventClasses.ProgressEvent> ValidityInProgress;
-        public DataSet getBlurbMappings(OnixScreenType product)
-        {
-            throw new NotImplementedException("Prefer_Others_STK");
-        }
-
-        public DataSet getEpubExtensions()
-        {
-            throw new NotImplementedException("Prefer_Others_STK");
-        }
 
         public DataSet getEpubFormats()
-        {
-            throw new NotImplementedException("Stock_Main");
-        }
-
-        public DataSet getEpubTypes()
         {
             throw new NotImplementedException("Stock_Main");
         }
@@ -138,19 +122,9 @@ namespace Utilities
             throw new NotImplementedException("ONIX_Specifier");
         }
 
-        public DataSet getONIXCodeList(double @value)
-        {
-            throw new NotImplementedException("Prefer_Others_STK");
-        }
-
         public DataSet getOnixValidityReport(string criteria, object getReleaseType)
         {
             throw new NotImplementedException("ONIX_Shell");
-        }
-
-        public DataSet getRecipientCodes()
-        {
-            throw new NotImplementedException("Prefer_Others_STK");
         }
 
         public string getRecipientTester()

@@ -237,8 +237,6 @@ namespace Utilities
             throw new NotImplementedException("ProductionDates");
         }
 
-        public StockLedger STOCK { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
-
         public bool SaveAreaDefaults(object stockCode, string dr, object lastProfileID)
         {
             throw new NotImplementedException("ProductionPrintRun");
@@ -395,15 +393,6 @@ namespace Utilities
             throw new NotImplementedException("ProductionsNEW");
         }
 
-        public DataSet getAreaBudgetFormIDs()
-        {
-            throw new NotImplementedException("Prefer_Others_PROD");
-        }
-
-        public object getAreaBudgets(string @value)
-        {
-            throw new NotImplementedException("Prefer_Others_PROD");
-        }
 
         public object getAreaBudgetsProfile(string stock_code, string formCode, object profileID)
         {
@@ -470,15 +459,6 @@ namespace Utilities
             throw new NotImplementedException("ProductionSchedules");
         }
 
-        public object getHolidays()
-        {
-            throw new NotImplementedException("Prefer_Others_PROD");
-        }
-
-        public object getHolidaysForeign()
-        {
-            throw new NotImplementedException("Prefer_Others_PROD");
-        }
 
         public DataSet getIndividualSchedule(string _reportFilter)
         {
@@ -488,11 +468,6 @@ namespace Utilities
         public LEAD_DATE_BASIS getLeadDayBasis(string scheduleType)
         {
             throw new NotImplementedException("ProductionSchedules");
-        }
-
-        public object getLeadDays()
-        {
-            throw new NotImplementedException("Prefer_Others_PROD");
         }
 
         public DataSet getLineArts()
@@ -533,11 +508,6 @@ namespace Utilities
         public DataSet getPaperTypes()
         {
             throw new NotImplementedException("ProductionPrintCost");
-        }
-
-        public object getPaperWords()
-        {
-            throw new NotImplementedException("Prefer_Others_PROD");
         }
 
         public DataSet getPressTypes()
@@ -855,11 +825,6 @@ namespace Utilities
         public int getWordsPerPage(object cboTrim)
         {
             throw new NotImplementedException("ProductionSpec");
-        }
-
-        public object getpublicationEmails()
-        {
-            throw new NotImplementedException("Prefer_Others_PROD");
         }
 
         public bool CreateCustomTemplate(string schedule, string _TemplateName, object projectCode, object formStockCode)

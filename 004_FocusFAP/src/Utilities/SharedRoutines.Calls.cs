@@ -10,8 +10,6 @@ namespace Utilities
     {
         public static object AISheetReportFile { get { throw new NotImplementedException("AISheetController"); } }
 
-        public static bool ApplyGDPRCompliance { get { throw new NotImplementedException("Dealers"); } }
-
         public static bool AvoidBibliographyCopy { get { throw new NotImplementedException("Stock_Blurbs"); } }
 
         public static decimal CalculateDiscAmount(object quantity, object unitPrice, object discountRate)
@@ -78,16 +76,6 @@ namespace Utilities
 
         public static string DefaultLocation { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
 
-        public static bool DeleteCourierBand(object rowKey)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
-        public static bool DeleteCourierCostBrkDown(object rowKey)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
         public static bool DisableStockEntries { get { throw new NotImplementedException("Stock.General"); } }
 
         public static void DisplayMemo(object dataRow, object dataRow2, object dataRow3, object dataRow4 = default)
@@ -125,11 +113,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Preview");
         }
 
-        public static DataSet GetInstallmentRates()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
         public static bool IsAnyCritical()
         {
             throw new NotImplementedException("SOP_Utility");
@@ -146,28 +129,12 @@ namespace Utilities
             throw new NotImplementedException("FinancialEnding");
         }
 
-        public static bool IsNonPublishingCompany { get { throw new NotImplementedException("Prefer_Defaults_Stock"); } }
-
         public static bool IsReviewStorageRestricted { get { throw new NotImplementedException("Stock_ReviewStorage"); } }
 
         public static object LabelSheetReportFile { get { throw new NotImplementedException("InvLabelSheetController"); } }
 
         public static object PLSheetReportFile { get { throw new NotImplementedException("PLSheetController"); } }
 
-        public static void PopulateCombo(object getDashboardNames, object cboNames, bool @value = default, bool @value2 = default, bool @value3 = default)
-        {
-            throw new NotImplementedException("DataManager_GroupBy");
-        }
-
-        public static object PopulateTreeXML(object codeStructure, object tvCodes, string @value)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc");
-        }
-
-        public static object PopulateValueList(object fieldPrefix, object dropdownValues)
-        {
-            throw new NotImplementedException("CustomFields");
-        }
 
         public static void PopulateView(object dt, object lvStmts, string @value = default, bool @value2 = default, string @value3 = default)
         {
@@ -220,20 +187,6 @@ namespace Utilities
             throw new NotImplementedException("Stock_ELibrary_Manage_Unit");
         }
 
-        public static bool UpdateCompany(object integerValue, object txtCompany, object txtAddr1, object txtAddr2, object txtAddr3, object txtAddr4, object txtAddr5, object txtTel, object txtFax, object txtTaxReg, object txtWareID, object numericValue, object imageFileName, object txtCompRegNo, object txtCompNotes, object txtWebsite, object txtEmail, object txtContactPerson, object txtbnkAcctName, object txtbnkAcctNo, object txtbnkSortCode, object txtbnkSwiftCode, object txtbnkIBANCode, object txtBankName, object txtBankAddress, object booleanValue)
-        {
-            throw new NotImplementedException("Prefer_Company");
-        }
-
-        public static void UpdateCourierAreas(string tag, object ep)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
-        public static bool UpdateCourierRecord(string carrierCode, object columnText)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
 
         public static object UpdateUserEmail(string rowIndex, string columnValue)
         {
@@ -270,105 +223,18 @@ namespace Utilities
             throw new NotImplementedException("ScheduledContents");
         }
 
-        public static DataSet getCodeFormats()
-        {
-            throw new NotImplementedException("Prefer_Formats");
-        }
 
-        public static DataSet getControlsRecord()
-        {
-            throw new NotImplementedException("Prefer_Control");
-        }
 
-        public static object getCountry_Areas()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
 
-        public static DataSet getCountry_Rec()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
 
-        public static string getCourierAreas(string tag)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
 
-        public static object getCourierBands(string selCode)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
-        public static DataSet getCourierByAreaData()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static object getCourierCostTypes()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getCourierData()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static object getCourierLabelStyles()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static object getCourierMultipleAmounts(string carrierCode)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
-        public static object getCourierSingleAmounts(string carrierCode)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
-        public static DataSet getCrystalReports()
-        {
-            throw new NotImplementedException("Prefer_Others_Gen");
-        }
-
-        public static object getCurrencyCodes()
-        {
-            throw new NotImplementedException("LedgerPosting_Multi");
-        }
-
-        public static DataSet getCurrencyRecords()
-        {
-            throw new NotImplementedException("Prefer_Currency");
-        }
 
         public static DataSet getDirectionKinds()
         {
             throw new NotImplementedException("ScheduledContents");
         }
 
-        public static DataSet getDiskFileTypes()
-        {
-            throw new NotImplementedException("Prefer_Others_SOP");
-        }
 
-        public static string getDocumentEmailBody(object docType)
-        {
-            throw new NotImplementedException("Prefer_Others_SOP");
-        }
-
-        public static object getDocumentTypes()
-        {
-            throw new NotImplementedException("Prefer_Others_SOP");
-        }
-
-        public static DataSet getFinancialYear()
-        {
-            throw new NotImplementedException("Prefer_Period");
-        }
 
         public static string getForexBankCode(string dr)
         {
@@ -390,25 +256,7 @@ namespace Utilities
             throw new NotImplementedException("ScheduledContents");
         }
 
-        public static DataSet getJournalIssue()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
 
-        public static DataSet getLocationAddr_Rec()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getMiscCodeList(object cRM_Contact_Groups)
-        {
-            throw new NotImplementedException("CRM_Property_ComboUI");
-        }
-
-        public static DataSet getMiscCodeTypes()
-        {
-            throw new NotImplementedException("CustomFields");
-        }
 
         public static object getMonitorLogDetails(string _logTable, string _logAcct, object _logGroup, object dateValue, object rowKey)
         {
@@ -455,19 +303,9 @@ namespace Utilities
             throw new NotImplementedException("PROD_StageEditor");
         }
 
-        public static object getPaymentCharges()
-        {
-            throw new NotImplementedException("Prefer_Others_Gen");
-        }
-
         public static System.Drawing.Printing.PrinterSettings getPrinterSetting(object _setting)
         {
             throw new NotImplementedException("Royalty");
-        }
-
-        public static object getRegions()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
         }
 
         public static DataSet getReportFileTypes()
@@ -485,50 +323,9 @@ namespace Utilities
             throw new NotImplementedException("ScheduledContents");
         }
 
-        public static DataSet getSaleTypeNames()
-        {
-            throw new NotImplementedException("Prefer_Others_SOP");
-        }
 
-        public static DataSet getSalesReps_Rec()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
 
-        public static DataSet getSeriesBudget_Rec()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
 
-        public static object getShipperRecord()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getSpoolTypes(bool @value)
-        {
-            throw new NotImplementedException("Prefer_Others_SOP");
-        }
-
-        public static DataSet getSubjects()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getTableNames()
-        {
-            throw new NotImplementedException("PropertyEditorDataProvider");
-        }
-
-        public static DataSet getTaskCostCode()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getTaxRecords()
-        {
-            throw new NotImplementedException("SOP_Utility");
-        }
 
         public static string getUserEmail(string uSERID)
         {
@@ -550,19 +347,10 @@ namespace Utilities
             throw new NotImplementedException("ConsignImport");
         }
 
-        public static object setDocumentEmailBody(DocumentTypes dataValue, string txtBody)
-        {
-            throw new NotImplementedException("Prefer_Others_SOP");
-        }
-
         public static Image BuildImageDataFile(DataRow dataRow, string @value)
         {
             throw new NotImplementedException("CRM_Contact");
         }
-
-        public static bool CanAddMiscCodes { get { throw new NotImplementedException("RightsHostBase"); } }
-
-
 
 
 
@@ -639,11 +427,6 @@ namespace Utilities
         public static string getLocationAddress(object cboLocn)
         {
             throw new NotImplementedException("POP_Order");
-        }
-
-        public static string getMiscCodeTitle(string companyValue, object contactCmp)
-        {
-            throw new NotImplementedException("CRM_Contact");
         }
 
         public static string getSaleTypeReportFile(object docNos, object invoice)

@@ -210,25 +210,26 @@ namespace Utilities
             get { return Text(CompanySetting("LogoFile")); }
         }
 
-        /// <summary>The most windows a user may have open at once (0 = no limit).</summary>
+        /// <summary>The most windows a user may have open at once (0 = no limit), as Preferences keeps it (OtherPrefers.Max_Windows).</summary>
         public static int MaxWindowsAllowed
         {
-            get { return ToInteger(CompanySetting("MaxWindows")); }
+            get { return ToInteger(OtherSetting("Max_Windows")); }
         }
 
+        /// <summary>Whether changes to accounts are logged, as Preferences keeps it (OtherPrefers.Monitor_Dealers).</summary>
         public static bool MonitorDealers
         {
-            get { return ToBoolean(CompanySetting("MonitorDealers")); }
+            get { return ToBoolean(OtherSetting("Monitor_Dealers")); }
         }
 
         public static bool MonitorStock
         {
-            get { return ToBoolean(CompanySetting("MonitorStock")); }
+            get { return ToBoolean(OtherSetting("Monitor_Stock")); }
         }
 
         public static bool MonitorLocation
         {
-            get { return ToBoolean(CompanySetting("MonitorLocation")); }
+            get { return ToBoolean(OtherSetting("Monitor_Locn")); }
         }
 
         /// <summary>Logs a change to a monitored table: the record's code, the table and the statement.</summary>

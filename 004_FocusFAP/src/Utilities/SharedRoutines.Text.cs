@@ -79,12 +79,6 @@ namespace Utilities
         }
 
         /// <summary>The field's values in the first table's rows joined with the separator, each in single quotes when quoted ("" when none).</summary>
-        /// <summary>The valueField of the table's rows (current company) whose keyField is keyValue, as one list (ExplodeValues' reverse).</summary>
-        public static string ConcatenateValues(string table, string keyField, string keyValue, string valueField)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
         public static string ConcatenateValues(DataSet ds, string fieldName, string separator, bool quoted)
         {
             if (ds == null || ds.Tables.Count == 0) { return ""; }

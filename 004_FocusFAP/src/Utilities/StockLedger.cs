@@ -12,9 +12,6 @@ namespace Utilities
         {
         }
 
-        public string AVAIL_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
-
-        public string Abandon_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
         public string AutoAllocateISBN(string txtCode)
         {
@@ -110,19 +107,10 @@ namespace Utilities
             throw new NotImplementedException("SalesOrderLineProperty");
         }
 
-        public string NLT_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
-        public string NYP_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
-        public string OP_Status { get { throw new NotImplementedException("Stock.General"); } }
-
-        public string OR_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
-
-        public string POD_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
         public object Period { get { throw new NotImplementedException("Job_DirectTrans"); } }
-
-        public string RP_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
         public void RepairRoyaltyStatements()
         {
@@ -130,8 +118,6 @@ namespace Utilities
         }
 
         public bool StockTakeByStockCode { get { throw new NotImplementedException("StockTake_e"); } }
-
-        public string TOS_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
         public DateTime TransactionDate { get { throw new NotImplementedException("stockpanel"); } }
 
@@ -182,17 +168,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionCosts");
         }
 
-        public DataSet getISBN_Allocations()
-        {
-            throw new NotImplementedException("ISBN_Allocator");
-        }
-
         public string getInternalBlurbCaption(double selIndex)
-        {
-            throw new NotImplementedException("Stock_Blurbs_Internal");
-        }
-
-        public object getInternalBlurbTypes()
         {
             throw new NotImplementedException("Stock_Blurbs_Internal");
         }
@@ -222,15 +198,6 @@ namespace Utilities
             throw new NotImplementedException("Stock_Prices");
         }
 
-        public DataSet getPriceNumberCurrency()
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
-        public object getPriceNumbers()
-        {
-            throw new NotImplementedException("Prefer_Others_STK");
-        }
 
         public string getProductForm_Parent(string stockCode)
         {
@@ -297,11 +264,6 @@ namespace Utilities
             throw new NotImplementedException("Stock_Blurbs_Internal");
         }
 
-        public string getStockCodewISBN(string values)
-        {
-            throw new NotImplementedException("StockTake_e");
-        }
-
         /// <summary>The title of the stock item that has the ISBN.</summary>
         public string getStockTitlewISBN(string isbn)
         {
@@ -337,11 +299,6 @@ namespace Utilities
         public int getStockTotalPages(string stockCode)
         {
             throw new NotImplementedException("POP_Order");
-        }
-
-        public DataSet getStockUserFields(string _acctCode = default)
-        {
-            throw new NotImplementedException("CustomFieldsLIVE");
         }
 
         public double getStockWeight(string i)
@@ -382,11 +339,6 @@ namespace Utilities
         public string getCodeFormat()
         {
             throw new NotImplementedException("Product_Forms_Create");
-        }
-
-        public DataSet getDefaultsAll()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Stock");
         }
 
         public DataSet getImprints()

@@ -1,0 +1,117 @@
+using System;
+using System.Data;
+
+namespace Utilities
+{
+    /// <summary>
+    /// What the stock preferences keep for the signed-in company: the stock status codes and the price numbers (its
+    /// OtherPrefers row), the product defaults (Stock_Defaults), the internal blurb types, the stock user fields and the
+    /// ISBN allocations.
+    /// </summary>
+    public partial class StockLedger
+    {
+        /// <summary>How many price numbers a product has (Stock_Rec.Sell_Price0 to Sell_Price6).</summary>
+        private const int PriceNumbers = 7;
+
+        private static string StatusSetting(string field)
+        {
+            object v = SharedRoutines.OtherSetting(field);
+            return v == null || v == DBNull.Value ? "" : v.ToString();
+        }
+
+        public string AVAIL_Status { get { return StatusSetting("AvailStk_Status"); } }
+
+        public string Abandon_Status { get { return StatusSetting("Abandon_Status"); } }
+
+        public string NLT_Status { get { return StatusSetting("NLT_Status"); } }
+
+        public string NYP_Status { get { return StatusSetting("NYP_Status"); } }
+
+        public string OP_Status { get { return StatusSetting("OP_Status"); } }
+
+        public string OR_Status { get { return StatusSetting("OR_Status"); } }
+
+        public string POD_Status { get { return StatusSetting("POD_Status"); } }
+
+        public string RP_Status { get { return StatusSetting("RP_Status"); } }
+
+        public string TOS_Status { get { return StatusSetting("OutOfStk_Status"); } }
+
+        /// <summary>
+        /// The price numbers and what each is kept in: a key, the number, its currency, supplier and location
+        /// (OtherPrefers.PriceCurrencyN, PriceSupplierN, PriceLocationN for price number N - 1).
+        /// </summary>
+        public object getPriceNumbers()
+        {
+            DataTable t = new DataTable("Rows");
+            foreach (string c in new[] { "Key", "PriceNo", "Currency", "Supplier", "Location" }) { t.Columns.Add(c); }
+            DataTable prefs = SharedRoutines.MainRows("SELECT * FROM [OtherPrefers] WHERE [CompanyRecNo] = @p0 LIMIT 1", Database.DatabaseHandlers.CompanyCode);
+            for (int i = 0; i < PriceNumbers; i++)
+            {
+                t.Rows.Add(i.ToString(), i.ToString(), Setting(prefs, "PriceCurrency" + (i + 1)), Setting(prefs, "PriceSupplier" + (i + 1)), Setting(prefs, "PriceLocation" + (i + 1)));
+            }
+            DataSet ds = new DataSet();
+            ds.Tables.Add(t);
+            return ds;
+        }
+
+        private static string Setting(DataTable prefs, string field)
+        {
+            if (prefs.Rows.Count == 0 || !prefs.Columns.Contains(field) || prefs.Rows[0][field] == DBNull.Value) { return ""; }
+            return prefs.Rows[0][field].ToString();
+        }
+
+        /// <summary>The price numbers for a combo: the number, and "number: currency".</summary>
+        public DataSet getPriceNumberCurrency()
+        {
+            DataTable prices = ((DataSet)getPriceNumbers()).Tables[0];
+            DataTable t = new DataTable("Rows");
+            t.Columns.Add("PriceNo");
+            t.Columns.Add("Title");
+            foreach (DataRow r in prices.Rows) { t.Rows.Add(r["PriceNo"], string.Format("{0}: {1}", r["PriceNo"], r["Currency"])); }
+            DataSet ds = new DataSet();
+            ds.Tables.Add(t);
+            return ds;
+        }
+
+        /// <summary>The company's internal blurb types (ID_Code, Description).</summary>
+        public object getInternalBlurbTypes()
+        {
+            return CompanyRows("SELECT [ID_Code], [Description] FROM [BlurbTypes_Internal] WHERE [CompanyRecNo] = @p0 ORDER BY [ID_Code]");
+        }
+
+        /// <summary>The company's product defaults (its Stock_Defaults row).</summary>
+        public DataSet getDefaultsAll()
+        {
+            return CompanyRows("SELECT * FROM [Stock_Defaults] WHERE [CompanyRecNo] = @p0 LIMIT 1");
+        }
+
+        /// <summary>The company's custom product fields (field, label, lookup type).</summary>
+        public DataSet getStockUserFields(string _acctCode = default)
+        {
+            return CompanyRows("SELECT [Stock_Field], [Field_Label], [LookupType] FROM [StockUserFields] WHERE [CompanyRecNo] = @p0 ORDER BY [Stock_Field]");
+        }
+
+        /// <summary>The company's ISBNs to allocate and to whom each went.</summary>
+        public DataSet getISBN_Allocations()
+        {
+            return CompanyRows("SELECT [Imprint], [ISBN_13], [AssignedTo], [AssignedBy], [AssignDate], [CreatedBy], [CreatedDate] FROM [ISBN_Allocation] " +
+                "WHERE [CompanyRecNo] = @p0 ORDER BY [ISBN_13]");
+        }
+
+        /// <summary>The code of the company's product holding the ISBN-13, "" when none does.</summary>
+        public string getStockCodewISBN(string values)
+        {
+            object code = SharedRoutines.MainValue("SELECT [Code] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [ISBN] = @p1 LIMIT 1",
+                Database.DatabaseHandlers.CompanyCode, values ?? "");
+            return code == null || code == DBNull.Value ? "" : code.ToString();
+        }
+
+        private static DataSet CompanyRows(string sql)
+        {
+            DataSet ds = new DataSet();
+            ds.Tables.Add(SharedRoutines.MainRows(sql, Database.DatabaseHandlers.CompanyCode));
+            return ds;
+        }
+    }
+}
