@@ -105,7 +105,9 @@ namespace NortaLor.Tests
             Assert.Equal("SELECT * FROM [Stock]", new QueryHandler("Stock", QueryType.Select).ToString());
             Assert.Equal("DELETE FROM [Stock]", new QueryHandler("Stock", QueryType.Delete).ToString());
 
-            Assert.Equal(12L, QueryHandler.TypedValue("12.4", FieldType.Integer));
+            Assert.Equal(12L, QueryHandler.TypedValue("12", FieldType.Integer));
+            // Screens pass amounts with decimals as Integer fields too (a currency rate of 1.27): they are kept.
+            Assert.Equal(12.4m, QueryHandler.TypedValue("12.4", FieldType.Integer));
             Assert.Equal(0m, QueryHandler.TypedValue("abc", FieldType.Numeric));
             Assert.Equal(DBNull.Value, QueryHandler.TypedValue(null, FieldType.Date));
             Assert.Equal("'it''s'", QueryHandler.Literal("it's", FieldType.Text));

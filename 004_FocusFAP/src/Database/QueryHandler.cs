@@ -199,7 +199,8 @@ namespace Database
             if (value == null || value == DBNull.Value) { return DBNull.Value; }
             switch (fieldType)
             {
-                case FieldType.Integer: return SharedRoutines.ToLong(value);
+                // The screens pass amounts with decimals as numbers too (a rate of 1.27, a credit limit): they keep them.
+                case FieldType.Integer: { decimal d = SharedRoutines.ToDecimal(value); return d == decimal.Truncate(d) ? (object)SharedRoutines.ToLong(value) : d; }
                 case FieldType.Numeric: return SharedRoutines.ToDecimal(value);
                 case FieldType.Boolean: return SharedRoutines.ToBoolean(value);
                 case FieldType.Date:

@@ -20,7 +20,6 @@ namespace FocusFAPInterfaces
         FillUpdate = Update,
         RecordUpdate = Update,
         Save = Update,
-        SelectUpdate = Update,
         UPDATE = Update,
         UPDATE_QUERY = Update,
         UpdateFieldValues = Update,
@@ -29,6 +28,8 @@ namespace FocusFAPInterfaces
         Update_ = Update,
         update = Update,
         ClearRecord = Delete,
+        // Removes the rows it selects before a new one is inserted (the sales and purchase defaults are saved so).
+        SelectUpdate = Delete,
         DELETE = Delete
     }
 }

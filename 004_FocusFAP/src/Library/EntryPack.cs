@@ -294,11 +294,19 @@ namespace Library
         #endregion
 
         #region Values
-        /// <summary>The value as text: the typed text, the chosen key(s), "True"/"False", or the date.</summary>
+        /// <summary>
+        /// The value as text: the typed text, the chosen key(s), "True"/"False", or the date. Setting a different value
+        /// raises ValueChanged, as an edit does (the screens' own loads rely on it and then clear their modified flags).
+        /// </summary>
         public string Value
         {
             get { return ReadValue(); }
-            set { WriteValue(value ?? ""); }
+            set
+            {
+                string before = ReadValue();
+                WriteValue(value ?? "");
+                if (!_loading && ReadValue() != before) ValueChanged?.Invoke(this, EventArgs.Empty);
+            }
         }
 
         /// <summary>The text the field shows (for a drop-down or finder the chosen item's text).</summary>

@@ -137,6 +137,7 @@ namespace Library
         #region Columns
         private void ApplyOverrides()
         {
+            OrderColumnsAsTable();
             foreach (var h in _headers)
             {
                 var col = _grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => string.Equals(c.DataPropertyName, h.DataFieldName, StringComparison.OrdinalIgnoreCase));
@@ -179,6 +180,24 @@ namespace Library
             _grid.Columns.RemoveAt(i);
             _grid.Columns.Insert(i, col);
             return col;
+        }
+
+        /// <summary>
+        /// Puts the columns back in their table's order: the overrides (and the code) address columns by their place in
+        /// the table, and the grid, when it binds again, makes its own columns anew after those an override replaced.
+        /// </summary>
+        private void OrderColumnsAsTable()
+        {
+            var t = Table;
+            if (t == null) return;
+            var wanted = _grid.Columns.Cast<DataGridViewColumn>()
+                .OrderBy(c => { int k = t.Columns.IndexOf(c.DataPropertyName); return k < 0 ? t.Columns.Count + c.Index : k; }).ToList();
+            for (int i = 0; i < wanted.Count; i++)
+            {
+                if (wanted[i].Index == i) continue;
+                _grid.Columns.Remove(wanted[i]);
+                _grid.Columns.Insert(i, wanted[i]);
+            }
         }
 
         /// <summary>Makes a column a drop-down of the items (DataSet/DataTable: code, text).</summary>

@@ -65,8 +65,28 @@ namespace Utilities
         /// <summary>The company's currencies in the columns of the Currencies page: country, code, symbol, native, rate, bank, BIC code.</summary>
         public static DataSet getCurrencyRecords()
         {
-            return AsDataSet(MainRows("SELECT [Country], [ccode], [Symbol], [native], [rates], [BankNC], [BIC_Code] FROM [CurrencyNotes] " +
-                "WHERE [CompanyRecNo] = @p0 ORDER BY [ccode]", Company));
+            return AsDataSet(BitsAsBooleans(MainRows("SELECT [Country], [ccode], [Symbol], [native], [rates], [BankNC], [BIC_Code] FROM [CurrencyNotes] " +
+                "WHERE [CompanyRecNo] = @p0 ORDER BY [ccode]", Company)));
+        }
+
+        /// <summary>
+        /// The rows with their BIT columns (which MariaDB gives as numbers) as true/false, as the edit grids show and
+        /// check them (the checkbox columns of SQL Server's rows).
+        /// </summary>
+        private static DataTable BitsAsBooleans(DataTable rows)
+        {
+            DataColumn[] bits = rows.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(ulong)).ToArray();
+            if (bits.Length == 0) { return rows; }
+            DataTable t = rows.Clone();
+            foreach (DataColumn c in bits) { t.Columns[c.ColumnName].DataType = typeof(bool); }
+            foreach (DataRow r in rows.Rows)
+            {
+                DataRow n = t.NewRow();
+                foreach (DataColumn c in rows.Columns) { n[c.ColumnName] = r[c] is DBNull || !bits.Contains(c) ? r[c] : (object)ToBoolean(r[c]); }
+                t.Rows.Add(n);
+            }
+            t.AcceptChanges();
+            return t;
         }
 
         #endregion
@@ -108,8 +128,8 @@ namespace Utilities
         /// <summary>The company's rows of a table in the given columns, ordered by the first.</summary>
         private static DataSet CodeTable(string table, params string[] columns)
         {
-            return AsDataSet(MainRows(string.Format("SELECT {0} FROM [{1}] WHERE [CompanyRecNo] = @p0 ORDER BY [{2}]",
-                string.Join(", ", columns.Select(c => "[" + c + "]")), table, columns[0]), Company));
+            return AsDataSet(BitsAsBooleans(MainRows(string.Format("SELECT {0} FROM [{1}] WHERE [CompanyRecNo] = @p0 ORDER BY [{2}]",
+                string.Join(", ", columns.Select(c => "[" + c + "]")), table, columns[0]), Company)));
         }
 
         /// <summary>Postage by weight: the couriers (Courier_Codes).</summary>
