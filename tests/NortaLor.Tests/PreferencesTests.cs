@@ -100,14 +100,14 @@ namespace NortaLor.Tests
             }
         }
 
-        private NortaLor.Preferences OpenPreferences()
+        internal NortaLor.Preferences OpenPreferences()
         {
             Harness.Answering("Yes", () => Field<ButtonItem>(main, "btnPrefers").RaiseClick());
             Assert.Contains("Preferences", Harness.Windows(main));
             return Harness.Screen<NortaLor.Preferences>(main);
         }
 
-        private static Control Page(NortaLor.Preferences prefs, int tab)
+        internal static Control Page(NortaLor.Preferences prefs, int tab)
         {
             UltraTabControl tabs = Harness.Field<UltraTabControl>(prefs, "tabPrefers");
             tabs.Tabs[tab].Selected = true;
@@ -115,9 +115,9 @@ namespace NortaLor.Tests
             return tabs.Tabs[tab].TabPage.Controls[0];
         }
 
-        private void Save()
+        internal string[] Save()
         {
-            Console.WriteLine("SAVE: " + string.Join(" | ", Harness.Answering("Yes", () => Field<ButtonItem>(main, "btnSave").RaiseClick())));
+            return Harness.Answering("Yes", () => Field<ButtonItem>(main, "btnSave").RaiseClick());
         }
 
         /// <summary>Types a grid line as the user does: a new line, then each cell.</summary>
@@ -157,8 +157,6 @@ namespace NortaLor.Tests
             TypeLine(codes, "FR", "France", "Z2");
 
             Field<EntryPack>(Page(prefs, 4), "cboDate").Value = new DateTime(2025, 4, 1).ToString();
-            UltraTabControl tt = Harness.Field<UltraTabControl>(prefs, "tabPrefers");
-            foreach (UltraTab t in tt.Tabs) Console.WriteLine("MOD " + t.Text + " " + (t.TabPage.Controls.Count > 0 ? ((Library.Uniformity)t.TabPage.Controls[0]).IsModified.ToString() : "-"));
             Save();
 
             DataRow row = Harness.Rows("SELECT * FROM [OpnCompany] WHERE [CompanyCode] = @p0", Company).Rows[0];
@@ -177,29 +175,54 @@ namespace NortaLor.Tests
             Assert.Equal(new DateTime(2025, 4, 1), Field<EntryPack>(Page(prefs, 4), "cboDate").DateValue);
         }
 
-        [Fact]
-        public void Explore()
+        /// <summary>The local SMTP server's port and the Maildir it keeps messages in (started by db/mail.sh when it is not up).</summary>
+        private static int MailServer(out string folder)
         {
-            long log = Harness.LogLength();
-            Harness.Answering("Yes", () => Field<ButtonItem>(main, "btnPrefers").RaiseClick());
-            Console.WriteLine(string.Join("|", Harness.Windows(main)));
-            NortaLor.Preferences p = Harness.Screen<NortaLor.Preferences>(main);
-            UltraTabControl tabs = Field<UltraTabControl>(p, "tabPrefers");
-            foreach (UltraTab t in tabs.Tabs) { try { t.Selected = true; Application.DoEvents(); Console.WriteLine("tab " + t.Text + " " + t.TabPage.Controls.Count); } catch (Exception ex) { Console.WriteLine("TAB " + t.Text + ": " + ex); } }
-            try {
-                Control defaults = tabs.Tabs[6].TabPage.Controls[0];
-                System.Windows.Forms.TabControl dt = Field<System.Windows.Forms.TabControl>(defaults, "tabDefaults");
-                foreach (TabPage tp in dt.TabPages) { dt.SelectedTab = tp; Application.DoEvents(); }
-                Prefer_Defaults_Codes_Misc misc = Field<Prefer_Defaults_Codes_Misc>(defaults, "miscCodes");
-                var unit = Field<Prefer_Defaults_Codes_Misc_Unit>(misc, "codeUnit");
-                foreach (int code in new[] { 0, 14, 20, 21, 23, 27, 33, 37, 51, 138, 140, 9 }) { try { unit.SelectedCode = code; Application.DoEvents(); } catch (Exception ex) { Console.WriteLine("CODE " + code + ": " + ex.Message + ex.StackTrace); } }
-            } catch (Exception ex) { Console.WriteLine("DEFAULTS " + ex); }
-            try {
-                Control others = tabs.Tabs[7].TabPage.Controls[0];
-                for (int g = 0; g < 12; g++) { try { Harness.Call(others, "taskSchedule1_GroupExpanded", null, new EventClasses.TuppleCancel(g.ToString(), "")); Application.DoEvents(); } catch (Exception ex) { Console.WriteLine("GROUP " + g + ": " + ex.Message + ex.InnerException?.StackTrace); } }
-                foreach (string k in new[] { "GEN_1", "STK_1", "SOP_1", "SL_1", "POP_1", "PL_1", "PROD_1", "SUBS_1", "RGT_1", "DAM_1", "DISTR_1", "CRM_1" }) { try { Harness.Call(others, "taskSchedule1_TaskItemClicked", null, new EventClasses.Tupple(k, "")); Application.DoEvents(); } catch (Exception ex) { Console.WriteLine("TASK " + k + ": " + ex.Message); } }
-            } catch (Exception ex) { Console.WriteLine("OTHERS " + ex); }
-            Console.WriteLine(Harness.LoggedSince(log));
+            int port = int.Parse(Environment.GetEnvironmentVariable("NORTALOR_MAIL_PORT") ?? "2525");
+            folder = Environment.GetEnvironmentVariable("NORTALOR_MAIL_DIR") ?? "/tmp/nortalor-mail-" + port;
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (dir != null && !File.Exists(Path.Combine(dir, "db", "mail.sh"))) { dir = Path.GetDirectoryName(dir.TrimEnd('/')); }
+            var start = new System.Diagnostics.ProcessStartInfo("bash", Path.Combine(dir, "db", "mail.sh")) { UseShellExecute = false };
+            start.EnvironmentVariables["NORTALOR_MAIL_PORT"] = port.ToString();
+            start.EnvironmentVariables["NORTALOR_MAIL_DIR"] = folder;
+            System.Diagnostics.Process.Start(start).WaitForExit();
+            return port;
+        }
+
+        [Fact]
+        public void OtherPreferencesSendATestEmailAndKeepTheMailSettingsAndCustomFields()
+        {
+            string maildir;
+            int port = MailServer(out maildir);
+            NortaLor.Preferences prefs = OpenPreferences();
+            Control others = Page(prefs, 7);
+            Harness.Call(others, "taskSchedule1_GroupExpanded", null, new EventClasses.TuppleCancel("0", "General"));
+            Harness.Call(others, "taskSchedule1_TaskItemClicked", null, new EventClasses.Tupple("GEN_1", ""));
+            Prefer_Others_Gen general = Field<Prefer_Others_Gen>(others, "poGen");
+            Field<EntryPack>(general, "txtServerOUT").Value = "127.0.0.1";
+            Field<EntryPack>(general, "txtServerPort").Value = port.ToString();
+            Field<EntryPack>(general, "txtSenderAddr").Value = "accounts@example.com";
+            Field<EntryPack>(general, "cboSecurity").Value = "0";
+
+            long since = DateTime.UtcNow.Ticks;
+            string[] said = Harness.Answering("OK", () => Harness.Call(general, "btnTestEmail_Click", null, EventArgs.Empty));
+            Assert.Contains("Successfully sent test message.", said);
+            string message = Directory.GetFiles(Path.Combine(maildir, "new")).Where(f => File.GetLastWriteTimeUtc(f).Ticks >= since - TimeSpan.TicksPerSecond)
+                .Select(File.ReadAllText).Single(t => t.Contains("FAP Email Test Message"));
+            Assert.Contains("To: accounts@example.com", message);
+
+            // A custom address field of accounts.
+            TreeRecorder fields = Field<TreeRecorder>(Field<Control>(general, "dealerAddresses1"), "treeRecorder1");
+            fields.AddRow(new[] { "5", "County", "" }, null);
+            Save();
+            Assert.Equal("127.0.0.1", Harness.Value("SELECT [Mail_Server] FROM [OtherPrefers] WHERE [CompanyRecNo] = @p0", Company));
+            Assert.Equal("County", Harness.Value("SELECT [Address_Label] FROM [DealerAddrTypes] WHERE [CompanyRecNo] = @p0 AND [Address_Field] = '5'", Company));
+
+            // A wrong server is refused with the mail error, as the button reports it.
+            Field<EntryPack>(general, "txtServerPort").Value = "1";
+            said = Harness.Answering("OK", () => Harness.Call(general, "btnTestEmail_Click", null, EventArgs.Empty));
+            Assert.DoesNotContain("Successfully sent test message.", said);
+            Assert.NotEmpty(said);
         }
 
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)

@@ -236,6 +236,9 @@ namespace Library
                 c.Visible = h.Visible;
                 c.ReadOnly = !h.Enabled;
                 c.SortMode = DataGridViewColumnSortMode.NotSortable;
+                // A drop-down takes the items its header holds (given at construction or in its value list).
+                if (c is DataGridViewComboBoxColumn combo)
+                    combo.DataSource = ToTupples(h.DropdownItems ?? (h.DropdownValues.Count > 0 ? h.DropdownValues : null)).ToList();
                 Grid.Columns.Add(c);
             }
             foreach (var h in _hidden)
@@ -369,6 +372,7 @@ namespace Library
             if (t != null)
                 return t.Rows.Cast<DataRow>().Select(r => new Tupple(Convert.ToString(r[0]), t.Columns.Count > 1 ? Convert.ToString(r[1]) : Convert.ToString(r[0])));
             if (items is IEnumerable<Tupple> tu) return tu;
+            if (items is Infragistics.Win.ValueListItemsCollection vl) return vl.Select(v => new Tupple(Convert.ToString(v.DataValue), v.DisplayText ?? Convert.ToString(v.DataValue))).ToList();
             if (items is IEnumerable<string> s) return s.Select(x => new Tupple(x, x));
             return Enumerable.Empty<Tupple>();
         }

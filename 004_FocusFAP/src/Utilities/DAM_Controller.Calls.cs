@@ -47,7 +47,6 @@ namespace Utilities
         }
 
 
-
         public DataSet GetStockELibraryAssets(string _stockCode, string[] fileExtensions)
         {
             throw new NotImplementedException("Stock_ELibrary");
@@ -111,11 +110,6 @@ namespace Utilities
             throw new NotImplementedException("DigitalAsset_Formats");
         }
 
-        public DataSet getKeywords()
-        {
-            throw new NotImplementedException("DigitalAssetSingles");
-        }
-
         public object getPermissions(string parentKey)
         {
             throw new NotImplementedException("DigitalAsset_Categories");
@@ -129,11 +123,6 @@ namespace Utilities
         public string getPreviewFileName(double @value, string _format, object _ID)
         {
             throw new NotImplementedException("DigitalAssetProperty");
-        }
-
-        public DataSet getRatings()
-        {
-            throw new NotImplementedException("DigitalAssetSingles");
         }
 
         public System.Drawing.Image getThumbnailFile(string chapterID)
