@@ -225,6 +225,64 @@ namespace NortaLor.Tests
             Assert.NotEmpty(said);
         }
 
+        [Fact]
+        public void TerritoriesKeepTheirCountriesAndADeletedLevelTakesItsMenus()
+        {
+            // A territory (misc code 51) and, in its sub-entry, the countries (misc code 27) it covers.
+            Harness.Sql("INSERT INTO [MiscCodes] ([CompanyRecNo], [Type], [Description], [Description2]) VALUES (@p0, 27, 'GB', 'United Kingdom'), (@p0, 27, 'FR', 'France')", Company);
+            NortaLor.Preferences prefs = OpenPreferences();
+            Prefer_Defaults_Codes_Misc misc = Field<Prefer_Defaults_Codes_Misc>(Page(prefs, 6), "miscCodes");
+            Prefer_Defaults_Codes_Misc_Unit unit = Field<Prefer_Defaults_Codes_Misc_Unit>(misc, "codeUnit");
+            unit.SelectedCode = 51;
+            TypeLine(Field<GridEditor>(unit, "geCodes"), "EUR", "Europe");
+            Save();
+            Assert.Equal("Europe", Harness.Value("SELECT [Description2] FROM [MiscCodes] WHERE [CompanyRecNo] = @p0 AND [Type] = 51 AND [Description] = 'EUR'", Company));
+            // Saving closes the pages; the codes page opens again with the territory.
+            unit = Field<Prefer_Defaults_Codes_Misc_Unit>(Field<Prefer_Defaults_Codes_Misc>(Page(prefs, 6), "miscCodes"), "codeUnit");
+            unit.SelectedCode = 51;
+            Prefer_Defaults_Codes_Misc_Unit_Sub sub = Field<Prefer_Defaults_Codes_Misc_Unit_Sub>(unit, "subTable");
+            sub.SelectedCode = "EUR";
+            Assert.True(sub.ContainsSubTable);
+            Field<EntryPack>(sub, "epTerr").Value = "GB;FR";
+            Harness.Call(sub, "epTerr_Validated", null, EventArgs.Empty);
+            Assert.Equal("FR GB", string.Join(" ", Harness.Rows("SELECT [Country] FROM [Territ_Cntry] WHERE [CompanyRecNo] = @p0 AND [Territory] = 'EUR' ORDER BY [Country]", Company)
+                .Rows.Cast<DataRow>().Select(r => r[0])));
+            sub.SelectedCode = "";
+            sub.SelectedCode = "EUR";
+            Assert.Equal("FR;GB", SharedRoutines.ConcatenateValues("Territ_Cntry", "Territory", "EUR", "Country"));
+
+            // A level deleted from Security takes its granted menus; a level of an administrator grants every right.
+            object level = SharedRoutines.InsertPwdLevel();
+            Harness.Sql("INSERT INTO [Pwd_Menus] ([CompanyRecNo], [Level_No], [mnuCode]) VALUES (@p0, @p1, 'mnuCust')", Company, level);
+            Assert.True(SharedRoutines.DeletePwdLevel(level));
+            Assert.Equal(0, Harness.Rows("SELECT 1 FROM [Pwd_Menus] WHERE [Level_No] = @p0 UNION ALL SELECT 1 FROM [Pwd_Levels] WHERE [Level_No] = @p0", level).Rows.Count);
+            Assert.True(SharedRoutines.CanReleaseCreditNotes && SharedRoutines.CanUpdateAndDeleteInDataMgr);
+        }
+
+        [Fact]
+        public void TheMainWindowFitsTheScreenAndItsRibbonBarsShowTheirButtonsWhole()
+        {
+            main.WindowState = FormWindowState.Normal;
+            Application.DoEvents();
+            Assert.True(Screen.PrimaryScreen.WorkingArea.Contains(main.Bounds), main.Bounds + " on " + Screen.PrimaryScreen.WorkingArea);
+            foreach (string tab in new[] { "ribAccts", "ribDistrib", "ribPub", "ribMaint", "ribReps" })
+            {
+                RibbonTabItem item = Field<RibbonTabItem>(main, tab);
+                item.Select();
+                Application.DoEvents();
+                foreach (RibbonBar bar in item.Panel.Controls.OfType<RibbonBar>().Where(b => b.Visible))
+                {
+                    // Every bar lies within the panel and is as wide as its buttons need (a narrow window drops them down).
+                    Assert.True(bar.Right <= item.Panel.ClientSize.Width, bar.Name + " runs off the window");
+                    Assert.True(bar.Width >= bar.GetPreferredSize(System.Drawing.Size.Empty).Width, bar.Name + " cuts its buttons");
+                    foreach (Button b in Descendants(bar).OfType<Button>().Where(b => b.Visible))
+                    {
+                        Assert.True(b.Width >= TextRenderer.MeasureText(b.Text, b.Font).Width, b.Text + " is cut");
+                    }
+                }
+            }
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
         {
             foreach (Control c in parent.Controls)

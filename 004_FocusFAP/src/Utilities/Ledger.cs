@@ -406,11 +406,6 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-        public decimal getDealerCredLimit(string sponsor)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
         public double getDealerDiscount(string accountCode)
         {
             throw new NotImplementedException("POP_Order");
@@ -464,11 +459,6 @@ namespace Utilities
         public string getDealerSource(string txtCode)
         {
             throw new NotImplementedException("Dealers");
-        }
-
-        public string getDealerSponsor(string acctCode)
-        {
-            throw new NotImplementedException("SharedDialogs");
         }
 
         public string getDealerSurName(object acctCode)

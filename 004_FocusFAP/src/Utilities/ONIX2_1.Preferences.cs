@@ -11,20 +11,10 @@ namespace Utilities
             get { return new[] { "Short Description", "Long Description", "Table of Contents", "Review Quote", "Biographical Note", "Excerpt", "Back Cover Copy" }; }
         }
 
-        private static DataSet CompanyRows(string sql, params object[] values)
-        {
-            object[] all = new object[values.Length + 1];
-            all[0] = Database.DatabaseHandlers.CompanyCode;
-            values.CopyTo(all, 1);
-            DataSet ds = new DataSet();
-            ds.Tables.Add(SharedRoutines.MainRows(sql, all));
-            return ds;
-        }
-
         /// <summary>An ONIX code list of the company (code, title), in its sequence (ONIX_CODES.ListNo 'List' and the number).</summary>
         public DataSet getONIXCodeList(double @value)
         {
-            return CompanyRows("SELECT [Code], [Title] FROM [ONIX_CODES] WHERE [CompanyRecNo] = @p0 AND [ListNo] = @p1 ORDER BY [SeqNo], [Code]", "List" + (long)@value);
+            return SharedRoutines.CompanyRows("SELECT [Code], [Title] FROM [ONIX_CODES] WHERE [CompanyRecNo] = @p0 AND [ListNo] = @p1 ORDER BY [SeqNo], [Code]", "List" + (long)@value);
         }
 
         /// <summary>The e-publication types (ONIX list 10).</summary>
@@ -36,20 +26,20 @@ namespace Utilities
         /// <summary>How the company's blurb types map to ONIX text types (Onix_BlurbMap; OnixType 0 for Product, 1 for Product2).</summary>
         public DataSet getBlurbMappings(OnixScreenType product)
         {
-            return CompanyRows("SELECT [BlurbID], [OnixCode] FROM [Onix_BlurbMap] WHERE [CompanyRecNo] = @p0 AND [OnixType] = @p1 ORDER BY [BlurbID]",
+            return SharedRoutines.CompanyRows("SELECT [BlurbID], [OnixCode] FROM [Onix_BlurbMap] WHERE [CompanyRecNo] = @p0 AND [OnixType] = @p1 ORDER BY [BlurbID]",
                 product == OnixScreenType.Product2 ? 1 : 0);
         }
 
         /// <summary>The company's e-book formats and their file extensions (EPub_Extensions).</summary>
         public DataSet getEpubExtensions()
         {
-            return CompanyRows("SELECT [Code], [FileExtensions] FROM [EPub_Extensions] WHERE [CompanyRecNo] = @p0 ORDER BY [Code]");
+            return SharedRoutines.CompanyRows("SELECT [Code], [FileExtensions] FROM [EPub_Extensions] WHERE [CompanyRecNo] = @p0 ORDER BY [Code]");
         }
 
         /// <summary>The accounts that receive ONIX files (those with recipient character rules).</summary>
         public DataSet getRecipientCodes()
         {
-            return CompanyRows("SELECT DISTINCT [AcctCode], [AcctCode] AS [Title] FROM [Onix_Recipient_Chars] WHERE [CompanyRecNo] = @p0 ORDER BY [AcctCode]");
+            return SharedRoutines.CompanyRows("SELECT DISTINCT [AcctCode], [AcctCode] AS [Title] FROM [Onix_Recipient_Chars] WHERE [CompanyRecNo] = @p0 ORDER BY [AcctCode]");
         }
     }
 }

@@ -17,57 +17,47 @@ namespace Utilities
             get { return stock ?? (stock = new StockLedger()); }
         }
 
-        private static DataSet CompanyRows(string sql, params object[] values)
-        {
-            object[] all = new object[values.Length + 1];
-            all[0] = Database.DatabaseHandlers.CompanyCode;
-            values.CopyTo(all, 1);
-            DataSet ds = new DataSet();
-            ds.Tables.Add(SharedRoutines.MainRows(sql, all));
-            return ds;
-        }
-
         /// <summary>Review and sales quantities and discount of each area, for a product form ("" for the parent form).</summary>
         public object getAreaBudgets(string @value)
         {
-            return CompanyRows("SELECT [Geo_Area], [Revw_Qty], [Sales_Qty], [Discount] FROM [Prod_Areas] WHERE [CompanyRecNo] = @p0 AND IFNULL([formID], '') = @p1 ORDER BY [Geo_Area]",
+            return SharedRoutines.CompanyRows("SELECT [Geo_Area], [Revw_Qty], [Sales_Qty], [Discount] FROM [Prod_Areas] WHERE [CompanyRecNo] = @p0 AND IFNULL([formID], '') = @p1 ORDER BY [Geo_Area]",
                 @value ?? "");
         }
 
         /// <summary>The product forms that have budgets of their own.</summary>
         public DataSet getAreaBudgetFormIDs()
         {
-            return CompanyRows("SELECT DISTINCT [formID] FROM [Prod_Areas] WHERE [CompanyRecNo] = @p0 AND IFNULL([formID], '') <> '' ORDER BY [formID]");
+            return SharedRoutines.CompanyRows("SELECT DISTINCT [formID] FROM [Prod_Areas] WHERE [CompanyRecNo] = @p0 AND IFNULL([formID], '') <> '' ORDER BY [formID]");
         }
 
         /// <summary>The holidays schedules avoid.</summary>
         public object getHolidays()
         {
-            return CompanyRows("SELECT [HolidayDate] FROM [Prod_Holidays] WHERE [CompanyRecNo] = @p0 ORDER BY [HolidayDate]");
+            return SharedRoutines.CompanyRows("SELECT [HolidayDate] FROM [Prod_Holidays] WHERE [CompanyRecNo] = @p0 ORDER BY [HolidayDate]");
         }
 
         /// <summary>The holidays abroad that schedules need not avoid.</summary>
         public object getHolidaysForeign()
         {
-            return CompanyRows("SELECT [HolidayDate] FROM [Prod_HolidaysForeign] WHERE [CompanyRecNo] = @p0 ORDER BY [HolidayDate]");
+            return SharedRoutines.CompanyRows("SELECT [HolidayDate] FROM [Prod_HolidaysForeign] WHERE [CompanyRecNo] = @p0 ORDER BY [HolidayDate]");
         }
 
         /// <summary>Each schedule type's lead days and how its dates are set.</summary>
         public object getLeadDays()
         {
-            return CompanyRows("SELECT [SchedType], [LeadDays], [LinkBasis], [AutoDates], [AutoContract] FROM [Prod_LeadDays] WHERE [CompanyRecNo] = @p0 ORDER BY [SchedType]");
+            return SharedRoutines.CompanyRows("SELECT [SchedType], [LeadDays], [LinkBasis], [AutoDates], [AutoContract] FROM [Prod_LeadDays] WHERE [CompanyRecNo] = @p0 ORDER BY [SchedType]");
         }
 
         /// <summary>The number of words a page of each paper size holds.</summary>
         public object getPaperWords()
         {
-            return CompanyRows("SELECT [PaperSize], [TotWords] FROM [Prod_Words] WHERE [CompanyRecNo] = @p0 ORDER BY [PaperSize]");
+            return SharedRoutines.CompanyRows("SELECT [PaperSize], [TotWords] FROM [Prod_Words] WHERE [CompanyRecNo] = @p0 ORDER BY [PaperSize]");
         }
 
         /// <summary>The addresses told when a publication date is set.</summary>
         public object getpublicationEmails()
         {
-            return CompanyRows("SELECT [Email] FROM [Prod_EmailAddr] WHERE [CompanyRecNo] = @p0 ORDER BY [Email]");
+            return SharedRoutines.CompanyRows("SELECT [Email] FROM [Prod_EmailAddr] WHERE [CompanyRecNo] = @p0 ORDER BY [Email]");
         }
     }
 }

@@ -125,6 +125,19 @@ namespace Utilities
             return root;
         }
 
+        /// <summary>The rows of the SQL for the signed-in company: @p0 is the company, the values follow as @p1, @p2 ...</summary>
+        internal static DataSet CompanyRows(string sql, params object[] values)
+        {
+            return AsDataSet(MainRows(sql, new object[] { Company }.Concat(values).ToArray()));
+        }
+
+        /// <summary>A field of the company's row of the table whose key field holds the key (null when there is none).</summary>
+        internal static object CompanyField(string table, string keyField, object key, string field)
+        {
+            object v = MainValue(string.Format("SELECT [{0}] FROM [{1}] WHERE [CompanyRecNo] = @p0 AND [{2}] = @p1 LIMIT 1", field, table, keyField), Company, key ?? "");
+            return v == DBNull.Value ? null : v;
+        }
+
         /// <summary>The company's rows of a table in the given columns, ordered by the first.</summary>
         private static DataSet CodeTable(string table, params string[] columns)
         {

@@ -77,25 +77,25 @@ namespace Utilities
         /// <summary>The company's internal blurb types (ID_Code, Description).</summary>
         public object getInternalBlurbTypes()
         {
-            return CompanyRows("SELECT [ID_Code], [Description] FROM [BlurbTypes_Internal] WHERE [CompanyRecNo] = @p0 ORDER BY [ID_Code]");
+            return SharedRoutines.CompanyRows("SELECT [ID_Code], [Description] FROM [BlurbTypes_Internal] WHERE [CompanyRecNo] = @p0 ORDER BY [ID_Code]");
         }
 
         /// <summary>The company's product defaults (its Stock_Defaults row).</summary>
         public DataSet getDefaultsAll()
         {
-            return CompanyRows("SELECT * FROM [Stock_Defaults] WHERE [CompanyRecNo] = @p0 LIMIT 1");
+            return SharedRoutines.CompanyRows("SELECT * FROM [Stock_Defaults] WHERE [CompanyRecNo] = @p0 LIMIT 1");
         }
 
         /// <summary>The company's custom product fields (field, label, lookup type).</summary>
         public DataSet getStockUserFields(string _acctCode = default)
         {
-            return CompanyRows("SELECT [Stock_Field], [Field_Label], [LookupType] FROM [StockUserFields] WHERE [CompanyRecNo] = @p0 ORDER BY [Stock_Field]");
+            return SharedRoutines.CompanyRows("SELECT [Stock_Field], [Field_Label], [LookupType] FROM [StockUserFields] WHERE [CompanyRecNo] = @p0 ORDER BY [Stock_Field]");
         }
 
         /// <summary>The company's ISBNs to allocate and to whom each went.</summary>
         public DataSet getISBN_Allocations()
         {
-            return CompanyRows("SELECT [Imprint], [ISBN_13], [AssignedTo], [AssignedBy], [AssignDate], [CreatedBy], [CreatedDate] FROM [ISBN_Allocation] " +
+            return SharedRoutines.CompanyRows("SELECT [Imprint], [ISBN_13], [AssignedTo], [AssignedBy], [AssignDate], [CreatedBy], [CreatedDate] FROM [ISBN_Allocation] " +
                 "WHERE [CompanyRecNo] = @p0 ORDER BY [ISBN_13]");
         }
 
@@ -105,13 +105,6 @@ namespace Utilities
             object code = SharedRoutines.MainValue("SELECT [Code] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [ISBN] = @p1 LIMIT 1",
                 Database.DatabaseHandlers.CompanyCode, values ?? "");
             return code == null || code == DBNull.Value ? "" : code.ToString();
-        }
-
-        private static DataSet CompanyRows(string sql)
-        {
-            DataSet ds = new DataSet();
-            ds.Tables.Add(SharedRoutines.MainRows(sql, Database.DatabaseHandlers.CompanyCode));
-            return ds;
         }
     }
 }

@@ -12,7 +12,6 @@ namespace Utilities
         {
         }
 
-
         public string AutoAllocateISBN(string txtCode)
         {
             throw new NotImplementedException("Stock_Main");
@@ -87,17 +86,7 @@ namespace Utilities
             throw new NotImplementedException("StockTake_e");
         }
 
-        public bool IsPODLocation(string location)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
         public bool IsPublished(string stockCode)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
-        public bool IsSuspended(string stockCode)
         {
             throw new NotImplementedException("SharedDialogs");
         }
@@ -106,7 +95,6 @@ namespace Utilities
         {
             throw new NotImplementedException("SalesOrderLineProperty");
         }
-
 
 
 
@@ -198,11 +186,6 @@ namespace Utilities
             throw new NotImplementedException("Stock_Prices");
         }
 
-
-        public string getProductForm_Parent(string stockCode)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
 
         public DataSet getProductForms(string @value = default)
         {
@@ -309,11 +292,6 @@ namespace Utilities
         public double getStock_SUPPFXRRP(string stockCode)
         {
             throw new NotImplementedException("POP_Order");
-        }
-
-        public DataSet getSupercededTitles(string stockCode)
-        {
-            throw new NotImplementedException("SharedDialogs");
         }
 
         public DataSet getValuationList(object sTK_PostValuation, object wIP_PostValuation, object sTK_ValuationCriteria, object wIP_ValuationCriteria)
