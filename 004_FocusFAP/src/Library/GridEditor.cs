@@ -198,6 +198,7 @@ namespace Library
                 _grid.Columns.Remove(wanted[i]);
                 _grid.Columns.Insert(i, wanted[i]);
             }
+            for (int i = 0; i < wanted.Count; i++) wanted[i].DisplayIndex = i;
         }
 
         /// <summary>Makes a column a drop-down of the items (DataSet/DataTable: code, text).</summary>
