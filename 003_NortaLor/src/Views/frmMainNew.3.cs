@@ -235,7 +235,7 @@ namespace NortaLor.Views
                 CommonRoutines.WriteToFile(MenuFile, MenuStr, false);
                 // The Home tab is written as fixed text instead of being walked from the ribbon.
                 MenuStr = "<MENU name='ribHome' title='Home'><MENU name='rbReception' title='Reception'><ITEM name='mnuLogin' title='Start Page'/><ITEM name='btnUsage' title='System Usage'/><ITEM name='btnSched' title='Scheduled Jobs'/></MENU><MENU name='ribbonBar17' title='Communication'><ITEM name='btnEmail' title='Send Email'/><ITEM name='btnSendMsg' title='Send Broadcast'/><ITEM name='btnChat' title='Chat Forum'/></MENU></MENU>\r\n";
-                CommonRoutines.WriteToFile(MenuFile, MenuStr);
+                CommonRoutines.WriteToFile(MenuFile, MenuStr, true);
                 for (int i = 0; i < rcMain.Items.Count; i++)
                 {
                     if (rcMain.Items[i] is RibbonTabItem)
@@ -247,18 +247,18 @@ namespace NortaLor.Views
                             if (tab != ribBlank)
                             {
                                 MenuStr = string.Format("<MENU name='{0}' title='{1}'>\r\n", tab.Name, tab.Text);
-                                CommonRoutines.WriteToFile(MenuFile, MenuStr);
+                                CommonRoutines.WriteToFile(MenuFile, MenuStr, true);
 
                                 CreateMenuFile(MenuFile, tab);
 
                                 MenuStr = "</MENU>\r\n";
-                                CommonRoutines.WriteToFile(MenuFile, MenuStr);
+                                CommonRoutines.WriteToFile(MenuFile, MenuStr, true);
                             }
                         }
                     }
                 }
                 MenuStr = "</APP_MENUS>\r\n";
-                CommonRoutines.WriteToFile(MenuFile, MenuStr);
+                CommonRoutines.WriteToFile(MenuFile, MenuStr, true);
             }
             catch (Exception ex)
             {
@@ -279,12 +279,12 @@ namespace NortaLor.Views
                     if (rb != null)
                     {
                         var MenuStr = string.Format("<MENU name='{0}' title='{1}'>\r\n", rb.Name, rb.Text);
-                        CommonRoutines.WriteToFile(MenuFile, MenuStr);
+                        CommonRoutines.WriteToFile(MenuFile, MenuStr, true);
 
                         CreateMenuFile(MenuFile, rb);
 
                         MenuStr = "</MENU>\r\n";
-                        CommonRoutines.WriteToFile(MenuFile, MenuStr);
+                        CommonRoutines.WriteToFile(MenuFile, MenuStr, true);
                     }
                 }
             }
@@ -318,17 +318,17 @@ namespace NortaLor.Views
             if (bi.SubItems.Count == 0)
             {
                 MenuStr = string.Format("<ITEM name='{0}' title='{1}'/>\r\n", bi.Name, SharedRoutines.HTMLEncode(bi.Text.Replace("<br/>", " ").Replace("&&", "&")));
-                CommonRoutines.WriteToFile(MenuFile, MenuStr);
+                CommonRoutines.WriteToFile(MenuFile, MenuStr, true);
             }
             if (bi.SubItems.Count > 0)
             {
                 MenuStr = string.Format("<MENU name='{0}' title='{1}'>\r\n", bi.Name, bi.Text);
-                CommonRoutines.WriteToFile(MenuFile, MenuStr);
+                CommonRoutines.WriteToFile(MenuFile, MenuStr, true);
 
                 CreateMenuFile(MenuFile, bi.SubItems);
 
                 MenuStr = "</MENU>\r\n";
-                CommonRoutines.WriteToFile(MenuFile, MenuStr);
+                CommonRoutines.WriteToFile(MenuFile, MenuStr, true);
             }
         }
         private void CreateMenuFile(string MenuFile, SubItemsCollection sc)

@@ -109,13 +109,9 @@ namespace Commons
             }
         }
 
-        /// <summary>
-        /// Appends the text to the file: callers pass false to start a file (the security menu file is written with one
-        /// call starting it and then one appending each menu).
-        /// </summary>
         public static void WriteToFile(string fileName, string text)
         {
-            WriteToFile(fileName, text, true);
+            WriteToFile(fileName, text, false);
         }
 
         /// <summary>Writes (or appends) the text to the file, creating its folder.</summary>
