@@ -2163,3 +2163,78 @@ CREATE TABLE IF NOT EXISTS [MonitorLog] (
 
 -- Tables and columns that the screens of Data tools, scheduled jobs and custom reports read and write.
 --
+CREATE TABLE IF NOT EXISTS [Sched_Jobs] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [ScheduleName] VARCHAR(255) NULL DEFAULT '',
+  [Frequency] VARCHAR(100) NULL DEFAULT '',
+  [ScheduleTime] VARCHAR(10) NULL DEFAULT '',
+  [DeleteAfter] BIT NULL DEFAULT 0,
+  [Emails] TEXT NULL,
+  [UseSystemDate] BIT NULL DEFAULT 0,
+  [Contents] LONGTEXT NULL,
+  [CreatedBy] VARCHAR(255) NULL DEFAULT '',
+  [CreatedDate] DATETIME NULL,
+  [IsSuspended] BIT NULL DEFAULT 0,
+  [IsRunning] BIT NULL DEFAULT 0,
+  [Completed] DECIMAL(9,2) NULL DEFAULT 0,
+  [LastRun] DATETIME NULL,
+  [LastResult] TEXT NULL
+);
+CREATE TABLE IF NOT EXISTS [CSV_Process] (
+  [ID] VARCHAR(40) NOT NULL PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [TransferType] VARCHAR(50) NULL DEFAULT '',
+  [Transfer] INT NULL DEFAULT 0,
+  [ProcessMode] INT NULL DEFAULT 1,
+  [Status] VARCHAR(20) NULL DEFAULT 'Active',
+  [Progress] DECIMAL(9,2) NULL DEFAULT 0,
+  [Remarks] TEXT NULL,
+  [Content] LONGTEXT NULL,
+  [Files] TEXT NULL,
+  [CreatedBy] VARCHAR(255) NULL DEFAULT '',
+  [CreatedDate] DATETIME NULL,
+  [LastRun] DATETIME NULL
+);
+CREATE TABLE IF NOT EXISTS [CSV_ProcessLog] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [ProcessID] VARCHAR(40) NULL DEFAULT '',
+  [LogDate] DATETIME NULL,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  [Remarks] TEXT NULL,
+  KEY ix_CSV_ProcessLog ([ProcessID])
+);
+CREATE TABLE IF NOT EXISTS [CSV_Workflows] (
+  [WorkflowID] VARCHAR(40) NOT NULL PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [StagesXml] LONGTEXT NULL,
+  [TransitionsXml] LONGTEXT NULL
+);
+CREATE TABLE IF NOT EXISTS [CSV_WorkflowObjects] (
+  [ObjectID] VARCHAR(40) NOT NULL PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [ObjectPart] INT NULL DEFAULT 0,
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [ObjectTypeId] INT NULL DEFAULT 0,
+  [Settings] LONGTEXT NULL
+);
+CREATE TABLE IF NOT EXISTS [DM_QueryFolders] (
+  [FolderID] VARCHAR(40) NOT NULL PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [FolderTitle] VARCHAR(255) NULL DEFAULT '',
+  [ParentFolderID] VARCHAR(40) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [DM_QueryStore] (
+  [QueryID] VARCHAR(40) NOT NULL PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [QueryTitle] VARCHAR(255) NULL DEFAULT '',
+  [FolderID] VARCHAR(40) NULL DEFAULT '',
+  [IsReadOnly] BIT NULL DEFAULT 0,
+  [QueryType] INT NULL DEFAULT 0,
+  [QuerySettings] LONGTEXT NULL,
+  [SavedBy] VARCHAR(255) NULL DEFAULT '',
+  [SavedDate] DATETIME NULL
+);

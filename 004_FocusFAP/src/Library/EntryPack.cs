@@ -117,7 +117,8 @@ namespace Library
 
         /// <summary>The kind of editor the field type shows; Custom is a drop-down whose items and buttons the owner adds (AddItem, AddComboButton).</summary>
         [Browsable(false)]
-        public EntryKind Kind => _fieldType == EntryType.Custom ? EntryKind.DropDown : EntryTypeKinds.KindOf(_fieldType);
+        /// <summary>The editor shown: a text field given drop-down items is an editable drop-down (as FreeText with items is).</summary>
+        public EntryKind Kind => _fieldType == EntryType.Custom || (EntryTypeKinds.KindOf(_fieldType) <= EntryKind.MultiLine && _items.Count > 0) ? EntryKind.DropDown : EntryTypeKinds.KindOf(_fieldType);
 
         public string LabelText
         {
@@ -511,6 +512,7 @@ namespace Library
 
         private void RefreshItems(string value)
         {
+            if (_editor != null && !(_editor is ComboBox) && Kind == EntryKind.DropDown) { BuildEditor(value); return; }
             bool was = _loading;
             _loading = true;
             if (_editor is ComboBox c) FillCombo(c);

@@ -314,7 +314,8 @@ namespace Library
         public int getColumnWidth(int column) => Grid.Columns[column].Width;
         public void SetColumnWidth(int column, int width) { if (width > 0) { Grid.Columns[column].Width = width; _headers[column].Width = width; } }
         public void SetColumnDefaultValue(int column, object value) { _defaults[column] = value; }
-        public object getColumnDefaultValue(int column) { object v; return _defaults.TryGetValue(column, out v) ? v : null; }
+        /// <summary>The value a new line's cell takes: the one set for the column, else its header's text default.</summary>
+        public object getColumnDefaultValue(int column) { object v; return _defaults.TryGetValue(column, out v) ? v : column < _headers.Length ? _headers[column].TextDefault : null; }
         public string getDataFieldName(int column) => FieldOf(_headers[column]);
         public int getColumnIndex(string dataFieldName) => Array.FindIndex(_headers, h => string.Equals(FieldOf(h), dataFieldName, StringComparison.OrdinalIgnoreCase));
 
@@ -419,8 +420,17 @@ namespace Library
             if (cell is DataGridViewCheckBoxCell) cell.Value = v != null && (v is bool b ? b : new[] { "1", "true", "-1", "y" }.Contains(Convert.ToString(v).Trim().ToLowerInvariant()));
             else if (cell is DataGridViewComboBoxCell cb)
             {
-                var list = ((DataGridViewComboBoxColumn)cell.OwningColumn).DataSource as List<Tupple>;
-                cell.Value = list == null ? null : list.FirstOrDefault(t => Convert.ToString(t.Key) == Convert.ToString(v))?.Key;
+                var list = (cb.DataSource ?? ((DataGridViewComboBoxColumn)cell.OwningColumn).DataSource) as List<Tupple>;
+                object key = list == null ? null : list.FirstOrDefault(t => Convert.ToString(t.Key) == Convert.ToString(v))?.Key;
+                if (key == null && v != null && !(v is DBNull) && Convert.ToString(v).Length > 0)
+                {
+                    // A value the list lacks is kept, as the cell of an editable drop-down keeps what is typed.
+                    key = Convert.ToString(v);
+                    cb.DisplayMember = "Text";
+                    cb.ValueMember = "Key";
+                    cb.DataSource = (list ?? new List<Tupple>()).Concat(new[] { new Tupple(key, (string)key) }).ToList();
+                }
+                cell.Value = key;
             }
             else cell.Value = v is DBNull ? null : v;
         }

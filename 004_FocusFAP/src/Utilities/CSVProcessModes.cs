@@ -1,12 +1,15 @@
 namespace Utilities
 {
-    /// <summary>The kinds of csvprocessmodes the screens pick from.</summary>
+    /// <summary>
+    /// How the import/export screen runs its processes: its tab index plus one (Sequential, Parallel, then Workflow).
+    /// Overwrite and UpdateFileOnChange are the designers' starting values, before a screen sets its own mode.
+    /// </summary>
     public enum CSVProcessModes
     {
         Overwrite = 0,
-        Parallel = 1,
-        Sequential = 2,
-        UpdateFileOnChange = 3,
-        Workflow = 4
+        UpdateFileOnChange = 0,
+        Sequential = 1,
+        Parallel = 2,
+        Workflow = 3
     }
 }

@@ -1,9 +1,12 @@
 namespace Utilities
 {
-    /// <summary>The kinds of csvtransfermode the screens pick from.</summary>
+    /// <summary>
+    /// The direction of a file transfer. Its number is a process's Transfer column and a routine's mode attribute, which
+    /// the import/export screen reads as 0 = IMPORT, 1 = EXPORT.
+    /// </summary>
     public enum CSVTransferMode
     {
-        EXPORT = 0,
-        IMPORT = 1
+        IMPORT = 0,
+        EXPORT = 1
     }
 }

@@ -1,39 +1,149 @@
 using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
 using EventClasses;
 using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The CSV Handler routines the screens call.</summary>
+    /// <summary>
+    /// Runs import/export processes (CSV_Transfer.StartTransfer) off the screen's thread: a sequence (one after another,
+    /// one sequence at a time) or side by side (each on its own), and stops them. Its events tell the screens of each
+    /// process's progress, remarks and end; they are raised on the thread that runs the process.
+    /// </summary>
     public static class CSV_Handler
     {
-        public static bool IsSequenceRunning { get { throw new NotImplementedException("ImportExportCSV"); } }
+        private static readonly object _lock = new object();
+        private static readonly Dictionary<string, CancellationTokenSource> _running = new Dictionary<string, CancellationTokenSource>();
+        private static CancellationTokenSource _sequence;
 
-        public static event EventHandler<Tupple> RemarksChanged;
-        public static void RunInParallel(string[] iDs)
+        /// <summary>True while a sequence run has processes left to do.</summary>
+        public static bool IsSequenceRunning
         {
-            throw new NotImplementedException("ImportExportCSV");
+            get { lock (_lock) { return _sequence != null; } }
         }
 
+        public static event EventHandler<Tupple> RemarksChanged;
+
+        /// <summary>Starts each process on its own; one that is already running is left as it is.</summary>
+        public static void RunInParallel(string[] iDs)
+        {
+            foreach (string id in iDs ?? new string[0])
+            {
+                CancellationTokenSource cancel = new CancellationTokenSource();
+                lock (_lock)
+                {
+                    if (string.IsNullOrWhiteSpace(id) || _running.ContainsKey(id)) { continue; }
+                    _running[id] = cancel;
+                }
+                string processID = id;
+                Task.Factory.StartNew(() =>
+                {
+                    try
+                    {
+                        new CSV_Transfer().StartTransfer(processID, cancel.Token);
+                    }
+                    finally
+                    {
+                        lock (_lock) { _running.Remove(processID); }
+                    }
+                }, CancellationToken.None, TaskCreationOptions.LongRunning, TaskScheduler.Default);
+            }
+        }
+
+        /// <summary>
+        /// Runs the processes one after another, in the order given; the task that does it (null when a sequence is
+        /// running already, which the user is told).
+        /// </summary>
         public static object RunInSequence(string[] iDs)
         {
-            throw new NotImplementedException("ImportExportCSV");
+            CancellationTokenSource cancel = new CancellationTokenSource();
+            lock (_lock)
+            {
+                if (_sequence != null)
+                {
+                    ErrorLogger.Prompt("A sequence of processes is running already.");
+                    return null;
+                }
+                _sequence = cancel;
+            }
+            string[] ids = (string[])(iDs ?? new string[0]).Clone();
+            SequenceRunStarted?.Invoke(null, EventArgs.Empty);
+            return Task.Factory.StartNew(() =>
+            {
+                try
+                {
+                    foreach (string id in ids)
+                    {
+                        if (cancel.IsCancellationRequested) { break; }
+                        lock (_lock) { _running[id] = cancel; }
+                        try
+                        {
+                            new CSV_Transfer().StartTransfer(id, cancel.Token);
+                        }
+                        finally
+                        {
+                            lock (_lock) { _running.Remove(id); }
+                        }
+                    }
+                }
+                finally
+                {
+                    lock (_lock) { _sequence = null; }
+                    SequenceRunFinished?.Invoke(null, EventArgs.Empty);
+                }
+            }, CancellationToken.None, TaskCreationOptions.LongRunning, TaskScheduler.Default);
         }
 
         public static event EventHandler SequenceRunFinished;
         public static event EventHandler SequenceRunStarted;
+
+        /// <summary>Stops the running sequence: the process under way is aborted and the rest are not started.</summary>
         public static void Stop()
         {
-            throw new NotImplementedException("ImportExportCSV");
+            lock (_lock)
+            {
+                if (_sequence != null) { _sequence.Cancel(); }
+            }
         }
 
+        /// <summary>Asks the running process to stop; it aborts at its next row.</summary>
         public static void Stop_Async(string id)
         {
-            throw new NotImplementedException("ImportExportCSV");
+            lock (_lock)
+            {
+                CancellationTokenSource cancel;
+                if (id != null && _running.TryGetValue(id, out cancel)) { cancel.Cancel(); }
+            }
         }
 
         public static event EventHandler<Tupple> TransferAborted;
         public static event EventHandler<Tupple> TransferFinished;
         public static event EventHandler<CSV_Progress> TransferProgressed;
+
+        #region Raising the events (for CSV_Transfer)
+
+        internal static void OnRemarksChanged(string id, string remarks)
+        {
+            RemarksChanged?.Invoke(null, new Tupple(id, remarks));
+        }
+
+        internal static void OnProgressed(CSV_Progress progress)
+        {
+            TransferProgressed?.Invoke(null, progress);
+        }
+
+        internal static void OnFinished(string id, string remarks)
+        {
+            TransferFinished?.Invoke(null, new Tupple(id, remarks));
+        }
+
+        internal static void OnAborted(string id, string remarks)
+        {
+            TransferAborted?.Invoke(null, new Tupple(id, remarks));
+        }
+
+        #endregion
     }
 }

@@ -1,23 +1,28 @@
 using System;
-using System.Windows.Forms;
-using EventClasses;
-using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The CSV Progress routines the screens call.</summary>
-    public class CSV_Progress
+    /// <summary>How far a running import/export process has got: rows done (Value) of rows to do (Maximum), with a label.</summary>
+    public class CSV_Progress : EventArgs
     {
         public CSV_Progress()
         {
         }
 
-        public string Label { get { throw new NotImplementedException("ImportExportCSV"); } }
+        public CSV_Progress(string processID, double value, double maximum, string label)
+        {
+            ProcessID = processID;
+            Value = value;
+            Maximum = maximum;
+            Label = label;
+        }
 
-        public object Maximum { get { throw new NotImplementedException("ImportExportCSV"); } }
+        public string Label { get; private set; }
 
-        public string ProcessID { get { throw new NotImplementedException("ImportExportCSV"); } }
+        public double Maximum { get; private set; }
 
-        public object Value { get { throw new NotImplementedException("ImportExportCSV"); } }
+        public string ProcessID { get; private set; }
+
+        public double Value { get; private set; }
     }
 }

@@ -18,29 +18,9 @@ namespace Utilities
 
         public string[] DocumentNumbers { get; set; }
 
-        public void ExportToPDF(object saveFileName, string reportFormula)
-        {
-            throw new NotImplementedException("BaseSheetController");
-        }
-
-        public void ExportToRTF(string saveFileName, string reportFormula)
-        {
-            throw new NotImplementedException("BaseSheetController");
-        }
-
-        public void ExportToXLS(string saveFileName, string reportFormula)
-        {
-            throw new NotImplementedException("BaseSheetController");
-        }
-
         public void PreviewList()
         {
             throw new NotImplementedException("SharedDialogs");
-        }
-
-        public void Print(object printerUsed, string reportFormula)
-        {
-            throw new NotImplementedException("BaseSheetController");
         }
 
         public void PrintList()
@@ -63,16 +43,6 @@ namespace Utilities
         public void SaveDataToPDF()
         {
             throw new NotImplementedException("SharedDialogs");
-        }
-
-        public void ShowReport(object reportFormula, object @value = default)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
-        public XmlDocument getReportParameters()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
 
         public DocumentTypes DocumentType { get; set; }

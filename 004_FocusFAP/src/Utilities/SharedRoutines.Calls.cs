@@ -8,7 +8,6 @@ namespace Utilities
 {
     public static partial class SharedRoutines
     {
-        public static object AISheetReportFile { get { throw new NotImplementedException("AISheetController"); } }
 
         public static bool ApplyGDPRCompliance { get { throw new NotImplementedException("Dealers"); } }
 
@@ -70,15 +69,11 @@ namespace Utilities
             throw new NotImplementedException("Stock_Supplier");
         }
 
-        public static object DPSheetReportFile { get { throw new NotImplementedException("DPSheetController"); } }
-
         public static string DefaultCurrency { get { throw new NotImplementedException("LedgerPosting_Multi"); } }
 
         public static string DefaultCurrencySymbol { get { throw new NotImplementedException("PaymentShortcut"); } }
 
         public static string DefaultEpubType { get { throw new NotImplementedException("Product_Forms_Create"); } }
-
-        public static string DefaultFileExtension { get { throw new NotImplementedException("DataManager"); } }
 
         public static string DefaultLocation { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
 
@@ -112,11 +107,6 @@ namespace Utilities
         public static object EmailDocuments(object refs, DocumentTypes cRNOTE, object strEmailAddress, string @value, string @value2)
         {
             throw new NotImplementedException("ConsignImport");
-        }
-
-        public static DataSet ExplodeValues(string srcTable, string @value, string selCode = default, string @value2 = default, object epTerr = default)
-        {
-            throw new NotImplementedException("LookupFieldsSetter");
         }
 
         public static string ExportDocuments(object purchOrder, object proformaInvoice, string @value)
@@ -166,21 +156,9 @@ namespace Utilities
 
         public static object LabelSheetReportFile { get { throw new NotImplementedException("InvLabelSheetController"); } }
 
-        public static object PLSheetReportFile { get { throw new NotImplementedException("PLSheetController"); } }
-
-        public static void PopulateCombo(object getDashboardNames, object cboNames, bool @value = default, bool @value2 = default, bool @value3 = default)
-        {
-            throw new NotImplementedException("DataManager_GroupBy");
-        }
-
         public static object PopulateTreeXML(object codeStructure, object tvCodes, string @value)
         {
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc");
-        }
-
-        public static object PopulateValueList(object fieldPrefix, object dropdownValues)
-        {
-            throw new NotImplementedException("CustomFields");
         }
 
         public static void PopulateView(object dt, object lvStmts, string @value = default, bool @value2 = default, string @value3 = default)
@@ -274,21 +252,6 @@ namespace Utilities
             throw new NotImplementedException("Dealers");
         }
 
-        public static DataSet getAgeingGroups()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
-        public static string getAlphaCode(double i)
-        {
-            throw new NotImplementedException("DataManager_Fields");
-        }
-
-        public static DataSet getCalendarUnits()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
         public static DataSet getCodeFormats()
         {
             throw new NotImplementedException("Prefer_Formats");
@@ -364,11 +327,6 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Currency");
         }
 
-        public static DataSet getDirectionKinds()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
         public static DataSet getDiskFileTypes()
         {
             throw new NotImplementedException("Prefer_Others_SOP");
@@ -404,11 +362,6 @@ namespace Utilities
             throw new NotImplementedException("PaymentShortcut");
         }
 
-        public static DataSet getInvoicingGroups()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
         public static DataSet getJournalIssue()
         {
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
@@ -422,26 +375,6 @@ namespace Utilities
         public static DataSet getMiscCodeList(object cRM_Contact_Groups)
         {
             throw new NotImplementedException("CRM_Property_ComboUI");
-        }
-
-        public static DataSet getMiscCodeTypes()
-        {
-            throw new NotImplementedException("CustomFields");
-        }
-
-        public static object getMonitorLogDetails(string _logTable, string _logAcct, object _logGroup, object dateValue, object rowKey)
-        {
-            throw new NotImplementedException("TableMonitor");
-        }
-
-        public static object getMonitorLogGroups(string _logTable, string _logAcct, object _logGroup, object dateValue)
-        {
-            throw new NotImplementedException("TableMonitor");
-        }
-
-        public static string getNextDTFfileName(bool @value)
-        {
-            throw new NotImplementedException("ImportExport_Editor");
         }
 
         public static int getNextQuestionnaireID()
@@ -462,11 +395,6 @@ namespace Utilities
         public static DataSet getOrderTypes()
         {
             throw new NotImplementedException("SOP_Maintenance");
-        }
-
-        public static DataSet getOriginalOrderTypes()
-        {
-            throw new NotImplementedException("ScheduledContents");
         }
 
         public static DataSet getPasswordLevels()
@@ -499,21 +427,6 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
         }
 
-        public static DataSet getReportFileTypes()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
-        public static DataSet getSOPPaperTypes()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
-        public static DataSet getSOPReleaseTypes()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
         public static DataSet getSaleTypeNames()
         {
             throw new NotImplementedException("Prefer_Others_SOP");
@@ -544,11 +457,6 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
         }
 
-        public static DataSet getTableNames()
-        {
-            throw new NotImplementedException("PropertyEditorDataProvider");
-        }
-
         public static DataSet getTaskCostCode()
         {
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
@@ -557,11 +465,6 @@ namespace Utilities
         public static DataSet getTaxRecords()
         {
             throw new NotImplementedException("SOP_Utility");
-        }
-
-        public static string getUserEmail(string uSERID)
-        {
-            throw new NotImplementedException("BaseSheetController");
         }
 
         public static int getUserLevel(string uSERID)
