@@ -130,5 +130,72 @@ namespace NortaLor.Tests
             Assert.Equal(100m, job["Completed"]);
             Assert.Contains("2 line(s) read", (string)job["LastResult"]);
         }
+
+        private static void ClickAnswering(string answer, Control screen, string handler)
+        {
+            Harness.Answering(answer, () => Harness.Call(screen, handler, null, EventArgs.Empty));
+        }
+
+        /// <summary>A custom routine file of the transfer (0 import, 1 export) of the table's fields to or from the data file.</summary>
+        private string Routine(string name, int mode, string table, string file, string fields)
+        {
+            return WriteFile(name + ".xml", string.Format("<IMPORT mode='{0}' type='IMPORT' title='{1}' overwrite='False'><TABLE name='{2}' csv='{3}' add='true'>" +
+                "<CRITERIA></CRITERIA>{4}</TABLE></IMPORT>", mode, name, table, file, fields));
+        }
+
+        [Fact]
+        public void ImportsCustomersSetUpOnTheScreenAndExportsProductsSideBySide()
+        {
+            Harness.Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [PostCode], [AcctType]) VALUES (@p0, 'C2', 'Old name', 'X1', 'SL')", Company);
+            Harness.Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [BKTitle], [Sell_Price0]) VALUES (@p0, 'P1', 'Maps', 9.5), (@p0, 'P2', 'Atlas, Large', 20)", Company);
+            string customers = WriteFile("customers.csv", "Code,Company,PostCode\r\nC1,Alpha Books,AB1 2CD\r\nC2,\"Beta, Ltd\",EF3 4GH\r\n");
+            ClickAnswering("OK", main, "btnImpExpCSV_Click");
+            ImportExportCSV screen = Harness.Screen<ImportExportCSV>(main);
+            Harness.WhileModal("Set up new Import routine.", form =>
+            {
+                ImportExport_Type type = Harness.Field<ImportExport_Type>(Find<ImportExport_New>(form), "importExport_Type1");
+                // As choosing "Custom..." does.
+                type.RoutineName = "Custom...";
+                type.TransferType = CSVTransferType.IMPORT;
+                ImportExport_Editor editor = Harness.Field<ImportExport_Editor>(type, "importExport_Editor1");
+                TreeRecorder tables = Harness.Field<TreeRecorder>(editor, "mrTables");
+                tables.AddRow("Dealers", customers, "true", "");
+                MultipleRecorder map = (MultipleRecorder)tables.getRowEditor(0);
+                int code = Enumerable.Range(0, map.RowCount).First(i => (string)map.getRowValue(i, 0) == "Code");
+                Assert.Equal("Code", map.getRowValue(code, 1));
+                map.setRowValue(code, 2, "true");
+                Find<TextBox>(Harness.Field<EntryPack>(editor, "txtTitle")).Text = "Customers";
+                Harness.Answering("Yes", () => Harness.Call(editor, "FinishClick"));
+            }, () => Harness.Call(screen, "btnImport_Click", null, EventArgs.Empty));
+
+            // The new process is in the sequential list: tick it and start.
+            TreeViewEx sequence = Harness.Field<TreeViewEx>(screen, "tvSEQ");
+            string id = (string)Harness.Value("SELECT [ID] FROM [CSV_Process] WHERE [CompanyRecNo] = @p0 AND [Title] = 'Customers'", Company);
+            sequence.setNodeText(id, "true");
+            ClickAnswering("Yes", screen, "btnStart_Click");
+            Until(() => !CSV_Handler.IsSequenceRunning && (string)Harness.Value("SELECT [Status] FROM [CSV_Process] WHERE [ID] = @p0", id) != "Started");
+            Assert.Equal("Finished", Harness.Value("SELECT [Status] FROM [CSV_Process] WHERE [ID] = @p0", id));
+            DataTable dealers = Harness.Rows("SELECT [Code], [Company], [PostCode] FROM [Dealers] WHERE [CompanyRecNo] = @p0 ORDER BY [Code]", Company);
+            Assert.Equal(new[] { "C1|Alpha Books|AB1 2CD", "C2|Beta, Ltd|EF3 4GH" }, dealers.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+            Assert.Contains("2 line(s) read", (string)Harness.Value("SELECT [Remarks] FROM [CSV_ProcessLog] WHERE [ProcessID] = @p0 ORDER BY [RecNo] DESC LIMIT 1", id));
+
+            // Export two products, and a malformed import beside it, from routine files dropped on the parallel list.
+            string products = Path.Combine(folder, "out", "products.csv");
+            string bad = WriteFile("bad.csv", "Code,Company\r\nC3,Gamma\r\nC4,Delta,extra\r\n");
+            Harness.Call(screen, "btnParallel_Click", null, EventArgs.Empty);
+            Harness.Call(screen, "LoadSystemFiles", new object[] { new[] {
+                Routine("Products", 1, "Stock_Rec", products, "<FIELD name='Code' csv='ISBN' index='' /><FIELD name='BKTitle' csv='Title' index='' /><FIELD name='Sell_Price0' csv='Price' index='' />"),
+                Routine("Bad", 0, "Dealers", bad, "<FIELD name='Code' csv='Code' index='true' /><FIELD name='Company' csv='Company' index='' />") } });
+            GridReport grid = Harness.Field<GridReport>(screen, "gridReport1");
+            Dictionary<object, object> listed = Enumerable.Range(0, grid.RowCount).ToDictionary(i => grid.getRowValue(i, "Title"), i => grid.getRowValue(i, "ID"));
+            Assert.Equal(new[] { "Bad", "Customers", "Products" }, listed.Keys.OrderBy(k => k));
+            string[] ids = new[] { (string)listed["Products"], (string)listed["Bad"] };
+            CSV_Handler.RunInParallel(ids);
+            Until(() => Harness.Rows("SELECT 1 FROM [CSV_Process] WHERE [ID] IN (@p0, @p1) AND [Status] IN ('Finished', 'Aborted')", ids[0], ids[1]).Rows.Count == 2);
+            Assert.Equal("ISBN,Title,Price\r\nP1,Maps,9.5000\r\nP2,\"Atlas, Large\",20.0000\r\n", File.ReadAllText(products));
+            Assert.Equal("Aborted", Harness.Value("SELECT [Status] FROM [CSV_Process] WHERE [ID] = @p0", ids[1]));
+            Assert.Contains("Line 3 of " + bad + " has 3 values where its first line names 2 fields.", (string)Harness.Value("SELECT [Remarks] FROM [CSV_Process] WHERE [ID] = @p0", ids[1]));
+            Assert.Equal(0L, Harness.Value("SELECT COUNT(*) FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [Code] = 'C3'", Company));
+        }
     }
 }

@@ -6,8 +6,8 @@ using Utilities;
 namespace NortaLor.Implementations
 {
     /// <summary>
-    /// The transition manager of the CSV import/export workflows (ImportExport_Workflow): the actions and conditions their transitions may carry.
-    /// Its data comes with the workflow module's issue.
+    /// The transition manager of the CSV import/export workflows (ImportExport_Workflow): the actions and conditions their transitions may carry
+    /// (saved by CSV_Transfer, table CSV_WorkflowObjects).
     /// </summary>
     public class TransitionMgr_CSV : ITransitionMgr
     {
@@ -19,19 +19,22 @@ namespace NortaLor.Implementations
 
         public bool DisplayActionDlgAfterCreatingTransition { get; set; }
 
+        /// <summary>An import/export workflow's actions may each carry a condition (CSV_Condition).</summary>
         public bool AllowActionConditions
         {
-            get { throw new NotImplementedException("Workflow transition actions (CSV)"); }
+            get { return true; }
         }
 
+        /// <summary>The saved actions whose title holds the criteria: ObjectID, Title, ObjectTypeId, Settings.</summary>
         public DataSet getTransitionActions(string criteria)
         {
-            throw new NotImplementedException("Workflow transition actions (CSV)");
+            return CSV_Transfer.getWorkflowObjects(WF_TransitionParts.Transition_Action, criteria);
         }
 
+        /// <summary>The saved conditions: ObjectID, Title, ObjectTypeId, Settings.</summary>
         public DataSet getTransitionConditions()
         {
-            throw new NotImplementedException("Workflow transition conditions (CSV)");
+            return CSV_Transfer.getWorkflowObjects(WF_TransitionParts.Transition_Condition, "");
         }
     }
 }

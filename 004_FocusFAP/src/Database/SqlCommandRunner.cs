@@ -1,6 +1,7 @@
 // This file exists because MariaDB (in MSSQL mode) stands in for SQL Server here: every command the data layer runs passes
 // through Execute* below, where the T-SQL forms MariaDB lacks are rewritten (TOP n -> LIMIT n, ISNULL( -> IFNULL(,
-// GETDATE() -> NOW(), dbo./[dbo]. prefixes dropped). SQL written for MariaDB passes unchanged.
+// GETDATE() -> NOW(), dbo./[dbo]. prefixes dropped, "IF EXISTS (SELECT name FROM sys.indexes WHERE name = N'x') DROP INDEX"
+// -> "DROP INDEX IF EXISTS"). SQL written for MariaDB passes unchanged.
 using System;
 using System.Data;
 using System.Text.RegularExpressions;
@@ -20,6 +21,8 @@ namespace Database
             string text = Regex.Replace(sql, @"\[dbo\]\.|\bdbo\.", "", RegexOptions.IgnoreCase);
             text = Regex.Replace(text, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
             text = Regex.Replace(text, @"\bGETDATE\s*\(\s*\)", "NOW()", RegexOptions.IgnoreCase);
+            text = Regex.Replace(text, @"\bIF\s+EXISTS\s*\(\s*SELECT\s+name\s+FROM\s+sys\.indexes\s+WHERE\s+name\s*=\s*N?'(?:[^']|'')*'\s*\)\s*DROP\s+INDEX\s+",
+                "DROP INDEX IF EXISTS ", RegexOptions.IgnoreCase);
             // TOP n after SELECT becomes LIMIT n at the end of that select: before the bracket closing a sub-query, else at the end.
             Match m;
             while ((m = _top.Match(text)).Success)

@@ -76,18 +76,31 @@ namespace Library
         /// <summary>Offers the fields of a table (as Table.Field).</summary>
         public void AddSourceTable(string table)
         {
-            if (string.IsNullOrWhiteSpace(table) || _tables.Contains(table, StringComparer.OrdinalIgnoreCase)) return;
-            _tables.Add(table);
+            AddSourceTable(table, table);
+        }
+
+        /// <summary>Offers the fields of a table, named by the prefix given (Prefix.Field).</summary>
+        private void AddSourceTable(string table, string prefix)
+        {
+            if (string.IsNullOrWhiteSpace(table) || _tables.Contains(prefix, StringComparer.OrdinalIgnoreCase)) return;
+            _tables.Add(prefix);
             var t = Ask("SELECT * FROM [" + table + "] WHERE 1 = 0");
-            if (t != null) foreach (DataColumn c in t.Columns) _fields.Add(table + "." + c.ColumnName);
+            if (t != null) foreach (DataColumn c in t.Columns) _fields.Add(prefix + "." + c.ColumnName);
             RefreshFields();
         }
 
-        /// <summary>Offers the fields of several tables; with <paramref name="clearCriteria"/> the lines are removed first.</summary>
+        /// <summary>
+        /// Offers the fields of several tables, each "Table as Alias" by its alias (as a query names it); with
+        /// <paramref name="clearCriteria"/> the lines are removed first.
+        /// </summary>
         public void AddSourceTable(System.Collections.Generic.IEnumerable<string> tables, bool clearCriteria)
         {
             if (clearCriteria) ClearLines();
-            foreach (var t in tables ?? new string[0]) AddSourceTable(t.Split(new[] { " as " }, StringSplitOptions.None)[0].Trim());
+            foreach (var t in tables ?? new string[0])
+            {
+                string[] parts = t.Split(new[] { " as " }, StringSplitOptions.None);
+                AddSourceTable(parts[0].Trim(), parts.Length > 1 && parts[1].Trim().Length > 0 ? parts[1].Trim() : parts[0].Trim());
+            }
         }
 
         /// <summary>Removes every line.</summary>

@@ -176,7 +176,7 @@ namespace Library
 
         public int ColumnCount => _headers.Length;
 
-        /// <summary>Loads the lines from a DataTable, DataSet (first table) or DataView, matching columns by DataFieldName.</summary>
+        /// <summary>Loads the lines from a DataTable, DataSet (first table) or DataView, matching columns by DataFieldName (else by position).</summary>
         public object DataSource
         {
             get { return _dataSource; }
@@ -186,9 +186,14 @@ namespace Library
                 DataTable t = value as DataTable ?? (value as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault() ?? (value as DataView)?.ToTable();
                 ClearRows();
                 if (t == null) return;
+                // Columns are matched by DataFieldName; when no header names one, by position (after a first key column
+                // when the table has more columns than there are headers).
+                bool byName = _headers.Any(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)));
+                int offset = t.Columns.Count > _headers.Length ? 1 : 0;
                 foreach (DataRow r in t.Rows)
                 {
-                    var vals = _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
+                    var vals = byName ? _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray()
+                        : _headers.Select((h, c) => c + offset < t.Columns.Count ? r[c + offset] : null).ToArray();
                     object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName) ? r[0] : null);
                     int i = InsertRow(vals, key);
                     foreach (var h in _hidden)

@@ -244,10 +244,14 @@ namespace Library
 
         public int CheckedCount => All(Roots).Count(n => Entry(n).Kind == EntryKind.CheckBox && n.Checked);
 
-        /// <summary>For each checked entry: its key followed by the values of the entries below it.</summary>
+        /// <summary>
+        /// One item a top-level entry, in order: for a ticked check box the values of the entries below it (labels left
+        /// out, a check box's "True"/"False"), null for any other entry.
+        /// </summary>
         public List<string[]> CheckedSubValues =>
-            All(Roots).Where(n => Entry(n).Kind == EntryKind.CheckBox && n.Checked)
-                .Select(n => new[] { Entry(n).Key }.Concat(n.Nodes.Cast<TreeNode>().Select(c => Entry(c).Value ?? "")).ToArray()).ToList();
+            Roots.Cast<TreeNode>().Select(n => Entry(n).Kind == EntryKind.CheckBox && n.Checked
+                ? All(n.Nodes).Where(c => Entry(c).Kind != EntryKind.Label).Select(c => Entry(c).Kind == EntryKind.CheckBox ? c.Checked.ToString() : Entry(c).Value ?? Entry(c).Text ?? "").ToArray()
+                : null).ToList();
         #endregion
 
         #region Adding and removing

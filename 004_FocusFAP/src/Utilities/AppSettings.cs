@@ -6,7 +6,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The AppSettings routines the screens call.</summary>
-    public class AppSettings
+    public partial class AppSettings
     {
         public AppSettings()
         {
@@ -17,12 +17,6 @@ namespace Utilities
         public DataSet GetSettings(object rightsAllowedTemplate, bool @value = default)
         {
             throw new NotImplementedException("RightsHostBase");
-        }
-
-        /// <summary>The stored XML values of the settings of the given type.</summary>
-        public System.Collections.Generic.IEnumerable<string> GetSettingsValues(AppSettingType settingType, bool @value)
-        {
-            throw new NotImplementedException("FinderSynchroniser");
         }
 
         public string GetValue(long settingsId, bool @value = default)

@@ -11,8 +11,6 @@ namespace Utilities
         {
         }
 
-        public object access_token { get { throw new NotImplementedException("LanguageTranslator"); } }
-
         public AdmAccessToken GetAccessToken()
         {
             throw new NotImplementedException("LanguageTranslator");

@@ -546,45 +546,5 @@ namespace Utilities
         {
             throw new NotImplementedException("CRM_Object_Dropdown");
         }
-
-        public bool InsertLayouts_Field(object fieldName, object fieldLabel, object entryType, object dropdownType, object whoCanUpdateEntry)
-        {
-            throw new NotImplementedException("IFAP_LayoutController");
-        }
-
-        public string LayoutFieldNamePrefix
-        {
-            get { throw new NotImplementedException("IFAP_LayoutController"); }
-        }
-
-        public string LayoutTableName
-        {
-            get { throw new NotImplementedException("IFAP_LayoutController"); }
-        }
-
-        public bool UpdateLayouts_Field(object fieldName, object fieldLabel, object entryType, object dropdownType, object whoCanUpdateEntry)
-        {
-            throw new NotImplementedException("IFAP_LayoutController");
-        }
-
-        public string getLayoutSettings(string uSERID)
-        {
-            throw new NotImplementedException("IFAP_LayoutController");
-        }
-
-        public FAP_LayoutFieldArgs getLayouts_Field(string field)
-        {
-            throw new NotImplementedException("IFAP_LayoutController");
-        }
-
-        public DataSet getLayouts_Fields()
-        {
-            throw new NotImplementedException("IFAP_LayoutController");
-        }
-
-        public bool setLayoutSettings(string uSERID, object layoutSettings)
-        {
-            throw new NotImplementedException("IFAP_LayoutController");
-        }
     }
 }

@@ -10,13 +10,15 @@ namespace Utilities
     /// <summary>
     /// Runs import/export processes (CSV_Transfer.StartTransfer) off the screen's thread: a sequence (one after another,
     /// one sequence at a time) or side by side (each on its own), and stops them. Its events tell the screens of each
-    /// process's progress, remarks and end; they are raised on the thread that runs the process.
+    /// process's progress, remarks and end; they are posted to the thread that started the run (the screen's), and a
+    /// listener's failure is logged, not passed on to the run.
     /// </summary>
     public static class CSV_Handler
     {
         private static readonly object _lock = new object();
         private static readonly Dictionary<string, CancellationTokenSource> _running = new Dictionary<string, CancellationTokenSource>();
         private static CancellationTokenSource _sequence;
+        private static SynchronizationContext _screen;
 
         /// <summary>True while a sequence run has processes left to do.</summary>
         public static bool IsSequenceRunning
@@ -29,6 +31,7 @@ namespace Utilities
         /// <summary>Starts each process on its own; one that is already running is left as it is.</summary>
         public static void RunInParallel(string[] iDs)
         {
+            _screen = SynchronizationContext.Current ?? _screen;
             foreach (string id in iDs ?? new string[0])
             {
                 CancellationTokenSource cancel = new CancellationTokenSource();
@@ -58,6 +61,7 @@ namespace Utilities
         /// </summary>
         public static object RunInSequence(string[] iDs)
         {
+            _screen = SynchronizationContext.Current ?? _screen;
             CancellationTokenSource cancel = new CancellationTokenSource();
             lock (_lock)
             {
@@ -69,7 +73,7 @@ namespace Utilities
                 _sequence = cancel;
             }
             string[] ids = (string[])(iDs ?? new string[0]).Clone();
-            SequenceRunStarted?.Invoke(null, EventArgs.Empty);
+            Raise(() => SequenceRunStarted?.Invoke(null, EventArgs.Empty));
             return Task.Factory.StartNew(() =>
             {
                 try
@@ -91,7 +95,7 @@ namespace Utilities
                 finally
                 {
                     lock (_lock) { _sequence = null; }
-                    SequenceRunFinished?.Invoke(null, EventArgs.Empty);
+                    Raise(() => SequenceRunFinished?.Invoke(null, EventArgs.Empty));
                 }
             }, CancellationToken.None, TaskCreationOptions.LongRunning, TaskScheduler.Default);
         }
@@ -126,22 +130,40 @@ namespace Utilities
 
         internal static void OnRemarksChanged(string id, string remarks)
         {
-            RemarksChanged?.Invoke(null, new Tupple(id, remarks));
+            Raise(() => RemarksChanged?.Invoke(null, new Tupple(id, remarks)));
         }
 
         internal static void OnProgressed(CSV_Progress progress)
         {
-            TransferProgressed?.Invoke(null, progress);
+            Raise(() => TransferProgressed?.Invoke(null, progress));
         }
 
         internal static void OnFinished(string id, string remarks)
         {
-            TransferFinished?.Invoke(null, new Tupple(id, remarks));
+            Raise(() => TransferFinished?.Invoke(null, new Tupple(id, remarks)));
         }
 
         internal static void OnAborted(string id, string remarks)
         {
-            TransferAborted?.Invoke(null, new Tupple(id, remarks));
+            Raise(() => TransferAborted?.Invoke(null, new Tupple(id, remarks)));
+        }
+
+        private static void Raise(Action raise)
+        {
+            SendOrPostCallback safe = state =>
+            {
+                try
+                {
+                    raise();
+                }
+                catch (Exception ex)
+                {
+                    ErrorLogger.LogError(ex);
+                }
+            };
+            SynchronizationContext screen = _screen;
+            if (screen != null && screen != SynchronizationContext.Current) { screen.Post(safe, null); }
+            else { safe(null); }
         }
 
         #endregion

@@ -612,11 +612,11 @@ namespace Utilities
             DataTable rows = SharedRoutines.MainRows("SELECT " + string.Join(", ", map.Select(m => "[" + m[0] + "]")) + " FROM [" + table + "]" +
                 (where.Length > 0 ? " WHERE " + where : ""), values.ToArray());
             StringBuilder csv = new StringBuilder();
-            csv.AppendLine(string.Join(",", map.Select(m => CsvValue(m[1].Length > 0 ? m[1] : m[0]))));
+            csv.Append(string.Join(",", map.Select(m => CsvValue(m[1].Length > 0 ? m[1] : m[0])))).Append("\r\n");
             for (int r = 0; r < rows.Rows.Count; r++)
             {
                 cancel.ThrowIfCancellationRequested();
-                csv.AppendLine(string.Join(",", rows.Rows[r].ItemArray.Select(CsvValue)));
+                csv.Append(string.Join(",", rows.Rows[r].ItemArray.Select(CsvValue))).Append("\r\n");
                 progress(r + 1, rows.Rows.Count, string.Format("{0}: record {1} of {2}", table, r + 1, rows.Rows.Count));
             }
             string folder = Path.GetDirectoryName(file);
@@ -704,7 +704,7 @@ namespace Utilities
         }
 
         /// <summary>The saved actions (part Transition_Action) or conditions of the company's workflows: ObjectID, Title, ObjectTypeId, Settings.</summary>
-        internal static DataSet WorkflowObjects(WF_TransitionParts part, string criteria)
+        public static DataSet getWorkflowObjects(WF_TransitionParts part, string criteria)
         {
             return SharedRoutines.MainSet("SELECT [ObjectID], [Title], [ObjectTypeId], [Settings] FROM [CSV_WorkflowObjects] WHERE [CompanyRecNo] = @p0 " +
                 "AND [ObjectPart] = @p1 AND [Title] LIKE @p2 ORDER BY [Title]", DatabaseHandlers.CompanyCode, (int)part, "%" + (criteria ?? "").Trim() + "%");

@@ -104,9 +104,10 @@ namespace Utilities
             return result == DialogResult.Yes || result == DialogResult.OK;
         }
 
-        /// <summary>Shows the control (an editor) in a dialog titled with the text, with OK and Cancel; true on OK.</summary>
+        /// <summary>Shows the control (an editor) in a dialog titled with the text, with OK and Cancel; true on OK. Without a control, a Yes / No question.</summary>
         public static bool ConfirmTrue(this string title, object editor)
         {
+            if (editor == null) { return ConfirmTrue(title); }
             return Ask(PlainText(title), null, editor, csMessageButtons.OKCancel);
         }
 

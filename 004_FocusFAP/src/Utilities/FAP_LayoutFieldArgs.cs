@@ -1,26 +1,34 @@
 using System;
-using EventClasses;
-using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The FAP LayoutFieldArgs routines the screens call.</summary>
-    public class FAP_LayoutFieldArgs
+    /// <summary>
+    /// A field of a record layout (e.g. the CRM contacts' details): the column that holds it, its label, its entry type
+    /// (0 text, otherwise a drop-down of the misc codes of DropdownType), who may change it (-1 its owner only) and the
+    /// user who made it.
+    /// </summary>
+    public class FAP_LayoutFieldArgs : EventArgs
     {
         public FAP_LayoutFieldArgs(string databaseFieldName, object txtLabel, object integerValue, object integerValue2, object integerValue3, string uSERID)
         {
+            FieldName = databaseFieldName ?? "";
+            FieldLabel = Convert.ToString(txtLabel) ?? "";
+            EntryType = SharedRoutines.ToInteger(integerValue);
+            DropdownType = SharedRoutines.ToInteger(integerValue2);
+            WhoCanUpdateEntry = SharedRoutines.ToInteger(integerValue3);
+            FieldOwner = uSERID ?? "";
         }
 
-        public object DropdownType { get { throw new NotImplementedException("FAP_Layout_Field"); } }
+        public int DropdownType { get; private set; }
 
-        public int EntryType { get { throw new NotImplementedException("FAP_Layout_Field"); } }
+        public int EntryType { get; private set; }
 
-        public string FieldLabel { get { throw new NotImplementedException("FAP_Layout_Field"); } }
+        public string FieldLabel { get; private set; }
 
-        public string FieldName { get { throw new NotImplementedException("FAP_Layout_Field"); } }
+        public string FieldName { get; private set; }
 
-        public string FieldOwner { get { throw new NotImplementedException("FAP_LayoutForm"); } }
+        public string FieldOwner { get; private set; }
 
-        public int WhoCanUpdateEntry { get { throw new NotImplementedException("FAP_Layout_Field"); } }
+        public int WhoCanUpdateEntry { get; private set; }
     }
 }

@@ -376,16 +376,6 @@ namespace Utilities
             throw new NotImplementedException("Dealers");
         }
 
-        public DataSet getDealerAddrTypes()
-        {
-            throw new NotImplementedException("CustomFieldsLIVE");
-        }
-
-        public DataSet getDealerAddress(string _acctCode)
-        {
-            throw new NotImplementedException("CustomFieldsLIVE");
-        }
-
         public string getDealerAnalysis(string acctCode)
         {
             throw new NotImplementedException("ContraPosting");
@@ -479,11 +469,6 @@ namespace Utilities
         public string getDealerSurName(object acctCode)
         {
             throw new NotImplementedException("Questionnaire");
-        }
-
-        public DataSet getDefaultAddrTypes()
-        {
-            throw new NotImplementedException("CustomFieldsLIVE");
         }
 
         public DataSet getDefaults()
@@ -698,24 +683,9 @@ namespace Utilities
 
         public string Source { get { throw new NotImplementedException("LedgerPanel"); } }
 
-        public DataSet getAccountCodesOnly()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
-        }
-
         public DataSet getAgedAccounts(object dataSource, object useCurrentAge, object use30DaysAge, object use60DaysAge, object use90DaysAge, object use120DaysAge, object use150DaysAge, object dateValue)
         {
             throw new NotImplementedException("AgedAnalysis");
-        }
-
-        public DataSet getConsigneeCodesOnly()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
-        }
-
-        public DataSet getContraCodesOnly()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
 
         public object getDealerInterests(object acctCode)
@@ -751,11 +721,6 @@ namespace Utilities
         public string getMiscSubject(string columnValue)
         {
             throw new NotImplementedException("Dealers_Subjects");
-        }
-
-        public DataSet getPublisherCodesOnly()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
 
         public string getUniversityAddress(object txtInstitution)

@@ -53,8 +53,6 @@ namespace Utilities
 
         public static bool CanSetStockOnStop { get { throw new NotImplementedException("Stock.General"); } }
 
-        public static bool CanUpdateAndDeleteInDataMgr { get { throw new NotImplementedException("frmMainNew"); } }
-
         public static bool CanUpdateRoyaltyRates { get { throw new NotImplementedException("Royalty"); } }
 
         public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
@@ -196,11 +194,6 @@ namespace Utilities
         }
 
         public static string RestrictLocation { get { throw new NotImplementedException("Stock_AutoInsert"); } }
-
-        public static bool RunDataUtility(object type, object notifier, string[] param)
-        {
-            throw new NotImplementedException("DataUtility");
-        }
 
         public static void SendFileToFTPsite(object fileName, object fTP_Address, object fTP_Folder, object fTP_User, object fTP_Password, bool @value)
         {

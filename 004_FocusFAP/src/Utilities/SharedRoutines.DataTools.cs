@@ -37,6 +37,12 @@ namespace Utilities
             return ds;
         }
 
+        /// <summary>Whether the signed-in user may run update and delete queries in the data manager: an administrator's level may.</summary>
+        public static bool CanUpdateAndDeleteInDataMgr
+        {
+            get { DataRow row = UserRow(DatabaseHandlers.USERID); return row != null && ToBoolean(row["IsAdmin"]); }
+        }
+
         public static DataSet getTableNames()
         {
             return new DatabaseHandlers().getTableNames();

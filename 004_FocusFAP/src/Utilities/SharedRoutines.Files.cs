@@ -13,17 +13,20 @@ namespace Utilities
     {
         #region Folders (under the user's settings folder, made on first use)
 
+        // The data manager's, sales documents' and sales spool folders end with a separator: the screens join file names
+        // straight onto them.
+
         public static string CSVExportPath { get { return CommonRoutines.getDirectory("CSV Export", true); } }
         public static string CSVImportPath { get { return CommonRoutines.getDirectory("CSV Import", true); } }
         public static string ConsignmentPath { get { return CommonRoutines.getDirectory("Consignments", true); } }
         public static string DAM_ExportPath { get { return CommonRoutines.getDirectory("DAM Export", true); } }
         public static string DAM_PreviewPath { get { return CommonRoutines.getDirectory("DAM Preview", true); } }
-        public static string DataManagerPath { get { return CommonRoutines.getDirectory("Data Manager", true); } }
+        public static string DataManagerPath { get { return CommonRoutines.getDirectory("Data Manager", true) + Path.DirectorySeparatorChar; } }
         public static string DocumentPath { get { return CommonRoutines.getDirectory("Documents", true); } }
         public static string DownloadPath { get { return CommonRoutines.getDirectory("Downloads", true); } }
         public static string OnixPreviewPath { get { return CommonRoutines.getDirectory("ONIX Preview", true); } }
-        public static string SalesDocumentRoot { get { return CommonRoutines.getDirectory("Sales Documents", true); } }
-        public static string SalesSpoolPath { get { return CommonRoutines.getDirectory("Sales Spool", true); } }
+        public static string SalesDocumentRoot { get { return CommonRoutines.getDirectory("Sales Documents", true) + Path.DirectorySeparatorChar; } }
+        public static string SalesSpoolPath { get { return CommonRoutines.getDirectory("Sales Spool", true) + Path.DirectorySeparatorChar; } }
         public static string StockTakePath { get { return CommonRoutines.getDirectory("Stock Take", true); } }
         public static string CriteriaSettingsFolder { get { return CommonRoutines.getDirectory("Criteria", true); } }
         public static string MailMergePath { get { return CommonRoutines.getDirectory("Mail Merge", true); } }

@@ -348,11 +348,6 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-        public DataSet getStockUserFields(string _acctCode = default)
-        {
-            throw new NotImplementedException("CustomFieldsLIVE");
-        }
-
         public double getStockWeight(string i)
         {
             throw new NotImplementedException("POP_Order");
@@ -398,19 +393,9 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Defaults_Stock");
         }
 
-        public DataSet getImprints()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
-        }
-
         public string getNewAccountCode(string basedOnCode = null)
         {
             throw new NotImplementedException("Product_Forms_Create");
-        }
-
-        public DataSet getStockISBNsOnly()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
 
         public DateTime getStockPubDate(string starterCode)
@@ -421,16 +406,6 @@ namespace Utilities
         public DataSet getStockTakeList(object stockLocation, object stockTakeAction)
         {
             throw new NotImplementedException("StockTaking");
-        }
-
-        public DataSet getStockTitlesOnly()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
-        }
-
-        public DataSet getSubjects()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
 
         public void CopyToProductForms(string[] stockCodes, Action<string> formCodeDone)
