@@ -197,5 +197,94 @@ namespace NortaLor.Tests
             Assert.Contains("Line 3 of " + bad + " has 3 values where its first line names 2 fields.", (string)Harness.Value("SELECT [Remarks] FROM [CSV_Process] WHERE [ID] = @p0", ids[1]));
             Assert.Equal(0L, Harness.Value("SELECT COUNT(*) FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [Code] = 'C3'", Company));
         }
+
+        [Fact]
+        public void DataManagerQueriesCustomersWithAFilterAndAGroupingAndUpdatesTwo()
+        {
+            Harness.Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [PostCode], [AcctType], [Discount]) VALUES (@p0, 'C1', 'A', 'AB1', 'SL', 5), " +
+                "(@p0, 'C2', 'B', 'AB1', 'SL', 7), (@p0, 'C3', 'C', 'ZZ9', 'SL', 1), (@p0, 'S1', 'D', 'AB1', 'PL', 3)", Company);
+            ClickAnswering("OK", main, "btnAdvDataMgr_Click");
+            Control manager = Screen("DataManager");
+            Harness.Call(manager, "NewRecord");
+            Control query = Harness.Field<DevComponents.DotNetBar.TabControl>(manager, "tabDataMgr").SelectedTab.AttachedControl;
+            Harness.Call(Harness.Field<Criteria_Tables>(query, "dataManager_Tables1"), "AddTable", "Dealers", null);
+            Harness.Field<Criteria_Pack>(query, "criteria_Pack1").ValueXML = "<CRITERIA_PACK><ITEM join='AND' field='A.AcctType' condition='=' value='SL' /></CRITERIA_PACK>";
+            Harness.Field<NortaLor.DataManager_GroupBy>(query, "dataManager_SubTotal1").ValueXML =
+                "<GROUP_PACK fields='PostCode;' having='' drill='True'><ITEM function='SUM'>Discount</ITEM><ITEM function='COUNT'>Code</ITEM></GROUP_PACK>";
+            ClickAnswering("Yes", manager, "btnRun_Click");
+            GridReport grid = Harness.Field<GridReport>(query, "gridReport1");
+            DataSet result = (DataSet)grid.DataSource;
+            Assert.Equal(new[] { "AB1|12|2", "ZZ9|1|1" }, result.Tables[0].Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+            Assert.Equal(2, result.Tables[0].Rows[0].GetChildRows("Records").Length);
+
+            // The query goes to the library and comes back from it.
+            Assert.True(new DataMgr_Handler().SaveQueryStore("Q1", DM_QueryTypes.Select, "By post code", "STORE", false, Harness.Call(query, "get_QuerySettings")));
+            Harness.Call(manager, "LoadQueryFolders");
+            Assert.Equal("By post code", Harness.Field<TreeViewEx>(manager, "tvStore").getTreeNode("Q1").Text);
+            Harness.Answering("Yes", () => Harness.Call(manager, "tvStore_NodeLinkClicked", null, new Tupple("Q1", "By post code")));
+            Control stored = Harness.Field<DevComponents.DotNetBar.TabControl>(manager, "tabDataMgr").SelectedTab.AttachedControl;
+            Assert.NotSame(query, stored);
+            Assert.Equal(2, ((DataSet)Harness.Field<GridReport>(stored, "gridReport1").DataSource).Tables[0].Rows.Count);
+
+            // An update query: the customers of AB1 are renamed.
+            Harness.Call(manager, "btnNewUPD_Click", null, EventArgs.Empty);
+            Control update = Harness.Field<DevComponents.DotNetBar.TabControl>(manager, "tabDataMgr").SelectedTab.AttachedControl;
+            Harness.Call(Harness.Field<Criteria_Tables>(update, "dataManager_Tables1"), "AddTable", "Dealers", null);
+            Harness.Field<Criteria_Pack>(update, "criteria_Pack1").ValueXML = "<CRITERIA_PACK><ITEM join='AND' field='A.PostCode' condition='=' value='AB1' />" +
+                "<ITEM join='AND' field='A.AcctType' condition='=' value='SL' /><ITEM join='AND' field='A.CompanyRecNo' condition='=' value='" + Company + "' /></CRITERIA_PACK>";
+            Harness.Field<TreeRecorder>(update, "mrUpdates").AddRow("[Company]", "Renamed");
+            string[] said = Harness.Answering("Yes", () => Harness.Call(manager, "btnRun_Click", null, EventArgs.Empty));
+            Assert.Contains(said, t => t.Contains("2 record(s) affected"));
+            Assert.Equal(new[] { "C1|Renamed", "C2|Renamed", "C3|C", "S1|D" },
+                Harness.Rows("SELECT [Code], [Company] FROM [Dealers] WHERE [CompanyRecNo] = @p0 ORDER BY [Code]", Company).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+        }
+
+        [Fact]
+        public void TheUpdateLogShowsAChangeMadeToACustomer()
+        {
+            Harness.Sql("UPDATE [OpnCompany] SET [MonitorDealers] = 1 WHERE [CompanyCode] = @p0", Company);
+            Harness.Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company]) VALUES (@p0, 'C1', 'Alpha')", Company);
+            Assert.True(new DatabaseHandlers().ExecuteQuery("UPDATE [Dealers] SET [Company] = 'Alpha Books' WHERE [CompanyRecNo] = " + Company + " AND [Code] = 'C1'"));
+            Harness.WhileModal("Data Update Log", form =>
+            {
+                TreeRecorder log = Harness.Field<TreeRecorder>(Find<TableMonitorViewer>(form), "logView");
+                Assert.Equal(1, log.RowCount);
+                // One change, logged by each main window made so far (each subscribes to the data layer).
+                Assert.Matches(DateTime.Today.ToString("D") + @"  \(\d+ changes?\)", (string)log.getRowValue(0, 0));
+                MultipleRecorder changes = (MultipleRecorder)log.getRowEditor(0);
+                Assert.Equal(User, changes.getRowValue(0, 0));
+                Assert.Contains("SET [Company] = 'Alpha Books'", (string)changes.getRowValue(0, 3));
+            }, () => Harness.Call(main, "btnUpdateLog_Click", null, EventArgs.Empty));
+        }
+
+        [Fact]
+        public void CreatesAnIndexAndRunsADataUtility()
+        {
+            Harness.WhileModal("Create database indexes...", form =>
+            {
+                Control screen = Find<NortaLor.Views.DataManager_CreateIndexes>(form);
+                TreeRecorder lines = Harness.Field<TreeRecorder>(screen, "trIndexes");
+                lines.ClearRows();
+                lines.AddRow("Dealers", "PostCode,Company", "IX_Test_PostCode", "False", "");
+                Harness.Answering("Yes", () => Harness.Call(screen, "btnCreate_Click", null, EventArgs.Empty));
+                Assert.Equal("Success", lines.getRowValue(0, 4));
+            }, () => Harness.Call(main, "btnCreateIndex_Click", null, EventArgs.Empty));
+            Assert.Equal(new[] { "PostCode", "Company" }, Harness.Rows("SELECT [COLUMN_NAME] FROM information_schema.STATISTICS WHERE [TABLE_SCHEMA] = DATABASE() " +
+                "AND [TABLE_NAME] = 'Dealers' AND [INDEX_NAME] = 'IX_Test_PostCode' ORDER BY [SEQ_IN_INDEX]").Rows.Cast<DataRow>().Select(r => r[0]));
+
+            Harness.Sql("INSERT INTO [Stock_Biblio] ([CompanyRecNo], [StockCode], [BlurbType], [Blurb_FULL]) VALUES (@p0, 'B1', 1, 'A colour atlas'), (@p0, 'B2', 1, 'Plain')", Company);
+            Harness.WhileModal("Data Utilities...", form =>
+            {
+                TreeViewEx utilities = Find<TreeViewEx>(form);
+                // Utility 14, find and replace in stock blurbs: ticked, with the text to find and its replacement typed.
+                TreeNode findReplace = utilities.Nodes[(int)DataUtilityTypes.FindReplace];
+                ((TreeExNode)findReplace.Nodes[0].Nodes[0].Tag).Value = "colour";
+                ((TreeExNode)findReplace.Nodes[1].Nodes[0].Tag).Value = "color";
+                findReplace.Checked = true;
+                Harness.Answering("Yes", () => Harness.Call(Find<Infragistics.Win.Misc.UltraButton>(form).Parent.Parent, "btnOk_Click", null, EventArgs.Empty));
+            }, () => Harness.Call(main, "btnDataUtility_Click", null, EventArgs.Empty));
+            Assert.Equal(new[] { "A color atlas", "Plain" }, Harness.Rows("SELECT [Blurb_FULL] FROM [Stock_Biblio] WHERE [CompanyRecNo] = @p0 ORDER BY [StockCode]", Company)
+                .Rows.Cast<DataRow>().Select(r => r[0]));
+        }
     }
 }

@@ -59,7 +59,7 @@ namespace Utilities
                     (groups.Count > 0 ? " ORDER BY " + string.Join(", ", groups) : ""));
                 if (SharedRoutines.ToBoolean(includeDrillDown) && groups.Count > 0 && ds.Tables.Count > 0)
                 {
-                    DataTable details = DATABASE.GetDataTable("SELECT " + (fields.Count == 0 ? string.Join(", ", groups.Concat(new[] { "*" })) : string.Join(", ", fields)) +
+                    DataTable details = DATABASE.GetDataTable("SELECT " + (fields.Count == 0 ? "*" : string.Join(", ", fields)) +
                         " FROM " + from + where + " ORDER BY " + (sort.Length > 0 ? sort : string.Join(", ", groups)));
                     details.TableName = "Records";
                     ds.Tables[0].TableName = "Groups";

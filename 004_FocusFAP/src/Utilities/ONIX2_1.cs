@@ -133,11 +133,6 @@ namespace Utilities
             throw new NotImplementedException("ONIX_Shell");
         }
 
-        public DataSet getNotificationTypes()
-        {
-            throw new NotImplementedException("ONIX_Specifier");
-        }
-
         public DataSet getONIXCodeList(double @value)
         {
             throw new NotImplementedException("Prefer_Others_STK");
