@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Commons;
 using Database;
+using FocusFAPInterfaces;
 using EventClasses;
 using Library;
 using NortaLor.Views;
@@ -285,6 +286,58 @@ namespace NortaLor.Tests
             }, () => Harness.Call(main, "btnDataUtility_Click", null, EventArgs.Empty));
             Assert.Equal(new[] { "A color atlas", "Plain" }, Harness.Rows("SELECT [Blurb_FULL] FROM [Stock_Biblio] WHERE [CompanyRecNo] = @p0 ORDER BY [StockCode]", Company)
                 .Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void ACustomReportRunsFromTheViewer()
+        {
+            string report = SharedRoutines.SalesDocumentRoot + "Customer list.rpt";
+            File.WriteAllText(report, "<Report><Table Name='Dealers' Location='dbo.Dealers'/><Parameter Name='Customer_Code' Kind='StringParameter'/></Report>");
+            Harness.Call(main, "btnRepViewer_Click", null, EventArgs.Empty);
+            ReportViewer_Crystal viewer = Harness.Screen<ReportViewer_Crystal>(main);
+            Infragistics.Win.UltraWinTree.UltraTree files = Harness.Field<Infragistics.Win.UltraWinTree.UltraTree>(Harness.Field<Control>(viewer, "rptBrowser"), "tvFiles");
+            files.Nodes.Cast<Infragistics.Win.UltraWinTree.UltraTreeNode>().First(n => (string)n.Tag == report).Selected = true;
+            Harness.Call(viewer, "btnView_Click", null, EventArgs.Empty);
+            Form shown = Application.OpenForms.Cast<Form>().First(f => f.Text == "Customer list");
+            string text = Find<TextBox>(shown).Text;
+            shown.Close();
+            Assert.Contains("Report: Customer list", text);
+            Assert.Contains("Format: PortableDocFormat", text);
+            Assert.Contains("Table Dealers: nortalorDealers (server 127.0.0.1, database nortalor, user nortalor)", text);
+            // Its parameters, as the scheduler offers them.
+            Assert.Equal("<PARAMETERS><PARAMETER name=\"Customer_Code\" prompt=\"Customer_Code\" valuetype=\"StringParameter\" prompttype=\"DiscreteValue\" multiples=\"false\" /></PARAMETERS>",
+                new DocumentViewer { ReportSource = report }.getReportParameters().OuterXml);
+        }
+
+        [Fact]
+        public void ACustomFieldIsAddedAndFilledInOnACustomer()
+        {
+            Harness.Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company]) VALUES (@p0, 'C1', 'Alpha'), (@p0, 'C2', 'Beta')", Company);
+            // The preferences' address fields, as Prefer_Others_Gen holds them: a new field, labelled, saved.
+            CustomFields fields = new CustomFields { CustomFieldType = CustomFieldTypes.ADDRESS_FIELDS };
+            string field = "Address" + ((int)Harness.Call(fields, "get_LastAddressIndex") + 1);
+            try
+            {
+                Harness.Answering("Yes", () => Harness.Call(fields, "btnNew_Click", null, EventArgs.Empty));
+                Harness.Field<TreeRecorder>(fields, "treeRecorder1").AddRow(field, "Web site", "");
+                List<QueryHandler> saves = new List<QueryHandler>();
+                Harness.Call(fields, "FillInsertHandlers", saves);
+                Assert.True(new DatabaseHandlers().ExecuteTransaction(saves));
+
+                // On the customer: the field shows with its label; what is typed is saved to that customer only.
+                CustomFieldsLIVE live = new CustomFieldsLIVE { CustomFieldType = CustomFieldTypes.ADDRESS_FIELDS };
+                Harness.Call(live, "set_AccountCode", "C1");
+                EntryPack entry = Harness.Field<Panel>(live, "pnlDesign").Controls.Cast<EntryPack>().Single();
+                Assert.Equal("Web site", entry.LabelText);
+                entry.Value = "alpha.example";
+                Assert.True((bool)Harness.Call(live, "UpdateAccount", "C1"));
+                Assert.Equal(new[] { "C1|alpha.example", "C2|" }, Harness.Rows("SELECT [Code], IFNULL([" + field + "], '') FROM [Dealers] WHERE [CompanyRecNo] = @p0 ORDER BY [Code]",
+                    Company).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+            }
+            finally
+            {
+                Harness.Sql("ALTER TABLE [Dealers] DROP COLUMN IF EXISTS [" + field + "]");
+            }
         }
     }
 }

@@ -171,7 +171,23 @@ namespace Library
         public EventClasses.ColumnHeader[] HiddenHeaders
         {
             get { return _hidden; }
-            set { _hidden = value ?? new EventClasses.ColumnHeader[0]; BuildColumns(); }
+            set
+            {
+                // The lines are kept (their values and keys): only the hidden columns change.
+                var lines = Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow && Grid.Columns.Contains("__key"))
+                    .Select(r => Tuple.Create(Enumerable.Range(0, Math.Min(_headers.Length, Grid.Columns.Count)).Select(c => r.Cells[c].Value).ToArray(), r.Cells["__key"].Value, r.Tag)).ToList();
+                _hidden = value ?? new EventClasses.ColumnHeader[0];
+                BuildColumns();
+                _loading = true;
+                foreach (var line in lines)
+                {
+                    int i = Grid.Rows.Add();
+                    for (int c = 0; c < line.Item1.Length; c++) SetCell(Grid.Rows[i].Cells[c], line.Item1[c]);
+                    Grid.Rows[i].Cells["__key"].Value = line.Item2;
+                    Grid.Rows[i].Tag = line.Item3;
+                }
+                _loading = false;
+            }
         }
 
         public int ColumnCount => _headers.Length;
@@ -966,7 +982,12 @@ namespace Library
                 for (int c = 0; c < _headers.Length; c++)
                     if (FieldOf(_headers[c]) != "") q.AddParameter(FieldOf(_headers[c]), getRowValue(i, c));
                 foreach (var h in _hidden)
-                    if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey) q.AddParameter(FieldOf(h), Grid.Rows[i].Cells["h_" + FieldOf(h)].Value);
+                {
+                    // A hidden column given a value (e.g. the company code) writes it on every line that has none of its own.
+                    object v = Grid.Rows[i].Cells["h_" + FieldOf(h)].Value;
+                    if ((v == null || v is DBNull) && !string.IsNullOrEmpty(h.TextDefault)) v = h.TextDefault;
+                    if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey) q.AddParameter(FieldOf(h), v);
+                }
                 handlers.Add(q);
             }
         }
