@@ -339,5 +339,65 @@ namespace NortaLor.Tests
                 Harness.Sql("ALTER TABLE [Dealers] DROP COLUMN IF EXISTS [" + field + "]");
             }
         }
+
+        [Fact]
+        public void TheScheduledJobsScreenSuspendsRunsEditsAndDeletesJobs()
+        {
+            Harness.Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [Memo]) VALUES (@p0, 'B1', 'old')", Company);
+            string file = WriteFile("memo.csv", "Code,Memo\r\nB1,new\r\n");
+            string content = File.ReadAllText(Routine("Memo", 0, "Stock_Rec", file, "<FIELD name='Code' csv='Code' index='true' /><FIELD name='Memo' csv='Memo' index='' />"));
+            Scheduler scheduler = new Scheduler();
+            DatabaseHandlers.USERID = "OTHER";
+            double other = scheduler.AddNewJob("Other's job", "Every Day", "01:00", false, "", content, false);
+            DatabaseHandlers.USERID = User;
+            double mine = scheduler.AddNewJob("Memos", "Every Hour", "02:00", false, "a@example.com;b@example.com;", content, false);
+            ClickAnswering("OK", main, "btnSched_Click");
+            Control jobs = Screen("ScheduledJobs");
+            GridReport grid = Harness.Field<GridReport>(jobs, "gridReport1");
+            Func<int, string> select = row => { grid.SelectedIndex = row; Application.DoEvents(); return Convert.ToString(grid.getRowValue(row, "RecNo")); };
+
+            // Suspended, the job is not run; active again, it is.
+            Assert.Equal(mine.ToString(), select(1));
+            Harness.Call(jobs, "disableJobToolStripMenuItem_Click", null, EventArgs.Empty);
+            Assert.Equal(1, Convert.ToInt32(Harness.Value("SELECT [IsSuspended] FROM [Sched_Jobs] WHERE [RecNo] = @p0", mine)));
+            long log = Harness.LogLength();
+            select(1);
+            ClickAnswering("Yes", jobs, "runJobNowToolStripMenuItem_Click");
+            Until(() => Harness.LoggedSince(log).Contains("is suspended; it was not run"));
+            select(1);
+            Harness.Call(jobs, "disableJobToolStripMenuItem_Click", null, EventArgs.Empty);
+            select(1);
+            ClickAnswering("Yes", jobs, "runJobNowToolStripMenuItem_Click");
+            Until(() => Harness.Value("SELECT [LastResult] FROM [Sched_Jobs] WHERE [RecNo] = @p0", mine) is string);
+            Assert.Equal(100m, Harness.Value("SELECT [Completed] FROM [Sched_Jobs] WHERE [RecNo] = @p0", mine));
+            Assert.Equal("new", Harness.Value("SELECT [Memo] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'B1'", Company));
+
+            // Its settings edited on the jobs screen.
+            select(1);
+            Harness.WhileModal("Update scheduled job...", form =>
+            {
+                ScheduledContents edit = Find<ScheduledContents>(form);
+                SchedulerSettings settings = Harness.Field<SchedulerSettings>(edit, "schedulerSettings1");
+                Assert.Equal("Memos", settings.JobTitle);
+                Assert.Equal("a@example.com;b@example.com;", settings.EmailAddresses);
+                settings.JobTitle = "Hourly memos";
+                Harness.Call(edit, "btnOk_Click", null, EventArgs.Empty);
+            }, () => Harness.Call(jobs, "editJobToolStripMenuItem_Click", null, EventArgs.Empty));
+            Assert.Equal("Hourly memos", Harness.Value("SELECT [ScheduleName] FROM [Sched_Jobs] WHERE [RecNo] = @p0", mine));
+            Assert.StartsWith("<IMPORT mode='0' type='IMPORT' title='Memo'", (string)Harness.Value("SELECT [Contents] FROM [Sched_Jobs] WHERE [RecNo] = @p0", mine));
+
+            // Only its creator deletes a job.
+            select(0);
+            string[] said = Harness.Answering("Yes", () => Harness.Call(jobs, "deleteJobToolStripMenuItem_Click", null, EventArgs.Empty));
+            Assert.Contains(said, t => t.Contains("only the job creator 'OTHER' can delete this job"));
+            select(1);
+            Harness.Answering("Yes", () => Harness.Call(jobs, "deleteJobToolStripMenuItem_Click", null, EventArgs.Empty));
+            Assert.Equal(new object[] { (int)other }, Harness.Rows("SELECT [RecNo] FROM [Sched_Jobs] WHERE [CompanyRecNo] = @p0", Company).Rows.Cast<DataRow>().Select(r => r[0]));
+
+            // The launcher given a job that does not exist prints nothing and logs it.
+            log = Harness.LogLength();
+            Assert.Equal("", ProgramRunner.Run("Launcher", "Launcher.Program", "999999"));
+            Assert.Contains("No scheduled job has the id '999999'.", Harness.LoggedSince(log));
+        }
     }
 }

@@ -114,6 +114,12 @@ namespace Library
 
         private TreeNode Build(TreeExNode e)
         {
+            if (e.Kind != EntryKind.Label && e.Kind != EntryKind.Link && e.Kind != EntryKind.CheckBox && string.IsNullOrEmpty(e.Value) && !string.IsNullOrEmpty(e.Text))
+            {
+                // A value entry made with a text and no value shows that text as its value (its caption is its parent label).
+                e.Value = e.Text;
+                e.Text = "";
+            }
             var t = new UltraTreeNode(e.Key ?? "", e.Text) { Tag = e };
             t.Checked = e.CheckedState == CheckState.Checked;
             Refresh(t);
