@@ -399,5 +399,33 @@ namespace NortaLor.Tests
             Assert.Equal("", ProgramRunner.Run("Launcher", "Launcher.Program", "999999"));
             Assert.Contains("No scheduled job has the id '999999'.", Harness.LoggedSince(log));
         }
+
+        [Fact]
+        public void AWorkflowRunsItsActionWhenItsConditionHolds()
+        {
+            Harness.Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [Memo]) VALUES (@p0, 'B1', 'old')", Company);
+            string file = WriteFile("wf.csv", "Code,Memo\r\nB1,from the workflow\r\n");
+            CSV_Transfer transfer = new CSV_Transfer();
+            string process = transfer.LoadExternalFile(Routine("Memo", 0, "Stock_Rec", file, "<FIELD name='Code' csv='Code' index='true' /><FIELD name='Memo' csv='Memo' index='' />"),
+                CSVProcessModes.Workflow);
+            // The action and condition as their property editors save them.
+            DraraNo.CSV_RunImportExport action = new DraraNo.CSV_RunImportExport { ImportExportProcess = process };
+            DraraNo.CSV_Condition condition = new DraraNo.CSV_Condition { NameOfTable = "Stock_Rec", TableFilter = "[Code] = 'B1'" };
+            Assert.True(action.SaveEntries() && condition.SaveEntries());
+            Assert.True(transfer.AddWorklow("W1", "Nightly"));
+            Assert.True(transfer.SaveWorkLayout("<Stages><Stage Id='S1' Title='Start'/><Stage Id='S2' Title='Done'/></Stages>", "<Transitions><Transition Id='T1' From='S1' To='S2'>" +
+                "<Action ActionID='" + action._ObjectId + "' ConditionID='" + condition._ObjectId + "'/></Transition></Transitions>", "W1"));
+
+            ClickAnswering("OK", main, "btnImpExpCSV_Click");
+            ImportExportCSV screen = Harness.Screen<ImportExportCSV>(main);
+            Harness.Call(screen, "btnWorkflow_Click", null, EventArgs.Empty);
+            ImportExport_Workflow workflow = Harness.Field<ImportExport_Workflow>(screen, "importExport_Workflow1");
+            Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(workflow, "cboAdd").SelectedIndex = 0;
+            ClickAnswering("Yes", screen, "btnStart_Click");
+            CSV_Transfer running = Harness.Field<CSV_Transfer>(workflow, "csvMain");
+            Until(() => !running.IsWorkflowRunning);
+            Assert.Equal("from the workflow", Harness.Value("SELECT [Memo] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0", Company));
+            Assert.Equal("Finished", Harness.Value("SELECT [Status] FROM [CSV_Process] WHERE [ID] = @p0", process));
+        }
     }
 }
