@@ -37,7 +37,7 @@ namespace Utilities
         /// <summary>The part before the first separator ("DAT_x" gives "DAT"; the whole text when there is none).</summary>
         public static string StripFirstPart(this string text, string separator)
         {
-            return SharedRoutines.StripText(text, separator, false, true);
+            return SharedRoutines.StripText(text, separator, false, false);
         }
 
         /// <summary>The part after the last separator ("A_5" gives "5"; the whole text when there is none).</summary>

@@ -46,20 +46,22 @@ namespace Utilities
         }
 
         /// <summary>
-        /// The part of the text before (or, when after, after) the first separator; the whole text when the separator is
-        /// absent and keepWhole, else "".
+        /// The text cut at the first separator (at the last when <paramref name="after"/>): the part before it, or the part
+        /// after it when <paramref name="keepWhole"/>. Without the separator, the whole text (the part after it: ""). As
+        /// the screens use it: "Report.rpt" cut at the last "." gives "Report"; "CODE#2" gives "2" after the last "#".
         /// </summary>
         public static string StripText(string text, string separator, bool after, bool keepWhole)
         {
             text = text ?? "";
-            int i = string.IsNullOrEmpty(separator) ? -1 : text.IndexOf(separator, StringComparison.Ordinal);
-            if (i < 0) { return keepWhole ? text : ""; }
-            return after ? text.Substring(i + separator.Length) : text.Substring(0, i);
+            int i = string.IsNullOrEmpty(separator) ? -1 : after ? text.LastIndexOf(separator, StringComparison.Ordinal) : text.IndexOf(separator, StringComparison.Ordinal);
+            if (i < 0) { return keepWhole ? "" : text; }
+            return keepWhole ? text.Substring(i + separator.Length) : text.Substring(0, i);
         }
 
+        /// <summary>The part before the first separator (the whole text when there is none).</summary>
         public static string StripText(string text, string separator)
         {
-            return StripText(text, separator, false, true);
+            return StripText(text, separator, false, false);
         }
 
         public static string HTMLEncode(object value)

@@ -7,7 +7,9 @@ namespace WrappedLibraryWPF
 {
     /// <summary>
     /// The form layout designer (WPF in the product; a plain class here, as WPF does not run under Mono):
-    /// the fields available and the fields placed on the form, each a name and a label. LayoutSettings is the layout as XML: &lt;Layout&gt;&lt;Field Name=".." Label=".."/&gt;...&lt;/Layout&gt;.
+    /// the fields available and the fields placed on the form, each a name and a label. LayoutSettings is the layout as the
+    /// record forms read it (FAP_LayoutForm): &lt;GRID cols rows entryheight entrywidth entrymargin&gt;&lt;FIELD col row field /&gt;...&lt;/GRID&gt;,
+    /// the placed fields one under another.
     /// </summary>
     public class LayoutDesigner
     {
@@ -26,7 +28,9 @@ namespace WrappedLibraryWPF
         {
             get
             {
-                return new XElement("Layout", _placed.Select(f => new XElement("Field", new XAttribute("Name", f[0]), new XAttribute("Label", f[1] ?? string.Empty))))
+                return new XElement("GRID", new XAttribute("cols", 1), new XAttribute("rows", _placed.Count), new XAttribute("entryheight", 21),
+                    new XAttribute("entrywidth", 300), new XAttribute("entrymargin", 3),
+                    _placed.Select((f, i) => new XElement("FIELD", new XAttribute("col", 0), new XAttribute("row", i), new XAttribute("field", f[0]))))
                     .ToString(SaveOptions.DisableFormatting);
             }
             set
@@ -34,9 +38,11 @@ namespace WrappedLibraryWPF
                 _placed.Clear();
                 if (!string.IsNullOrWhiteSpace(value))
                 {
-                    foreach (XElement f in XElement.Parse(value).Elements("Field"))
+                    foreach (XElement f in XElement.Parse(value).Elements().OrderBy(f => (int?)f.Attribute("row") ?? 0))
                     {
-                        _placed.Add(new[] { (string)f.Attribute("Name"), (string)f.Attribute("Label") });
+                        string name = (string)f.Attribute("field");
+                        _placed.Add(new[] { name, _available.Where(a => a[0] == name).Select(a => a[1]).FirstOrDefault() ?? name });
+                        _available.RemoveAll(a => a[0] == name);
                     }
                 }
                 ChangesCleared?.Invoke(this, EventArgs.Empty);
