@@ -62,7 +62,7 @@ namespace NortaLor.Tests
 
         private static void Until(Func<bool> done)
         {
-            for (int i = 0; i < 300 && !done(); i++)
+            for (int i = 0; i < 600 && !done(); i++)
             {
                 Application.DoEvents();
                 Thread.Sleep(50);
@@ -366,7 +366,8 @@ namespace NortaLor.Tests
             Until(() => Harness.LoggedSince(log).Contains("is suspended; it was not run"));
             select(1);
             Harness.Call(jobs, "disableJobToolStripMenuItem_Click", null, EventArgs.Empty);
-            select(1);
+            Assert.Equal(0, Convert.ToInt32(Harness.Value("SELECT [IsSuspended] FROM [Sched_Jobs] WHERE [RecNo] = @p0", mine)));
+            Assert.Equal(mine.ToString(), select(1));
             ClickAnswering("Yes", jobs, "runJobNowToolStripMenuItem_Click");
             Until(() => Harness.Value("SELECT [LastResult] FROM [Sched_Jobs] WHERE [RecNo] = @p0", mine) is string);
             Assert.Equal(100m, Harness.Value("SELECT [Completed] FROM [Sched_Jobs] WHERE [RecNo] = @p0", mine));

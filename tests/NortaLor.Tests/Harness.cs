@@ -254,10 +254,12 @@ namespace NortaLor.Tests
             return File.Exists(ErrorLogger.ErrorLogFile) ? new FileInfo(ErrorLogger.ErrorLogFile).Length : 0;
         }
 
+        /// <summary>What was logged after the log had <paramref name="length"/> bytes (LogLength counts bytes, not characters).</summary>
         internal static string LoggedSince(long length)
         {
-            string log = File.Exists(ErrorLogger.ErrorLogFile) ? File.ReadAllText(ErrorLogger.ErrorLogFile) : "";
-            return log.Substring((int)Math.Min(length, log.Length));
+            byte[] log = File.Exists(ErrorLogger.ErrorLogFile) ? File.ReadAllBytes(ErrorLogger.ErrorLogFile) : new byte[0];
+            int from = (int)Math.Min(length, log.Length);
+            return System.Text.Encoding.UTF8.GetString(log, from, log.Length - from);
         }
 
         #endregion

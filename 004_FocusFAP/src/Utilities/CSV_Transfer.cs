@@ -58,6 +58,8 @@ namespace Utilities
                         "Export: each record that meets the criteria becomes a line.";
                 case CSVTransferType.BLURB:
                     return "Moves the blurbs of stock records (table STOCK_REC) to or from a data file, in the fields mapped.";
+                case CSVTransferType.BACKUP:
+                    return "Sage Line 50 accounts data (audit trail, ledgers, stock, orders and invoices), in its own tables' files.";
                 case CSVTransferType.DTF:
                 case CSVTransferType.DTF_FILE:
                 case CSVTransferType.DynamicDataTableFilterExport:
