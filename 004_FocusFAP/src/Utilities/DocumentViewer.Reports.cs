@@ -135,8 +135,8 @@ namespace Utilities
         }
 
         /// <summary>
-        /// Exports the report into the file, in the format its extension names (pdf, xls, xlsx, rtf, doc, csv, txt, htm,
-        /// xml), through the report exporter program; throws when the exporter gives no file.
+        /// Exports the report into the file, in the format named (pdf, xls, xlr: Excel data only, xlsx, rtf, doc, csv, txt,
+        /// htm, xml), through the report exporter program; throws when the exporter gives no file.
         /// </summary>
         internal void Export(string format, string saveFileName, string reportFormula)
         {
@@ -185,6 +185,7 @@ namespace Utilities
             switch ((format ?? "").Trim('.', ' ').ToLowerInvariant())
             {
                 case "xls": return ReportExportFormat.Excel;
+                case "xlr": return ReportExportFormat.ExcelRecord;
                 case "xlsx": return ReportExportFormat.ExcelWorkbook;
                 case "rtf": return ReportExportFormat.RichText;
                 case "doc": return ReportExportFormat.WordForWindows;

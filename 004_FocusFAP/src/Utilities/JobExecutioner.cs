@@ -161,7 +161,7 @@ namespace Utilities
                 viewer.SetParameter(parameter.GetAttribute("name"), parameter.GetAttribute("fromvalue"), parameter.GetAttribute("tovalue"));
             }
             string name = string.Join("_", (instance.Length > 0 ? instance : Path.GetFileNameWithoutExtension(reportFile)).Split(Path.GetInvalidFileNameChars()));
-            string file = Path.Combine(SharedRoutines.SalesSpoolPath, name + "." + attach);
+            string file = Path.Combine(SharedRoutines.SalesSpoolPath, name + "." + (attach == "xlr" ? "xls" : attach));
             viewer.Export(attach, file, "");
             if (SharedRoutines.ToBoolean(Text(job, "ZIP")))
             {

@@ -53,9 +53,10 @@ namespace Utilities
         #region Combos and value lists
 
         /// <summary>
-        /// Fills a combo (a combo box, a DotNetBar combo item, an EntryPack or an Infragistics combo) with the rows: the first column the value, the second (else the first) the text; with
-        /// <paramref name="value2"/> the text is the rows' Title column where they have one. <paramref name="value"/>
-        /// puts a blank item first; <paramref name="value3"/> selects the first item.
+        /// Fills a combo (a combo box, a DotNetBar combo item, an EntryPack or an Infragistics combo) with the rows: the
+        /// first column the value, the second (else the first) the text; with <paramref name="value2"/> the text is the
+        /// rows' Title column where they have one. <paramref name="value"/> puts a blank item first; <paramref name="value3"/>
+        /// selects the first item.
         /// </summary>
         public static void PopulateCombo(object getDashboardNames, object cboNames, bool @value = default, bool @value2 = default, bool @value3 = default)
         {
