@@ -174,20 +174,26 @@ namespace Library
             get { return _hidden; }
             set
             {
+                // The lines are kept (their values and keys): only the hidden columns change.
+                var lines = Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow && Grid.Columns.Contains("__key"))
+                    .Select(r => Tuple.Create(Enumerable.Range(0, Math.Min(_headers.Length, Grid.Columns.Count)).Select(c => r.Cells[c].Value).ToArray(), r.Cells["__key"].Value, r.Tag)).ToList();
                 _hidden = value ?? new EventClasses.ColumnHeader[0];
-                if (Grid.Rows.Count == 0) { BuildColumns(); return; }
-                foreach (var h in _hidden)
-                    if (!Grid.Columns.Contains("h_" + FieldOf(h)))
-                        Grid.Columns.Insert(Grid.Columns["__key"].Index, new DataGridViewTextBoxColumn { Name = "h_" + FieldOf(h), HeaderText = h.Text, Visible = false });
+                BuildColumns();
+                _loading = true;
+                foreach (var line in lines)
+                {
+                    int i = Grid.Rows.Add();
+                    for (int c = 0; c < line.Item1.Length; c++) SetCell(Grid.Rows[i].Cells[c], line.Item1[c]);
+                    Grid.Rows[i].Cells["__key"].Value = line.Item2;
+                    Grid.Rows[i].Tag = line.Item3;
+                }
+                _loading = false;
             }
         }
 
         public int ColumnCount => _headers.Length;
 
-        /// <summary>
-        /// Loads the lines from a DataTable, DataSet (first table) or DataView, matching columns by DataFieldName. When no
-        /// header names a field, the table's first column is the key and the columns after it fill the headers in order.
-        /// </summary>
+        /// <summary>Loads the lines from a DataTable, DataSet (first table) or DataView, matching columns by DataFieldName (else by position).</summary>
         public object DataSource
         {
             get { return _dataSource; }
@@ -197,11 +203,14 @@ namespace Library
                 DataTable t = value as DataTable ?? (value as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault() ?? (value as DataView)?.ToTable();
                 ClearRows();
                 if (t == null) return;
-                bool byPosition = _headers.Length > 0 && _headers.All(h => FieldOf(h) == "");
+                // Columns are matched by DataFieldName; when no header names one, by position (after a first key column
+                // when the table has more columns than there are headers).
+                bool byName = _headers.Any(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)));
+                int offset = t.Columns.Count > _headers.Length ? 1 : 0;
                 foreach (DataRow r in t.Rows)
                 {
-                    var vals = byPosition ? _headers.Select((h, c) => c + 1 < t.Columns.Count ? r[c + 1] : null).ToArray()
-                        : _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
+                    var vals = byName ? _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray()
+                        : _headers.Select((h, c) => c + offset < t.Columns.Count ? r[c + offset] : null).ToArray();
                     object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName) ? r[0] : null);
                     int i = InsertRow(vals, key);
                     foreach (var h in _hidden)
@@ -330,7 +339,8 @@ namespace Library
         public int getColumnWidth(int column) => Grid.Columns[column].Width;
         public void SetColumnWidth(int column, int width) { if (width > 0) { Grid.Columns[column].Width = width; _headers[column].Width = width; } }
         public void SetColumnDefaultValue(int column, object value) { _defaults[column] = value; }
-        public object getColumnDefaultValue(int column) { object v; return _defaults.TryGetValue(column, out v) ? v : null; }
+        /// <summary>The value a new line's cell takes: the one set for the column, else its header's text default.</summary>
+        public object getColumnDefaultValue(int column) { object v; return _defaults.TryGetValue(column, out v) ? v : column < _headers.Length ? _headers[column].TextDefault : null; }
         public string getDataFieldName(int column) => FieldOf(_headers[column]);
         public int getColumnIndex(string dataFieldName) => Array.FindIndex(_headers, h => string.Equals(FieldOf(h), dataFieldName, StringComparison.OrdinalIgnoreCase));
 
@@ -437,8 +447,17 @@ namespace Library
             if (cell is DataGridViewCheckBoxCell) cell.Value = v != null && (v is bool b ? b : new[] { "1", "true", "-1", "y" }.Contains(Convert.ToString(v).Trim().ToLowerInvariant()));
             else if (cell is DataGridViewComboBoxCell cb)
             {
-                var list = ((DataGridViewComboBoxColumn)cell.OwningColumn).DataSource as List<Tupple>;
-                cell.Value = list == null ? null : list.FirstOrDefault(t => Convert.ToString(t.Key) == Convert.ToString(v))?.Key;
+                var list = (cb.DataSource ?? ((DataGridViewComboBoxColumn)cell.OwningColumn).DataSource) as List<Tupple>;
+                object key = list == null ? null : list.FirstOrDefault(t => Convert.ToString(t.Key) == Convert.ToString(v))?.Key;
+                if (key == null && v != null && !(v is DBNull) && Convert.ToString(v).Length > 0)
+                {
+                    // A value the list lacks is kept, as the cell of an editable drop-down keeps what is typed.
+                    key = Convert.ToString(v);
+                    cb.DisplayMember = "Text";
+                    cb.ValueMember = "Key";
+                    cb.DataSource = (list ?? new List<Tupple>()).Concat(new[] { new Tupple(key, (string)key) }).ToList();
+                }
+                cell.Value = key;
             }
             else cell.Value = v is DBNull ? null : v;
         }
@@ -988,8 +1007,10 @@ namespace Library
                 foreach (var h in _hidden)
                     if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey)
                     {
+                        // A hidden column with no value of its own writes its fixed value (e.g. the company code), else its default.
                         object v = Grid.Columns.Contains("h_" + FieldOf(h)) ? Grid.Rows[i].Cells["h_" + FieldOf(h)].Value : null;
-                        q.AddParameter(FieldOf(h), SavedValue(h, v ?? h.FixedValue), h.DataFieldType);
+                        if (v == null || v is DBNull) { v = h.FixedValue ?? (string.IsNullOrEmpty(h.TextDefault) ? null : h.TextDefault); }
+                        q.AddParameter(FieldOf(h), SavedValue(h, v), h.DataFieldType);
                     }
                 handlers.Add(q);
             }

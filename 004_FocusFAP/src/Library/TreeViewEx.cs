@@ -114,6 +114,12 @@ namespace Library
 
         private TreeNode Build(TreeExNode e)
         {
+            if (e.Kind != EntryKind.Label && e.Kind != EntryKind.Link && e.Kind != EntryKind.CheckBox && string.IsNullOrEmpty(e.Value) && !string.IsNullOrEmpty(e.Text))
+            {
+                // A value entry made with a text and no value shows that text as its value (its caption is its parent label).
+                e.Value = e.Text;
+                e.Text = "";
+            }
             var t = new UltraTreeNode(e.Key ?? "", e.Text) { Tag = e };
             t.Checked = e.CheckedState == CheckState.Checked;
             Refresh(t);
@@ -244,10 +250,14 @@ namespace Library
 
         public int CheckedCount => All(Roots).Count(n => Entry(n).Kind == EntryKind.CheckBox && n.Checked);
 
-        /// <summary>For each checked entry: its key followed by the values of the entries below it.</summary>
+        /// <summary>
+        /// One item a top-level entry, in order: for a ticked check box the values of the entries below it (labels left
+        /// out, a check box's "True"/"False"), null for any other entry.
+        /// </summary>
         public List<string[]> CheckedSubValues =>
-            All(Roots).Where(n => Entry(n).Kind == EntryKind.CheckBox && n.Checked)
-                .Select(n => new[] { Entry(n).Key }.Concat(n.Nodes.Cast<TreeNode>().Select(c => Entry(c).Value ?? "")).ToArray()).ToList();
+            Roots.Cast<TreeNode>().Select(n => Entry(n).Kind == EntryKind.CheckBox && n.Checked
+                ? All(n.Nodes).Where(c => Entry(c).Kind != EntryKind.Label).Select(c => Entry(c).Kind == EntryKind.CheckBox ? c.Checked.ToString() : Entry(c).Value ?? Entry(c).Text ?? "").ToArray()
+                : null).ToList();
         #endregion
 
         #region Adding and removing

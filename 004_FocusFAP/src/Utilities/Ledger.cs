@@ -376,11 +376,6 @@ namespace Utilities
             throw new NotImplementedException("Dealers");
         }
 
-        public DataSet getDealerAddress(string _acctCode)
-        {
-            throw new NotImplementedException("CustomFieldsLIVE");
-        }
-
         public string getDealerAnalysis(string acctCode)
         {
             throw new NotImplementedException("ContraPosting");
@@ -464,11 +459,6 @@ namespace Utilities
         public string getDealerSurName(object acctCode)
         {
             throw new NotImplementedException("Questionnaire");
-        }
-
-        public DataSet getDefaultAddrTypes()
-        {
-            throw new NotImplementedException("CustomFieldsLIVE");
         }
 
         public DataSet getDefaults()
@@ -683,24 +673,9 @@ namespace Utilities
 
         public string Source { get { throw new NotImplementedException("LedgerPanel"); } }
 
-        public DataSet getAccountCodesOnly()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
-        }
-
         public DataSet getAgedAccounts(object dataSource, object useCurrentAge, object use30DaysAge, object use60DaysAge, object use90DaysAge, object use120DaysAge, object use150DaysAge, object dateValue)
         {
             throw new NotImplementedException("AgedAnalysis");
-        }
-
-        public DataSet getConsigneeCodesOnly()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
-        }
-
-        public DataSet getContraCodesOnly()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
 
         public object getDealerInterests(object acctCode)
@@ -731,11 +706,6 @@ namespace Utilities
         public string getMiscSubject(string columnValue)
         {
             throw new NotImplementedException("Dealers_Subjects");
-        }
-
-        public DataSet getPublisherCodesOnly()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
 
         public string getUniversityAddress(object txtInstitution)

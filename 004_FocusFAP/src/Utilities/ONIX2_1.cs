@@ -117,11 +117,6 @@ namespace Utilities
             throw new NotImplementedException("ONIX_Shell");
         }
 
-        public DataSet getNotificationTypes()
-        {
-            throw new NotImplementedException("ONIX_Specifier");
-        }
-
         public DataSet getOnixValidityReport(string criteria, object getReleaseType)
         {
             throw new NotImplementedException("ONIX_Shell");

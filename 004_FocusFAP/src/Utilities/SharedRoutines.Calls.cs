@@ -8,7 +8,6 @@ namespace Utilities
 {
     public static partial class SharedRoutines
     {
-        public static object AISheetReportFile { get { throw new NotImplementedException("AISheetController"); } }
 
         public static bool AvoidBibliographyCopy { get { throw new NotImplementedException("Stock_Blurbs"); } }
 
@@ -64,15 +63,11 @@ namespace Utilities
             throw new NotImplementedException("Stock_Supplier");
         }
 
-        public static object DPSheetReportFile { get { throw new NotImplementedException("DPSheetController"); } }
-
         public static string DefaultCurrency { get { throw new NotImplementedException("LedgerPosting_Multi"); } }
 
         public static string DefaultCurrencySymbol { get { throw new NotImplementedException("PaymentShortcut"); } }
 
         public static string DefaultEpubType { get { throw new NotImplementedException("Product_Forms_Create"); } }
-
-        public static string DefaultFileExtension { get { throw new NotImplementedException("DataManager"); } }
 
         public static string DefaultLocation { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
 
@@ -91,11 +86,6 @@ namespace Utilities
         public static object EmailDocuments(object refs, DocumentTypes cRNOTE, object strEmailAddress, string @value, string @value2)
         {
             throw new NotImplementedException("ConsignImport");
-        }
-
-        public static DataSet ExplodeValues(string srcTable, string @value, string selCode = default, string @value2 = default, object epTerr = default)
-        {
-            throw new NotImplementedException("LookupFieldsSetter");
         }
 
         public static string ExportDocuments(object purchOrder, object proformaInvoice, string @value)
@@ -133,9 +123,6 @@ namespace Utilities
 
         public static object LabelSheetReportFile { get { throw new NotImplementedException("InvLabelSheetController"); } }
 
-        public static object PLSheetReportFile { get { throw new NotImplementedException("PLSheetController"); } }
-
-
         public static void PopulateView(object dt, object lvStmts, string @value = default, bool @value2 = default, string @value3 = default)
         {
             throw new NotImplementedException("CashBook_Main");
@@ -172,11 +159,6 @@ namespace Utilities
 
         public static string RestrictLocation { get { throw new NotImplementedException("Stock_AutoInsert"); } }
 
-        public static bool RunDataUtility(object type, object notifier, string[] param)
-        {
-            throw new NotImplementedException("DataUtility");
-        }
-
         public static void SendFileToFTPsite(object fileName, object fTP_Address, object fTP_Folder, object fTP_User, object fTP_Password, bool @value)
         {
             throw new NotImplementedException("DigitalAsset_Functions");
@@ -208,31 +190,11 @@ namespace Utilities
             throw new NotImplementedException("Dealers");
         }
 
-        public static DataSet getAgeingGroups()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
-        public static string getAlphaCode(double i)
-        {
-            throw new NotImplementedException("DataManager_Fields");
-        }
-
-        public static DataSet getCalendarUnits()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
 
 
 
 
 
-
-
-        public static DataSet getDirectionKinds()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
 
 
 
@@ -251,27 +213,6 @@ namespace Utilities
             throw new NotImplementedException("PaymentShortcut");
         }
 
-        public static DataSet getInvoicingGroups()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
-
-
-        public static object getMonitorLogDetails(string _logTable, string _logAcct, object _logGroup, object dateValue, object rowKey)
-        {
-            throw new NotImplementedException("TableMonitor");
-        }
-
-        public static object getMonitorLogGroups(string _logTable, string _logAcct, object _logGroup, object dateValue)
-        {
-            throw new NotImplementedException("TableMonitor");
-        }
-
-        public static string getNextDTFfileName(bool @value)
-        {
-            throw new NotImplementedException("ImportExport_Editor");
-        }
 
         public static int getNextQuestionnaireID()
         {
@@ -293,11 +234,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Maintenance");
         }
 
-        public static DataSet getOriginalOrderTypes()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
         public static DataSet getPasswordLevels()
         {
             throw new NotImplementedException("PROD_StageEditor");
@@ -308,29 +244,8 @@ namespace Utilities
             throw new NotImplementedException("Royalty");
         }
 
-        public static DataSet getReportFileTypes()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
-        public static DataSet getSOPPaperTypes()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
-        public static DataSet getSOPReleaseTypes()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
 
 
-
-
-
-        public static string getUserEmail(string uSERID)
-        {
-            throw new NotImplementedException("BaseSheetController");
-        }
 
         public static int getUserLevel(string uSERID)
         {

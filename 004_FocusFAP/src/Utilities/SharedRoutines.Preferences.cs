@@ -387,12 +387,6 @@ namespace Utilities
                 Company, ToInteger(contactCmp), companyValue ?? ""));
         }
 
-        /// <summary>The miscellaneous code types (number, name), as custom fields look their values up.</summary>
-        public static DataSet getMiscCodeTypes()
-        {
-            return EnumRows(typeof(MiscCodeTypes));
-        }
-
         /// <summary>The values of an enumeration as rows of number and name (underscores read as spaces).</summary>
         private static DataSet EnumRows(Type enumeration)
         {
@@ -404,66 +398,6 @@ namespace Utilities
                 t.Rows.Add(Convert.ToInt32(v).ToString(), v.ToString().Replace("_", " "));
             }
             return AsDataSet(t);
-        }
-
-        /// <summary>Fills a drop-down list (a ValueListItemsCollection) with the first table's rows: value, then text.</summary>
-        public static object PopulateValueList(object fieldPrefix, object dropdownValues)
-        {
-            Infragistics.Win.ValueListItemsCollection list = (Infragistics.Win.ValueListItemsCollection)dropdownValues;
-            DataSet ds = fieldPrefix as DataSet;
-            if (list == null || ds == null || ds.Tables.Count == 0) { return list; }
-            list.Clear();
-            foreach (DataRow r in ds.Tables[0].Rows)
-            {
-                list.Add(r[0], ds.Tables[0].Columns.Count > 1 ? Text(r[1]) : Text(r[0]));
-            }
-            return list;
-        }
-
-        /// <summary>
-        /// Fills a combo (UltraComboEditor, ComboBox or EntryPack) with the first table's rows, value then text; with
-        /// <paramref name="value"/> a blank item comes first and is selected, with <paramref name="value3"/> the first
-        /// item is selected. <paramref name="value2"/> keeps the items already there.
-        /// </summary>
-        public static void PopulateCombo(object getDashboardNames, object cboNames, bool @value = default, bool @value2 = default, bool @value3 = default)
-        {
-            DataTable t = getDashboardNames as DataTable ?? (getDashboardNames as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault();
-            List<KeyValuePair<object, string>> items = new List<KeyValuePair<object, string>>();
-            if (@value) { items.Add(new KeyValuePair<object, string>(null, "")); }
-            if (t != null)
-            {
-                foreach (DataRow r in t.Rows) { items.Add(new KeyValuePair<object, string>(r[0], Text(t.Columns.Count > 1 ? r[1] : r[0]))); }
-            }
-            Infragistics.Win.UltraWinEditors.UltraComboEditor ultra = cboNames as Infragistics.Win.UltraWinEditors.UltraComboEditor;
-            Library.EntryPack pack = cboNames as Library.EntryPack;
-            System.Windows.Forms.ComboBox combo = cboNames as System.Windows.Forms.ComboBox;
-            if (ultra != null)
-            {
-                if (!@value2) { ultra.Items.Clear(); }
-                foreach (KeyValuePair<object, string> i in items) { ultra.Items.Add(i.Key, i.Value); }
-            }
-            else if (pack != null)
-            {
-                if (!@value2) { pack.ClearItems(); }
-                foreach (KeyValuePair<object, string> i in items) { pack.AddItem(i.Key, i.Value); }
-            }
-            else if (combo != null)
-            {
-                if (!@value2) { combo.Items.Clear(); }
-                foreach (KeyValuePair<object, string> i in items) { combo.Items.Add(new EventClasses.Tupple(i.Key, i.Value)); }
-            }
-            if ((@value || @value3) && items.Count > 0)
-            {
-                if (ultra != null) { ultra.SelectedIndex = 0; }
-                else if (pack != null) { pack.SelectedIndex = 0; }
-                else if (combo != null) { combo.SelectedIndex = 0; }
-            }
-        }
-
-        /// <summary>The database's tables (one column of names).</summary>
-        public static DataSet getTableNames()
-        {
-            return new DatabaseHandlers().getTableNames();
         }
 
         /// <summary>The values of a separated list as rows of one column, Value.</summary>

@@ -86,12 +86,6 @@ namespace Utilities
             return SharedRoutines.CompanyRows("SELECT * FROM [Stock_Defaults] WHERE [CompanyRecNo] = @p0 LIMIT 1");
         }
 
-        /// <summary>The company's custom product fields (field, label, lookup type).</summary>
-        public DataSet getStockUserFields(string _acctCode = default)
-        {
-            return SharedRoutines.CompanyRows("SELECT [Stock_Field], [Field_Label], [LookupType] FROM [StockUserFields] WHERE [CompanyRecNo] = @p0 ORDER BY [Stock_Field]");
-        }
-
         /// <summary>The company's ISBNs to allocate and to whom each went.</summary>
         public DataSet getISBN_Allocations()
         {

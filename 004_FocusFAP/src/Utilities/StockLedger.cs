@@ -319,19 +319,9 @@ namespace Utilities
             throw new NotImplementedException("Product_Forms_Create");
         }
 
-        public DataSet getImprints()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
-        }
-
         public string getNewAccountCode(string basedOnCode = null)
         {
             throw new NotImplementedException("Product_Forms_Create");
-        }
-
-        public DataSet getStockISBNsOnly()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
 
         public DateTime getStockPubDate(string starterCode)
@@ -342,16 +332,6 @@ namespace Utilities
         public DataSet getStockTakeList(object stockLocation, object stockTakeAction)
         {
             throw new NotImplementedException("StockTaking");
-        }
-
-        public DataSet getStockTitlesOnly()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
-        }
-
-        public DataSet getSubjects()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
 
         public void CopyToProductForms(string[] stockCodes, Action<string> formCodeDone)
