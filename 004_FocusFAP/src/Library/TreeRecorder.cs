@@ -171,7 +171,14 @@ namespace Library
         public EventClasses.ColumnHeader[] HiddenHeaders
         {
             get { return _hidden; }
-            set { _hidden = value ?? new EventClasses.ColumnHeader[0]; BuildColumns(); }
+            set
+            {
+                // The lines already there are kept (with their keys); the hidden columns are those given.
+                var lines = Enumerable.Range(0, Grid.Rows.Count).Select(r => Tuple.Create(Enumerable.Range(0, _headers.Length).Select(c => Grid.Rows[r].Cells[c].Value).ToArray(), getRowKey(r))).ToList();
+                _hidden = value ?? new EventClasses.ColumnHeader[0];
+                BuildColumns();
+                foreach (var line in lines) InsertRow(line.Item1, line.Item2);
+            }
         }
 
         public int ColumnCount => _headers.Length;
@@ -186,10 +193,14 @@ namespace Library
                 DataTable t = value as DataTable ?? (value as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault() ?? (value as DataView)?.ToTable();
                 ClearRows();
                 if (t == null) return;
+                // A column without a field name takes the table's column at its position (after the key column, when
+                // the first column is the lines' key).
+                bool keyFirst = SecondaryKey == "" && t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName);
                 foreach (DataRow r in t.Rows)
                 {
-                    var vals = _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
-                    object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName) ? r[0] : null);
+                    var vals = _headers.Select((h, i) => FieldOf(h) != "" ? (t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null)
+                        : (i + (keyFirst ? 1 : 0) < t.Columns.Count ? r[i + (keyFirst ? 1 : 0)] : null)).ToArray();
+                    object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (keyFirst ? r[0] : null);
                     int i = InsertRow(vals, key);
                     foreach (var h in _hidden)
                         if (FieldOf(h) != "" && t.Columns.Contains(FieldOf(h))) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = r[FieldOf(h)];
@@ -590,10 +601,15 @@ namespace Library
 
         public void setRowValue(int row, int column, object value) { SetCell(Grid.Rows[row].Cells[column], value); }
 
+        /// <summary>Adds the value to a cell: numbers are summed, texts joined with "; ".</summary>
         public void AddToRowValue(int row, int column, string value)
         {
             string cur = Convert.ToString(getRowValue(row, column));
-            setRowValue(row, column, cur.Length == 0 ? value : cur + "; " + value);
+            decimal a, b;
+            if (decimal.TryParse(cur.Length == 0 ? "0" : cur, NumberStyles.Any, CultureInfo.InvariantCulture, out a) && decimal.TryParse(value, NumberStyles.Any, CultureInfo.InvariantCulture, out b))
+                setRowValue(row, column, (a + b).ToString(CultureInfo.InvariantCulture));
+            else
+                setRowValue(row, column, cur.Length == 0 ? value : cur + "; " + value);
         }
 
         public object GetCellValue(int row, int column) => getRowValue(row, column);
@@ -935,23 +951,34 @@ namespace Library
         /// DataFieldName with the line's value, the hidden columns, and <see cref="PrimaryKey"/> set to ParentKey.
         /// With <paramref name="deleteFirst"/> a delete of the parent's existing lines comes first.
         /// </summary>
+        private static bool IsBooleanOrDate(FocusFAPInterfaces.FieldType type) => type == FocusFAPInterfaces.FieldType.Boolean || type == FocusFAPInterfaces.FieldType.Date || type == FocusFAPInterfaces.FieldType.DateTime;
+
         public void FillInsertHandlers(List<Database.QueryHandler> handlers, bool deleteFirst)
         {
-            if (string.IsNullOrEmpty(DataTable)) throw new InvalidOperationException("The recorder has no DataTable to save its lines to.");
-            if (deleteFirst && !string.IsNullOrEmpty(PrimaryKey))
+            // A recorder whose lines are saved by their editors (no table of its own) has each opened editor save its own.
+            if (string.IsNullOrEmpty(DataTable))
             {
+                foreach (var editor in _lineEditors.Values.OfType<TreeRecorder>().Where(e => !e.IsDisposed)) editor.FillInsertHandlers(handlers, deleteFirst);
+                return;
+            }
+            if (deleteFirst)
+            {
+                // The owner's lines are those of its key, or else those with the fixed values of the hidden columns.
                 var del = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Delete);
-                del.AddWhereClause(FocusFAPInterfaces.Relation.None, FocusFAPInterfaces.Brackets.None, PrimaryKey, FocusFAPInterfaces.Condition.Equals, ParentKey);
-                handlers.Add(del);
+                var keys = !string.IsNullOrEmpty(PrimaryKey) && ParentKey != null ? new[] { Tuple.Create(PrimaryKey, ParentKey, FocusFAPInterfaces.FieldType.Text) }
+                    : _hidden.Where(h => FieldOf(h) != "" && h.UseInDeleteHandler && h.FixedValue != null).Select(h => Tuple.Create(FieldOf(h), h.FixedValue, h.DataFieldType)).ToArray();
+                for (int k = 0; k < keys.Length; k++)
+                    del.AddWhereClause(k == 0 ? FocusFAPInterfaces.Relation.None : FocusFAPInterfaces.Relation.And, FocusFAPInterfaces.Brackets.None, keys[k].Item1, FocusFAPInterfaces.Condition.Equals, keys[k].Item2, keys[k].Item3);
+                if (keys.Length > 0) handlers.Add(del);
             }
             for (int i = 0; i < Grid.Rows.Count; i++)
             {
                 var q = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Insert);
                 if (!string.IsNullOrEmpty(PrimaryKey)) q.AddParameter(PrimaryKey, ParentKey);
                 for (int c = 0; c < _headers.Length; c++)
-                    if (FieldOf(_headers[c]) != "") q.AddParameter(FieldOf(_headers[c]), getRowValue(i, c));
+                    if (FieldOf(_headers[c]) != "") q.AddParameter(FieldOf(_headers[c]), getRowValue(i, c), IsBooleanOrDate(_headers[c].DataFieldType) ? _headers[c].DataFieldType : FocusFAPInterfaces.FieldType.Text);
                 foreach (var h in _hidden)
-                    if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey) q.AddParameter(FieldOf(h), Grid.Rows[i].Cells["h_" + FieldOf(h)].Value);
+                    if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey) q.AddParameter(FieldOf(h), h.FixedValue ?? Grid.Rows[i].Cells["h_" + FieldOf(h)].Value, h.DataFieldType);
                 handlers.Add(q);
             }
         }

@@ -48,10 +48,6 @@ namespace Utilities
             throw new NotImplementedException("Dealers_RightsProfile");
         }
 
-        public bool CodeExists(string txtCode)
-        {
-            throw new NotImplementedException("Dealers");
-        }
 
         public bool CodeExists_Any(string mskCode)
         {
@@ -130,15 +126,7 @@ namespace Utilities
             throw new NotImplementedException("DBXeroUtility");
         }
 
-        public string GetDealerCurrency(string columnText)
-        {
-            throw new NotImplementedException("LedgerPosting_Multi");
-        }
 
-        public List<string> GetDealerRightsProfileItem(string accountCode, Rights_AcctItemType language)
-        {
-            throw new NotImplementedException("Dealers_RightsProfile");
-        }
 
         public object GetDealerRightsProfilePeople(object accountCode)
         {
@@ -401,10 +389,6 @@ namespace Utilities
             throw new NotImplementedException("Dealers_Bank");
         }
 
-        public string getDealerCompanyName(string accountCode)
-        {
-            throw new NotImplementedException("Matrix");
-        }
 
         public string getDealerCostCode(string txtCode)
         {
@@ -496,10 +480,6 @@ namespace Utilities
             throw new NotImplementedException("LedgerPosting_Single");
         }
 
-        public object getGeographicalAreas()
-        {
-            throw new NotImplementedException("Royalty_Rates");
-        }
 
         public DataSet getHeaderTransaction(object _transID)
         {
@@ -511,10 +491,6 @@ namespace Utilities
             throw new NotImplementedException("LedgerPosting_Single");
         }
 
-        public object getLanguages()
-        {
-            throw new NotImplementedException("Royalty_Rates");
-        }
 
         public object getMatrixQty(object matrixID)
         {
@@ -616,10 +592,6 @@ namespace Utilities
             throw new NotImplementedException("Questionnaire");
         }
 
-        public object getRightsCodes()
-        {
-            throw new NotImplementedException("Royalty_Rates");
-        }
 
         public string getShipperAddress(object cboShip)
         {
@@ -651,10 +623,6 @@ namespace Utilities
             throw new NotImplementedException("TaxControl");
         }
 
-        public object getTerritories()
-        {
-            throw new NotImplementedException("Royalty_Rates");
-        }
 
         public string getTimeUpdated(string txtCode)
         {
@@ -773,15 +741,7 @@ namespace Utilities
             throw new NotImplementedException("DealerProfile");
         }
 
-        public void InsertNewAgent(object result, string result2)
-        {
-            throw new NotImplementedException("RightsHostBase");
-        }
 
-        public bool UpdateAgencyAddress(string agentCode, string address)
-        {
-            throw new NotImplementedException("RightsHostBase");
-        }
 
         public DataSet getAccountTerritories(string _acctCode)
         {

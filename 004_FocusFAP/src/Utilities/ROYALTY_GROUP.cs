@@ -1,9 +1,13 @@
 namespace Utilities
 {
-    /// <summary>The kinds of royalty group the screens pick from.</summary>
+    /// <summary>
+    /// The groupings of a royalty run's statement lines, by their position in the run's grouping list (0 sale type,
+    /// 1 account type, 2 nominal, 3 geographical area, 4 stock title, 5 location). The grouping by title is the one
+    /// whose lines take the description the user enters: STOCK and STATEMENT name it alike.
+    /// </summary>
     public enum ROYALTY_GROUP
     {
-        STATEMENT = 0,
-        STOCK = 1
+        STOCK = 4,
+        STATEMENT = STOCK
     }
 }

@@ -56,7 +56,6 @@ namespace Utilities
 
         public static bool CanUpdateAndDeleteInDataMgr { get { throw new NotImplementedException("frmMainNew"); } }
 
-        public static bool CanUpdateRoyaltyRates { get { throw new NotImplementedException("Royalty"); } }
 
         public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
 
@@ -119,10 +118,6 @@ namespace Utilities
             throw new NotImplementedException("LookupFieldsSetter");
         }
 
-        public static string ExportDocuments(object purchOrder, object proformaInvoice, string @value)
-        {
-            throw new NotImplementedException("Royalty_Mailing");
-        }
 
         public static bool FilePermitted(object i)
         {
@@ -178,20 +173,8 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc");
         }
 
-        public static object PopulateValueList(object fieldPrefix, object dropdownValues)
-        {
-            throw new NotImplementedException("CustomFields");
-        }
 
-        public static void PopulateView(object dt, object lvStmts, string @value = default, bool @value2 = default, string @value3 = default)
-        {
-            throw new NotImplementedException("CashBook_Main");
-        }
 
-        public static void PrintDocuments(object purchOrder, object proformaInvoice, object printerSetting)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
 
         /// <summary>The version of the running program's assembly.</summary>
         public static string ProductVersion_Actual
@@ -399,10 +382,6 @@ namespace Utilities
             throw new NotImplementedException("ContraPosting");
         }
 
-        public static string getForexSymbol(object acctCode)
-        {
-            throw new NotImplementedException("PaymentShortcut");
-        }
 
         public static DataSet getInvoicingGroups()
         {
@@ -419,10 +398,6 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
         }
 
-        public static DataSet getMiscCodeList(object cRM_Contact_Groups)
-        {
-            throw new NotImplementedException("CRM_Property_ComboUI");
-        }
 
         public static DataSet getMiscCodeTypes()
         {
@@ -484,10 +459,6 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Others_Gen");
         }
 
-        public static System.Drawing.Printing.PrinterSettings getPrinterSetting(object _setting)
-        {
-            throw new NotImplementedException("Royalty");
-        }
 
         public static DataSet getPwdLevelRecords()
         {
@@ -589,7 +560,6 @@ namespace Utilities
             throw new NotImplementedException("CRM_Contact");
         }
 
-        public static bool CanAddMiscCodes { get { throw new NotImplementedException("RightsHostBase"); } }
 
         public static bool CanOverrideCreditLimit { get { throw new NotImplementedException("SharedDialogs"); } }
 
@@ -617,10 +587,6 @@ namespace Utilities
             };
         }
 
-        public static double GetInstallmentRate(string installmentCode)
-        {
-            throw new NotImplementedException("RightsHostBase");
-        }
 
         public static bool InsertMiscCode(object contactCmp, string cboAcctCode, string caption)
         {
@@ -678,20 +644,12 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-        public static string getMiscCodeTitle(string companyValue, object contactCmp)
-        {
-            throw new NotImplementedException("CRM_Contact");
-        }
 
         public static string getSaleTypeReportFile(object docNos, object invoice)
         {
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public static string getSalesReps_Address(string agentCode)
-        {
-            throw new NotImplementedException("RightsHostBase");
-        }
 
         public static string getUserEmailSignature(string uSERID)
         {

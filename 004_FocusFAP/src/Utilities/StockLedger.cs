@@ -126,10 +126,6 @@ namespace Utilities
 
         public string RP_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
-        public void RepairRoyaltyStatements()
-        {
-            throw new NotImplementedException("Royalty_Mailing");
-        }
 
         public object SelectedItems { get { throw new NotImplementedException("SharedDialogs"); } }
 
@@ -149,10 +145,6 @@ namespace Utilities
             throw new NotImplementedException("Stock_Main");
         }
 
-        public bool UpdateRoyaltyEmailSent(object toArray, bool multiTitleMode, bool @value)
-        {
-            throw new NotImplementedException("Royalty_Mailing");
-        }
 
         public bool UpdateStockClosingValues()
         {
@@ -266,15 +258,7 @@ namespace Utilities
             throw new NotImplementedException("Stock_Main");
         }
 
-        public DataSet getRoyaltyBatchRecord(object selectedBatchNo)
-        {
-            throw new NotImplementedException("Royalty_Mailing");
-        }
 
-        public DataTable getRoyaltyHeaders(object selectedBatchNo, object useMultiTitle, object @value)
-        {
-            throw new NotImplementedException("Royalty_Mailing");
-        }
 
         public DataSet getSeriesTitles()
         {
@@ -338,10 +322,6 @@ namespace Utilities
             throw new NotImplementedException("Stock.General");
         }
 
-        public string getStockTitle(string columnValue)
-        {
-            throw new NotImplementedException("Stock_Products");
-        }
 
         public int getStockTotalPages(string stockCode)
         {
@@ -443,10 +423,6 @@ namespace Utilities
             throw new NotImplementedException("Stock_Main");
         }
 
-        public bool ISBNExists(object txtISBN13, string txtCode = default)
-        {
-            throw new NotImplementedException("Stock_Main");
-        }
 
         public bool InsertNewAccount(string mskCode, string txtTitle, string txtSubTitle, object cboForm, string @value, object cboSeries, object cboSubject, object prices, object prices2, object prices3, object prices4, object prices5, object prices6, object prices7, object txtISBN13, object txtISBN10, object booleanValue, object @value2)
         {
@@ -463,20 +439,8 @@ namespace Utilities
             throw new NotImplementedException("Stock_Main");
         }
 
-        public DataSet getProductFormNames()
-        {
-            throw new NotImplementedException("Rights_Permit");
-        }
 
-        public string getStockAuthors(string stockCode)
-        {
-            throw new NotImplementedException("RightsHostBase");
-        }
 
-        public string getStockISBN_13(string columnValue)
-        {
-            throw new NotImplementedException("Rights_Permit");
-        }
 
         public bool CanPrintGRN { get { throw new NotImplementedException("StockTransact"); } }
 

@@ -1,11 +1,11 @@
 namespace Utilities
 {
-    /// <summary>The kinds of territorytypes the screens pick from.</summary>
+    /// <summary>The territories of a right allowed: exclusive, non-exclusive and excluded.</summary>
     public enum TerritoryTypes
     {
         Excluding = 0,
         Exclusive = 1,
-        EXCLUSIVE = 2,
+        EXCLUSIVE = Exclusive,
         NonExclusive = 3
     }
 }

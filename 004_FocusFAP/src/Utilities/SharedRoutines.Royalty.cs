@@ -1,0 +1,193 @@
+using System;
+using System.Data;
+using System.Drawing.Printing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Commons;
+using Database;
+
+namespace Utilities
+{
+    /// <summary>
+    /// What the royalty and rights screens share: the user's rights to update royalty rates and add codes, documents
+    /// exported or printed, the printer chosen, look-up lists (codes, currencies, agents, instalment rates) and filling
+    /// list views and value lists.
+    /// </summary>
+    public static partial class SharedRoutines
+    {
+        #region The user's rights
+
+        /// <summary>A right of the user's password level (an administrator's level has them all).</summary>
+        private static bool LevelRight(string field)
+        {
+            DataTable t = MainRows("SELECT l.[IsAdmin], l.[" + field + "] FROM [User_Pass] u JOIN [Pwd_Levels] l ON l.[Level_No] = u.[Level_NO] " +
+                "WHERE u.[CompanyRecNo] = @p0 AND u.[UserID] = @p1", Company, DatabaseHandlers.USERID ?? "");
+            return t.Rows.Count > 0 && (ToBoolean(t.Rows[0][0]) || ToBoolean(t.Rows[0][1]));
+        }
+
+        /// <summary>Whether the user may change the royalty rates of titles.</summary>
+        public static bool CanUpdateRoyaltyRates
+        {
+            get { return LevelRight("CanUpdateRoyaltyRates"); }
+        }
+
+        /// <summary>Whether the user may add new codes to the look-up lists.</summary>
+        public static bool CanAddMiscCodes
+        {
+            get { return LevelRight("CanAddMiscCodes"); }
+        }
+
+        #endregion
+
+        #region Documents
+
+        /// <summary>
+        /// Exports the documents (all in one file) to a PDF file in the sales spool folder named by the prefix and the first
+        /// number; gives its path ("" when nothing was exported).
+        /// </summary>
+        public static string ExportDocuments(object purchOrder, object proformaInvoice, string @value)
+        {
+            string[] numbers = ((System.Collections.IEnumerable)purchOrder).Cast<object>().Select(Text).ToArray();
+            if (numbers.Length == 0) { return ""; }
+            string file = Path.Combine(SalesSpoolPath, string.Format("{0}{1}.pdf", @value ?? "", string.Join("_", numbers.Take(3))));
+            DocumentViewer viewer = new DocumentViewer { DocumentType = (DocumentTypes)proformaInvoice, DocumentNumbers = numbers };
+            viewer.ExportToPDF(file, "");
+            return File.Exists(file) ? file : "";
+        }
+
+        /// <summary>Prints the documents on the printer of the settings given.</summary>
+        public static void PrintDocuments(object purchOrder, object proformaInvoice, object printerSetting)
+        {
+            DocumentViewer viewer = new DocumentViewer
+            {
+                DocumentType = (DocumentTypes)proformaInvoice,
+                DocumentNumbers = ((System.Collections.IEnumerable)purchOrder).Cast<object>().Select(Text).ToArray()
+            };
+            viewer.Print(printerSetting, "");
+        }
+
+        /// <summary>The printer and its settings the user chooses (starting from those given); null when cancelled.</summary>
+        public static PrinterSettings getPrinterSetting(object _setting)
+        {
+            try
+            {
+                using (PrintDialog dialog = new PrintDialog { PrinterSettings = _setting as PrinterSettings ?? new PrinterSettings(), UseEXDialog = true })
+                {
+                    return dialog.ShowDialog() == DialogResult.OK ? dialog.PrinterSettings : null;
+                }
+            }
+            catch (Exception ex)
+            {
+                CommonRoutines.HandleError(ex, true);
+                return null;
+            }
+        }
+
+        #endregion
+
+        #region Look-up lists
+
+        /// <summary>The codes of a kind (MiscCodeTypes): code, then title.</summary>
+        public static DataSet getMiscCodeList(object cRM_Contact_Groups)
+        {
+            return AsDataSet(MainRows("SELECT [Description], [Description2] FROM [MiscCodes] WHERE [CompanyRecNo] = @p0 AND [Type] = @p1 ORDER BY [Description]",
+                Company, ToInteger(cRM_Contact_Groups)));
+        }
+
+        /// <summary>The title of a code of a kind ("" when none).</summary>
+        public static string getMiscCodeTitle(string companyValue, object contactCmp)
+        {
+            return Text(MainValue("SELECT [Description2] FROM [MiscCodes] WHERE [CompanyRecNo] = @p0 AND [Type] = @p1 AND [Description] = @p2 LIMIT 1",
+                Company, ToInteger(contactCmp), companyValue ?? ""));
+        }
+
+        /// <summary>The symbol of a currency (by its ISO code; the code itself when no culture uses it, "" for none).</summary>
+        public static string getForexSymbol(object acctCode)
+        {
+            string code = Text(acctCode).Trim().ToUpperInvariant();
+            if (code == "") { return ""; }
+            RegionInfo region = CultureInfo.GetCultures(CultureTypes.SpecificCultures).Select(c => { try { return new RegionInfo(c.Name); } catch (ArgumentException) { return null; } })
+                .FirstOrDefault(r => r != null && r.ISOCurrencySymbol == code);
+            return region == null ? code : region.CurrencySymbol;
+        }
+
+        /// <summary>The rate% of an instalment (the instalment rates of the codes screen).</summary>
+        public static double GetInstallmentRate(string installmentCode)
+        {
+            return ToDouble(MainValue("SELECT [PercentRate] FROM [InstallmentRates] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1", Company, installmentCode ?? ""));
+        }
+
+        /// <summary>The address of an agent (agency of the sales reps' codes).</summary>
+        public static string getSalesReps_Address(string agentCode)
+        {
+            return Text(MainValue("SELECT [AgencyAddress] FROM [REP_COMMISSION] WHERE [CompanyRecNo] = @p0 AND [Rep_Code] = @p1", Company, agentCode ?? ""));
+        }
+
+        #endregion
+
+        #region Statements
+
+        /// <summary>
+        /// Gives the statement the rows of the signed-in company whose fields have the values given (name, value pairs;
+        /// whole numbers compared as integers, the rest as text).
+        /// </summary>
+        internal static Database.QueryHandler CompanyRows(Database.QueryHandler q, params object[] fieldValues)
+        {
+            q.AddWhereClause(FocusFAPInterfaces.Relation.None, "CompanyRecNo", FocusFAPInterfaces.Condition.Equals, Company, FocusFAPInterfaces.FieldType.Integer);
+            for (int i = 0; i + 1 < fieldValues.Length; i += 2)
+            {
+                q.AddWhereClause(FocusFAPInterfaces.Relation.And, (string)fieldValues[i], FocusFAPInterfaces.Condition.Equals, fieldValues[i + 1],
+                    fieldValues[i + 1] is int || fieldValues[i + 1] is long ? FocusFAPInterfaces.FieldType.Integer : FocusFAPInterfaces.FieldType.Text);
+            }
+            return q;
+        }
+
+        #endregion
+
+        #region Filling lists
+
+        /// <summary>Adds the rows (code, then text) of a DataSet or DataTable to a value list.</summary>
+        public static object PopulateValueList(object fieldPrefix, object dropdownValues)
+        {
+            Infragistics.Win.ValueListItemsCollection items = (Infragistics.Win.ValueListItemsCollection)dropdownValues;
+            DataTable table = fieldPrefix as DataTable ?? (fieldPrefix as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault();
+            if (table == null) { return items; }
+            foreach (DataRow row in table.Rows)
+            {
+                items.Add(row[0], Text(row[table.Columns.Count > 1 ? 1 : 0]));
+            }
+            return items;
+        }
+
+        /// <summary>
+        /// Shows the rows of a DataTable (or a DataSet's first) in a list view: a column each (but the key column
+        /// <paramref name="value3"/>, which names the items), with check boxes when <paramref name="value2"/>.
+        /// </summary>
+        public static void PopulateView(object dt, object lvStmts, string @value = default, bool @value2 = default, string @value3 = default)
+        {
+            DataTable table = dt as DataTable ?? (dt as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault();
+            ListView view = (ListView)lvStmts;
+            view.BeginUpdate();
+            view.Items.Clear();
+            view.Columns.Clear();
+            view.View = View.Details;
+            view.CheckBoxes = view.CheckBoxes || @value2;
+            if (table != null)
+            {
+                DataColumn[] columns = table.Columns.Cast<DataColumn>().Where(c => string.IsNullOrEmpty(@value3) || c.ColumnName != @value3).ToArray();
+                foreach (DataColumn c in columns) { view.Columns.Add(c.ColumnName, c.ColumnName, 100); }
+                foreach (DataRow row in table.Rows)
+                {
+                    ListViewItem item = new ListViewItem(columns.Select(c => Text(row[c])).ToArray());
+                    if (!string.IsNullOrEmpty(@value3) && table.Columns.Contains(@value3)) { item.Name = Text(row[@value3]); }
+                    view.Items.Add(item);
+                }
+            }
+            view.EndUpdate();
+        }
+
+        #endregion
+    }
+}
