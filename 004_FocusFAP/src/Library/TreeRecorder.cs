@@ -469,14 +469,6 @@ namespace Library
             return i;
         }
 
-        /// <summary>Adds a line marked with an image number (shown in its row header).</summary>
-        public int AddRow(string[] values, int imageIndex, object key)
-        {
-            int i = AddRow(values, key);
-            Grid.Rows[i].HeaderCell.Tag = imageIndex;
-            return i;
-        }
-
         /// <summary>Adds the lines of a DataSet (first table) after those already there.</summary>
         public void AddDataSource(DataSet data)
         {
@@ -776,7 +768,14 @@ namespace Library
             if (_loading || e.RowIndex < 0 || e.ColumnIndex >= _headers.Length) return;
             var ev = LineEvent(e.RowIndex, e.ColumnIndex);
             LineValueChanged?.Invoke(this, ev);
-            if (Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn) DropDownSelected?.Invoke(this, ev);
+            if (Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn || Grid.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewComboBoxCell || _headers[e.ColumnIndex].DropdownValues.Count > 0)
+            {
+                // The owner may change the line's key with the selection (and ask for the line's new editor meanwhile).
+                _selecting = ev;
+                try { DropDownSelected?.Invoke(this, ev); }
+                finally { _selecting = null; }
+                if (!Equals(ev.RowKey, getRowKey(e.RowIndex))) SetRowKey(e.RowIndex, ev.RowKey);
+            }
             CellValueChanged?.Invoke(this, EventArgs.Empty);
             ComputeFooterValues();
         }
@@ -844,6 +843,8 @@ namespace Library
 
         #region Line editors
         private readonly Dictionary<int, Control> _lineEditors = new Dictionary<int, Control>();
+        /// <summary>The line selection being handled by the owner (DropDownSelected), whose key the owner may change.</summary>
+        private RecLine_Event _selecting;
         private readonly Panel _editorPanel = new Panel { Dock = DockStyle.Bottom, Height = 160, Visible = false, BorderStyle = BorderStyle.FixedSingle };
 
         /// <summary>Raised before a line's editor opens; a handler may cancel.</summary>
@@ -854,6 +855,7 @@ namespace Library
         {
             Control c;
             if (_lineEditors.TryGetValue(row, out c) && !c.IsDisposed) return c;
+            if (_selecting != null && _selecting.RowIndex == row) SetRowKey(row, _selecting.RowKey);
             var e = new LineExpand_Event(row, row < Grid.Rows.Count ? getRowKey(row) : null);
             GetLineEditor?.Invoke(this, e);
             c = e.Editor;
@@ -907,6 +909,8 @@ namespace Library
             var ce = new RecLine_CancelEvent(row, 0, getRowValue(row, 0), getRowKey(row));
             LineExpanding?.Invoke(this, ce);
             if (ce.Cancel) return;
+            // The owner may give the line its key as it expands (the key its editor is asked for with).
+            if (!Equals(ce.RowKey, getRowKey(row))) SetRowKey(row, ce.RowKey);
             Control c = getRowEditor(row);
             if (c == null) return;
             _editorPanel.Controls.Clear();

@@ -18,10 +18,6 @@ namespace Utilities
 
         public string[] DocumentNumbers { get; set; }
 
-        public void ExportToPDF(object saveFileName, string reportFormula)
-        {
-            throw new NotImplementedException("BaseSheetController");
-        }
 
         public void ExportToRTF(string saveFileName, string reportFormula)
         {

@@ -1,0 +1,77 @@
+using System;
+using System.IO;
+using System.Linq;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Shared;
+using Database;
+
+namespace Utilities
+{
+    /// <summary>
+    /// Documents exported from their report: the report file of the document type (for royalty statements the files of
+    /// the company's stock preferences, single-title STMT_Doc and multi-title MultiTitleRoyDoc, in the sales documents
+    /// folder when not a full path), its tables logged on to the company's database, its records those of the document
+    /// numbers.
+    /// </summary>
+    public partial class DocumentViewer
+    {
+        /// <summary>Exports the documents to a PDF file (the report's records those of DocumentNumbers and of the formula given).</summary>
+        public void ExportToPDF(object saveFileName, string reportFormula)
+        {
+            string file = ReportFile();
+            if (file == "" || !File.Exists(file))
+            {
+                throw new FileNotFoundException(string.Format("The report file of {0} documents is not set or not found.", DocumentType), file);
+            }
+            ReportDocument report = new ReportDocument();
+            report.Load(file);
+            ConnectionInfo connection = new ConnectionInfo
+            {
+                ServerName = DatabaseHandlers.ServerIPAddress != "" ? DatabaseHandlers.ServerIPAddress : DatabaseHandlers.ServerName,
+                DatabaseName = DatabaseHandlers.DatabaseName,
+                UserID = DatabaseHandlers.DatabaseUserID,
+                Password = DatabaseHandlers.DatabasePassword
+            };
+            foreach (Table table in report.Database.Tables.Concat(report.Subreports.SelectMany(r => r.Database.Tables.Cast<Table>())))
+            {
+                TableLogOnInfo logOn = table.LogOnInfo;
+                logOn.ConnectionInfo = connection;
+                table.ApplyLogOnInfo(logOn);
+            }
+            report.RecordSelectionFormula = string.Join(" and ", new[] { DocumentSelection(), reportFormula }.Where(f => !string.IsNullOrWhiteSpace(f)));
+            report.ExportToDisk(ExportFormatType.PortableDocFormat, Convert.ToString(saveFileName));
+        }
+
+        /// <summary>The report file of the documents: ReportSource, else the one the company's preferences give the document type.</summary>
+        private string ReportFile()
+        {
+            string file = ReportSource;
+            if (string.IsNullOrWhiteSpace(file))
+            {
+                string field = IsMultiTitleRoyalty ? "MultiTitleRoyDoc" : IsRoyalty ? "STMT_Doc" : null;
+                file = field == null ? "" : Convert.ToString(SharedRoutines.MainValue("SELECT [" + field + "] FROM [OtherPrefers] WHERE [CompanyRecNo] = @p0", DatabaseHandlers.CompanyCode));
+            }
+            return string.IsNullOrWhiteSpace(file) ? "" : Path.IsPathRooted(file) ? file : Path.Combine(SharedRoutines.SalesDocumentRoot, file);
+        }
+
+        private bool IsMultiTitleRoyalty
+        {
+            get { return DocumentType == DocumentTypes.Royalty_Statement_MultiTitle || DocumentType == DocumentTypes.RoyaltyStatMulti || DocumentType == DocumentTypes.RoyaltyBatchMulti; }
+        }
+
+        private bool IsRoyalty
+        {
+            get { return IsMultiTitleRoyalty || DocumentType == DocumentTypes.Royalty_Statement || DocumentType == DocumentTypes.RoyaltyStatSingle || DocumentType == DocumentTypes.RoyaltyBatchSingle; }
+        }
+
+        /// <summary>The records of the document numbers: royalty statements by number, royalty batches by batch (of one kind of statement).</summary>
+        private string DocumentSelection()
+        {
+            string numbers = string.Join(", ", (DocumentNumbers ?? new string[0]).Select(n => SharedRoutines.ToLong(n)));
+            if (numbers == "" || !IsRoyalty) { return ""; }
+            bool batch = DocumentType == DocumentTypes.RoyaltyBatchSingle || DocumentType == DocumentTypes.RoyaltyBatchMulti;
+            return batch ? string.Format("{{tmp_royaltyheader.Batch_No}} in [{0}] and {{tmp_royaltyheader.MultiTitle}} = {1}", numbers, IsMultiTitleRoyalty ? "true" : "false")
+                : string.Format("{{tmp_royaltyheader.Link_ID}} in [{0}]", numbers);
+        }
+    }
+}
