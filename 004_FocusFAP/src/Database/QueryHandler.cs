@@ -154,7 +154,9 @@ namespace Database
                         string.Join(", ", _fields.Select(f => Name(f.Field))), string.Join(", ", _fields.Select((f, i) => ValueSql(f, i))));
                     break;
                 case QueryType.Delete:
-                    sql = "DELETE FROM " + Name(QueryTable) + WhereSql();
+                    // A delete given fields (a ClearRecord) deletes the rows with those values.
+                    sql = "DELETE FROM " + Name(QueryTable) + (_where.Count == 0 && _fields.Count > 0
+                        ? " WHERE " + string.Join(" AND ", _fields.Select((f, i) => Name(f.Field) + " = " + ValueSql(f, i))) : WhereSql());
                     break;
                 case QueryType.Select:
                     sql = string.Format("SELECT {0} FROM {1}{2}", _fields.Count == 0 ? "*" : string.Join(", ", _fields.Select(f => Name(f.Field))), Name(QueryTable), WhereSql());

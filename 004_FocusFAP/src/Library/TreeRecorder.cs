@@ -42,7 +42,7 @@ namespace Library
             Grid.CellValueChanged += Grid_CellValueChanged;
             Grid.RowValidating += Grid_RowValidating;
             Grid.UserDeletingRow += (s, e) => e.Cancel = !RemoveLine(e.Row.Index, false);
-            Grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && Grid.Columns[e.ColumnIndex] is DataGridViewLinkColumn) LinkClicked?.Invoke(this, LineEvent(e.RowIndex, e.ColumnIndex)); };
+            Grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && (Grid.Columns[e.ColumnIndex] is DataGridViewLinkColumn || Grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) LinkClicked?.Invoke(this, LineEvent(e.RowIndex, e.ColumnIndex)); };
             Grid.CurrentCellDirtyStateChanged += (s, e) => { if (Grid.CurrentCell is DataGridViewCheckBoxCell || Grid.CurrentCell is DataGridViewComboBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             Grid.DataError += (s, e) => e.ThrowException = false;
             Grid.KeyDown += Grid_KeyDown;
@@ -225,6 +225,7 @@ namespace Library
                 DataGridViewColumn c;
                 if (editor.IndexOf("Check", StringComparison.OrdinalIgnoreCase) >= 0) c = new DataGridViewCheckBoxColumn();
                 else if (editor.IndexOf("Link", StringComparison.OrdinalIgnoreCase) >= 0) c = new DataGridViewLinkColumn();
+                else if (editor.IndexOf("Button", StringComparison.OrdinalIgnoreCase) >= 0) c = new DataGridViewButtonColumn();
                 else if (editor.IndexOf("Combo", StringComparison.OrdinalIgnoreCase) >= 0 || editor.IndexOf("Drop", StringComparison.OrdinalIgnoreCase) >= 0)
                     c = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox, DisplayMember = "Text", ValueMember = "Key" };
                 else c = new DataGridViewTextBoxColumn();
@@ -353,10 +354,21 @@ namespace Library
         {
             var old = Grid.Rows[row].Cells[column];
             object v = old.Value;
-            var cell = new DataGridViewComboBoxCell { DataSource = ToTupples(items).ToList(), DisplayMember = "Text", ValueMember = "Key", DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox };
             _loading = true;
-            Grid.Rows[row].Cells[column] = cell;
-            SetCell(cell, v);
+            if (old is DataGridViewComboBoxCell combo)
+            {
+                // A drop-down cell takes its own items (replacing the cell would move the line's later cells under Mono).
+                combo.DisplayMember = "Text";
+                combo.ValueMember = "Key";
+                combo.DataSource = ToTupples(items).ToList();
+                SetCell(combo, v);
+            }
+            else
+            {
+                var cell = new DataGridViewComboBoxCell { DataSource = ToTupples(items).ToList(), DisplayMember = "Text", ValueMember = "Key", DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox };
+                Grid.Rows[row].Cells[column] = cell;
+                SetCell(cell, v);
+            }
             _loading = false;
         }
 
@@ -430,7 +442,8 @@ namespace Library
             if (cell is DataGridViewCheckBoxCell) cell.Value = v != null && (v is bool b ? b : new[] { "1", "true", "-1", "y" }.Contains(Convert.ToString(v).Trim().ToLowerInvariant()));
             else if (cell is DataGridViewComboBoxCell cb)
             {
-                var list = ((DataGridViewComboBoxColumn)cell.OwningColumn).DataSource as List<Tupple>;
+                // A line's own items (PopulateDropDownValues) come before the column's.
+                var list = (cb.DataSource ?? (cell.OwningColumn as DataGridViewComboBoxColumn)?.DataSource) as List<Tupple>;
                 cell.Value = list == null ? null : list.FirstOrDefault(t => Convert.ToString(t.Key) == Convert.ToString(v))?.Key;
             }
             else cell.Value = v is DBNull ? null : v;

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using EventClasses;
 using FocusFAPInterfaces;
 
@@ -18,7 +19,10 @@ namespace Utilities
 
         public FileTransfer(object directBatch, object tabDelimited, string @value, object @value2)
         {
+            _fileType = tabDelimited;
         }
+
+        private readonly object _fileType;
 
         public DataSet DataSource { get; set; }
 
@@ -30,9 +34,55 @@ namespace Utilities
             throw new NotImplementedException("MailMerger");
         }
 
+        /// <summary>
+        /// Reads the files given (one path or several) line by line, each line's values (split at Delimiter, a tab for a
+        /// tab-delimited file when none is set; quotes taken off when QuotesIncluded; the first line skipped when
+        /// HeaderIncluded) raised with Progressed, between StartProgress and EndProgress. A handler's Cancel, or the
+        /// cancellation token given, stops the import; a file imported is renamed with ".imported" added when
+        /// RenameAfterImport. False when stopped or a file could not be read (MessageAlert tells why).
+        /// </summary>
         public bool ExecuteImport(object files, object none = default)
         {
-            throw new NotImplementedException("Rights_RoyaltyIN");
+            string[] paths = files as string[] ?? (files is string ? new[] { (string)files } : ((System.Collections.IEnumerable)files).Cast<object>().Select(Convert.ToString).ToArray());
+            System.Threading.CancellationToken token = none is System.Threading.CancellationToken ? (System.Threading.CancellationToken)none : System.Threading.CancellationToken.None;
+            string delimiter = !string.IsNullOrEmpty(Delimiter) ? Delimiter : Equals(_fileType, FileTypes.TabDelimited) ? "\t" : ",";
+            StartProgress?.Invoke(this, EventArgs.Empty);
+            bool completed = true;
+            try
+            {
+                foreach (string path in paths)
+                {
+                    TransferFile = path;
+                    string[] lines;
+                    try
+                    {
+                        lines = System.IO.File.ReadAllLines(path).Where(l => l.Trim() != "").Skip(HeaderIncluded ? 1 : 0).ToArray();
+                    }
+                    catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
+                    {
+                        MessageAlert?.Invoke(this, new AlertEvent { MesageText = ex.Message });
+                        completed = false;
+                        continue;
+                    }
+                    for (int i = 0; i < lines.Length; i++)
+                    {
+                        TransferCancelEvent e = new TransferCancelEvent
+                        {
+                            RecordValues = lines[i].Split(new[] { delimiter }, StringSplitOptions.None).Select(v => QuotesIncluded ? v.Trim().Trim('"') : v.Trim()).ToArray(),
+                            ProgressValue = i + 1,
+                            ProgressMaximum = lines.Length
+                        };
+                        Progressed?.Invoke(this, e);
+                        if (e.Cancel || token.IsCancellationRequested) { return false; }
+                    }
+                    if (RenameAfterImport) { System.IO.File.Move(path, path + ".imported"); }
+                }
+            }
+            finally
+            {
+                EndProgress?.Invoke(this, EventArgs.Empty);
+            }
+            return completed;
         }
 
         public object HeaderFields { get; set; }

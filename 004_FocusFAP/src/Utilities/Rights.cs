@@ -354,57 +354,72 @@ namespace Utilities
             return SharedRoutines.MainValue("SELECT 1 FROM [Rights_Titles] t WHERE t.[CompanyRecNo] = @p0 AND t.[Request_Ref] = @p1 AND " + condition + " LIMIT 1", Company, requestId ?? "") != null;
         }
 
-        public object IsFollowupFlagged(string row) { return DealIs(row, "t.[Followup] <> 0"); }
+        public object IsFollowupFlagged(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
 
-        public object IsCompleted(string row) { return DealIs(row, "t.[Completed] <> 0"); }
+        public object IsCompleted(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
 
-        public object IsOption(string row) { return DealIs(row, LiveOption("t")); }
+        public object IsOption(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
 
         /// <summary>Whether the deal is a contract (not an interest).</summary>
         public bool IsConfirmed(string requestId) { return DealIs(requestId, "t.[IsConfirmed] <> 0"); }
 
-        public object IsSigned(string row) { return DealIs(row, "t.[SignedBy] <> 0"); }
+        public object IsSigned(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
 
-        public object IsCounterSigned(string row) { return DealIs(row, "t.[CounterSigned] <> 0"); }
+        public object IsCounterSigned(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
 
-        public object IsCanceled(string row) { return DealIs(row, "t.[LicenceCanceled] <> 0"); }
+        public object IsCanceled(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
 
-        public object IsClosed(string row) { return DealIs(row, "t.[Closed] <> 0"); }
+        public object IsClosed(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
 
-        public object IsExpired(string row) { return DealIs(row, "(" + FlagCondition(RIGHTSFLAGS.EXPIRED_CONTRACTS) + ") OR (" + FlagCondition(RIGHTSFLAGS.EXPIRED_OPTIONS) + ")"); }
+        public object IsExpired(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
 
-        public object WillBeDrawn(string row) { return DealIs(row, "t.[WillBeDrawn] <> 0"); }
+        public object WillBeDrawn(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
 
-        public object IsDrawn(string row) { return DealIs(row, "t.[IsDrawn] <> 0"); }
+        public object IsDrawn(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
 
-        public object AuthorCopySent(string row) { return DealIs(row, "t.[AuthorCopy_Sent] <> 0"); }
+        public object AuthorCopySent(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
 
-        public object AdvanceNotPaid(string row) { return DealIs(row, FlagCondition(RIGHTSFLAGS.ADVANCE_NOT_PAID)); }
+        public object AdvanceNotPaid(string row)
+        {
+            throw new NotImplementedException("Rights_Main");
+        }
 
-        /// <summary>
-        /// The flag image of a deal (its index in the rights window's flag images: 0 empty, 1 blue, 2 red, 3 gray, 4 black,
-        /// 5 green, 6 pink, 7 cyan, 8 yellow, 9 purple, 10 light green, 11 light yellow, 12 black and white) from its states,
-        /// the furthest state first.
-        /// </summary>
         public object getFlagColor(object row, object row2, object row3, object row4, object row5, object row6, object row7, object row8, object row9, object row10, object row11, object row12, object row13)
         {
-            bool followup = SharedRoutines.ToBoolean(row), completed = SharedRoutines.ToBoolean(row2), option = SharedRoutines.ToBoolean(row3), confirmed = SharedRoutines.ToBoolean(row4),
-                signed = SharedRoutines.ToBoolean(row5), counterSigned = SharedRoutines.ToBoolean(row6), canceled = SharedRoutines.ToBoolean(row7), closed = SharedRoutines.ToBoolean(row8),
-                expired = SharedRoutines.ToBoolean(row9), willBeDrawn = SharedRoutines.ToBoolean(row10), drawn = SharedRoutines.ToBoolean(row11),
-                authorCopy = SharedRoutines.ToBoolean(row12), advanceNotPaid = SharedRoutines.ToBoolean(row13);
-            if (canceled) { return 4; }
-            if (closed) { return 3; }
-            if (expired) { return 0; }
-            if (advanceNotPaid && (signed || counterSigned)) { return 12; }
-            if (authorCopy) { return 11; }
-            if (counterSigned) { return 1; }
-            if (signed) { return 5; }
-            if (drawn) { return 10; }
-            if (willBeDrawn) { return 9; }
-            if (confirmed) { return 2; }
-            if (option) { return 8; }
-            if (followup) { return completed ? 7 : 6; }
-            return 0;
+            throw new NotImplementedException("Rights_Main");
         }
 
         #endregion
@@ -430,32 +445,19 @@ namespace Utilities
                 " AND (@p1 = '' OR d.[Code] LIKE CONCAT('%', @p1, '%') OR d.[Company] LIKE CONCAT('%', @p1, '%')) ORDER BY d.[Company]", Company, search);
         }
 
-        /// <summary>The account's deals with the flag: request, language, exclusive territory, title, stock code.</summary>
         public DataSet getRightSalesRecords(string acctCode, object selectedFlag)
         {
-            return Set("SELECT t.[Request_Ref], t.[Language], t.[Exclusive_Tertry], IFNULL(s.[BKTitle], '') AS [Stock_Title], t.[StockCode], t.[RightsCode], t.[IsConfirmed] " +
-                "FROM [Rights_Titles] t LEFT JOIN [Stock_Rec] s ON s.[Code] = t.[StockCode] AND s.[CompanyRecNo] = t.[CompanyRecNo] " +
-                "WHERE t.[CompanyRecNo] = @p0 AND t.[Acct_Code] = @p1 AND " + FlagCondition(selectedFlag is RIGHTSFLAGS ? (RIGHTSFLAGS)selectedFlag : RIGHTSFLAGS.RIGHT_NULL), Company, acctCode ?? "");
+            throw new NotImplementedException("Rights_Main");
         }
 
-        /// <summary>The request references used by more than one deal (reference, count).</summary>
         public DataSet getDuplicateRefs(object selectedFlag, object selectedCriteria_ACC)
         {
-            return Set("SELECT [Request_Ref], COUNT(*) AS [Deals] FROM [Rights_Titles] WHERE [CompanyRecNo] = @p0 AND [Request_Ref] <> '' GROUP BY [Request_Ref] HAVING COUNT(*) > 1", Company);
+            throw new NotImplementedException("Rights_Main");
         }
 
-        /// <summary>Gives every deal but the first of a duplicated reference a new reference of its own.</summary>
         public object CorrectDuplicateRefs(DataSet cds)
         {
-            int corrected = 0;
-            foreach (DataRow r in cds.Tables[0].Rows)
-            {
-                foreach (DataRow deal in SharedRoutines.MainRows("SELECT [RecNo] FROM [Rights_Titles] WHERE [CompanyRecNo] = @p0 AND [Request_Ref] = @p1 ORDER BY [RecNo]", Company, Text(r[0])).Rows.Cast<DataRow>().Skip(1))
-                {
-                    corrected += SharedRoutines.MainExecute("UPDATE [Rights_Titles] SET [Request_Ref] = @p2 WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1", Company, deal[0], Guid.NewGuid().ToString());
-                }
-            }
-            return corrected;
+            throw new NotImplementedException("Rights_Main");
         }
 
         /// <summary>Gives the deals without a request reference one.</summary>
@@ -516,8 +518,9 @@ namespace Utilities
         /// <summary>The title's deals within the condition on Rights_Titles given.</summary>
         public DataSet getRightsTitles(string stockCode, string filter)
         {
-            return Set("SELECT " + DealColumns + DealJoins + "WHERE t.[CompanyRecNo] = @p0 AND t.[StockCode] = @p1" + (string.IsNullOrWhiteSpace(filter) ? "" : " AND (" + filter + ")") +
-                " ORDER BY t.[RightsCode], t.[Language]", Company, stockCode ?? "");
+            // The condition names Rights_Titles by its own name: it is applied before the table is joined.
+            return Set("SELECT " + DealColumns + DealJoins.Replace("[Rights_Titles] t", "(SELECT * FROM [Rights_Titles] WHERE [CompanyRecNo] = @p0 AND [StockCode] = @p1" +
+                (string.IsNullOrWhiteSpace(filter) ? "" : " AND (" + filter + ")") + ") t") + "ORDER BY t.[RightsCode], t.[Language]", Company, stockCode ?? "");
         }
 
         /// <summary>The title's live options.</summary>
@@ -802,7 +805,7 @@ namespace Utilities
         /// <summary>The royalties in entered (generated into invoices, or not) since the date given.</summary>
         public DataSet getRightsTransactions(bool prmShowGenerated, object prmEarliest)
         {
-            return Set("SELECT r.[Request_Ref], r.[Acct_Code] AS [Account], IFNULL(d.[Company], '') AS [Company], r.[Trans_Date] AS [Date], r.[Statement_No] AS [Statement], r.[ISBN], " +
+            return Set("SELECT r.[RecNo], r.[Request_Ref], r.[Acct_Code] AS [Account], IFNULL(d.[Company], '') AS [Company], r.[Trans_Date] AS [Date], r.[Statement_No] AS [Statement], r.[ISBN], " +
                 "r.[RightsCode] AS [Rights], r.[Language], r.[Exclusive], r.[Quantity], r.[Amount], r.[Narration], r.[Invoice_Ref] FROM [Rights_Trans] r " +
                 "LEFT JOIN [Dealers] d ON d.[Code] = r.[Acct_Code] AND d.[CompanyRecNo] = r.[CompanyRecNo] WHERE r.[CompanyRecNo] = @p0 AND (r.[Generated] <> 0) = @p1 AND r.[Trans_Date] >= @p2 " +
                 "ORDER BY r.[Trans_Date], r.[RecNo]", Company, prmShowGenerated, SharedRoutines.ToDateTime(prmEarliest));
@@ -869,6 +872,49 @@ namespace Utilities
             q.AddParameter("Quantity", iValue, FieldType.Integer);
             q.AddParameter("Amount", iValue2, FieldType.Numeric);
             return q;
+        }
+
+        /// <summary>
+        /// Invoices the royalties in given (their ids) to their licensees: an invoice each on the sales ledger, to the rights
+        /// nominal of the company's preferences; the royalties in are marked generated with the invoice's reference.
+        /// </summary>
+        public bool ProcessRightsTransactions(IEnumerable<long> recordIds)
+        {
+            string nominal = Text(SharedRoutines.MainValue("SELECT [Rights_Nominal] FROM [OtherPrefers] WHERE [CompanyRecNo] = @p0", Company));
+            List<QueryHandler> queries = new List<QueryHandler>();
+            foreach (long id in recordIds ?? Enumerable.Empty<long>())
+            {
+                DataTable t = SharedRoutines.MainRows("SELECT [Acct_Code], [Amount], [Narration], [Statement_No] FROM [Rights_Trans] WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1 AND [Generated] = 0", Company, id);
+                if (t.Rows.Count == 0) { continue; }
+                DataRow r = t.Rows[0];
+                decimal amount = SharedRoutines.ToDecimal(r["Amount"]);
+                string reference = "RGT" + id.ToString(CultureInfo.InvariantCulture), transaction = Guid.NewGuid().ToString();
+                foreach (int type in new[] { 1, 2 })
+                {
+                    QueryHandler invoice = new QueryHandler("Sales_Trans", QueryType.Insert);
+                    invoice.AddParameter("CompanyRecNo", Company, FieldType.Integer);
+                    invoice.AddParameter("Type", type, FieldType.Integer);
+                    invoice.AddParameter("DocType", amount < 0 ? 2 : 1, FieldType.Integer);
+                    invoice.AddParameter("Account", Text(r["Acct_Code"]), FieldType.Text);
+                    invoice.AddParameter("Date", DateTime.Today, FieldType.Date);
+                    invoice.AddParameter("DOC_Ref", reference, FieldType.Text);
+                    invoice.AddParameter("Cust_Ref", Text(r["Statement_No"]), FieldType.Text);
+                    invoice.AddParameter("Details", Text(r["Narration"]) == "" ? "Royalties in" : Text(r["Narration"]), FieldType.Text);
+                    invoice.AddParameter("Nominal", nominal, FieldType.Text);
+                    invoice.AddParameter("Transaction_ID", transaction, FieldType.Text);
+                    invoice.AddParameter("FX_Rate", 1, FieldType.Numeric);
+                    invoice.AddParameter("FX_Amount", Math.Abs(amount), FieldType.Numeric);
+                    invoice.AddParameter("FX_Total", Math.Abs(amount), FieldType.Numeric);
+                    invoice.AddParameter("Royalty_Exempt", 1, FieldType.Integer);
+                    queries.Add(invoice);
+                }
+                QueryHandler generated = new QueryHandler("Rights_Trans", QueryType.Update);
+                generated.AddParameter("Generated", true, FieldType.Boolean);
+                generated.AddParameter("Generated_Date", DateTime.Today, FieldType.Date);
+                generated.AddParameter("Invoice_Ref", reference, FieldType.Text);
+                queries.Add(SharedRoutines.CompanyRows(generated, "RecNo", id));
+            }
+            return queries.Count > 0 && DATABASE.ExecuteTransaction(queries);
         }
 
         /// <summary>The insert of one title's electronic sales of a licensee's statement.</summary>

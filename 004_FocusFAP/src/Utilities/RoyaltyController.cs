@@ -198,6 +198,34 @@ namespace Utilities
             return DATABASE.ExecuteTransaction(queries);
         }
 
+        /// <summary>
+        /// Copies every royalty entry (rates, payees and rights rates) of an author on a title to another author or title,
+        /// replacing the entries there.
+        /// </summary>
+        public bool CopyRoyaltyRates(string fromStock, string fromAuthor, string toStock, string toAuthor)
+        {
+            if (string.IsNullOrWhiteSpace(toStock) || string.IsNullOrWhiteSpace(toAuthor) || (fromStock == toStock && fromAuthor == toAuthor))
+            {
+                ErrorLogger.Prompt("Please enter another author or stock code to copy the rates to.");
+                return false;
+            }
+            List<QueryHandler> queries = getRoyaltyDeleteHandler(toAuthor, toStock).ToList();
+            foreach (string table in new[] { "RoyaltyReg", "ROYAL_Payees", "Rights_RoyaltyReg" })
+            {
+                foreach (DataRow r in SharedRoutines.MainRows("SELECT * FROM [" + table + "] WHERE [CompanyRecNo] = @p0 AND [StockCode] = @p1 AND [AuthorCode] = @p2", Company, fromStock ?? "", fromAuthor ?? "").Rows)
+                {
+                    QueryHandler q = new QueryHandler(table, QueryType.Insert);
+                    foreach (DataColumn c in r.Table.Columns)
+                    {
+                        object value = c.ColumnName == "StockCode" ? toStock : c.ColumnName == "AuthorCode" ? toAuthor : r[c];
+                        q.AddParameter(c.ColumnName, value, c.DataType == typeof(string) ? FieldType.Text : FieldType.Numeric);
+                    }
+                    queries.Add(q);
+                }
+            }
+            return DATABASE.ExecuteTransaction(queries);
+        }
+
         #endregion
 
         #region Net values paid on (Royalty_NetValues)
