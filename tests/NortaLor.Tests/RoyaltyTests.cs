@@ -137,6 +137,9 @@ namespace NortaLor.Tests
                 .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1])));
             Assert.Equal(2, Convert.ToInt32(Harness.Value("SELECT COUNT(*) FROM [RoyaltyReg] WHERE [CompanyRecNo] = @p0 AND [StockCode] = 'T2' AND [Paymode] = 2", Company)));
             Assert.True(Convert.ToBoolean(Harness.Value("SELECT [PayRoyalty] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'T2'", Company)));
+            TreeRecorder authors = Harness.Field<TreeRecorder>(Title("T1"), "mrRoyalty");
+            Assert.True(authors.Visible);
+            Assert.Equal("AUTH1 Ann Author AUTH1", authors.getRowValue(0, 0) + " " + authors.getRowValue(0, 1) + " " + authors.getRowKey(0));
 
             Sale("T1", 1, 10, 100m, "2024-03-01");
             Sale("T1", 2, 2, 20m, "2024-04-01");
@@ -180,6 +183,7 @@ namespace NortaLor.Tests
             Harness.Answering("Yes", () => Harness.WhileModal("Royalty Mailer", f =>
             {
                 Royalty_Mailing mailer = Descendants(f).OfType<Royalty_Mailing>().First();
+                Assert.Equal("ROYTEST", Harness.Field<EntryPack>(mailer, "txtUser").Value);
                 Harness.Field<EntryPack>(mailer, "txtSubject").Value = "Your royalty statement";
                 Harness.Field<EntryPack>(mailer, "txtBody").Value = "Please find your statement attached.";
                 DevComponents.DotNetBar.Wizard wizard = Harness.Field<DevComponents.DotNetBar.Wizard>(mailer, "wizard1");

@@ -606,7 +606,9 @@ namespace Library
 
         private void WriteValue(string value)
         {
+            // A value set by code that changes the field raises ValueChanged, as the user's edit does (not while loading).
             bool was = _loading;
+            string before = was ? null : ReadValue();
             _loading = true;
             try
             {
@@ -647,6 +649,7 @@ namespace Library
             }
             finally { _loading = was; }
             WasModified = false;
+            if (!was && ReadValue() != before) ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private static TreeNode FindNode(TreeNodeCollection nodes, string key)

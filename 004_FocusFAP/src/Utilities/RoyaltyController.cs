@@ -112,10 +112,10 @@ namespace Utilities
             return Text(StockValue("BKTitle", Text(_code)));
         }
 
-        /// <summary>The authors with royalty entries on the title (their rates, payees or rights rates): code, then name.</summary>
+        /// <summary>The authors with royalty entries on the title (their rates, payees or rights rates): the line's key, code and name.</summary>
         public DataSet getRoyaltyAccounts(object @value)
         {
-            return AsDataSet(SharedRoutines.MainRows("SELECT a.[AuthorCode], d.[Company] FROM (SELECT [AuthorCode] FROM [RoyaltyReg] WHERE [CompanyRecNo] = @p0 AND [StockCode] = @p1 " +
+            return AsDataSet(SharedRoutines.MainRows("SELECT a.[AuthorCode] AS [RowKey], a.[AuthorCode], d.[Company] FROM (SELECT [AuthorCode] FROM [RoyaltyReg] WHERE [CompanyRecNo] = @p0 AND [StockCode] = @p1 " +
                 "UNION SELECT [AuthorCode] FROM [ROYAL_Payees] WHERE [CompanyRecNo] = @p0 AND [StockCode] = @p1 " +
                 "UNION SELECT [AuthorCode] FROM [Rights_RoyaltyReg] WHERE [CompanyRecNo] = @p0 AND [StockCode] = @p1) a " +
                 "LEFT JOIN [Dealers] d ON d.[Code] = a.[AuthorCode] AND d.[CompanyRecNo] = @p0 WHERE a.[AuthorCode] <> '' ORDER BY a.[AuthorCode]", Company, Text(@value)));
