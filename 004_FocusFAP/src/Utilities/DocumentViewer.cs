@@ -18,7 +18,6 @@ namespace Utilities
 
         public string[] DocumentNumbers { get; set; }
 
-
         public void ExportToRTF(string saveFileName, string reportFormula)
         {
             throw new NotImplementedException("BaseSheetController");

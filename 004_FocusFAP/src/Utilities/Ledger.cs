@@ -48,7 +48,6 @@ namespace Utilities
             throw new NotImplementedException("Dealers_RightsProfile");
         }
 
-
         public bool CodeExists_Any(string mskCode)
         {
             throw new NotImplementedException("DealerNewRec");
@@ -125,8 +124,6 @@ namespace Utilities
         {
             throw new NotImplementedException("DBXeroUtility");
         }
-
-
 
         public object GetDealerRightsProfilePeople(object accountCode)
         {
@@ -389,7 +386,6 @@ namespace Utilities
             throw new NotImplementedException("Dealers_Bank");
         }
 
-
         public string getDealerCostCode(string txtCode)
         {
             throw new NotImplementedException("POP_Order");
@@ -480,7 +476,6 @@ namespace Utilities
             throw new NotImplementedException("LedgerPosting_Single");
         }
 
-
         public DataSet getHeaderTransaction(object _transID)
         {
             throw new NotImplementedException("DealerProfile_EditTrans");
@@ -490,7 +485,6 @@ namespace Utilities
         {
             throw new NotImplementedException("LedgerPosting_Single");
         }
-
 
         public object getMatrixQty(object matrixID)
         {
@@ -592,7 +586,6 @@ namespace Utilities
             throw new NotImplementedException("Questionnaire");
         }
 
-
         public string getShipperAddress(object cboShip)
         {
             throw new NotImplementedException("POP_Order");
@@ -622,7 +615,6 @@ namespace Utilities
         {
             throw new NotImplementedException("TaxControl");
         }
-
 
         public string getTimeUpdated(string txtCode)
         {
@@ -740,8 +732,6 @@ namespace Utilities
         {
             throw new NotImplementedException("DealerProfile");
         }
-
-
 
         public DataSet getAccountTerritories(string _acctCode)
         {

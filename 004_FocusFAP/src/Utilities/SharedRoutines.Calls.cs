@@ -56,7 +56,6 @@ namespace Utilities
 
         public static bool CanUpdateAndDeleteInDataMgr { get { throw new NotImplementedException("frmMainNew"); } }
 
-
         public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
 
         public static decimal ConvertCurrencyTo_Forex(object poAmount, object vendorAc)
@@ -118,7 +117,6 @@ namespace Utilities
             throw new NotImplementedException("LookupFieldsSetter");
         }
 
-
         public static bool FilePermitted(object i)
         {
             throw new NotImplementedException("ReportViewer_Crystal_Browser");
@@ -172,9 +170,6 @@ namespace Utilities
         {
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc");
         }
-
-
-
 
         /// <summary>The version of the running program's assembly.</summary>
         public static string ProductVersion_Actual
@@ -382,7 +377,6 @@ namespace Utilities
             throw new NotImplementedException("ContraPosting");
         }
 
-
         public static DataSet getInvoicingGroups()
         {
             throw new NotImplementedException("ScheduledContents");
@@ -397,7 +391,6 @@ namespace Utilities
         {
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
         }
-
 
         public static DataSet getMiscCodeTypes()
         {
@@ -458,7 +451,6 @@ namespace Utilities
         {
             throw new NotImplementedException("Prefer_Others_Gen");
         }
-
 
         public static DataSet getPwdLevelRecords()
         {
@@ -560,7 +552,6 @@ namespace Utilities
             throw new NotImplementedException("CRM_Contact");
         }
 
-
         public static bool CanOverrideCreditLimit { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public static bool CanOverrideStockOnStop { get { throw new NotImplementedException("SharedDialogs"); } }
@@ -586,7 +577,6 @@ namespace Utilities
                 BulkInterval = ToInteger(db.GetValue("OtherPrefers", "Mail_BulkInterval", where))
             };
         }
-
 
         public static bool InsertMiscCode(object contactCmp, string cboAcctCode, string caption)
         {
@@ -644,12 +634,10 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-
         public static string getSaleTypeReportFile(object docNos, object invoice)
         {
             throw new NotImplementedException("SharedDialogs");
         }
-
 
         public static string getUserEmailSignature(string uSERID)
         {

@@ -126,7 +126,6 @@ namespace Utilities
 
         public string RP_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
-
         public object SelectedItems { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public object ShowDialog()
@@ -144,7 +143,6 @@ namespace Utilities
         {
             throw new NotImplementedException("Stock_Main");
         }
-
 
         public bool UpdateStockClosingValues()
         {
@@ -258,8 +256,6 @@ namespace Utilities
             throw new NotImplementedException("Stock_Main");
         }
 
-
-
         public DataSet getSeriesTitles()
         {
             throw new NotImplementedException("SalesRepManager");
@@ -321,7 +317,6 @@ namespace Utilities
         {
             throw new NotImplementedException("Stock.General");
         }
-
 
         public int getStockTotalPages(string stockCode)
         {
@@ -423,7 +418,6 @@ namespace Utilities
             throw new NotImplementedException("Stock_Main");
         }
 
-
         public bool InsertNewAccount(string mskCode, string txtTitle, string txtSubTitle, object cboForm, string @value, object cboSeries, object cboSubject, object prices, object prices2, object prices3, object prices4, object prices5, object prices6, object prices7, object txtISBN13, object txtISBN10, object booleanValue, object @value2)
         {
             throw new NotImplementedException("Stock_NewRec");
@@ -438,9 +432,6 @@ namespace Utilities
         {
             throw new NotImplementedException("Stock_Main");
         }
-
-
-
 
         public bool CanPrintGRN { get { throw new NotImplementedException("StockTransact"); } }
 
