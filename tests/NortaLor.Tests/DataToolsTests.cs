@@ -209,7 +209,8 @@ namespace NortaLor.Tests
             Harness.Call(manager, "NewRecord");
             Control query = Harness.Field<DevComponents.DotNetBar.TabControl>(manager, "tabDataMgr").SelectedTab.AttachedControl;
             Harness.Call(Harness.Field<Criteria_Tables>(query, "dataManager_Tables1"), "AddTable", "Dealers", null);
-            Harness.Field<Criteria_Pack>(query, "criteria_Pack1").ValueXML = "<CRITERIA_PACK><ITEM join='AND' field='A.AcctType' condition='=' value='SL' /></CRITERIA_PACK>";
+            Harness.Field<Criteria_Pack>(query, "criteria_Pack1").ValueXML = "<CRITERIA_PACK><ITEM join='AND' field='A.AcctType' condition='=' value='SL' />" +
+                "<ITEM join='AND' field='A.CompanyRecNo' condition='=' value='" + Company + "' /></CRITERIA_PACK>";
             Harness.Field<NortaLor.DataManager_GroupBy>(query, "dataManager_SubTotal1").ValueXML =
                 "<GROUP_PACK fields='PostCode;' having='' drill='True'><ITEM function='SUM'>Discount</ITEM><ITEM function='COUNT'>Code</ITEM></GROUP_PACK>";
             ClickAnswering("Yes", manager, "btnRun_Click");

@@ -247,6 +247,28 @@ namespace NortaLor.Tests
 
         #endregion
 
+        #region Mail
+
+        /// <summary>
+        /// The local SMTP server of db/mail.sh (started when none listens on NORTALOR_MAIL_PORT, default 2525): its port,
+        /// and the folder its messages land in (the new/ folder of NORTALOR_MAIL_DIR, default /tmp/nortalor-mail-port).
+        /// </summary>
+        internal static int MailServer(out string inbox)
+        {
+            int port = int.Parse(Environment.GetEnvironmentVariable("NORTALOR_MAIL_PORT") ?? "2525");
+            string folder = Environment.GetEnvironmentVariable("NORTALOR_MAIL_DIR") ?? "/tmp/nortalor-mail-" + port;
+            inbox = Path.Combine(folder, "new");
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (dir != null && !File.Exists(Path.Combine(dir, "db", "mail.sh"))) { dir = Path.GetDirectoryName(dir.TrimEnd('/')); }
+            System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo("bash", Path.Combine(dir, "db", "mail.sh")) { UseShellExecute = false };
+            start.EnvironmentVariables["NORTALOR_MAIL_PORT"] = port.ToString();
+            start.EnvironmentVariables["NORTALOR_MAIL_DIR"] = folder;
+            System.Diagnostics.Process.Start(start).WaitForExit(15000);
+            return port;
+        }
+
+        #endregion
+
         #region Error log
 
         internal static long LogLength()

@@ -302,12 +302,7 @@ namespace Library
         public string Value
         {
             get { return ReadValue(); }
-            set
-            {
-                string before = ReadValue();
-                WriteValue(value ?? "");
-                if (!_loading && ReadValue() != before) ValueChanged?.Invoke(this, EventArgs.Empty);
-            }
+            set { WriteValue(value ?? ""); }
         }
 
         /// <summary>The text the field shows (for a drop-down or finder the chosen item's text).</summary>
@@ -616,7 +611,9 @@ namespace Library
 
         private void WriteValue(string value)
         {
+            // A value set by code that changes the field raises ValueChanged, as the user's edit does (not while loading).
             bool was = _loading;
+            string before = was ? null : ReadValue();
             _loading = true;
             try
             {
@@ -657,6 +654,7 @@ namespace Library
             }
             finally { _loading = was; }
             WasModified = false;
+            if (!was && ReadValue() != before) ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private static TreeNode FindNode(TreeNodeCollection nodes, string key)

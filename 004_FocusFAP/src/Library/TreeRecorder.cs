@@ -42,7 +42,7 @@ namespace Library
             Grid.CellValueChanged += Grid_CellValueChanged;
             Grid.RowValidating += Grid_RowValidating;
             Grid.UserDeletingRow += (s, e) => e.Cancel = !RemoveLine(e.Row.Index, false);
-            Grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && Grid.Columns[e.ColumnIndex] is DataGridViewLinkColumn) LinkClicked?.Invoke(this, LineEvent(e.RowIndex, e.ColumnIndex)); };
+            Grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && (Grid.Columns[e.ColumnIndex] is DataGridViewLinkColumn || Grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) LinkClicked?.Invoke(this, LineEvent(e.RowIndex, e.ColumnIndex)); };
             Grid.CurrentCellDirtyStateChanged += (s, e) => { if (Grid.CurrentCell is DataGridViewCheckBoxCell || Grid.CurrentCell is DataGridViewComboBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             Grid.DataError += (s, e) => e.ThrowException = false;
             Grid.KeyDown += Grid_KeyDown;
@@ -203,15 +203,16 @@ namespace Library
                 DataTable t = value as DataTable ?? (value as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault() ?? (value as DataView)?.ToTable();
                 ClearRows();
                 if (t == null) return;
-                // Columns are matched by DataFieldName; when no header names one, by position (after a first key column
-                // when the table has more columns than there are headers).
+                // Columns are matched by DataFieldName; when no header names a column of the table, by position (after a
+                // first key column when the table has more columns than there are headers).
                 bool byName = _headers.Any(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)));
+                bool keyFirst = t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName);
                 int offset = t.Columns.Count > _headers.Length ? 1 : 0;
                 foreach (DataRow r in t.Rows)
                 {
                     var vals = byName ? _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray()
                         : _headers.Select((h, c) => c + offset < t.Columns.Count ? r[c + offset] : null).ToArray();
-                    object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName) ? r[0] : null);
+                    object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (keyFirst ? r[0] : null);
                     int i = InsertRow(vals, key);
                     foreach (var h in _hidden)
                         if (FieldOf(h) != "" && t.Columns.Contains(FieldOf(h))) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = r[FieldOf(h)];
@@ -236,6 +237,7 @@ namespace Library
                 DataGridViewColumn c;
                 if (editor.IndexOf("Check", StringComparison.OrdinalIgnoreCase) >= 0) c = new DataGridViewCheckBoxColumn();
                 else if (editor.IndexOf("Link", StringComparison.OrdinalIgnoreCase) >= 0) c = new DataGridViewLinkColumn();
+                else if (editor.IndexOf("Button", StringComparison.OrdinalIgnoreCase) >= 0) c = new DataGridViewButtonColumn();
                 else if (editor.IndexOf("Combo", StringComparison.OrdinalIgnoreCase) >= 0 || editor.IndexOf("Drop", StringComparison.OrdinalIgnoreCase) >= 0)
                     c = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox, DisplayMember = "Text", ValueMember = "Key" };
                 else c = new DataGridViewTextBoxColumn();
@@ -369,10 +371,21 @@ namespace Library
         {
             var old = Grid.Rows[row].Cells[column];
             object v = old.Value;
-            var cell = new DataGridViewComboBoxCell { DataSource = ToTupples(items).ToList(), DisplayMember = "Text", ValueMember = "Key", DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox };
             _loading = true;
-            Grid.Rows[row].Cells[column] = cell;
-            SetCell(cell, v);
+            if (old is DataGridViewComboBoxCell combo)
+            {
+                // A drop-down cell takes its own items (replacing the cell would move the line's later cells under Mono).
+                combo.DisplayMember = "Text";
+                combo.ValueMember = "Key";
+                combo.DataSource = ToTupples(items).ToList();
+                SetCell(combo, v);
+            }
+            else
+            {
+                var cell = new DataGridViewComboBoxCell { DataSource = ToTupples(items).ToList(), DisplayMember = "Text", ValueMember = "Key", DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox };
+                Grid.Rows[row].Cells[column] = cell;
+                SetCell(cell, v);
+            }
             _loading = false;
         }
 
@@ -503,14 +516,6 @@ namespace Library
             return i;
         }
 
-        /// <summary>Adds a line marked with an image number (shown in its row header).</summary>
-        public int AddRow(string[] values, int imageIndex, object key)
-        {
-            int i = AddRow(values, key);
-            Grid.Rows[i].HeaderCell.Tag = imageIndex;
-            return i;
-        }
-
         /// <summary>Adds the lines of a DataSet (first table) after those already there.</summary>
         public void AddDataSource(DataSet data)
         {
@@ -635,10 +640,15 @@ namespace Library
 
         public void setRowValue(int row, int column, object value) { SetCell(Grid.Rows[row].Cells[column], value); }
 
+        /// <summary>Adds the value to a cell: numbers are summed, texts joined with "; ".</summary>
         public void AddToRowValue(int row, int column, string value)
         {
             string cur = Convert.ToString(getRowValue(row, column));
-            setRowValue(row, column, cur.Length == 0 ? value : cur + "; " + value);
+            decimal a, b;
+            if (decimal.TryParse(cur.Length == 0 ? "0" : cur, NumberStyles.Any, CultureInfo.InvariantCulture, out a) && decimal.TryParse(value, NumberStyles.Any, CultureInfo.InvariantCulture, out b))
+                setRowValue(row, column, (a + b).ToString(CultureInfo.InvariantCulture));
+            else
+                setRowValue(row, column, cur.Length == 0 ? value : cur + "; " + value);
         }
 
         public object GetCellValue(int row, int column) => getRowValue(row, column);
@@ -805,7 +815,14 @@ namespace Library
             if (_loading || e.RowIndex < 0 || e.ColumnIndex >= _headers.Length) return;
             var ev = LineEvent(e.RowIndex, e.ColumnIndex);
             LineValueChanged?.Invoke(this, ev);
-            if (Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn) DropDownSelected?.Invoke(this, ev);
+            if (Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn || Grid.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewComboBoxCell || _headers[e.ColumnIndex].DropdownValues.Count > 0)
+            {
+                // The owner may change the line's key with the selection (and ask for the line's new editor meanwhile).
+                _selecting = ev;
+                try { DropDownSelected?.Invoke(this, ev); }
+                finally { _selecting = null; }
+                if (!Equals(ev.RowKey, getRowKey(e.RowIndex))) SetRowKey(e.RowIndex, ev.RowKey);
+            }
             CellValueChanged?.Invoke(this, EventArgs.Empty);
             ComputeFooterValues();
         }
@@ -873,6 +890,8 @@ namespace Library
 
         #region Line editors
         private readonly Dictionary<int, Control> _lineEditors = new Dictionary<int, Control>();
+        /// <summary>The line selection being handled by the owner (DropDownSelected), whose key the owner may change.</summary>
+        private RecLine_Event _selecting;
         private readonly Panel _editorPanel = new Panel { Dock = DockStyle.Bottom, Height = 160, Visible = false, BorderStyle = BorderStyle.FixedSingle };
 
         /// <summary>Raised before a line's editor opens; a handler may cancel.</summary>
@@ -883,6 +902,7 @@ namespace Library
         {
             Control c;
             if (_lineEditors.TryGetValue(row, out c) && !c.IsDisposed) return c;
+            if (_selecting != null && _selecting.RowIndex == row) SetRowKey(row, _selecting.RowKey);
             var e = new LineExpand_Event(row, row < Grid.Rows.Count ? getRowKey(row) : null);
             GetLineEditor?.Invoke(this, e);
             c = e.Editor;
@@ -936,6 +956,8 @@ namespace Library
             var ce = new RecLine_CancelEvent(row, 0, getRowValue(row, 0), getRowKey(row));
             LineExpanding?.Invoke(this, ce);
             if (ce.Cancel) return;
+            // The owner may give the line its key as it expands (the key its editor is asked for with).
+            if (!Equals(ce.RowKey, getRowKey(row))) SetRowKey(row, ce.RowKey);
             Control c = getRowEditor(row);
             if (c == null) return;
             _editorPanel.Controls.Clear();
@@ -983,19 +1005,22 @@ namespace Library
         /// </summary>
         public void FillInsertHandlers(List<Database.QueryHandler> handlers, bool deleteFirst)
         {
-            if (string.IsNullOrEmpty(DataTable)) throw new InvalidOperationException("The recorder has no DataTable to save its lines to.");
-            Grid.EndEdit();
-            var fixedKeys = _hidden.Where(h => FieldOf(h) != "" && h.UseInDeleteHandler && h.FixedValue != null).ToList();
-            if (deleteFirst && (!string.IsNullOrEmpty(PrimaryKey) || fixedKeys.Count > 0))
+            // A recorder whose lines are saved by their editors (no table of its own) has each opened editor save its own.
+            if (string.IsNullOrEmpty(DataTable))
             {
+                foreach (var editor in _lineEditors.Values.OfType<TreeRecorder>().Where(e => !e.IsDisposed)) editor.FillInsertHandlers(handlers, deleteFirst);
+                return;
+            }
+            Grid.EndEdit();
+            if (deleteFirst)
+            {
+                // The owner's lines are those of its key, or else those with the fixed values of the hidden columns.
                 var del = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Delete);
-                if (!string.IsNullOrEmpty(PrimaryKey))
-                    del.AddWhereClause(FocusFAPInterfaces.Relation.None, FocusFAPInterfaces.Brackets.None, PrimaryKey, FocusFAPInterfaces.Condition.Equals, ParentKey);
-                else
-                    for (int k = 0; k < fixedKeys.Count; k++)
-                        del.AddWhereClause(k == 0 ? FocusFAPInterfaces.Relation.None : FocusFAPInterfaces.Relation.And, FocusFAPInterfaces.Brackets.None,
-                            FieldOf(fixedKeys[k]), FocusFAPInterfaces.Condition.Equals, fixedKeys[k].FixedValue, fixedKeys[k].DataFieldType);
-                handlers.Add(del);
+                var keys = !string.IsNullOrEmpty(PrimaryKey) && ParentKey != null ? new[] { Tuple.Create(PrimaryKey, ParentKey, FocusFAPInterfaces.FieldType.Text) }
+                    : _hidden.Where(h => FieldOf(h) != "" && h.UseInDeleteHandler && h.FixedValue != null).Select(h => Tuple.Create(FieldOf(h), h.FixedValue, h.DataFieldType)).ToArray();
+                for (int k = 0; k < keys.Length; k++)
+                    del.AddWhereClause(k == 0 ? FocusFAPInterfaces.Relation.None : FocusFAPInterfaces.Relation.And, FocusFAPInterfaces.Brackets.None, keys[k].Item1, FocusFAPInterfaces.Condition.Equals, keys[k].Item2, keys[k].Item3);
+                if (keys.Length > 0) handlers.Add(del);
             }
             for (int i = 0; i < Grid.Rows.Count; i++)
             {

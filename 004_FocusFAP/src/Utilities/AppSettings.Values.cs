@@ -14,8 +14,8 @@ namespace Utilities
         /// </summary>
         public IEnumerable<string> GetSettingsValues(AppSettingType settingType, bool @value)
         {
-            DataTable rows = SharedRoutines.MainRows("SELECT [SettingsXml] FROM [AppSettings] WHERE [SettingType] = @p0" + (@value ? " AND [CompanyRecNo] = @p1" : "") +
-                " ORDER BY [SettingsID] DESC", (int)settingType, DatabaseHandlers.CompanyCode);
+            DataTable rows = SharedRoutines.MainRows("SELECT [SettingValue] FROM [AppSettings] WHERE [SettingType] = @p0" + (@value ? " AND [CompanyRecNo] = @p1" : "") +
+                " ORDER BY [RecNo] DESC", (int)settingType, DatabaseHandlers.CompanyCode);
             return rows.Rows.Cast<DataRow>().Select(r => System.Convert.ToString(r[0])).ToList();
         }
     }

@@ -140,12 +140,13 @@ namespace Utilities
         /// </summary>
         internal void Export(string format, string saveFileName, string reportFormula)
         {
-            if (string.IsNullOrWhiteSpace(ReportSource) || !File.Exists(ReportSource))
+            string source = ReportFile();
+            if (string.IsNullOrWhiteSpace(source) || !File.Exists(source))
             {
-                throw new FileNotFoundException(string.Format("The report file {0} can not be found.", ReportSource), ReportSource);
+                throw new FileNotFoundException(string.Format("The report file {0} can not be found.", source), source);
             }
             ReportDocumentArgs request = new ReportDocumentArgs();
-            request.ReportSource = ReportSource;
+            request.ReportSource = source;
             request.ConnectionInfo = new CrystalDecisions.Shared.ConnectionInfo
             {
                 ServerName = string.IsNullOrWhiteSpace(DatabaseHandlers.ServerIPAddress) ? DatabaseHandlers.ServerName : DatabaseHandlers.ServerIPAddress,
@@ -153,7 +154,7 @@ namespace Utilities
                 UserID = DatabaseHandlers.DatabaseUserID,
                 Password = DatabaseHandlers.DatabasePassword
             };
-            request.Formula = reportFormula ?? "";
+            request.Formula = string.Join(" and ", new[] { DocumentSelection(), reportFormula }.Where(f => !string.IsNullOrWhiteSpace(f)));
             request.Parameters.AddRange(_parameters);
             request.UseSystemDate = UseSystemDate;
             request.ExportFormat = FormatOf(format);
@@ -176,7 +177,7 @@ namespace Utilities
             }
             if (printed.Trim() != request.ExportFilePath || !File.Exists(request.ExportFilePath))
             {
-                throw new InvalidOperationException(string.Format("The report {0} could not be exported (see the error log).", Path.GetFileName(ReportSource)));
+                throw new InvalidOperationException(string.Format("The report {0} could not be exported (see the error log).", Path.GetFileName(source)));
             }
         }
 

@@ -48,11 +48,6 @@ namespace Utilities
             throw new NotImplementedException("Dealers_RightsProfile");
         }
 
-        public bool CodeExists(string txtCode)
-        {
-            throw new NotImplementedException("Dealers");
-        }
-
         public bool CodeExists_Any(string mskCode)
         {
             throw new NotImplementedException("DealerNewRec");
@@ -128,16 +123,6 @@ namespace Utilities
         public DataSet GetAcctTypes(AcctTypeCategory debtorsCategory)
         {
             throw new NotImplementedException("DBXeroUtility");
-        }
-
-        public string GetDealerCurrency(string columnText)
-        {
-            throw new NotImplementedException("LedgerPosting_Multi");
-        }
-
-        public List<string> GetDealerRightsProfileItem(string accountCode, Rights_AcctItemType language)
-        {
-            throw new NotImplementedException("Dealers_RightsProfile");
         }
 
         public object GetDealerRightsProfilePeople(object accountCode)
@@ -391,11 +376,6 @@ namespace Utilities
             throw new NotImplementedException("Dealers_Bank");
         }
 
-        public string getDealerCompanyName(string accountCode)
-        {
-            throw new NotImplementedException("Matrix");
-        }
-
         public string getDealerCostCode(string txtCode)
         {
             throw new NotImplementedException("POP_Order");
@@ -471,11 +451,6 @@ namespace Utilities
             throw new NotImplementedException("LedgerPosting_Single");
         }
 
-        public object getGeographicalAreas()
-        {
-            throw new NotImplementedException("Royalty_Rates");
-        }
-
         public DataSet getHeaderTransaction(object _transID)
         {
             throw new NotImplementedException("DealerProfile_EditTrans");
@@ -484,11 +459,6 @@ namespace Utilities
         public DataSet getInvoiceDetails(object refNo)
         {
             throw new NotImplementedException("LedgerPosting_Single");
-        }
-
-        public object getLanguages()
-        {
-            throw new NotImplementedException("Royalty_Rates");
         }
 
         public object getMatrixQty(object matrixID)
@@ -591,11 +561,6 @@ namespace Utilities
             throw new NotImplementedException("Questionnaire");
         }
 
-        public object getRightsCodes()
-        {
-            throw new NotImplementedException("Royalty_Rates");
-        }
-
         public string getShipperAddress(object cboShip)
         {
             throw new NotImplementedException("POP_Order");
@@ -624,11 +589,6 @@ namespace Utilities
         public DataSet getTaxSummaries(object selectedIndex, object integerValue, object integerValue2, object integerValue3, object integerValue4, object dateValue, object dateValue2, object @value, object @value2, bool @value3, object @value4, object @value5)
         {
             throw new NotImplementedException("TaxControl");
-        }
-
-        public object getTerritories()
-        {
-            throw new NotImplementedException("Royalty_Rates");
         }
 
         public string getTimeUpdated(string txtCode)
@@ -721,16 +681,6 @@ namespace Utilities
         public DataSet getProfile_MoreDetails(object refer, double typ, object tid, object linenumber)
         {
             throw new NotImplementedException("DealerProfile");
-        }
-
-        public void InsertNewAgent(object result, string result2)
-        {
-            throw new NotImplementedException("RightsHostBase");
-        }
-
-        public bool UpdateAgencyAddress(string agentCode, string address)
-        {
-            throw new NotImplementedException("RightsHostBase");
         }
 
         public DataSet getAccountTerritories(string _acctCode)

@@ -49,8 +49,6 @@ namespace Utilities
 
         public static bool CanSetStockOnStop { get { throw new NotImplementedException("Stock.General"); } }
 
-        public static bool CanUpdateRoyaltyRates { get { throw new NotImplementedException("Royalty"); } }
-
         public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
 
         public static decimal ConvertCurrencyTo_Forex(object poAmount, object vendorAc)
@@ -88,11 +86,6 @@ namespace Utilities
             throw new NotImplementedException("ConsignImport");
         }
 
-        public static string ExportDocuments(object purchOrder, object proformaInvoice, string @value)
-        {
-            throw new NotImplementedException("Royalty_Mailing");
-        }
-
         public static bool FilePermitted(object i)
         {
             throw new NotImplementedException("ReportViewer_Crystal_Browser");
@@ -122,16 +115,6 @@ namespace Utilities
         public static bool IsReviewStorageRestricted { get { throw new NotImplementedException("Stock_ReviewStorage"); } }
 
         public static object LabelSheetReportFile { get { throw new NotImplementedException("InvLabelSheetController"); } }
-
-        public static void PopulateView(object dt, object lvStmts, string @value = default, bool @value2 = default, string @value3 = default)
-        {
-            throw new NotImplementedException("CashBook_Main");
-        }
-
-        public static void PrintDocuments(object purchOrder, object proformaInvoice, object printerSetting)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
 
         /// <summary>The version of the running program's assembly.</summary>
         public static string ProductVersion_Actual
@@ -208,11 +191,6 @@ namespace Utilities
             throw new NotImplementedException("ContraPosting");
         }
 
-        public static string getForexSymbol(object acctCode)
-        {
-            throw new NotImplementedException("PaymentShortcut");
-        }
-
 
         public static int getNextQuestionnaireID()
         {
@@ -237,11 +215,6 @@ namespace Utilities
         public static DataSet getPasswordLevels()
         {
             throw new NotImplementedException("PROD_StageEditor");
-        }
-
-        public static System.Drawing.Printing.PrinterSettings getPrinterSetting(object _setting)
-        {
-            throw new NotImplementedException("Royalty");
         }
 
 
@@ -281,11 +254,6 @@ namespace Utilities
                 BulkSize = ToInteger(db.GetValue("OtherPrefers", "Mail_BulkSize", where)),
                 BulkInterval = ToInteger(db.GetValue("OtherPrefers", "Mail_BulkInterval", where))
             };
-        }
-
-        public static double GetInstallmentRate(string installmentCode)
-        {
-            throw new NotImplementedException("RightsHostBase");
         }
 
         public static bool InsertMiscCode(object contactCmp, string cboAcctCode, string caption)
@@ -347,11 +315,6 @@ namespace Utilities
         public static string getSaleTypeReportFile(object docNos, object invoice)
         {
             throw new NotImplementedException("SharedDialogs");
-        }
-
-        public static string getSalesReps_Address(string agentCode)
-        {
-            throw new NotImplementedException("RightsHostBase");
         }
 
         public static string getUserEmailSignature(string uSERID)

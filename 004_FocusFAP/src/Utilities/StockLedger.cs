@@ -100,11 +100,6 @@ namespace Utilities
 
         public object Period { get { throw new NotImplementedException("Job_DirectTrans"); } }
 
-        public void RepairRoyaltyStatements()
-        {
-            throw new NotImplementedException("Royalty_Mailing");
-        }
-
         public bool StockTakeByStockCode { get { throw new NotImplementedException("StockTake_e"); } }
 
         public DateTime TransactionDate { get { throw new NotImplementedException("stockpanel"); } }
@@ -112,11 +107,6 @@ namespace Utilities
         public bool UpdateHasComponents()
         {
             throw new NotImplementedException("Stock_Main");
-        }
-
-        public bool UpdateRoyaltyEmailSent(object toArray, bool multiTitleMode, bool @value)
-        {
-            throw new NotImplementedException("Royalty_Mailing");
         }
 
         public bool UpdateStockClosingValues()
@@ -207,16 +197,6 @@ namespace Utilities
             throw new NotImplementedException("Stock_Main");
         }
 
-        public DataSet getRoyaltyBatchRecord(object selectedBatchNo)
-        {
-            throw new NotImplementedException("Royalty_Mailing");
-        }
-
-        public DataTable getRoyaltyHeaders(object selectedBatchNo, object useMultiTitle, object @value)
-        {
-            throw new NotImplementedException("Royalty_Mailing");
-        }
-
         public DataSet getSeriesTitles()
         {
             throw new NotImplementedException("SalesRepManager");
@@ -272,11 +252,6 @@ namespace Utilities
         public DataSet getStockRecord(string stockCode)
         {
             throw new NotImplementedException("Stock.General");
-        }
-
-        public string getStockTitle(string columnValue)
-        {
-            throw new NotImplementedException("Stock_Products");
         }
 
         public int getStockTotalPages(string stockCode)
@@ -344,11 +319,6 @@ namespace Utilities
             throw new NotImplementedException("Stock_Main");
         }
 
-        public bool ISBNExists(object txtISBN13, string txtCode = default)
-        {
-            throw new NotImplementedException("Stock_Main");
-        }
-
         public bool InsertNewAccount(string mskCode, string txtTitle, string txtSubTitle, object cboForm, string @value, object cboSeries, object cboSubject, object prices, object prices2, object prices3, object prices4, object prices5, object prices6, object prices7, object txtISBN13, object txtISBN10, object booleanValue, object @value2)
         {
             throw new NotImplementedException("Stock_NewRec");
@@ -362,21 +332,6 @@ namespace Utilities
         public string getTimeUpdated(string txtCode)
         {
             throw new NotImplementedException("Stock_Main");
-        }
-
-        public DataSet getProductFormNames()
-        {
-            throw new NotImplementedException("Rights_Permit");
-        }
-
-        public string getStockAuthors(string stockCode)
-        {
-            throw new NotImplementedException("RightsHostBase");
-        }
-
-        public string getStockISBN_13(string columnValue)
-        {
-            throw new NotImplementedException("Rights_Permit");
         }
 
         public bool CanPrintGRN { get { throw new NotImplementedException("StockTransact"); } }
