@@ -54,6 +54,8 @@ namespace Library
             };
             Grid.RowHeaderMouseDoubleClick += (s, e) => { if (_editorPanel.Visible && _editorPanel.Controls.Count > 0 && _editorPanel.Controls[0] == getRowEditor(e.RowIndex)) CollapseAll(); else ExpandLine(e.RowIndex); };
             Grid.MouseMove += (s, e) => MouseLocation = e.Location;
+            Grid.CellBeginEdit += (s, e) => _valueBeforeEdit = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            Grid.CellEndEdit += Grid_CellEndEdit;
             Grid.CellBeginEdit += (s, e) =>
             {
                 if (DropDownDataRequest == null || !(Grid.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewComboBoxCell)) return;
@@ -406,6 +408,7 @@ namespace Library
             for (int c = 0; c < _headers.Length; c++)
             {
                 object v = values != null && c < values.Length && values[c] != null ? values[c] : getColumnDefaultValue(c);
+                if (v == null && _headers[c].Editor == EditControl.NumericBox) v = _headers[c].NumericDefault;
                 if (v == null && _headers[c].TextDefault != null) v = _headers[c].TextDefault;
                 SetCell(row.Cells[c], v);
             }
@@ -754,6 +757,28 @@ namespace Library
         }
 
         private RecLine_Event LineEvent(int row, int column) => new RecLine_Event(row, column, getRowValue(row, column), getRowKey(row), Convert.ToString(getRowValue(row, column)));
+
+        private object _valueBeforeEdit;
+
+        /// <summary>
+        /// A cell the user edited is checked as the editor would: LineValidating for the cell (refused: its value before
+        /// the edit comes back), then LineValidated; a value either handler sets on the event replaces the cell's.
+        /// </summary>
+        private void Grid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            if (_loading || e.RowIndex < 0 || e.ColumnIndex >= _headers.Length) return;
+            var cell = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            object edited = cell.Value;
+            var check = new RecLine_CancelEvent(e.RowIndex, e.ColumnIndex, edited ?? "", getRowKey(e.RowIndex), Convert.ToString(edited ?? ""));
+            LineValidating?.Invoke(this, check);
+            if (check.Cancel) { SetCell(cell, _valueBeforeEdit); return; }
+            if (!Equals(check.ColumnValue, edited ?? "")) SetCell(cell, check.ColumnValue);
+            var done = LineEvent(e.RowIndex, e.ColumnIndex);
+            object before = done.ColumnValue;
+            LineValidated?.Invoke(this, done);
+            if (!Equals(done.ColumnValue, before)) SetCell(cell, done.ColumnValue);
+            ComputeFooterValues();
+        }
 
         private void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {

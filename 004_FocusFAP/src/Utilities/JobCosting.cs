@@ -21,11 +21,6 @@ namespace Utilities
 
         public string DefaultCostCode { get { throw new NotImplementedException("Job_DirectTrans"); } }
 
-        public void FillJobTransInsertHandler(object queries, object dIRECT, object transactionDate, object transactionReference, string i, object i2, object i3, string i4, string @value, string i5, object period, object year, string @value2)
-        {
-            throw new NotImplementedException("Job_DirectTrans");
-        }
-
         public DataSet GetRecordSet(string queryString)
         {
             throw new NotImplementedException("Job_DirectTrans");
@@ -76,11 +71,6 @@ namespace Utilities
         }
 
         public double getCodeUnitRate(string columnValue, object profileID = default)
-        {
-            throw new NotImplementedException("Job_DirectTrans");
-        }
-
-        public DataSet getCostCodes(object @value = default)
         {
             throw new NotImplementedException("Job_DirectTrans");
         }

@@ -16,26 +16,14 @@ namespace Utilities
             ForSalesLedger = forSalesLedger;
         }
 
-        public bool AcctIsSuspended(string txtCode)
-        {
-            throw new NotImplementedException("Payment");
-        }
-
         public string BuildAddress(string txtCode, bool @value = default, bool @value2 = default)
         {
             throw new NotImplementedException("stockpanel");
         }
 
-        public bool CanPrintReceipt { get { throw new NotImplementedException("Payment"); } }
-
         public bool ChangeCustomerReference(object recno, object cref, object accountCode)
         {
             throw new NotImplementedException("DealerProfile");
-        }
-
-        public CheckDateResult CheckFinancialDate(object columnValue)
-        {
-            throw new NotImplementedException("Payment");
         }
 
         public QueryHandler ClearDealerRightsProfileItems(object accountCode, object itemType)
@@ -60,8 +48,6 @@ namespace Utilities
 
         public string CodeFormat { get { throw new NotImplementedException("DealerNewRec"); } }
 
-        public NominalLedger ControlNominal { get { throw new NotImplementedException("LedgerPosting_Single"); } }
-
         public bool CopyMatrixToSortKey5Accounts(object accountCode, string[] ids)
         {
             throw new NotImplementedException("Matrix");
@@ -78,10 +64,6 @@ namespace Utilities
         }
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
-
-        public string DefaultNominal { get { throw new NotImplementedException("LedgerPosting_Multi"); } }
-
-        public object DefaultTaxCode { get { throw new NotImplementedException("LedgerPosting_Multi"); } }
 
         public bool DeleteAccount(string txtCode)
         {
@@ -103,36 +85,11 @@ namespace Utilities
             throw new NotImplementedException("Statement");
         }
 
-        public void FillAllocationHandler(object qhs, string details, double why, object accountCode, object dxFX, object dx, object strRefNo, bool _fwdAlloc, string lvAlloc, object transactionDate)
-        {
-            throw new NotImplementedException("Allocation");
-        }
-
-        public string FillHeaderInsertHandler(object qhs, bool isInvoice, string txtDocNo, object transactionDate, object transactionDueDate, object accountCode, string txtRef, string txtDescr, object transactionCurrency, object transactionPeriod, object transactionYear, string cboAnalysis, decimal net, object tax, bool _Allocate, object alloc_Ref, bool isFWDTrans, bool isBWDTrans, double @value, string @value2, string @value3, string _SaleType)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
-        }
-
-        public object FillOBhandlers(object handlers, string sendCode, decimal amt)
-        {
-            throw new NotImplementedException("OpeningBalances");
-        }
-
-        public string FillPaymentInsertHandler(object rows, object forRefunds, string transId, object transactionDate, string dealerAcctCode, string @value, object period, object year, string @value2, string fapAccountCode, string @value3, string getPaymentID, object amt, object @value4, bool @value5, long allocId, bool @value6, string @value7, bool @value8, bool @value9, bool @value10, string @value11, object @value12, object @value13, object @value14, object @value15, object amt2, object @value16, object @value17 = default, object @value18 = default)
-        {
-            throw new NotImplementedException("DBXeroUtility");
-        }
-
         public bool ForSalesLedger { get; private set; }
 
         public DataSet GetAcctTypes(AcctTypeCategory debtorsCategory)
         {
             throw new NotImplementedException("DBXeroUtility");
-        }
-
-        public string GetDealerCurrency(string columnText)
-        {
-            throw new NotImplementedException("LedgerPosting_Multi");
         }
 
         public List<string> GetDealerRightsProfileItem(string accountCode, Rights_AcctItemType language)
@@ -143,26 +100,6 @@ namespace Utilities
         public object GetDealerRightsProfilePeople(object accountCode)
         {
             throw new NotImplementedException("Dealers_RightsProfile");
-        }
-
-        public string GetDealerTaxCode(string columnText)
-        {
-            throw new NotImplementedException("ConsignImport");
-        }
-
-        public QueryHandler GetInsertChequeDetailHandler(string subItems, object itm, string subItems2, object subItems3, string subItems4, string subItems5, long headRec, string link_ID, object aux_ChequeNumber, object accountCode)
-        {
-            throw new NotImplementedException("Allocation");
-        }
-
-        public QueryHandler GetInsertChequeHeaderHandler(long headRec, string link_ID, object transactionDate, object aux_PaymentMethod, object txtBalance, object aux_ChequeNumber, object accountCode)
-        {
-            throw new NotImplementedException("Allocation");
-        }
-
-        public DataSet GetPastHmrcSubmissions()
-        {
-            throw new NotImplementedException("TaxControl");
         }
 
         public DataSet GetSalesTracking(string _transID)
@@ -205,11 +142,6 @@ namespace Utilities
             throw new NotImplementedException("Dealers");
         }
 
-        public bool IsRealTimeNominalPosting()
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
-        }
-
         public bool IsSubscriptionsAcctType(object cboTypeCode)
         {
             throw new NotImplementedException("DealerNewRec");
@@ -225,56 +157,14 @@ namespace Utilities
             throw new NotImplementedException("Dealers_StmtBody");
         }
 
-        public bool PaymentPosted(object accountCode, object amount, object narration)
-        {
-            throw new NotImplementedException("PaymentShortcut");
-        }
-
-        public int Period { get { throw new NotImplementedException("FinancialEnding"); } }
-
         public void PopulateAcctTypes(object dgCommRate, string acctCode)
         {
             throw new NotImplementedException("Dealers_Commission");
         }
 
-        public void PopulateAnalysis(object cboAnalysis)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
-        }
-
-        public void PopulateCurrency(object cboCurrency)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
-        }
-
-        public DataSet PostBatchNC()
-        {
-            throw new NotImplementedException("frmMainNew");
-        }
-
-        public DataSet PostRealNC()
-        {
-            throw new NotImplementedException("frmMainNew");
-        }
-
-        public bool PostValuation(object sTK_Opening_NC, object sTK_Closing_NC, object sTK_Balance_NC, object sTK_ValuationCriteria, object sTK_LastValuation, decimal newValue, bool @value)
-        {
-            throw new NotImplementedException("FinancialEnding");
-        }
-
-        public bool ReBuildBalance(object txtCrit)
-        {
-            throw new NotImplementedException("BuildBalance");
-        }
-
         public bool ReceiptExists(object refer)
         {
             throw new NotImplementedException("DealerProfile");
-        }
-
-        public bool ReferenceExists(object accountCode, string txtRef)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
         }
 
         public event EventHandler<EventClasses.Tupple> ReleaseAlert;
@@ -284,23 +174,6 @@ namespace Utilities
         public bool RemoveRedundantMatrixQty()
         {
             throw new NotImplementedException("Matrix");
-        }
-
-        public void RunPeriodEnd()
-        {
-            throw new NotImplementedException("FinancialEnding");
-        }
-
-        public void RunYearEnd()
-        {
-            throw new NotImplementedException("FinancialEnding");
-        }
-
-        public StockLedger STOCK { get { throw new NotImplementedException("LedgerPosting_Single"); } }
-
-        public void ShowDealerMemo(string txtCode, object applicationIcon)
-        {
-            throw new NotImplementedException("LedgerPanel");
         }
 
         public void StoreSalesTracking_RAR(string _transID, string file)
@@ -317,8 +190,6 @@ namespace Utilities
         {
             throw new NotImplementedException("Dealers");
         }
-
-        public DateTime TransactionDate { get { throw new NotImplementedException("LedgerPanel"); } }
 
         public object TransactionTable { get { throw new NotImplementedException("DBXeroUtility"); } }
 
@@ -337,8 +208,6 @@ namespace Utilities
             throw new NotImplementedException("Matrix");
         }
 
-        public int Year { get { throw new NotImplementedException("FinancialEnding"); } }
-
         public string eStatementFolder { get { throw new NotImplementedException("Statement"); } }
 
         public object getAccountMemos(string txtCode)
@@ -354,11 +223,6 @@ namespace Utilities
         public DataSet getAllocationHistory(long refx)
         {
             throw new NotImplementedException("DealerProfile");
-        }
-
-        public DataSet getAllocationRecords(object accountCode, object @value, long l)
-        {
-            throw new NotImplementedException("Allocation");
         }
 
         public string getDealerAcctCodeByEmail(string emailAddress)
@@ -386,11 +250,6 @@ namespace Utilities
             throw new NotImplementedException("CustomFieldsLIVE");
         }
 
-        public string getDealerAnalysis(string acctCode)
-        {
-            throw new NotImplementedException("ContraPosting");
-        }
-
         public decimal getDealerBalance(string acctCode)
         {
             throw new NotImplementedException("SharedDialogs");
@@ -399,11 +258,6 @@ namespace Utilities
         public DataSet getDealerBankRec(string acctCode)
         {
             throw new NotImplementedException("Dealers_Bank");
-        }
-
-        public string getDealerCompanyName(string accountCode)
-        {
-            throw new NotImplementedException("Matrix");
         }
 
         public string getDealerCostCode(string txtCode)
@@ -421,11 +275,6 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-        public string getDealerEmail(string ac)
-        {
-            throw new NotImplementedException("Statement");
-        }
-
         public string getDealerFirstName(object acctCode)
         {
             throw new NotImplementedException("Questionnaire");
@@ -434,26 +283,6 @@ namespace Utilities
         public string getDealerLocation(object txtCode)
         {
             throw new NotImplementedException("ConsignImport");
-        }
-
-        public string getDealerNominalCode(string accountCode)
-        {
-            throw new NotImplementedException("LedgerPosting_Multi");
-        }
-
-        public string getDealerPayMethod(object txtCode)
-        {
-            throw new NotImplementedException("ContraPosting");
-        }
-
-        public DataSet getDealerRecord(string txtCode)
-        {
-            throw new NotImplementedException("stockpanel");
-        }
-
-        public string getDealerSaleType(object accountCode)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
         }
 
         public string getDealerShipperCode(string txtCode)
@@ -491,11 +320,6 @@ namespace Utilities
             throw new NotImplementedException("DealerNewRec");
         }
 
-        public Database.QueryHandler getDetailInsertHandler(bool isInvoice, string txtDocNo, object transactionDate, object transactionDueDate, object accountCode, string txtRef, string txtDescr, object transactionCurrency, object transactionPeriod, object transactionYear, string cboAnalysis, object txtDisc, string nomCode, string index, object index2, object details, decimal net, string taxCode, decimal vAT, bool updateNominal, long journalNo, bool isFWDTrans, bool isBWDTrans, string saleType)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
-        }
-
         public object getGeographicalAreas()
         {
             throw new NotImplementedException("Royalty_Rates");
@@ -504,11 +328,6 @@ namespace Utilities
         public DataSet getHeaderTransaction(object _transID)
         {
             throw new NotImplementedException("DealerProfile_EditTrans");
-        }
-
-        public DataSet getInvoiceDetails(object refNo)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
         }
 
         public object getLanguages()
@@ -534,16 +353,6 @@ namespace Utilities
         public string[] getPDFStatements(List<string> lstStatements)
         {
             throw new NotImplementedException("Statement");
-        }
-
-        public DataSet getPaymentRecord(string pmtReference)
-        {
-            throw new NotImplementedException("Payment");
-        }
-
-        public void getPeriodBoundaryDates(object integerValue, object integerValue2, ref DateTime sd, ref DateTime ed)
-        {
-            throw new NotImplementedException("TaxControl");
         }
 
         public object getProfile_AgeTrans(string txtCode, object selectedIndex, object cboAgeDate)
@@ -646,11 +455,6 @@ namespace Utilities
             throw new NotImplementedException("Statement");
         }
 
-        public DataSet getTaxSummaries(object selectedIndex, object integerValue, object integerValue2, object integerValue3, object integerValue4, object dateValue, object dateValue2, object @value, object @value2, bool @value3, object @value4, object @value5)
-        {
-            throw new NotImplementedException("TaxControl");
-        }
-
         public object getTerritories()
         {
             throw new NotImplementedException("Royalty_Rates");
@@ -695,8 +499,6 @@ namespace Utilities
         {
             throw new NotImplementedException("Dealers");
         }
-
-        public string Source { get { throw new NotImplementedException("LedgerPanel"); } }
 
         public DataSet getAccountCodesOnly()
         {
@@ -812,13 +614,6 @@ namespace Utilities
         {
             throw new NotImplementedException("SOP_Order");
         }
-
-        public void PopulatePayMethods(object cboPayMethod)
-        {
-            throw new NotImplementedException("Payment");
-        }
-
-        public bool ProjectRoyaltyAdvanceEnabled { get { throw new NotImplementedException("Payment"); } }
 
         public bool SaveAsConsignDues(object duesRecNo, long invNo, string acctCode, string stkInvShipper, string foreignCur, DateTime transDate, string stkLocn, string toLocation, string ref_no, string stkCode, double qty, decimal price, decimal vat, object _STOCKERRORS)
         {

@@ -1,13 +1,13 @@
 namespace Utilities
 {
-    /// <summary>The kinds of ledgertypes the screens pick from.</summary>
+    /// <summary>The kinds of ledgertypes the screens pick from (the main window's names are the same ledgers as the opening balances screen's).</summary>
     public enum LedgerTypes
     {
         Creditors_Ledger = 0,
         Debtors_Ledger = 1,
-        ForNominalLedger = 2,
-        ForPurchaseLedger = 3,
-        ForSalesLedger = 4,
+        ForNominalLedger = Nominal_Ledger,
+        ForPurchaseLedger = Creditors_Ledger,
+        ForSalesLedger = Debtors_Ledger,
         Nominal_Ledger = 5,
         Stock_Ledger = 6
     }

@@ -22,45 +22,19 @@ namespace Utilities
             throw new NotImplementedException("NominalLayout");
         }
 
-        public string BalanceSheetStockAccount { get { throw new NotImplementedException("FinancialEnding"); } }
-
-        public string BalanceSheetStockAccountWIP { get { throw new NotImplementedException("FinancialEnding"); } }
-
-        public string BankChargesControl { get { throw new NotImplementedException("Payment"); } }
-
-        public bool CanCloseYear()
-        {
-            throw new NotImplementedException("FinancialEnding");
-        }
-
         public CheckDateResult CheckFinancialDate(object cboDate)
         {
             throw new NotImplementedException("JournalPanel");
         }
 
-        public string ClosingStockAccount { get { throw new NotImplementedException("FinancialEnding"); } }
-
-        public string ClosingStockAccountWIP { get { throw new NotImplementedException("FinancialEnding"); } }
-
-        public bool CodeExists(string txtCode)
-        {
-            throw new NotImplementedException("JournalPrepayments");
-        }
-
         public string CodeFormat { get { throw new NotImplementedException("NominalNewRec"); } }
-
-        public string ContraPostingControl { get { throw new NotImplementedException("ContraPosting"); } }
 
         public bool CreateAccount(string lblAcct, object txtCode, object cboDept, object cboCost, object txtTitle, object cboCurrency, object cboClass, bool @value)
         {
             throw new NotImplementedException("NominalNewRec");
         }
 
-        public string CreditorsControl { get { throw new NotImplementedException("Allocation"); } }
-
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
-
-        public string DebtorsControl { get { throw new NotImplementedException("Allocation"); } }
 
         public bool DeleteNominal(string txtCode)
         {
@@ -74,19 +48,6 @@ namespace Utilities
 
         public bool DisabledStructuredAccts { get { throw new NotImplementedException("NominalNewRec"); } }
 
-        public string EarningsControl { get { throw new NotImplementedException("FinancialEnding"); } }
-
-        /// <summary>Adds to qhs the insert of one nominal transaction line (debit or credit, base and foreign amounts).</summary>
-        public void FillNomTransInsertHandler(object qhs, long journalNo, string description, object transactionDate, string nominalCode, string analysis, string details, string refNo, object debit, object credit, object Trans_Prd, object Trans_Year, bool AllocateCR, object txn_source, object entity_code, object txn_currency, decimal debit_fx, decimal credit_fx, double rate, string @value3 = default)
-        {
-            throw new NotImplementedException("Allocation");
-        }
-
-        public object FillOBhandlers(object handlers, string sendCode, string recCode, decimal amt)
-        {
-            throw new NotImplementedException("OpeningBalances");
-        }
-
         public bool InsertNominalLayout(string cboLayouts, object booleanValue)
         {
             throw new NotImplementedException("NominalLayout");
@@ -97,42 +58,9 @@ namespace Utilities
             throw new NotImplementedException("NominalLayout");
         }
 
-        public decimal LastValuationAmount { get { throw new NotImplementedException("FinancialEnding"); } }
-
-        public decimal LastValuationAmountWIP { get { throw new NotImplementedException("FinancialEnding"); } }
-
-        public string LastValuationCriteria { get { throw new NotImplementedException("FinancialEnding"); } }
-
-        public string LastValuationCriteriaWIP { get { throw new NotImplementedException("FinancialEnding"); } }
-
-        public string LastValuationDate { get { throw new NotImplementedException("FinancialEnding"); } }
-
-        public string LastValuationDateWIP { get { throw new NotImplementedException("FinancialEnding"); } }
-
-        public object LastValuedBy { get { throw new NotImplementedException("FinancialEnding"); } }
-
-        public object LastValuedByWIP { get { throw new NotImplementedException("FinancialEnding"); } }
-
-        public long NextJournalNumber(bool @value)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
-        }
-
-        public string OpeningStockAccount { get { throw new NotImplementedException("FinancialEnding"); } }
-
-        public string OpeningStockAccountWIP { get { throw new NotImplementedException("FinancialEnding"); } }
-
-        public string OtherChargeAControl { get { throw new NotImplementedException("Payment"); } }
-
-        public string OtherChargeBControl { get { throw new NotImplementedException("Payment"); } }
-
-        public string OtherChargeCControl { get { throw new NotImplementedException("Payment"); } }
-
         public string ParentID { get; set; }
 
         public object ParentType { get; set; }
-
-        public int Period { get; set; }
 
         public void PopulateCurrency(object cboCurrency)
         {
@@ -149,8 +77,6 @@ namespace Utilities
             }
         }
 
-        public string PurchaseVATControl { get { throw new NotImplementedException("FinancialEnding"); } }
-
         public string RecordID { get; set; }
 
         public event EventHandler RecordSaved;
@@ -158,13 +84,6 @@ namespace Utilities
         {
             throw new NotImplementedException("NominalLayout");
         }
-
-        public bool RunRollOver()
-        {
-            throw new NotImplementedException("FinancialEnding");
-        }
-
-        public string SalesVATControl { get { throw new NotImplementedException("FinancialEnding"); } }
 
         public string Source { get { throw new NotImplementedException("JournalPanel"); } }
 
@@ -188,8 +107,6 @@ namespace Utilities
         {
             throw new NotImplementedException("NominalLayout");
         }
-
-        public int Year { get; set; }
 
         public DataSet getAcctClasses(object cboClass)
         {
@@ -261,16 +178,6 @@ namespace Utilities
             throw new NotImplementedException("Nominals");
         }
 
-        public object getJournalAmount(object paymentRow, string bankControl)
-        {
-            throw new NotImplementedException("Payment");
-        }
-
-        public DataSet getJournalAmounts(object paymentRow, string bankControl)
-        {
-            throw new NotImplementedException("Payment");
-        }
-
         public DataSet getNominalAccounts(string replace = default)
         {
             throw new NotImplementedException("SharedDialogs");
@@ -336,11 +243,6 @@ namespace Utilities
             throw new NotImplementedException("JournalPost");
         }
 
-        public bool isValidNominal(object debtorsControl)
-        {
-            throw new NotImplementedException("FinancialEnding");
-        }
-
         public bool ClassifyAccounts()
         {
             throw new NotImplementedException("NominalLayout");
@@ -360,11 +262,6 @@ namespace Utilities
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
         public event EventHandler<EventClasses.Tupple> ReleaseStart;
-        /// <summary>Shows the nominal account's memo in a popup window with the icon.</summary>
-        public void ShowNominalMemo(string nominalCode, System.Drawing.Image applicationIcon)
-        {
-            throw new NotImplementedException("LedgerPosting_Multi");
-        }
 
         public string UnclassifiedCodes { get { throw new NotImplementedException("NominalLayout"); } }
 
@@ -393,11 +290,6 @@ namespace Utilities
             throw new NotImplementedException("NominalLayout");
         }
 
-        public string getNominalName(object nominalcode)
-        {
-            throw new NotImplementedException("LedgerPosting_Multi");
-        }
-
         public object getNominalSubClass(object tbl, object key, string cboLayouts)
         {
             throw new NotImplementedException("NominalLayout");
@@ -406,11 +298,6 @@ namespace Utilities
         public DataSet getUnclassifiedCodes()
         {
             throw new NotImplementedException("NominalLayout");
-        }
-
-        public void PopulateBankNominals(object cboBankNC)
-        {
-            throw new NotImplementedException("Payment");
         }
 
         public object PrepaymentControl { get { throw new NotImplementedException("JournalPrepayments"); } }

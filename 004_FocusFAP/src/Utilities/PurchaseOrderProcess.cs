@@ -13,12 +13,6 @@ namespace Utilities
         {
         }
 
-        /// <summary>The lines of the purchase order (VendorCode, StockCode, Quantity, CostCode, BKTitle, VendorCost...).</summary>
-        public DataSet getPOdetails(string refNo)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
-        }
-
         public Ledger ACCOUNT { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
 
         /// <summary>Cancels the order line with the record number; true when done.</summary>
@@ -85,8 +79,6 @@ namespace Utilities
         {
             throw new NotImplementedException("POP_PromptUnit");
         }
-
-        public IEnumerable<DataRow> Tables { get { throw new NotImplementedException("LedgerPosting_Single"); } }
 
         public object getLineQuantity(object _recNo)
         {

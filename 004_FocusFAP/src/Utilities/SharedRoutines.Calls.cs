@@ -29,11 +29,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_ReturnsSEL");
         }
 
-        public static decimal CalculateTax(string _TAX_INDEX, object @value, object columnValue, object @value2, string stockCode, string acctCode, bool @value3 = default)
-        {
-            throw new NotImplementedException("LedgerPosting_Multi");
-        }
-
         public static bool CanCreateCreditNoteOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
 
         public static bool CanCreateSalesOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
@@ -60,21 +55,7 @@ namespace Utilities
 
         public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
 
-        public static decimal ConvertCurrencyTo_Forex(object poAmount, object vendorAc)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
-
-        public static decimal ConvertCurrencyTo_Local(object allocAmount, object fxRate)
-        {
-            throw new NotImplementedException("Stock_Supplier");
-        }
-
         public static object DPSheetReportFile { get { throw new NotImplementedException("DPSheetController"); } }
-
-        public static string DefaultCurrency { get { throw new NotImplementedException("LedgerPosting_Multi"); } }
-
-        public static string DefaultCurrencySymbol { get { throw new NotImplementedException("PaymentShortcut"); } }
 
         public static string DefaultEpubType { get { throw new NotImplementedException("Product_Forms_Create"); } }
 
@@ -155,11 +136,6 @@ namespace Utilities
             return new FAP_Registry().IsAvailableFAPModule((int)module, "FAP");
         }
 
-        public static bool IsInSession_Any()
-        {
-            throw new NotImplementedException("FinancialEnding");
-        }
-
         public static bool IsNonPublishingCompany { get { throw new NotImplementedException("Prefer_Defaults_Stock"); } }
 
         public static bool IsReviewStorageRestricted { get { throw new NotImplementedException("Stock_ReviewStorage"); } }
@@ -181,11 +157,6 @@ namespace Utilities
         public static object PopulateValueList(object fieldPrefix, object dropdownValues)
         {
             throw new NotImplementedException("CustomFields");
-        }
-
-        public static void PopulateView(object dt, object lvStmts, string @value = default, bool @value2 = default, string @value3 = default)
-        {
-            throw new NotImplementedException("CashBook_Main");
         }
 
         public static void PrintDocuments(object purchOrder, object proformaInvoice, object printerSetting)
@@ -354,11 +325,6 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Others_Gen");
         }
 
-        public static object getCurrencyCodes()
-        {
-            throw new NotImplementedException("LedgerPosting_Multi");
-        }
-
         public static DataSet getCurrencyRecords()
         {
             throw new NotImplementedException("Prefer_Currency");
@@ -382,26 +348,6 @@ namespace Utilities
         public static object getDocumentTypes()
         {
             throw new NotImplementedException("Prefer_Others_SOP");
-        }
-
-        public static DataSet getFinancialYear()
-        {
-            throw new NotImplementedException("Prefer_Period");
-        }
-
-        public static string getForexBankCode(string dr)
-        {
-            throw new NotImplementedException("SOP_Order_Payment");
-        }
-
-        public static double getForexRate(string fxCode)
-        {
-            throw new NotImplementedException("ContraPosting");
-        }
-
-        public static string getForexSymbol(object acctCode)
-        {
-            throw new NotImplementedException("PaymentShortcut");
         }
 
         public static DataSet getInvoicingGroups()
@@ -447,11 +393,6 @@ namespace Utilities
         public static int getNextQuestionnaireID()
         {
             throw new NotImplementedException("Questionnaire");
-        }
-
-        public static long getNextReference(ReferenceTypes inv_No, bool @value)
-        {
-            throw new NotImplementedException("ContraPosting");
         }
 
         public static DataSet getOrderStatusTypes()
@@ -552,11 +493,6 @@ namespace Utilities
         public static DataSet getTaskCostCode()
         {
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getTaxRecords()
-        {
-            throw new NotImplementedException("SOP_Utility");
         }
 
         public static string getUserEmail(string uSERID)
@@ -700,11 +636,6 @@ namespace Utilities
 
         public static bool CanAutomateEcommerce { get { throw new NotImplementedException("eCommerce"); } }
 
-        public static bool UpdateCurrencyRate(string cboCurrency, object txtFXRateNew)
-        {
-            throw new NotImplementedException("Payment");
-        }
-
         public static bool UsePostageByArea { get { throw new NotImplementedException("SOP_Order"); } }
 
         public static object getTaxRate(object i)
@@ -742,11 +673,6 @@ namespace Utilities
         public static void SaveUserAccount(string s)
         {
             throw new NotImplementedException("ProductionsNEW");
-        }
-
-        public static bool TaxCodeExists(string taxCode)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
         }
 
         /// <summary>The payment due date under the account's terms: the given months, then the given days, after the transaction date.</summary>

@@ -154,11 +154,6 @@ namespace Utilities
             throw new NotImplementedException("Royalty_Mailing");
         }
 
-        public bool UpdateStockClosingValues()
-        {
-            throw new NotImplementedException("FinancialEnding");
-        }
-
         public object Year { get { throw new NotImplementedException("Job_DirectTrans"); } }
 
         public DataSet getActivity(string txtCode, object stkTyp)
@@ -306,23 +301,6 @@ namespace Utilities
             throw new NotImplementedException("Stock_Blurbs_Internal");
         }
 
-        public string getStockCodewISBN(string values)
-        {
-            throw new NotImplementedException("StockTake_e");
-        }
-
-        /// <summary>The title of the stock item that has the ISBN.</summary>
-        public string getStockTitlewISBN(string isbn)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
-        }
-
-        /// <summary>Shows the stock item's memo in a popup window with the icon.</summary>
-        public void ShowStockMemo(string stockCode, System.Drawing.Image icon)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
-        }
-
         public DataSet getStockGroups()
         {
             throw new NotImplementedException("SalesRepManager");
@@ -366,11 +344,6 @@ namespace Utilities
         public DataSet getSupercededTitles(string stockCode)
         {
             throw new NotImplementedException("SharedDialogs");
-        }
-
-        public DataSet getValuationList(object sTK_PostValuation, object wIP_PostValuation, object sTK_ValuationCriteria, object wIP_ValuationCriteria)
-        {
-            throw new NotImplementedException("FinancialEnding");
         }
 
         public object geteBookSellers(string stock_Code)
@@ -439,11 +412,6 @@ namespace Utilities
         }
 
         public bool DeleteStock(string txtCode)
-        {
-            throw new NotImplementedException("Stock_Main");
-        }
-
-        public bool ISBNExists(object txtISBN13, string txtCode = default)
         {
             throw new NotImplementedException("Stock_Main");
         }
