@@ -107,6 +107,8 @@ namespace NortaLor
             this.panelEx2.Controls.Add(this.ultraLabel5 = DesignLabel("ultraLabel5", "Total Paid:", 384, 60, 70));
             DesignAt(this.txtTotalPaid, "txtTotalPaid", 456, 60, 130, this.panelEx2);
             this.txtTotalPaid.ReadOnly = true;
+            // The running total of the batch starts at nothing paid; AddToBatchTotal adds each saved payment to it.
+            this.txtTotalPaid.Text = "0.00";
             this.pnlHeader.Name = "pnlHeader";
             this.pnlHeader.TitleText = "Sales Payment";
             this.pnlHeader.Dock = DockStyle.Top;
