@@ -368,6 +368,8 @@ namespace NortaLor
                 // Handlers from every row go into one list, so ExecuteTransaction posts all rows
                 // together.
                 List<Database.QueryHandler> handlers = new List<Database.QueryHandler>();
+				// DATABASE makes the ledger object of the type on first use, which the rows below need.
+				Database.DatabaseHandlers database = DATABASE;
 				for (int rowcnt = 0; rowcnt < mrOB.RowCount; ++rowcnt) {
 					string sendCode = mrOB.getRowValue(rowcnt, 0).ToString();
 					string recCode = mrOB.getRowValue(rowcnt, 1).ToString();

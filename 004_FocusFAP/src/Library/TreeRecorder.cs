@@ -305,8 +305,8 @@ namespace Library
         }
 
         public void SetColumnTitle(int column, string title) { _headers[column].Text = title; Grid.Columns[column].HeaderText = title; }
-        public void ShowColumn(int column) { Grid.Columns[column].Visible = true; }
-        public void HideColumn(int column) { Grid.Columns[column].Visible = false; }
+        public void ShowColumn(int column) { Grid.Columns[column].Visible = true; _headers[column].Visible = true; }
+        public void HideColumn(int column) { Grid.Columns[column].Visible = false; _headers[column].Visible = false; }
         public void setColumnsVisible(bool visible) { ColumnsVisible = visible; }
         /// <summary>Shows or hides the columns <paramref name="from"/> to <paramref name="to"/> (both included).</summary>
         public void setColumnsVisible(int from, int to, bool visible)

@@ -172,7 +172,8 @@ namespace Library
         #region Values
         public string getNodeText(string key) => Entry(Need(key)).Kind == EntryKind.CheckBox ? Need(key).Checked.ToString() : Entry(Need(key)).Value;
 
-        public void setNodeText(string key, string value) { SetValue(Need(key), value, false); }
+        /// <summary>Sets an entry's value; an entry the tree does not hold is left alone (screens write to entries a tree may not have, such as a routine's progress).</summary>
+        public void setNodeText(string key, string value) { var t = Find(key); if (t != null) SetValue(t, value, false); }
 
         private void SetValue(TreeNode t, string value, bool byUser)
         {

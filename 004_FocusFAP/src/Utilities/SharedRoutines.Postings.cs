@@ -14,9 +14,14 @@ namespace Utilities
     {
         #region Reference numbers
 
-        /// <summary>The next number of a reference series (RefNumbers): with <paramref name="value"/> the number is taken (the series moves on), without it the number is only shown.</summary>
+        /// <summary>
+        /// The next number of a reference series (RefNumbers): with <paramref name="value"/> the number is taken (the series
+        /// moves on), without it the number is only shown. Inv_No numbers a journal of the nominal ledger, so it is the
+        /// journal series.
+        /// </summary>
         public static long getNextReference(ReferenceTypes inv_No, bool @value)
         {
+            if (inv_No == ReferenceTypes.Inv_No) { return new NominalLedger().NextJournalNumber(@value); }
             return NextNumber(inv_No.ToString(), @value, 0);
         }
 
