@@ -66,24 +66,35 @@ namespace WrapperLibrary2008
             return tab;
         }
 
-        /// <summary>Removes the tab with the key given unless a BeforeTabRemoved handler cancels.</summary>
+        /// <summary>Removes the tab with the key given (as code does: no BeforeTabRemoved or AfterTabRemoved, which tell of the user closing a tab).</summary>
         public bool RemoveTab(string key)
         {
-            TabX tab = FindTab(key);
+            return Remove(FindTab(key), false);
+        }
+
+        /// <summary>Removes the tab; a tab the user closes asks BeforeTabRemoved first (a handler can cancel) and tells AfterTabRemoved after.</summary>
+        private bool Remove(TabX tab, bool byUser)
+        {
             if (tab == null)
             {
                 return false;
             }
-            var args = new TabXCancelEvent(tab);
-            BeforeTabRemoved?.Invoke(this, args);
-            if (args.Cancel)
+            if (byUser)
             {
-                return false;
+                var args = new TabXCancelEvent(tab);
+                BeforeTabRemoved?.Invoke(this, args);
+                if (args.Cancel)
+                {
+                    return false;
+                }
             }
             _tabs.Remove(tab);
             tab.Owner = null;
             SyncPages();
-            AfterTabRemoved?.Invoke(this, new TabXEvent(tab));
+            if (byUser)
+            {
+                AfterTabRemoved?.Invoke(this, new TabXEvent(tab));
+            }
             return true;
         }
 
@@ -98,10 +109,18 @@ namespace WrapperLibrary2008
             try
             {
                 TabPage selected = SelectedTab;
-                TabPages.Clear();
-                foreach (TabX tab in _tabs.Where(t => t.Visible))
+                // Pages are removed and put in place one by one: clearing them all while one holds the focus makes the
+                // tab control (under Mono) look for a selected page that is no longer there.
+                List<TabPage> wanted = _tabs.Where(t => t.Visible).Select(t => t.Page).ToList();
+                foreach (TabPage page in TabPages.Cast<TabPage>().Where(p => !wanted.Contains(p)).ToList())
                 {
-                    TabPages.Add(tab.Page);
+                    TabPages.Remove(page);
+                }
+                for (int i = 0; i < wanted.Count; i++)
+                {
+                    if (i < TabPages.Count && TabPages[i] == wanted[i]) { continue; }
+                    if (TabPages.Contains(wanted[i])) { TabPages.Remove(wanted[i]); }
+                    TabPages.Insert(i, wanted[i]);
                 }
                 if (selected != null && TabPages.Contains(selected))
                 {
@@ -170,7 +189,7 @@ namespace WrapperLibrary2008
                     TabX tab = FromPage(TabPages[i]);
                     if (tab != null && tab.VisibleCloseButton)
                     {
-                        RemoveTab(tab.Key);
+                        Remove(tab, true);
                     }
                     break;
                 }

@@ -100,9 +100,11 @@ namespace DevComponents.DotNetBar
             {
                 if (isChecked == value) return;
                 isChecked = value;
-                if (value && !string.IsNullOrEmpty(OptionGroup) && Parent != null)
+                // The group is the button's siblings: its parent's items, or those of the bar it sits on directly.
+                SubItemsCollection siblings = Parent != null ? Parent.SubItems : (OwnerHost as ItemControl)?.Items;
+                if (value && !string.IsNullOrEmpty(OptionGroup) && siblings != null)
                 {
-                    foreach (BaseItem other in Parent.SubItems)
+                    foreach (BaseItem other in siblings)
                     {
                         if (other != this && other is ButtonItem b && b.OptionGroup == OptionGroup) b.Checked = false;
                     }
