@@ -71,7 +71,6 @@ namespace NortaLor.Tests
             grid.EndEdit();
         }
 
-        /// <summary>Runs a ribbon button's handler and gives the screen of the window it opened.</summary>
         private Control Open(string handler)
         {
             Harness.Call(main, handler, null, EventArgs.Empty);
@@ -79,10 +78,7 @@ namespace NortaLor.Tests
             return main.MdiChildren.Where(f => !f.IsDisposed && f.Text != "Start Page").SelectMany(f => f.Controls.Cast<Control>()).Last();
         }
 
-        private void CloseAll()
-        {
-            Harness.Call(main, "CloseAllWindows", new object[] { null });
-        }
+        private void CloseAll() => Harness.Call(main, "CloseAllWindows", new object[] { null });
 
         private static Control Find(Control root, string typeName)
         {
@@ -94,7 +90,6 @@ namespace NortaLor.Tests
             return null;
         }
 
-        /// <summary>Fills a posting screen's first line (nominal, details, tax code, net), its expected total and reference.</summary>
         private static void FillLine(LedgerPosting_Single single, string nominal, string taxCode, string net, decimal total, string reference = "")
         {
             TreeRecorder grid = Harness.Field<TreeRecorder>(single, "gridEditor1");
@@ -118,7 +113,6 @@ namespace NortaLor.Tests
             CloseAll();
         }
 
-        /// <summary>What the account still owes (or is owed) on the ledger: its documents' totals less their allocations.</summary>
         private static decimal Outstanding(string table, string account)
         {
             return Convert.ToDecimal(Harness.Value("SELECT IFNULL(SUM([Total] - [Allocated]), 0) FROM [" + table + "] WHERE [CompanyRecNo] = @p0 AND [Account] = @p1 AND [Type] = 1", Co, account));
@@ -129,15 +123,18 @@ namespace NortaLor.Tests
             return Convert.ToDecimal(Harness.Value("SELECT IFNULL(SUM([Debit] - [Credit]), 0) FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 AND [Nom_Code] = @p1", Co, code));
         }
 
-        /// <summary>Every journal posted balances.</summary>
         private static void AssertJournalsBalance()
         {
             Assert.Equal(0, Convert.ToInt32(Harness.Value("SELECT COUNT(*) FROM (SELECT [Journ_No] FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 GROUP BY [Journ_No] HAVING SUM([Debit]) <> SUM([Credit])) x", Co)));
         }
 
-        private static T Get<T>(object owner, string field)
+        private static T Get<T>(object owner, string field) => Harness.Field<T>(owner, field);
+
+        /// <summary>The tax summary shown, after the screen's Refresh (ReLoadRecord).</summary>
+        private static DataSet Summary(Control taxScreen)
         {
-            return Harness.Field<T>(owner, field);
+            ((RecordBrowser)taxScreen).ReLoadRecord();
+            return (DataSet)taxScreen.GetType().GetProperty("DataSource").GetValue(taxScreen);
         }
 
         /// <summary>Ticks the rows of an allocation list of the kinds given (INVOICE, PAYMENT...; all rows without one).</summary>
@@ -407,8 +404,7 @@ namespace NortaLor.Tests
             Post("btnPL_INV_Click", "S", "5000", "30", 36);
             Control sales = Open("btnVATSL_Click");
             Get<DevComponents.DotNetBar.CheckBoxItem>(sales, "chkDrill").Checked = true;
-            ((RecordBrowser)sales).ReLoadRecord();
-            DataSet summary = (DataSet)sales.GetType().GetProperty("DataSource").GetValue(sales);
+            DataSet summary = Summary(sales);
             Assert.Equal(new[] { "S|100.00|20.00", "Z|200.00|0.00" }, summary.Tables["Summary"].Rows.Cast<DataRow>().Select(r => r[0] + "|" + r["Net"] + "|" + r["Tax"]));
             Assert.Equal(2, summary.Tables["TX"].Rows.Count);
             Assert.Equal(new[] { "1|20.00", "6|300.00", "8|200.00" }, summary.Tables[2].Rows.Cast<DataRow>().Select(r => r["Box"] + "|" + r["Amount"]));
@@ -433,15 +429,15 @@ namespace NortaLor.Tests
             DataRow submitted = Harness.Rows("SELECT [Box1], [Box3], [Box6], [Receipt], [IsTest] FROM [HMRC_Submissions] WHERE [CompanyRecNo] = @p0", Co).Rows[0];
             Assert.Equal("20.00,20.00,300.00,True", string.Join(",", submitted[0], submitted[1], submitted[2], Convert.ToBoolean(submitted[4])));
             Assert.NotEqual("", submitted[3]);
+            Harness.Call(sales, "btnMTDhistory_Click", null, EventArgs.Empty);
+            Assert.Equal(submitted[3], Get<GridReport>(sales, "gridReport1").DataSource.Tables[0].Rows[0]["Receipt"]);
             CloseAll();
 
             Control purchases = Open("btnVATPL_Click");
             Get<DevComponents.DotNetBar.CheckBoxItem>(purchases, "chkEU").Checked = true;
-            ((RecordBrowser)purchases).ReLoadRecord();
-            Assert.Empty(((DataSet)purchases.GetType().GetProperty("DataSource").GetValue(purchases)).Tables["Summary"].Rows);
+            Assert.Empty(Summary(purchases).Tables["Summary"].Rows);
             Get<DevComponents.DotNetBar.CheckBoxItem>(purchases, "chkNonEU").Checked = true;
-            ((RecordBrowser)purchases).ReLoadRecord();
-            Assert.Equal("S|30.00|6.00", string.Join(",", ((DataSet)purchases.GetType().GetProperty("DataSource").GetValue(purchases)).Tables["Summary"].Rows.Cast<DataRow>()
+            Assert.Equal("S|30.00|6.00", string.Join(",", Summary(purchases).Tables["Summary"].Rows.Cast<DataRow>()
                 .Select(r => r[0] + "|" + r["Net"] + "|" + r["Tax"])));
         }
 
