@@ -54,6 +54,8 @@ namespace Library
             };
             Grid.RowHeaderMouseDoubleClick += (s, e) => { if (_editorPanel.Visible && _editorPanel.Controls.Count > 0 && _editorPanel.Controls[0] == getRowEditor(e.RowIndex)) CollapseAll(); else ExpandLine(e.RowIndex); };
             Grid.MouseMove += (s, e) => MouseLocation = e.Location;
+            Grid.CellBeginEdit += (s, e) => _valueBeforeEdit = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            Grid.CellEndEdit += Grid_CellEndEdit;
             Grid.CellBeginEdit += (s, e) =>
             {
                 if (DropDownDataRequest == null || !(Grid.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewComboBoxCell)) return;
@@ -330,8 +332,8 @@ namespace Library
         }
 
         public void SetColumnTitle(int column, string title) { _headers[column].Text = title; Grid.Columns[column].HeaderText = title; }
-        public void ShowColumn(int column) { Grid.Columns[column].Visible = true; }
-        public void HideColumn(int column) { Grid.Columns[column].Visible = false; }
+        public void ShowColumn(int column) { Grid.Columns[column].Visible = true; _headers[column].Visible = true; }
+        public void HideColumn(int column) { Grid.Columns[column].Visible = false; _headers[column].Visible = false; }
         public void setColumnsVisible(bool visible) { ColumnsVisible = visible; }
         /// <summary>Shows or hides the columns <paramref name="from"/> to <paramref name="to"/> (both included).</summary>
         public void setColumnsVisible(int from, int to, bool visible)
@@ -341,8 +343,14 @@ namespace Library
         public int getColumnWidth(int column) => Grid.Columns[column].Width;
         public void SetColumnWidth(int column, int width) { if (width > 0) { Grid.Columns[column].Width = width; _headers[column].Width = width; } }
         public void SetColumnDefaultValue(int column, object value) { _defaults[column] = value; }
-        /// <summary>The value a new line's cell takes: the one set for the column, else its header's text default.</summary>
-        public object getColumnDefaultValue(int column) { object v; return _defaults.TryGetValue(column, out v) ? v : column < _headers.Length ? _headers[column].TextDefault : null; }
+        /// <summary>The value a new line's cell takes: the one set for the column, else its header's default (numeric for a number box).</summary>
+        public object getColumnDefaultValue(int column)
+        {
+            object v;
+            if (_defaults.TryGetValue(column, out v)) return v;
+            if (column >= _headers.Length) return null;
+            return _headers[column].Editor == EditControl.NumericBox ? (object)_headers[column].NumericDefault : _headers[column].TextDefault;
+        }
         public string getDataFieldName(int column) => FieldOf(_headers[column]);
         public int getColumnIndex(string dataFieldName) => Array.FindIndex(_headers, h => string.Equals(FieldOf(h), dataFieldName, StringComparison.OrdinalIgnoreCase));
 
@@ -447,7 +455,6 @@ namespace Library
             for (int c = 0; c < _headers.Length; c++)
             {
                 object v = values != null && c < values.Length && values[c] != null ? values[c] : getColumnDefaultValue(c);
-                if (v == null && _headers[c].TextDefault != null) v = _headers[c].TextDefault;
                 SetCell(row.Cells[c], v);
             }
             row.Cells["__key"].Value = key;
@@ -809,6 +816,28 @@ namespace Library
         }
 
         private RecLine_Event LineEvent(int row, int column) => new RecLine_Event(row, column, getRowValue(row, column), getRowKey(row), Convert.ToString(getRowValue(row, column)));
+
+        private object _valueBeforeEdit;
+
+        /// <summary>
+        /// A cell the user edited is checked as the editor would: LineValidating for the cell (refused: its value before
+        /// the edit comes back), then LineValidated; a value either handler sets on the event replaces the cell's.
+        /// </summary>
+        private void Grid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            if (_loading || e.RowIndex < 0 || e.ColumnIndex >= _headers.Length) return;
+            var cell = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            object edited = cell.Value;
+            var check = new RecLine_CancelEvent(e.RowIndex, e.ColumnIndex, edited ?? "", getRowKey(e.RowIndex), Convert.ToString(edited ?? ""));
+            LineValidating?.Invoke(this, check);
+            if (check.Cancel) { SetCell(cell, _valueBeforeEdit); return; }
+            if (!Equals(check.ColumnValue, edited ?? "")) SetCell(cell, check.ColumnValue);
+            var done = LineEvent(e.RowIndex, e.ColumnIndex);
+            object before = done.ColumnValue;
+            LineValidated?.Invoke(this, done);
+            if (!Equals(done.ColumnValue, before)) SetCell(cell, done.ColumnValue);
+            ComputeFooterValues();
+        }
 
         private void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {

@@ -36,8 +36,8 @@ namespace Utilities
 
         /// <summary>
         /// Reads the files given (one path or several) line by line, each line's values (split at Delimiter, a tab for a
-        /// tab-delimited file when none is set; quotes taken off when QuotesIncluded; the first line skipped when
-        /// HeaderIncluded) raised with Progressed, between StartProgress and EndProgress. A handler's Cancel, or the
+        /// tab-delimited file when none is set; a value in quotes keeps its delimiters when QuotesIncluded; the first line
+        /// skipped when HeaderIncluded) raised with Progressed, between StartProgress and EndProgress. A handler's Cancel, or the
         /// cancellation token given, stops the import; a file imported is renamed with ".imported" added when
         /// RenameAfterImport. False when stopped or a file could not be read (MessageAlert tells why).
         /// </summary>
@@ -68,7 +68,7 @@ namespace Utilities
                     {
                         TransferCancelEvent e = new TransferCancelEvent
                         {
-                            RecordValues = lines[i].Split(new[] { delimiter }, StringSplitOptions.None).Select(v => QuotesIncluded ? v.Trim().Trim('"') : v.Trim()).ToArray(),
+                            RecordValues = SplitRecord(lines[i], delimiter[0]),
                             ProgressValue = i + 1,
                             ProgressMaximum = lines.Length
                         };
@@ -83,6 +83,27 @@ namespace Utilities
                 EndProgress?.Invoke(this, EventArgs.Empty);
             }
             return completed;
+        }
+
+        /// <summary>The fields of a record; a field in quotes keeps its delimiters, and a doubled quote stands for one.</summary>
+        private string[] SplitRecord(string line, char delimiter)
+        {
+            System.Collections.Generic.List<string> fields = new System.Collections.Generic.List<string>();
+            System.Text.StringBuilder field = new System.Text.StringBuilder();
+            bool quoted = false;
+            for (int i = 0; i < line.Length; i++)
+            {
+                char c = line[i];
+                if (QuotesIncluded && c == '"')
+                {
+                    if (quoted && i + 1 < line.Length && line[i + 1] == '"') { field.Append('"'); i++; }
+                    else { quoted = !quoted; }
+                }
+                else if (c == delimiter && !quoted) { fields.Add(field.ToString().Trim()); field.Clear(); }
+                else { field.Append(c); }
+            }
+            fields.Add(field.ToString().Trim());
+            return fields.ToArray();
         }
 
         public object HeaderFields { get; set; }

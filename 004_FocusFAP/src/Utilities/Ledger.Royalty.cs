@@ -26,18 +26,6 @@ namespace Utilities
             return DealerField("Code", txtCode) != null;
         }
 
-        /// <summary>The account's name ("" when there is no such account).</summary>
-        public string getDealerCompanyName(string accountCode)
-        {
-            return Convert.ToString(DealerField("Company", accountCode));
-        }
-
-        /// <summary>The account's currency.</summary>
-        public string GetDealerCurrency(string columnText)
-        {
-            return Convert.ToString(DealerField("CurrencyCode", columnText));
-        }
-
         /// <summary>The codes of one kind (rights, territories or languages) in the account's rights profile.</summary>
         public List<string> GetDealerRightsProfileItem(string accountCode, Rights_AcctItemType language)
         {

@@ -26,11 +26,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_ReturnsSEL");
         }
 
-        public static decimal CalculateTax(string _TAX_INDEX, object @value, object columnValue, object @value2, string stockCode, string acctCode, bool @value3 = default)
-        {
-            throw new NotImplementedException("LedgerPosting_Multi");
-        }
-
         public static bool CanCreateCreditNoteOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
 
         public static bool CanCreateSalesOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
@@ -50,20 +45,6 @@ namespace Utilities
         public static bool CanSetStockOnStop { get { throw new NotImplementedException("Stock.General"); } }
 
         public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
-
-        public static decimal ConvertCurrencyTo_Forex(object poAmount, object vendorAc)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
-
-        public static decimal ConvertCurrencyTo_Local(object allocAmount, object fxRate)
-        {
-            throw new NotImplementedException("Stock_Supplier");
-        }
-
-        public static string DefaultCurrency { get { throw new NotImplementedException("LedgerPosting_Multi"); } }
-
-        public static string DefaultCurrencySymbol { get { throw new NotImplementedException("PaymentShortcut"); } }
 
         public static string DefaultEpubType { get { throw new NotImplementedException("Product_Forms_Create"); } }
 
@@ -105,11 +86,6 @@ namespace Utilities
         public static bool IsAvailableFAPModule(FAP_Modules module)
         {
             return new FAP_Registry().IsAvailableFAPModule((int)module, "FAP");
-        }
-
-        public static bool IsInSession_Any()
-        {
-            throw new NotImplementedException("FinancialEnding");
         }
 
         public static bool IsReviewStorageRestricted { get { throw new NotImplementedException("Stock_ReviewStorage"); } }
@@ -181,25 +157,9 @@ namespace Utilities
 
 
 
-        public static string getForexBankCode(string dr)
-        {
-            throw new NotImplementedException("SOP_Order_Payment");
-        }
-
-        public static double getForexRate(string fxCode)
-        {
-            throw new NotImplementedException("ContraPosting");
-        }
-
-
         public static int getNextQuestionnaireID()
         {
             throw new NotImplementedException("Questionnaire");
-        }
-
-        public static long getNextReference(ReferenceTypes inv_No, bool @value)
-        {
-            throw new NotImplementedException("ContraPosting");
         }
 
         public static DataSet getOrderStatusTypes()
@@ -324,11 +284,6 @@ namespace Utilities
 
         public static bool CanAutomateEcommerce { get { throw new NotImplementedException("eCommerce"); } }
 
-        public static bool UpdateCurrencyRate(string cboCurrency, object txtFXRateNew)
-        {
-            throw new NotImplementedException("Payment");
-        }
-
         public static bool UsePostageByArea { get { throw new NotImplementedException("SOP_Order"); } }
 
         public static object getTaxRate(object i)
@@ -366,11 +321,6 @@ namespace Utilities
         public static void SaveUserAccount(string s)
         {
             throw new NotImplementedException("ProductionsNEW");
-        }
-
-        public static bool TaxCodeExists(string taxCode)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
         }
 
         /// <summary>The payment due date under the account's terms: the given months, then the given days, after the transaction date.</summary>

@@ -412,12 +412,6 @@ namespace Utilities
             return AsDataSet(t);
         }
 
-        /// <summary>The company's currency codes (code, country).</summary>
-        public static object getCurrencyCodes()
-        {
-            return AsDataSet(MainRows("SELECT [ccode], [Country] FROM [CurrencyNotes] WHERE [CompanyRecNo] = @p0 ORDER BY [ccode]", Company));
-        }
-
         /// <summary>The company's tax codes (code, title).</summary>
         public static DataSet getTaxRecords()
         {

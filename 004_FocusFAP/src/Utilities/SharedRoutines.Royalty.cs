@@ -75,16 +75,6 @@ namespace Utilities
 
         #region Look-up lists
 
-        /// <summary>The symbol of a currency (by its ISO code; the code itself when no culture uses it, "" for none).</summary>
-        public static string getForexSymbol(object acctCode)
-        {
-            string code = Text(acctCode).Trim().ToUpperInvariant();
-            if (code == "") { return ""; }
-            RegionInfo region = CultureInfo.GetCultures(CultureTypes.SpecificCultures).Select(c => { try { return new RegionInfo(c.Name); } catch (ArgumentException) { return null; } })
-                .FirstOrDefault(r => r != null && r.ISOCurrencySymbol == code);
-            return region == null ? code : region.CurrencySymbol;
-        }
-
         /// <summary>The rate% of an instalment (the instalment rates of the codes screen).</summary>
         public static double GetInstallmentRate(string installmentCode)
         {
@@ -119,33 +109,6 @@ namespace Utilities
         #endregion
 
         #region Filling lists
-
-        /// <summary>
-        /// Shows the rows of a DataTable (or a DataSet's first) in a list view: a column each (but the key column
-        /// <paramref name="value3"/>, which names the items), with check boxes when <paramref name="value2"/>.
-        /// </summary>
-        public static void PopulateView(object dt, object lvStmts, string @value = default, bool @value2 = default, string @value3 = default)
-        {
-            DataTable table = dt as DataTable ?? (dt as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault();
-            ListView view = (ListView)lvStmts;
-            view.BeginUpdate();
-            view.Items.Clear();
-            view.Columns.Clear();
-            view.View = View.Details;
-            view.CheckBoxes = view.CheckBoxes || @value2;
-            if (table != null)
-            {
-                DataColumn[] columns = table.Columns.Cast<DataColumn>().Where(c => string.IsNullOrEmpty(@value3) || c.ColumnName != @value3).ToArray();
-                foreach (DataColumn c in columns) { view.Columns.Add(c.ColumnName, c.ColumnName, 100); }
-                foreach (DataRow row in table.Rows)
-                {
-                    ListViewItem item = new ListViewItem(columns.Select(c => Text(row[c])).ToArray());
-                    if (!string.IsNullOrEmpty(@value3) && table.Columns.Contains(@value3)) { item.Name = Text(row[@value3]); }
-                    view.Items.Add(item);
-                }
-            }
-            view.EndUpdate();
-        }
 
         #endregion
     }

@@ -93,12 +93,5 @@ namespace Utilities
                 "WHERE [CompanyRecNo] = @p0 ORDER BY [ISBN_13]");
         }
 
-        /// <summary>The code of the company's product holding the ISBN-13, "" when none does.</summary>
-        public string getStockCodewISBN(string values)
-        {
-            object code = SharedRoutines.MainValue("SELECT [Code] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [ISBN] = @p1 LIMIT 1",
-                Database.DatabaseHandlers.CompanyCode, values ?? "");
-            return code == null || code == DBNull.Value ? "" : code.ToString();
-        }
     }
 }

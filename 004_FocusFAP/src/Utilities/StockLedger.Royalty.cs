@@ -95,14 +95,6 @@ namespace Utilities
             return Convert.ToString(StockField("ISBN", columnValue));
         }
 
-        /// <summary>Whether a stock item (other than <paramref name="txtCode"/>) has the ISBN.</summary>
-        public bool ISBNExists(object txtISBN13, string txtCode = default)
-        {
-            string isbn = Convert.ToString(txtISBN13).Trim();
-            return isbn != "" && SharedRoutines.MainValue("SELECT 1 FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [ISBN] = @p1 AND [Code] <> @p2 LIMIT 1",
-                DatabaseHandlers.CompanyCode, isbn, txtCode ?? "") != null;
-        }
-
         /// <summary>The product forms (code, name) of the codes screens.</summary>
         public DataSet getProductFormNames()
         {

@@ -109,11 +109,6 @@ namespace Utilities
             throw new NotImplementedException("Stock_Main");
         }
 
-        public bool UpdateStockClosingValues()
-        {
-            throw new NotImplementedException("FinancialEnding");
-        }
-
         public object Year { get { throw new NotImplementedException("Job_DirectTrans"); } }
 
         public DataSet getActivity(string txtCode, object stkTyp)
@@ -227,18 +222,6 @@ namespace Utilities
             throw new NotImplementedException("Stock_Blurbs_Internal");
         }
 
-        /// <summary>The title of the stock item that has the ISBN.</summary>
-        public string getStockTitlewISBN(string isbn)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
-        }
-
-        /// <summary>Shows the stock item's memo in a popup window with the icon.</summary>
-        public void ShowStockMemo(string stockCode, System.Drawing.Image icon)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
-        }
-
         public DataSet getStockGroups()
         {
             throw new NotImplementedException("SalesRepManager");
@@ -267,11 +250,6 @@ namespace Utilities
         public double getStock_SUPPFXRRP(string stockCode)
         {
             throw new NotImplementedException("POP_Order");
-        }
-
-        public DataSet getValuationList(object sTK_PostValuation, object wIP_PostValuation, object sTK_ValuationCriteria, object wIP_ValuationCriteria)
-        {
-            throw new NotImplementedException("FinancialEnding");
         }
 
         public object geteBookSellers(string stock_Code)
