@@ -107,7 +107,7 @@ namespace NortaLor
         {
             // The finder text is cleared only when a new box was added; a duplicate leaves it in
             // place.
-            if (this.AddCheckBox(this.ebgRevJN, this.txtJournNo.Text, ReferenceTypes.other))
+            if (this.AddCheckBox(this.ebgRevJN, this.txtJournNo.Text, ReferenceTypes.JNReversal))
             {
                 this.txtJournNo.Text = "";
             }

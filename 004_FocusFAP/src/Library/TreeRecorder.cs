@@ -188,7 +188,9 @@ namespace Library
                 if (t == null) return;
                 foreach (DataRow r in t.Rows)
                 {
-                    var vals = _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
+                    // With no column bound to a field, the columns take the table's columns in order.
+                    var vals = _headers.All(h => FieldOf(h) == "") ? _headers.Select((h, c) => c < t.Columns.Count ? r[c] : null).ToArray()
+                        : _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
                     object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName) ? r[0] : null);
                     int i = InsertRow(vals, key);
                     foreach (var h in _hidden)
@@ -932,13 +934,24 @@ namespace Library
         #region Saving
         /// <summary>
         /// Adds to <paramref name="handlers"/> one insert of each line into <see cref="DataTable"/>: every column's
-        /// DataFieldName with the line's value, the hidden columns, and <see cref="PrimaryKey"/> set to ParentKey.
-        /// With <paramref name="deleteFirst"/> a delete of the parent's existing lines comes first.
+        /// DataFieldName with the line's value and the hidden columns (their value, or the value the hidden header
+        /// gives). A list of a parent's lines sets <see cref="PrimaryKey"/> to ParentKey, and with
+        /// <paramref name="deleteFirst"/> a delete of the parent's existing lines comes first. A tree (a recorder with
+        /// line editors, or a line editor) keys each line by its own columns: its delete takes the lines the hidden
+        /// headers' values select, blank lines are left out, and the line editors opened add their own lines after.
         /// </summary>
         public void FillInsertHandlers(List<Database.QueryHandler> handlers, bool deleteFirst)
         {
             if (string.IsNullOrEmpty(DataTable)) throw new InvalidOperationException("The recorder has no DataTable to save its lines to.");
-            if (deleteFirst && !string.IsNullOrEmpty(PrimaryKey))
+            bool tree = UseLineEditor || _ownerLine >= 0;
+            if (deleteFirst && tree && _hidden.Any(h => FieldOf(h) != ""))
+            {
+                var del = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Delete);
+                foreach (var h in _hidden.Where(h => FieldOf(h) != ""))
+                    del.AddWhereClause(FocusFAPInterfaces.Relation.And, FocusFAPInterfaces.Brackets.None, FieldOf(h), FocusFAPInterfaces.Condition.Equals, h.FixedValue);
+                handlers.Add(del);
+            }
+            else if (deleteFirst && !tree && !string.IsNullOrEmpty(PrimaryKey))
             {
                 var del = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Delete);
                 del.AddWhereClause(FocusFAPInterfaces.Relation.None, FocusFAPInterfaces.Brackets.None, PrimaryKey, FocusFAPInterfaces.Condition.Equals, ParentKey);
@@ -946,14 +959,22 @@ namespace Library
             }
             for (int i = 0; i < Grid.Rows.Count; i++)
             {
+                if (tree && Enumerable.Range(0, _headers.Length).All(c => FieldOf(_headers[c]) == "" || Convert.ToString(getRowValue(i, c)).Trim() == "")) continue;
                 var q = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Insert);
-                if (!string.IsNullOrEmpty(PrimaryKey)) q.AddParameter(PrimaryKey, ParentKey);
+                if (!tree && !string.IsNullOrEmpty(PrimaryKey)) q.AddParameter(PrimaryKey, ParentKey);
                 for (int c = 0; c < _headers.Length; c++)
                     if (FieldOf(_headers[c]) != "") q.AddParameter(FieldOf(_headers[c]), getRowValue(i, c));
                 foreach (var h in _hidden)
-                    if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey) q.AddParameter(FieldOf(h), Grid.Rows[i].Cells["h_" + FieldOf(h)].Value);
+                {
+                    if (FieldOf(h) == "" || (!tree && FieldOf(h) == PrimaryKey)) continue;
+                    object value = Grid.Rows[i].Cells["h_" + FieldOf(h)].Value;
+                    q.AddParameter(FieldOf(h), value == null || value is DBNull || value.ToString() == "" ? h.FixedValue : value);
+                }
                 handlers.Add(q);
             }
+            if (tree)
+                foreach (var editor in _lineEditors.Where(e => e.Key < Grid.Rows.Count && !e.Value.IsDisposed).OrderBy(e => e.Key).Select(e => e.Value).OfType<TreeRecorder>())
+                    if (!string.IsNullOrEmpty(editor.DataTable)) editor.FillInsertHandlers(handlers, deleteFirst);
         }
         #endregion
     }

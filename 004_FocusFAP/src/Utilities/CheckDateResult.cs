@@ -10,17 +10,5 @@ namespace Utilities
         public CheckDateResult()
         {
         }
-
-        public DateTime Date { get { throw new NotImplementedException("Payment"); } }
-
-        public bool IsBackwardTransaction { get { throw new NotImplementedException("Payment"); } }
-
-        public bool IsForwardTransaction { get { throw new NotImplementedException("Payment"); } }
-
-        public string Message { get { throw new NotImplementedException("Payment"); } }
-
-        public int Period { get { throw new NotImplementedException("JournalPanel"); } }
-
-        public int Year { get { throw new NotImplementedException("Payment"); } }
     }
 }

@@ -1,8 +1,13 @@
 namespace Utilities
 {
-    /// <summary>The kinds of financialyears the screens pick from.</summary>
+    /// <summary>
+    /// The financial years the nominal screens pick from: an offset from the ledger's current year (This_Year 0,
+    /// Last_Year -1), or All years.
+    /// </summary>
     public enum FinancialYears
     {
-        All = 0
+        Last_Year = -1,
+        This_Year = 0,
+        All = 1
     }
 }

@@ -72,8 +72,6 @@ namespace Utilities
 
         public static object DPSheetReportFile { get { throw new NotImplementedException("DPSheetController"); } }
 
-        public static string DefaultCurrency { get { throw new NotImplementedException("LedgerPosting_Multi"); } }
-
         public static string DefaultCurrencySymbol { get { throw new NotImplementedException("PaymentShortcut"); } }
 
         public static string DefaultEpubType { get { throw new NotImplementedException("Product_Forms_Create"); } }
@@ -181,11 +179,6 @@ namespace Utilities
         public static object PopulateValueList(object fieldPrefix, object dropdownValues)
         {
             throw new NotImplementedException("CustomFields");
-        }
-
-        public static void PopulateView(object dt, object lvStmts, string @value = default, bool @value2 = default, string @value3 = default)
-        {
-            throw new NotImplementedException("CashBook_Main");
         }
 
         public static void PrintDocuments(object purchOrder, object proformaInvoice, object printerSetting)
@@ -394,11 +387,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order_Payment");
         }
 
-        public static double getForexRate(string fxCode)
-        {
-            throw new NotImplementedException("ContraPosting");
-        }
-
         public static string getForexSymbol(object acctCode)
         {
             throw new NotImplementedException("PaymentShortcut");
@@ -417,11 +405,6 @@ namespace Utilities
         public static DataSet getLocationAddr_Rec()
         {
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getMiscCodeList(object cRM_Contact_Groups)
-        {
-            throw new NotImplementedException("CRM_Property_ComboUI");
         }
 
         public static DataSet getMiscCodeTypes()
@@ -658,19 +641,9 @@ namespace Utilities
             throw new NotImplementedException("CRM_TransitionEditor");
         }
 
-        public static DataSet getAnalysis()
-        {
-            throw new NotImplementedException("ReportViewer_System");
-        }
-
         public static string getDocSaleType(object ordNo)
         {
             throw new NotImplementedException("SharedDialogs");
-        }
-
-        public static DataSet getFinancialYearNames()
-        {
-            throw new NotImplementedException("ReportViewer_System");
         }
 
         public static string getLocationAddress(object cboLocn)
@@ -736,8 +709,6 @@ namespace Utilities
         }
 
         public static bool IsProductionWIPRestricted { get { throw new NotImplementedException("ProductionsNEW"); } }
-
-        public static bool IsXeroAdministrator { get { throw new NotImplementedException("DBXeroUtility"); } }
 
         public static void SaveUserAccount(string s)
         {
