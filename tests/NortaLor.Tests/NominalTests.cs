@@ -99,5 +99,73 @@ namespace NortaLor.Tests
             ((RecordBrowser)post).SaveRecord();
             Assert.Equal(new object[] { 0m, 100m, 100m, 0m }, Journal(2).Rows.Cast<DataRow>().SelectMany(r => new[] { r["DB_Amount"], r["CR_Amount"] }));
         }
+    
+        [Fact]
+        public void PrepaymentsSpreadOverMonthsAndProvisionsAreReversed()
+        {
+            Control prepay = Open("btnPrepay_Click", "JournalPrepayments");
+            TreeRecorder lines = Harness.Field<TreeRecorder>(prepay, "mrTransactions");
+            Enter(lines, new[] { "7000", "", "1100", "Insurance", "12", "1200", "" });
+            lines.ValidateAll();
+            ((RecordBrowser)prepay).SaveRecord();
+            DataTable rows = Journal(1);
+            Assert.Equal(26, rows.Rows.Count);
+            Assert.Equal(new object[] { "1100", 1200m, 0m, "7000", 0m, 1200m }, rows.Rows.Cast<DataRow>().Take(2).SelectMany(r => new[] { r["Nom_Code"], r["DB_Amount"], r["CR_Amount"] }));
+            DataRow[] releases = rows.Rows.Cast<DataRow>().Skip(2).Where(r => r["Nom_Code"].ToString() == "7000").ToArray();
+            Assert.Equal(Enumerable.Range(1, 12), releases.Select(r => Convert.ToInt32(r["Period"])));
+            Assert.All(releases, r => Assert.Equal(100m, r["DB_Amount"]));
+
+            Control provide = Open("btnAddProv_Click", "JournalPrepayments");
+            lines = Harness.Field<TreeRecorder>(provide, "mrTransactions");
+            Assert.Equal("2100", lines.getRowValue(0, 2).ToString());
+            Enter(lines, new[] { "7000", "", "2100", "Audit fee", "3", "300", "" });
+            lines.ValidateAll();
+            ((RecordBrowser)provide).SaveRecord();
+            Assert.Equal(new object[] { "7000", 100m, "2100", 0m }, Journal(2).Rows.Cast<DataRow>().Take(2).SelectMany(r => new[] { r["Nom_Code"], r["DB_Amount"] }));
+            Assert.Equal(6, Journal(2).Rows.Count);
+
+            Control reverse = Open("btnRevProv_Click", "ReverseProvisions");
+            ListView provisions = Harness.Field<ListView>(reverse, "lvProvisions");
+            Assert.Equal(3, provisions.Items.Count);
+            provisions.Items[0].Checked = true;
+            ((RecordBrowser)reverse).SaveRecord();
+            Assert.Equal(new object[] { "2100", 100m, 0m, "7000", 0m, 100m }, Journal(3).Rows.Cast<DataRow>().SelectMany(r => new[] { r["Nom_Code"], r["DB_Amount"], r["CR_Amount"] }));
+            Assert.Equal(2, provisions.Items.Count);
+        }
+    
+        [Fact]
+        public void MoneyIsTransferredBetweenBanksAndABankIsReconciledInTheCashBook()
+        {
+            Control transfer = Open("btnTransfer_Click", "CashBook_Transfer");
+            Harness.Field<EntryPack>(transfer, "cboFrom").Value = "1200";
+            Harness.Field<EntryPack>(transfer, "cboTo").Value = "1200";
+            Harness.Field<EntryPack>(transfer, "txtAmount").Value = "50";
+            ((RecordBrowser)transfer).SaveRecord();
+            Assert.Equal(0L, Harness.Value("SELECT COUNT(*) FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0", Company));
+            Harness.Field<EntryPack>(transfer, "cboTo").Value = "1210";
+            Harness.Field<EntryPack>(transfer, "txtReference").Value = "TR1";
+            ((RecordBrowser)transfer).SaveRecord();
+            Assert.Equal(new object[] { "1210", 50m, 0m, "1200", 0m, 50m }, Journal(1).Rows.Cast<DataRow>().SelectMany(r => new[] { r["Nom_Code"], r["DB_Amount"], r["CR_Amount"] }));
+
+            Control cashBook = Open("btnCashbk_Click", "CashBook_Main");
+            ListView banks = Harness.Field<ListView>(cashBook, "lvBanks");
+            Assert.Equal(new[] { "1200", "1210" }, banks.Items.Cast<ListViewItem>().Select(i => i.Text));
+            Assert.Equal("GBP", banks.Items[0].Group.Header);
+            banks.Items[0].Selected = true;
+            Harness.Call(cashBook, "lvBanks_ItemActivate", banks, EventArgs.Empty);
+            Control reconcile = ((Infragistics.Win.UltraWinTabControl.UltraTabControl)Harness.Field<Control>(cashBook, "tabSheet")).SelectedTab.TabPage.Controls[0];
+            ListView bankLines = Harness.Field<ListView>(reconcile, "lvLines");
+            Assert.Equal("TR1", bankLines.Items.Cast<ListViewItem>().Single().SubItems[4].Text);
+            bankLines.Items[0].Checked = true;
+            Harness.Field<EntryPack>(reconcile, "txtStmtRef").Value = "ST1";
+            Harness.Field<EntryPack>(reconcile, "txtStmtBal").Value = "-40";
+            ((RecordBrowser)cashBook).SaveRecord();
+            Assert.Equal(0L, Harness.Value("SELECT COUNT(*) FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 AND [Reconciled] <> 0", Company));
+            Harness.Field<EntryPack>(reconcile, "txtStmtBal").Value = "-50";
+            ((RecordBrowser)cashBook).SaveRecord();
+            Assert.Equal("ST1", Harness.Value("SELECT [Stmt_Ref] FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 AND [Reconciled] <> 0", Company));
+            Assert.Equal(-50m, Convert.ToDecimal(Harness.Value("SELECT [PrevStmtBal] FROM [Bank_NLA] WHERE [CompanyRecNo] = @p0 AND [Code] = '1200'", Company)));
+            Assert.Empty(bankLines.Items);
+        }
     }
 }

@@ -41,6 +41,7 @@ namespace Library
             Grid.AllowUserToAddRows = false;
             Grid.CellValueChanged += Grid_CellValueChanged;
             Grid.RowValidating += Grid_RowValidating;
+            Grid.CellValidating += Grid_CellValidating;
             Grid.UserDeletingRow += (s, e) => e.Cancel = !RemoveLine(e.Row.Index, false);
             Grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && Grid.Columns[e.ColumnIndex] is DataGridViewLinkColumn) LinkClicked?.Invoke(this, LineEvent(e.RowIndex, e.ColumnIndex)); };
             Grid.CurrentCellDirtyStateChanged += (s, e) => { if (Grid.CurrentCell is DataGridViewCheckBoxCell || Grid.CurrentCell is DataGridViewComboBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
@@ -746,13 +747,26 @@ namespace Library
                         throw new InvalidOperationException(string.Format("'{0}' on line {1} must have a value.", _headers[c].Text, i + 1));
         }
 
+        /// <summary>Runs LineValidating for each cell of the line, in column order; false as soon as one is refused.</summary>
         private bool ValidateLine(int row)
         {
-            var e = new RecLine_CancelEvent(row, 0, getRowValue(row, 0), getRowKey(row));
-            LineValidating?.Invoke(this, e);
-            if (e.Cancel) return false;
+            for (int c = 0; c < _headers.Length; c++)
+            {
+                var e = new RecLine_CancelEvent(row, c, getRowValue(row, c), getRowKey(row)) { FieldName = FieldOf(_headers[c]) };
+                LineValidating?.Invoke(this, e);
+                if (e.Cancel) return false;
+            }
             LineValidated?.Invoke(this, LineEvent(row, 0));
             return true;
+        }
+
+        /// <summary>A cell the user has edited is validated (LineValidating for that cell) as they leave it.</summary>
+        private void Grid_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            if (_loading || !Grid.IsCurrentCellDirty || e.RowIndex < 0 || e.ColumnIndex >= _headers.Length) return;
+            var ev = new RecLine_CancelEvent(e.RowIndex, e.ColumnIndex, e.FormattedValue, getRowKey(e.RowIndex)) { FieldName = FieldOf(_headers[e.ColumnIndex]) };
+            LineValidating?.Invoke(this, ev);
+            e.Cancel = ev.Cancel;
         }
 
         private RecLine_Event LineEvent(int row, int column) => new RecLine_Event(row, column, getRowValue(row, column), getRowKey(row), Convert.ToString(getRowValue(row, column)));

@@ -167,28 +167,14 @@ namespace Utilities
         }
 
         /// <summary>
-        /// The next journal number of the company (one more than the highest posted). Reserving it hands it to the
-        /// caller, so a later call in this program gives the one after even before the journal is posted.
+        /// The next journal number of the company: one more than the highest posted. The number is read from the
+        /// postings themselves, so reserving it (the caller is about to post) holds nothing back for a journal that is
+        /// never posted.
         /// </summary>
         public long NextJournalNumber(bool reserve)
         {
-            long next = SharedRoutines.ToLong(SharedRoutines.MainValue("SELECT IFNULL(MAX([Journ_No]), 0) + 1 FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0", Company));
-            lock (_reserved)
-            {
-                long last;
-                if (_reserved.TryGetValue(Company, out last) && last >= next)
-                {
-                    next = last + 1;
-                }
-                if (reserve)
-                {
-                    _reserved[Company] = next;
-                }
-            }
-            return next;
+            return SharedRoutines.ToLong(SharedRoutines.MainValue("SELECT IFNULL(MAX([Journ_No]), 0) + 1 FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0", Company));
         }
-
-        private static readonly Dictionary<int, long> _reserved = new Dictionary<int, long>();
 
         #endregion
 
