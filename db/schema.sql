@@ -2175,6 +2175,7 @@ ALTER TABLE [CurrencyNotes] ADD COLUMN IF NOT EXISTS [rates] DOUBLE NULL DEFAULT
 -- The company's own format of nominal codes (NominalNewRec).
 ALTER TABLE [CodeFormats] ADD COLUMN IF NOT EXISTS [NLCode] VARCHAR(255) NULL DEFAULT '';
 -- Nominal charts (NominalLayout): a chart's classes, their sub-classes and the code ranges of each sub-class.
+ALTER TABLE [Top_Class] MODIFY COLUMN [Top_ID] VARCHAR(255) NULL DEFAULT '';
 ALTER TABLE [Acct_Charts] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
 ALTER TABLE [Acct_Class] MODIFY COLUMN [Type] VARCHAR(255) NULL DEFAULT '';
 ALTER TABLE [Acct_Class] ADD COLUMN IF NOT EXISTS [Section] VARCHAR(255) NULL DEFAULT '';

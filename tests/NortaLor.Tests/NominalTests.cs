@@ -167,5 +167,43 @@ namespace NortaLor.Tests
             Assert.Equal(-50m, Convert.ToDecimal(Harness.Value("SELECT [PrevStmtBal] FROM [Bank_NLA] WHERE [CompanyRecNo] = @p0 AND [Code] = '1200'", Company)));
             Assert.Empty(bankLines.Items);
         }
+    
+        /// <summary>Runs the report of the main-window handler with its default options (period 1 of this year) and gives its rows.</summary>
+        private DataTable Report(string handler, Action<CustomWin> options = null)
+        {
+            Control viewer = Open(handler, "ReportViewer_System");
+            options?.Invoke(Harness.Field<CustomWin>(viewer, "customWin1"));
+            Harness.Call(viewer, "btnGo_Click", null, EventArgs.Empty);
+            return Harness.Field<GridReport>(viewer, "gridReport1").DataSource.Tables[0];
+        }
+
+        private static string[] Cells(DataTable t, params string[] columns)
+        {
+            return t.Rows.Cast<DataRow>().Select(r => string.Join(" ", columns.Select(c => r[c] is decimal ? ((decimal)r[c]).ToString("0.##") : r[c].ToString()))).ToArray();
+        }
+
+        [Fact]
+        public void TheSystemReportsShowThePostings()
+        {
+            Harness.Sql("INSERT INTO [Accounts_NLA] ([CompanyRecNo], [AcctCode], [AcctName], [AcctType], [PL_Item]) VALUES (@p0, '3000', 'Capital', 'H_CAP', 0)", Company);
+            Harness.Sql("INSERT INTO [Top_Class] ([CompanyRecNo], [Top_ID], [Top_Descr]) VALUES (@p0, 'H_TUR', 'TURNOVER'), (@p0, 'H_ADM', 'ADMINISTRATIVE EXPENSES'), (@p0, 'H_ASE', 'ASSETS'), (@p0, 'H_CAP', 'CAPITAL & RESERVE')", Company);
+            Harness.Sql("INSERT INTO [Nom_Trans] ([CompanyRecNo], [Journ_No], [Nom_Code], [Details], [DB_Amount], [CR_Amount], [Period], [Year], [Source], [Trans_Date]) VALUES " +
+                "(@p0, 1, '1200', 'Opening', 1000, 0, 0, @p1, 'OB', @p2), (@p0, 1, '3000', 'Opening', 0, 1000, 0, @p1, 'OB', @p2), " +
+                "(@p0, 2, '1200', 'Cash sale', 500, 0, 1, @p1, 'JN', @p2), (@p0, 2, '4000', 'Cash sale', 0, 500, 1, @p1, 'JN', @p2), " +
+                "(@p0, 3, '7000', 'Stationery', 100, 0, 1, @p1, 'JN', @p2), (@p0, 3, '1200', 'Stationery', 0, 100, 1, @p1, 'JN', @p2)", Company, year, new DateTime(year, 1, 15));
+
+            Assert.Equal(new[] { "1200 1400 0", "3000 0 1000", "4000 0 500", "7000 100 0", "1500 1500" },
+                Cells(Report("btnTrialBal_Click"), "Code", "Debit", "Credit").Select(c => c.Trim()));
+            Assert.Equal(new[] { "TURNOVER 4000 500 500", "ADMINISTRATIVE EXPENSES 7000 -100 -100", "400 400" },
+                Cells(Report("btnPandL_Click"), "Section", "Code", "Period 1", "Year To Date").Select(c => c.Trim().Replace("  ", " ")));
+            Assert.Equal(new[] { "ASSETS 1200 1400 0", "CAPITAL & RESERVE 3000 0 1000", "CAPITAL & RESERVE  0 400", "  1400 1400" },
+                Cells(Report("btnBalance_Click"), "Section", "Code", "Debit", "Credit"));
+            Assert.Equal(new[] { "2 1200 500 0", "2 4000 0 500", "3 7000 100 0", "3 1200 0 100" },
+                Cells(Report("btnAuditTrail_Click"), "Journal", "Code", "Debit", "Credit"));
+            Assert.Equal(new[] { "1 2 1000 1000", "2 2 500 500", "3 2 100 100" },
+                Cells(Report("btnNomActivity_Click", w => w.setEntryValue("chkDrill", "True")), "Journ_No", "Lines", "Debit", "Credit"));
+            Assert.Equal(new[] { "Opening 1000 Stationery 100", "Cash sale 500", "TOTALS 1500 TOTALS 100", "Balance c/d 1400" },
+                Cells(Report("btnNomLedger_Click", w => w.setEntryValue("txtCode", "1200")), "DR Details", "Debit", "CR Details", "Credit").Select(c => c.Trim().Replace("  ", " ")));
+        }
     }
 }

@@ -56,7 +56,7 @@ namespace Utilities
         public DataSet getTrialBalance(double p3, object yr2, string dept)
         {
             DataTable t = DebitCreditTable("TrialBalance");
-            foreach (DataRow r in Balances((int)p3, ReportYear(yr2), dept).Rows)
+            foreach (DataRow r in Balances((int)p3, ReportYear(yr2), dept).Rows.Cast<DataRow>().OrderBy(r => Text(r["AcctCode"]), StringComparer.Ordinal))
             {
                 decimal balance = SharedRoutines.ToDecimal(r["Balance"]);
                 if (balance != 0)
