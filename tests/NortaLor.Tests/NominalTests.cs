@@ -29,6 +29,8 @@ namespace NortaLor.Tests
             Harness.Sql("INSERT INTO [Accounts_NLA] ([CompanyRecNo], [AcctCode], [AcctName], [AcctType], [PL_Item], [FX_Currency]) VALUES " +
                 "(@p0, '1100', 'Prepayments', 'H_ASE', 0, ''), (@p0, '1200', 'Bank Current', 'H_ASE', 0, 'GBP'), (@p0, '1210', 'Bank Deposit', 'H_ASE', 0, 'GBP'), " +
                 "(@p0, '2100', 'Provisions', 'H_LIB', 0, ''), (@p0, '4000', 'Sales', 'H_TUR', 1, ''), (@p0, '7000', 'Office Costs', 'H_ADM', 1, '')", Company);
+            Harness.Sql("INSERT INTO [Top_Class] ([CompanyRecNo], [Top_ID], [Top_Descr]) VALUES (@p0, 'H_TUR', 'TURNOVER'), (@p0, 'H_ADM', 'ADMINISTRATIVE EXPENSES'), " +
+                "(@p0, 'H_ASE', 'ASSETS'), (@p0, 'H_LIB', 'LIABILITIES'), (@p0, 'H_CAP', 'CAPITAL & RESERVE')", Company);
             main = Harness.OpenMain();
         }
 
@@ -186,7 +188,6 @@ namespace NortaLor.Tests
         public void TheSystemReportsShowThePostings()
         {
             Harness.Sql("INSERT INTO [Accounts_NLA] ([CompanyRecNo], [AcctCode], [AcctName], [AcctType], [PL_Item]) VALUES (@p0, '3000', 'Capital', 'H_CAP', 0)", Company);
-            Harness.Sql("INSERT INTO [Top_Class] ([CompanyRecNo], [Top_ID], [Top_Descr]) VALUES (@p0, 'H_TUR', 'TURNOVER'), (@p0, 'H_ADM', 'ADMINISTRATIVE EXPENSES'), (@p0, 'H_ASE', 'ASSETS'), (@p0, 'H_CAP', 'CAPITAL & RESERVE')", Company);
             Harness.Sql("INSERT INTO [Nom_Trans] ([CompanyRecNo], [Journ_No], [Nom_Code], [Details], [DB_Amount], [CR_Amount], [Period], [Year], [Source], [Trans_Date]) VALUES " +
                 "(@p0, 1, '1200', 'Opening', 1000, 0, 0, @p1, 'OB', @p2), (@p0, 1, '3000', 'Opening', 0, 1000, 0, @p1, 'OB', @p2), " +
                 "(@p0, 2, '1200', 'Cash sale', 500, 0, 1, @p1, 'JN', @p2), (@p0, 2, '4000', 'Cash sale', 0, 500, 1, @p1, 'JN', @p2), " +
@@ -204,6 +205,108 @@ namespace NortaLor.Tests
                 Cells(Report("btnNomActivity_Click", w => w.setEntryValue("chkDrill", "True")), "Journ_No", "Lines", "Debit", "Credit"));
             Assert.Equal(new[] { "Opening 1000 Stationery 100", "Cash sale 500", "TOTALS 1500 TOTALS 100", "Balance c/d 1400" },
                 Cells(Report("btnNomLedger_Click", w => w.setEntryValue("txtCode", "1200")), "DR Details", "Debit", "CR Details", "Credit").Select(c => c.Trim().Replace("  ", " ")));
+        }
+    
+        [Fact]
+        public void NominalRecordsAreKeptWithTheirBudgetsActivityAndBankDetails()
+        {
+            Harness.Sql("INSERT INTO [Nom_Trans] ([CompanyRecNo], [Journ_No], [Nom_Code], [Details], [DB_Amount], [CR_Amount], [Period], [Year], [Source], [Trans_Date]) VALUES " +
+                "(@p0, 1, '7000', 'Stationery', 100, 0, 1, @p1, 'JN', @p2), (@p0, 1, '1200', 'Stationery', 0, 100, 1, @p1, 'JN', @p2)", Company, year, new DateTime(year, 1, 15));
+            Control nominals = Open("btnNomAll_Click", "Nominals");
+            RecordFinder code = Harness.Field<RecordFinder>(nominals, "txtCode");
+            code.Value = "7000";
+            code.RaiseItemSelectionEvent();
+            Assert.Equal("Office Costs", Harness.Field<EntryPack>(nominals, "txtTitle").Value);
+            Harness.Field<EntryPack>(nominals, "txtTitle").Value = "Office Supplies";
+            TreeRecorder budgets = Harness.Field<TreeRecorder>(Harness.Field<Control>(nominals, "nominalBudget1"), "mrBudgets");
+            Assert.Equal(new object[] { "Period 1", 100m }, new[] { budgets.getRowValue(0, 0), budgets.getRowValue(0, 1) });
+            budgets.setRowValue(0, 2, "150");
+            ((RecordBrowser)nominals).SaveRecord();
+            DataRow saved = Harness.Rows("SELECT [AcctName], [Curr_Budg_1], [PL_Item] FROM [Accounts_NLA] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = '7000'", Company).Rows[0];
+            Assert.Equal(new object[] { "Office Supplies", 150m, 1m }, saved.ItemArray);
+
+            Harness.Call(nominals, "btnNLA5_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { "7000 100 0 100" }, Cells(Harness.Field<GridReport>(nominals, "gridReport1").DataSource.Tables[0], "Code", "Debit", "Credit", "Balance"));
+            Harness.Call(nominals, "btnNLA6_Click", null, EventArgs.Empty);
+            Assert.Equal(12, ((DataSet)Harness.Field<Control>(nominals, "graphs1").GetType().GetProperty("DataSource").GetValue(Harness.Field<Control>(nominals, "graphs1"))).Tables[0].Rows.Count);
+
+            // An account with postings is kept; one without is deleted once the user says yes.
+            Harness.Answering("Yes", () => ((RecordBrowser)nominals).DeleteRecord());
+            code.Value = "1100";
+            code.RaiseItemSelectionEvent();
+            Harness.Answering("Yes", () => ((RecordBrowser)nominals).DeleteRecord());
+            Assert.Equal(new[] { "1200", "1210", "2100", "4000", "7000" }, Harness.Rows("SELECT [AcctCode] FROM [Accounts_NLA] WHERE [CompanyRecNo] = @p0 ORDER BY 1", Company).Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+
+            Control banks = Open("btnNomBnk_Click", "Nominals");
+            code = Harness.Field<RecordFinder>(banks, "txtCode");
+            code.Value = "1210";
+            code.RaiseItemSelectionEvent();
+            Harness.Field<EntryPack>(banks, "entryPack7").Value = "First Bank";
+            ((RecordBrowser)banks).SaveRecord();
+            Assert.Equal("First Bank", Harness.Value("SELECT [BankName] FROM [Bank_NLA] WHERE [CompanyRecNo] = @p0 AND [Code] = '1210'", Company));
+        }
+    
+        private static Control Find(Control parent, string typeName)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                Control found = c.GetType().Name == typeName ? c : Find(c, typeName);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        [Fact]
+        public void AChartClassifiesTheAccountsAndTheRecordFinderMakesANewAccountInIt()
+        {
+            Harness.Sql("INSERT INTO [Accounts_NLA] ([CompanyRecNo], [AcctCode], [AcctName], [AcctType]) VALUES (@p0, '4100', 'Book Sales', ''), (@p0, '9000', 'Suspense', '')", Company);
+            Harness.Sql("INSERT INTO [OtherPrefers] ([CompanyRecNo], [NoStructuredAccts]) VALUES (@p0, 1)", Company);
+            Control nominals = Open("btnNomAll_Click", "Nominals");
+            string[] shown = null;
+            Harness.WhileModal("Edit Nominal Classes...", form => shown = Harness.Answering("Yes", () =>
+            {
+                Control layout = Find(form, "NominalLayout");
+                Assert.Equal("New_Layout1", Harness.Field<EntryPack>(layout, "cboLayouts").Text);
+                Harness.Field<EntryPack>(layout, "chkDefa").Value = "True";
+                Harness.Field<DevComponents.DotNetBar.Wizard>(layout, "wizard1").NavigateNext();
+                TreeRecorder sections = Harness.Field<TreeRecorder>(layout, "mrLayout");
+                Assert.Equal("TURNOVER", sections.getRowValue(0, 0));
+                TreeRecorder classes = (TreeRecorder)sections.getRowEditor(0);
+                classes.setRowValue(classes.AddRow(new string[0], null), 1, "Sales");
+                TreeRecorder subClasses = (TreeRecorder)classes.getRowEditor(0);
+                subClasses.setRowValue(subClasses.AddRow(new string[0], null), 1, "Book sales");
+                TreeRecorder ranges = (TreeRecorder)subClasses.getRowEditor(0);
+                int range = ranges.AddRow(new string[0], null);
+                ranges.setRowValue(range, 0, "4000");
+                ranges.setRowValue(range, 1, "4999");
+                Harness.Call(layout, "btnClassify_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "9000 Suspense" }, Cells(Harness.Field<GridReport>(layout, "gridReport1").DataSource.Tables[0], "AcctCode", "AcctName"));
+                Harness.Call(layout, "btnDesign_Click", null, EventArgs.Empty);
+                Harness.Call(layout, "btnView_Click", null, EventArgs.Empty);
+                Assert.Contains("TURNOVER Sales Book sales 4000 4999", Cells(Harness.Field<GridReport>(layout, "gridReport1").DataSource.Tables[0], "Top Class", "Class", "Sub Class", "From Code", "To Code"));
+            }), () => Harness.Call(nominals, "btnNLA3_Click", null, EventArgs.Empty));
+            Assert.Contains(shown, m => m.Contains("still unclassified") && m.Contains("9000"));
+            Assert.Equal(new object[] { "H_TUR", 1m }, Harness.Rows("SELECT [AcctType], [PL_Item] FROM [Accounts_NLA] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = '4100'", Company).Rows[0].ItemArray);
+            Assert.Equal(9L, Harness.Value("SELECT COUNT(*) FROM [Top_Class] WHERE [CompanyRecNo] = @p0", Company));
+
+            // The record finder's new record: NominalNewRec, its classes from the chart's range that holds the code.
+            Harness.WhileModal("New Record", form => Harness.Answering("Yes", () =>
+            {
+                Control newRecord = Find(form, "NominalNewRec");
+                Harness.Field<EntryPack>(newRecord, "txtCode").Value = "4200";
+                Harness.Field<EntryPack>(newRecord, "txtCode").RaiseValueChanged();
+                Harness.Field<EntryPack>(newRecord, "txtTitle").Value = "Rights Income";
+                Harness.Call(newRecord, "txtCode_Validated", null, EventArgs.Empty);
+                Assert.Equal("H_TUR", Harness.Field<EntryPack>(newRecord, "cboClass").Value);
+                Harness.Field<EntryPack>(newRecord, "cboAcctClass").Value = Harness.Value("SELECT [Type] FROM [Acct_Class] WHERE [CompanyRecNo] = @p0", Company).ToString();
+                Harness.Field<EntryPack>(newRecord, "cboAcctSubClass").Value = Harness.Value("SELECT [SubType] FROM [Acct_SubTypes] WHERE [CompanyRecNo] = @p0", Company).ToString();
+                Harness.Call(newRecord, "wizard1_FinishButtonClick", null, new System.ComponentModel.CancelEventArgs());
+            }), () => ((RecordBrowser)nominals).NewRecord());
+            Assert.Equal(new object[] { "Rights Income", "H_TUR", "GBP", 1m }, Harness.Rows("SELECT [AcctName], [AcctType], [FX_Currency], [PL_Item] FROM [Accounts_NLA] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = '4200'", Company).Rows[0].ItemArray);
+            Assert.Equal("Rights Income", Harness.Field<EntryPack>(nominals, "txtTitle").Value);
         }
     }
 }

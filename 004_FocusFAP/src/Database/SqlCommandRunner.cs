@@ -1,8 +1,10 @@
 // This file exists because MariaDB (in MSSQL mode) stands in for SQL Server here: every command the data layer runs passes
 // through Execute* below, where the T-SQL forms MariaDB lacks are rewritten (TOP n -> LIMIT n, ISNULL( -> IFNULL(,
-// GETDATE() -> NOW(), dbo./[dbo]. prefixes dropped). SQL written for MariaDB passes unchanged.
+// GETDATE() -> NOW(), dbo./[dbo]. prefixes dropped). SQL written for MariaDB passes unchanged. The rows read come back
+// with BIT columns as Booleans, as SQL Server's bit columns do (MariaDB's reader gives them as UInt64).
 using System;
 using System.Data;
+using System.Linq;
 using System.Text.RegularExpressions;
 using MySqlConnector;
 
@@ -66,8 +68,31 @@ namespace Database
             {
                 adapter.Fill(ds);
             }
+            foreach (DataTable table in ds.Tables)
+            {
+                BitsAsBooleans(table);
+            }
             DatabaseHandlers.RowsAffected = ds.Tables.Count > 0 ? ds.Tables[0].Rows.Count : 0;
             return ds;
+        }
+
+        /// <summary>Gives the table's BIT columns (UInt64 from MariaDB; the schema has no other unsigned columns) as Booleans.</summary>
+        public static void BitsAsBooleans(DataTable table)
+        {
+            foreach (DataColumn bit in table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(ulong)).ToArray())
+            {
+                int ordinal = bit.Ordinal;
+                DataColumn flag = new DataColumn(bit.ColumnName + "\u0001", typeof(bool));
+                table.Columns.Add(flag);
+                foreach (DataRow r in table.Rows)
+                {
+                    r[flag] = r[bit] is DBNull ? (object)DBNull.Value : Convert.ToUInt64(r[bit]) != 0;
+                }
+                table.Columns.Remove(bit);
+                flag.ColumnName = bit.ColumnName;
+                flag.SetOrdinal(ordinal);
+            }
+            table.AcceptChanges();
         }
     }
 }

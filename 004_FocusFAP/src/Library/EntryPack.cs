@@ -317,7 +317,12 @@ namespace Library
             set
             {
                 _text = value ?? "";
-                if (_editor is ComboBox c && c.DropDownStyle != ComboBoxStyle.DropDownList) c.Text = _text;
+                if (_editor is ComboBox c && c.DropDownStyle != ComboBoxStyle.DropDownList)
+                {
+                    // A text that is no item's leaves no item chosen, so the value is the text typed.
+                    if (!_items.Any(i => string.Equals(i.Text, _text, StringComparison.CurrentCultureIgnoreCase))) c.SelectedIndex = -1;
+                    c.Text = _text;
+                }
                 else if (_editor is RecordFinder f) f.Text = _text;
                 else if (!(_editor is ComboBox)) WriteValue(_text);
             }
@@ -701,6 +706,16 @@ namespace Library
         protected override void OnResize(EventArgs e) { base.OnResize(e); LayoutParts(); }
 
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); _editor?.Focus(); }
+
+        /// <summary>
+        /// A field whose AutoValidate is EnableAllowFocusChange keeps the message its Validating handlers set but holds
+        /// neither the focus nor its form's closing, as that setting means (Mono's forms would otherwise refuse to close).
+        /// </summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (AutoValidate == AutoValidate.EnableAllowFocusChange) e.Cancel = false;
+        }
 
         private void LayoutParts()
         {

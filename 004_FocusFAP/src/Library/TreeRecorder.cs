@@ -89,7 +89,7 @@ namespace Library
             for (int r = 0; r < source.Grid.Rows.Count; r++)
             {
                 int i = InsertRow(Enumerable.Range(0, _headers.Length).Select(c => source.Grid.Rows[r].Cells[c].Value).ToArray(), source.getRowKey(r));
-                foreach (var h in _hidden) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = source.Grid.Rows[r].Cells["h_" + FieldOf(h)].Value;
+                foreach (var h in Hidden) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = source.Grid.Rows[r].Cells["h_" + FieldOf(h)].Value;
             }
         }
 
@@ -169,6 +169,19 @@ namespace Library
             set { _headers = value ?? new EventClasses.ColumnHeader[0]; BuildColumns(); }
         }
 
+        /// <summary>The hidden headers given (an owner may fill the array's items after setting it), each with its column.</summary>
+        private IEnumerable<EventClasses.ColumnHeader> Hidden
+        {
+            get
+            {
+                foreach (var h in _hidden.Where(x => x != null).ToArray())
+                {
+                    if (!Grid.Columns.Contains("h_" + FieldOf(h))) Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "h_" + FieldOf(h), HeaderText = h.Text, Visible = false });
+                    yield return h;
+                }
+            }
+        }
+
         public EventClasses.ColumnHeader[] HiddenHeaders
         {
             get { return _hidden; }
@@ -194,7 +207,7 @@ namespace Library
                         : _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
                     object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName) ? r[0] : null);
                     int i = InsertRow(vals, key);
-                    foreach (var h in _hidden)
+                    foreach (var h in Hidden)
                         if (FieldOf(h) != "" && t.Columns.Contains(FieldOf(h))) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = r[FieldOf(h)];
                 }
                 ComputeFooterValues();
@@ -228,7 +241,7 @@ namespace Library
                 c.SortMode = DataGridViewColumnSortMode.NotSortable;
                 Grid.Columns.Add(c);
             }
-            foreach (var h in _hidden)
+            foreach (var h in _hidden.Where(x => x != null))
                 Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "h_" + FieldOf(h), HeaderText = h.Text, Visible = false });
             Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "__key", Visible = false });
             _loading = false;
@@ -432,19 +445,27 @@ namespace Library
         public int AddRow(string[] values, object key)
         {
             int i = InsertRow(values, key);
-            AfterNewLineAdded?.Invoke(this, new LineAdded_Event(i));
+            RaiseLineAdded(i);
             ComputeFooterValues();
             return i;
         }
 
         public int AddRow(params string[] values) => AddRow(values, null);
 
+        /// <summary>Raises AfterNewLineAdded for the line; a key the handler gives it becomes the line's key.</summary>
+        private void RaiseLineAdded(int row)
+        {
+            var e = new LineAdded_Event(row, getRowKey(row));
+            AfterNewLineAdded?.Invoke(this, e);
+            if (e.OriginatorKey != null) Grid.Rows[row].Cells["__key"].Value = e.OriginatorKey;
+        }
+
         /// <summary>Adds a line with a key and a tag (RemoveLinesWithTag removes the lines of a tag).</summary>
         public int AddRow(string[] values, object key, object tag)
         {
             int i = InsertRow(values, key);
             Grid.Rows[i].Tag = tag;
-            AfterNewLineAdded?.Invoke(this, new LineAdded_Event(i));
+            RaiseLineAdded(i);
             ComputeFooterValues();
             return i;
         }
@@ -454,9 +475,9 @@ namespace Library
         {
             var src = Grid.Rows[row];
             int i = InsertRow(Enumerable.Range(0, _headers.Length).Select(c => src.Cells[c].Value).ToArray(), getRowKey(row));
-            foreach (var h in _hidden) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = src.Cells["h_" + FieldOf(h)].Value;
+            foreach (var h in Hidden) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = src.Cells["h_" + FieldOf(h)].Value;
             Grid.Rows[i].Tag = src.Tag;
-            AfterNewLineAdded?.Invoke(this, new LineAdded_Event(i));
+            RaiseLineAdded(i);
             ComputeFooterValues();
             return i;
         }
@@ -607,7 +628,7 @@ namespace Library
         {
             int i = Array.FindIndex(_headers, h => string.Equals(h.Text, name, StringComparison.OrdinalIgnoreCase) || string.Equals(FieldOf(h), name, StringComparison.OrdinalIgnoreCase));
             if (i >= 0) return i;
-            var hidden = _hidden.FirstOrDefault(h => string.Equals(h.Text, name, StringComparison.OrdinalIgnoreCase) || string.Equals(FieldOf(h), name, StringComparison.OrdinalIgnoreCase));
+            var hidden = Hidden.FirstOrDefault(h => string.Equals(h.Text, name, StringComparison.OrdinalIgnoreCase) || string.Equals(FieldOf(h), name, StringComparison.OrdinalIgnoreCase));
             if (hidden != null) return Grid.Columns["h_" + FieldOf(hidden)].Index;
             throw new ArgumentException("No column named '" + name + "'.", nameof(name));
         }
@@ -958,10 +979,10 @@ namespace Library
         {
             if (string.IsNullOrEmpty(DataTable)) throw new InvalidOperationException("The recorder has no DataTable to save its lines to.");
             bool tree = UseLineEditor || _ownerLine >= 0;
-            if (deleteFirst && tree && _hidden.Any(h => FieldOf(h) != ""))
+            if (deleteFirst && tree && Hidden.Any(h => FieldOf(h) != ""))
             {
                 var del = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Delete);
-                foreach (var h in _hidden.Where(h => FieldOf(h) != ""))
+                foreach (var h in Hidden.Where(h => FieldOf(h) != ""))
                     del.AddWhereClause(FocusFAPInterfaces.Relation.And, FocusFAPInterfaces.Brackets.None, FieldOf(h), FocusFAPInterfaces.Condition.Equals, h.FixedValue);
                 handlers.Add(del);
             }
@@ -978,7 +999,7 @@ namespace Library
                 if (!tree && !string.IsNullOrEmpty(PrimaryKey)) q.AddParameter(PrimaryKey, ParentKey);
                 for (int c = 0; c < _headers.Length; c++)
                     if (FieldOf(_headers[c]) != "") q.AddParameter(FieldOf(_headers[c]), getRowValue(i, c));
-                foreach (var h in _hidden)
+                foreach (var h in Hidden)
                 {
                     if (FieldOf(h) == "" || (!tree && FieldOf(h) == PrimaryKey)) continue;
                     object value = Grid.Rows[i].Cells["h_" + FieldOf(h)].Value;
