@@ -308,5 +308,65 @@ namespace NortaLor.Tests
             Assert.Equal(new object[] { "Rights Income", "H_TUR", "GBP", 1m }, Harness.Rows("SELECT [AcctName], [AcctType], [FX_Currency], [PL_Item] FROM [Accounts_NLA] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = '4200'", Company).Rows[0].ItemArray);
             Assert.Equal("Rights Income", Harness.Field<EntryPack>(nominals, "txtTitle").Value);
         }
+    
+        /// <summary>The address of the Xero API stand-in (db/xero.sh starts it when CI has not).</summary>
+        private static string XeroApiUrl()
+        {
+            string url = Environment.GetEnvironmentVariable("NORTALOR_XERO_URL");
+            if (string.IsNullOrWhiteSpace(url))
+            {
+                string script = System.IO.Path.GetFullPath(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../db/xero.sh"));
+                using (var start = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("bash", "\"" + script + "\"") { UseShellExecute = false, RedirectStandardOutput = true }))
+                {
+                    url = start.StandardOutput.ReadToEnd().Trim();
+                    start.WaitForExit();
+                }
+            }
+            return url;
+        }
+
+        [Fact]
+        public void XeroOpensOnASessionAndAnInvoiceSentReachesTheStandInWithItsContact()
+        {
+            string api = XeroApiUrl(), org = "ORG-" + Guid.NewGuid().ToString("N");
+            Harness.Sql("INSERT INTO [XeroTokens] ([CompanyRecNo], [Name], [Value]) VALUES (@p0, 'TenantId', @p1), (@p0, 'AccessToken', 'token'), (@p0, 'ApiUrl', @p2), (@p0, 'ExpiresAt', @p3)",
+                Company, org, api, DateTime.Now.AddHours(1).ToString("s"));
+            Harness.Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [Email], [XeroCode]) VALUES (@p0, 'CUS1', 'Book Shop Ltd', 'shop@example.com', 'XC-CUS1')", Company);
+            Harness.Sql("INSERT INTO [XeroAccountMap] ([CompanyRecNo], [XeroCode], [FAPCode], [OrgId]) VALUES (@p0, '200', '4000;4100', @p1)", Company, org);
+            Harness.Sql("INSERT INTO [XeroTaxRateMap] ([CompanyRecNo], [XeroCode], [FAPCode], [OrgId]) VALUES (@p0, 'OUTPUT', 'T1', @p1)", Company, org);
+            Harness.Sql("INSERT INTO [Sales_Trans] ([CompanyRecNo], [Transaction_ID], [DocType], [Type], [Account], [DOC_Ref], [Cust_Ref], [Nominal], [Details], [TaxCode], [Stock_Qty], " +
+                "[FX_Amount], [FX_TaxAmt], [FX_Total], [FX_Code], [FX_Rate], [Date], [Due_Date], [IsXeroUploaded]) VALUES " +
+                "(@p0, 'INV-1', 1, 1, 'CUS1', '1001', 'PO-7', '1100', '', '', 0, 100, 20, 120, 'GBP', 1, @p1, @p1, 0), " +
+                "(@p0, 'INV-1', 1, 2, 'CUS1', '1001', 'PO-7', '4100', 'Books', 'T1', 10, 100, 20, 120, 'GBP', 1, @p1, @p1, 0)", Company, new DateTime(year, 1, 15));
+            XeroHelperApi.XeroController xero = XeroHelperApi.XeroController.GetInstance();
+            try
+            {
+                // The session the Xero portal (WPF, not run here) starts: XeroMain.Start hands the controller the main window's utility.
+                xero.Utility = new DBXeroUtility();
+                Harness.Call(main, "btnXero_Click", null, EventArgs.Empty);
+                Assert.Contains("Xero Integration", Harness.Windows(main));
+
+                Assert.True(xero.UploadInvoice("INV-1", true));
+                Assert.Equal(1, Convert.ToInt32(Harness.Value("SELECT MIN([IsXeroUploaded]) FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Transaction_ID] = 'INV-1'", Company)));
+                Assert.False(xero.UploadInvoice("INV-1", true));
+                using (var client = new System.Net.WebClient())
+                {
+                    client.Headers["Authorization"] = "Bearer token";
+                    client.Headers["xero-tenant-id"] = org;
+                    var json = new System.Web.Script.Serialization.JavaScriptSerializer();
+                    var invoice = (System.Collections.Generic.Dictionary<string, object>)((System.Collections.ArrayList)json.Deserialize<System.Collections.Generic.Dictionary<string, object>>(client.DownloadString(api + "Invoices"))["Invoices"]).Cast<object>().Single();
+                    var contact = (System.Collections.Generic.Dictionary<string, object>)((System.Collections.ArrayList)json.Deserialize<System.Collections.Generic.Dictionary<string, object>>(client.DownloadString(api + "Contacts"))["Contacts"]).Cast<object>().Single();
+                    var line = (System.Collections.Generic.Dictionary<string, object>)((System.Collections.ArrayList)invoice["LineItems"])[0];
+                    Assert.Equal(new object[] { "ACCREC", "1001", 120m, "Book Shop Ltd" }, new[] { invoice["Type"], invoice["InvoiceNumber"], invoice["Total"], contact["Name"] });
+                    Assert.Equal(contact["ContactID"], ((System.Collections.Generic.Dictionary<string, object>)invoice["Contact"])["ContactID"]);
+                    Assert.Equal(new object[] { "200", "OUTPUT", "Books", 100m }, new[] { line["AccountCode"], line["TaxType"], line["Description"], line["LineAmount"] });
+                    Assert.False(string.IsNullOrEmpty(invoice["InvoiceID"] as string));
+                }
+            }
+            finally
+            {
+                xero.Utility = null;
+            }
+        }
     }
 }

@@ -1,6 +1,8 @@
 // This file exists because MariaDB (in MSSQL mode) stands in for SQL Server here: every command the data layer runs passes
 // through Execute* below, where the T-SQL forms MariaDB lacks are rewritten (TOP n -> LIMIT n, ISNULL( -> IFNULL(,
-// GETDATE() -> NOW(), dbo./[dbo]. prefixes dropped). SQL written for MariaDB passes unchanged. The rows read come back
+// GETDATE() -> NOW(), dbo./[dbo]. prefixes dropped; a list split into rows through XML and CROSS APPLY ... nodes() ->
+// JSON_TABLE; OUTER APPLY (SELECT TOP(1) column ...) -> a LEFT JOIN on the sub-query's value, as MariaDB has no APPLY).
+// SQL written for MariaDB passes unchanged. The rows read come back
 // with BIT columns as Booleans, as SQL Server's bit columns do (MariaDB's reader gives them as UInt64).
 using System;
 using System.Data;
@@ -13,6 +15,13 @@ namespace Database
     /// <summary>The one place where the data layer executes a command.</summary>
     public static class SqlCommandRunner
     {
+        /// <summary>SELECT cols, LTRIM(RTRIM(Split.a.value('.', 'VARCHAR(n)'))) 'alias' FROM (SELECT cols, CAST('&lt;M&gt;' + REPLACE(text, 'sep', '&lt;/M&gt;&lt;M&gt;') + '&lt;/M&gt;' AS XML) AS Data FROM table) AS A CROSS APPLY Data.nodes('/M') AS Split(a).</summary>
+        private static readonly Regex _xmlSplit = new Regex(
+            @"SELECT\s*(?<cols>[^;]*?),\s*LTRIM\s*\(\s*RTRIM\s*\(\s*(?<split>\w+)\.(?<col>\w+)\.value\s*\(\s*'\.'\s*,\s*'VARCHAR\((?<len>\d+)\)'\s*\)\s*\)\s*\)\s*(?:AS\s+)?'?(?<alias>\w+)'?\s*" +
+            @"FROM\s*\(\s*SELECT\s*(?<incols>[^;]*?),\s*CAST\s*\(\s*'<M>'\s*\+\s*REPLACE\s*\(\s*(?<text>[^,]+?)\s*,\s*'(?<sep>[^']*)'\s*,\s*'</M><M>'\s*\)\s*\+\s*'</M>'\s*AS\s+XML\s*\)\s*AS\s+(?<data>\w+)\s*" +
+            @"FROM\s+(?<table>[\w\[\]\.]+)\s*\)\s*AS\s+(?<a>\w+)\s*CROSS\s+APPLY\s+\k<data>\.nodes\s*\(\s*'/M'\s*\)\s*AS\s+\k<split>\s*\(\s*\k<col>\s*\)",
+            RegexOptions.IgnoreCase | RegexOptions.Singleline);
+
         private static readonly Regex _top = new Regex(@"\bSELECT(\s+DISTINCT)?\s+TOP\s*(?:\(\s*(\d+)\s*\)|(\d+))\s+", RegexOptions.IgnoreCase);
 
         /// <summary>Rewrites the T-SQL forms MariaDB lacks.</summary>
@@ -20,6 +29,11 @@ namespace Database
         {
             if (string.IsNullOrEmpty(sql)) { return sql; }
             string text = Regex.Replace(sql, @"\[dbo\]\.|\bdbo\.", "", RegexOptions.IgnoreCase);
+            text = _xmlSplit.Replace(text, m => string.Format(
+                "SELECT {0}, TRIM({1}.{2}) AS {3} FROM (SELECT {4}, {5} AS SplitText FROM {6}) AS {7}, JSON_TABLE(CONCAT('[\"', REPLACE(REPLACE(IFNULL({7}.SplitText, ''), '\"', ''), '{8}', '\",\"'), '\"]'), '$[*]' COLUMNS ({2} VARCHAR({9}) PATH '$')) AS {1}",
+                m.Groups["cols"].Value, m.Groups["split"].Value, m.Groups["col"].Value, m.Groups["alias"].Value, m.Groups["incols"].Value, m.Groups["text"].Value,
+                m.Groups["table"].Value, m.Groups["a"].Value, m.Groups["sep"].Value, m.Groups["len"].Value));
+            text = RewriteOuterApply(text);
             text = Regex.Replace(text, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
             text = Regex.Replace(text, @"\bGETDATE\s*\(\s*\)", "NOW()", RegexOptions.IgnoreCase);
             // TOP n after SELECT becomes LIMIT n at the end of that select: before the bracket closing a sub-query, else at the end.
@@ -38,6 +52,67 @@ namespace Database
                 else { text = text.TrimEnd().TrimEnd(';') + " LIMIT " + n; }
             }
             return text;
+        }
+
+        /// <summary>
+        /// OUTER APPLY (SELECT [TOP(1)] column FROM source x WHERE condition) a becomes LEFT JOIN (the source's distinct values
+        /// of the column) a ON a.column = (SELECT x.column FROM source x WHERE condition LIMIT 1): a.column is the first match.
+        /// </summary>
+        private static string RewriteOuterApply(string text)
+        {
+            Regex apply = new Regex(@"\bOUTER\s+APPLY\s*\(", RegexOptions.IgnoreCase);
+            Regex head = new Regex(@"^\s*SELECT\s+(?:TOP\s*\(?\s*1\s*\)?\s+)?(?<col>\w+)\s+FROM\s+", RegexOptions.IgnoreCase);
+            Regex tail = new Regex(@"^\s*(?:AS\s+)?(?<x>\w+)\s+WHERE\s+(?<cond>.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            Regex alias = new Regex(@"^\s*(?:AS\s+)?(?<a>\w+)", RegexOptions.IgnoreCase);
+            int from = 0;
+            Match m;
+            while ((m = apply.Match(text, from)).Success)
+            {
+                int open = m.Index + m.Length - 1, close = Closing(text, open);
+                from = m.Index + m.Length;
+                if (close < 0) { break; }
+                string inner = text.Substring(open + 1, close - open - 1);
+                Match h = head.Match(inner), a = alias.Match(text.Substring(close + 1));
+                if (!h.Success || !a.Success) { continue; }
+                string rest = inner.Substring(h.Length), source;
+                if (rest.StartsWith("("))
+                {
+                    int end = Closing(rest, 0);
+                    if (end < 0) { continue; }
+                    source = rest.Substring(0, end + 1);
+                    rest = rest.Substring(end + 1);
+                }
+                else
+                {
+                    Match name = Regex.Match(rest, @"^[\w\.\[\]]+");
+                    source = name.Value;
+                    rest = rest.Substring(name.Length);
+                }
+                Match t = tail.Match(rest);
+                if (source.Length == 0 || !t.Success) { continue; }
+                string col = h.Groups["col"].Value, x = t.Groups["x"].Value, al = a.Groups["a"].Value;
+                string join = string.Format("LEFT JOIN (SELECT DISTINCT {0} FROM {1} {2}_all) {3} ON {3}.{0} = (SELECT {2}.{0} FROM {1} {2} WHERE {4} LIMIT 1)",
+                    col, source, x, al, t.Groups["cond"].Value.Trim());
+                text = text.Substring(0, m.Index) + join + text.Substring(close + 1 + a.Length);
+                from = m.Index + join.Length;
+            }
+            return text;
+        }
+
+        /// <summary>The index of the bracket closing the one at <paramref name="open"/> (-1 when none); quoted text is skipped.</summary>
+        private static int Closing(string text, int open)
+        {
+            int depth = 0;
+            bool quoted = false;
+            for (int i = open; i < text.Length; i++)
+            {
+                char c = text[i];
+                if (c == '\'') { quoted = !quoted; }
+                else if (quoted) { continue; }
+                else if (c == '(') { depth++; }
+                else if (c == ')' && --depth == 0) { return i; }
+            }
+            return -1;
         }
 
         private static MySqlCommand Prepare(MySqlCommand command)
