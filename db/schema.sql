@@ -2174,6 +2174,15 @@ ALTER TABLE [CurrencyNotes] ADD COLUMN IF NOT EXISTS [native] BIT NULL DEFAULT 0
 ALTER TABLE [CurrencyNotes] ADD COLUMN IF NOT EXISTS [rates] DOUBLE NULL DEFAULT 0;
 -- The company's own format of nominal codes (NominalNewRec).
 ALTER TABLE [CodeFormats] ADD COLUMN IF NOT EXISTS [NLCode] VARCHAR(255) NULL DEFAULT '';
+-- The sales order release's error log (ReportViewer_System's SOP error log reads it).
+CREATE TABLE IF NOT EXISTS [SOP_Errors] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Code] INT NULL DEFAULT 0,
+  [Description] TEXT NULL,
+  [Date] DATETIME NULL,
+  [UserID] VARCHAR(255) NULL DEFAULT ''
+);
 -- Nominal charts (NominalLayout): a chart's classes, their sub-classes and the code ranges of each sub-class.
 ALTER TABLE [Top_Class] MODIFY COLUMN [Top_ID] VARCHAR(255) NULL DEFAULT '';
 ALTER TABLE [Acct_Charts] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;

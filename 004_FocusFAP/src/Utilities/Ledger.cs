@@ -125,11 +125,6 @@ namespace Utilities
 
         public bool ForSalesLedger { get; private set; }
 
-        public DataSet GetAcctTypes(AcctTypeCategory debtorsCategory)
-        {
-            throw new NotImplementedException("DBXeroUtility");
-        }
-
         public string GetDealerCurrency(string columnText)
         {
             throw new NotImplementedException("LedgerPosting_Multi");
@@ -320,8 +315,6 @@ namespace Utilities
 
         public DateTime TransactionDate { get { throw new NotImplementedException("LedgerPanel"); } }
 
-        public object TransactionTable { get { throw new NotImplementedException("DBXeroUtility"); } }
-
         public bool UpdateLabelAddress(string txtCode)
         {
             throw new NotImplementedException("Dealers");
@@ -359,16 +352,6 @@ namespace Utilities
         public DataSet getAllocationRecords(object accountCode, object @value, long l)
         {
             throw new NotImplementedException("Allocation");
-        }
-
-        public string getDealerAcctCodeByEmail(string emailAddress)
-        {
-            throw new NotImplementedException("DBXeroUtility");
-        }
-
-        public string getDealerAcctCodeByName(string contactName)
-        {
-            throw new NotImplementedException("DBXeroUtility");
         }
 
         public string getDealerAcctType(string txtCode)

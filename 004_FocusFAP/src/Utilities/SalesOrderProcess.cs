@@ -441,11 +441,6 @@ namespace Utilities
             throw new NotImplementedException("DealerProfile");
         }
 
-        public DataSet getErrorLog(string sqlErr)
-        {
-            throw new NotImplementedException("ReportViewer_System");
-        }
-
         public object AcknowledgmentLayout { get { throw new NotImplementedException("SOP_Order"); } }
 
         public object DeleteOrderLine(object qhs, object i)
