@@ -76,6 +76,9 @@ namespace NortaLor.Tests
             Control post = Open("btnPost_Click", "JournalPost");
             TreeRecorder lines = Harness.Field<TreeRecorder>(post, "mrTransactions");
             Enter(lines, new[] { "7000", "", "Stationery", "INV1", "100", "0" }, new[] { "1200", "", "Paid from bank", "INV1", "0", "90" });
+            string layout = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "journal-layout-" + Company + ".xml");
+            System.IO.File.Delete(layout);
+            Harness.WhileModal("Save As", f => FileDialog(f, layout, "Save"), () => Harness.Call(post, "StoreLayout"));
             ((RecordBrowser)post).SaveRecord();
             Assert.Equal(0L, Harness.Value("SELECT COUNT(*) FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0", Company));
 
@@ -89,7 +92,8 @@ namespace NortaLor.Tests
             Assert.Equal("JN", rows.Rows[0]["Source"]);
             Assert.Equal(new[] { "" }, Enumerable.Range(0, lines.RowCount).Select(r => lines.getRowValue(r, 0).ToString()));
 
-            // The reversal of journal 1, picked (after the blank line the screen leaves is removed) in the panel's finder and ticked, loads its lines with the sides swapped.
+            // The reversal of journal 1, picked in the panel's finder and ticked, loads its lines with the sides swapped (the
+            // blank line the screen leaves after a save is removed before saving).
             Control panel = Harness.Field<Control>(post, "jPanel");
             RecordFinder finder = Harness.Field<RecordFinder>(panel, "txtJournNo");
             finder.Text = "1";
@@ -100,6 +104,41 @@ namespace NortaLor.Tests
             lines.RemoveLineAt(0);
             ((RecordBrowser)post).SaveRecord();
             Assert.Equal(new object[] { 0m, 100m, 100m, 0m }, Journal(2).Rows.Cast<DataRow>().SelectMany(r => new[] { r["DB_Amount"], r["CR_Amount"] }));
+
+            // A date before the open years, or outside the period chosen, gives way to the period's date; "Last Period 4" is
+            // period 4 of last year.
+            var date = Harness.Field<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(panel, "cboDate");
+            date.Value = new DateTime(year - 3, 6, 1);
+            Assert.Equal(new DateTime(year, 1, 31), date.Value.Date);
+            date.Value = new DateTime(year, 3, 10);
+            Assert.Equal(new DateTime(year, 1, 31), date.Value.Date);
+            Harness.Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(panel, "cboPeriod").Value = -4;
+            Assert.Equal(new object[] { 4, year - 1, new DateTime(year - 1, 4, 30) }, new object[] { Harness.Field<NominalLedger>(panel, "myLedger").Period, Harness.Field<NominalLedger>(panel, "myLedger").Year, date.Value.Date });
+
+            // The layout stored before the first save loads back into the lines.
+            Harness.WhileModal("Open", f => FileDialog(f, layout, "Open"), () => Harness.Call(post, "LoadLayout"));
+            Assert.Equal("7000 Stationery 100 0|1200 Paid from bank 0 90", string.Join("|", Enumerable.Range(0, lines.RowCount).Where(r => lines.getRowValue(r, 0).ToString() != "")
+                .Select(r => string.Join(" ", new[] { 0, 2, 4, 5 }.Select(c => lines.getRowValue(r, c))))));
+        }
+
+        /// <summary>Names the file in Mono's file dialog and clicks its button.</summary>
+        private static void FileDialog(Form dialog, string file, string button)
+        {
+            Control[] controls = Find(dialog).ToArray();
+            controls.OfType<ComboBox>().ElementAt(1).Text = file;
+            controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Find(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in Find(c))
+                {
+                    yield return d;
+                }
+            }
         }
     
         [Fact]
@@ -248,15 +287,7 @@ namespace NortaLor.Tests
     
         private static Control Find(Control parent, string typeName)
         {
-            foreach (Control c in parent.Controls)
-            {
-                Control found = c.GetType().Name == typeName ? c : Find(c, typeName);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
+            return Find(parent).FirstOrDefault(c => c.GetType().Name == typeName);
         }
 
         [Fact]
