@@ -120,12 +120,12 @@ namespace NortaLor.Tests
 
         private static decimal Nominal(string code)
         {
-            return Convert.ToDecimal(Harness.Value("SELECT IFNULL(SUM([Debit] - [Credit]), 0) FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 AND [Nom_Code] = @p1", Co, code));
+            return Convert.ToDecimal(Harness.Value("SELECT IFNULL(SUM([DB_Amount] - [CR_Amount]), 0) FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 AND [Nom_Code] = @p1", Co, code));
         }
 
         private static void AssertJournalsBalance()
         {
-            Assert.Equal(0, Convert.ToInt32(Harness.Value("SELECT COUNT(*) FROM (SELECT [Journ_No] FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 GROUP BY [Journ_No] HAVING SUM([Debit]) <> SUM([Credit])) x", Co)));
+            Assert.Equal(0, Convert.ToInt32(Harness.Value("SELECT COUNT(*) FROM (SELECT [Journ_No] FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 GROUP BY [Journ_No] HAVING SUM([DB_Amount]) <> SUM([CR_Amount])) x", Co)));
         }
 
         private static T Get<T>(object owner, string field) => Harness.Field<T>(owner, field);

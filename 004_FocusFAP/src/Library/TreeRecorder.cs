@@ -90,7 +90,7 @@ namespace Library
             for (int r = 0; r < source.Grid.Rows.Count; r++)
             {
                 int i = InsertRow(Enumerable.Range(0, _headers.Length).Select(c => source.Grid.Rows[r].Cells[c].Value).ToArray(), source.getRowKey(r));
-                foreach (var h in _hidden) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = source.Grid.Rows[r].Cells["h_" + FieldOf(h)].Value;
+                foreach (var h in Hidden) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = source.Grid.Rows[r].Cells["h_" + FieldOf(h)].Value;
             }
         }
 
@@ -170,6 +170,19 @@ namespace Library
             set { _headers = value ?? new EventClasses.ColumnHeader[0]; BuildColumns(); }
         }
 
+        /// <summary>The hidden headers given (an owner may fill the array's items after setting it), each with its column.</summary>
+        private IEnumerable<EventClasses.ColumnHeader> Hidden
+        {
+            get
+            {
+                foreach (var h in _hidden.Where(x => x != null).ToArray())
+                {
+                    if (!Grid.Columns.Contains("h_" + FieldOf(h))) Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "h_" + FieldOf(h), HeaderText = h.Text, Visible = false });
+                    yield return h;
+                }
+            }
+        }
+
         /// <summary>Fields written with every line (each header's FixedValue unless the line holds its own); the lines stay.</summary>
         public EventClasses.ColumnHeader[] HiddenHeaders
         {
@@ -216,7 +229,7 @@ namespace Library
                         : _headers.Select((h, c) => c + offset < t.Columns.Count ? r[c + offset] : null).ToArray();
                     object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (keyFirst ? r[0] : null);
                     int i = InsertRow(vals, key);
-                    foreach (var h in _hidden)
+                    foreach (var h in Hidden)
                         if (FieldOf(h) != "" && t.Columns.Contains(FieldOf(h))) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = r[FieldOf(h)];
                 }
                 ComputeFooterValues();
@@ -254,7 +267,7 @@ namespace Library
                     combo.DataSource = ToTupples(h.DropdownItems ?? (h.DropdownValues.Count > 0 ? h.DropdownValues : null)).ToList();
                 Grid.Columns.Add(c);
             }
-            foreach (var h in _hidden)
+            foreach (var h in _hidden.Where(x => x != null))
                 Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "h_" + FieldOf(h), HeaderText = h.Text, Visible = false });
             Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "__key", Visible = false });
             _loading = false;
@@ -485,7 +498,7 @@ namespace Library
         /// <summary>Raises AfterNewLineAdded for a new line; a key the handler gives (OriginatorKey) becomes the line's key.</summary>
         private void LineAdded(int row)
         {
-            var e = new LineAdded_Event(row);
+            var e = new LineAdded_Event(row, getRowKey(row));
             AfterNewLineAdded?.Invoke(this, e);
             if (e.OriginatorKey != null && row < Grid.Rows.Count) SetRowKey(row, e.OriginatorKey);
         }
@@ -516,7 +529,7 @@ namespace Library
         {
             var src = Grid.Rows[row];
             int i = InsertRow(Enumerable.Range(0, _headers.Length).Select(c => src.Cells[c].Value).ToArray(), getRowKey(row));
-            foreach (var h in _hidden) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = src.Cells["h_" + FieldOf(h)].Value;
+            foreach (var h in Hidden) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = src.Cells["h_" + FieldOf(h)].Value;
             Grid.Rows[i].Tag = src.Tag;
             LineAdded(i);
             ComputeFooterValues();
@@ -666,7 +679,7 @@ namespace Library
         {
             int i = Array.FindIndex(_headers, h => string.Equals(h.Text, name, StringComparison.OrdinalIgnoreCase) || string.Equals(FieldOf(h), name, StringComparison.OrdinalIgnoreCase));
             if (i >= 0) return i;
-            var hidden = _hidden.FirstOrDefault(h => string.Equals(h.Text, name, StringComparison.OrdinalIgnoreCase) || string.Equals(FieldOf(h), name, StringComparison.OrdinalIgnoreCase));
+            var hidden = Hidden.FirstOrDefault(h => string.Equals(h.Text, name, StringComparison.OrdinalIgnoreCase) || string.Equals(FieldOf(h), name, StringComparison.OrdinalIgnoreCase));
             if (hidden != null) return Grid.Columns["h_" + FieldOf(hidden)].Index;
             throw new ArgumentException("No column named '" + name + "'.", nameof(name));
         }
@@ -806,11 +819,15 @@ namespace Library
                         throw new InvalidOperationException(string.Format("'{0}' on line {1} must have a value.", _headers[c].Text, i + 1));
         }
 
+        /// <summary>Runs LineValidating for each cell of the line, in column order; false as soon as one is refused.</summary>
         private bool ValidateLine(int row)
         {
-            var e = new RecLine_CancelEvent(row, 0, getRowValue(row, 0), getRowKey(row));
-            LineValidating?.Invoke(this, e);
-            if (e.Cancel) return false;
+            for (int c = 0; c < _headers.Length; c++)
+            {
+                var e = new RecLine_CancelEvent(row, c, getRowValue(row, c), getRowKey(row)) { FieldName = FieldOf(_headers[c]) };
+                LineValidating?.Invoke(this, e);
+                if (e.Cancel) return false;
+            }
             LineValidated?.Invoke(this, LineEvent(row, 0));
             return true;
         }
@@ -1028,9 +1045,12 @@ namespace Library
         #region Saving
         /// <summary>
         /// Adds to <paramref name="handlers"/> one insert of each line into <see cref="DataTable"/>: every column's
-        /// DataFieldName with the line's value, the hidden columns (which take the place of a column of the same field),
-        /// and <see cref="PrimaryKey"/> set to ParentKey. With <paramref name="deleteFirst"/> a delete of the parent's
-        /// existing lines comes first; without a PrimaryKey, of the rows holding the hidden columns' fixed values.
+        /// DataFieldName with the line's value, the hidden columns (which take the place of a column of the same field;
+        /// their value, or the value the hidden header gives). A list of a parent's lines sets <see cref="PrimaryKey"/> to
+        /// ParentKey, and with <paramref name="deleteFirst"/> a delete of the parent's existing lines comes first; without a
+        /// PrimaryKey, of the rows holding the hidden columns' fixed values. A tree (a recorder with line editors, or a
+        /// line editor) keys each line by its own columns: its delete takes the lines the hidden headers' values select,
+        /// blank lines are left out, and the line editors opened add their own lines after.
         /// </summary>
         public void FillInsertHandlers(List<Database.QueryHandler> handlers, bool deleteFirst)
         {
@@ -1041,33 +1061,38 @@ namespace Library
                 return;
             }
             Grid.EndEdit();
+            bool tree = UseLineEditor || _ownerLine >= 0;
             if (deleteFirst)
             {
-                // The owner's lines are those of its key, or else those with the fixed values of the hidden columns.
+                // The owner's lines are those of its key, or else (and in a tree) those with the fixed values of the hidden columns.
                 var del = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Delete);
-                var keys = !string.IsNullOrEmpty(PrimaryKey) && ParentKey != null ? new[] { Tuple.Create(PrimaryKey, ParentKey, FocusFAPInterfaces.FieldType.Text) }
-                    : _hidden.Where(h => FieldOf(h) != "" && h.UseInDeleteHandler && h.FixedValue != null).Select(h => Tuple.Create(FieldOf(h), h.FixedValue, h.DataFieldType)).ToArray();
+                var keys = !tree && !string.IsNullOrEmpty(PrimaryKey) && ParentKey != null ? new[] { Tuple.Create(PrimaryKey, ParentKey, FocusFAPInterfaces.FieldType.Text) }
+                    : Hidden.Where(h => FieldOf(h) != "" && (tree || h.UseInDeleteHandler) && h.FixedValue != null).Select(h => Tuple.Create(FieldOf(h), h.FixedValue, h.DataFieldType)).ToArray();
                 for (int k = 0; k < keys.Length; k++)
                     del.AddWhereClause(k == 0 ? FocusFAPInterfaces.Relation.None : FocusFAPInterfaces.Relation.And, FocusFAPInterfaces.Brackets.None, keys[k].Item1, FocusFAPInterfaces.Condition.Equals, keys[k].Item2, keys[k].Item3);
                 if (keys.Length > 0) handlers.Add(del);
             }
             for (int i = 0; i < Grid.Rows.Count; i++)
             {
+                if (tree && Enumerable.Range(0, _headers.Length).All(c => FieldOf(_headers[c]) == "" || Convert.ToString(getRowValue(i, c)).Trim() == "")) continue;
                 var q = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Insert);
-                if (!string.IsNullOrEmpty(PrimaryKey)) q.AddParameter(PrimaryKey, ParentKey);
+                if (!tree && !string.IsNullOrEmpty(PrimaryKey)) q.AddParameter(PrimaryKey, ParentKey);
                 for (int c = 0; c < _headers.Length; c++)
-                    if (FieldOf(_headers[c]) != "" && !_hidden.Any(h => string.Equals(FieldOf(h), FieldOf(_headers[c]), StringComparison.OrdinalIgnoreCase)))
+                    if (FieldOf(_headers[c]) != "" && !Hidden.Any(h => string.Equals(FieldOf(h), FieldOf(_headers[c]), StringComparison.OrdinalIgnoreCase)))
                         q.AddParameter(FieldOf(_headers[c]), SavedValue(_headers[c], getRowValue(i, c)), _headers[c].DataFieldType);
-                foreach (var h in _hidden)
-                    if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey)
+                foreach (var h in Hidden)
+                    if (FieldOf(h) != "" && (tree || FieldOf(h) != PrimaryKey))
                     {
                         // A hidden column with no value of its own writes its fixed value (e.g. the company code), else its default.
-                        object v = Grid.Columns.Contains("h_" + FieldOf(h)) ? Grid.Rows[i].Cells["h_" + FieldOf(h)].Value : null;
-                        if (v == null || v is DBNull) { v = h.FixedValue ?? (string.IsNullOrEmpty(h.TextDefault) ? null : h.TextDefault); }
+                        object v = Grid.Rows[i].Cells["h_" + FieldOf(h)].Value;
+                        if (v == null || v is DBNull || v.ToString() == "") { v = h.FixedValue ?? (string.IsNullOrEmpty(h.TextDefault) ? null : h.TextDefault); }
                         q.AddParameter(FieldOf(h), SavedValue(h, v), h.DataFieldType);
                     }
                 handlers.Add(q);
             }
+            if (tree)
+                foreach (var editor in _lineEditors.Where(e => e.Key < Grid.Rows.Count && !e.Value.IsDisposed).OrderBy(e => e.Key).Select(e => e.Value).OfType<TreeRecorder>())
+                    if (!string.IsNullOrEmpty(editor.DataTable)) editor.FillInsertHandlers(handlers, deleteFirst);
         }
 
         /// <summary>A line's value as its field stores it: an empty date is no date (NULL).</summary>

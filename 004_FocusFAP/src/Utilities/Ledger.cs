@@ -82,11 +82,6 @@ namespace Utilities
 
         public bool ForSalesLedger { get; private set; }
 
-        public DataSet GetAcctTypes(AcctTypeCategory debtorsCategory)
-        {
-            throw new NotImplementedException("DBXeroUtility");
-        }
-
         public object GetDealerRightsProfilePeople(object accountCode)
         {
             throw new NotImplementedException("Dealers_RightsProfile");
@@ -181,8 +176,6 @@ namespace Utilities
             throw new NotImplementedException("Dealers");
         }
 
-        public object TransactionTable { get { throw new NotImplementedException("DBXeroUtility"); } }
-
         public bool UpdateLabelAddress(string txtCode)
         {
             throw new NotImplementedException("Dealers");
@@ -213,16 +206,6 @@ namespace Utilities
         public DataSet getAllocationHistory(long refx)
         {
             throw new NotImplementedException("DealerProfile");
-        }
-
-        public string getDealerAcctCodeByEmail(string emailAddress)
-        {
-            throw new NotImplementedException("DBXeroUtility");
-        }
-
-        public string getDealerAcctCodeByName(string contactName)
-        {
-            throw new NotImplementedException("DBXeroUtility");
         }
 
         public string getDealerAcctType(string txtCode)

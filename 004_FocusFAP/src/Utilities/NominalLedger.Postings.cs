@@ -18,45 +18,9 @@ namespace Utilities
     {
         #region Periods
 
-        private int _period, _year;
-
-        private static int Company
-        {
-            get { return DatabaseHandlers.CompanyCode; }
-        }
-
-        private static string Text(object value)
-        {
-            return value == null || value == DBNull.Value ? "" : Convert.ToString(value, CultureInfo.CurrentCulture).Trim();
-        }
-
         private static object FinancialPeriodField(string field)
         {
             return SharedRoutines.MainValue("SELECT [" + field + "] FROM [Fin_Period] WHERE [CompanyRecNo] = @p0", Company);
-        }
-
-        /// <summary>The period chosen for a journal; until one is chosen, the nominal ledger's open period (the month of today without a financial year set up).</summary>
-        public int Period
-        {
-            get
-            {
-                if (_period > 0) { return _period; }
-                int p = SharedRoutines.ToInteger(FinancialPeriodField("Nominal_Period"));
-                return p < 1 ? DateTime.Today.Month : p;
-            }
-            set { _period = value; }
-        }
-
-        /// <summary>The financial year chosen for a journal; until one is chosen, the nominal ledger's open year.</summary>
-        public int Year
-        {
-            get
-            {
-                if (_year > 0) { return _year; }
-                int y = SharedRoutines.ToInteger(FinancialPeriodField("Nominal_Year"));
-                return y < 1 ? DateTime.Today.Year : y;
-            }
-            set { _year = value; }
         }
 
         /// <summary>Whether the previous financial year has been confirmed as closed (Period Settings), which the roll-over needs.</summary>
@@ -74,15 +38,9 @@ namespace Utilities
             return Text(SharedRoutines.MainValue("SELECT [" + field + "] FROM [ControlAccts] WHERE [CompanyRecNo] = @p0", Company));
         }
 
-        public string DebtorsControl { get { return Control("DebtorsCtrl"); } }
-
-        public string CreditorsControl { get { return Control("CreditorCtrl"); } }
-
         public string SalesVATControl { get { return Control("SalesVatCtrl"); } }
 
         public string PurchaseVATControl { get { return Control("PurchVatCtrl"); } }
-
-        public string EarningsControl { get { return Control("Earning"); } }
 
         public string ContraPostingControl { get { return Control("ContraNC"); } }
 
@@ -135,31 +93,11 @@ namespace Utilities
 
         #region Nominal accounts
 
-        public bool CodeExists(string txtCode)
-        {
-            return SharedRoutines.MainValue("SELECT 1 FROM [Accounts_NLA] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = @p1", Company, txtCode ?? "") != null;
-        }
-
         /// <summary>Whether the code is a nominal account that can be posted to (given, existing and not suspended).</summary>
         public bool isValidNominal(object debtorsControl)
         {
             return Text(debtorsControl) != "" &&
                 SharedRoutines.MainValue("SELECT 1 FROM [Accounts_NLA] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = @p1 AND IFNULL([Suspended], 0) = 0", Company, Text(debtorsControl)) != null;
-        }
-
-        public string getNominalName(object nominalcode)
-        {
-            return Text(SharedRoutines.MainValue("SELECT [AcctName] FROM [Accounts_NLA] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = @p1", Company, Text(nominalcode)));
-        }
-
-        /// <summary>Shows the account's memo when the account asks for it to be shown.</summary>
-        public void ShowNominalMemo(string nominalCode, System.Drawing.Image applicationIcon)
-        {
-            DataTable t = SharedRoutines.MainRows("SELECT [ShowMemos], [Memo] FROM [Accounts_NLA] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = @p1", Company, nominalCode ?? "");
-            if (t.Rows.Count > 0 && SharedRoutines.ToBoolean(t.Rows[0][0]) && Text(t.Rows[0][1]) != "")
-            {
-                ErrorLogger.Prompt(Text(t.Rows[0][1]));
-            }
         }
 
         /// <summary>The bank accounts (the nominal codes of the control accounts' bank range).</summary>
@@ -186,39 +124,6 @@ namespace Utilities
             return SharedRoutines.NextNumber("Journal", @value, posted);
         }
 
-        /// <summary>
-        /// Adds to qhs one posting of journal <paramref name="journalNo"/>: a debit or credit (in the company's
-        /// currency, and in the transaction's) of a nominal code in a period of a financial year, with its details, the
-        /// source ledger and the account it came from.
-        /// </summary>
-        public void FillNomTransInsertHandler(object qhs, long journalNo, string description, object transactionDate, string nominalCode, string analysis, string details, string refNo, object debit, object credit, object Trans_Prd, object Trans_Year, bool AllocateCR, object txn_source, object entity_code, object txn_currency, decimal debit_fx, decimal credit_fx, double rate, string @value3 = default)
-        {
-            QueryHandler qh = new QueryHandler("Nom_Trans", QueryType.Insert);
-            qh.AddParameter("CompanyRecNo", Company, FieldType.Integer);
-            qh.AddParameter("Journ_No", journalNo, FieldType.Integer);
-            qh.AddParameter("Description", description ?? "", FieldType.Text);
-            qh.AddParameter("Date", SharedRoutines.ToDateTime(transactionDate).Date, FieldType.Date);
-            qh.AddParameter("Nom_Code", nominalCode ?? "", FieldType.Text);
-            qh.AddParameter("Analysis", analysis ?? "", FieldType.Text);
-            qh.AddParameter("Details", details ?? "", FieldType.Text);
-            qh.AddParameter("Reference", refNo ?? "", FieldType.Text);
-            qh.AddParameter("Debit", SharedRoutines.Round(SharedRoutines.ToDecimal(debit), 2), FieldType.Numeric);
-            qh.AddParameter("Credit", SharedRoutines.Round(SharedRoutines.ToDecimal(credit), 2), FieldType.Numeric);
-            qh.AddParameter("Period", SharedRoutines.ToInteger(Trans_Prd), FieldType.Integer);
-            qh.AddParameter("Year", SharedRoutines.ToInteger(Trans_Year), FieldType.Integer);
-            qh.AddParameter("AllocateCR", AllocateCR, FieldType.Boolean);
-            qh.AddParameter("Source", Text(txn_source), FieldType.Text);
-            qh.AddParameter("Account", Text(entity_code), FieldType.Text);
-            qh.AddParameter("FX_Code", Text(txn_currency), FieldType.Text);
-            qh.AddParameter("Debit_FX", debit_fx, FieldType.Numeric);
-            qh.AddParameter("Credit_FX", credit_fx, FieldType.Numeric);
-            qh.AddParameter("FX_Rate", rate, FieldType.Numeric);
-            qh.AddParameter("Memo", @value3 ?? "", FieldType.Text);
-            qh.AddParameter("UserID", DatabaseHandlers.USERID, FieldType.Text);
-            qh.AddParameter("PostedOn", DateTime.Now, FieldType.DateTime);
-            ((List<QueryHandler>)qhs).Add(qh);
-        }
-
         /// <summary>Adds to the handlers an opening balance (period 0 of the open year): <paramref name="amt"/> debited to the receiving account and credited to the giving one.</summary>
         public object FillOBhandlers(object handlers, string sendCode, string recCode, decimal amt)
         {
@@ -233,7 +138,7 @@ namespace Utilities
         /// <summary>The amount (in the transaction's currency) that journal <paramref name="paymentRow"/> posted to the nominal code.</summary>
         public object getJournalAmount(object paymentRow, string bankControl)
         {
-            return Math.Abs(SharedRoutines.ToDecimal(SharedRoutines.MainValue("SELECT SUM([Debit_FX] - [Credit_FX]) FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 AND [Journ_No] = @p1 AND [Nom_Code] = @p2",
+            return Math.Abs(SharedRoutines.ToDecimal(SharedRoutines.MainValue("SELECT SUM([FX_Debit] - [FX_Credit]) FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 AND [Journ_No] = @p1 AND [Nom_Code] = @p2",
                 Company, SharedRoutines.ToLong(paymentRow), bankControl ?? "")));
         }
 
@@ -241,7 +146,7 @@ namespace Utilities
         public DataSet getJournalAmounts(object paymentRow, string bankControl)
         {
             DataSet ds = new DataSet();
-            ds.Tables.Add(SharedRoutines.MainRows("SELECT ABS([Debit_FX] - [Credit_FX]) AS [Amount] FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 AND [Journ_No] = @p1 AND [Nom_Code] = @p2 ORDER BY [RecNo]",
+            ds.Tables.Add(SharedRoutines.MainRows("SELECT ABS([FX_Debit] - [FX_Credit]) AS [Amount] FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 AND [Journ_No] = @p1 AND [Nom_Code] = @p2 ORDER BY [RecNo]",
                 Company, SharedRoutines.ToLong(paymentRow), bankControl ?? ""));
             return ds;
         }
@@ -261,9 +166,9 @@ namespace Utilities
             {
                 int year = Year;
                 ReleaseStart?.Invoke(this, new EventClasses.Tupple("RollOver", "Rolling over year " + year + "..."));
-                DataTable balances = SharedRoutines.MainRows("SELECT t.[Nom_Code], SUM(t.[Debit] - t.[Credit]) AS [Balance] FROM [Nom_Trans] t JOIN [Accounts_NLA] a " +
+                DataTable balances = SharedRoutines.MainRows("SELECT t.[Nom_Code], SUM(t.[DB_Amount] - t.[CR_Amount]) AS [Balance] FROM [Nom_Trans] t JOIN [Accounts_NLA] a " +
                     "ON a.[CompanyRecNo] = t.[CompanyRecNo] AND a.[AcctCode] = t.[Nom_Code] WHERE t.[CompanyRecNo] = @p0 AND t.[Year] = @p1 AND IFNULL(a.[PL_Item], 0) <> 0 " +
-                    "GROUP BY t.[Nom_Code] HAVING SUM(t.[Debit] - t.[Credit]) <> 0", Company, year);
+                    "GROUP BY t.[Nom_Code] HAVING SUM(t.[DB_Amount] - t.[CR_Amount]) <> 0", Company, year);
                 List<QueryHandler> qhs = new List<QueryHandler>();
                 long journal = NextJournalNumber(true);
                 int startMonth = Math.Max(1, SharedRoutines.ToInteger(FinancialPeriodField("Start_Mth")));

@@ -156,7 +156,6 @@ namespace Utilities
 
 
 
-
         public static int getNextQuestionnaireID()
         {
             throw new NotImplementedException("Questionnaire");
@@ -252,19 +251,9 @@ namespace Utilities
             throw new NotImplementedException("CRM_TransitionEditor");
         }
 
-        public static DataSet getAnalysis()
-        {
-            throw new NotImplementedException("ReportViewer_System");
-        }
-
         public static string getDocSaleType(object ordNo)
         {
             throw new NotImplementedException("SharedDialogs");
-        }
-
-        public static DataSet getFinancialYearNames()
-        {
-            throw new NotImplementedException("ReportViewer_System");
         }
 
         public static string getLocationAddress(object cboLocn)
@@ -315,8 +304,6 @@ namespace Utilities
         }
 
         public static bool IsProductionWIPRestricted { get { throw new NotImplementedException("ProductionsNEW"); } }
-
-        public static bool IsXeroAdministrator { get { throw new NotImplementedException("DBXeroUtility"); } }
 
         public static void SaveUserAccount(string s)
         {

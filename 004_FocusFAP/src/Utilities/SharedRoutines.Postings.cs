@@ -43,12 +43,6 @@ namespace Utilities
 
         #region Currencies
 
-        /// <summary>The company's own (native) currency code, "" when none is marked.</summary>
-        public static string DefaultCurrency
-        {
-            get { return Text(MainValue("SELECT [ccode] FROM [CurrencyNotes] WHERE [CompanyRecNo] = @p0 AND [native] <> 0 LIMIT 1", Company)); }
-        }
-
         /// <summary>The symbol of the company's own currency.</summary>
         public static string DefaultCurrencySymbol
         {
@@ -126,39 +120,6 @@ namespace Utilities
         #endregion
 
         #region Lists
-
-        /// <summary>
-        /// Shows the rows (a DataSet's first table or a DataTable) in a list view, a column each, replacing what it held:
-        /// the columns after <paramref name="value"/> are kept but hidden; with <paramref name="value2"/> each row gets a
-        /// check box; the item's name is its <paramref name="value3"/> column (else its first).
-        /// </summary>
-        public static void PopulateView(object dt, object lvStmts, string @value = default, bool @value2 = default, string @value3 = default)
-        {
-            System.Windows.Forms.ListView view = lvStmts as System.Windows.Forms.ListView;
-            DataTable table = dt as DataTable ?? ((dt as DataSet) != null && ((DataSet)dt).Tables.Count > 0 ? ((DataSet)dt).Tables[0] : null);
-            if (view == null) { return; }
-            view.BeginUpdate();
-            view.Items.Clear();
-            view.Columns.Clear();
-            if (table != null)
-            {
-                int last = string.IsNullOrEmpty(@value) || !table.Columns.Contains(@value) ? table.Columns.Count - 1 : table.Columns[@value].Ordinal;
-                foreach (DataColumn c in table.Columns)
-                {
-                    view.Columns.Add(c.ColumnName, c.ColumnName, c.Ordinal > last ? 0 : 100);
-                }
-                if (@value2) { view.CheckBoxes = true; }
-                int key = string.IsNullOrEmpty(@value3) || !table.Columns.Contains(@value3) ? 0 : table.Columns[@value3].Ordinal;
-                foreach (DataRow r in table.Rows)
-                {
-                    System.Windows.Forms.ListViewItem item = new System.Windows.Forms.ListViewItem(Text(r[0]));
-                    for (int i = 1; i < table.Columns.Count; i++) { item.SubItems.Add(Text(r[i])); }
-                    item.Name = Text(r[key]);
-                    view.Items.Add(item);
-                }
-            }
-            view.EndUpdate();
-        }
 
         #endregion
 
