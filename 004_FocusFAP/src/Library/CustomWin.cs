@@ -131,10 +131,11 @@ namespace Library
 
         public string getEntryValue(string name) { EntryPack e; return _entries.TryGetValue(name, out e) ? e.Value : ""; }
 
+        /// <summary>Sets the entry's value; a name with no entry in the current settings is passed over, as getEntryValue reads it as "".</summary>
         public void setEntryValue(string name, object value)
         {
             EntryPack e;
-            if (!_entries.TryGetValue(name, out e)) throw new ArgumentException("No entry named '" + name + "'.", nameof(name));
+            if (!_entries.TryGetValue(name, out e)) return;
             e.Value = value is DateTime d ? d.ToString() : Convert.ToString(value);
             Chosen(e);
         }

@@ -171,7 +171,18 @@ namespace Library
         public EventClasses.ColumnHeader[] HiddenHeaders
         {
             get { return _hidden; }
-            set { _hidden = value ?? new EventClasses.ColumnHeader[0]; BuildColumns(); }
+            set
+            {
+                // The lines stay: only the hidden columns change, each filled with its header's fixed value.
+                foreach (var h in _hidden) if (Grid.Columns.Contains("h_" + FieldOf(h))) Grid.Columns.Remove("h_" + FieldOf(h));
+                _hidden = value ?? new EventClasses.ColumnHeader[0];
+                foreach (var h in _hidden)
+                {
+                    if (Grid.Columns.Contains("h_" + FieldOf(h))) continue;
+                    Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "h_" + FieldOf(h), HeaderText = h.Text, Visible = false });
+                    foreach (DataGridViewRow r in Grid.Rows) if (!r.IsNewRow) r.Cells["h_" + FieldOf(h)].Value = h.FixedValue;
+                }
+            }
         }
 
         public int ColumnCount => _headers.Length;
@@ -188,7 +199,7 @@ namespace Library
                 if (t == null) return;
                 foreach (DataRow r in t.Rows)
                 {
-                    var vals = _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
+                    var vals = LineValues(t, r);
                     object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName) ? r[0] : null);
                     int i = InsertRow(vals, key);
                     foreach (var h in _hidden)
@@ -201,6 +212,14 @@ namespace Library
 
         #region Columns
         private static string FieldOf(EventClasses.ColumnHeader h) => h?.DataFieldName ?? "";
+
+        /// <summary>A row's values for the columns: by DataFieldName, or column by column when no header names a field.</summary>
+        private object[] LineValues(DataTable t, DataRow r)
+        {
+            if (_headers.All(h => FieldOf(h) == ""))
+                return _headers.Select((h, c) => c < t.Columns.Count ? r[c] : null).ToArray();
+            return _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
+        }
 
         private void BuildColumns()
         {
@@ -473,7 +492,7 @@ namespace Library
             if (t == null) return;
             foreach (DataRow r in t.Rows)
             {
-                var vals = _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
+                var vals = LineValues(t, r);
                 InsertRow(vals, SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : null);
             }
             ComputeFooterValues();
@@ -944,6 +963,18 @@ namespace Library
                 del.AddWhereClause(FocusFAPInterfaces.Relation.None, FocusFAPInterfaces.Brackets.None, PrimaryKey, FocusFAPInterfaces.Condition.Equals, ParentKey);
                 handlers.Add(del);
             }
+            else if (deleteFirst && _hidden.Any(h => FieldOf(h) != "" && h.UseInDeleteHandler && h.FixedValue != null))
+            {
+                // Without a primary key the hidden columns' fixed values (the parent's code, the company) choose the lines to replace.
+                var del = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Delete);
+                var rel = FocusFAPInterfaces.Relation.None;
+                foreach (var h in _hidden.Where(h => FieldOf(h) != "" && h.UseInDeleteHandler && h.FixedValue != null))
+                {
+                    del.AddWhereClause(rel, FocusFAPInterfaces.Brackets.None, FieldOf(h), FocusFAPInterfaces.Condition.Equals, h.FixedValue, h.DataFieldType);
+                    rel = FocusFAPInterfaces.Relation.And;
+                }
+                handlers.Add(del);
+            }
             for (int i = 0; i < Grid.Rows.Count; i++)
             {
                 var q = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Insert);
@@ -951,7 +982,7 @@ namespace Library
                 for (int c = 0; c < _headers.Length; c++)
                     if (FieldOf(_headers[c]) != "") q.AddParameter(FieldOf(_headers[c]), getRowValue(i, c));
                 foreach (var h in _hidden)
-                    if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey) q.AddParameter(FieldOf(h), Grid.Rows[i].Cells["h_" + FieldOf(h)].Value);
+                    if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey) q.AddParameter(FieldOf(h), Grid.Rows[i].Cells["h_" + FieldOf(h)].Value ?? h.FixedValue, h.DataFieldType);
                 handlers.Add(q);
             }
         }

@@ -12,24 +12,7 @@ namespace Utilities
         {
         }
 
-        public void CalculateUnitCosts(string txtCriteria)
-        {
-            throw new NotImplementedException("Job_CalcCost");
-        }
-
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
-
-        public string DefaultCostCode { get { throw new NotImplementedException("Job_DirectTrans"); } }
-
-        public void FillJobTransInsertHandler(object queries, object dIRECT, object transactionDate, object transactionReference, string i, object i2, object i3, string i4, string @value, string i5, object period, object year, string @value2)
-        {
-            throw new NotImplementedException("Job_DirectTrans");
-        }
-
-        public DataSet GetRecordSet(string queryString)
-        {
-            throw new NotImplementedException("Job_DirectTrans");
-        }
 
         public bool IncludeIntoCalculation(string code)
         {
@@ -55,49 +38,5 @@ namespace Utilities
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
         public event EventHandler ReleaseStart;
-        public bool UpdateCategory(double lineNo, string columnValue)
-        {
-            throw new NotImplementedException("Job_Category");
-        }
-
-        public bool UpdateIsSharedFlags()
-        {
-            throw new NotImplementedException("Job_CostCodes");
-        }
-
-        public object getCategories()
-        {
-            throw new NotImplementedException("Job_CostCodes");
-        }
-
-        public string getCategoryDescription(double catgID)
-        {
-            throw new NotImplementedException("ProductionCosts");
-        }
-
-        public double getCodeUnitRate(string columnValue, object profileID = default)
-        {
-            throw new NotImplementedException("Job_DirectTrans");
-        }
-
-        public DataSet getCostCodes(object @value = default)
-        {
-            throw new NotImplementedException("Job_DirectTrans");
-        }
-
-        public object getJobCostRecords()
-        {
-            throw new NotImplementedException("Job_CostCodes");
-        }
-
-        public bool UpdateJobTrans(object _recID, object txtRefNo, object txtDescr, object integerValue, object numericValue)
-        {
-            throw new NotImplementedException("Job_Profile_Edit");
-        }
-
-        public DataSet getJobTransactionForEdit(object _recID)
-        {
-            throw new NotImplementedException("Job_Profile_Edit");
-        }
     }
 }

@@ -1,8 +1,10 @@
 namespace Utilities
 {
-    /// <summary>The kinds of qty type the screens pick from.</summary>
+    /// <summary>The quantity a stock-take updates, in the order of the stock panel's "Action to take" list.</summary>
     public enum QTY_TYPE
     {
-        On_Hand = 0
+        On_Hand = 0,
+        Reserved = 1,
+        On_Order = 2
     }
 }

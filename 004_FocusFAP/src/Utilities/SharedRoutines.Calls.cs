@@ -12,14 +12,7 @@ namespace Utilities
 
         public static bool ApplyGDPRCompliance { get { throw new NotImplementedException("Dealers"); } }
 
-        public static bool AvoidBibliographyCopy { get { throw new NotImplementedException("Stock_Blurbs"); } }
-
         public static decimal CalculateDiscAmount(object quantity, object unitPrice, object discountRate)
-        {
-            throw new NotImplementedException("SOP_OrderLine");
-        }
-
-        public static decimal CalculateGross(object numCopies, object taxableAmount, object @value, bool @value2 = default)
         {
             throw new NotImplementedException("SOP_OrderLine");
         }
@@ -27,11 +20,6 @@ namespace Utilities
         public static decimal CalculateNET(string taxCode, object quantity, object unitPrice, object discountRate, string stockCode, string accountCode, bool @value)
         {
             throw new NotImplementedException("SOP_ReturnsSEL");
-        }
-
-        public static decimal CalculateTax(string _TAX_INDEX, object @value, object columnValue, object @value2, string stockCode, string acctCode, bool @value3 = default)
-        {
-            throw new NotImplementedException("LedgerPosting_Multi");
         }
 
         public static bool CanCreateCreditNoteOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
@@ -44,15 +32,11 @@ namespace Utilities
 
         public static bool CanOnlyViewCustomer { get { throw new NotImplementedException("Dealers"); } }
 
-        public static bool CanOnlyViewStock { get { throw new NotImplementedException("Stock.General"); } }
-
         public static bool CanOnlyViewSupplier { get { throw new NotImplementedException("Dealers"); } }
 
         public static bool CanOverrideAcctOnStop { get { throw new NotImplementedException("LedgerPanel"); } }
 
         public static bool CanSetDealersOnStop { get { throw new NotImplementedException("Dealers_AcctHolder"); } }
-
-        public static bool CanSetStockOnStop { get { throw new NotImplementedException("Stock.General"); } }
 
         public static bool CanUpdateAndDeleteInDataMgr { get { throw new NotImplementedException("frmMainNew"); } }
 
@@ -60,27 +44,11 @@ namespace Utilities
 
         public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
 
-        public static decimal ConvertCurrencyTo_Forex(object poAmount, object vendorAc)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
-
-        public static decimal ConvertCurrencyTo_Local(object allocAmount, object fxRate)
-        {
-            throw new NotImplementedException("Stock_Supplier");
-        }
-
         public static object DPSheetReportFile { get { throw new NotImplementedException("DPSheetController"); } }
-
-        public static string DefaultCurrency { get { throw new NotImplementedException("LedgerPosting_Multi"); } }
 
         public static string DefaultCurrencySymbol { get { throw new NotImplementedException("PaymentShortcut"); } }
 
-        public static string DefaultEpubType { get { throw new NotImplementedException("Product_Forms_Create"); } }
-
         public static string DefaultFileExtension { get { throw new NotImplementedException("DataManager"); } }
-
-        public static string DefaultLocation { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
 
         public static bool DeleteCourierBand(object rowKey)
         {
@@ -96,8 +64,6 @@ namespace Utilities
         {
             throw new NotImplementedException("Prefer_Security");
         }
-
-        public static bool DisableStockEntries { get { throw new NotImplementedException("Stock.General"); } }
 
         public static void DisplayMemo(object dataRow, object dataRow2, object dataRow3, object dataRow4 = default)
         {
@@ -160,18 +126,9 @@ namespace Utilities
             throw new NotImplementedException("FinancialEnding");
         }
 
-        public static bool IsNonPublishingCompany { get { throw new NotImplementedException("Prefer_Defaults_Stock"); } }
-
-        public static bool IsReviewStorageRestricted { get { throw new NotImplementedException("Stock_ReviewStorage"); } }
-
         public static object LabelSheetReportFile { get { throw new NotImplementedException("InvLabelSheetController"); } }
 
         public static object PLSheetReportFile { get { throw new NotImplementedException("PLSheetController"); } }
-
-        public static void PopulateCombo(object getDashboardNames, object cboNames, bool @value = default, bool @value2 = default, bool @value3 = default)
-        {
-            throw new NotImplementedException("DataManager_GroupBy");
-        }
 
         public static object PopulateTreeXML(object codeStructure, object tvCodes, string @value)
         {
@@ -199,11 +156,6 @@ namespace Utilities
             get { return (System.Reflection.Assembly.GetEntryAssembly() ?? typeof(SharedRoutines).Assembly).GetName().Version.ToString(); }
         }
 
-        public static double RenameFiles(object files, string @value)
-        {
-            throw new NotImplementedException("ConsignImport");
-        }
-
         /// <summary>A copy of the image drawn at width x height (null for no image).</summary>
         public static Image ResizeImage(Image img, int @value, int @value2)
         {
@@ -217,8 +169,6 @@ namespace Utilities
             return result;
         }
 
-        public static string RestrictLocation { get { throw new NotImplementedException("Stock_AutoInsert"); } }
-
         public static bool RunDataUtility(object type, object notifier, string[] param)
         {
             throw new NotImplementedException("DataUtility");
@@ -227,11 +177,6 @@ namespace Utilities
         public static void SendFileToFTPsite(object fileName, object fTP_Address, object fTP_Folder, object fTP_User, object fTP_Password, bool @value)
         {
             throw new NotImplementedException("DigitalAsset_Functions");
-        }
-
-        public static string StripFolderName(object pdfFile)
-        {
-            throw new NotImplementedException("Stock_ELibrary_Manage_Unit");
         }
 
         public static bool UpdateCompany(object integerValue, object txtCompany, object txtAddr1, object txtAddr2, object txtAddr3, object txtAddr4, object txtAddr5, object txtTel, object txtFax, object txtTaxReg, object txtWareID, object numericValue, object imageFileName, object txtCompRegNo, object txtCompNotes, object txtWebsite, object txtEmail, object txtContactPerson, object txtbnkAcctName, object txtbnkAcctNo, object txtbnkSortCode, object txtbnkSwiftCode, object txtbnkIBANCode, object txtBankName, object txtBankAddress, object booleanValue)
@@ -257,11 +202,6 @@ namespace Utilities
         public static object UpdateUserEmail(string rowIndex, string columnValue)
         {
             throw new NotImplementedException("ToDoTools");
-        }
-
-        public static bool ValidateNumber(object dgStockTake, string columnIndex, bool @value)
-        {
-            throw new NotImplementedException("StockTaking");
         }
 
         public static bool ValidatePercent(object dgCommRate, string columnIndex)
@@ -354,11 +294,6 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Others_Gen");
         }
 
-        public static object getCurrencyCodes()
-        {
-            throw new NotImplementedException("LedgerPosting_Multi");
-        }
-
         public static DataSet getCurrencyRecords()
         {
             throw new NotImplementedException("Prefer_Currency");
@@ -394,11 +329,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order_Payment");
         }
 
-        public static double getForexRate(string fxCode)
-        {
-            throw new NotImplementedException("ContraPosting");
-        }
-
         public static string getForexSymbol(object acctCode)
         {
             throw new NotImplementedException("PaymentShortcut");
@@ -417,11 +347,6 @@ namespace Utilities
         public static DataSet getLocationAddr_Rec()
         {
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getMiscCodeList(object cRM_Contact_Groups)
-        {
-            throw new NotImplementedException("CRM_Property_ComboUI");
         }
 
         public static DataSet getMiscCodeTypes()
@@ -447,11 +372,6 @@ namespace Utilities
         public static int getNextQuestionnaireID()
         {
             throw new NotImplementedException("Questionnaire");
-        }
-
-        public static long getNextReference(ReferenceTypes inv_No, bool @value)
-        {
-            throw new NotImplementedException("ContraPosting");
         }
 
         public static DataSet getOrderStatusTypes()
@@ -572,11 +492,6 @@ namespace Utilities
         public static DataSet getXmlEncodingStyles()
         {
             throw new NotImplementedException("Onix_21_Section");
-        }
-
-        public static string getZeroRatedTax()
-        {
-            throw new NotImplementedException("ConsignImport");
         }
 
         public static object setDocumentEmailBody(DocumentTypes dataValue, string txtBody)
