@@ -35,11 +35,6 @@ namespace Utilities
             throw new NotImplementedException("DigitalAssetProperty");
         }
 
-        public string CreateFullPreviewFile(object dam, object hRef)
-        {
-            throw new NotImplementedException("Stock_ELibrary");
-        }
-
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public bool DeleteAsset(object _ID)
@@ -55,19 +50,9 @@ namespace Utilities
 
         public string FTP_User { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
 
-        public DataSet GetStockELibraryAssets(string _stockCode, string[] fileExtensions)
-        {
-            throw new NotImplementedException("Stock_ELibrary");
-        }
-
         public bool IsValidCategory(object @value)
         {
             throw new NotImplementedException("DigitalAssetProperty");
-        }
-
-        public bool SaveChapter(object iD, object index, object title, object price, object pdfFile, string _stockCode, object areaCode, object images)
-        {
-            throw new NotImplementedException("Stock_ELibrary");
         }
 
         public object SupportedFileTypes { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
@@ -141,11 +126,6 @@ namespace Utilities
         public DataSet getRatings()
         {
             throw new NotImplementedException("DigitalAssetSingles");
-        }
-
-        public System.Drawing.Image getThumbnailFile(string chapterID)
-        {
-            throw new NotImplementedException("Stock_ELibrary");
         }
 
         public bool IsMultiMediaOrMusic(object item)

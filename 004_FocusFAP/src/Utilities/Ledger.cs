@@ -21,11 +21,6 @@ namespace Utilities
             throw new NotImplementedException("Payment");
         }
 
-        public string BuildAddress(string txtCode, bool @value = default, bool @value2 = default)
-        {
-            throw new NotImplementedException("stockpanel");
-        }
-
         public bool CanPrintReceipt { get { throw new NotImplementedException("Payment"); } }
 
         public bool ChangeCustomerReference(object recno, object cref, object accountCode)
@@ -130,11 +125,6 @@ namespace Utilities
             throw new NotImplementedException("DBXeroUtility");
         }
 
-        public string GetDealerCurrency(string columnText)
-        {
-            throw new NotImplementedException("LedgerPosting_Multi");
-        }
-
         public List<string> GetDealerRightsProfileItem(string accountCode, Rights_AcctItemType language)
         {
             throw new NotImplementedException("Dealers_RightsProfile");
@@ -143,11 +133,6 @@ namespace Utilities
         public object GetDealerRightsProfilePeople(object accountCode)
         {
             throw new NotImplementedException("Dealers_RightsProfile");
-        }
-
-        public string GetDealerTaxCode(string columnText)
-        {
-            throw new NotImplementedException("ConsignImport");
         }
 
         public QueryHandler GetInsertChequeDetailHandler(string subItems, object itm, string subItems2, object subItems3, string subItems4, string subItems5, long headRec, string link_ID, object aux_ChequeNumber, object accountCode)
@@ -190,11 +175,6 @@ namespace Utilities
             throw new NotImplementedException("DealerNewRec");
         }
 
-        public bool IsConsignee(object txtCode)
-        {
-            throw new NotImplementedException("ConsignImport");
-        }
-
         public bool IsContraAccount(object accountCode)
         {
             throw new NotImplementedException("Dealers_AcctHolder");
@@ -229,8 +209,6 @@ namespace Utilities
         {
             throw new NotImplementedException("PaymentShortcut");
         }
-
-        public int Period { get { throw new NotImplementedException("FinancialEnding"); } }
 
         public void PopulateAcctTypes(object dgCommRate, string acctCode)
         {
@@ -318,8 +296,6 @@ namespace Utilities
             throw new NotImplementedException("Dealers");
         }
 
-        public DateTime TransactionDate { get { throw new NotImplementedException("LedgerPanel"); } }
-
         public object TransactionTable { get { throw new NotImplementedException("DBXeroUtility"); } }
 
         public bool UpdateLabelAddress(string txtCode)
@@ -336,8 +312,6 @@ namespace Utilities
         {
             throw new NotImplementedException("Matrix");
         }
-
-        public int Year { get { throw new NotImplementedException("FinancialEnding"); } }
 
         public string eStatementFolder { get { throw new NotImplementedException("Statement"); } }
 
@@ -401,11 +375,6 @@ namespace Utilities
             throw new NotImplementedException("Dealers_Bank");
         }
 
-        public string getDealerCompanyName(string accountCode)
-        {
-            throw new NotImplementedException("Matrix");
-        }
-
         public string getDealerCostCode(string txtCode)
         {
             throw new NotImplementedException("POP_Order");
@@ -416,24 +385,9 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public double getDealerDiscount(string accountCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
-        public string getDealerEmail(string ac)
-        {
-            throw new NotImplementedException("Statement");
-        }
-
         public string getDealerFirstName(object acctCode)
         {
             throw new NotImplementedException("Questionnaire");
-        }
-
-        public string getDealerLocation(object txtCode)
-        {
-            throw new NotImplementedException("ConsignImport");
         }
 
         public string getDealerNominalCode(string accountCode)
@@ -444,16 +398,6 @@ namespace Utilities
         public string getDealerPayMethod(object txtCode)
         {
             throw new NotImplementedException("ContraPosting");
-        }
-
-        public DataSet getDealerRecord(string txtCode)
-        {
-            throw new NotImplementedException("stockpanel");
-        }
-
-        public string getDealerSaleType(object accountCode)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
         }
 
         public string getDealerShipperCode(string txtCode)
@@ -788,21 +732,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_OrderLine");
         }
 
-        public int getDealerPriceNo(string accountCode)
-        {
-            throw new NotImplementedException("SOP_OrderLine");
-        }
-
-        public bool DeleteConsignDues(object duesRecNo)
-        {
-            throw new NotImplementedException("StockTransfer");
-        }
-
-        public void FillHeaderConsignmentHandler(object qhs, string invNo, DateTime transDate, DateTime dueDate, string acctCode, string @value, string stkLocn, string foreignCur, object period, object year, string @value2)
-        {
-            throw new NotImplementedException("StockTransfer");
-        }
-
         public bool IgnorePostage(object accountCode)
         {
             throw new NotImplementedException("SOP_Order");
@@ -820,17 +749,7 @@ namespace Utilities
 
         public bool ProjectRoyaltyAdvanceEnabled { get { throw new NotImplementedException("Payment"); } }
 
-        public bool SaveAsConsignDues(object duesRecNo, long invNo, string acctCode, string stkInvShipper, string foreignCur, DateTime transDate, string stkLocn, string toLocation, string ref_no, string stkCode, double qty, decimal price, decimal vat, object _STOCKERRORS)
-        {
-            throw new NotImplementedException("StockTransfer");
-        }
-
         public object getDealerCountry(string txtCode)
-        {
-            throw new NotImplementedException("SOP_Order");
-        }
-
-        public DateTime getDealerDueDate(string txtCode, DateTime transactionDate)
         {
             throw new NotImplementedException("SOP_Order");
         }
@@ -848,11 +767,6 @@ namespace Utilities
         public object getDealerTypeCode(string dealer)
         {
             throw new NotImplementedException("SOP_Returns");
-        }
-
-        public QueryHandler getDetailConsignmentHandler(string invNo, DateTime transDate, DateTime dueDate, string acctCode, object transactionReference, string title, string foreignCur, double forexRate, object period, object year, string @value, double @value2, object stkCode, string stkCode2, double qty, string toLocation, string tax, string stkLocn, string toLocation2)
-        {
-            throw new NotImplementedException("StockTransfer");
         }
 
         public bool CanDoBeyondUseGDPR(string accountCode, bool isSales)

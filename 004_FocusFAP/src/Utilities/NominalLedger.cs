@@ -271,11 +271,6 @@ namespace Utilities
             throw new NotImplementedException("Payment");
         }
 
-        public DataSet getNominalAccounts(string replace = default)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
         public string getNominalAcctType(string nominalCode)
         {
             throw new NotImplementedException("JournalPost");

@@ -13,8 +13,6 @@ namespace Utilities
         {
         }
 
-        public static string[] _STANDARD_BLURBS { get { throw new NotImplementedException("Prefer_Others_STK"); } }
-
         public static string getOnixConfigFile(ONIX_Sections product, OnixScreenType r21)
         {
             throw new NotImplementedException("Onix_Release_21");
@@ -35,14 +33,7 @@ namespace Utilities
             throw new NotImplementedException("ONIX_Shell");
         }
 
-        public string ConvertToOnixCode(double id, object defaultOnixScreenType)
-        {
-            throw new NotImplementedException("Stock_Blurbs");
-        }
-
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
-
-        public object DefaultOnixScreenType { get { throw new NotImplementedException("Stock_Blurbs"); } }
 
         public void ImportOnixCodes(object txtCodes)
         {
@@ -84,13 +75,6 @@ namespace Utilities
             throw new NotImplementedException("ProductionStock");
         }
 
-        public void Synchronize_to_ONIX_Async(string txtCode)
-        {
-            throw new NotImplementedException("Stock_Main");
-        }
-
-        public IEnumerable<DataRow> Tables { get { throw new NotImplementedException("Stock_Main"); } }
-
         public bool UpdateRecipient(object accountCode, object cboFolder, string file_Prefix, string file_Extension, bool file_Sequential, bool file_JulianDated, bool file_CalendarDated, object integerValue, object integerValue2, object txtDate, object integerValue3, object ftpAddress, object ftpFolder, object ftpUserName, object ftpPassword, bool @value, bool @value2, bool @value3, string cboEncode, object @value4, object booleanValue, object integerValue4, object booleanValue2, object txtEmailBody, bool file_OrdinalDated)
         {
             throw new NotImplementedException("Onix_21_Section");
@@ -103,26 +87,6 @@ namespace Utilities
 
         public event EventHandler ValidityEnd;
         public event EventHandler<EventClasses.ProgressEvent> ValidityInProgress;
-        public DataSet getBlurbMappings(OnixScreenType product)
-        {
-            throw new NotImplementedException("Prefer_Others_STK");
-        }
-
-        public DataSet getEpubExtensions()
-        {
-            throw new NotImplementedException("Prefer_Others_STK");
-        }
-
-        public DataSet getEpubFormats()
-        {
-            throw new NotImplementedException("Stock_Main");
-        }
-
-        public DataSet getEpubTypes()
-        {
-            throw new NotImplementedException("Stock_Main");
-        }
-
         public DataSet getFTPlog(DateTime @value, DateTime to)
         {
             throw new NotImplementedException("ONIX_Shell");
@@ -138,19 +102,9 @@ namespace Utilities
             throw new NotImplementedException("ONIX_Specifier");
         }
 
-        public DataSet getONIXCodeList(double @value)
-        {
-            throw new NotImplementedException("Prefer_Others_STK");
-        }
-
         public DataSet getOnixValidityReport(string criteria, object getReleaseType)
         {
             throw new NotImplementedException("ONIX_Shell");
-        }
-
-        public DataSet getRecipientCodes()
-        {
-            throw new NotImplementedException("Prefer_Others_STK");
         }
 
         public string getRecipientTester()

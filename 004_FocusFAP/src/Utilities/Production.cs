@@ -42,11 +42,6 @@ namespace Utilities
             throw new NotImplementedException("ProductionProfile");
         }
 
-        public bool CreateProductForm(DataRow row, string mskCode, object integerValue, object @value, bool @value2)
-        {
-            throw new NotImplementedException("Product_Forms_Create");
-        }
-
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public string DefaultCustomsFile { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
@@ -145,11 +140,6 @@ namespace Utilities
         public DateTime GetProfileTargetDate(string projectCode, object profileId, string formStockCode)
         {
             throw new NotImplementedException("ProductionSchedules");
-        }
-
-        public string GetStarterFormCode(string stock_code)
-        {
-            throw new NotImplementedException("ProductionTracker");
         }
 
         public object GetTransitionId(string fromStageId, string toStageId)
@@ -711,11 +701,6 @@ namespace Utilities
             throw new NotImplementedException("ProductionProfile");
         }
 
-        public DataSet getProjectRecord(string _ParentStockCode)
-        {
-            throw new NotImplementedException("Product_Forms_Create");
-        }
-
         public string getProjectStage(string stock_code)
         {
             throw new NotImplementedException("ProductionTracker");
@@ -871,11 +856,6 @@ namespace Utilities
         public Tuple<DateTime?, DateTime?> GetPublicationDates(int profileID, string stock_code, string scheduleType, string templateName)
         {
             throw new NotImplementedException("ProductionDates");
-        }
-
-        public bool ProjectCodeExists(object _ParentStockCode, object value2 = default)
-        {
-            throw new NotImplementedException("Product_Forms_Create");
         }
 
         public DateTime ResetDatasetForStarterFormSchedule(DataSet dataSet, object projectCode, string cboSub, string cboTemplate, bool @value, ref DateTime targetDate, object formStockCode)

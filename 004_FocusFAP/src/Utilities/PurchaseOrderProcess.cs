@@ -42,11 +42,6 @@ namespace Utilities
             throw new NotImplementedException("ProductionPrintInstruction");
         }
 
-        public void FillDeliveredPOTransactionUpdates(object qhs, string invNo, object transactionDate, string stkCode, object accountCode, object toLong, double qty, decimal price, string stkLocation, object toLong2)
-        {
-            throw new NotImplementedException("StockTransact");
-        }
-
         public void FillDetailHandler(object handlers, object purchOrder, string @value, string vendorAc, string content, string luProduct, string @value2, string @value3, string costCode, object del_Total, object unitCost, double d, object luProduct2, DateTime luToDate, bool @value4, string @value5, ref decimal poAmount, ref decimal depitAmount, string luSendTo = default, string luEdition = default, bool luFilms = default, bool luProofs = default, bool luBromide = default, bool luPDF = default, string luProdec = default, string row = default, string row2 = default, string row3 = default, string luSpine = default, double luCoverPages = default, object del_PrintKind = default, DateTime luArtworkDate = default, bool luTextProofs = default, bool luTextPDFd = default, bool luTextCRC = default, string luISBN = default, double totalPages = default, object row4 = default, object row5 = default, string row6 = default, DateTime luProdDeadlineDate = default, DateTime luToDate2 = default, string luSpecialInstr = default, string row7 = default, string row8 = default, string row9 = default, string row10 = default, string luCovComments = default, string luTextComments = default, string luDelComments = default, string luMarginInstr = default, string luBlankPages = default, bool luEndPapers = default, bool luWaistband = default, bool luRibbon = default, string instructions = default)
         {
             throw new NotImplementedException("ProductionPrintInstruction");
@@ -57,19 +52,9 @@ namespace Utilities
             throw new NotImplementedException("ProductionPrintInstruction");
         }
 
-        public void FillPOPDeliveryUpdate(object qhs, object toLong, double qty, object recvdQty, object transactionDate, long invNo)
-        {
-            throw new NotImplementedException("StockTransact");
-        }
-
         public object Fill_B2B_SOD_UpdateHandler(object queryHandlers, string stockCode, object cboLocn, object toLong, object toLong2)
         {
             throw new NotImplementedException("POP_Order");
-        }
-
-        public object GetOrderRefNo(object toLong)
-        {
-            throw new NotImplementedException("StockTransact");
         }
 
         public JobCosting JOB { get { throw new NotImplementedException("POP_Order"); } }
@@ -96,11 +81,6 @@ namespace Utilities
         public DataSet getMaintenanceOrders(string sQL, POP_STATUS status)
         {
             throw new NotImplementedException("POP_Maintenance");
-        }
-
-        public DataSet getOrderDetails_Active(object toLong)
-        {
-            throw new NotImplementedException("StockTransact");
         }
 
         public object getOrderDetails_Edit(string _acctCode, string _criteria)
@@ -138,9 +118,5 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-        public DataSet getStockOrders(string stock_Code)
-        {
-            throw new NotImplementedException("Stock_Supplier");
-        }
     }
 }

@@ -13,8 +13,6 @@ namespace Utilities
         {
         }
 
-        public Ledger ACCOUNT { get { throw new NotImplementedException("StockTransfer"); } }
-
         public bool AbortOrderLine(long toLong, bool @value)
         {
             throw new NotImplementedException("DealerProfile");
@@ -210,18 +208,6 @@ namespace Utilities
 
         public bool RunDeliveryNote { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public StockLedger STOCK { get { throw new NotImplementedException("SOP_ReturnsAdhoc"); } }
-
-        public void SaveInvoiceDetail(object qhs, object authorConsignment, double @value, long invNo, double @value2, bool @value3, string foreignCur, double forexRate, string stkCode, string title, string ref_no, double qty, decimal price, double discRate, double @value4, double @value5, double @value6, string tax, string toLocation, bool @value7, string @value8, string @value9, bool @value10, bool @value11, string @value12, string @value13, string @value14, long refNo, object docTot, object rESERVING = default)
-        {
-            throw new NotImplementedException("StockTransfer");
-        }
-
-        public void SaveInvoiceHead(object qhs, object docTot, object authorConsignment, double @value, long invNo, object transDate, double @value2, string foreignCur, double forexRate, string acctCode, string @value3, string @value4, object shipperCode, object acctCode2, object getCONLayout, bool @value5, string stkLocn, string @value6, string @value7, bool @value8, double @value9, long refNo, object acctCode3, bool @value10)
-        {
-            throw new NotImplementedException("StockTransfer");
-        }
-
         public bool SaveSOP_Errors(object code, string @value)
         {
             throw new NotImplementedException("SOP_Release");
@@ -233,8 +219,6 @@ namespace Utilities
         }
 
         public int SpoolOutputType { get { throw new NotImplementedException("SOP_Release"); } }
-
-        public IEnumerable<DataRow> Tables { get { throw new NotImplementedException("StockTransfer"); } }
 
         public DateTime TransactionDate { get { throw new NotImplementedException("SOP_Release"); } }
 
@@ -290,29 +274,14 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order_LoadInvoice");
         }
 
-        public object getAcctAddress(string acctCode)
-        {
-            throw new NotImplementedException("StockTransfer");
-        }
-
         public DataSet getAreaCouriers(object cboAreas)
         {
             throw new NotImplementedException("SOP_Order_WeightPostage");
         }
 
-        public DataSet getAutoInsertData(object selectedItem, string froLocation, object selectedItem2, string supplierAcct)
-        {
-            throw new NotImplementedException("Stock_AutoInsert");
-        }
-
         public double getCampaignPrice(object stockCode, object campaign)
         {
             throw new NotImplementedException("SOP_OrderLine");
-        }
-
-        public DataSet getCampaigns(object @value)
-        {
-            throw new NotImplementedException("Stock_AutoInsert");
         }
 
         public DataSet getCourierBandCombo(string courier_Code)
@@ -330,11 +299,6 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public object getLocations()
-        {
-            throw new NotImplementedException("Stock_AutoInsert");
-        }
-
         public DataSet getMaintenanceOrders(string filter)
         {
             throw new NotImplementedException("SOP_Maintenance");
@@ -344,11 +308,6 @@ namespace Utilities
         public MatrixValues getMatrixValues(string acctCode, string stkCode, int qty, int priceNo = 0)
         {
             throw new NotImplementedException("SOP_OrderLine");
-        }
-
-        public string getNominalCode(string acctCode, string stkCode)
-        {
-            throw new NotImplementedException("StockTransfer");
         }
 
         public object getOrderDetailDocDate(string ordNo)
@@ -396,11 +355,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_ReturnsFind");
         }
 
-        public object getShipperCode(object accountCode)
-        {
-            throw new NotImplementedException("StockTransact");
-        }
-
         public string getTaxCode(string acctCode, string stkCode)
         {
             throw new NotImplementedException("SOP_ReturnsAdhoc");
@@ -414,11 +368,6 @@ namespace Utilities
         public bool OrderMustBePaid(string orderAccountType)
         {
             throw new NotImplementedException("SOP_Order_Payment");
-        }
-
-        public bool RealignReservations()
-        {
-            throw new NotImplementedException("frmMainNew");
         }
 
         public DataSet getSalesDocument(string docNo, object docType)
@@ -518,11 +467,6 @@ namespace Utilities
         public DataSet getDealerRecord(string txtCode)
         {
             throw new NotImplementedException("SOP_Order");
-        }
-
-        public DataSet getDocumentLines(object invoice, double @value)
-        {
-            throw new NotImplementedException("StockTransfer");
         }
 
         public string getFXCode(string txtCode)

@@ -75,11 +75,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Preview");
         }
 
-        public static object EmailDocuments(object refs, DocumentTypes cRNOTE, object strEmailAddress, string @value, string @value2)
-        {
-            throw new NotImplementedException("ConsignImport");
-        }
-
         public static DataSet ExplodeValues(string srcTable, string @value, string selCode = default, string @value2 = default, object epTerr = default)
         {
             throw new NotImplementedException("LookupFieldsSetter");

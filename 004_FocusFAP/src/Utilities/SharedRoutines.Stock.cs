@@ -221,11 +221,56 @@ namespace Utilities
 
         #endregion
 
+        #region Documents by email
+
+        /// <summary>
+        /// Sends the documents to the address without a prompt: they are exported to one PDF (ExportDocuments, its name
+        /// starting with the prefix) and mailed through the company's mail server (OtherPrefers.Mail_*), the document type's
+        /// email text as the body. False, with a prompt, when the file could not be made or the mail could not be sent.
+        /// </summary>
+        public static bool EmailDocuments(string[] refs, DocumentTypes cRNOTE, string strEmailAddress, string @value, string @value2)
+        {
+            string file = ExportDocuments(refs, cRNOTE, @value2 ?? "");
+            if (string.IsNullOrWhiteSpace(file) || !File.Exists(file))
+            {
+                ErrorLogger.Prompt("Failed to build report file.");
+                return false;
+            }
+            string body = getDocumentEmailBody(cRNOTE);
+            DataTable mail = MainRows("SELECT * FROM [OtherPrefers] WHERE [CompanyRecNo] = @p0 LIMIT 1", DatabaseHandlers.CompanyCode);
+            if (mail.Rows.Count == 0 || Text(mail.Rows[0]["Mail_Server"]) == "")
+            {
+                ErrorLogger.Prompt("Please set the mail server in the preferences before sending documents.");
+                return false;
+            }
+            DataRow m = mail.Rows[0];
+            try
+            {
+                using (System.Net.Mail.SmtpClient client = new System.Net.Mail.SmtpClient(Text(m["Mail_Server"]), ToInteger(m["Mail_OutPort"]) > 0 ? ToInteger(m["Mail_OutPort"]) : 25))
+                using (System.Net.Mail.MailMessage message = new System.Net.Mail.MailMessage(Text(m["Mail_Sender"]), Text(strEmailAddress), @value ?? "", string.IsNullOrWhiteSpace(body) ? "Please see attached file." : body))
+                {
+                    if (ToBoolean(m["Mail_Authenticate"])) { client.Credentials = new System.Net.NetworkCredential(Text(m["Mail_UserName"]), Text(m["Mail_Password"])); }
+                    client.EnableSsl = Text(m["Mail_Security"]).IndexOf("SSL", StringComparison.OrdinalIgnoreCase) >= 0 || Text(m["Mail_Security"]).IndexOf("TLS", StringComparison.OrdinalIgnoreCase) >= 0;
+                    message.Attachments.Add(new System.Net.Mail.Attachment(file));
+                    client.Send(message);
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                ErrorLogger.LogError(ex);
+                ErrorLogger.Prompt("Failed to send the documents: " + ex.Message);
+                return false;
+            }
+        }
+
+        #endregion
+
         #region Combo boxes
 
         /// <summary>
         /// Fills a combo (a bar ComboBoxItem, an editor's combo or a plain ComboBox) with the items: the rows of a DataSet or
-        /// DataTable (first column the value, second the text) or Tupples. With includeBlank a blank item comes first.
+        /// DataTable (first column the value, second the text), Tupples or texts. With includeBlank a blank item comes first.
         /// </summary>
         public static void PopulateCombo(object getDashboardNames, object cboNames, bool @value = default, bool @value2 = default, bool @value3 = default)
         {
@@ -238,6 +283,15 @@ namespace Utilities
             else if (getDashboardNames is IEnumerable<Tupple>)
             {
                 items.AddRange((IEnumerable<Tupple>)getDashboardNames);
+            }
+            else if (getDashboardNames is IEnumerable<string>)
+            {
+                // Plain texts stay texts, so the combo's items can be chosen by their text.
+                List<string> texts = ((IEnumerable<string>)getDashboardNames).ToList();
+                if (@value) { texts.Insert(0, ""); }
+                if (cboNames is DevComponents.DotNetBar.ComboBoxItem) { ((DevComponents.DotNetBar.ComboBoxItem)cboNames).Items.Clear(); ((DevComponents.DotNetBar.ComboBoxItem)cboNames).Items.AddRange(texts.ToArray()); }
+                else if (cboNames is ComboBox) { ((ComboBox)cboNames).Items.Clear(); ((ComboBox)cboNames).Items.AddRange(texts.ToArray()); }
+                return;
             }
             if (@value) { items.Insert(0, new Tupple("", "")); }
             if (cboNames is DevComponents.DotNetBar.ComboBoxItem)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using Database;
 using FocusFAPInterfaces;
 
@@ -129,14 +130,14 @@ namespace Utilities
         }
 
         /// <summary>
-        /// Adds to qhs the goods received (STKTRANSTYPE_IN: quantity into the location) or issued (STKTRANSTYPE_OUT: out of
-        /// it) of one line. False, with _STOCKERRORS, for an unknown stock code, a blank location, or an issue of more than
+        /// Adds to qhs the goods received (STKTRANSTYPE_IN: quantity into the location) or issued (STKTRANSTYPE_OUT, or
+        /// SalesOrder for a sale: out of it) of one line. False, with _STOCKERRORS, for an unknown stock code, a blank location, or an issue of more than
         /// the location holds.
         /// </summary>
         public bool PostStockTrans(List<QueryHandler> qhs, STK_TRANSTYPE stkTranType, object transactionDate, string stkCode, double qty, decimal price, decimal taxAmt, string @value, object accountCode, object transactionReference, string details, string taxCode, string stkLocation, decimal grossValue, double @value2)
         {
             int quantity = (int)Math.Round(qty);
-            bool outward = stkTranType == STK_TRANSTYPE.STKTRANSTYPE_OUT || stkTranType == STK_TRANSTYPE.StockIssue;
+            bool outward = stkTranType == STK_TRANSTYPE.STKTRANSTYPE_OUT || stkTranType == STK_TRANSTYPE.SalesOrder;
             if (!CanMove(stkCode, stkLocation, outward ? quantity : 0)) { return false; }
             if (IsNonStock(stkCode))
             {
@@ -229,6 +230,18 @@ namespace Utilities
             EnsureLocationRow(stockCode, @value);
             SharedRoutines.MainExecute("UPDATE [Locn_Qty] SET [Status] = @p0 WHERE [CompanyRecNo] = @p1 AND [Stock_Code] = @p2 AND [Location] = @p3",
                 StkText(columnValue), StkCompany, StkText(stockCode), StkText(@value));
+        }
+
+        /// <summary>The consignment dues records (Stock_Code, Quantity, LocationTo, RecNo ...) of the numbers given.</summary>
+        public DataSet getConsignmentDues(string[] duesRecords)
+        {
+            long[] numbers = (duesRecords ?? new string[0]).Select(r => SharedRoutines.ToLong(r)).Where(n => n > 0).Distinct().ToArray();
+            DataTable t = SharedRoutines.MainRows("SELECT * FROM [Consign_Dues] WHERE 1 = 0");
+            foreach (long n in numbers)
+            {
+                t.Merge(SharedRoutines.MainRows("SELECT * FROM [Consign_Dues] WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1", StkCompany, n));
+            }
+            return StkSet(t);
         }
 
         #endregion

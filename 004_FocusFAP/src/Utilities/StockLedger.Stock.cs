@@ -76,6 +76,21 @@ namespace Utilities
             return SharedRoutines.ToInteger(StockField(columnValue, "CoverType"));
         }
 
+        /// <summary>
+        /// Without a code, the product forms a stock record can take (misc codes ProductType: the form's number, its
+        /// name); with a title's code, the product forms made from it (Stock_Forms: form code, form, title).
+        /// </summary>
+        public DataSet getProductForms(string @value = default)
+        {
+            if (StkText(@value) == "")
+            {
+                return StkSet(SharedRoutines.MainRows("SELECT [Description], [Description2] FROM [MiscCodes] WHERE [Type] = @p0 AND [CompanyRecNo] = @p1 ORDER BY [Description2]",
+                    (int)MiscCodeTypes.ProductType, StkCompany));
+            }
+            return StkSet(SharedRoutines.MainRows("SELECT f.[RelateStock], s.[CoverType], s.[BKTitle] FROM [Stock_Forms] f JOIN [Stock_Rec] s ON s.[Code] = f.[RelateStock] " +
+                "AND s.[CompanyRecNo] = f.[CompanyRecNo] WHERE f.[MainStock] = @p0 AND f.[CompanyRecNo] = @p1 ORDER BY f.[RelateStock]", StkText(@value), StkCompany));
+        }
+
         /// <summary>The stock's unit cost price (after write-down).</summary>
         public decimal getStockCostPrice(string stkCode)
         {

@@ -73,11 +73,6 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public DataSet getProductForms(string @value = default)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
         public DataSet getRelatedForms(string stockCode)
         {
             throw new NotImplementedException("SharedDialogs");
@@ -173,11 +168,6 @@ namespace Utilities
         public string getStockISBN_13(string columnValue)
         {
             throw new NotImplementedException("Rights_Permit");
-        }
-
-        public DataSet getConsignmentDues(string[] duesRecords)
-        {
-            throw new NotImplementedException("StockTransfer");
         }
 
         public bool AddProductForm(object stock_code, string columnValue)
