@@ -41,6 +41,7 @@ namespace Library
             Grid.AllowUserToAddRows = false;
             Grid.CellValueChanged += Grid_CellValueChanged;
             Grid.RowValidating += Grid_RowValidating;
+            Grid.CellEndEdit += (s, e) => CellEdited(e.RowIndex, e.ColumnIndex);
             Grid.UserDeletingRow += (s, e) => e.Cancel = !RemoveLine(e.Row.Index, false);
             Grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && Grid.Columns[e.ColumnIndex] is DataGridViewLinkColumn) LinkClicked?.Invoke(this, LineEvent(e.RowIndex, e.ColumnIndex)); };
             Grid.CurrentCellDirtyStateChanged += (s, e) => { if (Grid.CurrentCell is DataGridViewCheckBoxCell || Grid.CurrentCell is DataGridViewComboBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
@@ -425,6 +426,7 @@ namespace Library
             for (int c = 0; c < _headers.Length; c++)
             {
                 object v = values != null && c < values.Length && values[c] != null ? values[c] : getColumnDefaultValue(c);
+                if (v == null && _headers[c].Editor == EventClasses.EditControl.NumericBox) v = _headers[c].NumericDefault;
                 if (v == null && _headers[c].TextDefault != null) v = _headers[c].TextDefault;
                 SetCell(row.Cells[c], v);
             }
@@ -770,6 +772,24 @@ namespace Library
             if (e.Cancel) return false;
             LineValidated?.Invoke(this, LineEvent(row, 0));
             return true;
+        }
+
+        /// <summary>A cell the user has edited: LineValidating for its line and column (a handler may change the value it carries).</summary>
+        private void CellEdited(int row, int column)
+        {
+            if (_loading || row < 0 || row >= Grid.Rows.Count || column < 0 || column >= _headers.Length) return;
+            var combo = Grid.Rows[row].Cells[column] as DataGridViewComboBoxCell;
+            var items = combo == null ? null : (combo.DataSource ?? ((DataGridViewComboBoxColumn)combo.OwningColumn).DataSource) as List<Tupple>;
+            if (items != null && combo.Value != null && !items.Any(t => t.Key == Convert.ToString(combo.Value)))
+            {
+                // The choice came back as the item's text: the line keeps the item's code.
+                var chosen = items.FirstOrDefault(t => t.Text == Convert.ToString(combo.Value));
+                if (chosen != null) { _loading = true; combo.Value = chosen.Key; _loading = false; }
+            }
+            object value = getRowValue(row, column);
+            var e = new RecLine_CancelEvent(row, column, value, getRowKey(row), Convert.ToString(value));
+            LineValidating?.Invoke(this, e);
+            if (!Equals(e.ColumnValue, value)) setRowValue(row, column, e.ColumnValue);
         }
 
         private RecLine_Event LineEvent(int row, int column) => new RecLine_Event(row, column, getRowValue(row, column), getRowKey(row), Convert.ToString(getRowValue(row, column)));
