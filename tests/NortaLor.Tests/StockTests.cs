@@ -88,6 +88,177 @@ namespace NortaLor.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Puts the quantity of the title at the location, as goods received would.</summary>
+        private static void Stock(string code, string location, int qty)
+        {
+            Sql("INSERT INTO [Locn_Qty] ([CompanyRecNo], [Stock_Code], [Location], [Qty]) VALUES (@p0, @p1, @p2, @p3)", Company, code, location, qty);
+            Sql("UPDATE [Stock_Rec] SET [ActualStock] = IFNULL([ActualStock], 0) + @p2 WHERE [CompanyRecNo] = @p0 AND [Code] = @p1", Company, code, qty);
+        }
+
+        /// <summary>Sets an entry of the stock panel's option window as the user picks it.</summary>
+        private static void PanelEntry(StockPanel panel, string entry, object value)
+        {
+            Harness.Field<CustomWin>(panel, "customWin1").setEntryValue(entry, value);
+        }
+
+        [Fact]
+        public void StockTransferMovesStockBetweenLocations()
+        {
+            long log = Harness.LogLength();
+            Stock("BK1", "MAIN", 90);
+            Control transfer = Open("btnTransferSTK_Click", "StockTransfer");
+            StockPanel panel = Harness.Field<StockPanel>(transfer, "jPanel");
+            TreeRecorder lines = Harness.Field<TreeRecorder>(transfer, "mrTransactions");
+            PanelEntry(panel, "cboFrom", "MAIN");
+            Type(lines, 0, 0, "BK1");
+            Assert.Equal("First Title", lines.getRowValue(0, 6));
+            Assert.Equal("Z", lines.getRowValue(0, 4));
+            Type(lines, 0, 1, "SHOP");
+            Type(lines, 0, 2, "20");
+            Save(transfer);
+            Assert.Equal(70, Qty("BK1", "MAIN"));
+            Assert.Equal(20, Qty("BK1", "SHOP"));
+            // The same location on both sides, and more than the source holds, are refused.
+            lines.AddRow(new[] { "BK1", "MAIN", "5", "2.5", "Z", "0", "First Title" });
+            Save(transfer);
+            lines.ClearRows();
+            lines.AddRow(new[] { "BK1", "SHOP", "500", "2.5", "Z", "0", "First Title" });
+            Save(transfer);
+            Assert.Equal(70, Qty("BK1", "MAIN"));
+            string said = Harness.LoggedSince(log);
+            Assert.Contains("Line 1: Destination and Source Locations must not be the same.", said);
+            Assert.Contains("Insufficient stock of 'BK1' at location 'MAIN': 70 held, 500 wanted.", said);
+            Assert.Equal(90m, Value("SELECT [ActualStock] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company));
+        }
+
+        [Fact]
+        public void StockTakeCountSetsTheQuantity()
+        {
+            Stock("BK1", "MAIN", 70);
+            Control take = Open("btnStockTake_Click", "StockTaking");
+            StockPanel panel = Harness.Field<StockPanel>(take, "jPanel");
+            PanelEntry(panel, "cboLocation", "MAIN");
+            DataGridView grid = Harness.Field<DataGridView>(take, "dgStockTake");
+            Assert.Equal(2, grid.Rows.Count);
+            DataGridViewRow first = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Code"].Value == "BK1");
+            Assert.Equal(70, first.Cells["Location_Qty"].Value);
+            grid.CurrentCell = first.Cells[0];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "64";
+            grid.EndEdit();
+            Save(take);
+            Assert.Equal(64, Qty("BK1", "MAIN"));
+            Assert.Equal(64, Qty("BK1", "MAIN", "StockTake_Qty"));
+            Assert.Equal(-6, Value("SELECT [Qty] FROM [Stock_Trans] WHERE [CompanyRecNo] = @p0 AND [Type] = 6", Company));
+            // The reserved figure is counted the same way when that action is chosen.
+            PanelEntry(panel, "cboAction", "1");
+            grid = Harness.Field<DataGridView>(take, "dgStockTake");
+            first = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Code"].Value == "BK1");
+            grid.CurrentCell = first.Cells[0];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "4";
+            grid.EndEdit();
+            Save(take);
+            Assert.Equal(4, Qty("BK1", "MAIN", "Reserved_Qty"));
+            Assert.Equal(64, Qty("BK1", "MAIN"));
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) { yield return d; }
+            }
+        }
+
+        /// <summary>Runs the wizard of the electronic stock-take popup on the folder's files, answering yes.</summary>
+        private string[] RunStockTakeFiles(string handler, string title, string folder)
+        {
+            return Harness.Answering("Yes", () => Harness.WhileModal(title, f =>
+            {
+                Control take = All(f).First(c => c.GetType().Name == "StockTake_e");
+                Harness.Field<EntryPack>(take, "cboFolder").Value = folder;
+                DevComponents.DotNetBar.Wizard wizard = Harness.Field<DevComponents.DotNetBar.Wizard>(take, "wizard1");
+                wizard.NavigateNext();
+                CheckedListBox files = Harness.Field<CheckedListBox>(Harness.Field<FileListBox>(take, "fileListBox1"), "_list");
+                for (int i = 0; i < files.Items.Count; i++) { files.SetItemChecked(i, true); }
+                wizard.NavigateNext();
+                wizard.NavigateNext();
+            }, () => Harness.Call(main, handler, main, EventArgs.Empty)));
+        }
+
+        [Fact]
+        public void StockTakeFileIsPostedAndRenamed()
+        {
+            Stock("BK1", "MAIN", 70);
+            string folder = Path.Combine(Path.GetTempPath(), "stocktake-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllLines(Path.Combine(folder, "count.csv"), new[] { "9780306406157,50", "\"978-1861972712\",30", "9999999999999,5" });
+            string[] said = RunStockTakeFiles("btnStockTake_e_Click", "Electronic Stock-Take", folder);
+            Assert.Equal(50, Qty("BK1", "MAIN"));
+            Assert.Equal(30, Qty("BK2", "MAIN"));
+            Assert.Contains(said, t => t.Contains("1 invalid line(s) found."));
+            Assert.Contains(said, t => t.Contains("Successfully processed 2 line(s)."));
+            Assert.True(File.Exists(Path.Combine(folder, "count.old")));
+            // An adjustment file adds its (signed) quantities instead.
+            File.WriteAllLines(Path.Combine(folder, "adjust.csv"), new[] { "9780306406157,-5", "9781861972712,2" });
+            RunStockTakeFiles("btneAdjust_Click", "Electronic Stock Adjustment", folder);
+            Assert.Equal(45, Qty("BK1", "MAIN"));
+            Assert.Equal(32, Qty("BK2", "MAIN"));
+            Directory.Delete(folder, true);
+        }
+
+        /// <summary>
+        /// Saves the consignment. The note it then prints goes through the document engine, which other modules bring;
+        /// while it can not print, the lines the screen clears after printing are cleared here.
+        /// </summary>
+        private static void SaveAndPrint(Control screen)
+        {
+            try { Save(screen); } catch (NotImplementedException) { Harness.Field<TreeRecorder>(screen, "mrTransactions").ClearRows(); }
+        }
+
+        [Fact]
+        public void ConsignmentIsSentAndItsDuesSentLater()
+        {
+            Stock("BK1", "MAIN", 90);
+            Stock("BK2", "MAIN", 5);
+            Control consign = Open("btnConsSend_Click", "StockTransfer");
+            Assert.Contains("Consignment", Harness.Windows(main));
+            StockPanel panel = Harness.Field<StockPanel>(consign, "jPanel");
+            TreeRecorder lines = Harness.Field<TreeRecorder>(consign, "mrTransactions");
+            panel.AccountCode = "CON1";
+            Harness.Call(panel, "txtCode_ItemSelected", null, EventArgs.Empty);
+            Type(lines, 0, 0, "BK1");
+            Assert.Equal("CONS", lines.getRowValue(0, 1));
+            Type(lines, 0, 2, "10");
+            Type(lines, 1, 0, "BK2");
+            Type(lines, 1, 2, "8");
+            SaveAndPrint(consign);
+            Assert.Equal(80, Qty("BK1", "MAIN"));
+            Assert.Equal(10, Qty("BK1", "CONS"));
+            Assert.Equal(5, Qty("BK2", "MAIN"));
+            Assert.Equal(1L, Value("SELECT COUNT(*) FROM [Invoice_Head] WHERE [CompanyRecNo] = @p0 AND [DocType] = 4 AND [Acct_Code] = 'CON1' AND [Inv_No] = 1", Company));
+            Assert.Equal("BK1", Value("SELECT GROUP_CONCAT([Stock_Code]) FROM [Invoice_Details] WHERE [CompanyRecNo] = @p0 AND [DocType] = 4", Company));
+            Assert.Equal(2L, Value("SELECT COUNT(*) FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [DocType] = 4 AND [Account] = 'CON1'", Company));
+            Assert.Equal(8, Value("SELECT [Quantity] FROM [Consign_Dues] WHERE [CompanyRecNo] = @p0 AND [Stock_Code] = 'BK2' AND [Delivered] = 0", Company));
+            // When the stock comes in, the dues are loaded onto the next consignment and marked sent.
+            Sql("UPDATE [Locn_Qty] SET [Qty] = 20 WHERE [CompanyRecNo] = @p0 AND [Stock_Code] = 'BK2' AND [Location] = 'MAIN'", Company);
+            Harness.WhileModal("Consignment Dues", f =>
+            {
+                Control dues = All(f).First(c => c.GetType().Name == "StockConsignDues");
+                DataGridView grid = Harness.Field<DataGridView>(dues, "grdDues");
+                Assert.Equal(1, grid.Rows.Count);
+                ((DataTable)grid.DataSource).Rows[0]["Send"] = true;
+                Harness.Field<Button>(dues, "btnSend").PerformClick();
+            }, () => Harness.Call(consign, "jPanel_LoadDuesRequested", panel, EventArgs.Empty));
+            Assert.Equal("BK2", lines.getRowValue(0, 0));
+            Assert.Equal("8", Convert.ToString(lines.getRowValue(0, 2)));
+            SaveAndPrint(consign);
+            Assert.Equal(8, Qty("BK2", "CONS"));
+            Assert.Equal(1UL, Value("SELECT [Delivered] FROM [Consign_Dues] WHERE [CompanyRecNo] = @p0 AND [Stock_Code] = 'BK2'", Company));
+        }
+
         [Fact]
         public void GoodsReceivedAndStockIssueMoveTheLocationsQuantity()
         {

@@ -140,11 +140,6 @@ namespace Utilities
             throw new NotImplementedException("CashBook_Main");
         }
 
-        public static void PrintDocuments(object purchOrder, object proformaInvoice, object printerSetting)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
-
         /// <summary>The version of the running program's assembly.</summary>
         public static string ProductVersion_Actual
         {

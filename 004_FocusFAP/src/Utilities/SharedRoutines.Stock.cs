@@ -221,7 +221,17 @@ namespace Utilities
 
         #endregion
 
-        #region Documents by email
+        #region Documents
+
+        /// <summary>Prints the documents of the type (their numbers) on the printer, through the document viewer of that type.</summary>
+        public static void PrintDocuments(IEnumerable<string> purchOrder, DocumentTypes proformaInvoice, System.Drawing.Printing.PrinterSettings printerSetting)
+        {
+            string[] numbers = (purchOrder ?? new string[0]).ToArray();
+            if (numbers.Length == 0) { return; }
+            DocumentViewer viewer = new DocumentViewer { DocumentType = proformaInvoice, DocumentNumbers = numbers };
+            viewer.Print(printerSetting, "");
+        }
+
 
         /// <summary>
         /// Sends the documents to the address without a prompt: they are exported to one PDF (ExportDocuments, its name
