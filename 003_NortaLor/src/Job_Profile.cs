@@ -82,8 +82,8 @@ namespace NortaLor
 
         /// <summary>
         /// Opens the selected transaction in Job_Profile_Edit; its record number is the row's RecNo
-        /// column, or its first column when it has none. The list is read again once the edit is
-        /// saved.
+        /// column, or its first column when it has none. On OK the editor saves the edit, and the
+        /// list is read again.
         /// </summary>
         private void EditSelected()
         {
@@ -94,7 +94,7 @@ namespace NortaLor
             }
             var ed = new Job_Profile_Edit();
             ed.RecordID = grdTrans.Columns.Contains("RecNo") ? grdTrans.CurrentRow.Cells["RecNo"].Value : grdTrans.CurrentRow.Cells[0].Value;
-            if (ErrorLogger.ConfirmTrue("Edit the selected job transaction, then click on the OK button.", ed))
+            if (ErrorLogger.ConfirmTrue("Edit the selected job transaction, then click on the OK button.", ed) && ed.ValidateAndProcessEntries())
                 LoadTransactions();
         }
 

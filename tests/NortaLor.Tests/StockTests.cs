@@ -260,6 +260,115 @@ namespace NortaLor.Tests
         }
 
         [Fact]
+        public void ConsignmentSalesImportRaisesTheInvoiceAndCreditNote()
+        {
+            Stock("BK1", "CONS", 10);
+            string folder = Path.Combine(Path.GetTempPath(), "consign-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllLines(Path.Combine(folder, "sales.csv"), new[] { "ISBN,Quantity,Price", "9780306406157,3,9.99", "9780306406157,-1,9.99", "9990000000000,2,5" });
+            string[] said = Harness.Answering("Yes", () => Harness.WhileModal("Consignment import...", f =>
+            {
+                Control import = All(f).First(c => c.GetType().Name == "ConsignImport");
+                DevComponents.DotNetBar.Wizard wizard = Harness.Field<DevComponents.DotNetBar.Wizard>(import, "wizard1");
+                wizard.NavigateNext();
+                // A customer who is not a consignee is refused.
+                Harness.Field<EntryPack>(import, "txtCode").Value = "SUP1";
+                wizard.NavigateNext();
+                Assert.Same(Harness.Field<DevComponents.DotNetBar.WizardPage>(import, "wizardPage2"), wizard.SelectedPage);
+                Harness.Field<EntryPack>(import, "txtCode").Value = "CON1";
+                Harness.Field<EntryPack>(import, "cboLocation").Value = "CONS";
+                Harness.Field<EntryPack>(import, "chkAdd").Value = "True";
+                Harness.Field<EntryPack>(import, "cboSend").Value = "1";
+                Harness.Field<EntryPack>(import, "cboFolder").Value = folder;
+                Harness.Field<EntryPack>(import, "cboFolder").RaiseValueChanged();
+                wizard.NavigateNext();
+                CheckedListBox files = Harness.Field<CheckedListBox>(Harness.Field<FileListBox>(import, "fileListBox1"), "_list");
+                files.SetItemChecked(0, true);
+                wizard.NavigateNext();
+                Assert.Equal("19.98", Harness.Field<Control>(import, "lblTotal").Text);
+                Harness.Call(import, "wizard1_FinishButtonClick", wizard, new System.ComponentModel.CancelEventArgs());
+            }, () => Harness.Call(main, "btnConsImport_Click", main, EventArgs.Empty)));
+            Assert.Equal(8, Qty("BK1", "CONS"));
+            Assert.Equal(3, Value("SELECT [Qty] FROM [Invoice_Details] WHERE [CompanyRecNo] = @p0 AND [DocType] = 0 AND [Inv_No] = 1", Company));
+            Assert.Equal(1, Value("SELECT [Qty] FROM [Invoice_Details] WHERE [CompanyRecNo] = @p0 AND [DocType] = 2 AND [Inv_No] = 1", Company));
+            Assert.Equal(29.97m, Value("SELECT [FX_Total] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [DocType] = 1 AND [Type] = 1 AND [Account] = 'CON1'", Company));
+            Assert.Equal(9.99m, Value("SELECT [FX_Total] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [DocType] = 2 AND [Type] = 1 AND [Account] = 'CON1'", Company));
+            // The imported file is renamed in the background, out of the list of files to import.
+            for (int wait = 0; wait < 50 && !File.Exists(Path.Combine(folder, "sales.old")); wait++) { System.Threading.Thread.Sleep(100); }
+            Assert.True(File.Exists(Path.Combine(folder, "sales.old")));
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void DirectJobTransactionsGiveTheRecalculatedUnitCost()
+        {
+            Sql("INSERT INTO [Job_Costs] ([CompanyRecNo], [Code], [Description], [Category], [Unit_Rate], [Inc_Calc], [IsPrinting]) VALUES " +
+                "(@p0, 'PRINT', 'Printing', '0', 1.25, '1', 1), (@p0, 'EDIT', 'Editing', '1', 0, '1', 0), (@p0, 'PARTY', 'Launch party', '2', 0, '0', 0)", Company);
+            Sql("UPDATE [Stock_Rec] SET [WriteDown] = 10 WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company);
+            Control direct = Open("btnJobTrans_Click", "Job_DirectTrans");
+            TreeRecorder lines = Harness.Field<TreeRecorder>(direct, "mrTransactions");
+            Assert.Equal("PRINT", lines.getRowValue(0, 1));
+            Type(lines, 0, 0, "BK1");
+            Assert.Equal("First Title", lines.getRowValue(0, 2));
+            Type(lines, 0, 1, "PRINT");
+            Assert.Equal(1.25, Convert.ToDouble(lines.getRowValue(0, 4)));
+            Type(lines, 0, 3, "1000");
+            Assert.Equal(1250.0, Convert.ToDouble(lines.getRowValue(0, 5)));
+            lines.AddRow(new[] { "BK1", "EDIT", "Copy-editing", "1", "250", "250" });
+            lines.AddRow(new[] { "BK1", "PARTY", "Launch", "1", "400", "400" });
+            Save(direct);
+            Assert.Equal(0, lines.RowCount);
+            Assert.Equal(1900m, Value("SELECT SUM([Amount]) FROM [Job_Trans] WHERE [CompanyRecNo] = @p0 AND [Stock_Code] = 'BK1' AND [Type] = 1 AND [Period] = 3", Company));
+            string[] said = Harness.Answering("Yes", () => Harness.WhileModal("Unit Cost Calculation", f =>
+            {
+                Control calc = All(f).First(c => c.GetType().Name == "Job_CalcCost");
+                Harness.Call(calc, "btnOk_Click", null, EventArgs.Empty);
+            }, () => Harness.Call(main, "btnJobCalc_Click", main, EventArgs.Empty)));
+            // Printing and editing are in the calculation, the party is not: (1250 + 250) / 1000 printed, less the 10% write-down.
+            Assert.Equal(1.5m, Value("SELECT [Cost_Price_Orig] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company));
+            Assert.Equal(1.35m, Value("SELECT [Cost_Price] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company));
+            // A title with no printed quantity keeps its cost.
+            Assert.Equal(3m, Value("SELECT [Cost_Price] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK2'", Company));
+        }
+
+        [Fact]
+        public void JobCostCodesCategoriesAndProfileAreKept()
+        {
+            Sql("INSERT INTO [Job_Costs] ([CompanyRecNo], [Code], [Description], [Category], [Unit_Rate], [Inc_Calc], [IsPrinting]) VALUES (@p0, 'PRINT', 'Printing', '0', 1.25, '1', 1)", Company);
+            Control codes = Open("btnJobCost_Click", "Job_CostCodes");
+            GridEditor grid = Harness.Field<GridEditor>(codes, "geCosts");
+            Assert.Equal(1, grid.RowCount);
+            grid.SetCellValue(4, 0, 1.5);
+            grid.SetCellValue(8, 0, true);
+            Save(codes);
+            Assert.Equal(1.5m, Value("SELECT [Unit_Rate] FROM [Job_Costs] WHERE [CompanyRecNo] = @p0 AND [Code] = 'PRINT'", Company));
+            Assert.Equal(1UL, Value("SELECT [IsShared] FROM [Job_Costs] WHERE [CompanyRecNo] = @p0 AND [Code] = 'PRINT'", Company));
+
+            Harness.WhileModal("Job Categories", f =>
+            {
+                Control categories = All(f).First(c => c.GetType().Name == "Job_Category");
+                TreeRecorder rows = Harness.Field<TreeRecorder>(categories, "mrCatg");
+                Assert.Equal("Category 3", rows.getRowValue(2, 1));
+                Type(rows, 2, 1, "Artwork");
+            }, () => Harness.Call(main, "btnJobCatg_Click", main, EventArgs.Empty));
+            Assert.Equal("Artwork", Value("SELECT [Description] FROM [Job_Category] WHERE [CompanyRecNo] = @p0 AND [Catg_ID] = 2", Company));
+
+            Sql("INSERT INTO [Job_Trans] ([CompanyRecNo], [Type], [Date], [Doc_No], [Stock_Code], [Qty], [Amount], [Nominal], [Details]) VALUES (@p0, 1, '2026-03-01', 'J1', 'BK1', 1000, 1250, 'PRINT', 'Printing')", Company);
+            Control profile = Open("btnJobProfile_Click", "Job_Profile");
+            DataGridView trans = Harness.Field<DataGridView>(profile, "grdTrans");
+            Harness.Field<ToolStripTextBox>(profile, "txtFilter").Text = "J1";
+            Assert.Equal(1, trans.Rows.Count);
+            Harness.Answering("OK", () => Harness.WhileModal("Edit the selected job transaction, then click on the OK button.", f =>
+            {
+                Control edit = All(f).First(c => c.GetType().Name == "Job_Profile_Edit");
+                Assert.Equal("1250.0000", Harness.Field<EntryPack>(edit, "txtAmt").Value);
+                Harness.Field<EntryPack>(edit, "txtAmt").Value = "1300";
+                f.DialogResult = DialogResult.OK;
+            }, () => Harness.Call(profile, "btnEdit_Click", null, EventArgs.Empty)));
+            Assert.Equal(1300m, Value("SELECT [Amount] FROM [Job_Trans] WHERE [CompanyRecNo] = @p0 AND [Doc_No] = 'J1'", Company));
+        }
+
+        [Fact]
         public void GoodsReceivedAndStockIssueMoveTheLocationsQuantity()
         {
             long log = Harness.LogLength();

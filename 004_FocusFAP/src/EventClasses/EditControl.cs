@@ -113,7 +113,8 @@ namespace EventClasses
         EntryBox = Custom,
         EntryPackControl = Custom,
         EntryPad = Custom,
-        LineEditor = Custom,
+        /// <summary>The line's number (1, 2, ...), shown, not typed.</summary>
+        LineEditor = 13,
         OptionsEditor = Custom
     }
 }

@@ -137,6 +137,7 @@ namespace Library
         #region Columns
         private void ApplyOverrides()
         {
+            PinColumns();
             foreach (var h in _headers)
             {
                 var col = _grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => string.Equals(c.DataPropertyName, h.DataFieldName, StringComparison.OrdinalIgnoreCase));
@@ -164,6 +165,25 @@ namespace Library
             }
         }
 
+        /// <summary>
+        /// Puts a column of the program's own in place of each column the binding generated, in the same order: Mono's
+        /// grid regenerates its generated columns after the others when it binds again (as its window is made), so a
+        /// column replaced below would otherwise end up first.
+        /// </summary>
+        private void PinColumns()
+        {
+            for (int i = 0; i < _grid.Columns.Count; i++)
+            {
+                var old = _grid.Columns[i];
+                if (string.IsNullOrEmpty(old.DataPropertyName)) continue;
+                var copy = (DataGridViewColumn)Activator.CreateInstance(old.GetType());
+                copy.Visible = old.Visible;
+                copy.ReadOnly = old.ReadOnly;
+                copy.SortMode = old.SortMode;
+                Replace(old, copy);
+            }
+        }
+
         private static DataGridViewComboBoxColumn ComboColumn(IEnumerable<Tupple> items)
         {
             return new DataGridViewComboBoxColumn { DataSource = items.Select(t => new Tupple(Convert.ToString(t.Key), t.Text)).ToList(), DisplayMember = "Text", ValueMember = "Code", DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox, FlatStyle = FlatStyle.Flat };
@@ -175,9 +195,11 @@ namespace Library
             col.DataPropertyName = old.DataPropertyName;
             col.HeaderText = old.HeaderText;
             col.Width = old.Width;
-            int i = old.Index;
+            int i = old.Index, display = old.DisplayIndex;
             _grid.Columns.RemoveAt(i);
             _grid.Columns.Insert(i, col);
+            // The new column takes the old one's place on screen too (Mono otherwise puts an inserted column first).
+            col.DisplayIndex = display;
             return col;
         }
 

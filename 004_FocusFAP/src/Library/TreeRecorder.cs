@@ -426,6 +426,7 @@ namespace Library
             for (int c = 0; c < _headers.Length; c++)
             {
                 object v = values != null && c < values.Length && values[c] != null ? values[c] : getColumnDefaultValue(c);
+                if (v == null && _headers[c].Editor == EventClasses.EditControl.LineEditor) v = (i + 1).ToString(System.Globalization.CultureInfo.InvariantCulture);
                 if (v == null && _headers[c].Editor == EventClasses.EditControl.NumericBox) v = _headers[c].NumericDefault;
                 if (v == null && _headers[c].TextDefault != null) v = _headers[c].TextDefault;
                 SetCell(row.Cells[c], v);
