@@ -369,6 +369,81 @@ namespace NortaLor.Tests
         }
 
         [Fact]
+        public void RealignPutsBackTheReservationFiguresAndStatuses()
+        {
+            Stock("BK1", "MAIN", 5);
+            Stock("BK2", "MAIN", 8);
+            Sql("UPDATE [OtherPrefers] SET [AvailStk_Status] = 'AV', [OutOfStk_Status] = 'TOS' WHERE [CompanyRecNo] = @p0", Company);
+            Sql("UPDATE [Stock_Rec] SET [Status] = 'AV' WHERE [CompanyRecNo] = @p0", Company);
+            Sql("INSERT INTO [Sales_Ord_Detail] ([CompanyRecNo], [Ord_Ref], [Cust_Code], [Stock_Code], [Location], [Quantity], [Reserved], [DocType_Det]) VALUES " +
+                "(@p0, 1, 'CON1', 'BK1', 'MAIN', 3, 1, 0), (@p0, 2, 'CON1', 'BK1', 'MAIN', 2, 1, 0), (@p0, 3, 'CON1', 'BK2', 'MAIN', 4, 0, 0)", Company);
+            // The reserved figures were changed by hand, and so was the total.
+            Sql("UPDATE [Locn_Qty] SET [Reserved_Qty] = 40 WHERE [CompanyRecNo] = @p0", Company);
+            Sql("UPDATE [Stock_Rec] SET [ActualStock] = 99 WHERE [CompanyRecNo] = @p0", Company);
+            string[] said = Harness.Answering("Yes", () => Harness.Call(main, "HandleMenus", "btnRealign", null));
+            Assert.Contains(said, t => t.Contains("Successfully re-aligned reservations."));
+            Assert.Equal(5, Qty("BK1", "MAIN", "Reserved_Qty"));
+            Assert.Equal(0, Qty("BK2", "MAIN", "Reserved_Qty"));
+            Assert.Equal(5m, Value("SELECT [ActualStock] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company));
+            // All of BK1 is reserved, so it is out of stock; BK2 has stock free.
+            Assert.Equal("TOS", Value("SELECT [Status] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company));
+            Assert.Equal("AV", Value("SELECT [Status] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK2'", Company));
+        }
+
+        /// <summary>Opens the product window as the main window does and waits for it to show its general section.</summary>
+        private Control OpenProductWindow(string code)
+        {
+            Harness.Call(main, "mnuSTK_Click", main, EventArgs.Empty);
+            Control stock = main.MdiChildren.Where(f => !f.IsDisposed).SelectMany(f => f.Controls.Cast<Control>()).Last(c => c.GetType().Name == "Stock_Main");
+            if (code != "") { stock.GetType().GetProperty("AccountCode").SetValue(stock, code); }
+            for (int i = 0; i < 20; i++) { System.Threading.Thread.Sleep(30); Application.DoEvents(); }
+            return stock;
+        }
+
+        private static void Section(Control stock, string key)
+        {
+            Harness.Call(stock, "tvMenus_NodeLinkClicked", null, new EventClasses.Tupple(key, key));
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void ProductWindowLoadsAndSavesATitleWithItsSections()
+        {
+            long log = Harness.LogLength();
+            Stock("BK1", "MAIN", 70);
+            Stock("BK1", "SHOP", 20);
+            Control stock = OpenProductWindow("BK1");
+            Assert.Contains("Product Window", Harness.Windows(main));
+            Assert.Equal("First Title", Harness.Field<EntryPack>(stock, "txtTitle").Text);
+            Assert.Equal("9780306406157", Harness.Field<EntryPack>(stock, "txtISBN13").Text);
+            Control general = Harness.Field<Control>(stock, "stock_General1");
+            Assert.NotNull(general);
+            // The general section's all-locations tab lists each location's figures.
+            TreeRecorder locations = Harness.Field<TreeRecorder>(general, "mrLocnQty");
+            Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(general, "tabEntries").Tabs[1].Selected = true;
+            Application.DoEvents();
+            Assert.Equal(new[] { "MAIN:70", "SHOP:20" }, Enumerable.Range(0, locations.RowCount).Select(r => locations.getRowValue(r, 1) + ":" + locations.getRowValue(r, 2)).ToArray());
+            Harness.Field<TreeRecorder>(general, "mrKeywords").AddRow(new[] { "history" });
+            foreach (string key in new[] { "DET", "LNK", "USE", "SPD", "SPE", "REL", "BLB", "BLBI", "SUP", "IMG", "MEM", "RVW", "RVWST", "GR", "TRF", "RVWLETT" }) { Section(stock, key); }
+            Control products = Harness.Field<Control>(stock, "stock_Products1");
+            Harness.Field<TreeRecorder>(products, "mrComponents").AddRow(new[] { "BK2", "2" });
+            Harness.Field<EntryPack>(stock, "txtTitle").Text = "First Title, Revised";
+            Save(stock);
+            Save(stock);
+            Assert.Equal("First Title, Revised", Value("SELECT [BKTitle] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company));
+            Assert.Equal(1L, Value("SELECT COUNT(*) FROM [StockKwds] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1' AND [Keyword] = 'history'", Company));
+            Assert.Equal(2, Value("SELECT [InvQty] FROM [Components] WHERE [CompanyRecNo] = @p0 AND [MainCode] = 'BK1' AND [Component] = 'BK2'", Company));
+            Assert.Equal(6m, Value("SELECT [Cost_Price] * 2 FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK2'", Company));
+            string said = Harness.LoggedSince(log);
+            Assert.Contains("Record has been Sucessfully Saved.", said);
+            Assert.DoesNotContain("Exception", said);
+            // Another screen asking for a product opens a window of its own on it.
+            ((IWindowLoader)main).OpenWindowAndLoad(LoaderWindowType.Stock, "BK2", "Product Window");
+            Application.DoEvents();
+            Assert.Equal(2, Harness.Windows(main).Count(w => w == "Product Window"));
+        }
+
+        [Fact]
         public void GoodsReceivedAndStockIssueMoveTheLocationsQuantity()
         {
             long log = Harness.LogLength();

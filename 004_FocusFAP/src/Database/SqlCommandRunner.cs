@@ -1,8 +1,10 @@
 // This file exists because MariaDB (in MSSQL mode) stands in for SQL Server here: every command the data layer runs passes
 // through Execute* below, where the T-SQL forms MariaDB lacks are rewritten (TOP n -> LIMIT n, ISNULL( -> IFNULL(,
-// GETDATE() -> NOW(), dbo./[dbo]. prefixes dropped). SQL written for MariaDB passes unchanged.
+// GETDATE() -> NOW(), dbo./[dbo]. prefixes dropped), and BIT columns read back as booleans. SQL written for MariaDB passes
+// unchanged.
 using System;
 using System.Data;
+using System.Linq;
 using System.Text.RegularExpressions;
 using MySqlConnector;
 
@@ -66,8 +68,32 @@ namespace Database
             {
                 adapter.Fill(ds);
             }
+            foreach (DataTable table in ds.Tables) { BitsAsBooleans(table); }
             DatabaseHandlers.RowsAffected = ds.Tables.Count > 0 ? ds.Tables[0].Rows.Count : 0;
             return ds;
+        }
+
+        /// <summary>
+        /// MariaDB gives BIT columns as unsigned numbers (the schema has no other unsigned type), SQL Server as booleans:
+        /// each such column of the rows read becomes a Boolean column, so a flag reads True or False as the program expects.
+        /// </summary>
+        public static void BitsAsBooleans(DataTable table)
+        {
+            foreach (DataColumn bits in table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(ulong)).ToList())
+            {
+                int ordinal = bits.Ordinal;
+                DataColumn flags = new DataColumn(bits.ColumnName + "\u0001", typeof(bool));
+                table.Columns.Add(flags);
+                foreach (DataRow row in table.Rows)
+                {
+                    row[flags] = row[bits] == DBNull.Value ? (object)DBNull.Value : Convert.ToUInt64(row[bits]) != 0;
+                }
+                string name = bits.ColumnName;
+                table.Columns.Remove(bits);
+                flags.ColumnName = name;
+                flags.SetOrdinal(ordinal);
+            }
+            table.AcceptChanges();
         }
     }
 }

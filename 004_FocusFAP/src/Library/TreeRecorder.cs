@@ -234,7 +234,8 @@ namespace Library
                 DataGridViewColumn c;
                 if (editor.IndexOf("Check", StringComparison.OrdinalIgnoreCase) >= 0) c = new DataGridViewCheckBoxColumn();
                 else if (editor.IndexOf("Link", StringComparison.OrdinalIgnoreCase) >= 0) c = new DataGridViewLinkColumn();
-                else if (editor.IndexOf("Combo", StringComparison.OrdinalIgnoreCase) >= 0 || editor.IndexOf("Drop", StringComparison.OrdinalIgnoreCase) >= 0)
+                // A code column that looks its records up in a table (F4) is typed into, not picked from a list.
+                else if ((editor.IndexOf("Combo", StringComparison.OrdinalIgnoreCase) >= 0 || editor.IndexOf("Drop", StringComparison.OrdinalIgnoreCase) >= 0) && string.IsNullOrEmpty(h.Lookup_TableName))
                     c = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox, DisplayMember = "Text", ValueMember = "Key" };
                 else c = new DataGridViewTextBoxColumn();
                 c.Name = "c" + i;

@@ -44,11 +44,6 @@ namespace Utilities
             throw new NotImplementedException("MarketCampaign");
         }
 
-        public DataSet getCampaigns(object @value = default)
-        {
-            throw new NotImplementedException("MarketCampaign");
-        }
-
         public object getSuppliers()
         {
             throw new NotImplementedException("MarketCampaign");

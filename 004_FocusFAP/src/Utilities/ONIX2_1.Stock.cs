@@ -109,5 +109,24 @@ namespace Utilities
             t.IsBackground = true;
             t.Start();
         }
-    }
+    
+        /// <summary>
+        /// The group of a product form (a misc code of ProductType): form 41 is the e-book; otherwise its name tells it
+        /// (audio download, audio CD, audio, CD-ROM, DVD, digital or e-book), and any other form is a book.
+        /// </summary>
+        public PRODUCT_FORM_GROUPS getFormGroup(int t)
+        {
+            if (t == 41) { return PRODUCT_FORM_GROUPS.EBOOK; }
+            string name = (Convert.ToString(SharedRoutines.MainValue("SELECT [Description2] FROM [MiscCodes] WHERE [Type] = @p0 AND [CompanyRecNo] = @p1 AND [Description] = @p2 LIMIT 1",
+                (int)MiscCodeTypes.ProductType, OnixCompany, t.ToString(CultureInfo.InvariantCulture))) ?? "").ToLowerInvariant();
+            if (name.Contains("audio") && name.Contains("download")) { return PRODUCT_FORM_GROUPS.AUDIOBOOK_DOWNLOAD; }
+            if (name.Contains("audio") && name.Contains("cd")) { return PRODUCT_FORM_GROUPS.AUDIOBOOK_CD; }
+            if (name.Contains("audio")) { return PRODUCT_FORM_GROUPS.AUDIO; }
+            if (name.Contains("cd-rom") || name.Contains("cdrom")) { return PRODUCT_FORM_GROUPS.CDROM; }
+            if (name.Contains("dvd")) { return PRODUCT_FORM_GROUPS.DVD; }
+            if (name.Contains("digital") || name.Contains("download")) { return PRODUCT_FORM_GROUPS.DIGITAL; }
+            if (name.Contains("e-book") || name.Contains("ebook") || name.Contains("epub")) { return PRODUCT_FORM_GROUPS.EBOOK; }
+            return PRODUCT_FORM_GROUPS.BOOK;
+        }
+}
 }

@@ -147,11 +147,6 @@ namespace Utilities
             throw new NotImplementedException("Onix_Screens");
         }
 
-        public object getFormGroup(object t)
-        {
-            throw new NotImplementedException("Onix_Screens.Base");
-        }
-
         public object getP24_Block_Records()
         {
             throw new NotImplementedException("Onix_Release_30");

@@ -72,5 +72,14 @@ namespace Utilities
             qhs.Add(link);
             return new DatabaseHandlers().ExecuteTransaction(qhs);
         }
-    }
+    
+        /// <summary>The company's production people (accounts marked IsProdnPerson): code, name.</summary>
+        public DataSet getProductionPersonnel()
+        {
+            DataSet ds = new DataSet();
+            ds.Tables.Add(SharedRoutines.MainRows("SELECT [Code], IF(IFNULL([Company], '') <> '', [Company], TRIM(CONCAT(IFNULL([OtherNames], ''), ' ', IFNULL([SurName], '')))) AS [Name] " +
+                "FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND IFNULL([IsProdnPerson], 0) <> 0 ORDER BY [Code]", DatabaseHandlers.CompanyCode));
+            return ds;
+        }
+}
 }

@@ -580,11 +580,6 @@ namespace Utilities
             throw new NotImplementedException("ProductionSpine");
         }
 
-        public DataSet getProductionPersonnel()
-        {
-            throw new NotImplementedException("ProductionSchedules");
-        }
-
         public DataSet getProductionProfiles(string stock_code)
         {
             throw new NotImplementedException("ProductionProfile");

@@ -217,7 +217,6 @@ namespace Utilities
                 SharedRoutines.MainExecute("UPDATE [Stock_Rec] s SET s.[ActualStock] = IFNULL((SELECT SUM(l.[Qty]) FROM [Locn_Qty] l WHERE l.[CompanyRecNo] = s.[CompanyRecNo] " +
                     "AND l.[Stock_Code] = s.[Code]), 0) WHERE s.[CompanyRecNo] = @p0 AND IFNULL(s.[IsNonStock], 0) = 0", SopCompany);
                 string available = stock.AVAIL_Status, outOfStock = stock.TOS_Status;
-                if (available != "" && outOfStock != "")
                 {
                     SharedRoutines.MainExecute("UPDATE [Stock_Rec] s SET s.[Status] = CASE WHEN s.[ActualStock] - IFNULL((SELECT SUM(l.[Reserved_Qty]) FROM [Locn_Qty] l " +
                         "WHERE l.[CompanyRecNo] = s.[CompanyRecNo] AND l.[Stock_Code] = s.[Code]), 0) > 0 THEN @p1 ELSE @p2 END WHERE s.[CompanyRecNo] = @p0 " +

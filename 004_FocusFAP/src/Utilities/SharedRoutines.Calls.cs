@@ -494,8 +494,6 @@ namespace Utilities
             throw new NotImplementedException("CRM_Contact");
         }
 
-        public static bool CanAddMiscCodes { get { throw new NotImplementedException("RightsHostBase"); } }
-
         public static bool CanOverrideCreditLimit { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public static bool CanOverrideStockOnStop { get { throw new NotImplementedException("SharedDialogs"); } }

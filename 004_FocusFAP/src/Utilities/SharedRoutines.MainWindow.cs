@@ -48,6 +48,7 @@ namespace Utilities
             {
                 DataTable table = new DataTable("Rows");
                 table.Load(reader);
+                SqlCommandRunner.BitsAsBooleans(table);
                 return table;
             }
         }

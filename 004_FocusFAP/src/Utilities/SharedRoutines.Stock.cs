@@ -64,6 +64,12 @@ namespace Utilities
             get { return StockRight("ReviewStorageOff", false); }
         }
 
+        /// <summary>Whether the user may add misc codes from the screens that use them (Pwd_Levels.CanAddMiscCodes; always for an administrator).</summary>
+        public static bool CanAddMiscCodes
+        {
+            get { return StockRight("CanAddMiscCodes", true); }
+        }
+
         /// <summary>The one location the user may sell and take stock from ("" for any: Pwd_Levels.RestrictLocation).</summary>
         public static string RestrictLocation
         {

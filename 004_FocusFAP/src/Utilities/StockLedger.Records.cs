@@ -275,5 +275,15 @@ namespace Utilities
         }
 
         #endregion
-    }
+    
+        /// <summary>
+        /// Without a code, the company's user-defined stock fields (Stock_Field: the Stock_Rec column, Field_Label, CodeType:
+        /// the misc code type of a drop-down); with a stock code, that record (its user-defined fields among the rest).
+        /// </summary>
+        public DataSet getStockUserFields(string _acctCode = default)
+        {
+            if (StkText(_acctCode) != "") { return getStockRecord(_acctCode); }
+            return StkSet(SharedRoutines.MainRows("SELECT [Stock_Field], [Field_Label], [CodeType] FROM [StockUserFields] WHERE [CompanyRecNo] = @p0 ORDER BY [Stock_Field]", StkCompany));
+        }
+}
 }

@@ -308,24 +308,33 @@ namespace Utilities
             return StkText(SharedRoutines.MainValue("SELECT [INV_Doc] FROM [SOP_Prefers] WHERE [CompanyRecNo] = @p0 LIMIT 1", StkCompany));
         }
 
-        /// <summary>The stock status codes of each availability state (OtherPrefers, set in the stock preferences).</summary>
-        public string AVAIL_Status { get { return StkText(StockPreference("AvailStk_Status")); } }
+        /// <summary>
+        /// The stock status code of each availability state: the one set in the stock preferences (OtherPrefers), else the
+        /// state's own key as the preferences list it (AV, TOS, AB, OP, RP, POD, NLT, NYP, OR).
+        /// </summary>
+        private static string StatusCode(string field, string key)
+        {
+            string code = StkText(StockPreference(field));
+            return code != "" ? code : key;
+        }
 
-        public string TOS_Status { get { return StkText(StockPreference("OutOfStk_Status")); } }
+        public string AVAIL_Status { get { return StatusCode("AvailStk_Status", "AV"); } }
 
-        public string Abandon_Status { get { return StkText(StockPreference("Abandon_Status")); } }
+        public string TOS_Status { get { return StatusCode("OutOfStk_Status", "TOS"); } }
 
-        public string OP_Status { get { return StkText(StockPreference("OP_Status")); } }
+        public string Abandon_Status { get { return StatusCode("Abandon_Status", "AB"); } }
 
-        public string RP_Status { get { return StkText(StockPreference("RP_Status")); } }
+        public string OP_Status { get { return StatusCode("OP_Status", "OP"); } }
 
-        public string POD_Status { get { return StkText(StockPreference("POD_Status")); } }
+        public string RP_Status { get { return StatusCode("RP_Status", "RP"); } }
 
-        public string NLT_Status { get { return StkText(StockPreference("NLT_Status")); } }
+        public string POD_Status { get { return StatusCode("POD_Status", "POD"); } }
 
-        public string NYP_Status { get { return StkText(StockPreference("NYP_Status")); } }
+        public string NLT_Status { get { return StatusCode("NLT_Status", "NLT"); } }
 
-        public string OR_Status { get { return StkText(StockPreference("OR_Status")); } }
+        public string NYP_Status { get { return StatusCode("NYP_Status", "NYP"); } }
+
+        public string OR_Status { get { return StatusCode("OR_Status", "OR"); } }
 
         /// <summary>The stock status codes (misc codes STCK_ST: code, description) that a location's status is chosen from.</summary>
         public DataSet getStatusNames()

@@ -115,11 +115,6 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-        public DataSet getStockUserFields(string _acctCode = default)
-        {
-            throw new NotImplementedException("CustomFieldsLIVE");
-        }
-
         public double getStockWeight(string i)
         {
             throw new NotImplementedException("POP_Order");
