@@ -443,6 +443,65 @@ namespace NortaLor.Tests
             Assert.Equal(2, Harness.Windows(main).Count(w => w == "Product Window"));
         }
 
+        private static string Isbn(string stem)
+        {
+            return stem + IsbnHandlers.ISBN_Handler.getISBN13CheckDigit(stem, 12);
+        }
+
+        [Fact]
+        public void NewTitleIsGivenAnAllocatedIsbnAndInvalidIsbnsAreRefused()
+        {
+            // The ISBN allocator of the stock preferences, as that page holds it.
+            Control allocator = new ISBN_Allocator();
+            using (Form page = new Form { Controls = { allocator } })
+            {
+                page.Show();
+                Harness.Call(allocator, "LoadRecords_Called");
+                Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(allocator, "cboImprint").Text = "Lorem Press";
+                Harness.Field<DevComponents.DotNetBar.TextBoxItem>(allocator, "txtFrom").Text = "9781861972713";
+                Harness.Field<DevComponents.DotNetBar.TextBoxItem>(allocator, "txtTo").Text = Isbn("978186197002");
+                string[] said = Harness.Answering("Yes", () => Harness.Call(allocator, "btnAdd_Click", null, EventArgs.Empty));
+                Assert.Contains(said, t => t.Contains("Invalid ISBN-13 value '9781861972713'"));
+                Harness.Field<DevComponents.DotNetBar.TextBoxItem>(allocator, "txtFrom").Text = Isbn("978186197000");
+                Harness.Answering("Yes", () => Harness.Call(allocator, "btnAdd_Click", null, EventArgs.Empty));
+                System.Collections.Generic.List<Database.QueryHandler> save = new System.Collections.Generic.List<Database.QueryHandler>();
+                Harness.Call(allocator, "FillUpdateHandlers", save);
+                Assert.True(new Database.DatabaseHandlers().ExecuteTransaction(save));
+            }
+            Assert.Equal(3L, Value("SELECT COUNT(*) FROM [ISBN_Allocation] WHERE [CompanyRecNo] = @p0 AND [Imprint] = 'Lorem Press'", Company));
+
+            // The product window's finder asks the main window for its new-record panel, as it does before showing it.
+            Control stock = OpenProductWindow("");
+            Control form = (Control)Library.FinderPad.RequestNewRecordController(Harness.Field<object>(stock, "txtCode"), "Stock_Rec", "").NewRecordController;
+            using (Form host = new Form { Text = "New Record", ClientSize = ((NewRecorder)form).DefaultWindowSize })
+            {
+                form.Dock = DockStyle.Fill;
+                host.Controls.Add(form);
+                host.Show();
+                Application.DoEvents();
+                Assert.Equal("", Harness.Field<Control>(form, "mskCode").Text);
+                Harness.Field<Control>(form, "mskCode").Text = "BK3";
+                Harness.Field<EntryPack>(form, "txtTitle").Text = "Third Title";
+                Library.ISBN_Event isbn = new Library.ISBN_Event("", Library.ISBN_Types.ISBN13);
+                Harness.Answering("Yes", () => Harness.Call(form, "txtISBN13_AllocateISBN", null, isbn));
+                Assert.Equal(Isbn("978186197000"), isbn.ISBN_Value);
+                Harness.Field<EntryPack>(form, "txtISBN13").Value = isbn.ISBN_Value;
+                // Next shows the page of the company's stock defaults the new record takes.
+                Harness.Field<WizardEx>(form, "wizardEx1").MoveNext();
+                Application.DoEvents();
+                Harness.Answering("Yes", () => Harness.Call(form, "wizard1_FinishButtonClick", null, EventArgs.Empty));
+            }
+            stock.GetType().GetProperty("AccountCode").SetValue(stock, "BK3");
+            Assert.Equal(Isbn("978186197000"), Value("SELECT [ISBN] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK3'", Company));
+            Assert.Equal("Z", Value("SELECT [Tax] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK3'", Company));
+            Assert.Equal("BK3", Value("SELECT [AssignedTo] FROM [ISBN_Allocation] WHERE [CompanyRecNo] = @p0 AND [ISBN_13] = @p1", Company, Isbn("978186197000")));
+            // The window takes the new record, and an ISBN already given to another title is questioned on save.
+            Assert.Equal("BK3", ((Control)Harness.Field<object>(stock, "txtCode")).Text);
+            Harness.Field<EntryPack>(stock, "txtISBN13").Text = "9780306406157";
+            string[] asked = Harness.Answering("No", () => Save(stock));
+            Assert.Contains(asked, t => t.Contains("The specified isbn-13 already exists for another stock. Proceed anyway?"));
+        }
+
         [Fact]
         public void GoodsReceivedAndStockIssueMoveTheLocationsQuantity()
         {

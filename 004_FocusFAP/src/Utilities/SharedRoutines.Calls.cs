@@ -17,11 +17,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_OrderLine");
         }
 
-        public static decimal CalculateNET(string taxCode, object quantity, object unitPrice, object discountRate, string stockCode, string accountCode, bool @value)
-        {
-            throw new NotImplementedException("SOP_ReturnsSEL");
-        }
-
         public static bool CanCreateCreditNoteOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
 
         public static bool CanCreateSalesOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
@@ -317,11 +312,6 @@ namespace Utilities
         public static string getForexBankCode(string dr)
         {
             throw new NotImplementedException("SOP_Order_Payment");
-        }
-
-        public static string getForexSymbol(object acctCode)
-        {
-            throw new NotImplementedException("PaymentShortcut");
         }
 
         public static DataSet getInvoicingGroups()

@@ -128,6 +128,12 @@ namespace Utilities
             return Math.Round(rate == 0 ? ToDecimal(allocAmount) : ToDecimal(allocAmount) / rate, 4, MidpointRounding.AwayFromZero);
         }
 
+        /// <summary>The symbol of the currency (CurrencyNotes.Symbol; "" for a blank or unknown code).</summary>
+        public static string getForexSymbol(object acctCode)
+        {
+            return Text(MainValue("SELECT [Symbol] FROM [CurrencyNotes] WHERE [CompanyRecNo] = @p0 AND [ccode] = @p1 LIMIT 1", DatabaseHandlers.CompanyCode, Text(acctCode)));
+        }
+
         /// <summary>An amount in the company's currency in a foreign currency at the rate (the amount itself for a rate of 0), to 2 places.</summary>
         public static decimal ConvertCurrencyTo_Forex(object poAmount, object vendorAc)
         {
@@ -168,6 +174,13 @@ namespace Utilities
             decimal gross = CalculateGross(@value, columnValue, @value2);
             decimal tax = @value3 ? gross - gross / (1 + rate / 100) : gross * rate / 100;
             return Math.Round(tax, 2, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>The line's value with its tax: the gross (less the discount percent) and the tax of the tax code on it (with the flag the price already holds the tax: the gross).</summary>
+        public static decimal CalculateNET(string taxCode, object quantity, object unitPrice, object discountRate, string stockCode, string accountCode, bool @value)
+        {
+            decimal gross = CalculateGross(quantity, unitPrice, discountRate);
+            return @value ? gross : gross + CalculateTax(taxCode, quantity, unitPrice, discountRate, stockCode, accountCode, false);
         }
 
         /// <summary>Whether the text is a number; when not and showTip, says so beside the control.</summary>
