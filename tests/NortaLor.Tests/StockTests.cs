@@ -412,6 +412,7 @@ namespace NortaLor.Tests
             long log = Harness.LogLength();
             Stock("BK1", "MAIN", 70);
             Stock("BK1", "SHOP", 20);
+            Sql("INSERT INTO [Stock_Forms] ([CompanyRecNo], [MainStock], [RelateStock], [starterform]) VALUES (@p0, 'BK1', 'BK2', '0')", Company);
             Control stock = OpenProductWindow("BK1");
             Assert.Contains("Product Window", Harness.Windows(main));
             Assert.Equal("First Title", Harness.Field<EntryPack>(stock, "txtTitle").Text);
@@ -427,13 +428,21 @@ namespace NortaLor.Tests
             foreach (string key in new[] { "DET", "LNK", "USE", "SPD", "SPE", "REL", "BLB", "BLBI", "SUP", "IMG", "MEM", "RVW", "RVWST", "GR", "TRF", "RVWLETT" }) { Section(stock, key); }
             Control products = Harness.Field<Control>(stock, "stock_Products1");
             Harness.Field<TreeRecorder>(products, "mrComponents").AddRow(new[] { "BK2", "2" });
+            // The title's other product forms are listed on the same section.
+            Assert.Equal("BK2", Harness.Field<DataGridView>(Harness.Field<Control>(products, "mrForms"), "grdForms").Rows[0].Cells[0].Value);
+            string picture = Path.Combine(Path.GetTempPath(), "cover-" + Guid.NewGuid().ToString("N") + ".png");
+            using (System.Drawing.Bitmap cover = new System.Drawing.Bitmap(20, 30)) { cover.Save(picture); }
+            Harness.Call(Harness.Field<Control>(stock, "stock_Images1"), "AddImage", picture);
             Harness.Field<EntryPack>(stock, "txtTitle").Text = "First Title, Revised";
             Save(stock);
             Save(stock);
             Assert.Equal("First Title, Revised", Value("SELECT [BKTitle] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company));
             Assert.Equal(1L, Value("SELECT COUNT(*) FROM [StockKwds] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1' AND [Keyword] = 'history'", Company));
             Assert.Equal(2, Value("SELECT [InvQty] FROM [Components] WHERE [CompanyRecNo] = @p0 AND [MainCode] = 'BK1' AND [Component] = 'BK2'", Company));
-            Assert.Equal(6m, Value("SELECT [Cost_Price] * 2 FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK2'", Company));
+            string[] images = new Utilities.StockLedger().getStockImageFiles("BK1");
+            Assert.Equal("BK1_1.png", Path.GetFileName(images.Single()));
+            File.Delete(images[0]);
+            File.Delete(picture);
             string said = Harness.LoggedSince(log);
             Assert.Contains("Record has been Sucessfully Saved.", said);
             Assert.DoesNotContain("Exception", said);

@@ -6,13 +6,15 @@ namespace NortaLor.Views
 {
     /// <summary>
     /// The product forms page of the product and production screens: the other forms (editions)
-    /// of the product and its parent form. "New Form..." creates one in a Product_Forms_Create
-    /// popup. The list of forms comes with the product module's issue.
+    /// of the product (StockLedger.getProductForms: code, form, title), a double-click opening
+    /// one. "New Form..." creates one in a Product_Forms_Create popup, and the list is read again.
     /// </summary>
     public class Product_Forms : UserControl
     {
         private ToolStrip tsCommands;
         private ToolStripButton btnNewForm;
+        private DataGridView grdForms;
+        private string _parentStockCode = "";
 
         public Product_Forms()
         {
@@ -27,8 +29,28 @@ namespace NortaLor.Views
 
         internal bool IsModified { get; set; }
 
-        /// <summary>The product whose forms are shown and created.</summary>
-        internal string ParentStockCode { get; set; }
+        /// <summary>The product whose forms are shown and created; setting it lists its forms.</summary>
+        internal string ParentStockCode
+        {
+            get { return _parentStockCode; }
+            set
+            {
+                _parentStockCode = value ?? "";
+                LoadForms();
+            }
+        }
+
+        private void LoadForms()
+        {
+            grdForms.DataSource = string.IsNullOrWhiteSpace(_parentStockCode) ? null : new Utilities.StockLedger().getProductForms(_parentStockCode).Tables[0];
+        }
+
+        void grdForms_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || ParentFormClicked == null) return;
+            string code = Convert.ToString(grdForms.Rows[e.RowIndex].Cells[0].Value);
+            ParentFormClicked(this, new Tupple(code, code));
+        }
 
         /// <summary>Raised to open a listed form; Key is its stock code.</summary>
         internal event EventHandler<Tupple> ParentFormClicked;
@@ -43,6 +65,7 @@ namespace NortaLor.Views
             create.ParentStockCode = ParentStockCode;
             create.OkButtonClicked += delegate (object s, Tupple created)
             {
+                LoadForms();
                 if (ProductFormCreated != null) ProductFormCreated(this, created);
             };
             SharedDialogs.displayPopupModal("New product form...", create, this, create.Size, false, true);
@@ -52,6 +75,7 @@ namespace NortaLor.Views
         {
             this.tsCommands = new ToolStrip();
             this.btnNewForm = new ToolStripButton();
+            this.grdForms = new DataGridView();
             this.tsCommands.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -67,8 +91,19 @@ namespace NortaLor.Views
             this.btnNewForm.Text = "New Form...";
             this.btnNewForm.Click += new EventHandler(this.btnNewForm_Click);
             // 
+            // grdForms
+            // 
+            this.grdForms.AllowUserToAddRows = false;
+            this.grdForms.AllowUserToDeleteRows = false;
+            this.grdForms.Dock = DockStyle.Fill;
+            this.grdForms.Name = "grdForms";
+            this.grdForms.ReadOnly = true;
+            this.grdForms.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.grdForms.CellDoubleClick += new DataGridViewCellEventHandler(this.grdForms_CellDoubleClick);
+            // 
             // Product_Forms
             // 
+            this.Controls.Add(this.grdForms);
             this.Controls.Add(this.tsCommands);
             this.Name = "Product_Forms";
             this.Size = new System.Drawing.Size(500, 300);

@@ -95,12 +95,18 @@ namespace Utilities
         }
 
         /// <summary>
-        /// When the company keeps its ONIX up to date automatically (OtherPrefers.Onix_Live), brings the stock's ONIX
-        /// record in step with it (Synchronize_to_ONIX) on a background thread; a failure goes to the error log.
+        /// When the company keeps its ONIX up to date automatically (OtherPrefers.Onix_Live), marks the stock (a title or a
+        /// product form) as changed today, so the next ONIX feed of recently modified products sends it again.
         /// </summary>
-        public void Synchronize_to_ONIX_Async(string txtCode)
+        public void Synchronize_to_ONIX(object formCode)
         {
             if (!SharedRoutines.ToBoolean(SharedRoutines.MainValue("SELECT [Onix_Live] FROM [OtherPrefers] WHERE [CompanyRecNo] = @p0 LIMIT 1", OnixCompany))) { return; }
+            SharedRoutines.MainExecute("UPDATE [Stock_Rec] SET [DateUpdated] = CURDATE() WHERE [CompanyRecNo] = @p0 AND [Code] = @p1", OnixCompany, Convert.ToString(formCode, CultureInfo.InvariantCulture) ?? "");
+        }
+
+        /// <summary>Synchronize_to_ONIX on a background thread; a failure goes to the error log.</summary>
+        public void Synchronize_to_ONIX_Async(string txtCode)
+        {
             Thread t = new Thread(() =>
             {
                 try { Synchronize_to_ONIX(txtCode); }
@@ -109,7 +115,7 @@ namespace Utilities
             t.IsBackground = true;
             t.Start();
         }
-    
+
         /// <summary>
         /// The group of a product form (a misc code of ProductType): form 41 is the e-book; otherwise its name tells it
         /// (audio download, audio CD, audio, CD-ROM, DVD, digital or e-book), and any other form is a book.

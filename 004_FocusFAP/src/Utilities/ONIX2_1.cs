@@ -70,11 +70,6 @@ namespace Utilities
 
         public string StockCode { get; set; }
 
-        public void Synchronize_to_ONIX(object formCode)
-        {
-            throw new NotImplementedException("ProductionStock");
-        }
-
         public bool UpdateRecipient(object accountCode, object cboFolder, string file_Prefix, string file_Extension, bool file_Sequential, bool file_JulianDated, bool file_CalendarDated, object integerValue, object integerValue2, object txtDate, object integerValue3, object ftpAddress, object ftpFolder, object ftpUserName, object ftpPassword, bool @value, bool @value2, bool @value3, string cboEncode, object @value4, object booleanValue, object integerValue4, object booleanValue2, object txtEmailBody, bool file_OrdinalDated)
         {
             throw new NotImplementedException("Onix_21_Section");
