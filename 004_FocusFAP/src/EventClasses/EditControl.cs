@@ -105,7 +105,7 @@ namespace EventClasses
         FTP = FileSelector,
         FileBox = FileSelector,
         ButtonEditor = Button,
-        Button_Editor = Button,
+        Button_Editor = Finder,
         PushButton = Button,
         ArbitraryEditor = Custom,
         Code = Custom,
@@ -113,7 +113,8 @@ namespace EventClasses
         EntryBox = Custom,
         EntryPackControl = Custom,
         EntryPad = Custom,
-        LineEditor = Custom,
+        /// <summary>The line's number (1, 2, ...), shown, not typed.</summary>
+        LineEditor = 13,
         OptionsEditor = Custom
     }
 }

@@ -596,14 +596,14 @@ namespace Library
                 case ComboBox c:
                     if (c.SelectedItem is Tupple t) return t.Key == null ? "" : t.Key.ToString();
                     var match = _items.FirstOrDefault(i => string.Equals(i.Text, c.Text, StringComparison.CurrentCultureIgnoreCase));
-                    return match != null ? Convert.ToString(match.Key) : (c.DropDownStyle == ComboBoxStyle.DropDownList ? "" : c.Text);
+                    return match != null ? Convert.ToString(match.Key) ?? "" : (c.DropDownStyle == ComboBoxStyle.DropDownList ? "" : c.Text ?? "");
                 case CheckBox k: return k.Checked ? "True" : "False";
                 case ListBox _: return string.Join(";", SelectedListItems().Select(i => Convert.ToString(i.Key)));
                 case TreeView tv: return tv.SelectedNode == null ? "" : Convert.ToString(tv.SelectedNode.Tag);
                 case RecordFinder f: return Convert.ToString(f.Value);
                 case LinkLabel _: return _linkValue;
                 case null: return "";
-                default: return _editor.Text;
+                default: return _editor.Text ?? "";
             }
         }
 

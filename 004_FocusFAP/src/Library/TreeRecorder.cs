@@ -218,15 +218,10 @@ namespace Library
                 DataTable t = value as DataTable ?? (value as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault() ?? (value as DataView)?.ToTable();
                 ClearRows();
                 if (t == null) return;
-                // Columns are matched by DataFieldName; when no header names a column of the table, by position (after a
-                // first key column when the table has more columns than there are headers).
-                bool byName = _headers.Any(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)));
                 bool keyFirst = t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName);
-                int offset = t.Columns.Count > _headers.Length ? 1 : 0;
                 foreach (DataRow r in t.Rows)
                 {
-                    var vals = byName ? _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray()
-                        : _headers.Select((h, c) => c + offset < t.Columns.Count ? r[c + offset] : null).ToArray();
+                    var vals = LineValues(t, r);
                     object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (keyFirst ? r[0] : null);
                     int i = InsertRow(vals, key);
                     foreach (var h in Hidden)
@@ -240,6 +235,19 @@ namespace Library
         #region Columns
         private static string FieldOf(EventClasses.ColumnHeader h) => h?.DataFieldName ?? "";
 
+        /// <summary>A row's values for the columns: by DataFieldName, or column by column when no header names a field.</summary>
+        /// <summary>
+        /// A line's values from a row of the table: columns are matched by DataFieldName; when no header names a column of
+        /// the table, by position (after a first key column when the table has more columns than there are headers).
+        /// </summary>
+        private object[] LineValues(DataTable t, DataRow r)
+        {
+            if (_headers.Any(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h))))
+                return _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
+            int offset = t.Columns.Count > _headers.Length ? 1 : 0;
+            return _headers.Select((h, c) => c + offset < t.Columns.Count ? r[c + offset] : null).ToArray();
+        }
+
         private void BuildColumns()
         {
             _loading = true;
@@ -252,8 +260,9 @@ namespace Library
                 DataGridViewColumn c;
                 if (editor.IndexOf("Check", StringComparison.OrdinalIgnoreCase) >= 0) c = new DataGridViewCheckBoxColumn();
                 else if (editor.IndexOf("Link", StringComparison.OrdinalIgnoreCase) >= 0) c = new DataGridViewLinkColumn();
-                else if (editor.IndexOf("Button", StringComparison.OrdinalIgnoreCase) >= 0) c = new DataGridViewButtonColumn();
-                else if (editor.IndexOf("Combo", StringComparison.OrdinalIgnoreCase) >= 0 || editor.IndexOf("Drop", StringComparison.OrdinalIgnoreCase) >= 0)
+                else if (h.Editor == EventClasses.EditControl.Button) c = new DataGridViewButtonColumn();
+                // A code column that looks its records up in a table (F4) is typed into, not picked from a list.
+                else if ((editor.IndexOf("Combo", StringComparison.OrdinalIgnoreCase) >= 0 || editor.IndexOf("Drop", StringComparison.OrdinalIgnoreCase) >= 0) && string.IsNullOrEmpty(h.Lookup_TableName))
                     c = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox, DisplayMember = "Text", ValueMember = "Key" };
                 else c = new DataGridViewTextBoxColumn();
                 c.Name = "c" + i;
@@ -468,6 +477,7 @@ namespace Library
             for (int c = 0; c < _headers.Length; c++)
             {
                 object v = values != null && c < values.Length && values[c] != null ? values[c] : getColumnDefaultValue(c);
+                if ((v == null || "".Equals(v)) && _headers[c].Editor == EventClasses.EditControl.LineEditor) v = (i + 1).ToString(System.Globalization.CultureInfo.InvariantCulture);
                 SetCell(row.Cells[c], v);
             }
             row.Cells["__key"].Value = key;
@@ -543,7 +553,7 @@ namespace Library
             if (t == null) return;
             foreach (DataRow r in t.Rows)
             {
-                var vals = _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
+                var vals = LineValues(t, r);
                 InsertRow(vals, SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : null);
             }
             ComputeFooterValues();
@@ -844,6 +854,14 @@ namespace Library
         {
             if (_loading || e.RowIndex < 0 || e.ColumnIndex >= _headers.Length) return;
             var cell = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            var combo = cell as DataGridViewComboBoxCell;
+            var items = combo == null ? null : (combo.DataSource ?? ((DataGridViewComboBoxColumn)combo.OwningColumn).DataSource) as List<Tupple>;
+            if (items != null && combo.Value != null && !items.Any(t => Convert.ToString(t.Key) == Convert.ToString(combo.Value)))
+            {
+                // The choice came back as the item's text: the line keeps the item's code.
+                var chosen = items.FirstOrDefault(t => t.Text == Convert.ToString(combo.Value));
+                if (chosen != null) { _loading = true; combo.Value = chosen.Key; _loading = false; }
+            }
             object edited = cell.Value;
             var check = new RecLine_CancelEvent(e.RowIndex, e.ColumnIndex, edited ?? "", getRowKey(e.RowIndex), Convert.ToString(edited ?? ""));
             LineValidating?.Invoke(this, check);

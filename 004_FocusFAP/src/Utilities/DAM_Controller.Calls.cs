@@ -34,11 +34,6 @@ namespace Utilities
             throw new NotImplementedException("DigitalAssetProperty");
         }
 
-        public string CreateFullPreviewFile(object dam, object hRef)
-        {
-            throw new NotImplementedException("Stock_ELibrary");
-        }
-
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public bool DeleteAsset(object _ID)
@@ -47,19 +42,9 @@ namespace Utilities
         }
 
 
-        public DataSet GetStockELibraryAssets(string _stockCode, string[] fileExtensions)
-        {
-            throw new NotImplementedException("Stock_ELibrary");
-        }
-
         public bool IsValidCategory(object @value)
         {
             throw new NotImplementedException("DigitalAssetProperty");
-        }
-
-        public bool SaveChapter(object iD, object index, object title, object price, object pdfFile, string _stockCode, object areaCode, object images)
-        {
-            throw new NotImplementedException("Stock_ELibrary");
         }
 
         public object SupportedFileTypes { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
@@ -123,11 +108,6 @@ namespace Utilities
         public string getPreviewFileName(double @value, string _format, object _ID)
         {
             throw new NotImplementedException("DigitalAssetProperty");
-        }
-
-        public System.Drawing.Image getThumbnailFile(string chapterID)
-        {
-            throw new NotImplementedException("Stock_ELibrary");
         }
 
         public bool IsMultiMediaOrMusic(object item)

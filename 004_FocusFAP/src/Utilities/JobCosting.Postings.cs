@@ -8,14 +8,6 @@ namespace Utilities
     /// <summary>The job costs that purchase postings record (Job_Trans) and the cost codes they take (Job_Costs).</summary>
     public partial class JobCosting
     {
-        /// <summary>The cost codes (code, description).</summary>
-        public DataSet getCostCodes(object @value = default)
-        {
-            DataSet ds = new DataSet();
-            ds.Tables.Add(SharedRoutines.MainRows("SELECT [Code], [Description] FROM [Job_Costs] WHERE [CompanyRecNo] = @p0 ORDER BY [Code]", DatabaseHandlers.CompanyCode));
-            return ds;
-        }
-
         /// <summary>Adds to the queries a job cost: its kind, date, reference, stock code, quantity, amount (local), cost code, account, details, period, year and source.</summary>
         public void FillJobTransInsertHandler(object queries, object dIRECT, object transactionDate, object transactionReference, string i, object i2, object i3, string i4, string @value, string i5, object period, object year, string @value2)
         {

@@ -16,11 +16,6 @@ namespace Utilities
             ForSalesLedger = forSalesLedger;
         }
 
-        public string BuildAddress(string txtCode, bool @value = default, bool @value2 = default)
-        {
-            throw new NotImplementedException("stockpanel");
-        }
-
         public bool ChangeCustomerReference(object recno, object cref, object accountCode)
         {
             throw new NotImplementedException("DealerProfile");
@@ -110,11 +105,6 @@ namespace Utilities
         public bool InsertNewAccount(string mskCode, string txtCompany, object integerValue, string cboTypeCode, string cboTitle, string txtLast, string txtOther, string @value, string @value2, string @value3, string @value4, string @value5, string txtPost, string cboCountry, bool forRights = default)
         {
             throw new NotImplementedException("DealerNewRec");
-        }
-
-        public bool IsConsignee(object txtCode)
-        {
-            throw new NotImplementedException("ConsignImport");
         }
 
         public bool IsContraAccount(object accountCode)
@@ -228,19 +218,9 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-        public double getDealerDiscount(string accountCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
         public string getDealerFirstName(object acctCode)
         {
             throw new NotImplementedException("Questionnaire");
-        }
-
-        public string getDealerLocation(object txtCode)
-        {
-            throw new NotImplementedException("ConsignImport");
         }
 
         public string getDealerShipperCode(string txtCode)
@@ -483,21 +463,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_OrderLine");
         }
 
-        public int getDealerPriceNo(string accountCode)
-        {
-            throw new NotImplementedException("SOP_OrderLine");
-        }
-
-        public bool DeleteConsignDues(object duesRecNo)
-        {
-            throw new NotImplementedException("StockTransfer");
-        }
-
-        public void FillHeaderConsignmentHandler(object qhs, string invNo, DateTime transDate, DateTime dueDate, string acctCode, string @value, string stkLocn, string foreignCur, object period, object year, string @value2)
-        {
-            throw new NotImplementedException("StockTransfer");
-        }
-
         public bool IgnorePostage(object accountCode)
         {
             throw new NotImplementedException("SOP_Order");
@@ -508,17 +473,7 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order");
         }
 
-        public bool SaveAsConsignDues(object duesRecNo, long invNo, string acctCode, string stkInvShipper, string foreignCur, DateTime transDate, string stkLocn, string toLocation, string ref_no, string stkCode, double qty, decimal price, decimal vat, object _STOCKERRORS)
-        {
-            throw new NotImplementedException("StockTransfer");
-        }
-
         public object getDealerCountry(string txtCode)
-        {
-            throw new NotImplementedException("SOP_Order");
-        }
-
-        public DateTime getDealerDueDate(string txtCode, DateTime transactionDate)
         {
             throw new NotImplementedException("SOP_Order");
         }
@@ -536,11 +491,6 @@ namespace Utilities
         public object getDealerTypeCode(string dealer)
         {
             throw new NotImplementedException("SOP_Returns");
-        }
-
-        public QueryHandler getDetailConsignmentHandler(string invNo, DateTime transDate, DateTime dueDate, string acctCode, object transactionReference, string title, string foreignCur, double forexRate, object period, object year, string @value, double @value2, object stkCode, string stkCode2, double qty, string toLocation, string tax, string stkLocn, string toLocation2)
-        {
-            throw new NotImplementedException("StockTransfer");
         }
 
         public bool CanDoBeyondUseGDPR(string accountCode, bool isSales)

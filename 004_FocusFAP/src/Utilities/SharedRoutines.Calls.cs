@@ -9,21 +9,9 @@ namespace Utilities
     public static partial class SharedRoutines
     {
 
-        public static bool AvoidBibliographyCopy { get { throw new NotImplementedException("Stock_Blurbs"); } }
-
         public static decimal CalculateDiscAmount(object quantity, object unitPrice, object discountRate)
         {
             throw new NotImplementedException("SOP_OrderLine");
-        }
-
-        public static decimal CalculateGross(object numCopies, object taxableAmount, object @value, bool @value2 = default)
-        {
-            throw new NotImplementedException("SOP_OrderLine");
-        }
-
-        public static decimal CalculateNET(string taxCode, object quantity, object unitPrice, object discountRate, string stockCode, string accountCode, bool @value)
-        {
-            throw new NotImplementedException("SOP_ReturnsSEL");
         }
 
         public static bool CanCreateCreditNoteOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
@@ -34,23 +22,13 @@ namespace Utilities
 
         public static bool CanOnlyViewCustomer { get { throw new NotImplementedException("Dealers"); } }
 
-        public static bool CanOnlyViewStock { get { throw new NotImplementedException("Stock.General"); } }
-
         public static bool CanOnlyViewSupplier { get { throw new NotImplementedException("Dealers"); } }
 
         public static bool CanOverrideAcctOnStop { get { throw new NotImplementedException("LedgerPanel"); } }
 
         public static bool CanSetDealersOnStop { get { throw new NotImplementedException("Dealers_AcctHolder"); } }
 
-        public static bool CanSetStockOnStop { get { throw new NotImplementedException("Stock.General"); } }
-
         public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
-
-        public static string DefaultEpubType { get { throw new NotImplementedException("Product_Forms_Create"); } }
-
-        public static string DefaultLocation { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
-
-        public static bool DisableStockEntries { get { throw new NotImplementedException("Stock.General"); } }
 
         public static void DisplayMemo(object dataRow, object dataRow2, object dataRow3, object dataRow4 = default)
         {
@@ -60,11 +38,6 @@ namespace Utilities
         public static void DrawRoundedRectangle(object graphics, object black, double @value, double @value2, object width, object height, double @value3)
         {
             throw new NotImplementedException("SOP_Preview");
-        }
-
-        public static object EmailDocuments(object refs, DocumentTypes cRNOTE, object strEmailAddress, string @value, string @value2)
-        {
-            throw new NotImplementedException("ConsignImport");
         }
 
         public static bool FilePermitted(object i)
@@ -88,19 +61,12 @@ namespace Utilities
             return new FAP_Registry().IsAvailableFAPModule((int)module, "FAP");
         }
 
-        public static bool IsReviewStorageRestricted { get { throw new NotImplementedException("Stock_ReviewStorage"); } }
-
         public static object LabelSheetReportFile { get { throw new NotImplementedException("InvLabelSheetController"); } }
 
         /// <summary>The version of the running program's assembly.</summary>
         public static string ProductVersion_Actual
         {
             get { return (System.Reflection.Assembly.GetEntryAssembly() ?? typeof(SharedRoutines).Assembly).GetName().Version.ToString(); }
-        }
-
-        public static double RenameFiles(object files, string @value)
-        {
-            throw new NotImplementedException("ConsignImport");
         }
 
         /// <summary>A copy of the image drawn at width x height (null for no image).</summary>
@@ -116,27 +82,15 @@ namespace Utilities
             return result;
         }
 
-        public static string RestrictLocation { get { throw new NotImplementedException("Stock_AutoInsert"); } }
-
         public static void SendFileToFTPsite(object fileName, object fTP_Address, object fTP_Folder, object fTP_User, object fTP_Password, bool @value)
         {
             throw new NotImplementedException("DigitalAsset_Functions");
-        }
-
-        public static string StripFolderName(object pdfFile)
-        {
-            throw new NotImplementedException("Stock_ELibrary_Manage_Unit");
         }
 
 
         public static object UpdateUserEmail(string rowIndex, string columnValue)
         {
             throw new NotImplementedException("ToDoTools");
-        }
-
-        public static bool ValidateNumber(object dgStockTake, string columnIndex, bool @value)
-        {
-            throw new NotImplementedException("StockTaking");
         }
 
         public static bool ValidatePercent(object dgCommRate, string columnIndex)
@@ -148,7 +102,6 @@ namespace Utilities
         {
             throw new NotImplementedException("Dealers");
         }
-
 
 
 
@@ -187,11 +140,6 @@ namespace Utilities
         public static DataSet getXmlEncodingStyles()
         {
             throw new NotImplementedException("Onix_21_Section");
-        }
-
-        public static string getZeroRatedTax()
-        {
-            throw new NotImplementedException("ConsignImport");
         }
 
         public static Image BuildImageDataFile(DataRow dataRow, string @value)

@@ -13,20 +13,6 @@ namespace Utilities
             return value == null || value == DBNull.Value ? "" : Convert.ToString(value, CultureInfo.CurrentCulture).Trim();
         }
 
-        /// <summary>Whether a title carries the ISBN (13 or 10 digits; another title than txtCode when given).</summary>
-        public bool ISBNExists(object txtISBN13, string txtCode = default)
-        {
-            string isbn = StockText(txtISBN13).Trim();
-            return isbn != "" && SharedRoutines.MainValue("SELECT 1 FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND ([ISBN] = @p1 OR [ISBN_10] = @p1) AND (@p2 = '' OR [Code] <> @p2) LIMIT 1",
-                DatabaseHandlers.CompanyCode, isbn, txtCode ?? "") != null;
-        }
-
-        /// <summary>The stock code of the title carrying the ISBN.</summary>
-        public string getStockCodewISBN(string values)
-        {
-            return StockText(SharedRoutines.MainValue("SELECT [Code] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND ([ISBN] = @p1 OR [ISBN_10] = @p1) LIMIT 1", DatabaseHandlers.CompanyCode, values ?? ""));
-        }
-
         /// <summary>The title of the stock carrying the ISBN.</summary>
         public string getStockTitlewISBN(string isbn)
         {

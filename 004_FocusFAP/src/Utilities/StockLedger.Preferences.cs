@@ -13,30 +13,6 @@ namespace Utilities
         /// <summary>How many price numbers a product has (Stock_Rec.Sell_Price0 to Sell_Price6).</summary>
         private const int PriceNumbers = 7;
 
-        private static string StatusSetting(string field)
-        {
-            object v = SharedRoutines.OtherSetting(field);
-            return v == null || v == DBNull.Value ? "" : v.ToString();
-        }
-
-        public string AVAIL_Status { get { return StatusSetting("AvailStk_Status"); } }
-
-        public string Abandon_Status { get { return StatusSetting("Abandon_Status"); } }
-
-        public string NLT_Status { get { return StatusSetting("NLT_Status"); } }
-
-        public string NYP_Status { get { return StatusSetting("NYP_Status"); } }
-
-        public string OP_Status { get { return StatusSetting("OP_Status"); } }
-
-        public string OR_Status { get { return StatusSetting("OR_Status"); } }
-
-        public string POD_Status { get { return StatusSetting("POD_Status"); } }
-
-        public string RP_Status { get { return StatusSetting("RP_Status"); } }
-
-        public string TOS_Status { get { return StatusSetting("OutOfStk_Status"); } }
-
         /// <summary>
         /// The price numbers and what each is kept in: a key, the number, its currency, supplier and location
         /// (OtherPrefers.PriceCurrencyN, PriceSupplierN, PriceLocationN for price number N - 1).

@@ -72,27 +72,16 @@ namespace Utilities
 
         #region Titles
 
-        private static object StockField(string field, string stockCode)
-        {
-            return SharedRoutines.MainValue("SELECT [" + field + "] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1 LIMIT 1", DatabaseHandlers.CompanyCode, stockCode ?? "");
-        }
-
-        /// <summary>The title of the stock item ("" when there is none).</summary>
-        public string getStockTitle(string columnValue)
-        {
-            return Convert.ToString(StockField("BKTitle", columnValue));
-        }
-
         /// <summary>The authors of the stock item.</summary>
         public string getStockAuthors(string stockCode)
         {
-            return Convert.ToString(StockField("Author", stockCode));
+            return Convert.ToString(StockField(stockCode, "Author"));
         }
 
         /// <summary>The ISBN-13 of the stock item.</summary>
         public string getStockISBN_13(string columnValue)
         {
-            return Convert.ToString(StockField("ISBN", columnValue));
+            return Convert.ToString(StockField(columnValue, "ISBN"));
         }
 
         /// <summary>The product forms (code, name) of the codes screens.</summary>

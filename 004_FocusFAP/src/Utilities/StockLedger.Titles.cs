@@ -24,11 +24,5 @@ namespace Utilities
             return Convert.ToString(SharedRoutines.CompanyField("Stock_Rec", "Code", stockCode, "ProdFormLink")) ?? "";
         }
 
-        /// <summary>The products that supersede the given one (its SupercededBy): code and title.</summary>
-        public DataSet getSupercededTitles(string stockCode)
-        {
-            return SharedRoutines.CompanyRows("SELECT s.[Code], s.[BKTitle] FROM [Stock_Rec] s JOIN [Stock_Rec] o ON o.[SupercededBy] = s.[Code] AND o.[CompanyRecNo] = s.[CompanyRecNo] " +
-                "WHERE o.[CompanyRecNo] = @p0 AND o.[Code] = @p1 ORDER BY s.[Code]", stockCode ?? "");
-        }
     }
 }
