@@ -2127,6 +2127,168 @@ CREATE TABLE IF NOT EXISTS [MonitorLog] (
 
 -- Tables and columns that the screens of Sales and purchase ledger accounts read and write.
 --
+-- Contact details, label address and sort key of an account; a GDPR switch of the company; the ledger rights of a
+-- password level; the company-wide account defaults (the names of Prefer_Defaults_Dealers' entries).
+ALTER TABLE [Dealers] ADD COLUMN IF NOT EXISTS [Address2] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Address3] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Address4] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Address5] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [MailName] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Phone] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Mobile] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Fax] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Website] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Label_Address] TEXT NULL,
+  ADD COLUMN IF NOT EXISTS [SortKey5] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OpnCompany] ADD COLUMN IF NOT EXISTS [ApplyGDPRCompliance] BIT NULL DEFAULT 0;
+ALTER TABLE [Pwd_Levels] ADD COLUMN IF NOT EXISTS [CanOnlyViewCustomer] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [CanOnlyViewSupplier] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanSetDealersOnStop] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [CanOverrideAcctOnStop] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanAddMiscCodes] BIT NULL DEFAULT 0;
+ALTER TABLE [DealerDefaults] ADD COLUMN IF NOT EXISTS [Country] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [NomCode] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Tax] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [OverInvTax] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [PriceNo] INT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [PayMethod] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [SaleType] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Dept] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [SettDisc] DECIMAL(18,4) NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [CredLimit] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Source] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Phoneable] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [RecvFax] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [RecvMail] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [RecvCat] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [RecvEmails] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [RecvDemoVer] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [PassMyDetails] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [RecvSample] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [RecvPress] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [IgnorePostage] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [SendToBatchCoUK] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [DontStoreNYP] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [DontStoreTOS] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [DoNotMerge] BIT NULL DEFAULT 0;
+-- The currency of each of the seven price numbers an account buys at (Prefer_Others_STK writes them).
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceCurrency1] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [PriceCurrency2] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [PriceCurrency3] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [PriceCurrency4] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [PriceCurrency5] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [PriceCurrency6] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [PriceCurrency7] VARCHAR(255) NULL DEFAULT '';
+-- The account window lists the digital asset categories (areas) of the company: those of no parent.
+ALTER TABLE [DAM_Categories] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Parent_Item] VARCHAR(255) NULL DEFAULT '';
+-- Per-account settings: the field a DealerAddrTypes line edits may be a misc code list; the rights profile of a rights
+-- account (Rights_AcctItems.ItemType is Rights_AcctItemType); dated memos of an account.
+ALTER TABLE [DealerAddrTypes] ADD COLUMN IF NOT EXISTS [Code_Type] VARCHAR(255) NULL DEFAULT '';
+CREATE TABLE IF NOT EXISTS [Rights_AcctItems] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [ItemType] INT NULL DEFAULT 0,
+  [ItemCode] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Rights_AcctItems ([CompanyRecNo], [AcctCode](100))
+);
+CREATE TABLE IF NOT EXISTS [Rights_Peoples] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [FirstName] VARCHAR(255) NULL DEFAULT '',
+  [LastName] VARCHAR(255) NULL DEFAULT '',
+  [Position] VARCHAR(255) NULL DEFAULT '',
+  [Email] VARCHAR(255) NULL DEFAULT '',
+  [Phone] VARCHAR(255) NULL DEFAULT '',
+  [Fax] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Rights_Peoples ([CompanyRecNo], [AcctCode](100))
+);
+CREATE TABLE IF NOT EXISTS [Account_Memos] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [MemoDate] DATETIME NULL,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  [Memo] TEXT NULL,
+  KEY ix_Account_Memos ([CompanyRecNo], [AcctCode](100))
+);
+-- The ledger transactions the profiles, the aged analysis and the statements read: both ledgers keep a row number
+-- and the period and year of the posting; the tracking stages of a sales invoice and their documents.
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [RecNo] INT AUTO_INCREMENT PRIMARY KEY FIRST,
+  ADD COLUMN IF NOT EXISTS [Period] INT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Year] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [UnAllocated] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Sales_Trans_Tracking] ADD COLUMN IF NOT EXISTS [Stage1_APO_Done] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Stage1_APO_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Stage2_RPO_Done] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Stage2_RPO_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Stage2_RPO_FileName] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Stage2_RPO_FileByte] LONGBLOB NULL,
+  ADD COLUMN IF NOT EXISTS [Stage3_INS_Done] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Stage3_INS_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Stage4_RAR_Done] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Stage4_RAR_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Stage4_RAR_FileName] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Stage4_RAR_FileByte] LONGBLOB NULL;
+-- What the profile of an account lists of other work: its order lines due (quantity, location, reservation), the
+-- stock reserved for orders, the cheques paid to it, its returns, the EDI documents exchanged with it (DocKind: 0
+-- invoice, 1 acknowledgment, 3 credit note, 4 delivery note) and the royalty statements of a payee.
+ALTER TABLE [Sales_Ord_Detail] ADD COLUMN IF NOT EXISTS [Qty] INT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Location] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Reserved] BIT NULL DEFAULT 0;
+CREATE TABLE IF NOT EXISTS [Stock_Reservations] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Location] VARCHAR(255) NULL DEFAULT '',
+  [Stock_Code] VARCHAR(255) NULL DEFAULT '',
+  [Account] VARCHAR(255) NULL DEFAULT '',
+  [Ord_Ref] INT NULL DEFAULT 0,
+  [Qty] INT NULL DEFAULT 0,
+  [Price] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_Stock_Reservations ([CompanyRecNo], [Stock_Code](100))
+);
+ALTER TABLE [CHQ_Header] ADD COLUMN IF NOT EXISTS [Link_ID] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Chq_No] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Chq_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [PayMethod] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Amount] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Retns_Ord_Head] ADD COLUMN IF NOT EXISTS [Acct_Code] VARCHAR(255) NULL DEFAULT '';
+CREATE TABLE IF NOT EXISTS [EDI_History] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Account] VARCHAR(255) NULL DEFAULT '',
+  [DocKind] INT NULL DEFAULT 0,
+  [Doc_No] VARCHAR(255) NULL DEFAULT '',
+  [FileName] VARCHAR(255) NULL DEFAULT '',
+  [Direction] VARCHAR(255) NULL DEFAULT '',
+  [Transfer_Date] DATETIME NULL,
+  KEY ix_EDI_History ([CompanyRecNo], [Account](100))
+);
+CREATE TABLE IF NOT EXISTS [Royalty_Statements] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Link_ID] VARCHAR(255) NULL DEFAULT '',
+  [Batch_No] INT NULL DEFAULT 0,
+  [PayeeCode] VARCHAR(255) NULL DEFAULT '',
+  [Stock_Code] VARCHAR(255) NULL DEFAULT '',
+  [MultiTitle] BIT NULL DEFAULT 0,
+  [Statement_Date] DATETIME NULL,
+  [Amount] DECIMAL(18,4) NULL DEFAULT 0,
+  [Emailed] BIT NULL DEFAULT 0,
+  KEY ix_Royalty_Statements ([CompanyRecNo], [PayeeCode](100))
+);
+-- Statements: one row per account and batch (Batch_No runs per company and ledger) with its aged balance, and the
+-- outstanding transactions it lists.
+CREATE TABLE IF NOT EXISTS [Statements] (
+  [ID] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [ForSales] BIT NULL DEFAULT 0,
+  [Batch_No] INT NULL DEFAULT 0,
+  [Account] VARCHAR(255) NULL DEFAULT '',
+  [Company] VARCHAR(255) NULL DEFAULT '',
+  [Email] VARCHAR(255) NULL DEFAULT '',
+  [Statement_Date] DATETIME NULL,
+  [FX_Code] VARCHAR(255) NULL DEFAULT '',
+  [FX_Rate] DECIMAL(18,6) NULL DEFAULT 1,
+  [Balance] DECIMAL(18,4) NULL DEFAULT 0,
+  [Balance_FX] DECIMAL(18,4) NULL DEFAULT 0,
+  [Aged_Current] DECIMAL(18,4) NULL DEFAULT 0,
+  [Aged_30] DECIMAL(18,4) NULL DEFAULT 0,
+  [Aged_60] DECIMAL(18,4) NULL DEFAULT 0,
+  [Aged_90] DECIMAL(18,4) NULL DEFAULT 0,
+  [Aged_120] DECIMAL(18,4) NULL DEFAULT 0,
+  [Aged_Over] DECIMAL(18,4) NULL DEFAULT 0,
+  [Body] TEXT NULL,
+  [Emailed] BIT NULL DEFAULT 0,
+  [Created] DATETIME NULL,
+  [CreatedBy] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Statements ([CompanyRecNo], [ForSales], [Batch_No])
+);
+CREATE TABLE IF NOT EXISTS [Statement_Lines] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Statement_ID] INT NULL DEFAULT 0,
+  [Transaction_ID] VARCHAR(255) NULL DEFAULT '',
+  [Date] DATETIME NULL,
+  [Due_Date] DATETIME NULL,
+  [DocType] INT NULL DEFAULT 0,
+  [DOC_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Cust_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Details] VARCHAR(255) NULL DEFAULT '',
+  [Amount_FX] DECIMAL(18,4) NULL DEFAULT 0,
+  [Outstanding_FX] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_Statement_Lines ([Statement_ID])
+);
 
 -- Tables and columns that the screens of Ledger postings read and write.
 --

@@ -259,7 +259,7 @@ namespace NortaLor
 			}
 			qh.AddWhereClause(Relation.AND, Brackets.NONE, "CompanyRecNo", Condition.EQUAL,
 				DatabaseHandlers.CompanyCode, Brackets.NONE, FieldType.NUMBER);
-			qh.AddWhereClause(Relation.OR, Brackets.NONE, "Code", Condition.EQUAL,
+			qh.AddWhereClause(Relation.AND, Brackets.NONE, "Code", Condition.EQUAL,
 				acctCode, Brackets.NONE, FieldType.STRING);
 			qhs.Add(qh);
 		}

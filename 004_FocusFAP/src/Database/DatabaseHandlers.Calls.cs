@@ -7,9 +7,5 @@ namespace Database
 {
     public partial class DatabaseHandlers
     {
-        public string BuildTrackingFile(string transactionID, string fileNameField, string fileContentField)
-        {
-            throw new NotImplementedException("DealerProfile_EditTrans");
-        }
     }
 }

@@ -502,9 +502,26 @@ namespace Library
             return _dropDownStyle == Infragistics.Win.DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
         }
 
+        /// <summary>
+        /// Validation as WinForms on Windows does it: a field whose AutoValidate lets focus change (EnableAllowFocusChange)
+        /// reports its failure (ErrorMessage) without holding the focus or its form (Mono's Form.Close would otherwise
+        /// stay open while any such field fails).
+        /// </summary>
+        protected override void OnValidating(System.ComponentModel.CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (AutoValidate == AutoValidate.EnableAllowFocusChange) e.Cancel = false;
+        }
+
+        /// <summary>The value last reported by ValueChanged (or set), so a selection of the same value is no change.</summary>
+        private string _reportedValue = "";
+
         private void Edited(object sender, EventArgs e)
         {
             if (_loading) return;
+            string v = ReadValue();
+            if (v == _reportedValue && (_editor is ComboBox || _editor is ListBox)) return;
+            _reportedValue = v;
             WasModified = true;
             ValueChanged?.Invoke(this, EventArgs.Empty);
         }
@@ -604,9 +621,14 @@ namespace Library
             return Enumerable.Empty<Tupple>();
         }
 
+        /// <summary>
+        /// Sets the value as the code does: like the editors it stands for, a change raises ValueChanged (and, for a
+        /// list, SelectionChanged), unless it happens while the field itself is loading; it does not count as an edit.
+        /// </summary>
         private void WriteValue(string value)
         {
             bool was = _loading;
+            string before = was ? null : ReadValue();
             _loading = true;
             try
             {
@@ -647,6 +669,12 @@ namespace Library
             }
             finally { _loading = was; }
             WasModified = false;
+            _reportedValue = ReadValue();
+            if (!was && before != _reportedValue)
+            {
+                ValueChanged?.Invoke(this, EventArgs.Empty);
+                if (_editor is ComboBox || _editor is ListBox || _editor is TreeView) SelectionChanged?.Invoke(this, EventArgs.Empty);
+            }
         }
 
         private static TreeNode FindNode(TreeNodeCollection nodes, string key)

@@ -183,12 +183,14 @@ namespace Library
             set
             {
                 _dataSource = value;
-                DataTable t = value as DataTable ?? (value as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault() ?? (value as DataView)?.ToTable();
+                DataTable t = value as DataTable ?? (value as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault() ?? (value as DataView)?.ToTable() ?? ListTable(value);
                 ClearRows();
                 if (t == null) return;
+                // Columns that name no field take the source's columns in their order, when no column names one.
+                bool byPosition = _headers.All(h => FieldOf(h) == "");
                 foreach (DataRow r in t.Rows)
                 {
-                    var vals = _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
+                    var vals = _headers.Select((h, c) => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : byPosition && c < t.Columns.Count ? r[c] : null).ToArray();
                     object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName) ? r[0] : null);
                     int i = InsertRow(vals, key);
                     foreach (var h in _hidden)
@@ -198,6 +200,17 @@ namespace Library
             }
         }
         #endregion
+
+        /// <summary>A list of texts as a one-column table (a line each); null for anything else.</summary>
+        private static DataTable ListTable(object value)
+        {
+            var list = value as IEnumerable<string>;
+            if (list == null) return null;
+            var t = new DataTable();
+            t.Columns.Add("Value");
+            foreach (var s in list) t.Rows.Add(s);
+            return t;
+        }
 
         #region Columns
         private static string FieldOf(EventClasses.ColumnHeader h) => h?.DataFieldName ?? "";
@@ -932,26 +945,41 @@ namespace Library
         #region Saving
         /// <summary>
         /// Adds to <paramref name="handlers"/> one insert of each line into <see cref="DataTable"/>: every column's
-        /// DataFieldName with the line's value, the hidden columns, and <see cref="PrimaryKey"/> set to ParentKey.
-        /// With <paramref name="deleteFirst"/> a delete of the parent's existing lines comes first.
+        /// DataFieldName with the line's value (of columns sharing a field, the first value given), the hidden columns
+        /// (a line's own value, else the column's fixed value), and <see cref="PrimaryKey"/> set to ParentKey. With
+        /// <paramref name="deleteFirst"/> a delete of the parent's existing lines comes first: those of ParentKey, or
+        /// with no PrimaryKey those holding the fixed values of the hidden columns used in deletes.
         /// </summary>
         public void FillInsertHandlers(List<Database.QueryHandler> handlers, bool deleteFirst)
         {
             if (string.IsNullOrEmpty(DataTable)) throw new InvalidOperationException("The recorder has no DataTable to save its lines to.");
-            if (deleteFirst && !string.IsNullOrEmpty(PrimaryKey))
+            var keys = _hidden.Where(h => FieldOf(h) != "" && h.UseInDeleteHandler && h.FixedValue != null).ToArray();
+            if (deleteFirst && (!string.IsNullOrEmpty(PrimaryKey) || keys.Length > 0))
             {
                 var del = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Delete);
-                del.AddWhereClause(FocusFAPInterfaces.Relation.None, FocusFAPInterfaces.Brackets.None, PrimaryKey, FocusFAPInterfaces.Condition.Equals, ParentKey);
+                if (!string.IsNullOrEmpty(PrimaryKey))
+                    del.AddWhereClause(FocusFAPInterfaces.Relation.None, FocusFAPInterfaces.Brackets.None, PrimaryKey, FocusFAPInterfaces.Condition.Equals, ParentKey);
+                else
+                    foreach (var h in keys)
+                        del.AddWhereClause(FocusFAPInterfaces.Relation.And, FocusFAPInterfaces.Brackets.None, FieldOf(h), FocusFAPInterfaces.Condition.Equals, h.FixedValue, h.DataFieldType);
                 handlers.Add(del);
             }
             for (int i = 0; i < Grid.Rows.Count; i++)
             {
                 var q = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Insert);
-                if (!string.IsNullOrEmpty(PrimaryKey)) q.AddParameter(PrimaryKey, ParentKey);
+                var fields = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+                if (!string.IsNullOrEmpty(PrimaryKey)) fields[PrimaryKey] = ParentKey;
                 for (int c = 0; c < _headers.Length; c++)
-                    if (FieldOf(_headers[c]) != "") q.AddParameter(FieldOf(_headers[c]), getRowValue(i, c));
+                {
+                    string f = FieldOf(_headers[c]);
+                    if (f == "") continue;
+                    object v = getRowValue(i, c);
+                    if (!fields.ContainsKey(f) || Convert.ToString(fields[f]).Trim() == "") fields[f] = v;
+                }
                 foreach (var h in _hidden)
-                    if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey) q.AddParameter(FieldOf(h), Grid.Rows[i].Cells["h_" + FieldOf(h)].Value);
+                    if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey && !fields.ContainsKey(FieldOf(h)))
+                        fields[FieldOf(h)] = Grid.Rows[i].Cells["h_" + FieldOf(h)].Value ?? h.FixedValue;
+                foreach (var f in fields) q.AddParameter(f.Key, f.Value);
                 handlers.Add(q);
             }
         }

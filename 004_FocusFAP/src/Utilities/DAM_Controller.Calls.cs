@@ -88,11 +88,6 @@ namespace Utilities
             throw new NotImplementedException("DigitalAssetManagement");
         }
 
-        public DataSet getCategories(string parentKey, string @value, bool @value2)
-        {
-            throw new NotImplementedException("DigitalAsset_Categories");
-        }
-
         public string getCategoryFolderID(object i)
         {
             throw new NotImplementedException("DigitalAssetProperty");

@@ -15,11 +15,6 @@ namespace Utilities
 
         public Ledger ACCOUNT { get { throw new NotImplementedException("StockTransfer"); } }
 
-        public bool AbortOrderLine(long toLong, bool @value)
-        {
-            throw new NotImplementedException("DealerProfile");
-        }
-
         public object AllDayEvent { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public bool Allocate_n_Reserve { get { throw new NotImplementedException("SOP_Order_Header"); } }
@@ -247,16 +242,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Maintenance");
         }
 
-        public bool UnReserveQty(string r, string r2, object r3, string r4, double @value, object toLong)
-        {
-            throw new NotImplementedException("DealerProfile");
-        }
-
-        public bool UpdateOrderDetailReserved(long toLong, bool @value)
-        {
-            throw new NotImplementedException("DealerProfile");
-        }
-
         public bool UpdateReqdByDate(object removeEmptyEntries, object d)
         {
             throw new NotImplementedException("SOP_Maintenance");
@@ -429,16 +414,6 @@ namespace Utilities
         public CheckDateResult CheckFinancialDate(object cboDate)
         {
             throw new NotImplementedException("SOP_Release");
-        }
-
-        public bool DocumentExists(object refer, double i)
-        {
-            throw new NotImplementedException("DealerProfile");
-        }
-
-        public string getDespatchInfo(string selectedRows, double i)
-        {
-            throw new NotImplementedException("DealerProfile");
         }
 
         public DataSet getErrorLog(string sqlErr)

@@ -10,8 +10,6 @@ namespace Utilities
     {
         public static object AISheetReportFile { get { throw new NotImplementedException("AISheetController"); } }
 
-        public static bool ApplyGDPRCompliance { get { throw new NotImplementedException("Dealers"); } }
-
         public static bool AvoidBibliographyCopy { get { throw new NotImplementedException("Stock_Blurbs"); } }
 
         public static decimal CalculateDiscAmount(object quantity, object unitPrice, object discountRate)
@@ -42,15 +40,7 @@ namespace Utilities
 
         public static bool CanGloballyUpdateSOP { get { throw new NotImplementedException("frmMainNew"); } }
 
-        public static bool CanOnlyViewCustomer { get { throw new NotImplementedException("Dealers"); } }
-
         public static bool CanOnlyViewStock { get { throw new NotImplementedException("Stock.General"); } }
-
-        public static bool CanOnlyViewSupplier { get { throw new NotImplementedException("Dealers"); } }
-
-        public static bool CanOverrideAcctOnStop { get { throw new NotImplementedException("LedgerPanel"); } }
-
-        public static bool CanSetDealersOnStop { get { throw new NotImplementedException("Dealers_AcctHolder"); } }
 
         public static bool CanSetStockOnStop { get { throw new NotImplementedException("Stock.General"); } }
 
@@ -98,11 +88,6 @@ namespace Utilities
         }
 
         public static bool DisableStockEntries { get { throw new NotImplementedException("Stock.General"); } }
-
-        public static void DisplayMemo(object dataRow, object dataRow2, object dataRow3, object dataRow4 = default)
-        {
-            throw new NotImplementedException("Dealers");
-        }
 
         public static void DrawRoundedRectangle(object graphics, object black, double @value, double @value2, object width, object height, double @value3)
         {
@@ -264,16 +249,6 @@ namespace Utilities
             throw new NotImplementedException("StockTaking");
         }
 
-        public static bool ValidatePercent(object dgCommRate, string columnIndex)
-        {
-            throw new NotImplementedException("Dealers_Commission");
-        }
-
-        public static DataSet getAcctCategoryList()
-        {
-            throw new NotImplementedException("Dealers");
-        }
-
         public static DataSet getAgeingGroups()
         {
             throw new NotImplementedException("ScheduledContents");
@@ -417,11 +392,6 @@ namespace Utilities
         public static DataSet getLocationAddr_Rec()
         {
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getMiscCodeList(object cRM_Contact_Groups)
-        {
-            throw new NotImplementedException("CRM_Property_ComboUI");
         }
 
         public static DataSet getMiscCodeTypes()
@@ -588,8 +558,6 @@ namespace Utilities
         {
             throw new NotImplementedException("CRM_Contact");
         }
-
-        public static bool CanAddMiscCodes { get { throw new NotImplementedException("RightsHostBase"); } }
 
         public static bool CanOverrideCreditLimit { get { throw new NotImplementedException("SharedDialogs"); } }
 

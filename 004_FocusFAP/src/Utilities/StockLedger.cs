@@ -231,11 +231,6 @@ namespace Utilities
             throw new NotImplementedException("Stock_Prices");
         }
 
-        public DataSet getPriceNumberCurrency()
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
         public object getPriceNumbers()
         {
             throw new NotImplementedException("Prefer_Others_STK");

@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using Database;
+
+namespace Utilities
+{
+    /// <summary>
+    /// What a customer's profile does with sales orders and documents: the lines due (Sales_Ord_Detail) aborted or
+    /// their stock reservation (Stock_Reservations) released, and whether a document (Invoice_Head: DocType 1 invoice,
+    /// 2 credit note, 5 statement) exists and how it was despatched.
+    /// </summary>
+    public partial class SalesOrderProcess
+    {
+        private static int Company
+        {
+            get { return DatabaseHandlers.CompanyCode; }
+        }
+
+        /// <summary>Aborts the order line; its stock reservation is released too unless it is to be kept.</summary>
+        public bool AbortOrderLine(long toLong, bool @value)
+        {
+            DataTable line = SharedRoutines.MainRows("SELECT [Ord_Ref], [Stock_Code], [Location] FROM [Sales_Ord_Detail] WHERE [RecNo] = @p0 AND [CompanyRecNo] = @p1", toLong, Company);
+            if (line.Rows.Count == 0) { return false; }
+            if (!@value)
+            {
+                SharedRoutines.MainExecute("DELETE FROM [Stock_Reservations] WHERE [Ord_Ref] = @p0 AND [Stock_Code] = @p1 AND [Location] = @p2 AND [CompanyRecNo] = @p3",
+                    line.Rows[0]["Ord_Ref"], line.Rows[0]["Stock_Code"], line.Rows[0]["Location"], Company);
+            }
+            return SharedRoutines.MainExecute("UPDATE [Sales_Ord_Detail] SET [Status] = 'Aborted'" + (@value ? "" : ", [Reserved] = 0") +
+                " WHERE [RecNo] = @p0 AND [CompanyRecNo] = @p1", toLong, Company) > 0;
+        }
+
+        /// <summary>Releases the stock of a location reserved for the order (the quantity, or all of it for the stock and order).</summary>
+        public bool UnReserveQty(string r, string r2, object r3, string r4, double @value, object toLong)
+        {
+            try
+            {
+                int qty = SharedRoutines.ToInteger(r3);
+                object order = SharedRoutines.ToLong(toLong);
+                SharedRoutines.MainExecute("UPDATE [Stock_Reservations] SET [Qty] = [Qty] - @p0 WHERE [Location] = @p1 AND [Stock_Code] = @p2 AND [Ord_Ref] = @p3 AND [CompanyRecNo] = @p4 AND [Qty] > @p0",
+                    qty, r ?? "", r2 ?? "", order, Company);
+                SharedRoutines.MainExecute("DELETE FROM [Stock_Reservations] WHERE [Location] = @p0 AND [Stock_Code] = @p1 AND [Ord_Ref] = @p2 AND [CompanyRecNo] = @p3 AND ([Qty] <= @p4 OR @p4 <= 0)",
+                    r ?? "", r2 ?? "", order, Company, qty);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Commons.CommonRoutines.HandleError(ex, false);
+                return false;
+            }
+        }
+
+        /// <summary>Marks the order line reserved or not.</summary>
+        public bool UpdateOrderDetailReserved(long toLong, bool @value)
+        {
+            return SharedRoutines.MainExecute("UPDATE [Sales_Ord_Detail] SET [Reserved] = @p0 WHERE [RecNo] = @p1 AND [CompanyRecNo] = @p2", @value, toLong, Company) > 0;
+        }
+
+        /// <summary>The Invoice_Head type of a document type (invoice 1, credit note 2, statement 5).</summary>
+        private static int InvoiceDocType(double documentType)
+        {
+            switch ((DocumentTypes)(int)documentType)
+            {
+                case DocumentTypes.DLTypeCreditNote: return 2;
+                case DocumentTypes.DLTypeStatement: return 5;
+                default: return 1;
+            }
+        }
+
+        /// <summary>Whether the company holds the document (an invoice, credit note or statement of that number).</summary>
+        public bool DocumentExists(object refer, double i)
+        {
+            return SharedRoutines.MainValue("SELECT 1 FROM [Invoice_Head] WHERE [Inv_No] = @p0 AND [DocType] = @p1 AND [CompanyRecNo] = @p2 LIMIT 1",
+                SharedRoutines.ToInteger(refer), InvoiceDocType(i), Company) != null;
+        }
+
+        /// <summary>How the document was despatched (date, carrier, service, parcels, weight, reference); "" when it was not.</summary>
+        public string getDespatchInfo(string selectedRows, double i)
+        {
+            DataTable t = SharedRoutines.MainRows("SELECT * FROM [Invoice_Head] WHERE [Inv_No] = @p0 AND [DocType] = @p1 AND [CompanyRecNo] = @p2 LIMIT 1",
+                SharedRoutines.ToInteger(selectedRows), InvoiceDocType(i), Company);
+            if (t.Rows.Count == 0 || t.Rows[0]["Desp_Date"] == DBNull.Value) { return ""; }
+            DataRow r = t.Rows[0];
+            List<string> parts = new List<string> { "Despatched on " + SharedRoutines.ToDateTime(r["Desp_Date"]).ToLongDateString() };
+            Action<string, object> add = (label, v) => { string s = Convert.ToString(v, CultureInfo.CurrentCulture).Trim(); if (s != "" && s != "0") { parts.Add(label + s); } };
+            add("Carrier: ", r["Desp_Carrier"]);
+            add("Service: ", r["Desp_Service"]);
+            add("Country: ", r["Desp_Country"]);
+            add("Parcels: ", r["Desp_TotParcels"]);
+            add("Parcel numbers: ", r["Desp_ParcelNos"]);
+            add("Reference: ", r["Desp_ParcelRef"]);
+            add("Weight: ", r["Desp_Weight"]);
+            return string.Join("<br/>", parts);
+        }
+    }
+}
