@@ -2159,6 +2159,8 @@ ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceCurrency1] VARCHAR(255
   ADD COLUMN IF NOT EXISTS [PriceCurrency7] VARCHAR(255) NULL DEFAULT '';
 -- The account window lists the digital asset categories (areas) of the company: those of no parent.
 ALTER TABLE [DAM_Categories] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Parent_Item] VARCHAR(255) NULL DEFAULT '';
+-- The kinds of rights (code and title) a rights account's profile picks from.
+ALTER TABLE [RightsReg] ADD COLUMN IF NOT EXISTS [rcode] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Description] VARCHAR(255) NULL DEFAULT '';
 -- Per-account settings: the field a DealerAddrTypes line edits may be a misc code list; the rights profile of a rights
 -- account (Rights_AcctItems.ItemType is Rights_AcctItemType); dated memos of an account.
 ALTER TABLE [DealerAddrTypes] ADD COLUMN IF NOT EXISTS [Code_Type] VARCHAR(255) NULL DEFAULT '';

@@ -82,6 +82,25 @@ namespace NortaLor.Tests
             }, () => Call(dealers, "NewRecord")));
         }
 
+        /// <summary>Types the code (or a name) into the account window's finder and, when no code matches, picks the first listed.</summary>
+        private static void FindAccount(Control screen, string text)
+        {
+            RecordFinder finder = Field<RecordFinder>(screen, "txtCode");
+            Action find = () => { finder.Text = text; Call(finder, "FindTyped"); };
+            if (Harness.Rows("SELECT 1 FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1", Co, text).Rows.Count > 0) { find(); return; }
+            Harness.WhileModal("Find - Dealers", pad =>
+            {
+                DataGridView grid = pad.Controls.OfType<DataGridView>().First();
+                grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Call(pad, "Choose");
+            }, find);
+        }
+
+        private static DataRow Dealer(string code)
+        {
+            return Harness.Rows("SELECT * FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1", Co, code).Rows.Cast<DataRow>().FirstOrDefault();
+        }
+
         [Fact]
         public void CustomerWindowCreatesFindsSavesAndDeletesAccounts()
         {
@@ -89,13 +108,93 @@ namespace NortaLor.Tests
             Assert.Contains("Customer Window", Harness.Windows(main));
             Control dealers = Screen("Dealers");
 
-            string[] said = NewAccount(dealers, "C001", "Alpha Books", "BKS", "0101", "1 High Street");
-            DataRow row = Harness.Rows("SELECT * FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [Code] = 'C001'", Co).Rows[0];
-            Assert.Equal(new object[] { "Alpha Books", "SL", "BKS", "0101", "1 High Street", "GBP", "Trade" },
-                new[] { "Company", "AcctType", "Type_Code", "Phone", "Address1", "CurrencyCode", "SaleType" }.Select(c => row[c]));
-            Assert.Equal("SL", Harness.Value("SELECT [AcctType] FROM [DealerAccts] WHERE [CompanyRecNo] = @p0 AND [Code] = 'C001'", Co));
-            Assert.Equal("C001", Field<RecordFinder>(dealers, "txtCode").Value);
+            NewAccount(dealers, "C001", "Alpha Books", "BKS", "0101", "1 High Street");
+            NewAccount(dealers, "C002", "Beta Library", "LIB", "0202", "2 Low Road");
+            DataRow row = Dealer("C001");
+            Assert.Equal(new object[] { "Alpha Books", "SL", "BKS", "0101", "1 High Street", "GBP", "Trade", "c001@example.com" },
+                new[] { "Company", "AcctType", "Type_Code", "Phone", "Address1", "CurrencyCode", "SaleType", "Email" }.Select(c => row[c]));
+            Assert.Equal("SL", Harness.Value("SELECT [AcctType] FROM [DealerAccts] WHERE [CompanyRecNo] = @p0 AND [Code] = 'C002'", Co));
+            Assert.Contains("1 High Street", (string)row["Label_Address"]);
+            // The window shows the account just made.
+            Assert.Equal("C002", Field<RecordFinder>(dealers, "txtCode").Value);
+
+            // A code taken or left empty is refused, and nothing is written.
+            Assert.Contains(NewAccount(dealers, "C001", "Gamma", "BKS", "0303", "3 Mid Way"), m => m.Contains("this code already exists"));
+            Assert.Contains(NewAccount(dealers, "", "Delta", "BKS", "0404", "4 Side Lane"), m => m.Contains("must specify the account code"));
+            Assert.Equal(2L, Harness.Value("SELECT COUNT(*) FROM [Dealers] WHERE [CompanyRecNo] = @p0", Co));
+
+            // Found by code and by name.
+            FindAccount(dealers, "C001");
             Assert.Equal("Alpha Books", Field<EntryPack>(dealers, "txtCompany").Text);
+            FindAccount(dealers, "Beta");
+            Assert.Equal("C002", Field<RecordFinder>(dealers, "txtCode").Value);
+
+            // Edited on the contact and defaults pages, saved and reloaded.
+            Call(dealers, "DisplayControl", "CON", "Contact Details");
+            Control contact = Field<Control>(dealers, "dealers_ContactDetails1");
+            Assert.Equal("0202", Field<DealerContact>(contact, "contact").Phone);
+            Field<DealerContact>(contact, "contact").Phone = "0299";
+            Call(dealers, "DisplayControl", "DEFA", "Defaults");
+            Control terms = Field<Control>(Field<Control>(dealers, "dealerDefaults"), "dealer_Terms1");
+            terms.GetType().GetProperty("Day_Index").SetValue(terms, 30);
+            Field<EntryPack>(dealers, "txtCompany").Text = "Beta Library Services";
+            Call(dealers, "SaveRecord");
+            row = Dealer("C002");
+            Assert.Equal(new object[] { "Beta Library Services", "0299", 30, "30 days from the date of invoice.", "ACCT" },
+                new[] { "Company", "Phone", "PmtDueDay", "CreditTerms", "UpdatedBy" }.Select(c => row[c]));
+            Assert.Equal("Beta Library Services", Harness.Value("SELECT [Name] FROM [DealerAccts] WHERE [CompanyRecNo] = @p0 AND [Code] = 'C002'", Co));
+            Field<EntryPack>(dealers, "txtCompany").Text = "not saved";
+            Call(dealers, "ReLoadRecord");
+            Assert.Equal("Beta Library Services", Field<EntryPack>(dealers, "txtCompany").Text);
+
+            // Deleted when the user says yes.
+            FindAccount(dealers, "C001");
+            Harness.Answering("Yes", () => Call(dealers, "DeleteRecord"));
+            Assert.Null(Dealer("C001"));
+            Assert.Equal("", Field<RecordFinder>(dealers, "txtCode").Value);
+        }
+
+        [Fact]
+        public void SupplierWindowKeepsTheAccountsPanels()
+        {
+            Sql("INSERT INTO [MiscCodes] ([CompanyRecNo], [Type], [Description], [Description2]) VALUES (@p0, 45, 'HIS', 'History'), (@p0, 30, 'FAIR', 'Book fairs'), (@p0, @p1, 'GB', 'United Kingdom')", Co, (int)MiscCodeTypes.Country);
+            Call(main, "mnuSupp_Click", null, EventArgs.Empty);
+            Assert.Contains("Supplier Window", Harness.Windows(main));
+            Control dealers = Screen("Dealers");
+            NewAccount(dealers, "S001", "Sigma Printers", null, "0505", "5 Press Row");
+            Assert.Equal("PL", Dealer("S001")["AcctType"]);
+            Assert.Equal("S001", Field<RecordFinder>(dealers, "txtCode").Value);
+
+            foreach (string key in new[] { "BNK", "INT", "KWD", "SUB", "DIS", "RGT", "STM", "WHO", "MAT", "GEN", "MEM", "PICS" })
+            {
+                Call(dealers, "DisplayControl", key, key);
+            }
+            Control bank = Field<Control>(dealers, "dealers_Bank");
+            Field<Control>(bank, "txtbnkName").Text = "First Bank";
+            Field<Control>(bank, "txtbnkAcctNo").Text = "12345678";
+            Field<TreeRecorder>(Field<Control>(dealers, "dealers_Interests"), "mrInterests").AddRow(new[] { "", "FAIR", "every spring" }, null);
+            Field<TreeRecorder>(Field<Control>(dealers, "dealers_Keywords"), "mrKeywords").AddRow(new[] { "offset" }, null);
+            Field<TreeRecorder>(Field<Control>(dealers, "dealers_Subjects"), "mrSubjects").AddRow(new[] { "HIS", "", "" }, null);
+            Control rights = Field<Control>(dealers, "dealers_Rights");
+            Field<TreeRecorder>(rights, "tvTerr").AddRow(new[] { "GB" }, null);
+            Field<TreeRecorder>(rights, "tvPeople").AddRow(new[] { "Ms", "Ann", "Lee", "Editor", "ann@example.com", "0606", "" }, null);
+            Field<Control>(Field<Control>(dealers, "dealers_StmtBody"), "txtStmtBody").Text = "Dear {2}, your balance is {6}.";
+
+            Call(dealers, "SaveRecord");
+            Assert.Equal("First Bank", Harness.Value("SELECT [bnkName] FROM [DealerBanks] WHERE [CompanyRecNo] = @p0 AND [DealerCode] = 'S001'", Co));
+            Assert.Equal("FAIR", Harness.Value("SELECT [InterestCode] FROM [Dealer_Interests] WHERE [CompanyRecNo] = @p0 AND [Account] = 'S001'", Co));
+            Assert.Equal("offset", Harness.Value("SELECT [Keyword] FROM [DealerKwds] WHERE [CompanyRecNo] = @p0 AND [DealerCode] = 'S001'", Co));
+            Assert.Equal("HIS", Harness.Value("SELECT [SubjectCode] FROM [Dealer_Subjects] WHERE [CompanyRecNo] = @p0 AND [Account] = 'S001'", Co));
+            Assert.Equal("GB", Harness.Value("SELECT [ItemCode] FROM [Rights_AcctItems] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = 'S001' AND [ItemType] = 2", Co));
+            Assert.Equal("ann@example.com", Harness.Value("SELECT [Email] FROM [Rights_Peoples] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = 'S001'", Co));
+            Assert.Equal("Dear {2}, your balance is {6}.", Dealer("S001")["StatementBody"]);
+
+            // Saved again, the lists are not doubled; reloaded, the panels show what was kept.
+            Call(dealers, "SaveRecord");
+            Assert.Equal(1L, Harness.Value("SELECT COUNT(*) FROM [DealerKwds] WHERE [CompanyRecNo] = @p0 AND [DealerCode] = 'S001'", Co));
+            Call(dealers, "ReLoadRecord");
+            Assert.Equal("HIS", Field<TreeRecorder>(Field<Control>(dealers, "dealers_Subjects"), "mrSubjects").getRowValue(0, 0));
+            Assert.Equal("Lee", Field<TreeRecorder>(rights, "tvPeople").getRowValue(0, 2));
         }
     }
 }

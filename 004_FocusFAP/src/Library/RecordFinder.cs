@@ -37,7 +37,7 @@ namespace Library
         public string[] Other_Fields { get; set; } = new string[0];
         /// <summary>SQL condition the listed records must meet.</summary>
         public string Record_Filter { get; set; } = "";
-        /// <summary>Fields that typed text is searched in (blank entries are skipped; default: code and title).</summary>
+        /// <summary>Fields that typed text is searched in (a blank entry stands for the title field; default: code and title).</summary>
         public string[] AutoSearchFields { get; set; } = new string[0];
         public FinderPadType FinderType { get; set; }
         public bool CanCreateNew { get; set; }
@@ -123,7 +123,7 @@ namespace Library
         {
             DataTable table = records != null && records.Tables.Count > 0 ? records.Tables[0] : RunQuery();
             if (table == null) return;
-            var fields = (AutoSearchFields ?? new string[0]).Where(f => !string.IsNullOrEmpty(f)).ToList();
+            var fields = (AutoSearchFields ?? new string[0]).Select(f => string.IsNullOrEmpty(f) ? Title_Field : f).Where(f => !string.IsNullOrEmpty(f)).ToList();
             if (fields.Count == 0) fields.AddRange(new[] { Code_Field, Title_Field });
             using (var pad = new FinderPad(table, fields, searchText, Columns()))
             {

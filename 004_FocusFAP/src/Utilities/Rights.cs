@@ -429,9 +429,12 @@ namespace Utilities
             throw new NotImplementedException("Rights_Reporting");
         }
 
+        /// <summary>The company's kinds of rights (RightsReg): code and title.</summary>
         public DataSet getRightsTypes()
         {
-            throw new NotImplementedException("RightsHostBase");
+            DataSet ds = new DataSet();
+            ds.Tables.Add(SharedRoutines.MainRows("SELECT [rcode], [Description] FROM [RightsReg] WHERE [CompanyRecNo] = @p0 ORDER BY [Description]", Database.DatabaseHandlers.CompanyCode));
+            return ds;
         }
 
         public QueryHandler getRoyaltyINHandler(object txtCode, object objContractNum, long iValue, double iValue2, object dateValue, string txtStmtNo, object txtNarration, string pubID, string resID, string langID, string exclusive)
