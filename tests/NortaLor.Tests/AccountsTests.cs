@@ -196,5 +196,66 @@ namespace NortaLor.Tests
             Assert.Equal("HIS", Field<TreeRecorder>(Field<Control>(dealers, "dealers_Subjects"), "mrSubjects").getRowValue(0, 0));
             Assert.Equal("Lee", Field<TreeRecorder>(rights, "tvPeople").getRowValue(0, 2));
         }
+
+        /// <summary>A customer and a supplier with two invoices and a receipt each side (the receipt settling 50 of the older invoice).</summary>
+        private static void PostLedger(string table, string code, DateTime asAt)
+        {
+            Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [AcctType], [BizRelate], [CurrencyCode], [Email]) VALUES (@p0, @p1, @p2, @p3, 0, 'GBP', @p4)",
+                Co, code, code + " Ltd", table == "Sales_Trans" ? "SL" : "PL", code.ToLowerInvariant() + "@example.com");
+            Sql("INSERT INTO [DealerAccts] ([CompanyRecNo], [Code], [Name], [AcctType]) VALUES (@p0, @p1, @p2, @p3)", Co, code, code + " Ltd", table == "Sales_Trans" ? "SL" : "PL");
+            string insert = "INSERT INTO [" + table + "] ([CompanyRecNo], [Account], [Transaction_ID], [Type], [DocType], [DOC_Ref], [Date], [Due_Date], [FX_Amount], [FX_TaxAmt], [FX_Total], " +
+                "[Allocated_FX], [FX_Rate], [FX_Code], [Stock_Code], [Stock_Qty], [Period], [Year]) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, 0, @p9, @p10, 1, 'GBP', @p11, @p12, 1, 2026)";
+            Sql(insert, Co, code, code + "-T1", 1, 1, "1001", asAt.AddDays(-45), asAt.AddDays(-15), 100, 120, 50, "", 0);
+            Sql(insert, Co, code, code + "-T1", 2, 1, "1001", asAt.AddDays(-45), asAt.AddDays(-15), 100, 120, 0, "BK1", 10);
+            Sql(insert, Co, code, code + "-T2", 1, 1, "1002", asAt.AddDays(-10), asAt.AddDays(20), 60, 60, 0, "", 0);
+            Sql(insert, Co, code, code + "-T3", 1, 3, "R01", asAt.AddDays(-5), asAt.AddDays(-5), -50, -50, -50, "", 0);
+        }
+
+        [Fact]
+        public void SalesProfileListsTheLedgerWithItsBalanceAndAges()
+        {
+            DateTime asAt = new DateTime(2026, 6, 30);
+            PostLedger("Sales_Trans", "P001", asAt);
+            Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [AcctType], [BizRelate]) VALUES (@p0, 'P002', 'Other Ltd', 'SL', 0)", Co);
+            Sql("INSERT INTO [DealerAccts] ([CompanyRecNo], [Code], [Name], [AcctType]) VALUES (@p0, 'P002', 'Other Ltd', 'SL')", Co);
+            Call(main, "btnSL_Profile_Click", null, EventArgs.Empty);
+            Assert.Contains("Sales Profile", Harness.Windows(main));
+            Control profile = Screen("DealerProfile");
+            profile.GetType().GetProperty("AccountCode").SetValue(profile, "P001");
+
+            Assert.Equal("130.00", Field<DevComponents.DotNetBar.LabelItem>(profile, "lblBal_SL").Text.Trim());
+            // Every document (the profile opens on those not yet settled).
+            Field<DevComponents.DotNetBar.CheckBoxItem>(profile, "chkOSonly").Checked = false;
+            DataTable rows = Field<GridReport>(profile, "grdTrans").DataSource.Tables[0];
+            Assert.Equal(new[] { "R01", "1002", "1001" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["Reference"]));
+            Assert.Equal(70m, rows.Rows.Cast<DataRow>().Single(r => (string)r["Reference"] == "1001")["Outstanding"]);
+            // Only the documents not yet settled.
+            Field<DevComponents.DotNetBar.CheckBoxItem>(profile, "chkOSonly").Checked = true;
+            Assert.Equal(new[] { "1002", "1001" }, Field<GridReport>(profile, "grdTrans").DataSource.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["Reference"]));
+
+            // Aged: the invoice overdue by 15 days at the date shows as overdue; none is 30 days overdue.
+            Field<EntryPack>(profile, "cboAgeDate").Value = asAt.ToString();
+            Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(profile, "tabProfile").Tabs[1].Selected = true;
+            Call(profile, "LoadReport");
+            Call(profile, "LoadReport");
+            DataTable aged = ((DataSet)Field<Infragistics.Win.UltraWinTree.UltraTree>(profile, "tvAged").DataSource).Tables[0];
+            Assert.Equal(new[] { "1001" }, aged.Rows.Cast<DataRow>().Select(r => (string)r["Reference"]));
+            Assert.Equal(15, Convert.ToInt32(aged.Rows[0]["Days OverDue"]));
+
+            // Sales by title, from the invoice's line.
+            Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(profile, "tabProfile").Tabs[3].Selected = true;
+            Assert.Equal(10m, Field<GridReport>(profile, "grdSaleTitle").DataSource.Tables[0].Rows[0]["Qty"]);
+
+            // The newer invoice moved to the other account, with its balance.
+            long recNo = Convert.ToInt64(Harness.Value("SELECT [RecNo] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Transaction_ID] = 'P001-T2'", Co));
+            Type move = typeof(frmMainNew).Assembly.GetType("NortaLor.DealerProfile_MoveTrans");
+            Control dialog = (Control)System.Activator.CreateInstance(move, recNo, "P001-T2", true);
+            new Form { Controls = { dialog } }.Show();
+            Field<EntryPack>(dialog, "txtAcctFrom").Value = "P001";
+            Field<EntryPack>(dialog, "txtAcctTo").Value = "P002";
+            Harness.Answering("Yes", () => Call(dialog, "OkCloseUI1_OkButtonClicked", null, EventArgs.Empty));
+            Assert.Equal("P002", Harness.Value("SELECT [Account] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Transaction_ID] = 'P001-T2'", Co));
+            Assert.Equal(60m, Harness.Value("SELECT [SL_Balance] FROM [DealerAccts] WHERE [CompanyRecNo] = @p0 AND [Code] = 'P002'", Co));
+        }
     }
 }

@@ -89,9 +89,26 @@ namespace Utilities
         /// <summary>
         /// The account's transactions, newest first: document headers, with their lines when asked; only those not yet
         /// settled when asked; of one document type (1 invoices, 2 credit notes, 3 payments, 4 adjustments; 0 all); and
-        /// meeting the filter (an SQL condition on the transactions) when one is given.
+        /// meeting the filter (an SQL condition on the transactions) when one is given. A filter the ledger can not
+        /// apply (not a condition on its columns) is logged and left out.
         /// </summary>
         public DataSet getProfile_AllTrans(string txtCode, object @value, double docType, object @value2, string txtFilter)
+        {
+            if (!string.IsNullOrWhiteSpace(txtFilter))
+            {
+                try
+                {
+                    return AllTrans(txtCode, @value, docType, @value2, txtFilter);
+                }
+                catch (Exception ex)
+                {
+                    ErrorLogger.LogError("The transactions' filter '" + txtFilter + "' was left out: " + ex.Message);
+                }
+            }
+            return AllTrans(txtCode, @value, docType, @value2, "");
+        }
+
+        private DataSet AllTrans(string txtCode, object @value, double docType, object @value2, string txtFilter)
         {
             string sql = "SELECT t.[RecNo], t.[Transaction_ID], t.[Type], t.[DocType], t.[Date], t.[DOC_Ref] AS [Reference], " +
                 "IF(t.[DocType] IN (3, 4), t.[DOC_Ref], '') AS [Receipt No], t.[Cust_Ref] AS [Your Ref], t.[Details], t.[Stock_Code] AS [Stock], " +
