@@ -257,5 +257,65 @@ namespace NortaLor.Tests
             Assert.Equal("P002", Harness.Value("SELECT [Account] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Transaction_ID] = 'P001-T2'", Co));
             Assert.Equal(60m, Harness.Value("SELECT [SL_Balance] FROM [DealerAccts] WHERE [CompanyRecNo] = @p0 AND [Code] = 'P002'", Co));
         }
+
+        [Fact]
+        public void AgedAnalysisBandsTheBalancesAndMakesStatements()
+        {
+            DateTime asAt = new DateTime(2026, 6, 30);
+            PostLedger("Sales_Trans", "A001", asAt);
+            PostLedger("Sales_Trans", "A002", asAt.AddDays(-40));
+            Call(main, "btnAgedSL_Click", null, EventArgs.Empty);
+            Control aged = Screen("AgedAnalysis");
+            Field<EntryPack>(aged, "agedDate").Value = asAt.ToString();
+            Harness.Answering("Yes", () => Call(aged, "ReLoadRecord"));
+            DataTable rows = Field<GridReport>(aged, "gridReport1").DataSource.Tables[0];
+            DataRow a1 = rows.Rows.Cast<DataRow>().Single(r => (string)r["Code"] == "A001");
+            DataRow a2 = rows.Rows.Cast<DataRow>().Single(r => (string)r["Code"] == "A002");
+            // Backward from the document dates: A001's invoices are 10 and 45 days old, A002's 50 and 85 (70 of it open).
+            Assert.Equal(new[] { 130m, 60m, 70m, 0m }, new[] { "Balance", "Current", "30 Days", "60 Days" }.Select(c => (decimal)a1[c]));
+            Assert.Equal(new[] { 130m, 0m, 60m, 70m }, new[] { "Balance", "Current", "30 Days", "60 Days" }.Select(c => (decimal)a2[c]));
+
+            // Statements for the accounts with amounts 60 days old: only A002.
+            Field<DevComponents.DotNetBar.CheckBoxItem>(aged, "chkStmts").Checked = true;
+            Field<EntryPack>(aged, "cboFilter").Value = "2";
+            Harness.WhileModal("Select aged accounts to use...", f => Call(f.Controls[0], "btnOk_Click", null, EventArgs.Empty), () => Call(aged, "btnExec_Click", null, EventArgs.Empty));
+            DataTable made = Harness.Rows("SELECT [Account], [Balance_FX], [Aged_60] FROM [Statements] WHERE [CompanyRecNo] = @p0", Co);
+            Assert.Equal("A002", made.Rows.Cast<DataRow>().Single()["Account"]);
+            Assert.Equal(70m, made.Rows[0]["Aged_60"]);
+        }
+
+        [Fact]
+        public void StatementsAreCreatedAndWrittenAsCsv()
+        {
+            DateTime asAt = DateTime.Today;
+            PostLedger("Sales_Trans", "B001", asAt);
+            PostLedger("Sales_Trans", "B002", asAt);
+            Sql("UPDATE [Sales_Trans] SET [Allocated_FX] = [FX_Total] WHERE [CompanyRecNo] = @p0 AND [Account] = 'B002'", Co);
+            Call(main, "btnStmtSL_Click", null, EventArgs.Empty);
+            Control statement = Screen("Statement");
+            Harness.Answering("Yes", () => Harness.WhileModal("Create new statements", f =>
+            {
+                Control add = f.Controls.Cast<Control>().First(c => c.GetType().Name == "Statement_Add");
+                Field<EntryPack>(add, "chkOnlyBal").Value = "True";
+                Call(add, "btnOk_Click", null, EventArgs.Empty);
+            }, () => Call(statement, "NewRecord")));
+            // B002 owes nothing, so only B001 has a statement: its two open invoices.
+            DataTable made = Harness.Rows("SELECT [ID], [Account], [Batch_No], [Balance_FX] FROM [Statements] WHERE [CompanyRecNo] = @p0", Co);
+            Assert.Equal("B001", made.Rows.Cast<DataRow>().Single()["Account"]);
+            Assert.Equal(130m, made.Rows[0]["Balance_FX"]);
+            GridReport grid = Field<GridReport>(statement, "grdStmts");
+            Assert.Equal(1, grid.DataSource.Tables[0].Rows[0]["Batch_No"]);
+
+            grid.SelectedIndex = 0;
+            string folder = new Ledger(true).eStatementFolder;
+            string file = System.IO.Path.Combine(folder, "Statement_" + made.Rows[0]["ID"] + "_B001.csv");
+            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+            // The folder is then opened in the desktop's file manager, which this machine lacks.
+            try { Harness.Answering("Yes", () => Call(statement, "btnCSV_Click", null, EventArgs.Empty)); }
+            catch (Exception ex) when (ex.InnerException is System.ComponentModel.Win32Exception) { }
+            string[] lines = System.IO.File.ReadAllLines(file);
+            Assert.Equal(3, lines.Length);
+            Assert.Contains(lines, l => l.Contains(",Invoice,1001,") && l.EndsWith(",120.00,70.00"));
+        }
     }
 }

@@ -183,6 +183,17 @@ namespace Library
                 SetChecked(t, v == "true" || v == "1" || v == "-1" || v == "yes" ? CheckState.Checked : CheckState.Unchecked, byUser);
                 return;
             }
+            // A label entry (read-only text) is ticked or cleared by the text "true" or "false", as lists of
+            // entries to choose from are.
+            bool tick;
+            if (e.Kind == EntryKind.Label && bool.TryParse((value ?? "").Trim(), out tick))
+            {
+                bool was = _loading;
+                _loading = true;
+                t.Checked = tick;
+                _loading = was;
+                e.CheckedState = tick ? CheckState.Checked : CheckState.Unchecked;
+            }
             e.Value = value ?? "";
             Refresh(t);
             if (t == _editing && !byUser) { _loading = true; _editor.Value = e.Value; _loading = false; }

@@ -184,9 +184,10 @@ namespace Utilities
             catch (FormatException) { return ""; }
         }
 
-        /// <summary>The XML text as a document.</summary>
+        /// <summary>The XML text as a document (null when there is no text, as for a setting never saved).</summary>
         public static System.Xml.XmlDocument ToXmlDocument(this string xml)
         {
+            if (string.IsNullOrWhiteSpace(xml)) { return null; }
             System.Xml.XmlDocument document = new System.Xml.XmlDocument();
             document.XmlResolver = null;
             document.LoadXml(xml);
