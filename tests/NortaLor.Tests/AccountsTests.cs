@@ -317,5 +317,37 @@ namespace NortaLor.Tests
             Assert.Equal(3, lines.Length);
             Assert.Contains(lines, l => l.Contains(",Invoice,1001,") && l.EndsWith(",120.00,70.00"));
         }
+
+        [Fact]
+        public void MatrixKeepsACustomersDiscountForATitle()
+        {
+            Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [AcctType], [BizRelate], [SortKey5]) VALUES (@p0, 'M001', 'Matrix Books', 'SL', 0, 'CHAIN'), (@p0, 'M002', 'Matrix Two', 'SL', 0, 'CHAIN')", Co);
+            Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [BKTitle]) VALUES (@p0, 'BK1', 'A Book')", Co);
+            Call(main, "btnSL_Matrix_Click", null, EventArgs.Empty);
+            Assert.Contains("Sales Matrix", Harness.Windows(main));
+            Control matrix = Screen("Matrix");
+            LedgerPanel panel = Field<LedgerPanel>(matrix, "xpPanel");
+            panel.AccountCode = "M001";
+
+            // A 15% discount on title BK1 from 10 copies, loaded from a matrix layout file and saved.
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "matrix-m001.xml");
+            System.IO.File.WriteAllText(file, "<AccountMatrix><matrix id='R1' type='0' value='15' controlfield='1' fieldvalue='BK1' fielddescr='' expirydate='2027-12-31' " +
+                "selected='true' linkid=''><qb from='10' to='99' price='0' discount='15' /></matrix></AccountMatrix>");
+            Call(matrix, "LoadLayout", file);
+            ((RecordBrowser)matrix).SaveRecord();
+            DataRow rule = Harness.Rows("SELECT * FROM [Matrix] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = 'M001'", Co).Rows[0];
+            Assert.Equal(new object[] { "BK1", 1m, 15m, "R1" }, new[] { "stkCode", "IsStock", "Amount", "MatrixID" }.Select(c => rule[c]));
+            Assert.Equal(15, Harness.Value("SELECT [Discount] FROM [Matrix_Qty] WHERE [CompanyRecNo] = @p0 AND [MatrixID] = 'R1'", Co));
+
+            // Read back: choosing the account again hands the view the rule with its title and break.
+            panel.AccountCode = "M001";
+            string xml = Field<WPF_Library.Matrix.Views.V_Matrix>(matrix, "v_Matrix1").MatrixXml;
+            Assert.Contains("fielddescr=\"A Book\"", xml);
+            Assert.Contains("discount=\"15", xml);
+
+            // Copied to the other account of the same SortKey5, linked to the rule it came from.
+            Assert.True(new Ledger(true).CopyMatrixToSortKey5Accounts("M001", null));
+            Assert.Equal("R1", Harness.Value("SELECT [CopyLinkId] FROM [Matrix] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = 'M002'", Co));
+        }
     }
 }
