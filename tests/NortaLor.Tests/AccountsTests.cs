@@ -349,5 +349,41 @@ namespace NortaLor.Tests
             Assert.True(new Ledger(true).CopyMatrixToSortKey5Accounts("M001", null));
             Assert.Equal("R1", Harness.Value("SELECT [CopyLinkId] FROM [Matrix] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = 'M002'", Co));
         }
+
+        [Fact]
+        public void PurchaseProfileAgedAnalysisAndStatementsWorkForSuppliers()
+        {
+            DateTime asAt = DateTime.Today;
+            PostLedger("Purch_Trans", "S100", asAt);
+            Call(main, "btnPL_Profile_Click", null, EventArgs.Empty);
+            Assert.Contains("Purchase Profile", Harness.Windows(main));
+            Control profile = Screen("DealerProfile");
+            profile.GetType().GetProperty("AccountCode").SetValue(profile, "S100");
+            Assert.Equal("130.00", Field<DevComponents.DotNetBar.LabelItem>(profile, "lblBal_PL").Text.Trim());
+
+            // The header of the newer invoice edited: the supplier's reference.
+            GridReport trans = Field<GridReport>(profile, "grdTrans");
+            trans.SelectedIndex = trans.DataSource.Tables[0].Rows.IndexOf(trans.DataSource.Tables[0].Rows.Cast<DataRow>().Single(r => (string)r["Reference"] == "1002"));
+            Harness.Answering("OK", () => Harness.WhileModal(ErrorLogger.PlainText("You are about to edit the selected transaction header.\r\nPlease complete the entries below and click on the OK button."), f =>
+            {
+                Control editor = f.Controls.Cast<Control>().First(c => c.GetType().Name == "DealerProfile_EditTrans");
+                Field<EntryPack>(editor, "txtYourRef").Value = "PO-77";
+                f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            }, () => Call(profile, "btnEdit_Click", null, EventArgs.Empty)));
+            Assert.Equal("PO-77", Harness.Value("SELECT [Cust_Ref] FROM [Purch_Trans] WHERE [CompanyRecNo] = @p0 AND [Transaction_ID] = 'S100-T2' AND [Type] = 1", Co));
+
+            // Aged forward by due date: the older invoice fell due 15 days ago, the newer one is not due.
+            Call(main, "btnAgedPL_Click", null, EventArgs.Empty);
+            Control aged = Screen("AgedAnalysis");
+            Harness.Answering("Yes", () => Call(aged, "ReLoadRecord"));
+            DataRow row = Field<GridReport>(aged, "gridReport1").DataSource.Tables[0].Rows[0];
+            Assert.Equal(new[] { 130m, 130m }, new[] { "Balance", "Current" }.Select(c => (decimal)row[c]));
+
+            // A supplier statement batch.
+            Call(main, "btnStmtPL_Click", null, EventArgs.Empty);
+            Assert.Contains("Supplier Statements", Harness.Windows(main));
+            Assert.True(new Ledger(false).CreateStatements(asAt, false, true, "", null) > 0);
+            Assert.Equal("S100", Harness.Value("SELECT [Account] FROM [Statements] WHERE [CompanyRecNo] = @p0 AND [ForSales] = 0", Co));
+        }
     }
 }

@@ -104,7 +104,7 @@ namespace Utilities
             return result == DialogResult.Yes || result == DialogResult.OK;
         }
 
-        /// <summary>Shows the control (an editor) in a dialog titled with the text, with OK and Cancel; true on OK.</summary>
+        /// <summary>Shows the control (an editor) in a dialog titled with the text, with OK and Cancel; true on OK (once an IPromptEditor has applied its entries).</summary>
         public static bool ConfirmTrue(this string title, object editor)
         {
             return Ask(PlainText(title), null, editor, csMessageButtons.OKCancel);
@@ -141,7 +141,18 @@ namespace Utilities
                 }
                 content.Location = new System.Drawing.Point(8, top);
                 form.ClientSize = new System.Drawing.Size(Math.Max(content.Width, 360) + 16, top + content.Height + 48);
-                Button ok = new Button { Text = yesNo ? "Yes" : "OK", DialogResult = DialogResult.OK };
+                Button ok = new Button { Text = yesNo ? "Yes" : "OK" };
+                // An editor of the prompt (IPromptEditor) checks and applies its entries on OK; a refusal keeps it open.
+                ok.Click += delegate
+                {
+                    InputPrompt.IPromptEditor pe = editor as InputPrompt.IPromptEditor;
+                    if (pe != null && !pe.ValidateAndProcessEntries())
+                    {
+                        if (!string.IsNullOrEmpty(pe.ErrorMessage)) { Prompt(pe.ErrorMessage); }
+                        return;
+                    }
+                    form.DialogResult = DialogResult.OK;
+                };
                 Button cancel = new Button { Text = yesNo ? "No" : "Cancel", DialogResult = DialogResult.Cancel };
                 ok.Location = new System.Drawing.Point(form.ClientSize.Width - 170, form.ClientSize.Height - 32);
                 cancel.Location = new System.Drawing.Point(form.ClientSize.Width - 88, form.ClientSize.Height - 32);
