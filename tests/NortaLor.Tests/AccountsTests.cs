@@ -200,7 +200,7 @@ namespace NortaLor.Tests
         /// <summary>A customer and a supplier with two invoices and a receipt each side (the receipt settling 50 of the older invoice).</summary>
         private static void PostLedger(string table, string code, DateTime asAt)
         {
-            Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [AcctType], [BizRelate], [CurrencyCode], [Email]) VALUES (@p0, @p1, @p2, @p3, 0, 'GBP', @p4)",
+            Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [AcctType], [BizRelate], [CurrencyCode], [Email], [Type_Code]) VALUES (@p0, @p1, @p2, @p3, 0, 'GBP', @p4, 'BKS')",
                 Co, code, code + " Ltd", table == "Sales_Trans" ? "SL" : "PL", code.ToLowerInvariant() + "@example.com");
             Sql("INSERT INTO [DealerAccts] ([CompanyRecNo], [Code], [Name], [AcctType]) VALUES (@p0, @p1, @p2, @p3)", Co, code, code + " Ltd", table == "Sales_Trans" ? "SL" : "PL");
             string insert = "INSERT INTO [" + table + "] ([CompanyRecNo], [Account], [Transaction_ID], [Type], [DocType], [DOC_Ref], [Date], [Due_Date], [FX_Amount], [FX_TaxAmt], [FX_Total], " +
@@ -245,6 +245,24 @@ namespace NortaLor.Tests
             // Sales by title, from the invoice's line.
             Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(profile, "tabProfile").Tabs[3].Selected = true;
             Assert.Equal(10m, Field<GridReport>(profile, "grdSaleTitle").DataSource.Tables[0].Rows[0]["Qty"]);
+
+            // The line's product changed; the account found by one of its documents.
+            Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [BKTitle]) VALUES (@p0, 'BK2', 'Another Book')", Co);
+            long line = Convert.ToInt64(Harness.Value("SELECT [RecNo] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Transaction_ID] = 'P001-T1' AND [Type] = 2", Co));
+            Control stock = (Control)System.Activator.CreateInstance(typeof(frmMainNew).Assembly.GetType("NortaLor.Views.DealerProfile_MoveStock"), line, "P001-T1", "BK1", "A Book", true);
+            new Form { Controls = { stock } }.Show();
+            Field<EntryPack>(stock, "txtToStock").Value = "BK2";
+            Harness.Answering("Yes", () => Call(stock, "OkCloseUI1_OkButtonClicked", null, EventArgs.Empty));
+            Assert.Equal("BK2", Harness.Value("SELECT [Stock_Code] FROM [Sales_Trans] WHERE [RecNo] = @p0", line));
+            string found = null;
+            Control finder = (Control)System.Activator.CreateInstance(typeof(frmMainNew).Assembly.GetType("NortaLor.Views.DealerProfile_FindAcctByTrans"), new Action<string>(c => found = c), true);
+            new Form { Controls = { finder } }.Show();
+            object criteria = Field<object>(finder, "criteriaPack");
+            criteria.GetType().GetProperty("Value").SetValue(criteria, "Sales_Trans.DOC_Ref = '1002'");
+            Call(finder, "WizardEx1_NextButtonClicked", null, new System.ComponentModel.CancelEventArgs());
+            Field<GridReport>(finder, "gridReport1").SelectedIndex = 0;
+            Call(finder, "WizardEx1_FinishButtonClick", null, EventArgs.Empty);
+            Assert.Equal("P001", found);
 
             // The newer invoice moved to the other account, with its balance.
             long recNo = Convert.ToInt64(Harness.Value("SELECT [RecNo] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Transaction_ID] = 'P001-T2'", Co));
@@ -384,6 +402,52 @@ namespace NortaLor.Tests
             Assert.Contains("Supplier Statements", Harness.Windows(main));
             Assert.True(new Ledger(false).CreateStatements(asAt, false, true, "", null) > 0);
             Assert.Equal("S100", Harness.Value("SELECT [Account] FROM [Statements] WHERE [CompanyRecNo] = @p0 AND [ForSales] = 0", Co));
+        }
+
+        [Fact]
+        public void AccountRulesRefuseDeleteAndDuplicateAsTheyShould()
+        {
+            DateTime asAt = DateTime.Today;
+            PostLedger("Sales_Trans", "G001", asAt);
+            Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [AcctType], [BizRelate], [Email], [Phone], [StatementBody]) VALUES (@p0, 'G002', 'Gone Ltd', 'SL', 0, 'g@example.com', '0707', 'Hello {3}')", Co);
+            Sql("UPDATE [Dealers] SET [Type_Code] = 'LIB' WHERE [CompanyRecNo] = @p0 AND [Code] = 'G002'", Co);
+            Sql("INSERT INTO [DealerKwds] ([CompanyRecNo], [DealerCode], [Keyword]) VALUES (@p0, 'G002', 'old')", Co);
+            Call(main, "mnuCust_Click", null, EventArgs.Empty);
+            Control dealers = Screen("Dealers");
+
+            // An account with ledger transactions is not deleted.
+            FindAccount(dealers, "G001");
+            Assert.Contains(Harness.Answering("Yes", () => Call(dealers, "DeleteRecord")), m => m.Contains("has ledger transactions"));
+            Assert.NotNull(Dealer("G001"));
+
+            // A statement body with an unknown function is not saved.
+            Call(dealers, "DisplayControl", "STM", "Statements Email Body");
+            Field<Control>(Field<Control>(dealers, "dealers_StmtBody"), "txtStmtBody").Text = "Owed: {12}";
+            Assert.Contains(Harness.Answering("OK", () => Call(dealers, "SaveRecord")), m => m.Contains("function error"));
+            Assert.NotEqual("Owed: {12}", Dealer("G001")["StatementBody"]);
+            Assert.Equal("Dear G001 Ltd, you owe 130.00", new Ledger(true).ParseStatementBody("G001", "Dear {3}, you owe {6}"));
+
+            // Duplicated under a new code, with its keywords but none of its ledger.
+            FindAccount(dealers, "G002");
+            Field<DevComponents.DotNetBar.TextBoxItem>(dealers, "txtDupe").Text = "G003";
+            Harness.Answering("Yes", () => Call(dealers, "btnDuplicateNow_Click", null, EventArgs.Empty));
+            Assert.Equal("Gone Ltd", Dealer("G003")["Company"]);
+            Assert.Equal("old", Harness.Value("SELECT [Keyword] FROM [DealerKwds] WHERE [CompanyRecNo] = @p0 AND [DealerCode] = 'G003'", Co));
+            Assert.Equal("G003", Field<RecordFinder>(dealers, "txtCode").Value);
+
+            // Under GDPR: an account with settled transactions only is put beyond use; one with none is deleted.
+            Sql("UPDATE [OpnCompany] SET [ApplyGDPRCompliance] = 1 WHERE [CompanyCode] = @p0", Co);
+            Sql("UPDATE [Sales_Trans] SET [Allocated_FX] = [FX_Total] WHERE [CompanyRecNo] = @p0", Co);
+            foreach (string code in new[] { "G001", "G002" })
+            {
+                FindAccount(dealers, code);
+                Harness.Answering("Yes", () => Harness.WhileModal("GDPR-Compliant Deletion", f => Call(f.Controls.Cast<Control>().First(c => c.GetType().Name == "AccountDeletionByGDPR"), "RemoveData"),
+                    () => Call(dealers, "DeleteRecord")));
+            }
+            DataRow beyond = Dealer("G001");
+            Assert.Equal(new object[] { "G001", "", true }, new[] { "Company", "Email", "Closed" }.Select(c => c == "Closed" ? (object)SharedRoutines.ToBoolean(beyond[c]) : beyond[c]));
+            Assert.Null(Dealer("G002"));
+            Assert.Equal(0L, Harness.Value("SELECT COUNT(*) FROM [DealerKwds] WHERE [CompanyRecNo] = @p0 AND [DealerCode] = 'G002'", Co));
         }
     }
 }
