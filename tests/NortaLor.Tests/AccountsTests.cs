@@ -128,6 +128,12 @@ namespace NortaLor.Tests
             Assert.Equal("Alpha Books", Field<EntryPack>(dealers, "txtCompany").Text);
             FindAccount(dealers, "Beta");
             Assert.Equal("C002", Field<RecordFinder>(dealers, "txtCode").Value);
+            // Both are recent accounts of the main window, which opens one again.
+            DevComponents.DotNetBar.ButtonItem recent = Field<DevComponents.DotNetBar.ItemContainer>(main, "mnuRecent").SubItems
+                .Cast<DevComponents.DotNetBar.ButtonItem>().First(b => (string)b.Tag == "C001");
+            recent.RaiseClick();
+            Assert.Equal("Alpha Books", Field<EntryPack>(dealers, "txtCompany").Text);
+            FindAccount(dealers, "C002");
 
             // Edited on the contact and defaults pages, saved and reloaded.
             Call(dealers, "DisplayControl", "CON", "Contact Details");
