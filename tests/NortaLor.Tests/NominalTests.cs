@@ -295,6 +295,8 @@ namespace NortaLor.Tests
         {
             Harness.Sql("INSERT INTO [Accounts_NLA] ([CompanyRecNo], [AcctCode], [AcctName], [AcctType]) VALUES (@p0, '4100', 'Book Sales', ''), (@p0, '9000', 'Suspense', '')", Company);
             Harness.Sql("INSERT INTO [OtherPrefers] ([CompanyRecNo], [NoStructuredAccts]) VALUES (@p0, 1)", Company);
+            // A company with no top classes yet: its first chart, once stored, shows and keeps the nine default sections.
+            Harness.Sql("DELETE FROM [Top_Class] WHERE [CompanyRecNo] = @p0", Company);
             Control nominals = Open("btnNomAll_Click", "Nominals");
             string[] shown = null;
             Harness.WhileModal("Edit Nominal Classes...", form => shown = Harness.Answering("Yes", () =>

@@ -511,9 +511,15 @@ namespace Library
             return _dropDownStyle == Infragistics.Win.DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
         }
 
+        /// <summary>The value last reported by ValueChanged (or set), so a selection of the same value is no change.</summary>
+        private string _reportedValue = "";
+
         private void Edited(object sender, EventArgs e)
         {
             if (_loading) return;
+            string v = ReadValue();
+            if (v == _reportedValue && (_editor is ComboBox || _editor is ListBox)) return;
+            _reportedValue = v;
             WasModified = true;
             ValueChanged?.Invoke(this, EventArgs.Empty);
         }
@@ -614,6 +620,10 @@ namespace Library
             return Enumerable.Empty<Tupple>();
         }
 
+        /// <summary>
+        /// Sets the value as the code does: like the editors it stands for, a change raises ValueChanged (and, for a
+        /// list, SelectionChanged), unless it happens while the field itself is loading; it does not count as an edit.
+        /// </summary>
         private void WriteValue(string value)
         {
             // A value set by code that changes the field raises ValueChanged, as the user's edit does (not while loading).
@@ -659,7 +669,12 @@ namespace Library
             }
             finally { _loading = was; }
             WasModified = false;
-            if (!was && ReadValue() != before) ValueChanged?.Invoke(this, EventArgs.Empty);
+            _reportedValue = ReadValue();
+            if (!was && before != _reportedValue)
+            {
+                ValueChanged?.Invoke(this, EventArgs.Empty);
+                if (_editor is ComboBox || _editor is ListBox || _editor is TreeView) SelectionChanged?.Invoke(this, EventArgs.Empty);
+            }
         }
 
         private static TreeNode FindNode(TreeNodeCollection nodes, string key)

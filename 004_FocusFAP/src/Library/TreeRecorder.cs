@@ -215,7 +215,7 @@ namespace Library
             set
             {
                 _dataSource = value;
-                DataTable t = value as DataTable ?? (value as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault() ?? (value as DataView)?.ToTable();
+                DataTable t = value as DataTable ?? (value as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault() ?? (value as DataView)?.ToTable() ?? ListTable(value);
                 ClearRows();
                 if (t == null) return;
                 bool keyFirst = t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName);
@@ -232,10 +232,20 @@ namespace Library
         }
         #endregion
 
+        /// <summary>A list of texts as a one-column table (a line each); null for anything else.</summary>
+        private static DataTable ListTable(object value)
+        {
+            var list = value as IEnumerable<string>;
+            if (list == null) return null;
+            var t = new DataTable();
+            t.Columns.Add("Value");
+            foreach (var s in list) t.Rows.Add(s);
+            return t;
+        }
+
         #region Columns
         private static string FieldOf(EventClasses.ColumnHeader h) => h?.DataFieldName ?? "";
 
-        /// <summary>A row's values for the columns: by DataFieldName, or column by column when no header names a field.</summary>
         /// <summary>
         /// A line's values from a row of the table: columns are matched by DataFieldName; when no header names a column of
         /// the table, by position (after a first key column when the table has more columns than there are headers).
@@ -1063,12 +1073,13 @@ namespace Library
         #region Saving
         /// <summary>
         /// Adds to <paramref name="handlers"/> one insert of each line into <see cref="DataTable"/>: every column's
-        /// DataFieldName with the line's value, the hidden columns (which take the place of a column of the same field;
-        /// their value, or the value the hidden header gives). A list of a parent's lines sets <see cref="PrimaryKey"/> to
-        /// ParentKey, and with <paramref name="deleteFirst"/> a delete of the parent's existing lines comes first; without a
-        /// PrimaryKey, of the rows holding the hidden columns' fixed values. A tree (a recorder with line editors, or a
-        /// line editor) keys each line by its own columns: its delete takes the lines the hidden headers' values select,
-        /// blank lines are left out, and the line editors opened add their own lines after.
+        /// DataFieldName with the line's value (of columns sharing a field, the first value given), the hidden columns
+        /// (which take the place of a column of the same field; their value, or the value the hidden header gives). A list
+        /// of a parent's lines sets <see cref="PrimaryKey"/> to ParentKey, and with <paramref name="deleteFirst"/> a delete
+        /// of the parent's existing lines comes first; without a PrimaryKey, of the rows holding the fixed values of the
+        /// hidden columns used in deletes. A tree (a recorder with line editors, or a line editor) keys each line by its own
+        /// columns: its delete takes the lines the hidden headers' values select, blank lines are left out, and the line
+        /// editors opened add their own lines after.
         /// </summary>
         public void FillInsertHandlers(List<Database.QueryHandler> handlers, bool deleteFirst)
         {
@@ -1094,18 +1105,25 @@ namespace Library
             {
                 if (tree && Enumerable.Range(0, _headers.Length).All(c => FieldOf(_headers[c]) == "" || Convert.ToString(getRowValue(i, c)).Trim() == "")) continue;
                 var q = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Insert);
-                if (!tree && !string.IsNullOrEmpty(PrimaryKey)) q.AddParameter(PrimaryKey, ParentKey);
+                // Each field is written once: the parent's key, then the columns (of columns sharing a field, the first value given).
+                var fields = new Dictionary<string, Tuple<object, FocusFAPInterfaces.FieldType>>(StringComparer.OrdinalIgnoreCase);
+                if (!tree && !string.IsNullOrEmpty(PrimaryKey)) fields[PrimaryKey] = Tuple.Create(ParentKey, FocusFAPInterfaces.FieldType.Text);
                 for (int c = 0; c < _headers.Length; c++)
-                    if (FieldOf(_headers[c]) != "" && !Hidden.Any(h => string.Equals(FieldOf(h), FieldOf(_headers[c]), StringComparison.OrdinalIgnoreCase)))
-                        q.AddParameter(FieldOf(_headers[c]), SavedValue(_headers[c], getRowValue(i, c)), _headers[c].DataFieldType);
+                {
+                    string f = FieldOf(_headers[c]);
+                    if (f == "" || Hidden.Any(h => string.Equals(FieldOf(h), f, StringComparison.OrdinalIgnoreCase))) continue;
+                    if (!fields.ContainsKey(f) || Convert.ToString(fields[f].Item1).Trim() == "")
+                        fields[f] = Tuple.Create(SavedValue(_headers[c], getRowValue(i, c)), _headers[c].DataFieldType);
+                }
                 foreach (var h in Hidden)
                     if (FieldOf(h) != "" && (tree || FieldOf(h) != PrimaryKey))
                     {
                         // A hidden column with no value of its own writes its fixed value (e.g. the company code), else its default.
                         object v = Grid.Rows[i].Cells["h_" + FieldOf(h)].Value;
                         if (v == null || v is DBNull || v.ToString() == "") { v = h.FixedValue ?? (string.IsNullOrEmpty(h.TextDefault) ? null : h.TextDefault); }
-                        q.AddParameter(FieldOf(h), SavedValue(h, v), h.DataFieldType);
+                        fields[FieldOf(h)] = Tuple.Create(SavedValue(h, v), h.DataFieldType);
                     }
+                foreach (var f in fields) q.AddParameter(f.Key, f.Value.Item1, f.Value.Item2);
                 handlers.Add(q);
             }
             if (tree)

@@ -49,21 +49,6 @@ namespace Utilities
             return ConsText(ConsDealerField(txtCode, "StockistLocation"));
         }
 
-        /// <summary>The account's name and address, one part a line (company or name, address lines, town, post code, country).</summary>
-        public string BuildAddress(string txtCode, bool @value = default, bool @value2 = default)
-        {
-            DataTable t = getDealerRecord(txtCode).Tables[0];
-            if (t.Rows.Count == 0) { return ""; }
-            DataRow r = t.Rows[0];
-            string name = ConsText(r["Company"]) != "" ? ConsText(r["Company"]) : (ConsText(r["Title"]) + " " + ConsText(r["OtherNames"]) + " " + ConsText(r["SurName"])).Trim();
-            List<string> lines = new List<string> { name };
-            foreach (string c in new[] { "Address1", "Address2", "Address3", "Address4", "Address5", "Town", "PostCode", "Country" })
-            {
-                if (t.Columns.Contains(c) && ConsText(r[c]) != "") { lines.Add(ConsText(r[c])); }
-            }
-            return string.Join("\r\n", lines.Where(l => l != ""));
-        }
-
         /// <summary>The account's trade discount percent.</summary>
         public double getDealerDiscount(string accountCode)
         {

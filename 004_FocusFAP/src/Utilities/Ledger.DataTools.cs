@@ -18,10 +18,15 @@ namespace Utilities
             return AddressTypes(DatabaseHandlers.CompanyCode);
         }
 
-        /// <summary>The address fields every company starts with (those saved for no company).</summary>
+        /// <summary>The address fields every company starts with (those saved for no company); when none are saved, the five address lines.</summary>
         public DataSet getDefaultAddrTypes()
         {
-            return AddressTypes(0);
+            DataSet ds = AddressTypes(0);
+            if (ds.Tables[0].Rows.Count == 0)
+            {
+                for (int i = 1; i <= 5; i++) { ds.Tables[0].Rows.Add("Address" + i, "Address " + i, ""); }
+            }
+            return ds;
         }
 
         private static DataSet AddressTypes(int company)

@@ -55,13 +55,6 @@ namespace Utilities
             return value.ToString(CultureInfo.InvariantCulture);
         }
 
-        private static DataSet AsDataSet(DataTable table)
-        {
-            DataSet ds = new DataSet();
-            ds.Tables.Add(table);
-            return ds;
-        }
-
         /// <summary>A column of the company's row of the ledger's own preferences (Sales_Prefers or Purch_Prefers).</summary>
         private object Preference(string field)
         {
@@ -285,16 +278,6 @@ namespace Utilities
         public string getDealerEmail(string ac)
         {
             return Text(DealerField("Email", ac));
-        }
-
-        /// <summary>Shows the account's memo when the account asks for it to be shown.</summary>
-        public void ShowDealerMemo(string txtCode, object applicationIcon)
-        {
-            DataTable t = SharedRoutines.MainRows("SELECT [ShowMemo], [Memo] FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1", Company, txtCode ?? "");
-            if (t.Rows.Count > 0 && SharedRoutines.ToBoolean(t.Rows[0][0]) && Text(t.Rows[0][1]) != "")
-            {
-                ErrorLogger.Prompt(Text(t.Rows[0][1]));
-            }
         }
 
         /// <summary>Whether a document of the account already carries the (supplier's) reference.</summary>

@@ -26,13 +26,6 @@ namespace Utilities
             return DealerField("Code", txtCode) != null;
         }
 
-        /// <summary>The codes of one kind (rights, territories or languages) in the account's rights profile.</summary>
-        public List<string> GetDealerRightsProfileItem(string accountCode, Rights_AcctItemType language)
-        {
-            return SharedRoutines.MainRows("SELECT [ItemCode] FROM [Dealers_RightsProfile] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = @p1 AND [ItemType] = @p2 ORDER BY [ItemCode]",
-                DatabaseHandlers.CompanyCode, accountCode ?? "", (int)language).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToList();
-        }
-
         #endregion
 
         #region Agents

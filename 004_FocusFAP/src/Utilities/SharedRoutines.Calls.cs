@@ -20,20 +20,7 @@ namespace Utilities
 
         public static bool CanDeleteCampaigns { get { throw new NotImplementedException("Marketing"); } }
 
-        public static bool CanOnlyViewCustomer { get { throw new NotImplementedException("Dealers"); } }
-
-        public static bool CanOnlyViewSupplier { get { throw new NotImplementedException("Dealers"); } }
-
-        public static bool CanOverrideAcctOnStop { get { throw new NotImplementedException("LedgerPanel"); } }
-
-        public static bool CanSetDealersOnStop { get { throw new NotImplementedException("Dealers_AcctHolder"); } }
-
         public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
-
-        public static void DisplayMemo(object dataRow, object dataRow2, object dataRow3, object dataRow4 = default)
-        {
-            throw new NotImplementedException("Dealers");
-        }
 
         public static void DrawRoundedRectangle(object graphics, object black, double @value, double @value2, object width, object height, double @value3)
         {
@@ -91,16 +78,6 @@ namespace Utilities
         public static object UpdateUserEmail(string rowIndex, string columnValue)
         {
             throw new NotImplementedException("ToDoTools");
-        }
-
-        public static bool ValidatePercent(object dgCommRate, string columnIndex)
-        {
-            throw new NotImplementedException("Dealers_Commission");
-        }
-
-        public static DataSet getAcctCategoryList()
-        {
-            throw new NotImplementedException("Dealers");
         }
 
 
