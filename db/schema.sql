@@ -3283,6 +3283,8 @@ CREATE TABLE IF NOT EXISTS [Rights_eSales] (
 
 -- Tables and columns that the screens of Data tools, scheduled jobs and custom reports read and write.
 --
+ALTER TABLE [Sales_Ord_Head] ADD COLUMN IF NOT EXISTS [Input_Date] DATETIME NULL;
+ALTER TABLE [Sales_Ord_Detail] ADD COLUMN IF NOT EXISTS [Input_Date] DATETIME NULL;
 CREATE TABLE IF NOT EXISTS [Sched_Jobs] (
   [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
   [CompanyRecNo] INT NULL DEFAULT 0,

@@ -290,6 +290,40 @@ namespace NortaLor.Tests
         }
 
         [Fact]
+        public void DataUtilitiesRepairTheLedgers()
+        {
+            Harness.Sql("INSERT INTO [Fin_Period] ([CompanyRecNo], [Start_Mth], [Nominal_Year], [Sales_Year], [Purch_Year]) VALUES (@p0, 1, 2026, 2026, 2026)", Company);
+            // Invoice 7 with a zero header over its two lines; invoice 8 raised twice; journal 5 unbalanced, journal 6 balanced.
+            Harness.Sql("INSERT INTO [Sales_Trans] ([CompanyRecNo], [Type], [DocType], [DOC_Ref], [Transaction_ID], [Account], [Period], [Year], [Total], [FX_Total]) VALUES " +
+                "(@p0, 1, 1, '7', 'SLI-7', 'C1', 3, 2026, 0, 0), (@p0, 2, 1, '7', 'SLI-7', 'C1', 3, 2026, 10, 10), (@p0, 2, 1, '7', 'SLI-7', 'C1', 3, 2026, 5, 5), " +
+                "(@p0, 1, 1, '8', 'SLI-8', 'C1', 3, 2026, 4, 4), (@p0, 2, 1, '8', 'SLI-8', 'C1', 3, 2026, 4, 4), (@p0, 1, 1, '8', 'SLI-8', 'C2', 3, 2026, 6, 6), " +
+                "(@p0, 2, 1, '8', 'SLI-8', 'C2', 3, 2026, 6, 6)", Company);
+            Harness.Sql("INSERT INTO [Nom_Trans] ([CompanyRecNo], [Journ_No], [Nom_Code], [DB_Amount], [CR_Amount], [Period], [Year]) VALUES " +
+                "(@p0, 5, '1200', 100, 0, 1, 2026), (@p0, 5, '4000', 0, 90, 1, 2026), (@p0, 6, '1200', 50, 0, 1, 2026), (@p0, 6, '4000', 0, 50, 1, 2026)", Company);
+            string[] shown = null;
+            Harness.WhileModal("Data Utilities...", form =>
+            {
+                TreeViewEx utilities = Find<TreeViewEx>(form);
+                // 6 (period 1 of the current year, as the screen starts), 13 (periods 1 to 12), 17, and 22 with a file that isn't there.
+                TreeNode zero = utilities.Nodes[(int)DataUtilityTypes.ZeroInvoices];
+                ((TreeExNode)zero.Nodes[1].Nodes[0].Tag).Value = "12";
+                ((TreeExNode)utilities.Nodes[(int)DataUtilityTypes.ImportOnix].Nodes[0].Tag).Value = Path.Combine(folder, "none.csv");
+                foreach (DataUtilityTypes u in new[] { DataUtilityTypes.ReverseNominal, DataUtilityTypes.ZeroInvoices, DataUtilityTypes.DuplicateInvoices, DataUtilityTypes.ImportOnix })
+                {
+                    utilities.Nodes[(int)u].Checked = true;
+                }
+                shown = Harness.Answering("Yes", () => Harness.Call(Find<Infragistics.Win.Misc.UltraButton>(form).Parent.Parent, "btnOk_Click", null, EventArgs.Empty));
+            }, () => Harness.Call(main, "btnDataUtility_Click", null, EventArgs.Empty));
+            Assert.Equal(new[] { "7 C1 15.0000", "8 C1 4.0000", "9 C2 6.0000" }, Harness.Rows("SELECT CONCAT([DOC_Ref], ' ', [Account], ' ', [FX_Total]) FROM [Sales_Trans] " +
+                "WHERE [CompanyRecNo] = @p0 AND [Type] = 1 ORDER BY [RecNo]", Company).Rows.Cast<DataRow>().Select(r => r[0]));
+            Assert.Equal(2, Convert.ToInt32(Harness.Value("SELECT COUNT(*) FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Transaction_ID] = 'SLI-9'", Company)));
+            Assert.Equal(new[] { "5 0.0000 1", "6 0.0000 0" }, Harness.Rows("SELECT CONCAT([Journ_No], ' ', SUM([DB_Amount] - [CR_Amount]), ' ', MAX([Reversed])) FROM [Nom_Trans] " +
+                "WHERE [CompanyRecNo] = @p0 GROUP BY [Journ_No] ORDER BY [Journ_No]", Company).Rows.Cast<DataRow>().Select(r => r[0]));
+            Assert.Contains("none.csv' was not found.", shown[1]);
+            Assert.Contains("Sorry, no work was done in one or more routines.", shown[2]);
+        }
+
+        [Fact]
         public void ACustomReportRunsFromTheViewer()
         {
             string report = SharedRoutines.SalesDocumentRoot + "Customer list.rpt";
