@@ -252,6 +252,19 @@ namespace NortaLor.Tests
             Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(profile, "tabProfile").Tabs[3].Selected = true;
             Assert.Equal(10m, Field<GridReport>(profile, "grdSaleTitle").DataSource.Tables[0].Rows[0]["Qty"]);
 
+            // The header of the newer invoice edited: its cost centre, copied to the invoice document of that number.
+            Sql("INSERT INTO [Invoice_Head] ([CompanyRecNo], [Inv_No], [DocType], [Acct_Code]) VALUES (@p0, 1002, 0, 'P001')", Co);
+            GridReport trans = Field<GridReport>(profile, "grdTrans");
+            trans.SelectedIndex = trans.DataSource.Tables[0].Rows.IndexOf(trans.DataSource.Tables[0].Rows.Cast<DataRow>().Single(r => (string)r["Reference"] == "1002"));
+            Harness.Answering("OK", () => Harness.WhileModal(ErrorLogger.PlainText("You are about to edit the selected transaction header.\r\nPlease complete the entries below and click on the OK button."), f =>
+            {
+                Control editor = f.Controls.Cast<Control>().First(c => c.GetType().Name == "DealerProfile_EditTrans");
+                Field<EntryPack>(editor, "txtCostCentre").Value = "CC9";
+                f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            }, () => Call(profile, "btnEdit_Click", null, EventArgs.Empty)));
+            Assert.Equal("CC9", Harness.Value("SELECT [Cost_Centre] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Transaction_ID] = 'P001-T2' AND [Type] = 1", Co));
+            Assert.Equal("CC9", Harness.Value("SELECT [Cost_Centre] FROM [Invoice_Head] WHERE [CompanyRecNo] = @p0 AND [Inv_No] = 1002", Co));
+
             // The line's product changed; the account found by one of its documents.
             Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [BKTitle]) VALUES (@p0, 'BK2', 'Another Book')", Co);
             long line = Convert.ToInt64(Harness.Value("SELECT [RecNo] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Transaction_ID] = 'P001-T1' AND [Type] = 2", Co));

@@ -123,6 +123,11 @@ namespace NortaLor.Tests
             Assert.Equal("SELECT a FROM t WHERE b IN (SELECT b FROM u LIMIT 1) AND c = IFNULL(d, NOW())",
                 SqlCommandRunner.Rewrite("SELECT a FROM t WHERE b IN (SELECT TOP 1 b FROM u) AND c = ISNULL(d, GETDATE())"));
             Assert.Equal("SELECT 'a' + 1", SqlCommandRunner.Rewrite("SELECT 'a' + 1"));
+            // T-SQL's UPDATE ... FROM as MariaDB's multi-table update; a FROM in a sub-query or in quotes is left alone.
+            Assert.Equal("UPDATE Invoice_Head IH SET Cost_Centre = 'from' where Inv_No IN (Select Doc_Ref from Sales_Trans)",
+                SqlCommandRunner.Rewrite("Update IH SET Cost_Centre = 'from' from Invoice_Head IH where Inv_No IN (Select Doc_Ref from Sales_Trans)"));
+            Assert.Equal("UPDATE t JOIN u ON u.k = t.k SET t.a = u.a", SqlCommandRunner.Rewrite("UPDATE t SET t.a = u.a FROM t JOIN u ON u.k = t.k"));
+            Assert.Equal("UPDATE t SET a = (SELECT b FROM u) WHERE c IN (SELECT c FROM v)", SqlCommandRunner.Rewrite("UPDATE t SET a = (SELECT b FROM u) WHERE c IN (SELECT c FROM v)"));
         }
 
         [Fact]

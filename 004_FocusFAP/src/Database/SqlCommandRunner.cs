@@ -2,7 +2,8 @@
 // through Execute* below, where the T-SQL forms MariaDB lacks are rewritten (TOP n -> LIMIT n, ISNULL( -> IFNULL(,
 // GETDATE() -> NOW(), dbo./[dbo]. prefixes dropped, "IF EXISTS (SELECT name FROM sys.indexes WHERE name = N'x') DROP INDEX"
 // -> "DROP INDEX IF EXISTS"; a list split into rows through XML and CROSS APPLY ... nodes() -> JSON_TABLE; OUTER APPLY
-// (SELECT TOP(1) column ...) -> a LEFT JOIN on the sub-query's value, as MariaDB has no APPLY). SQL written for MariaDB
+// (SELECT TOP(1) column ...) -> a LEFT JOIN on the sub-query's value, as MariaDB has no APPLY; UPDATE x SET ... FROM tables
+// WHERE ... -> UPDATE tables SET ... WHERE ..., MariaDB's multi-table update). SQL written for MariaDB
 // passes unchanged. The schema's flags are BOOLEAN (TINYINT(1)), which the reader gives as Booleans, as SQL Server's bit
 // columns are read.
 using System;
@@ -35,6 +36,7 @@ namespace Database
                 m.Groups["cols"].Value, m.Groups["split"].Value, m.Groups["col"].Value, m.Groups["alias"].Value, m.Groups["incols"].Value, m.Groups["text"].Value,
                 m.Groups["table"].Value, m.Groups["a"].Value, m.Groups["sep"].Value, m.Groups["len"].Value));
             text = RewriteOuterApply(text);
+            text = RewriteUpdateFrom(text);
             text = Regex.Replace(text, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
             text = Regex.Replace(text, @"\bGETDATE\s*\(\s*\)", "NOW()", RegexOptions.IgnoreCase);
             text = Regex.Replace(text, @"\bIF\s+EXISTS\s*\(\s*SELECT\s+name\s+FROM\s+sys\.indexes\s+WHERE\s+name\s*=\s*N?'(?:[^']|'')*'\s*\)\s*DROP\s+INDEX\s+",
@@ -100,6 +102,46 @@ namespace Database
                 from = m.Index + join.Length;
             }
             return text;
+        }
+
+        /// <summary>
+        /// UPDATE target SET assignments FROM tables [WHERE condition] (T-SQL, the target a table or alias of the FROM
+        /// clause) becomes UPDATE tables SET assignments [WHERE condition]. A FROM inside brackets or quotes (a sub-query of
+        /// an assignment or the condition) is not the update's own.
+        /// </summary>
+        private static string RewriteUpdateFrom(string text)
+        {
+            Match head = Regex.Match(text, @"^\s*UPDATE\s+(?<target>[\w\[\]\.]+)\s+SET\s+", RegexOptions.IgnoreCase);
+            if (!head.Success) { return text; }
+            int from = TopLevelWord(text, "FROM", head.Length), where = TopLevelWord(text, "WHERE", head.Length);
+            if (from < 0 || where >= 0 && where < from) { return text; }
+            string assignments = text.Substring(head.Length, from - head.Length).Trim();
+            string tables = (where < 0 ? text.Substring(from + 4) : text.Substring(from + 4, where - from - 4)).Trim();
+            string target = head.Groups["target"].Value.Trim('[', ']');
+            if (!Regex.IsMatch(tables, @"(^|[\s,\]\.])\[?" + Regex.Escape(target) + @"\]?(\s|,|$)", RegexOptions.IgnoreCase)) { return text; }
+            return "UPDATE " + tables + " SET " + assignments + (where < 0 ? "" : " " + text.Substring(where));
+        }
+
+        /// <summary>The index of the keyword outside brackets and quotes from <paramref name="start"/> on (-1 when none).</summary>
+        private static int TopLevelWord(string text, string word, int start)
+        {
+            int depth = 0;
+            bool quoted = false;
+            for (int i = start; i < text.Length; i++)
+            {
+                char c = text[i];
+                if (c == '\'') { quoted = !quoted; }
+                else if (quoted) { continue; }
+                else if (c == '(') { depth++; }
+                else if (c == ')') { depth--; }
+                else if (depth == 0 && string.Compare(text, i, word, 0, word.Length, StringComparison.OrdinalIgnoreCase) == 0
+                    && (i == 0 || !char.IsLetterOrDigit(text[i - 1]) && text[i - 1] != '_')
+                    && (i + word.Length == text.Length || !char.IsLetterOrDigit(text[i + word.Length]) && text[i + word.Length] != '_'))
+                {
+                    return i;
+                }
+            }
+            return -1;
         }
 
         /// <summary>The index of the bracket closing the one at <paramref name="open"/> (-1 when none); quoted text is skipped.</summary>

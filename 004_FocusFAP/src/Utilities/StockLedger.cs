@@ -14,11 +14,6 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public bool IsPublished(string stockCode)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
         public bool IsUnPricedProduct(object stockCode)
         {
             throw new NotImplementedException("SalesOrderLineProperty");
@@ -29,11 +24,6 @@ namespace Utilities
             throw new NotImplementedException("ProductionCosts");
         }
 
-
-        public DataSet getRelatedForms(string stockCode)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
 
         public DataSet getSeriesTitles()
         {
