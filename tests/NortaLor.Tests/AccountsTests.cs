@@ -356,6 +356,39 @@ namespace NortaLor.Tests
         }
 
         [Fact]
+        public void StatementsArePrintedAndEmailedAsDocuments()
+        {
+            string inbox;
+            int port = Harness.MailServer(out inbox);
+            string report = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "CustomerStatement1201.rpt");
+            System.IO.File.WriteAllText(report, "<Report><Table Name=\"Statements\" Location=\"Statements\"/><Table Name=\"Statement_Lines\" Location=\"Statement_Lines\"/></Report>");
+            if (Harness.Sql("UPDATE [Sales_Prefers] SET [STMT_Doc] = @p1 WHERE [CompanyRecNo] = @p0", Co, report) == 0)
+            {
+                Sql("INSERT INTO [Sales_Prefers] ([CompanyRecNo], [STMT_Doc]) VALUES (@p0, @p1)", Co, report);
+            }
+            Sql("UPDATE [OtherPrefers] SET [Mail_Server] = '127.0.0.1', [Mail_OutPort] = @p1, [Mail_Sender] = 'accounts@example.com' WHERE [CompanyRecNo] = @p0", Co, port);
+            PostLedger("Sales_Trans", "E001", DateTime.Today);
+            PostLedger("Sales_Trans", "E002", DateTime.Today);
+            new Ledger(true).CreateStatements(DateTime.Today, false, true, "", null);
+            Call(main, "btnStmtSL_Click", null, EventArgs.Empty);
+            Control statement = Screen("Statement");
+            GridReport grid = Field<GridReport>(statement, "grdStmts");
+            Field<DevComponents.DotNetBar.ComboBoxItem>(statement, "cboBatch").SelectedIndex = 0;
+            grid.SelectedIndex = 0;
+
+            // Printed: the statements of the batch, through the report, on the printer chosen.
+            Harness.WhileModal("Print", f => f.AcceptButton.PerformClick(), () => Call(statement, "btnPrint_Click", null, EventArgs.Empty));
+
+            // E-mailed: each statement as its document to its account, marked e-mailed.
+            string[] before = System.IO.Directory.Exists(inbox) ? System.IO.Directory.GetFiles(inbox) : new string[0];
+            Harness.Answering("Yes", () => Call(statement, "btnEmail_Click", null, EventArgs.Empty));
+            string[] mails = System.IO.Directory.GetFiles(inbox).Except(before).Select(System.IO.File.ReadAllText).ToArray();
+            Assert.Equal(2, mails.Length);
+            Assert.Contains(mails, m => m.Contains("e001@example.com") && m.Contains("Statement_of_Account_"));
+            Assert.Equal(2, Convert.ToInt32(Harness.Value("SELECT COUNT(*) FROM [Statements] WHERE [CompanyRecNo] = @p0 AND [Emailed] = 1", Co)));
+        }
+
+        [Fact]
         public void MatrixKeepsACustomersDiscountForATitle()
         {
             Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [AcctType], [BizRelate], [SortKey5]) VALUES (@p0, 'M001', 'Matrix Books', 'SL', 0, 'CHAIN'), (@p0, 'M002', 'Matrix Two', 'SL', 0, 'CHAIN')", Co);

@@ -9,21 +9,36 @@ namespace Utilities
 {
     /// <summary>
     /// Documents exported from their report: the report file of the document type (for royalty statements the files of
-    /// the company's stock preferences, single-title STMT_Doc and multi-title MultiTitleRoyDoc, in the sales documents
-    /// folder when not a full path), its tables logged on to the company's database, its records those of the document
-    /// numbers.
+    /// the company's stock preferences, single-title STMT_Doc and multi-title MultiTitleRoyDoc; for account statements
+    /// the sales or purchase preferences' STMT_Doc; in the sales documents folder when not a full path), its tables
+    /// logged on to the company's database, its records those of the document numbers.
     /// </summary>
     public partial class DocumentViewer
     {
-        /// <summary>The report file of the documents: ReportSource, else the one the company's preferences give the document type.</summary>
+        private string _reportSource;
+
+        /// <summary>
+        /// The report file of the documents: the one set, else the one the company's preferences give the document type
+        /// ("" when none): royalty statements OtherPrefers' STMT_Doc or MultiTitleRoyDoc, customer statements
+        /// Sales_Prefers.STMT_Doc, supplier statements Purch_Prefers.STMT_Doc.
+        /// </summary>
+        public string ReportSource
+        {
+            get
+            {
+                if (!string.IsNullOrWhiteSpace(_reportSource)) { return _reportSource; }
+                string table = IsRoyalty ? "OtherPrefers" : DocumentType == DocumentTypes.StatementOfAccount ? "Sales_Prefers"
+                    : DocumentType == DocumentTypes.CreditorStatement ? "Purch_Prefers" : null;
+                return table == null ? "" : Convert.ToString(SharedRoutines.MainValue("SELECT [" + (IsMultiTitleRoyalty ? "MultiTitleRoyDoc" : "STMT_Doc") + "] FROM [" + table +
+                    "] WHERE [CompanyRecNo] = @p0 LIMIT 1", DatabaseHandlers.CompanyCode)) ?? "";
+            }
+            set { _reportSource = value; }
+        }
+
+        /// <summary>The report file of the documents (ReportSource), in the sales documents folder when not a full path.</summary>
         private string ReportFile()
         {
             string file = ReportSource;
-            if (string.IsNullOrWhiteSpace(file))
-            {
-                string field = IsMultiTitleRoyalty ? "MultiTitleRoyDoc" : IsRoyalty ? "STMT_Doc" : null;
-                file = field == null ? "" : Convert.ToString(SharedRoutines.MainValue("SELECT [" + field + "] FROM [OtherPrefers] WHERE [CompanyRecNo] = @p0", DatabaseHandlers.CompanyCode));
-            }
             return string.IsNullOrWhiteSpace(file) ? "" : Path.IsPathRooted(file) ? file : Path.Combine(SharedRoutines.SalesDocumentRoot, file);
         }
 
@@ -37,10 +52,17 @@ namespace Utilities
             get { return IsMultiTitleRoyalty || DocumentType == DocumentTypes.Royalty_Statement || DocumentType == DocumentTypes.RoyaltyStatSingle || DocumentType == DocumentTypes.RoyaltyBatchSingle; }
         }
 
-        /// <summary>The records of the document numbers: royalty statements by number, royalty batches by batch (of one kind of statement).</summary>
+        /// <summary>
+        /// The records of the document numbers: account statements by their ID, royalty statements by number, royalty
+        /// batches by batch (of one kind of statement).
+        /// </summary>
         private string DocumentSelection()
         {
             string numbers = string.Join(", ", (DocumentNumbers ?? new string[0]).Select(n => SharedRoutines.ToLong(n)));
+            if (numbers != "" && (DocumentType == DocumentTypes.StatementOfAccount || DocumentType == DocumentTypes.CreditorStatement))
+            {
+                return string.Format("{{Statements.ID}} in [{0}]", numbers);
+            }
             if (numbers == "" || !IsRoyalty) { return ""; }
             bool batch = DocumentType == DocumentTypes.RoyaltyBatchSingle || DocumentType == DocumentTypes.RoyaltyBatchMulti;
             return batch ? string.Format("{{tmp_royaltyheader.Batch_No}} in [{0}] and {{tmp_royaltyheader.MultiTitle}} = {1}", numbers, IsMultiTitleRoyalty ? "true" : "false")

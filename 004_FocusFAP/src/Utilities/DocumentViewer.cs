@@ -18,8 +18,6 @@ namespace Utilities
 
         public string[] DocumentNumbers { get; set; }
 
-        public string ReportSource { get; set; }
-
         public DocumentTypes DocumentType { get; set; }
     }
 }
