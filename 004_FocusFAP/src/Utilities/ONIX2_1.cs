@@ -35,11 +35,6 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public void ImportOnixCodes(object txtCodes)
-        {
-            throw new NotImplementedException("ONIX_21_Data");
-        }
-
         public bool IsValidStock(string stock_code)
         {
             throw new NotImplementedException("Onix_21_Section");
@@ -62,11 +57,6 @@ namespace Utilities
         public Ledger SALES { get { throw new NotImplementedException("ONIX_Shell"); } }
 
         public StockLedger STOCK { get { throw new NotImplementedException("ONIX_Shell"); } }
-
-        public bool SetNotificationType(object cboReset, object txtReset)
-        {
-            throw new NotImplementedException("ONIX_21_Data");
-        }
 
         public string StockCode { get; set; }
 

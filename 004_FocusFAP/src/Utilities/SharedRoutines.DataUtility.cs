@@ -106,7 +106,13 @@ namespace Utilities
                         rows = AuditTransactions();
                         break;
                     case DataUtilityTypes.ImportOnix:
-                        rows = ImportOnixCodeLists(at(0));
+                        rows = ONIX2_1.ImportCodeLists(at(0));
+                        break;
+                    case DataUtilityTypes.ResetNotification:
+                        rows = ONIX2_1.ResetNotifications(at(1), at(0));
+                        break;
+                    case DataUtilityTypes.DeleteOnix:
+                        rows = DeleteOnixRecords();
                         break;
                     case DataUtilityTypes.PeriodsYears:
                         rows = UpdatePeriodsAndYears(at(1).Equals("purch_trans", StringComparison.OrdinalIgnoreCase) ? "Purch_Trans" : "Sales_Trans", ToInteger(at(0)));
@@ -336,7 +342,7 @@ namespace Utilities
         }
 
         /// <summary>The fields of a line of a comma-separated file (fields in double quotes may hold commas and doubled quotes).</summary>
-        private static string[] CsvFields(string line)
+        internal static string[] CsvFields(string line)
         {
             System.Collections.Generic.List<string> fields = new System.Collections.Generic.List<string>();
             System.Text.StringBuilder field = new System.Text.StringBuilder();
@@ -354,7 +360,7 @@ namespace Utilities
         }
 
         /// <summary>The lines of a file the user chose; an error when there is no such file.</summary>
-        private static string[] FileLines(string file)
+        internal static string[] FileLines(string file)
         {
             if (file.Length == 0 || !System.IO.File.Exists(file))
             {
@@ -364,27 +370,25 @@ namespace Utilities
         }
 
         /// <summary>
-        /// Imports the ONIX code lists of a file (list number, code, description a line, a heading line skipped) into the
-        /// company's ONIX codes, replacing the lists the file holds; the number of codes imported.
+        /// Deletes the ONIX records of the company's products from each ONIX product table the database holds (ONIX_PR1 and
+        /// the other ONIX_PR tables, by their StockCode, or by company where they keep one); the number deleted.
         /// </summary>
-        private static int ImportOnixCodeLists(string file)
+        private static int DeleteOnixRecords()
         {
-            var codes = FileLines(file).Select(CsvFields).Where(f => f.Length >= 3 && f[0].Length > 0 && f[0].All(char.IsDigit) && f[1].Length > 0).ToList();
-            if (codes.Count == 0)
+            int rows = 0;
+            DataTable tables = MainRows("SELECT t.[TABLE_NAME], MAX(c.[COLUMN_NAME] = 'CompanyRecNo'), MAX(c.[COLUMN_NAME] = 'StockCode') FROM information_schema.TABLES t " +
+                "JOIN information_schema.COLUMNS c ON c.[TABLE_SCHEMA] = t.[TABLE_SCHEMA] AND c.[TABLE_NAME] = t.[TABLE_NAME] WHERE t.[TABLE_SCHEMA] = DATABASE() " +
+                "AND t.[TABLE_NAME] LIKE 'onix\\_pr%' GROUP BY t.[TABLE_NAME]");
+            foreach (DataRow t in tables.Rows)
             {
-                throw new InvalidOperationException(string.Format("The file '{0}' holds no ONIX codes (list number, code, description).", file));
+                string where = ToBoolean(t[1]) ? "[CompanyRecNo] = @p0"
+                    : ToBoolean(t[2]) ? "[StockCode] IN (SELECT [Code] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0)" : null;
+                if (where != null)
+                {
+                    rows += MainExecute("DELETE FROM [" + Text(t[0]) + "] WHERE " + where, Company);
+                }
             }
-            foreach (string list in codes.Select(f => f[0]).Distinct())
-            {
-                MainExecute("DELETE FROM [ONIX_CODES] WHERE [CompanyRecNo] = @p0 AND TRIM(LEADING '0' FROM [ListNo]) = TRIM(LEADING '0' FROM @p1)", Company, list);
-            }
-            int seq = 0;
-            foreach (string[] f in codes)
-            {
-                seq++;
-                MainExecute("INSERT INTO [ONIX_CODES] ([CompanyRecNo], [ListNo], [Code], [Title], [SeqNo]) VALUES (@p0, @p1, @p2, @p3, @p4)", Company, f[0], f[1], f[2], seq);
-            }
-            return codes.Count;
+            return rows;
         }
 
         /// <summary>
