@@ -283,9 +283,9 @@ namespace Utilities
         }
 
         /// <summary>
-        /// The sundry updates of a ledger's transactions meeting the criteria: 1 a header for the lines of each document that
-        /// has none, 2 a line for each header without lines, 3 each header's account set to that of its lines. Type 0 (the
-        /// stock ISBN of the lines) has nothing to update here: lines name their stock by its code. The rows changed.
+        /// The sundry updates of a ledger's transactions meeting the criteria: 0 the lines that name their product by its ISBN
+        /// (13 or 10 digits) instead of its code given the product's code, 1 a header for the lines of each document that has
+        /// none, 2 a line for each header without lines, 3 each header's account set to that of its lines. The rows changed.
         /// </summary>
         private static int SundryUpdate(string table, int type, string criteria)
         {
@@ -294,6 +294,10 @@ namespace Utilities
                 "[FX_Code], [FX_Rate], [Period], [Year], [Analysis], [Amount], [TaxAmt], [Total], [FX_Amount], [FX_TaxAmt], [FX_Total]";
             switch (type)
             {
+                case 0:
+                    return MainExecute("UPDATE " + t + " JOIN [Stock_Rec] s ON s.[CompanyRecNo] = " + t + ".[CompanyRecNo] AND " + t + ".[Stock_Code] <> '' " +
+                        "AND (s.[ISBN] = " + t + ".[Stock_Code] OR s.[ISBN_10] = " + t + ".[Stock_Code]) SET " + t + ".[Stock_Code] = s.[Code] WHERE " + t + ".[CompanyRecNo] = @p0 " +
+                        "AND " + t + ".[Type] = 2 AND NOT EXISTS (SELECT 1 FROM [Stock_Rec] x WHERE x.[CompanyRecNo] = @p0 AND x.[Code] = " + t + ".[Stock_Code])" + Criteria(criteria), Company);
                 case 1:
                     return MainExecute("INSERT INTO " + t + " ([Type], " + columns + ") SELECT 1, [CompanyRecNo], [Transaction_ID], MIN([DOC_Ref]), MIN([DocType]), MIN([Date]), " +
                         "MIN([Due_Date]), MIN([Account]), MIN([Details]), MIN([DOC_Description]), MIN([Nominal]), MIN([TaxCode]), MIN([FX_Code]), MIN([FX_Rate]), MIN([Period]), " +
