@@ -2151,6 +2151,278 @@ CREATE TABLE IF NOT EXISTS [MonitorLog] (
 
 -- Tables and columns that the screens of Editorial and production read and write.
 --
+-- Projects (Project_Rec): the production state, milestones and workflow stage; product forms are Stock_Rec rows whose
+-- ProdFormLink is the project's code.
+ALTER TABLE [Project_Rec] ADD COLUMN IF NOT EXISTS [Under_Dev_Ok] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Published] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [IsDormant] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Prod_Status] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [WorkStage] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Biblio_Finished] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [ISBN] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [ISBN_10] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Sell_Price0] DECIMAL(18,4) NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Supplier] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Status] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [CoverType] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Alternative] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [ProdFormLink] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Bin_No] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [CatalogCode] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [DateCreated] DATETIME NULL, ADD COLUMN IF NOT EXISTS [CreatedBy] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [TimeUpdated] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Propose_Ok] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Propose_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Offer_Contr_Ok] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Offer_Contr_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Do_Contr_Ok] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Do_Contr_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Contr_Sent_Ok] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Contr_Sent] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Contr_Recv_Ok] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Contr_Recv] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [MS_Recv_Ok] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [MS_Recv_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Copy_Edit_Ok] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Copy_Edit_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Typeset_Ok] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Typeset_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Proofs_Ok] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Proofs_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Cover_Ok] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Cover_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Printer_Ok] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Printer_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Blurb_Ok] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Blurb_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Review_Ok] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Review_Date] DATETIME NULL;
+-- The user's own account (a Dealers code) for production tasks, and the production rights of password levels.
+ALTER TABLE [User_Pass] ADD COLUMN IF NOT EXISTS [AccountCode] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Pwd_Levels] ADD COLUMN IF NOT EXISTS [Prod_Proposal] BIT NULL DEFAULT 1, ADD COLUMN IF NOT EXISTS [Prod_Template] BIT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS [Prod_Vendors] BIT NULL DEFAULT 1, ADD COLUMN IF NOT EXISTS [Prod_Workflow] BIT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS [Prod_WIPOnly] BIT NULL DEFAULT 0;
+-- Restrictions of a password level on a production section (ProductionSections' number), optionally one schedule type.
+CREATE TABLE IF NOT EXISTS [Prod_Rights] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Level_No] INT NULL DEFAULT 0,
+  [Section] INT NULL DEFAULT 0,
+  [ScheduleType] VARCHAR(255) NULL DEFAULT '',
+  [NoAccess] BIT NULL DEFAULT 0,
+  [ReadOnly] BIT NULL DEFAULT 0,
+  KEY ix_Prod_Rights ([CompanyRecNo], [Level_No])
+);
+-- Dated memos of a project (the reasons of publication date changes among them).
+CREATE TABLE IF NOT EXISTS [Prod_Memos] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Dept] INT NULL DEFAULT 0,
+  [MemoDate] DATETIME NULL,
+  [Memo] LONGTEXT NULL,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Prod_Memos ([CompanyRecNo], [StockCode](100))
+);
+-- The production preferences and their lists belong to a company.
+ALTER TABLE [Prod_Prefers] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Defa_Delivery_Comment] LONGTEXT NULL, ADD COLUMN IF NOT EXISTS [Defa_Cover_Comment] LONGTEXT NULL,
+  ADD COLUMN IF NOT EXISTS [Defa_Text_Comment] LONGTEXT NULL, ADD COLUMN IF NOT EXISTS [Defa_Margin_Instruction] LONGTEXT NULL,
+  ADD COLUMN IF NOT EXISTS [Defa_Special_Instruction] LONGTEXT NULL;
+ALTER TABLE [Prod_EmailAddr] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Prod_Holidays] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Prod_HolidaysForeign] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Prod_LeadDays] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Prod_Words] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+-- Default area budgets of a product form type (FormID, a Stock_Rec.CoverType).
+ALTER TABLE [Prod_Areas] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [FormID] INT NULL DEFAULT 0;
+-- A profile's area budgets of each product form.
+ALTER TABLE [Prod_Profile_Forms] MODIFY COLUMN [ParentStock] VARCHAR(255) NULL DEFAULT '', MODIFY COLUMN [StockCode] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Geo_Area] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Revw_Qty] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Sales_Qty] INT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Discount] DECIMAL(18,4) NULL DEFAULT 0;
+-- A profile's estimated costs (a cost code and amount in a category, for a product form); OrderRef the order raised for it.
+ALTER TABLE [Prod_Costs] ADD COLUMN IF NOT EXISTS [RecNo] INT AUTO_INCREMENT PRIMARY KEY FIRST,
+  ADD COLUMN IF NOT EXISTS [CostCode] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [CostAmt] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [OrderRef] INT NULL DEFAULT 0;
+-- The lines of a print instruction for the customs letters (MailMergerWord's "Prod_Customs").
+CREATE TABLE IF NOT EXISTS [Prod_Customs] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [ProfileID] INT NULL DEFAULT 0,
+  [ProjectCode] VARCHAR(255) NULL DEFAULT '',
+  [PO_OrdRef] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [StockTitle] VARCHAR(255) NULL DEFAULT '',
+  [ISBN] VARCHAR(255) NULL DEFAULT '',
+  [Printer_Code] VARCHAR(255) NULL DEFAULT '',
+  [Printer_Name] VARCHAR(255) NULL DEFAULT '',
+  [DeliverTo] VARCHAR(255) NULL DEFAULT '',
+  [NumCopies] INT NULL DEFAULT 0,
+  [UnitPrice] DECIMAL(18,4) NULL DEFAULT 0,
+  [TotalValue] DECIMAL(18,4) NULL DEFAULT 0,
+  [InputDate] DATETIME NULL,
+  KEY ix_Prod_Customs ([CompanyRecNo], [PO_OrdRef])
+);
+-- Vendors' print scales: the extent increment of a scale, and the charges of each print charge type by page extent.
+ALTER TABLE [Prod_Scale] ADD COLUMN IF NOT EXISTS [ExtentIncrement] INT NULL DEFAULT 0;
+CREATE TABLE IF NOT EXISTS [Prod_ScaleCosts] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [ScaleID] INT NULL DEFAULT 0,
+  [Charge_Type] VARCHAR(255) NULL DEFAULT '',
+  [Page_Extent] INT NULL DEFAULT 0,
+  [InitialCopy] INT NULL DEFAULT 0,
+  [RunOnCopy] INT NULL DEFAULT 0,
+  [InitialCost] DECIMAL(18,4) NULL DEFAULT 0,
+  [RunOnCost] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_Prod_ScaleCosts ([CompanyRecNo], [AcctCode](100), [ScaleID])
+);
+-- Schedule tasks: a project's (ProjectCode, StockCode the product form) or a template's (ProjectCode '', TemplateName ''
+-- the standard one); SchedType 'TO_DO' holds a user's own calendar items.
+ALTER TABLE [Prod_Tasks] MODIFY COLUMN [TaskID] VARCHAR(255) NULL DEFAULT '', MODIFY COLUMN [Actual] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [TemplateName] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [SortIndex] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Estimate] DATETIME NULL, ADD COLUMN IF NOT EXISTS [WorkStart] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [ActualStart] DATETIME NULL, ADD COLUMN IF NOT EXISTS [Personnel] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [LockDates] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Successor] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Dismissed] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [SnoozeTime] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Recurrence] LONGTEXT NULL, ADD COLUMN IF NOT EXISTS [Subject] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Description] LONGTEXT NULL, ADD COLUMN IF NOT EXISTS [Location] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [EndTime] DATETIME NULL, ADD COLUMN IF NOT EXISTS [AllDay] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [ReminderInterval] INT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [ReminderType] INT NULL DEFAULT 0;
+-- The parts a task's work is split into on the Gantt chart.
+CREATE TABLE IF NOT EXISTS [Prod_SplitWork] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [ProjectCode] VARCHAR(255) NULL DEFAULT '',
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [SchedType] VARCHAR(255) NULL DEFAULT '',
+  [TaskID] VARCHAR(255) NULL DEFAULT '',
+  [Task] VARCHAR(255) NULL DEFAULT '',
+  [WorkStart] DATETIME NULL,
+  [WorkDays] INT NULL DEFAULT 0,
+  [CompletedDays] INT NULL DEFAULT 0,
+  KEY ix_Prod_SplitWork ([CompanyRecNo], [ProjectCode](100))
+);
+-- Time sheet days processed (charged to the task's cost code).
+CREATE TABLE IF NOT EXISTS [Prod_TimeSheet] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [TaskID] VARCHAR(255) NULL DEFAULT '',
+  [Task] VARCHAR(255) NULL DEFAULT '',
+  [SchedType] VARCHAR(255) NULL DEFAULT '',
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Personnel] VARCHAR(255) NULL DEFAULT '',
+  [CostCode] VARCHAR(255) NULL DEFAULT '',
+  [Date] DATETIME NULL,
+  [Amount] DECIMAL(18,4) NULL DEFAULT 0,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Prod_TimeSheet ([CompanyRecNo], [TaskID](100))
+);
+-- The workflow: stages (Prod_Stages), transitions between them, the actions and conditions a transition runs, and
+-- the history of the transitions each project took.
+ALTER TABLE [Prod_Stages] ADD COLUMN IF NOT EXISTS [Starter] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [SortIndex] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [UserLevel] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Executeiff] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [PosLeft] INT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [PosTop] INT NULL DEFAULT 0;
+CREATE TABLE IF NOT EXISTS [Prod_Transitions] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [TransitionID] VARCHAR(255) NULL DEFAULT '',
+  [FromStageId] VARCHAR(255) NULL DEFAULT '',
+  [ToStageId] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Prod_Transitions ([CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Prod_TransitionActions] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [TransitionID] VARCHAR(255) NULL DEFAULT '',
+  [ActionID] VARCHAR(255) NULL DEFAULT '',
+  [ConditionID] VARCHAR(255) NULL DEFAULT '',
+  [Description] VARCHAR(255) NULL DEFAULT '',
+  [SortIndex] INT NULL DEFAULT 0,
+  KEY ix_Prod_TransitionActions ([CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Prod_Actions] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [ObjectID] VARCHAR(255) NULL DEFAULT '',
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [ObjectTypeId] INT NULL DEFAULT 0,
+  [IsCondition] BIT NULL DEFAULT 0,
+  [Settings] LONGTEXT NULL,
+  KEY ix_Prod_Actions ([CompanyRecNo])
+);
+CREATE TABLE IF NOT EXISTS [Prod_TransitionHistory] (
+  [HistoryID] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [FromStageId] VARCHAR(255) NULL DEFAULT '',
+  [ToStageId] VARCHAR(255) NULL DEFAULT '',
+  [TransitionID] VARCHAR(255) NULL DEFAULT '',
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [Details] LONGTEXT NULL,
+  [RunDate] DATETIME NULL,
+  [RunByUser] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Prod_TransitionHistory ([CompanyRecNo], [StockCode](100))
+);
+-- Production orders and print instructions are purchase orders: a header (Purch_Ord_Header) and lines (Purch_Ord_Detail).
+CREATE TABLE IF NOT EXISTS [Purch_Ord_Header] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Ord_Ref] INT NULL DEFAULT 0,
+  [VendorCode] VARCHAR(255) NULL DEFAULT '',
+  [InputDate] DATETIME NULL,
+  [Deliv_Address] LONGTEXT NULL,
+  [ShipCode] VARCHAR(255) NULL DEFAULT '',
+  [IsInstruction] BIT NULL DEFAULT 0,
+  [Amount] DECIMAL(18,4) NULL DEFAULT 0,
+  [Forex_Amount] DECIMAL(18,4) NULL DEFAULT 0,
+  [Weight] DECIMAL(18,4) NULL DEFAULT 0,
+  [Footer] LONGTEXT NULL,
+  [ProfileID] INT NULL DEFAULT 0,
+  [Instructions] LONGTEXT NULL,
+  [References] LONGTEXT NULL,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Purch_Ord_Header ([CompanyRecNo], [Ord_Ref])
+);
+-- The print instruction's details of an order (one row an order).
+CREATE TABLE IF NOT EXISTS [Purch_Ord_Instruction] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Ord_Ref] INT NULL DEFAULT 0,
+  [SendTo] VARCHAR(255) NULL DEFAULT '',
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Edition] VARCHAR(255) NULL DEFAULT '',
+  [Films] BIT NULL DEFAULT 0,
+  [Proofs] BIT NULL DEFAULT 0,
+  [Bromide] BIT NULL DEFAULT 0,
+  [PDF] BIT NULL DEFAULT 0,
+  [ProductForm] VARCHAR(255) NULL DEFAULT '',
+  [BindType] VARCHAR(255) NULL DEFAULT '',
+  [PaperType] VARCHAR(255) NULL DEFAULT '',
+  [SpineWidth] VARCHAR(255) NULL DEFAULT '',
+  [Spine] VARCHAR(255) NULL DEFAULT '',
+  [CoverPages] INT NULL DEFAULT 0,
+  [PrintKind] VARCHAR(255) NULL DEFAULT '',
+  [Quantity] INT NULL DEFAULT 0,
+  [ArtworkDate] DATETIME NULL,
+  [TextProofs] BIT NULL DEFAULT 0,
+  [TextPDF] BIT NULL DEFAULT 0,
+  [TextCRC] BIT NULL DEFAULT 0,
+  [ISBN] VARCHAR(255) NULL DEFAULT '',
+  [TotalPages] INT NULL DEFAULT 0,
+  [Prelims] INT NULL DEFAULT 0,
+  [ActualPages] INT NULL DEFAULT 0,
+  [TextFormat] VARCHAR(255) NULL DEFAULT '',
+  [ProdDeadline] DATETIME NULL,
+  [DeliveryDate] DATETIME NULL,
+  [SpecialInstructions] LONGTEXT NULL,
+  [HalfTone] VARCHAR(255) NULL DEFAULT '',
+  [LineArt] VARCHAR(255) NULL DEFAULT '',
+  [PressType] VARCHAR(255) NULL DEFAULT '',
+  [OffPrint] VARCHAR(255) NULL DEFAULT '',
+  [CoverComments] LONGTEXT NULL,
+  [TextComments] LONGTEXT NULL,
+  [DeliveryComments] LONGTEXT NULL,
+  [MarginInstructions] LONGTEXT NULL,
+  [BlankPages] VARCHAR(255) NULL DEFAULT '',
+  [EndPapers] BIT NULL DEFAULT 0,
+  [Waistband] BIT NULL DEFAULT 0,
+  [Ribbon] BIT NULL DEFAULT 0,
+  KEY ix_Purch_Ord_Instruction ([CompanyRecNo], [Ord_Ref])
+);
+ALTER TABLE [Purch_Ord_Detail] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Cost_Code] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Deliv_Address] LONGTEXT NULL, ADD COLUMN IF NOT EXISTS [Description] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Discount] DECIMAL(18,4) NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Weight] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Date_Required] DATETIME NULL, ADD COLUMN IF NOT EXISTS [IsInstruction] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Comment] LONGTEXT NULL, ADD COLUMN IF NOT EXISTS [Line_Amount] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Forex_Amount] DECIMAL(18,4) NULL DEFAULT 0;
+-- The last number given of each kind of reference (SharedRoutines.getNextReference).
+CREATE TABLE IF NOT EXISTS [RefNumbers] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [RefType] VARCHAR(255) NULL DEFAULT '',
+  [LastNo] INT NULL DEFAULT 0,
+  KEY ix_RefNumbers ([CompanyRecNo], [RefType](100))
+);
+-- Cost categories of job costing (their descriptions) and whether a cost code is shared between product forms.
+CREATE TABLE IF NOT EXISTS [Job_Categories] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [CategoryID] INT NULL DEFAULT 0,
+  [Description] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Job_Categories ([CompanyRecNo])
+);
+ALTER TABLE [Job_Costs] ADD COLUMN IF NOT EXISTS [IsShared] BIT NULL DEFAULT 0;
 
 -- Tables and columns that the screens of CRM, marketing, reviews, mail merge and email read and write.
 --

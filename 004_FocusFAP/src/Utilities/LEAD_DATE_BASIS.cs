@@ -1,19 +1,23 @@
 namespace Utilities
 {
-    /// <summary>The kinds of lead date basis the screens pick from.</summary>
+    /// <summary>
+    /// The date a schedule type's tasks are linked to (Prod_LeadDays.LinkBasis): the target publication date (worked back
+    /// from), the handover (typesetter) date or the revised manuscript date (worked on from), or none (the posting date).
+    /// Other names are the same values under the names the screens use.
+    /// </summary>
     public enum LEAD_DATE_BASIS
     {
-        Biblio = 0,
-        boarding_date = 1,
-        copy_deadline = 2,
-        Handover = 3,
-        HANDOVER_DATE = 4,
-        MS_REVISED = 5,
-        PostingDate = 6,
-        PUBLICATION = 7,
-        Publication = 8,
-        publication_date = 9,
-        PUBLICATION_DATE = 10,
-        TARGET_PUB_DATE = 11
+        PUBLICATION = 0,
+        HANDOVER_DATE = 1,
+        MS_REVISED = 2,
+        PostingDate = 3,
+        Publication = PUBLICATION,
+        publication_date = PUBLICATION,
+        PUBLICATION_DATE = PUBLICATION,
+        TARGET_PUB_DATE = PUBLICATION,
+        Handover = HANDOVER_DATE,
+        boarding_date = HANDOVER_DATE,
+        Biblio = MS_REVISED,
+        copy_deadline = MS_REVISED
     }
 }

@@ -1,24 +1,24 @@
 namespace Utilities
 {
-    /// <summary>The kinds of productionreports the screens pick from.</summary>
+    /// <summary>The production reports; the report filters name some under other names, which are the same values.</summary>
     public enum ProductionReports
     {
         ContractSchedule = 0,
-        Cost = 1,
         Costings = 2,
-        Direct = 3,
-        Indiv = 4,
         IndividualSchedule = 5,
-        MSales = 6,
         MSMonitor = 7,
-        ProdSched = 8,
         ProductionSchedule = 9,
         ProposalSchedule = 10,
-        PropRef = 11,
         PublicationSchedule = 12,
-        PubSched = 13,
         SeriesPieSummary = 14,
         StockPieSummary = 15,
-        SubjectPieSummary = 16
+        SubjectPieSummary = 16,
+        Cost = Costings,
+        Direct = ContractSchedule,
+        Indiv = IndividualSchedule,
+        MSales = MSMonitor,
+        ProdSched = ProductionSchedule,
+        PropRef = ProposalSchedule,
+        PubSched = PublicationSchedule
     }
 }

@@ -1,0 +1,216 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Database;
+
+namespace Utilities
+{
+    /// <summary>
+    /// Production tasks as people's calendar items: the project tasks a person (Prod_Tasks.Personnel, an account code) is
+    /// given, and their own items (schedule type 'TO_DO'); their reminders (dismissed, snoozed), recurrence, and the time
+    /// sheet days worked on them (Prod_TimeSheet, charged at the task's cost code, TaskCostCodes).
+    /// </summary>
+    public partial class Production
+    {
+        private const string _toDo = "TO_DO";
+
+        #region Calendar
+
+        private const string _appointmentColumns = "[TaskID] AS [ID], [SchedType] AS [OwnerKey], " +
+            "IF([SchedType] = 'TO_DO', IFNULL([Subject], [Task]), CONCAT([Task], ' [', [ProjectCode], ']')) AS [Subject], " +
+            "IFNULL([Description], '') AS [Description], IFNULL([Location], '') AS [Location], IFNULL([WorkStart], [Estimate]) AS [StartDateTime], " +
+            "IFNULL([EndTime], IFNULL([ExpectedFinish], [WorkStart])) AS [EndDateTime], IFNULL([AllDay], 0) AS [AllDayEvent], " +
+            "IFNULL([ReminderInterval], 0) AS [ReminderInterval], IFNULL([ReminderType], 0) AS [ReminderIntervalType], [Recurrence]";
+
+        /// <summary>Whether a task is not yet completed (work days left, or a milestone still to come).</summary>
+        private const string _outstanding = "(IFNULL([Duration], 0) > 0 AND IFNULL([CompletedDays], 0) < [Duration] OR IFNULL([Duration], 0) = 0 AND [Actual] >= NOW())";
+
+        /// <summary>The person's outstanding project tasks and own calendar items, as the calendar's appointments.</summary>
+        public DataSet getAllAppointments(object userAccount)
+        {
+            return AsDataSet(Rows("SELECT " + _appointmentColumns + " FROM [Prod_Tasks] WHERE [CompanyRecNo] = @p0 AND [Personnel] = @p1 AND [Personnel] <> '' " +
+                "AND ([SchedType] = 'TO_DO' OR [ProjectCode] <> '' AND " + _outstanding + ") ORDER BY [StartDateTime]", Company, Text(userAccount)));
+        }
+
+        /// <summary>The task (or calendar item) as an appointment row (null when there is none).</summary>
+        public DataRow getTaskRow(string newTask)
+        {
+            DataTable t = Rows("SELECT " + _appointmentColumns + " FROM [Prod_Tasks] WHERE [CompanyRecNo] = @p0 AND [TaskID] = @p1 LIMIT 1", Company, newTask ?? "");
+            return t.Rows.Count == 0 ? null : t.Rows[0];
+        }
+
+        /// <summary>The number of the person's tasks overdue, to come, or finished.</summary>
+        public object countPersonalTasks(string code, PERSONAL_TASKS oVERDUE_TASKS)
+        {
+            string when;
+            switch (oVERDUE_TASKS)
+            {
+                case PERSONAL_TASKS.OVERDUE_TASKS: when = _outstanding + " AND IFNULL([ExpectedFinish], [WorkStart]) < CURDATE()"; break;
+                case PERSONAL_TASKS.FORTHCOMING_TASKS: when = _outstanding + " AND IFNULL([ExpectedFinish], [WorkStart]) >= CURDATE()"; break;
+                default: when = "NOT " + _outstanding; break;
+            }
+            return SharedRoutines.ToInteger(Value("SELECT COUNT(*) FROM [Prod_Tasks] WHERE [CompanyRecNo] = @p0 AND [Personnel] = @p1 AND [Personnel] <> '' AND [ProjectCode] <> '' AND " + when,
+                Company, code ?? ""));
+        }
+
+        /// <summary>Brings back the reminders of the person's tasks whose snooze time has passed; returns how many.</summary>
+        public object ResetTaskDismissed(object userAccount)
+        {
+            return Execute("UPDATE [Prod_Tasks] SET [Dismissed] = 0 WHERE [CompanyRecNo] = @p0 AND [Personnel] = @p1 AND [Dismissed] <> 0 AND IFNULL([SnoozeTime], NOW()) <= NOW()",
+                Company, Text(userAccount));
+        }
+
+        /// <summary>Stores the user's own calendar item (new or changed); its reminder interval and unit.</summary>
+        public bool UpdateToDoItem(string newID, object apptStart, object apptEnd, object apptSubject, object apptDescription, object apptLocation, object @value, double @value2, object allDayEvent)
+        {
+            if (string.IsNullOrWhiteSpace(newID)) { return false; }
+            if (Rows("SELECT 1 FROM [Prod_Tasks] WHERE [CompanyRecNo] = @p0 AND [TaskID] = @p1", Company, newID).Rows.Count == 0)
+            {
+                Execute("INSERT INTO [Prod_Tasks] ([CompanyRecNo], [TaskID], [SchedType], [ProjectCode], [StockCode], [Personnel], [Task]) VALUES (@p0, @p1, @p2, '', '', @p3, @p4)",
+                    Company, newID, _toDo, SharedRoutines.getUserAccount(), Text(apptSubject));
+            }
+            return Execute("UPDATE [Prod_Tasks] SET [WorkStart] = @p0, [EndTime] = @p1, [Subject] = @p2, [Description] = @p3, [Location] = @p4, [ReminderInterval] = @p5, " +
+                "[ReminderType] = @p6, [AllDay] = @p7, [Task] = IF([SchedType] = 'TO_DO', @p2, [Task]) WHERE [CompanyRecNo] = @p8 AND [TaskID] = @p9",
+                DateOrNull(apptStart), DateOrNull(apptEnd), Text(apptSubject), Text(apptDescription), Text(apptLocation), SharedRoutines.ToInteger(@value), (int)@value2,
+                SharedRoutines.ToBoolean(allDayEvent), Company, newID) > 0;
+        }
+
+        /// <summary>Deletes the user's own calendar item; project tasks are not deleted from the calendar (false).</summary>
+        public bool DeleteToDoItem(object appointmentID)
+        {
+            return Execute("DELETE FROM [Prod_Tasks] WHERE [CompanyRecNo] = @p0 AND [TaskID] = @p1 AND [SchedType] = @p2", Company, Text(appointmentID), _toDo) > 0;
+        }
+
+        public bool IsToDoTask(string _apptID)
+        {
+            return Text(Value("SELECT [SchedType] FROM [Prod_Tasks] WHERE [CompanyRecNo] = @p0 AND [TaskID] = @p1", Company, _apptID ?? "")) == _toDo;
+        }
+
+        /// <summary>Copies the task to a new calendar item of the user; returns its id ("" when there is no such task).</summary>
+        public string DuplicateTask(string @value)
+        {
+            DataRow r = getTaskRow(@value);
+            if (r == null) { return ""; }
+            string id = Guid.NewGuid().ToString();
+            return UpdateToDoItem(id, r["StartDateTime"], r["EndDateTime"], r["Subject"], r["Description"], r["Location"], r["ReminderInterval"],
+                SharedRoutines.ToDouble(r["ReminderIntervalType"]), r["AllDayEvent"]) ? id : "";
+        }
+
+        /// <summary>Stores (null clears) the recurrence of the item.</summary>
+        public void UpdateTaskRecurrence(object appointmentID, object @value)
+        {
+            Execute("UPDATE [Prod_Tasks] SET [Recurrence] = @p0 WHERE [CompanyRecNo] = @p1 AND [TaskID] = @p2", @value == null ? null : Text(@value), Company, Text(appointmentID));
+        }
+
+        private static object TaskField(string appointmentID, string field)
+        {
+            return Value("SELECT [" + field + "] FROM [Prod_Tasks] WHERE [CompanyRecNo] = @p0 AND [TaskID] = @p1", Company, appointmentID ?? "");
+        }
+
+        public string getTaskName(string appointmentID) { return Text(TaskField(appointmentID, "Task")); }
+
+        public string getTaskSchedule(string appointmentID) { return Text(TaskField(appointmentID, "SchedType")); }
+
+        /// <summary>The project of the task.</summary>
+        public string getTaskStockCode(string appointmentID) { return Text(TaskField(appointmentID, "ProjectCode")); }
+
+        public string getTaskPersonnel(string appointmentID) { return Text(TaskField(appointmentID, "Personnel")); }
+
+        /// <summary>The cost code the task's time is charged to (TaskCostCodes; "" when none).</summary>
+        public string getTaskCostCode(string taskName)
+        {
+            return Text(Value("SELECT [CostCode] FROM [TaskCostCodes] WHERE [CompanyRecNo] = @p0 AND [TaskCode] = @p1", Company, taskName ?? ""));
+        }
+
+        #endregion
+
+        #region Reminders
+
+        public bool TaskIsDismissed(object appointmentID)
+        {
+            return SharedRoutines.ToBoolean(TaskField(Text(appointmentID), "Dismissed"));
+        }
+
+        public bool UpdateTaskDismissed(string id, bool @value)
+        {
+            return Execute("UPDATE [Prod_Tasks] SET [Dismissed] = @p0 WHERE [CompanyRecNo] = @p1 AND [TaskID] = @p2", @value, Company, id ?? "") > 0;
+        }
+
+        /// <summary>When the task's reminder comes back (SharedRoutines.ZeroDate when it is not snoozed).</summary>
+        public DateTime getTaskSnoozeTime(object appointmentID)
+        {
+            return SharedRoutines.ToDateTime(TaskField(Text(appointmentID), "SnoozeTime"));
+        }
+
+        public bool UpdateTaskSnoozeTime(string id, object snoozeDateTime)
+        {
+            return Execute("UPDATE [Prod_Tasks] SET [SnoozeTime] = @p0 WHERE [CompanyRecNo] = @p1 AND [TaskID] = @p2", DateOrNull(snoozeDateTime), Company, id ?? "") > 0;
+        }
+
+        #endregion
+
+        #region Time sheets
+
+        /// <summary>
+        /// The working days of the project tasks the filter selects (on Prod_Tasks: taskID, Personnel, ProjectCode,
+        /// CompanyRecNo), a row a day: Prev_Done (1 when the day is on the time sheet already), a tick, Date, TaskID,
+        /// Task, Schedule, Stock Code (the project), Supplier (the person) and Cost Code.
+        /// </summary>
+        public DataSet getTimeSheet(string taskFilter)
+        {
+            DataTable t = new DataTable("TimeSheet");
+            foreach (string c in new[] { "Prev_Done", "Selected", "Date", "TaskID", "Task", "Schedule", "Stock Code", "Supplier", "Cost Code" }) { t.Columns.Add(c); }
+            string where = "[CompanyRecNo] = @p0 AND [ProjectCode] <> '' AND [SchedType] <> 'TO_DO' AND [WorkStart] IS NOT NULL";
+            if (!string.IsNullOrWhiteSpace(taskFilter)) { where += " AND (" + taskFilter + ")"; }
+            WorkCalendar cal = Calendar();
+            foreach (DataRow r in Rows("SELECT [TaskID], [Task], [SchedType], [ProjectCode], [Personnel], [WorkStart], IFNULL([Duration], 0) AS [Duration] FROM [Prod_Tasks] WHERE " +
+                where + " ORDER BY [ProjectCode], [SortIndex]", Company).Rows)
+            {
+                string id = Text(r["TaskID"]);
+                HashSet<DateTime> done = new HashSet<DateTime>(Rows("SELECT [Date] FROM [Prod_TimeSheet] WHERE [CompanyRecNo] = @p0 AND [TaskID] = @p1", Company, id)
+                    .Rows.Cast<DataRow>().Select(d => SharedRoutines.ToDateTime(d[0]).Date));
+                string costCode = getTaskCostCode(Text(r["Task"]));
+                DateTime day = cal.From(SharedRoutines.ToDateTime(r["WorkStart"]));
+                for (int i = 0; i < Math.Max(1, SharedRoutines.ToInteger(r["Duration"])); i++)
+                {
+                    t.Rows.Add(done.Contains(day) ? "1" : "0", "0", day.ToString("yyyy-MM-dd"), id, r["Task"], r["SchedType"], r["ProjectCode"], r["Personnel"], costCode);
+                    day = cal.After(day, 1);
+                }
+            }
+            return AsDataSet(t);
+        }
+
+        /// <summary>Adds the day worked on the task to the time sheet, charged at the cost code's unit rate.</summary>
+        public void FillTimeSheetHandlers(object qhs, object xdt, string tid, string tsk, string lvl, string stk, string sup, string pnl)
+        {
+            QueryHandler q = new QueryHandler("Prod_TimeSheet", FocusFAPInterfaces.QueryType.Insert);
+            q.AddParameter("CompanyRecNo", Company, FocusFAPInterfaces.FieldType.Int);
+            q.AddParameter("TaskID", tid ?? "", FocusFAPInterfaces.FieldType.Text);
+            q.AddParameter("Task", tsk ?? "", FocusFAPInterfaces.FieldType.Text);
+            q.AddParameter("SchedType", lvl ?? "", FocusFAPInterfaces.FieldType.Text);
+            q.AddParameter("StockCode", stk ?? "", FocusFAPInterfaces.FieldType.Text);
+            q.AddParameter("Personnel", sup ?? "", FocusFAPInterfaces.FieldType.Text);
+            q.AddParameter("CostCode", pnl ?? "", FocusFAPInterfaces.FieldType.Text);
+            q.AddParameter("Date", SharedRoutines.ToDateTime(xdt).Date, FocusFAPInterfaces.FieldType.Date);
+            q.AddParameter("Amount", SharedRoutines.ToDouble(Value("SELECT [Unit_Rate] FROM [Job_Costs] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1", Company, pnl ?? "")),
+                FocusFAPInterfaces.FieldType.Numeric);
+            q.AddParameter("UserID", DatabaseHandlers.USERID, FocusFAPInterfaces.FieldType.Text);
+            ((List<QueryHandler>)qhs).Add(q);
+        }
+
+        /// <summary>Whether the day worked on the task is on the time sheet already.</summary>
+        public bool TimesheetExists(string _apptID, DateTime st)
+        {
+            return Rows("SELECT 1 FROM [Prod_TimeSheet] WHERE [CompanyRecNo] = @p0 AND [TaskID] = @p1 AND DATE([Date]) = @p2 LIMIT 1", Company, _apptID ?? "", st.Date).Rows.Count > 0;
+        }
+
+        /// <summary>The days on the time sheet of the task.</summary>
+        public int getTimeSheetDays(object taskID)
+        {
+            return SharedRoutines.ToInteger(Value("SELECT COUNT(DISTINCT DATE([Date])) FROM [Prod_TimeSheet] WHERE [CompanyRecNo] = @p0 AND [TaskID] = @p1", Company, Text(taskID)));
+        }
+
+        #endregion
+    }
+}
