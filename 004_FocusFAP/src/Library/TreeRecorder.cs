@@ -176,7 +176,7 @@ namespace Library
 
         public int ColumnCount => _headers.Length;
 
-        /// <summary>Loads the lines from a DataTable, DataSet (first table) or DataView, matching columns by DataFieldName.</summary>
+        /// <summary>Loads the lines from a DataTable, DataSet (first table) or DataView, matching columns by DataFieldName (by position when no header has one).</summary>
         public object DataSource
         {
             get { return _dataSource; }
@@ -186,9 +186,12 @@ namespace Library
                 DataTable t = value as DataTable ?? (value as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault() ?? (value as DataView)?.ToTable();
                 ClearRows();
                 if (t == null) return;
+                // Headers with no data fields at all take the columns in order.
+                bool byPosition = _headers.Length > 0 && _headers.All(h => FieldOf(h) == "");
                 foreach (DataRow r in t.Rows)
                 {
-                    var vals = _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
+                    var vals = byPosition ? _headers.Select((h, i) => i < t.Columns.Count ? r[i] : null).ToArray()
+                        : _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
                     object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName) ? r[0] : null);
                     int i = InsertRow(vals, key);
                     foreach (var h in _hidden)

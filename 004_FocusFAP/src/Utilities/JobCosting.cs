@@ -19,8 +19,6 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public string DefaultCostCode { get { throw new NotImplementedException("Job_DirectTrans"); } }
-
         public void FillJobTransInsertHandler(object queries, object dIRECT, object transactionDate, object transactionReference, string i, object i2, object i3, string i4, string @value, string i5, object period, object year, string @value2)
         {
             throw new NotImplementedException("Job_DirectTrans");
@@ -29,26 +27,6 @@ namespace Utilities
         public DataSet GetRecordSet(string queryString)
         {
             throw new NotImplementedException("Job_DirectTrans");
-        }
-
-        public bool IncludeIntoCalculation(string code)
-        {
-            throw new NotImplementedException("ProductionCosts");
-        }
-
-        public bool IsPrintingCategory(double catgID)
-        {
-            throw new NotImplementedException("ProductionCosts");
-        }
-
-        public bool IsPrintingCode(string costCode)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
-
-        public bool IsSharedCode(string code)
-        {
-            throw new NotImplementedException("ProductionCosts");
         }
 
         public event EventHandler<EventClasses.Tupple> ReleaseAlert;
@@ -68,21 +46,6 @@ namespace Utilities
         public object getCategories()
         {
             throw new NotImplementedException("Job_CostCodes");
-        }
-
-        public string getCategoryDescription(double catgID)
-        {
-            throw new NotImplementedException("ProductionCosts");
-        }
-
-        public double getCodeUnitRate(string columnValue, object profileID = default)
-        {
-            throw new NotImplementedException("Job_DirectTrans");
-        }
-
-        public DataSet getCostCodes(object @value = default)
-        {
-            throw new NotImplementedException("Job_DirectTrans");
         }
 
         public object getJobCostRecords()

@@ -21,11 +21,6 @@ namespace Utilities
             throw new NotImplementedException("Payment");
         }
 
-        public string BuildAddress(string txtCode, bool @value = default, bool @value2 = default)
-        {
-            throw new NotImplementedException("stockpanel");
-        }
-
         public bool CanPrintReceipt { get { throw new NotImplementedException("Payment"); } }
 
         public bool ChangeCustomerReference(object recno, object cref, object accountCode)
@@ -46,16 +41,6 @@ namespace Utilities
         public QueryHandler ClearDealerRightsProfilePeople(object accountCode)
         {
             throw new NotImplementedException("Dealers_RightsProfile");
-        }
-
-        public bool CodeExists(string txtCode)
-        {
-            throw new NotImplementedException("Dealers");
-        }
-
-        public bool CodeExists_Any(string mskCode)
-        {
-            throw new NotImplementedException("DealerNewRec");
         }
 
         public string CodeFormat { get { throw new NotImplementedException("DealerNewRec"); } }
@@ -128,11 +113,6 @@ namespace Utilities
         public DataSet GetAcctTypes(AcctTypeCategory debtorsCategory)
         {
             throw new NotImplementedException("DBXeroUtility");
-        }
-
-        public string GetDealerCurrency(string columnText)
-        {
-            throw new NotImplementedException("LedgerPosting_Multi");
         }
 
         public List<string> GetDealerRightsProfileItem(string accountCode, Rights_AcctItemType language)
@@ -401,11 +381,6 @@ namespace Utilities
             throw new NotImplementedException("Dealers_Bank");
         }
 
-        public string getDealerCompanyName(string accountCode)
-        {
-            throw new NotImplementedException("Matrix");
-        }
-
         public string getDealerCostCode(string txtCode)
         {
             throw new NotImplementedException("POP_Order");
@@ -419,11 +394,6 @@ namespace Utilities
         public double getDealerDiscount(string accountCode)
         {
             throw new NotImplementedException("POP_Order");
-        }
-
-        public string getDealerEmail(string ac)
-        {
-            throw new NotImplementedException("Statement");
         }
 
         public string getDealerFirstName(object acctCode)
@@ -454,11 +424,6 @@ namespace Utilities
         public string getDealerSaleType(object accountCode)
         {
             throw new NotImplementedException("LedgerPosting_Single");
-        }
-
-        public string getDealerShipperCode(string txtCode)
-        {
-            throw new NotImplementedException("POP_Order");
         }
 
         public string getDealerSortKey5(object accountCode)
@@ -875,14 +840,5 @@ namespace Utilities
             throw new NotImplementedException("IAccountLedger");
         }
 
-        public string getDealerFullName(string vendor)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
-
-        public string getDealerMailingName(string @value)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
     }
 }

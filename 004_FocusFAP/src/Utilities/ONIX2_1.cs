@@ -79,11 +79,6 @@ namespace Utilities
 
         public string StockCode { get; set; }
 
-        public void Synchronize_to_ONIX(object formCode)
-        {
-            throw new NotImplementedException("ProductionStock");
-        }
-
         public void Synchronize_to_ONIX_Async(string txtCode)
         {
             throw new NotImplementedException("Stock_Main");

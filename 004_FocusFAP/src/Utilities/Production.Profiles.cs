@@ -56,7 +56,6 @@ namespace Utilities
                 ErrorLogger.Prompt("Sorry, the active profile can not be deleted.");
                 return false;
             }
-            List<string> sqls = new List<string>();
             DatabaseHandlers db = new DatabaseHandlers();
             return db.ExecuteTransaction(new[] { "Prod_Profile_Forms", "Prod_Costs", "Prod_Profile" }.Select(t =>
             {

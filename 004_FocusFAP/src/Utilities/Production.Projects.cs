@@ -80,7 +80,8 @@ namespace Utilities
                 .Select(r => SharedRoutines.ToInteger(Text(r[0]).Substring(3))).DefaultIfEmpty(0).Max() + 1;
             string code = "PRJ" + next.ToString("00000");
             Execute("INSERT INTO [Project_Rec] ([CompanyRecNo], [Code], [BKTitle], [Under_Dev_Ok], [Published], [IsDormant], [IsRejected], " +
-                "[DateCreated], [CreatedBy], [TimeUpdated]) VALUES (@p0, @p1, @p2, 1, 0, 0, 0, NOW(), @p3, NOW())", Company, code, data1.Trim(), DatabaseHandlers.USERID);
+                "[DateCreated], [CreatedBy], [TimeUpdated]) VALUES (@p0, @p1, @p2, 1, 0, 0, 0, NOW(), @p3, @p4)", Company, code, data1.Trim(), DatabaseHandlers.USERID,
+                DateTime.Now.ToLongTimeString());
             long profile = CreateNewProfile(code);
             if (profile > 0) { SetAsActiveProfile(code, profile); }
             return code;
@@ -115,7 +116,7 @@ namespace Utilities
         public bool UpdatePubDate(string stock_code, object publicationTargetDate)
         {
             object date = DateOrNull(publicationTargetDate);
-            if (Execute("UPDATE [Project_Rec] SET [Pub_Date] = @p0, [TimeUpdated] = NOW() WHERE [CompanyRecNo] = @p1 AND [Code] = @p2", date, Company, stock_code ?? "") == 0)
+            if (Execute("UPDATE [Project_Rec] SET [Pub_Date] = @p0 WHERE [CompanyRecNo] = @p1 AND [Code] = @p2", date, Company, stock_code ?? "") == 0)
             {
                 return false;
             }
@@ -195,18 +196,10 @@ namespace Utilities
                 Company, projectCode ?? "");
         }
 
-        /// <summary>The project's product forms: code, form name, ISBN.</summary>
+        /// <summary>The project's product forms: Stock Code, Cover Format (the kind of form), Stock Title.</summary>
         public DataSet getProductForms(string stockCode)
         {
-            DataTable t = new DataTable("ProductForms");
-            t.Columns.Add("Code");
-            t.Columns.Add("Product Form");
-            t.Columns.Add("ISBN");
-            foreach (DataRow r in FormRows(stockCode).Rows)
-            {
-                t.Rows.Add(r["Code"], STOCK.getProductFormName(SharedRoutines.ToInteger(r["CoverType"])), r["ISBN"]);
-            }
-            return AsDataSet(t);
+            return STOCK.getProductForms(stockCode ?? "");
         }
 
         /// <summary>

@@ -235,18 +235,20 @@ namespace Utilities
         private readonly Dictionary<string, long> _pastBound = new Dictionary<string, long>();
 
         /// <summary>
-        /// The stages a transition leads to from the stage (from the starter when blank): id, title, IsExecuted (the
-        /// project has been at it), UserLevel (the password level it is kept for), Executeiff (only after the previous
-        /// stage was done).
+        /// The stages a transition leads to from the stage (from the starter when blank) with <paramref name="nextStagesOnly"/>,
+        /// else the stage itself (the tree's origin): id, title, IsExecuted (the project has been at it), UserLevel (the
+        /// password level it is kept for), Executeiff (only after the previous stage was done).
         /// </summary>
         public DataSet getNextWorkStages(string currStage, object nextStagesOnly, string projectCode)
         {
             _pastBound.Clear();
             string from = string.IsNullOrWhiteSpace(currStage) ? getStarterStageId() : currStage;
+            string which = SharedRoutines.ToBoolean(nextStagesOnly) ? "t.[FromStageId] = @p1" : "s.[stageID] = @p1 AND t.[ToStageId] IS NULL";
             return AsDataSet(Rows("SELECT s.[stageID], s.[stageTitle], EXISTS(SELECT 1 FROM [Prod_TransitionHistory] h WHERE h.[CompanyRecNo] = s.[CompanyRecNo] " +
                 "AND h.[StockCode] = @p2 AND h.[ToStageId] = s.[stageID]) AS [IsExecuted], IFNULL(s.[UserLevel], '') AS [UserLevel], IFNULL(s.[Executeiff], 0) AS [Executeiff] " +
-                "FROM [Prod_Transitions] t JOIN [Prod_Stages] s ON s.[CompanyRecNo] = t.[CompanyRecNo] AND s.[stageID] = t.[ToStageId] " +
-                "WHERE t.[CompanyRecNo] = @p0 AND t.[FromStageId] = @p1 ORDER BY s.[SortIndex], s.[stageTitle]", Company, from ?? "", projectCode ?? ""));
+                (SharedRoutines.ToBoolean(nextStagesOnly) ? "FROM [Prod_Transitions] t JOIN [Prod_Stages] s ON s.[CompanyRecNo] = t.[CompanyRecNo] AND s.[stageID] = t.[ToStageId] "
+                : "FROM [Prod_Stages] s LEFT JOIN [Prod_Transitions] t ON 1 = 0 ") +
+                "WHERE s.[CompanyRecNo] = @p0 AND " + which + " ORDER BY s.[SortIndex], s.[stageTitle]", Company, from ?? "", projectCode ?? ""));
         }
 
         /// <summary>

@@ -1,15 +1,15 @@
 namespace Utilities
 {
-    /// <summary>The kinds of productionsections the screens pick from.</summary>
+    /// <summary>The sections of a production project, numbered in the order its screens list them.</summary>
     public enum ProductionSections
     {
-        Blurbs = 0,
-        Documents = 1,
+        Profiles = 0,
+        Blurbs = 1,
         Images = 2,
         Memos = 3,
-        Product_Forms = 4,
-        Profiles = 5,
-        Progress_Tracking = 6,
-        Scheduling = 7
+        Documents = 4,
+        Scheduling = 5,
+        Product_Forms = 6,
+        Progress_Tracking = 7
     }
 }

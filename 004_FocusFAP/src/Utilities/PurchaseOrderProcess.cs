@@ -19,17 +19,10 @@ namespace Utilities
             throw new NotImplementedException("LedgerPosting_Single");
         }
 
-        public Ledger ACCOUNT { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
-
         /// <summary>Cancels the order line with the record number; true when done.</summary>
         public bool CancelOrderLine(object recNo)
         {
             throw new NotImplementedException("POP_PromptUnit");
-        }
-
-        public bool Delete_POP_Order(object tag, ref string msg)
-        {
-            throw new NotImplementedException("ProductionProfile");
         }
 
         public long DuplicateOrder(object i)
@@ -37,24 +30,9 @@ namespace Utilities
             throw new NotImplementedException("POP_Maintenance");
         }
 
-        public bool ExecuteTransaction(object handlers)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
-
         public void FillDeliveredPOTransactionUpdates(object qhs, string invNo, object transactionDate, string stkCode, object accountCode, object toLong, double qty, decimal price, string stkLocation, object toLong2)
         {
             throw new NotImplementedException("StockTransact");
-        }
-
-        public void FillDetailHandler(object handlers, object purchOrder, string @value, string vendorAc, string content, string luProduct, string @value2, string @value3, string costCode, object del_Total, object unitCost, double d, object luProduct2, DateTime luToDate, bool @value4, string @value5, ref decimal poAmount, ref decimal depitAmount, string luSendTo = default, string luEdition = default, bool luFilms = default, bool luProofs = default, bool luBromide = default, bool luPDF = default, string luProdec = default, string row = default, string row2 = default, string row3 = default, string luSpine = default, double luCoverPages = default, object del_PrintKind = default, DateTime luArtworkDate = default, bool luTextProofs = default, bool luTextPDFd = default, bool luTextCRC = default, string luISBN = default, double totalPages = default, object row4 = default, object row5 = default, string row6 = default, DateTime luProdDeadlineDate = default, DateTime luToDate2 = default, string luSpecialInstr = default, string row7 = default, string row8 = default, string row9 = default, string row10 = default, string luCovComments = default, string luTextComments = default, string luDelComments = default, string luMarginInstr = default, string luBlankPages = default, bool luEndPapers = default, bool luWaistband = default, bool luRibbon = default, string instructions = default)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
-
-        public void FillHeaderHandler(object handlers, object purchOrder, string vendorAc, object today, string content, string shipCode, bool @value, decimal poAmount, decimal depitAmount, string @value2, double profileID, string luSendTo = default, string luProduct = default, string luEdition = default, bool luFilms = default, bool luProofs = default, bool luBromide = default, bool luPDF = default, string luProdec = default, string row = default, string row2 = default, string row3 = default, string luSpine = default, double luCoverPages = default, object del_PrintKind = default, object del_Total = default, DateTime luArtworkDate = default, bool luTextProofs = default, bool luTextPDFd = default, bool luTextCRC = default, string luISBN = default, double totalPages = default, object row4 = default, object row5 = default, string row6 = default, DateTime luProdDeadlineDate = default, DateTime luToDate = default, string luSpecialInstr = default, string row7 = default, string row8 = default, string row9 = default, string row10 = default, string luCovComments = default, string luTextComments = default, string luDelComments = default, string luMarginInstr = default, string luBlankPages = default, bool luEndPapers = default, bool luWaistband = default, bool luRibbon = default, string instructions = default, string refereces = default)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
         }
 
         public void FillPOPDeliveryUpdate(object qhs, object toLong, double qty, object recvdQty, object transactionDate, long invNo)

@@ -19,19 +19,9 @@ namespace Utilities
             throw new NotImplementedException("SOP_OrderLine");
         }
 
-        public static decimal CalculateGross(object numCopies, object taxableAmount, object @value, bool @value2 = default)
-        {
-            throw new NotImplementedException("SOP_OrderLine");
-        }
-
         public static decimal CalculateNET(string taxCode, object quantity, object unitPrice, object discountRate, string stockCode, string accountCode, bool @value)
         {
             throw new NotImplementedException("SOP_ReturnsSEL");
-        }
-
-        public static decimal CalculateTax(string _TAX_INDEX, object @value, object columnValue, object @value2, string stockCode, string acctCode, bool @value3 = default)
-        {
-            throw new NotImplementedException("LedgerPosting_Multi");
         }
 
         public static bool CanCreateCreditNoteOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
@@ -60,11 +50,6 @@ namespace Utilities
 
         public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
 
-        public static decimal ConvertCurrencyTo_Forex(object poAmount, object vendorAc)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
-
         public static decimal ConvertCurrencyTo_Local(object allocAmount, object fxRate)
         {
             throw new NotImplementedException("Stock_Supplier");
@@ -79,8 +64,6 @@ namespace Utilities
         public static string DefaultEpubType { get { throw new NotImplementedException("Product_Forms_Create"); } }
 
         public static string DefaultFileExtension { get { throw new NotImplementedException("DataManager"); } }
-
-        public static string DefaultLocation { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
 
         public static bool DeleteCourierBand(object rowKey)
         {
@@ -168,11 +151,6 @@ namespace Utilities
 
         public static object PLSheetReportFile { get { throw new NotImplementedException("PLSheetController"); } }
 
-        public static void PopulateCombo(object getDashboardNames, object cboNames, bool @value = default, bool @value2 = default, bool @value3 = default)
-        {
-            throw new NotImplementedException("DataManager_GroupBy");
-        }
-
         public static object PopulateTreeXML(object codeStructure, object tvCodes, string @value)
         {
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc");
@@ -186,11 +164,6 @@ namespace Utilities
         public static void PopulateView(object dt, object lvStmts, string @value = default, bool @value2 = default, string @value3 = default)
         {
             throw new NotImplementedException("CashBook_Main");
-        }
-
-        public static void PrintDocuments(object purchOrder, object proformaInvoice, object printerSetting)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
         }
 
         /// <summary>The version of the running program's assembly.</summary>
@@ -349,11 +322,6 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
         }
 
-        public static DataSet getCrystalReports()
-        {
-            throw new NotImplementedException("Prefer_Others_Gen");
-        }
-
         public static object getCurrencyCodes()
         {
             throw new NotImplementedException("LedgerPosting_Multi");
@@ -394,11 +362,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order_Payment");
         }
 
-        public static double getForexRate(string fxCode)
-        {
-            throw new NotImplementedException("ContraPosting");
-        }
-
         public static string getForexSymbol(object acctCode)
         {
             throw new NotImplementedException("PaymentShortcut");
@@ -417,11 +380,6 @@ namespace Utilities
         public static DataSet getLocationAddr_Rec()
         {
             throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getMiscCodeList(object cRM_Contact_Groups)
-        {
-            throw new NotImplementedException("CRM_Property_ComboUI");
         }
 
         public static DataSet getMiscCodeTypes()
@@ -449,11 +407,6 @@ namespace Utilities
             throw new NotImplementedException("Questionnaire");
         }
 
-        public static long getNextReference(ReferenceTypes inv_No, bool @value)
-        {
-            throw new NotImplementedException("ContraPosting");
-        }
-
         public static DataSet getOrderStatusTypes()
         {
             throw new NotImplementedException("SOP_Maintenance");
@@ -467,11 +420,6 @@ namespace Utilities
         public static DataSet getOriginalOrderTypes()
         {
             throw new NotImplementedException("ScheduledContents");
-        }
-
-        public static DataSet getPasswordLevels()
-        {
-            throw new NotImplementedException("PROD_StageEditor");
         }
 
         public static DataSet getPasswordRecords()
@@ -589,8 +537,6 @@ namespace Utilities
             throw new NotImplementedException("CRM_Contact");
         }
 
-        public static bool CanAddMiscCodes { get { throw new NotImplementedException("RightsHostBase"); } }
-
         public static bool CanOverrideCreditLimit { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public static bool CanOverrideStockOnStop { get { throw new NotImplementedException("SharedDialogs"); } }
@@ -678,11 +624,6 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-        public static string getMiscCodeTitle(string companyValue, object contactCmp)
-        {
-            throw new NotImplementedException("CRM_Contact");
-        }
-
         public static string getSaleTypeReportFile(object docNos, object invoice)
         {
             throw new NotImplementedException("SharedDialogs");
@@ -717,32 +658,7 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order");
         }
 
-        public static bool CanUpdateProdWorkflow { get { throw new NotImplementedException("ProductionsNEW"); } }
-
-        public static bool CanUseProductionProposal { get { throw new NotImplementedException("ProductionsNEW"); } }
-
-        public static bool CanUseProductionTemplate { get { throw new NotImplementedException("ProductionsNEW"); } }
-
-        public static bool CanUseProductionVendors { get { throw new NotImplementedException("ProductionsNEW"); } }
-
-        public static string ConvertToHTML(DataSet ds, string @value)
-        {
-            throw new NotImplementedException("ProductionSchedules");
-        }
-
-        public static bool DeleteRecentCode(string @value, string dr)
-        {
-            throw new NotImplementedException("ProductionsNEW");
-        }
-
-        public static bool IsProductionWIPRestricted { get { throw new NotImplementedException("ProductionsNEW"); } }
-
         public static bool IsXeroAdministrator { get { throw new NotImplementedException("DBXeroUtility"); } }
-
-        public static void SaveUserAccount(string s)
-        {
-            throw new NotImplementedException("ProductionsNEW");
-        }
 
         public static bool TaxCodeExists(string taxCode)
         {
@@ -755,9 +671,5 @@ namespace Utilities
             return transactionDate.AddMonths(months).AddDays(days);
         }
 
-        public static string getUserAccount()
-        {
-            throw new NotImplementedException("ProductionsNEW");
-        }
     }
 }

@@ -16,11 +16,6 @@ namespace Utilities
 
         public string Abandon_Status { get { throw new NotImplementedException("Prefer_Others_STK"); } }
 
-        public string AutoAllocateISBN(string txtCode)
-        {
-            throw new NotImplementedException("Stock_Main");
-        }
-
         public bool AutoCloseTabs { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public bool BlurbExists(string stock_Code, double id)
@@ -39,8 +34,6 @@ namespace Utilities
         }
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
-
-        public string DefaultLocation { get { throw new NotImplementedException("stockpanel"); } }
 
         public object DoStockAdjustment(object qhs, QTY_TYPE on_Hand, string code, double quantity, double popNumber, object cboLocation, object dateValue, string @value)
         {
@@ -181,16 +174,6 @@ namespace Utilities
             throw new NotImplementedException("Stock_Products");
         }
 
-        public int getCoverType(string columnValue)
-        {
-            throw new NotImplementedException("Stock_Products");
-        }
-
-        public string getCoverTypeName(string formCode)
-        {
-            throw new NotImplementedException("ProductionCosts");
-        }
-
         public DataSet getISBN_Allocations()
         {
             throw new NotImplementedException("ISBN_Allocator");
@@ -204,16 +187,6 @@ namespace Utilities
         public object getInternalBlurbTypes()
         {
             throw new NotImplementedException("Stock_Blurbs_Internal");
-        }
-
-        public object getKeywords(object stock_Code)
-        {
-            throw new NotImplementedException("Stock.General");
-        }
-
-        public DataSet getLocationNames()
-        {
-            throw new NotImplementedException("stockpanel");
         }
 
         public int getLocationQty(string stockCode, string location)
@@ -239,16 +212,6 @@ namespace Utilities
         public object getPriceNumbers()
         {
             throw new NotImplementedException("Prefer_Others_STK");
-        }
-
-        public string getProductForm_Parent(string stockCode)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
-        public DataSet getProductForms(string @value = default)
-        {
-            throw new NotImplementedException("SharedDialogs");
         }
 
         public DataSet getRelatedForms(string stockCode)
@@ -323,11 +286,6 @@ namespace Utilities
             throw new NotImplementedException("LedgerPosting_Single");
         }
 
-        public DataSet getStockGroups()
-        {
-            throw new NotImplementedException("SalesRepManager");
-        }
-
         public string[] getStockImageFiles(string stockCode)
         {
             throw new NotImplementedException("Stock_ELibrary");
@@ -338,11 +296,6 @@ namespace Utilities
             throw new NotImplementedException("Stock.General");
         }
 
-        public string getStockTitle(string columnValue)
-        {
-            throw new NotImplementedException("Stock_Products");
-        }
-
         public int getStockTotalPages(string stockCode)
         {
             throw new NotImplementedException("POP_Order");
@@ -351,11 +304,6 @@ namespace Utilities
         public DataSet getStockUserFields(string _acctCode = default)
         {
             throw new NotImplementedException("CustomFieldsLIVE");
-        }
-
-        public double getStockWeight(string i)
-        {
-            throw new NotImplementedException("POP_Order");
         }
 
         public double getStock_SUPPFXRRP(string stockCode)
@@ -398,11 +346,6 @@ namespace Utilities
             throw new NotImplementedException("Prefer_Defaults_Stock");
         }
 
-        public DataSet getImprints()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
-        }
-
         public string getNewAccountCode(string basedOnCode = null)
         {
             throw new NotImplementedException("Product_Forms_Create");
@@ -411,11 +354,6 @@ namespace Utilities
         public DataSet getStockISBNsOnly()
         {
             throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
-        }
-
-        public DateTime getStockPubDate(string starterCode)
-        {
-            throw new NotImplementedException("Product_Forms_Create");
         }
 
         public DataSet getStockTakeList(object stockLocation, object stockTakeAction)
@@ -456,16 +394,6 @@ namespace Utilities
         public object SetUnPricedProduct(string mskCode, object isUnpricedProduct)
         {
             throw new NotImplementedException("Stock_NewRec");
-        }
-
-        public string getTimeUpdated(string txtCode)
-        {
-            throw new NotImplementedException("Stock_Main");
-        }
-
-        public DataSet getProductFormNames()
-        {
-            throw new NotImplementedException("Rights_Permit");
         }
 
         public string getStockAuthors(string stockCode)
@@ -512,26 +440,6 @@ namespace Utilities
             throw new NotImplementedException("StockTransfer");
         }
 
-        public double getStockSellPrice(string columnValue, double priceNo = default)
-        {
-            throw new NotImplementedException("StockTransfer");
-        }
-
-        public string getStockTaxCode(string stkCode)
-        {
-            throw new NotImplementedException("StockTransfer");
-        }
-
-        public bool AddProductForm(object stock_code, string columnValue)
-        {
-            throw new NotImplementedException("ProductionPrintRun");
-        }
-
-        public bool DeleteProductForm(object stock_code, string columnValue)
-        {
-            throw new NotImplementedException("ProductionPrintRun");
-        }
-
         public bool IsSubscriptionsTitle(object stock_Code)
         {
             throw new NotImplementedException("SOP_Order");
@@ -540,16 +448,6 @@ namespace Utilities
         public object getLocationRemark(string stockCode, string currLocation)
         {
             throw new NotImplementedException("SOP_Order");
-        }
-
-        public string getProductFormName(object item)
-        {
-            throw new NotImplementedException("Prefer_Others_PROD");
-        }
-
-        public string getStockISBN_Any(string stockCode)
-        {
-            throw new NotImplementedException("POP_Order");
         }
 
         public DataSet getStockTitles()

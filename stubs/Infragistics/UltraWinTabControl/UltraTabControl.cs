@@ -152,9 +152,10 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public void AddRange(UltraTab[] tabs) { foreach (var t in tabs) Add(t); }
 
-        /// <summary>Adds a tab (with its page) and gives its index.</summary>
+        /// <summary>Adds a tab (with its page, a new one when it has none) and gives its index.</summary>
         public int Add(UltraTab tab)
         {
+            if (tab.TabPage == null) tab.TabPage = new UltraTabPageControl { Dock = DockStyle.Fill };
             tab.TabControl = owner;
             list.Add(tab);
             owner.Attach(tab);
