@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Commons;
+using Infragistics.Win.UltraWinTabControl;
 using NortaLor.Views;
 using Utilities;
 using Xunit;
@@ -27,6 +28,8 @@ namespace NortaLor.Tests
             Harness.CloseMain(main);
         }
 
+        #region Helpers
+
         private ProductionsNEW OpenProduction()
         {
             Harness.Call(main, "btnProdn_Click", null, EventArgs.Empty);
@@ -39,8 +42,7 @@ namespace NortaLor.Tests
         {
             Harness.WhileModal(title, f =>
             {
-                TextBoxBase box = Descendants(f).OfType<TextBoxBase>().First();
-                box.Text = text;
+                Descendants(f).OfType<TextBoxBase>().First().Text = text;
                 Descendants(f).OfType<Button>().First(b => b.Text == "OK").PerformClick();
             }, open);
         }
@@ -54,31 +56,120 @@ namespace NortaLor.Tests
             }
         }
 
+        /// <summary>Clicks the link of the production tree keyed so.</summary>
         private static void Link(ProductionsNEW screen, string key, string text = "")
         {
             Harness.Call(screen, "tvProd_NodeLinkClicked", Harness.Field<object>(screen, "tvProd"), new EventClasses.Tupple(key, text));
             Application.DoEvents();
         }
 
-        [Fact]
-        public void Probe()
+        /// <summary>A new project titled so, made through the window's "new" link; its open tab's project screen.</summary>
+        private static ProductionStock NewProject(ProductionsNEW screen, string title)
         {
-            long log = Harness.LogLength();
+            Typing("Creating new project...", title, () => Link(screen, "new"));
+            UltraTabControl tabs = Harness.Field<UltraTabControl>(screen, "tabCTRL");
+            return (ProductionStock)tabs.Tabs.Cast<UltraTab>().Last().TabPage.Controls[0];
+        }
+
+        private static string Code(ProductionStock stock)
+        {
+            return (string)Harness.Call(stock, "get_StockCode");
+        }
+
+        private static ProductionProfile Profile(ProductionStock stock)
+        {
+            return Harness.Field<ProductionProfile>(stock, "productionProfile1");
+        }
+
+        private static void Section(ProductionProfile profile, string key)
+        {
+            Harness.Call(profile, "treeViewEx1_NodeLinkClicked", null, new EventClasses.Tupple(key, key));
+        }
+
+        private static object Value(string sql, params object[] values)
+        {
+            return Harness.Value(sql, values);
+        }
+
+        #endregion
+
+        [Fact]
+        public void TheWindowMakesAndOpensProjectsWithAnActiveProfile()
+        {
             ProductionsNEW screen = OpenProduction();
-            Assert.NotNull(screen);
-            Typing("Creating new project...", "The Sea Road", () => Link(screen, "new"));
-            Console.WriteLine(string.Join("|", Harness.Rows("SELECT Code, BKTitle FROM Project_Rec WHERE CompanyRecNo = @p0", Company).Rows.Cast<DataRow>().Select(r => r[0] + "=" + r[1])));
-            Console.WriteLine(Harness.LoggedSince(log));
-            Console.WriteLine("tabs " + Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(screen, "tabCTRL").Tabs.Count);
-            ProductionStock stock = Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(screen, "tabCTRL").Tabs[0].TabPage.Controls[0] as ProductionStock;
-            Console.WriteLine("stock " + (stock == null ? "null" : Harness.Call(stock, "get_StockCode")));
-            ProductionProfile profile = Harness.Field<ProductionProfile>(stock, "productionProfile1");
-            foreach (string k in new[] { "DATE", "SPEC", "PRUN", "ADDN", "NOTE", "COST", "PNL" })
+            ProductionStock first = NewProject(screen, "The Sea Road");
+            ProductionStock second = NewProject(screen, "Winter Light");
+            Assert.Equal(new[] { "PRJ00001", "PRJ00002" }, new[] { Code(first), Code(second) });
+            Assert.Equal("Winter Light", Value("SELECT BKTitle FROM Project_Rec WHERE CompanyRecNo = @p0 AND Code = 'PRJ00002'", Company));
+            Assert.Equal(1L, Convert.ToInt64(Value("SELECT COUNT(*) FROM Prod_Profile WHERE CompanyRecNo = @p0 AND StockCode = 'PRJ00001' AND IsActive <> 0", Company)));
+            Assert.Equal(2, Harness.Field<UltraTabControl>(screen, "tabCTRL").Tabs.Count);
+            Assert.StartsWith("1 [Active Profile]", Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(Profile(first), "cboProfile").SelectedItem.ToString());
+            // Opening a code that does not exist does nothing; an existing one brings its tab back to the front.
+            Link(screen, "stk", "NOPE");
+            Link(screen, "stk", "PRJ00001");
+            Assert.Equal(2, Harness.Field<UltraTabControl>(screen, "tabCTRL").Tabs.Count);
+            Assert.Equal(2L, Convert.ToInt64(Value("SELECT COUNT(*) FROM RecentCodes WHERE CompanyRecNo = @p0 AND WinTitle = 'Productions'", Company)));
+        }
+
+        /// <summary>The schedule type "Editorial" linked to the handover date, with a standard template of three tasks.</summary>
+        private static void EditorialSchedule()
+        {
+            Harness.Sql("INSERT INTO MiscCodes (CompanyRecNo, Description, Type) VALUES (@p0, 'Editorial', 35)", Company);
+            Harness.Sql("INSERT INTO Prod_LeadDays (CompanyRecNo, SchedType, LeadDays, LinkBasis, AutoDates, AutoContract) VALUES (@p0, 'Editorial', 0, 1, 1, 1)", Company);
+            int i = 0;
+            foreach (var task in new[] { Tuple.Create("Copy-edit", 5), Tuple.Create("Typeset", 3), Tuple.Create("Proofs", 2) })
             {
-                Harness.Call(profile, "treeViewEx1_NodeLinkClicked", null, new EventClasses.Tupple(k, k));
+                Harness.Sql("INSERT INTO Prod_Tasks (CompanyRecNo, ProjectCode, StockCode, SchedType, TemplateName, TaskID, Task, Duration, SortIndex) " +
+                    "VALUES (@p0, '', '', 'Editorial', '', @p1, @p2, @p3, @p4)", Company, "T" + i, task.Item1, task.Item2, ++i);
             }
-            Harness.Call(stock, "set_SECTION", ProductionSections.Progress_Tracking);
-            Console.WriteLine(Harness.LoggedSince(log));
+        }
+
+        private static DataRow[] Tasks(string project)
+        {
+            return Harness.Rows("SELECT Task, WorkStart, ExpectedFinish, Duration, TaskID, Successor FROM Prod_Tasks WHERE CompanyRecNo = @p0 AND ProjectCode = @p1 " +
+                "ORDER BY SortIndex", Company, project).Rows.Cast<DataRow>().ToArray();
+        }
+
+        [Fact]
+        public void AScheduleTakesItsTemplateAndMovingATaskMovesTheTasksAfterIt()
+        {
+            EditorialSchedule();
+            ProductionsNEW screen = OpenProduction();
+            ProductionStock first = NewProject(screen, "The Sea Road");
+            ProductionStock second = NewProject(screen, "Winter Light");
+            Harness.Sql("UPDATE Prod_Profile SET HandOverDate = '2027-03-01' WHERE CompanyRecNo = @p0 AND StockCode = 'PRJ00001'", Company);
+            Harness.Sql("UPDATE Prod_Profile SET HandOverDate = '2027-04-05' WHERE CompanyRecNo = @p0 AND StockCode = 'PRJ00002'", Company);
+            foreach (ProductionStock stock in new[] { first, second })
+            {
+                Harness.Answering("Yes", () => Harness.WhileModal("Production Schedule", f =>
+                {
+                    ComboBox sub = Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(f, "cboSub").ComboBoxEx;
+                    sub.SelectedItem = "Editorial";
+                    Harness.Call(f, "ComboBoxEx_DropDown", null, EventArgs.Empty);
+                    Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(f, "cboTemplate").ComboBoxEx.SelectedIndex = 0;
+                }, () => { Harness.Call(stock, "set_SECTION", ProductionSections.Scheduling); Application.DoEvents(); }));
+            }
+            // Both projects' tasks run one after the other, on working days, from their handover dates.
+            DataRow[] sea = Tasks("PRJ00001"), winter = Tasks("PRJ00002");
+            Assert.Equal(new[] { "Copy-edit", "Typeset", "Proofs" }, sea.Select(r => r["Task"]));
+            Assert.Equal(new[] { "2027-03-01", "2027-03-08", "2027-03-11" }, sea.Select(r => ((DateTime)r["WorkStart"]).ToString("yyyy-MM-dd")));
+            Assert.Equal(new DateTime(2027, 3, 12), winter.Length == 3 ? sea[2]["ExpectedFinish"] : null);
+            Assert.Equal(new DateTime(2027, 4, 5), winter[0]["WorkStart"]);
+
+            // Moving the first task of the first project two days on moves the two after it; saving keeps it.
+            Harness.Answering("Yes", () => Harness.WhileModal("Production Schedule", f =>
+            {
+                Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(f, "cboSub").ComboBoxEx.SelectedItem = "Editorial";
+                var gantt = Harness.Field<WPF_ProductionConcept.Views.GanttChartView>(Harness.Field<ProductionSchedules>(f, "productionSchedules1"), "ganttChartView1");
+                Assert.True(gantt.MoveTask(sea[0]["TaskID"].ToString(), new DateTime(2027, 3, 3)));
+                // A task may not end before it starts: refused, nothing moves.
+                long log = Harness.LogLength();
+                Assert.False(gantt.SetTaskDates(sea[1]["TaskID"].ToString(), new DateTime(2027, 3, 20), new DateTime(2027, 3, 19)));
+                Harness.Click(f, "btnSave");
+            }, () => { Harness.Call(first, "set_SECTION", ProductionSections.Scheduling); Application.DoEvents(); }));
+            sea = Tasks("PRJ00001");
+            Assert.Equal(new[] { "2027-03-03", "2027-03-10", "2027-03-15" }, sea.Select(r => ((DateTime)r["WorkStart"]).ToString("yyyy-MM-dd")));
+            Assert.Equal(new DateTime(2027, 4, 5), Tasks("PRJ00002")[0]["WorkStart"]);
         }
     }
 }
