@@ -56,6 +56,12 @@ namespace NortaLor.Tests
             }
         }
 
+        /// <summary>Types the text into the entry, as the user does.</summary>
+        private static void Type(Control entry, string text)
+        {
+            Descendants(entry).OfType<TextBoxBase>().First().Text = text;
+        }
+
         /// <summary>Clicks the link of the production tree keyed so.</summary>
         private static void Link(ProductionsNEW screen, string key, string text = "")
         {
@@ -170,6 +176,48 @@ namespace NortaLor.Tests
             sea = Tasks("PRJ00001");
             Assert.Equal(new[] { "2027-03-03", "2027-03-10", "2027-03-15" }, sea.Select(r => ((DateTime)r["WorkStart"]).ToString("yyyy-MM-dd")));
             Assert.Equal(new DateTime(2027, 4, 5), Tasks("PRJ00002")[0]["WorkStart"]);
+        }
+
+        /// <summary>A project of rows inserted: its active profile (target date), a product form, both published on the date.</summary>
+        private static void ProjectRows(string code, string title, DateTime pubDate)
+        {
+            Harness.Sql("INSERT INTO Project_Rec (CompanyRecNo, Code, BKTitle, Author, Pub_Date, Under_Dev_Ok) VALUES (@p0, @p1, @p2, 'A. Writer', @p3, 1)", Company, code, title, pubDate);
+            Harness.Sql("INSERT INTO Prod_Profile (CompanyRecNo, StockCode, Profile_ID, IsActive, InputDate, TargtDate, ActualPages, Prelims) " +
+                "VALUES (@p0, @p1, (SELECT IFNULL(MAX(p.Profile_ID), 0) + 1 FROM Prod_Profile p WHERE p.CompanyRecNo = @p0), 1, NOW(), @p2, 240, 16)", Company, code, pubDate);
+            Harness.Sql("INSERT INTO Stock_Rec (CompanyRecNo, Code, BKTitle, ProdFormLink, CoverType, Pub_Date, Sell_Price0, ISBN) VALUES (@p0, @p1, @p2, @p3, 1, @p4, 12.99, '9780000000011')",
+                Company, code + "-PB", title, code, pubDate);
+        }
+
+        private static ProductionStock OpenProject(ProductionsNEW screen, string code)
+        {
+            Link(screen, "stk", code);
+            UltraTabControl tabs = Harness.Field<UltraTabControl>(screen, "tabCTRL");
+            return (ProductionStock)tabs.Tabs[code].TabPage.Controls[0];
+        }
+
+        [Fact]
+        public void APublicationDateChangeWithItsReasonReachesTheTitleAndItsForms()
+        {
+            ProjectRows("SEA", "The Sea Road", new DateTime(2027, 9, 1));
+            ProjectRows("WIN", "Winter Light", new DateTime(2027, 10, 1));
+            ProductionsNEW screen = OpenProduction();
+            ProductionStock stock = OpenProject(screen, "SEA");
+            ProductionProfile profile = Profile(stock);
+            Section(profile, "DATE");
+            Harness.Call(Harness.Field<object>(profile, "productionDates1"), "set_PublicationTarget", new DateTime(2027, 11, 15));
+            bool saved = false;
+            Harness.Answering("Yes", () => Harness.WhileModal("publication date changed ...", f =>
+            {
+                Control change = Descendants(f).First(c => c.GetType().Name == "Production_PubDateChanged");
+                Type(Harness.Field<Library.EntryPack>(change, "txtWhy"), "The printer is late.");
+                Harness.Click(change, "btnOk");
+            }, () => saved = (bool)Harness.Call(screen, "SaveAllRecords")));
+            Assert.True(saved);
+            Assert.Equal(new DateTime(2027, 11, 15), Value("SELECT Pub_Date FROM Project_Rec WHERE CompanyRecNo = @p0 AND Code = 'SEA'", Company));
+            Assert.Equal(new DateTime(2027, 11, 15), Value("SELECT Pub_Date FROM Stock_Rec WHERE CompanyRecNo = @p0 AND Code = 'SEA-PB'", Company));
+            Assert.Equal(new DateTime(2027, 11, 15), Value("SELECT TargtDate FROM Prod_Profile WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company));
+            Assert.Contains("The printer is late.", (string)Value("SELECT Memo FROM Prod_Memos WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company));
+            Assert.Equal(new DateTime(2027, 10, 1), Value("SELECT Pub_Date FROM Stock_Rec WHERE CompanyRecNo = @p0 AND Code = 'WIN-PB'", Company));
         }
     }
 }
