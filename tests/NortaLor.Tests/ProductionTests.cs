@@ -219,5 +219,67 @@ namespace NortaLor.Tests
             Assert.Contains("The printer is late.", (string)Value("SELECT Memo FROM Prod_Memos WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company));
             Assert.Equal(new DateTime(2027, 10, 1), Value("SELECT Pub_Date FROM Stock_Rec WHERE CompanyRecNo = @p0 AND Code = 'WIN-PB'", Company));
         }
+
+        /// <summary>Two kinds of product form, cost codes and categories, and a printer whose litho scale prices 500 copies and each 100 more.</summary>
+        private static void Printing()
+        {
+            Harness.Sql("INSERT INTO ProductForms (CompanyRecNo, FormID, FormName) VALUES (@p0, 1, 'Paperback'), (@p0, 2, 'Hardback')", Company);
+            Harness.Sql("INSERT INTO Job_Categories (CompanyRecNo, CategoryID, Description) VALUES (@p0, 0, 'Printing'), (@p0, 1, 'Editorial')", Company);
+            Harness.Sql("INSERT INTO Job_Costs (CompanyRecNo, Code, Description, Category, Unit_Rate, Inc_Calc, IsPrinting, IsShared) VALUES " +
+                "(@p0, 'PRINT', 'Printing', '0', 0, '1', 1, 0), (@p0, 'EDIT', 'Copy-editing a page', '1', 2.5, '1', 0, 1)", Company);
+            Harness.Sql("INSERT INTO Dealers (CompanyRecNo, Code, Company, AcctType, Address1, Town) VALUES (@p0, 'PRN1', 'Print House', 'PL', '1 Press Lane', 'Leeds')", Company);
+            Harness.Sql("INSERT INTO MiscCodes (CompanyRecNo, Description, Type) VALUES (@p0, 'Litho', 43)", Company);
+            Harness.Sql("INSERT INTO Prod_Scale (CompanyRecNo, AcctCode, ScaleID, Prod_Form) VALUES (@p0, 'PRN1', 1, '')", Company);
+            Harness.Sql("INSERT INTO Prod_ScaleCosts (CompanyRecNo, AcctCode, ScaleID, Charge_Type, Page_Extent, InitialCopy, RunOnCopy, InitialCost, RunOnCost) " +
+                "VALUES (@p0, 'PRN1', 1, 'Litho', 256, 500, 100, 2000, 150)", Company);
+            Harness.Sql("INSERT INTO Locn_Addr (Code, Address1) SELECT 'MAIN', 'Warehouse' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Locn_Addr WHERE Code = 'MAIN')");
+        }
+
+        /// <summary>The project's hardback besides its paperback, and the profile's budgets: 1,050 paperbacks and 300 hardbacks.</summary>
+        private static void TwoForms(string code)
+        {
+            Harness.Sql("INSERT INTO Stock_Rec (CompanyRecNo, Code, BKTitle, ProdFormLink, CoverType, Sell_Price0) VALUES (@p0, @p1, 'The Sea Road', @p2, 2, 20)", Company, code + "-HB", code);
+            int profile = Convert.ToInt32(Value("SELECT Profile_ID FROM Prod_Profile WHERE CompanyRecNo = @p0 AND StockCode = @p1", Company, code));
+            Harness.Sql("INSERT INTO Prod_Profile_Forms (CompanyRecNo, ParentStock, StockCode, Profile_ID, Geo_Area, Revw_Qty, Sales_Qty, Discount) VALUES " +
+                "(@p0, @p1, @p2, @p3, 'UK', 50, 1000, 35), (@p0, @p1, @p4, @p3, 'UK', 0, 300, 35)", Company, code, code + "-PB", profile, code + "-HB");
+        }
+
+        [Fact]
+        public void APrintEstimateForTwoQuantitiesFromThePrintersScaleAndItsCosts()
+        {
+            Printing();
+            ProjectRows("SEA", "The Sea Road", new DateTime(2027, 9, 1));
+            TwoForms("SEA");
+            ProductionsNEW screen = OpenProduction();
+            ProductionProfile profile = Profile(OpenProject(screen, "SEA"));
+            Section(profile, "COST");
+            Control estimates = Harness.Field<Control>(profile, "productionEstimates1");
+            Control printing = Harness.Field<Control>(estimates, "productionCosts1");
+            UltraTabControl forms = Harness.Field<UltraTabControl>(printing, "tabCosts");
+            Assert.Equal(new[] { "Hardback", "Paperback" }, forms.Tabs.Cast<UltraTab>().Select(t => t.Text));
+            // Each form's cost is the cheapest printer's for its copies: 2,000 for 500 and 150 for each 100 more.
+            foreach (UltraTab tab in forms.Tabs.Cast<UltraTab>().ToArray())
+            {
+                forms.SelectedTab = tab;
+                double cost = 0;
+                Harness.WhileModal("Determine and Select Printing Cost", f =>
+                {
+                    Control pick = Descendants(f).First(c => c.GetType().Name == "ProductionPrintCost");
+                    Harness.Click(pick, "btnNext");
+                    Harness.Click(pick, "btnNext");
+                    Harness.Click(pick, "btnOk");
+                }, () => cost = (double)Harness.Call(printing, "determineCost", "PRINT"));
+                ((Library.TreeRecorder)tab.TabPage.Controls[0]).AddRow(new[] { "PRINT", cost.ToString() });
+            }
+            // Copy-editing is charged by the page: 240 pages at 2.50.
+            Control editorial = Harness.Field<Control>(estimates, "productionCosts2");
+            double editing = (double)Harness.Call(editorial, "determineCost", "EDIT");
+            ((Library.TreeRecorder)Harness.Field<UltraTabControl>(editorial, "tabCosts").Tabs[0].TabPage.Controls[0]).AddRow(new[] { "EDIT", editing.ToString() });
+            Harness.Call(estimates, "pc_ValueModified", printing, EventArgs.Empty);
+            Assert.True((bool)Harness.Call(screen, "SaveAllRecords"));
+            Assert.Equal(new[] { "EDIT SEA 600", "PRINT SEA-HB 2000", "PRINT SEA-PB 2900" }, Harness.Rows("SELECT CostCode, ProdForm_Code, CostAmt FROM Prod_Costs " +
+                "WHERE CompanyRecNo = @p0 ORDER BY CostCode, ProdForm_Code", Company).Rows.Cast<DataRow>().Select(r => string.Format("{0} {1} {2:0}", r[0], r[1], r[2])));
+            Assert.Equal(5500m, Value("SELECT EstimateCosts FROM Prod_Profile WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company));
+        }
     }
 }

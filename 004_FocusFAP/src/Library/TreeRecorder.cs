@@ -168,10 +168,18 @@ namespace Library
             set { _headers = value ?? new EventClasses.ColumnHeader[0]; BuildColumns(); }
         }
 
+        /// <summary>The hidden columns (fields written with each line); setting them keeps the lines.</summary>
         public EventClasses.ColumnHeader[] HiddenHeaders
         {
             get { return _hidden; }
-            set { _hidden = value ?? new EventClasses.ColumnHeader[0]; BuildColumns(); }
+            set
+            {
+                _hidden = value ?? new EventClasses.ColumnHeader[0];
+                if (Grid.Columns.Count == 0) { BuildColumns(); return; }
+                foreach (DataGridViewColumn c in Grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Name.StartsWith("h_")).ToList()) Grid.Columns.Remove(c);
+                foreach (var h in _hidden.Where(h => !Grid.Columns.Contains("h_" + FieldOf(h))))
+                    Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "h_" + FieldOf(h), HeaderText = h.Text, Visible = false });
+            }
         }
 
         public int ColumnCount => _headers.Length;
@@ -947,14 +955,27 @@ namespace Library
                 del.AddWhereClause(FocusFAPInterfaces.Relation.None, FocusFAPInterfaces.Brackets.None, PrimaryKey, FocusFAPInterfaces.Condition.Equals, ParentKey);
                 handlers.Add(del);
             }
+            else if (deleteFirst && _hidden.Any(h => FieldOf(h) != "" && h.TextDefault != ""))
+            {
+                // Without a key, the lines stored under the hidden columns' values are the ones replaced.
+                var del = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Delete);
+                var relation = FocusFAPInterfaces.Relation.None;
+                foreach (var h in _hidden.Where(h => FieldOf(h) != "" && h.TextDefault != "").GroupBy(h => FieldOf(h)).Select(g => g.Last()))
+                {
+                    del.AddWhereClause(relation, FocusFAPInterfaces.Brackets.None, FieldOf(h), FocusFAPInterfaces.Condition.Equals, h.TextDefault);
+                    relation = FocusFAPInterfaces.Relation.And;
+                }
+                handlers.Add(del);
+            }
             for (int i = 0; i < Grid.Rows.Count; i++)
             {
                 var q = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Insert);
                 if (!string.IsNullOrEmpty(PrimaryKey)) q.AddParameter(PrimaryKey, ParentKey);
                 for (int c = 0; c < _headers.Length; c++)
                     if (FieldOf(_headers[c]) != "") q.AddParameter(FieldOf(_headers[c]), getRowValue(i, c));
-                foreach (var h in _hidden)
-                    if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey) q.AddParameter(FieldOf(h), Grid.Rows[i].Cells["h_" + FieldOf(h)].Value);
+                // A hidden column given a value writes it on every line; one without takes the line's own.
+                foreach (var h in _hidden.GroupBy(h => FieldOf(h)).Select(g => g.Last()))
+                    if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey) q.AddParameter(FieldOf(h), h.TextDefault != "" ? h.TextDefault : Grid.Rows[i].Cells["h_" + FieldOf(h)].Value);
                 handlers.Add(q);
             }
         }
