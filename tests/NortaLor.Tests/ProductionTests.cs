@@ -281,5 +281,46 @@ namespace NortaLor.Tests
                 "WHERE CompanyRecNo = @p0 ORDER BY CostCode, ProdForm_Code", Company).Rows.Cast<DataRow>().Select(r => string.Format("{0} {1} {2:0}", r[0], r[1], r[2])));
             Assert.Equal(5500m, Value("SELECT EstimateCosts FROM Prod_Profile WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company));
         }
+
+        [Fact]
+        public void APrintRunIsRaisedAsAPrintInstructionAndAProductionOrder()
+        {
+            Printing();
+            ProjectRows("SEA", "The Sea Road", new DateTime(2027, 9, 1));
+            TwoForms("SEA");
+            Harness.Sql("UPDATE Prod_Profile SET Vendor = 'PRN1', BindType = 'Perfect', PaperType = 'Bookwove' WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company);
+            Harness.Sql("INSERT INTO Prod_Costs (CompanyRecNo, Category, ProdForm_Code, Profile_ID, CostCode, CostAmt) SELECT @p0, 0, 'SEA-HB', Profile_ID, 'PRINT', 2000 " +
+                "FROM Prod_Profile WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company);
+            ProductionsNEW screen = OpenProduction();
+            ProductionProfile profile = Profile(OpenProject(screen, "SEA"));
+            // The print instruction: the hardback's 300 copies to the warehouse, at its estimated printing cost.
+            Harness.WhileModal("Print Instruction ...", f =>
+            {
+                Control instruction = Descendants(f).First(c => c.GetType().Name == "ProductionPrintInstruction");
+                Harness.Call(instruction, "timer1_Tick", null, EventArgs.Empty);
+                for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                Assert.Equal("300", Harness.Field<Library.EntryPack>(instruction, "del_Total").Value);
+                Library.TreeViewEx tree = Harness.Field<Library.TreeViewEx>(instruction, "tree_View1");
+                tree.setNodeText("txdate", "2027-06-01");
+                tree.setNodeText("coverdate", "2027-05-15");
+                tree.setNodeText("coverpages", "4");
+                Harness.Answering("Yes", () => Harness.Click(instruction, "btnOk"));
+            }, () => Harness.Call(profile, "PrintInstruction_Click", null, EventArgs.Empty));
+            DataRow order = Harness.Rows("SELECT * FROM Purch_Ord_Header WHERE CompanyRecNo = @p0", Company).Rows[0];
+            Assert.Equal("PRN1 1 2000", string.Format("{0} {1} {2:0}", order["VendorCode"], order["IsInstruction"], order["Amount"]));
+            Assert.Equal(new object[] { "SEA-HB", 300, "PRINT" }, Harness.Rows("SELECT StockCode, Quantity, Cost_Code FROM Purch_Ord_Detail WHERE CompanyRecNo = @p0 AND Ord_Ref = @p1",
+                Company, order["Ord_Ref"]).Rows[0].ItemArray);
+            Assert.Equal(new object[] { "SEA-HB", "MAIN", 300 }, Harness.Rows("SELECT StockCode, DeliverTo, NumCopies FROM Prod_Customs WHERE CompanyRecNo = @p0", Company).Rows[0].ItemArray);
+            Assert.Equal(order["Ord_Ref"], Value("SELECT OrderRef FROM Prod_Profile WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company));
+            // The production order goes to the main window as the printer's order for the project (POP_Order, purchase
+            // orders' own screen, takes it from there); its lines are the project's product forms as POP_Order reads them.
+            EventClasses.Tupple asked = null;
+            typeof(ProductionsNEW).GetField("_OrderRequested", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .SetValue(screen, new EventHandler<EventClasses.Tupple>((o, e) => asked = e));
+            Harness.Call(profile, "btnOrder_Click", null, EventArgs.Empty);
+            Assert.Equal("0 SEA PRN1", string.Format("{0} {1} {2}", asked.Code, asked.Text, asked.Tag));
+            DataTable lines = new StockLedger().getProductForms("SEA").Tables[0];
+            Assert.Equal(new[] { "SEA-HB The Sea Road", "SEA-PB The Sea Road" }, lines.Rows.Cast<DataRow>().Select(r => r["Stock Code"] + " " + r["Stock Title"]));
+        }
     }
 }
