@@ -322,5 +322,44 @@ namespace NortaLor.Tests
             DataTable lines = new StockLedger().getProductForms("SEA").Tables[0];
             Assert.Equal(new[] { "SEA-HB The Sea Road", "SEA-PB The Sea Road" }, lines.Rows.Cast<DataRow>().Select(r => r["Stock Code"] + " " + r["Stock Title"]));
         }
+
+        [Fact]
+        public void AWorkflowTransitionFiresItsActionAndIsRecorded()
+        {
+            ProductionsNEW screen = OpenProduction();
+            // The workflow: the sample stages, saved; the step from "New Concept" to "Idea/Submission" sends the contract (milestone 4).
+            Link(screen, "WF");
+            UltraTabControl tabs = Harness.Field<UltraTabControl>(screen, "tabCTRL");
+            PROD_Workflow workflow = (PROD_Workflow)tabs.Tabs["WF"].TabPage.Controls[0];
+            Harness.Answering("Yes", () => Harness.Click(workflow, "btnSample"));
+            var action = new DraraNo.PROD_SetMilestones { Milestones = "4", ExecutionTime = WF_ExecutionTime.Later, _Title = "Send the contract" };
+            Assert.True(action.SaveEntries());
+            var layout = Harness.Field<WrappedLibraryWPF.Workflow_Layout>(workflow, "workLayout");
+            var transitions = System.Xml.Linq.XElement.Parse(layout.Settings_Transitions);
+            transitions.Elements().First(t => (string)t.Attribute("tostage") == "30910038-206c-4320-8222-4f4bc5bd0508")
+                .Add(new System.Xml.Linq.XElement("action", new System.Xml.Linq.XAttribute("id", action._ObjectId), new System.Xml.Linq.XAttribute("description", "Send the contract")));
+            layout.SetupWorkLayout(layout.Settings_Stages, transitions.ToString());
+            Assert.True((bool)Harness.Call(screen, "SaveAllRecords"));
+            Assert.Equal(23L, Convert.ToInt64(Value("SELECT COUNT(*) FROM Prod_Stages WHERE CompanyRecNo = @p0", Company)));
+            Assert.Equal("New Concept", Value("SELECT stageTitle FROM Prod_Stages WHERE CompanyRecNo = @p0 AND Starter <> 0", Company));
+            tabs.CloseTab(tabs.Tabs["WF"]);
+
+            // A project moves on from the starter stage through the tracker's stages page: the action runs.
+            ProductionStock stock = NewProject(screen, "The Sea Road");
+            NewProject(screen, "Winter Light");
+            Harness.Call(stock, "set_SECTION", ProductionSections.Progress_Tracking);
+            Control tracker = Harness.Field<Control>(stock, "productionTracker");
+            ProductionProfileStages stages = Harness.Field<ProductionProfileStages>(tracker, "productionProfileStages1");
+            TreeView tree = Descendants(stages).OfType<TreeView>().First();
+            Assert.Equal("New Concept", tree.Nodes[0].Text);
+            TreeNode idea = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "Idea/Submission");
+            string[] asked = Harness.Answering("Yes", () => Assert.True((bool)Harness.Call(stages, "MoveTo", idea)));
+            Assert.Contains("Send the contract", asked[0]);
+            DataRow project = Harness.Rows("SELECT * FROM Project_Rec WHERE CompanyRecNo = @p0 AND Code = @p1", Company, Code(stock)).Rows[0];
+            Assert.Equal("30910038-206c-4320-8222-4f4bc5bd0508", project["WorkStage"]);
+            Assert.Equal("1 " + DateTime.Today.ToString("yyyy-MM-dd") + " Contract sent", string.Format("{0} {1:yyyy-MM-dd} {2}", project["Contr_Sent_Ok"], project["Contr_Sent"], project["Prod_Status"]));
+            Assert.Contains("Milestone reached: Contract sent", (string)Value("SELECT Details FROM Prod_TransitionHistory WHERE CompanyRecNo = @p0 AND StockCode = @p1", Company, Code(stock)));
+            Assert.Equal("", Value("SELECT WorkStage FROM Project_Rec WHERE CompanyRecNo = @p0 AND Code = 'PRJ00002'", Company));
+        }
     }
 }
