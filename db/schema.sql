@@ -2206,7 +2206,9 @@ CREATE TABLE IF NOT EXISTS [Prod_Memos] (
 ALTER TABLE [Prod_Prefers] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [Defa_Delivery_Comment] LONGTEXT NULL, ADD COLUMN IF NOT EXISTS [Defa_Cover_Comment] LONGTEXT NULL,
   ADD COLUMN IF NOT EXISTS [Defa_Text_Comment] LONGTEXT NULL, ADD COLUMN IF NOT EXISTS [Defa_Margin_Instruction] LONGTEXT NULL,
-  ADD COLUMN IF NOT EXISTS [Defa_Special_Instruction] LONGTEXT NULL;
+  ADD COLUMN IF NOT EXISTS [Defa_Special_Instruction] LONGTEXT NULL, ADD COLUMN IF NOT EXISTS [DontCopyItems] LONGTEXT NULL;
+-- The production preferences save the purchase order documents they name with the company's other purchase preferences.
+ALTER TABLE [Purch_Prefers] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
 ALTER TABLE [Prod_EmailAddr] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
 ALTER TABLE [Prod_Holidays] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
 ALTER TABLE [Prod_HolidaysForeign] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;

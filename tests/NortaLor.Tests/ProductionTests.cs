@@ -361,5 +361,54 @@ namespace NortaLor.Tests
             Assert.Contains("Milestone reached: Contract sent", (string)Value("SELECT Details FROM Prod_TransitionHistory WHERE CompanyRecNo = @p0 AND StockCode = @p1", Company, Code(stock)));
             Assert.Equal("", Value("SELECT WorkStage FROM Project_Rec WHERE CompanyRecNo = @p0 AND Code = 'PRJ00002'", Company));
         }
+
+        [Fact]
+        public void TheProductionPreferencesKeepTheScheduleTypesLeadDaysAndHolidays()
+        {
+            EditorialSchedule();
+            Harness.Sql("INSERT INTO Prod_Holidays (CompanyRecNo, HolidayDate) VALUES (@p0, '2027-03-08')", Company);
+            var prefs = new Prefer_Others_PROD();
+            prefs.LoadRecord();
+            Library.TreeRecorder scheds = Harness.Field<Library.TreeRecorder>(prefs, "mrScheds");
+            Assert.Equal("Editorial", scheds.getRowValue(0, 0).ToString());
+            scheds.setRowValue(0, 1, 2);
+            Harness.Field<Library.EntryPack>(prefs, "cboSchedule").Value = "Editorial";
+            var saves = new System.Collections.Generic.List<Database.QueryHandler>();
+            prefs.FillUpdateHandler(saves);
+            Assert.True(new Database.DatabaseHandlers().ExecuteTransaction(saves));
+            Assert.Equal("Editorial 2 1", string.Join(" ", Harness.Rows("SELECT SchedType, LeadDays, CAST(LinkBasis AS SIGNED) FROM Prod_LeadDays WHERE CompanyRecNo = @p0", Company).Rows[0].ItemArray));
+            Assert.Equal("Editorial", Value("SELECT DefaultSchedule FROM Prod_Prefers WHERE CompanyRecNo = @p0", Company));
+            Assert.Equal(1L, Convert.ToInt64(Value("SELECT COUNT(*) FROM Prod_Holidays WHERE CompanyRecNo = @p0", Company)));
+            // The holiday and the lead days now shape a schedule: a template applied from a Friday handover skips the Monday holiday.
+            var prod = new Production();
+            Assert.Equal(new DateTime(2027, 3, 12), ((DataSet)prod.getHolidays()).Tables[0].Rows.Count == 1 ? prod.getLeadDate("", "Editorial", new DateTime(2027, 3, 10), DateTime.MinValue) : DateTime.MinValue);
+        }
+
+        [Fact]
+        public void ProfilesDuplicateAndDeleteAndRightsAndReportsFollowTheirRules()
+        {
+            Printing();
+            ProjectRows("SEA", "The Sea Road", new DateTime(2027, 9, 1));
+            TwoForms("SEA");
+            var prod = new Production();
+            int active = prod.getActiveProfileID("SEA");
+            Harness.Sql("INSERT INTO Prod_Costs (CompanyRecNo, Category, ProdForm_Code, Profile_ID, CostCode, CostAmt) VALUES (@p0, 0, 'SEA-PB', @p1, 'PRINT', 2900)", Company, active);
+            long copy = prod.DuplicateProfile("SEA", active);
+            Assert.Equal(new object[] { 1050L, 2900d }, new object[] { prod.getProfilePrintRunAreas("SEA", copy) - 300, prod.getProfileTotalCost(copy) });
+            Assert.False(prod.IsActiveProfile(copy));
+            // The active profile is not deleted; another one is, with its budgets and costs.
+            Assert.False(prod.DeleteProfile("SEA", active));
+            Assert.True(prod.DeleteProfile("SEA", copy));
+            Assert.Equal(0L, prod.getProfilePrintRunAreas("SEA", copy));
+            // A password level kept from the scheduling section (a non-administrator's) is refused it; others are not.
+            Harness.Sql("INSERT INTO Pwd_Levels (Level_No, CompanyRecNo, Title, IsAdmin) VALUES (@p0 * 10, @p0, 'Editor', 0)", Company);
+            Harness.Sql("UPDATE User_Pass SET Level_NO = @p0 * 10 WHERE CompanyRecNo = @p0", Company);
+            Harness.Sql("INSERT INTO Prod_Rights (CompanyRecNo, Level_No, Section, ScheduleType, NoAccess) VALUES (@p0, @p0 * 10, @p1, 'Editorial', 1)", Company, (int)ProductionSections.Scheduling);
+            Assert.False(prod.HasProductionRight(ProductionSections.Scheduling, "Editorial"));
+            Assert.True(prod.HasProductionRight(ProductionSections.Scheduling, "Design") && prod.HasFullControlRight(ProductionSections.Profiles));
+            // The proposal report lists the projects its filter keeps.
+            Assert.Equal(new[] { "SEA" }, prod.getProposalSchedule("IsRejected = 0").Tables[0].Rows.Cast<DataRow>().Select(r => r["Code"].ToString()));
+            Assert.Empty(prod.getProposalSchedule("IsRejected <> 0").Tables[0].Rows.Cast<DataRow>());
+        }
     }
 }

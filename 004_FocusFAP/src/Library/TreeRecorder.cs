@@ -427,10 +427,18 @@ namespace Library
 
         private static void SetCell(DataGridViewCell cell, object v)
         {
-            if (cell is DataGridViewCheckBoxCell) cell.Value = v != null && (v is bool b ? b : new[] { "1", "true", "-1", "y" }.Contains(Convert.ToString(v).Trim().ToLowerInvariant()));
+            if (cell is DataGridViewCheckBoxCell) cell.Value = v != null && (v is bool b ? b : new[] { "1", "true", "-1", "y" }.Contains(Convert.ToString(v).Trim().ToLowerInvariant())
+                || decimal.TryParse(Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out decimal d) && d != 0);
             else if (cell is DataGridViewComboBoxCell cb)
             {
-                var list = ((DataGridViewComboBoxColumn)cell.OwningColumn).DataSource as List<Tupple>;
+                var column = (DataGridViewComboBoxColumn)cell.OwningColumn;
+                var list = column.DataSource as List<Tupple>;
+                // A value the list lacks joins it, as a combo holds the values it is given.
+                if (v != null && !(v is DBNull) && Convert.ToString(v) != "" && (list == null || !list.Any(t => Convert.ToString(t.Key) == Convert.ToString(v))))
+                {
+                    list = (list ?? new List<Tupple>()).Concat(new[] { new Tupple(v, Convert.ToString(v)) }).ToList();
+                    column.DataSource = list;
+                }
                 cell.Value = list == null ? null : list.FirstOrDefault(t => Convert.ToString(t.Key) == Convert.ToString(v))?.Key;
             }
             else cell.Value = v is DBNull ? null : v;
@@ -972,7 +980,7 @@ namespace Library
                 var q = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Insert);
                 if (!string.IsNullOrEmpty(PrimaryKey)) q.AddParameter(PrimaryKey, ParentKey);
                 for (int c = 0; c < _headers.Length; c++)
-                    if (FieldOf(_headers[c]) != "") q.AddParameter(FieldOf(_headers[c]), getRowValue(i, c));
+                    if (FieldOf(_headers[c]) != "") q.AddParameter(FieldOf(_headers[c]), getRowValue(i, c) is bool ticked ? (ticked ? 1 : 0) : getRowValue(i, c));
                 // A hidden column given a value writes it on every line; one without takes the line's own.
                 foreach (var h in _hidden.GroupBy(h => FieldOf(h)).Select(g => g.Last()))
                     if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey) q.AddParameter(FieldOf(h), h.TextDefault != "" ? h.TextDefault : Grid.Rows[i].Cells["h_" + FieldOf(h)].Value);

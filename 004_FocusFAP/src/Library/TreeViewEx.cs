@@ -162,7 +162,7 @@ namespace Library
             }
         }
 
-        private TreeNode Find(string key) => key == null ? null : All(Roots).FirstOrDefault(n => Entry(n).Key == key);
+        private TreeNode Find(string key) => key == null ? null : All(Roots).FirstOrDefault(n => (n.Tag as TreeExNode)?.Key == key);
 
         private TreeNode DropTarget(DragEventArgs e) => Base.GetNodeAt(Base.PointToClient(new Point(e.X, e.Y)));
 

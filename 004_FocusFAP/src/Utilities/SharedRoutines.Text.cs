@@ -25,11 +25,10 @@ namespace Utilities
             return text.Length <= length ? text : text.Substring(text.Length - length);
         }
 
-        /// <summary>length characters from the 1-based start (as Visual Basic's Mid); "" beyond the end.</summary>
+        /// <summary>length characters from the 0-based start, as the callers count (Mid(key, 2, ...) drops a "P_" prefix); "" beyond the end.</summary>
         public static string Mid(string text, int start, int length)
         {
-            if (string.IsNullOrEmpty(text) || start < 1 || start > text.Length || length <= 0) { return ""; }
-            return text.Substring(start - 1, Math.Min(length, text.Length - start + 1));
+            return text.Mid(start, length);
         }
 
         public static bool IsNumeric(object value)
