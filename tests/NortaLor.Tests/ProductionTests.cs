@@ -214,6 +214,8 @@ namespace NortaLor.Tests
             }, () => saved = (bool)Harness.Call(screen, "SaveAllRecords")));
             Assert.True(saved);
             Assert.Equal(new DateTime(2027, 11, 15), Value("SELECT Pub_Date FROM Project_Rec WHERE CompanyRecNo = @p0 AND Code = 'SEA'", Company));
+            // Saving the project keeps its text fields (entry boxes of the numeric kind with a text data type).
+            Assert.Equal("The Sea Road A. Writer", string.Join(" ", Harness.Rows("SELECT BKTitle, Author FROM Project_Rec WHERE CompanyRecNo = @p0 AND Code = 'SEA'", Company).Rows[0].ItemArray));
             Assert.Equal(new DateTime(2027, 11, 15), Value("SELECT Pub_Date FROM Stock_Rec WHERE CompanyRecNo = @p0 AND Code = 'SEA-PB'", Company));
             Assert.Equal(new DateTime(2027, 11, 15), Value("SELECT TargtDate FROM Prod_Profile WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company));
             Assert.Contains("The printer is late.", (string)Value("SELECT Memo FROM Prod_Memos WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company));

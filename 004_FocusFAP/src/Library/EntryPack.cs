@@ -117,7 +117,17 @@ namespace Library
 
         /// <summary>The kind of editor the field type shows; Custom is a drop-down whose items and buttons the owner adds (AddItem, AddComboButton).</summary>
         [Browsable(false)]
-        public EntryKind Kind => _fieldType == EntryType.Custom ? EntryKind.DropDown : EntryTypeKinds.KindOf(_fieldType);
+        public EntryKind Kind
+        {
+            get
+            {
+                EntryKind kind = _fieldType == EntryType.Custom ? EntryKind.DropDown : EntryTypeKinds.KindOf(_fieldType);
+                // The screens give text fields (titles, names) the numeric entry type with a text data type: those are text boxes.
+                return _textData && (kind == EntryKind.Numeric || kind == EntryKind.Decimal) ? EntryKind.Text : kind;
+            }
+        }
+
+        private bool _textData;
 
         public string LabelText
         {
@@ -176,7 +186,22 @@ namespace Library
         /// <summary>The column of <see cref="DataTableName"/> this field edits.</summary>
         public string DataFieldName { get; set; } = "";
         public string DataTableName { get; set; } = "";
-        public FocusFAPInterfaces.FieldType DataFieldType { get; set; }
+        public FocusFAPInterfaces.FieldType DataFieldType
+        {
+            get { return _dataFieldType; }
+            set
+            {
+                _dataFieldType = value;
+                bool text = value == FocusFAPInterfaces.FieldType.Text;
+                if (text == _textData) return;
+                string v = Value;
+                EntryKind before = Kind;
+                _textData = text;
+                if (Kind != before) BuildEditor(v);
+            }
+        }
+
+        private FocusFAPInterfaces.FieldType _dataFieldType;
         #endregion
 
         #region Lookup, file and list settings
