@@ -381,7 +381,7 @@ namespace NortaLor.Tests
             Assert.Equal("Editorial 2 1", string.Join(" ", Harness.Rows("SELECT SchedType, LeadDays, CAST(LinkBasis AS SIGNED) FROM Prod_LeadDays WHERE CompanyRecNo = @p0", Company).Rows[0].ItemArray));
             Assert.Equal("Editorial", Value("SELECT DefaultSchedule FROM Prod_Prefers WHERE CompanyRecNo = @p0", Company));
             Assert.Equal(1L, Convert.ToInt64(Value("SELECT COUNT(*) FROM Prod_Holidays WHERE CompanyRecNo = @p0", Company)));
-            // The holiday and the lead days now shape a schedule: a template applied from a Friday handover skips the Monday holiday.
+            // The saved lead days now date the schedule: two days on from a Wednesday handover.
             var prod = new Production();
             Assert.Equal(new DateTime(2027, 3, 12), ((DataSet)prod.getHolidays()).Tables[0].Rows.Count == 1 ? prod.getLeadDate("", "Editorial", new DateTime(2027, 3, 10), DateTime.MinValue) : DateTime.MinValue);
         }
