@@ -117,8 +117,21 @@ namespace Library
 
         /// <summary>The kind of editor the field type shows; Custom is a drop-down whose items and buttons the owner adds (AddItem, AddComboButton).</summary>
         [Browsable(false)]
-        /// <summary>The editor shown: a text field given drop-down items is an editable drop-down (as FreeText with items is).</summary>
-        public EntryKind Kind => _fieldType == EntryType.Custom || (EntryTypeKinds.KindOf(_fieldType) <= EntryKind.MultiLine && _items.Count > 0) ? EntryKind.DropDown : EntryTypeKinds.KindOf(_fieldType);
+        /// <summary>
+        /// The editor shown: a text field given drop-down items is an editable drop-down (as FreeText with items is); the
+        /// numeric entry type with a text data type (titles, names the screens give it) is a text box.
+        /// </summary>
+        public EntryKind Kind
+        {
+            get
+            {
+                EntryKind kind = EntryTypeKinds.KindOf(_fieldType);
+                if (_fieldType == EntryType.Custom || (kind <= EntryKind.MultiLine && _items.Count > 0)) return EntryKind.DropDown;
+                return _textData && (kind == EntryKind.Numeric || kind == EntryKind.Decimal) ? EntryKind.Text : kind;
+            }
+        }
+
+        private bool _textData;
 
         public string LabelText
         {
@@ -177,7 +190,22 @@ namespace Library
         /// <summary>The column of <see cref="DataTableName"/> this field edits.</summary>
         public string DataFieldName { get; set; } = "";
         public string DataTableName { get; set; } = "";
-        public FocusFAPInterfaces.FieldType DataFieldType { get; set; }
+        public FocusFAPInterfaces.FieldType DataFieldType
+        {
+            get { return _dataFieldType; }
+            set
+            {
+                _dataFieldType = value;
+                bool text = value == FocusFAPInterfaces.FieldType.Text;
+                if (text == _textData) return;
+                string v = Value;
+                EntryKind before = Kind;
+                _textData = text;
+                if (Kind != before) BuildEditor(v);
+            }
+        }
+
+        private FocusFAPInterfaces.FieldType _dataFieldType;
         #endregion
 
         #region Lookup, file and list settings

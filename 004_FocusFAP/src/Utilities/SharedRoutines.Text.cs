@@ -25,7 +25,7 @@ namespace Utilities
             return text.Length <= length ? text : text.Substring(text.Length - length);
         }
 
-        /// <summary>length characters from the 0-based start (callers take Mid(text, 0, 10) as the first ten); "" beyond the end.</summary>
+        /// <summary>length characters from the 0-based start, as the callers count (Mid(text, 0, 10) is the first ten; Mid(key, 2, ...) drops a "P_" prefix); "" beyond the end.</summary>
         public static string Mid(string text, int start, int length)
         {
             return text.Mid(start, length);

@@ -78,7 +78,8 @@ namespace Utilities
 
         /// <summary>
         /// Without a code, the product forms a stock record can take (misc codes ProductType: the form's number, its
-        /// name); with a title's code, the product forms made from it (Stock_Forms: form code, form, title).
+        /// name); with a title's (or project's) code, the product forms made from it (linked in Stock_Forms, or whose
+        /// ProdFormLink it is): Stock Code, Cover Format (the form's name), Stock Title.
         /// </summary>
         public DataSet getProductForms(string @value = default)
         {
@@ -87,8 +88,10 @@ namespace Utilities
                 return StkSet(SharedRoutines.MainRows("SELECT [Description], [Description2] FROM [MiscCodes] WHERE [Type] = @p0 AND [CompanyRecNo] = @p1 ORDER BY [Description2]",
                     (int)MiscCodeTypes.ProductType, StkCompany));
             }
-            return StkSet(SharedRoutines.MainRows("SELECT f.[RelateStock], s.[CoverType], s.[BKTitle] FROM [Stock_Forms] f JOIN [Stock_Rec] s ON s.[Code] = f.[RelateStock] " +
-                "AND s.[CompanyRecNo] = f.[CompanyRecNo] WHERE f.[MainStock] = @p0 AND f.[CompanyRecNo] = @p1 ORDER BY f.[RelateStock]", StkText(@value), StkCompany));
+            return StkSet(SharedRoutines.MainRows("SELECT s.[Code] AS [Stock Code], IFNULL(m.[Description2], '') AS [Cover Format], s.[BKTitle] AS [Stock Title] FROM [Stock_Rec] s " +
+                "LEFT JOIN [MiscCodes] m ON m.[CompanyRecNo] = s.[CompanyRecNo] AND m.[Type] = @p2 AND m.[Description] = CAST(s.[CoverType] AS CHAR) " +
+                "WHERE s.[CompanyRecNo] = @p1 AND (s.[ProdFormLink] = @p0 OR s.[Code] IN (SELECT f.[RelateStock] FROM [Stock_Forms] f WHERE f.[MainStock] = @p0 AND f.[CompanyRecNo] = @p1)) " +
+                "ORDER BY s.[Code]", StkText(@value), StkCompany, (int)MiscCodeTypes.ProductType));
         }
 
         /// <summary>The stock's unit cost price (after write-down).</summary>
@@ -109,18 +112,6 @@ namespace Utilities
         public string getStockTaxCode(string stkCode)
         {
             return StkText(StockField(stkCode, "Tax"));
-        }
-
-        /// <summary>The stock's publication date (ZeroDate when none).</summary>
-        public DateTime getStockPubDate(string starterCode)
-        {
-            return SharedRoutines.ToDateTime(StockField(starterCode, "Pub_Date"));
-        }
-
-        /// <summary>The stock record's TimeUpdated token, as the last save wrote it ("" when none).</summary>
-        public string getTimeUpdated(string txtCode)
-        {
-            return StkText(StockField(txtCode, "TimeUpdated"));
         }
 
         /// <summary>The code of the stock whose ISBN-13 or ISBN-10 is the value (hyphens and spaces ignored); "" when none.</summary>
