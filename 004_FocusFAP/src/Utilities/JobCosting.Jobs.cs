@@ -43,24 +43,14 @@ namespace Utilities
             return DATABASE.GetRecordset(queryString);
         }
 
-        /// <summary>The company's cost codes (Code, Description), of the category when one is given.</summary>
-        public DataSet getCostCodes(object @value = default)
-        {
-            string category = JobText(@value);
-            return JobSet(SharedRoutines.MainRows("SELECT [Code], [Description] FROM [Job_Costs] WHERE [CompanyRecNo] = @p0 AND (@p1 = '' OR [Category] = @p1) ORDER BY [Code]",
-                JobCompany, category));
-        }
-
-        /// <summary>The cost code new job lines take (Stock_Defaults.CostCode).</summary>
+        /// <summary>The cost code new job lines take: the stock default (Stock_Defaults.CostCode), else the first printing cost code, else the first code.</summary>
         public string DefaultCostCode
         {
-            get { return JobText(SharedRoutines.MainValue("SELECT [CostCode] FROM [Stock_Defaults] WHERE [CompanyRecNo] = @p0 LIMIT 1", JobCompany)); }
-        }
-
-        /// <summary>The unit rate of the cost code (0 for an unknown code).</summary>
-        public double getCodeUnitRate(string columnValue, object profileID = default)
-        {
-            return SharedRoutines.ToDouble(SharedRoutines.MainValue("SELECT [Unit_Rate] FROM [Job_Costs] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1 LIMIT 1", JobCompany, JobText(columnValue)));
+            get
+            {
+                string code = JobText(SharedRoutines.MainValue("SELECT [CostCode] FROM [Stock_Defaults] WHERE [CompanyRecNo] = @p0 LIMIT 1", JobCompany));
+                return code != "" ? code : JobText(SharedRoutines.MainValue("SELECT [Code] FROM [Job_Costs] WHERE [CompanyRecNo] = @p0 ORDER BY [IsPrinting] DESC, [Code] LIMIT 1", JobCompany));
+            }
         }
 
         /// <summary>
@@ -83,11 +73,10 @@ namespace Utilities
             return true;
         }
 
-        /// <summary>The description of the category (0 to 8); "Category n" (numbered from 1) while none is given.</summary>
+        /// <summary>The description of the category (0 to 8); "" for a category not in use (production's costs leave it out).</summary>
         public string getCategoryDescription(double catgID)
         {
-            string text = JobText(SharedRoutines.MainValue("SELECT [Description] FROM [Job_Category] WHERE [CompanyRecNo] = @p0 AND [Catg_ID] = @p1 LIMIT 1", JobCompany, (int)catgID));
-            return text != "" ? text : "Category " + ((int)catgID + 1).ToString(CultureInfo.InvariantCulture);
+            return JobText(SharedRoutines.MainValue("SELECT [Description] FROM [Job_Category] WHERE [CompanyRecNo] = @p0 AND [Catg_ID] = @p1 LIMIT 1", JobCompany, (int)catgID));
         }
 
         /// <summary>The nine categories (Catg_ID 0 to 8, Description) the cost codes are filed under.</summary>
