@@ -102,9 +102,6 @@ namespace Utilities
                             "AND NOT EXISTS (SELECT 1 FROM [Prod_StageExec] y WHERE y.[CompanyRecNo] = s.[CompanyRecNo] AND y.[StockCode] = s.[Code] AND y.[TaskID] = k.[TaskID])" +
                             Criteria(at(0)), Company, Database.DatabaseHandlers.USERID);
                         break;
-                    case DataUtilityTypes.AuditChecks:
-                        rows = AuditTransactions();
-                        break;
                     case DataUtilityTypes.ImportOnix:
                         rows = ONIX2_1.ImportCodeLists(at(0));
                         break;
@@ -316,33 +313,6 @@ namespace Utilities
                 default:
                     return 0;
             }
-        }
-
-        /// <summary>
-        /// The audit checks of the transactions: the ledger documents whose header differs from the sum of its lines and
-        /// the nominal journals whose debits and credits differ are listed to the user; the number found.
-        /// </summary>
-        private static int AuditTransactions()
-        {
-            System.Collections.Generic.List<string> found = new System.Collections.Generic.List<string>();
-            foreach (string table in new[] { "Sales_Trans", "Purch_Trans" })
-            {
-                foreach (DataRow r in MainRows("SELECT h.[DOC_Ref], h.[Account], h.[FX_Total], d.[FX_Total] FROM [" + table + "] h JOIN (SELECT [CompanyRecNo], [Transaction_ID], " +
-                    "SUM(IFNULL([FX_Total], 0)) AS [FX_Total] FROM [" + table + "] WHERE [CompanyRecNo] = @p0 AND [Type] = 2 GROUP BY [CompanyRecNo], [Transaction_ID]) d " +
-                    "ON d.[CompanyRecNo] = h.[CompanyRecNo] AND d.[Transaction_ID] = h.[Transaction_ID] WHERE h.[CompanyRecNo] = @p0 AND h.[Type] = 1 " +
-                    "AND ROUND(IFNULL(h.[FX_Total], 0) - d.[FX_Total], 2) <> 0 ORDER BY h.[RecNo]", Company).Rows)
-                {
-                    found.Add(string.Format("{0} {1} ({2}): header {3:0.00}, lines {4:0.00}", table, r[0], r[1], ToDecimal(r[2]), ToDecimal(r[3])));
-                }
-            }
-            foreach (DataRow r in MainRows("SELECT [Journ_No], SUM(IFNULL([DB_Amount], 0)), SUM(IFNULL([CR_Amount], 0)) FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 " +
-                "GROUP BY [Journ_No] HAVING ROUND(SUM(IFNULL([DB_Amount], 0)) - SUM(IFNULL([CR_Amount], 0)), 2) <> 0 ORDER BY [Journ_No]", Company).Rows)
-            {
-                found.Add(string.Format("Journal {0}: debits {1:0.00}, credits {2:0.00}", r[0], ToDecimal(r[1]), ToDecimal(r[2])));
-            }
-            ErrorLogger.Prompt(found.Count == 0 ? "The transaction audit checks found no differences."
-                : "The transaction audit checks found:" + Environment.NewLine + string.Join(Environment.NewLine, found));
-            return found.Count;
         }
 
         /// <summary>The fields of a line of a comma-separated file (fields in double quotes may hold commas and doubled quotes).</summary>
