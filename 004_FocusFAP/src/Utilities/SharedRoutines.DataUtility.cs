@@ -47,7 +47,7 @@ namespace Utilities
                             return false;
                         }
                         rows = MainExecute("UPDATE [Stock_Biblio] SET [Blurb_FULL] = REPLACE([Blurb_FULL], @p1, @p2), [Blurb_RTF] = REPLACE([Blurb_RTF], @p1, @p2) " +
-                            "WHERE [CompanyRecNo] = @p0 AND ([Blurb_FULL] LIKE @p3 OR [Blurb_RTF] LIKE @p3)" + Criteria(at(2)), Company, at(0), at(1), "%" + at(0) + "%");
+                            "WHERE [CompanyRecNo] = @p0 AND ([Blurb_FULL] LIKE @p3 OR [Blurb_RTF] LIKE @p3)" + Among("[StockCode]", "Stock_Rec", "Code", at(2)), Company, at(0), at(1), "%" + at(0) + "%");
                         break;
                     case DataUtilityTypes.ReverseNominal:
                         rows = ReverseIncompleteJournals(ToInteger(at(0)), FinancialYear("Nominal_Year") + ToInteger(at(1)));
@@ -62,13 +62,13 @@ namespace Utilities
                         break;
                     case DataUtilityTypes.FxTotal:
                         rows = MainExecute("UPDATE [Sales_Trans] t JOIN [Invoice_Head] h ON h.[CompanyRecNo] = t.[CompanyRecNo] AND t.[DOC_Ref] = CAST(h.[Inv_No] AS CHAR) " +
-                            "AND t.[Account] = h.[Acct_Code] SET t.[FX_Total] = IF(t.[DocType] = 2, -1, 1) * ABS(IFNULL(h.[Total], 0)) WHERE t.[CompanyRecNo] = @p0 " +
-                            "AND t.[Type] = 1 AND t.[DocType] IN (1, 2)" + Criteria(at(0)), Company);
+                            "AND t.[Account] = h.[Acct_Code] AND h.[DocType] = IF(t.[DocType] = 2, 2, 0) SET t.[FX_Total] = IF(t.[DocType] = 2, -1, 1) * ABS(IFNULL(h.[Total], 0)) WHERE t.[CompanyRecNo] = @p0 " +
+                            "AND t.[Type] = 1 AND t.[DocType] IN (1, 2)" + Among("h.[Inv_No]", "Invoice_Head", "Inv_No", at(0)), Company);
                         break;
                     case DataUtilityTypes.AreaCodes:
                         rows = MainExecute("UPDATE [Sales_Trans] JOIN [Dealers] d ON d.[CompanyRecNo] = [Sales_Trans].[CompanyRecNo] AND d.[Code] = [Sales_Trans].[Account] " +
                             "SET [Sales_Trans].[Analysis] = d.[Analysis] WHERE [Sales_Trans].[CompanyRecNo] = @p0 AND NOT (IFNULL([Sales_Trans].[Analysis], '') <=> IFNULL(d.[Analysis], ''))" +
-                            Criteria(at(0)), Company);
+                            Among("[Sales_Trans].[RecNo]", "Sales_Trans", "RecNo", at(0)), Company);
                         break;
                     case DataUtilityTypes.ZeroInvoices:
                         rows = SumHeaders("Sales_Trans", "h.[DocType] IN (1, 2) AND IFNULL(h.[FX_Total], 0) = 0 AND h.[Period] BETWEEN @p1 AND @p2 AND h.[Year] = @p3",
@@ -100,7 +100,7 @@ namespace Utilities
                             "ON x.[CompanyRecNo] = s.[CompanyRecNo] AND x.[StockCode] = s.[Code] AND x.[taskID] = k.[TaskID] " +
                             "WHERE s.[CompanyRecNo] = @p0 AND EXISTS (SELECT 1 FROM [Prod_Tasks] t WHERE t.[CompanyRecNo] = s.[CompanyRecNo] AND t.[StockCode] = s.[Code]) " +
                             "AND NOT EXISTS (SELECT 1 FROM [Prod_StageExec] y WHERE y.[CompanyRecNo] = s.[CompanyRecNo] AND y.[StockCode] = s.[Code] AND y.[TaskID] = k.[TaskID])" +
-                            Criteria(at(0)), Company, Database.DatabaseHandlers.USERID);
+                            Among("s.[Code]", "Stock_Rec", "Code", at(0)), Company, Database.DatabaseHandlers.USERID);
                         break;
                     case DataUtilityTypes.ImportOnix:
                         rows = ONIX2_1.ImportCodeLists(at(0));
@@ -142,6 +142,16 @@ namespace Utilities
         private static string Criteria(string criteria)
         {
             return string.IsNullOrWhiteSpace(criteria) ? "" : " AND (" + criteria + ")";
+        }
+
+        /// <summary>
+        /// " AND column IN (the key of the rows of the table that meet the criteria)" for a record filter entered on the screen
+        /// against that table ("" when none): the filter keeps its own table whatever the statement joins or updates.
+        /// </summary>
+        private static string Among(string column, string table, string key, string criteria)
+        {
+            return string.IsNullOrWhiteSpace(criteria) ? "" : " AND " + column + " IN (SELECT w.[" + key + "] FROM (SELECT [" + key + "] FROM [" + table +
+                "] WHERE [CompanyRecNo] = @p0 AND (" + criteria + ")) w)";
         }
 
         private static int MoveTransactions(string table, string from, string to)
@@ -294,7 +304,7 @@ namespace Utilities
                 case 0:
                     return MainExecute("UPDATE " + t + " JOIN [Stock_Rec] s ON s.[CompanyRecNo] = " + t + ".[CompanyRecNo] AND " + t + ".[Stock_Code] <> '' " +
                         "AND (s.[ISBN] = " + t + ".[Stock_Code] OR s.[ISBN_10] = " + t + ".[Stock_Code]) SET " + t + ".[Stock_Code] = s.[Code] WHERE " + t + ".[CompanyRecNo] = @p0 " +
-                        "AND " + t + ".[Type] = 2 AND NOT EXISTS (SELECT 1 FROM [Stock_Rec] x WHERE x.[CompanyRecNo] = @p0 AND x.[Code] = " + t + ".[Stock_Code])" + Criteria(criteria), Company);
+                        "AND " + t + ".[Type] = 2 AND NOT EXISTS (SELECT 1 FROM [Stock_Rec] x WHERE x.[CompanyRecNo] = @p0 AND x.[Code] = " + t + ".[Stock_Code])" + Among(t + ".[RecNo]", table, "RecNo", criteria), Company);
                 case 1:
                     return MainExecute("INSERT INTO " + t + " ([Type], " + columns + ") SELECT 1, [CompanyRecNo], [Transaction_ID], MIN([DOC_Ref]), MIN([DocType]), MIN([Date]), " +
                         "MIN([Due_Date]), MIN([Account]), MIN([Details]), MIN([DOC_Description]), MIN([Nominal]), MIN([TaxCode]), MIN([FX_Code]), MIN([FX_Rate]), MIN([Period]), " +
@@ -309,7 +319,7 @@ namespace Utilities
                     return MainExecute("UPDATE " + t + " JOIN (SELECT [CompanyRecNo], [Transaction_ID], MIN([Account]) AS [Account] FROM " + t + " WHERE [CompanyRecNo] = @p0 " +
                         "AND [Type] = 2 AND IFNULL([Account], '') <> '' GROUP BY [CompanyRecNo], [Transaction_ID]) l ON l.[CompanyRecNo] = " + t + ".[CompanyRecNo] " +
                         "AND l.[Transaction_ID] = " + t + ".[Transaction_ID] SET " + t + ".[Account] = l.[Account] WHERE " + t + ".[CompanyRecNo] = @p0 AND " + t + ".[Type] = 1 " +
-                        "AND NOT (IFNULL(" + t + ".[Account], '') <=> l.[Account])" + Criteria(criteria), Company);
+                        "AND NOT (IFNULL(" + t + ".[Account], '') <=> l.[Account])" + Among(t + ".[RecNo]", table, "RecNo", criteria), Company);
                 default:
                     return 0;
             }
