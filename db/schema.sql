@@ -2445,6 +2445,23 @@ CREATE TABLE IF NOT EXISTS [DAM_Ratings] (
 
 -- Tables and columns that the screens of Digital asset management read and write.
 --
+ALTER TABLE [DAM_Assets]
+  ADD COLUMN IF NOT EXISTS [File_Content] LONGBLOB NULL,
+  ADD COLUMN IF NOT EXISTS [Thumbnail] MEDIUMBLOB NULL,
+  MODIFY COLUMN [Description] VARCHAR(1000) NULL DEFAULT '',
+  MODIFY COLUMN [Keywords] VARCHAR(2000) NULL DEFAULT '',
+  MODIFY COLUMN [OriginalFileName] VARCHAR(500) NULL DEFAULT '',
+  MODIFY COLUMN [UsageRestrictions] VARCHAR(2000) NULL DEFAULT '';
+ALTER TABLE [DAM_Categories]
+  ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Parent_Item] VARCHAR(255) NULL DEFAULT '',
+  ADD KEY IF NOT EXISTS ix_DAM_Categories ([CompanyRecNo], [Parent_Item](100));
+ALTER TABLE [DAM_Permissions]
+  MODIFY COLUMN [Item_ID] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Parent_Item] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [PwdLevel] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Permission] VARCHAR(50) NULL DEFAULT '';
 
 -- Tables and columns that the screens of Data tools, scheduled jobs and custom reports read and write.
 --

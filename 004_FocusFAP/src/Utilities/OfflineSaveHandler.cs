@@ -3,8 +3,8 @@ using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The OfflineSaveHandler routines the screens call.</summary>
-    public class OfflineSaveHandler
+    /// <summary>Saves an asset whose file can't be stored in the database by keeping the file offline (the DAM Preview folder).</summary>
+    public class OfflineSaveHandler : IPropertySaveHandler
     {
         public OfflineSaveHandler()
         {

@@ -13,14 +13,14 @@ namespace Utilities
     {
         #region Folders (under the user's settings folder, made on first use)
 
-        // The data manager's, sales documents' and sales spool folders end with a separator: the screens join file names
-        // straight onto them.
+        // The data manager's, sales documents', sales spool and digital assets' folders end with a separator: the screens
+        // join file names straight onto them.
 
         public static string CSVExportPath { get { return CommonRoutines.getDirectory("CSV Export", true); } }
         public static string CSVImportPath { get { return CommonRoutines.getDirectory("CSV Import", true); } }
         public static string ConsignmentPath { get { return CommonRoutines.getDirectory("Consignments", true); } }
-        public static string DAM_ExportPath { get { return CommonRoutines.getDirectory("DAM Export", true); } }
-        public static string DAM_PreviewPath { get { return CommonRoutines.getDirectory("DAM Preview", true); } }
+        public static string DAM_ExportPath { get { return CommonRoutines.getDirectory("DAM Export", true) + Path.DirectorySeparatorChar; } }
+        public static string DAM_PreviewPath { get { return CommonRoutines.getDirectory("DAM Preview", true) + Path.DirectorySeparatorChar; } }
         public static string DataManagerPath { get { return CommonRoutines.getDirectory("Data Manager", true) + Path.DirectorySeparatorChar; } }
         public static string DocumentPath { get { return CommonRoutines.getDirectory("Documents", true); } }
         public static string DownloadPath { get { return CommonRoutines.getDirectory("Downloads", true); } }
