@@ -49,10 +49,10 @@ namespace Utilities
         /// <summary>
         /// Fills a combo (a combo box, a DotNetBar combo item, an EntryPack or an Infragistics combo) with the rows: the
         /// first column the value, the second (else the first) the text; with <paramref name="value2"/> the text is the
-        /// rows' Title column where they have one. <paramref name="value"/> puts a blank item first; <paramref name="value3"/>
-        /// selects the first item.
+        /// rows' Title column where they have one. <paramref name="value"/> (unless false) puts a blank item first (callers
+        /// that want none pass false, others remove it); <paramref name="value3"/> selects the first item.
         /// </summary>
-        public static void PopulateCombo(object getDashboardNames, object cboNames, bool @value = default, bool @value2 = default, bool @value3 = default)
+        public static void PopulateCombo(object getDashboardNames, object cboNames, bool @value = true, bool @value2 = default, bool @value3 = default)
         {
             DataTable table = getDashboardNames as DataTable ?? (getDashboardNames as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault();
             var items = new System.Collections.Generic.List<Infragistics.Win.ValueListItem>();

@@ -251,6 +251,28 @@ namespace DevComponents.DotNetBar.Controls
     {
         public eDotNetBarStyle Style { get; set; }
         public string WatermarkText { get; set; }
+
+        /// <summary>
+        /// The chosen item. Setting it chooses the item equal to the value, else the item whose text is the value's; a
+        /// value not listed leaves the choice as it is (as on Windows; Mono's combo would clear it).
+        /// </summary>
+        public new object SelectedItem
+        {
+            get { return base.SelectedItem; }
+            set
+            {
+                int index = value == null ? -1 : Items.IndexOf(value);
+                if (index < 0 && value != null)
+                {
+                    for (int i = 0; i < Items.Count && index < 0; i++)
+                    {
+                        if (Items[i] != null && Items[i].ToString() == value.ToString()) { index = i; }
+                    }
+                }
+                if (value == null) { SelectedIndex = -1; }
+                else if (index >= 0) { SelectedIndex = index; }
+            }
+        }
     }
 
     /// <summary>A progress bar that can run as a marquee.</summary>
