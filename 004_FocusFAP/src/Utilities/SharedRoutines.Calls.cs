@@ -159,11 +159,6 @@ namespace Utilities
 
         public static string RestrictLocation { get { throw new NotImplementedException("Stock_AutoInsert"); } }
 
-        public static void SendFileToFTPsite(object fileName, object fTP_Address, object fTP_Folder, object fTP_User, object fTP_Password, bool @value)
-        {
-            throw new NotImplementedException("DigitalAsset_Functions");
-        }
-
         public static string StripFolderName(object pdfFile)
         {
             throw new NotImplementedException("Stock_ELibrary_Manage_Unit");
