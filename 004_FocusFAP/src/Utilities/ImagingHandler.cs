@@ -44,10 +44,20 @@ namespace Utilities
 
         public object WIADeviceID { get; set; }
 
+        /// <summary>Takes the device's pictures; a device that is not connected is reported.</summary>
         private void Retrieve(string deviceID, bool scanning)
         {
             WIA.ImagingDevice device = new WIA.ImagingDevice(deviceID);
-            IList<string> pictures = device.Pictures();
+            IList<string> pictures;
+            try
+            {
+                pictures = device.Pictures();
+            }
+            catch (IOException ex)
+            {
+                ErrorLogger.Prompt(ex.Message);
+                return;
+            }
             for (int i = 0; i < pictures.Count; i++)
             {
                 Image image = device.Acquire(pictures[i]);
@@ -64,8 +74,7 @@ namespace Utilities
         {
             float brightness = SharedRoutines.ToInteger(Brightness) / 100f, contrast = 1f + SharedRoutines.ToInteger(Contrast) / 100f;
             ScannerPictureType type = (ScannerPictureType)SharedRoutines.ToInteger(PictureType);
-            float r = 1, g = 1, b = 1;
-            float[][] colour = { new[] { r, 0, 0, 0, 0f }, new[] { 0, g, 0, 0, 0f }, new[] { 0, 0, b, 0, 0f }, new[] { 0, 0, 0, 1, 0f }, new[] { 0, 0, 0, 0, 1f } };
+            float[][] colour = { new[] { 1, 0, 0, 0, 0f }, new[] { 0, 1, 0, 0, 0f }, new[] { 0, 0, 1, 0, 0f }, new[] { 0, 0, 0, 1, 0f }, new[] { 0, 0, 0, 0, 1f } };
             if (type != ScannerPictureType.ColorPicture)
             {
                 colour = new[] { new[] { .3f, .3f, .3f, 0, 0 }, new[] { .59f, .59f, .59f, 0, 0 }, new[] { .11f, .11f, .11f, 0, 0 }, new[] { 0, 0, 0, 1, 0f }, new[] { 0, 0, 0, 0, 1f } };

@@ -3,178 +3,112 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Imaging;
 using Utilities;
 
 namespace WPF_Library
 {
     /// <summary>
-    /// The digital asset management window (WPF; not run here), opened modeless by the main window. It works through
-    /// the same asset operations as the WinForms asset screens (DAM_Controller and an area's IDAM_Interface): the
-    /// areas, each area's category tree, the assets filed under the chosen category (their thumbnails, narrowed by a
-    /// search of titles and keywords), and for the chosen assets a preview, an export to a folder and deletion.
+    /// The digital asset management window that the main window opens modeless (Show, Activate, Closed). Its view is a
+    /// WPF window (<see cref="Win_DAM_View"/>, not run here), made on Show; what the window does goes through the same
+    /// asset operations as the WinForms asset screens (DAM_Controller and an area's IDAM_Interface): the areas, each
+    /// area's category tree, the assets filed under a category (with thumbnails, narrowed by a search of titles and
+    /// keywords), and for chosen assets a preview, an export to a folder and deletion. The view is held untyped, so the
+    /// main window's handler compiles and runs up to Show where WPF can't load (Mono).
     /// </summary>
-    public class Win_DAM : Window
+    public class Win_DAM
     {
         private readonly DAM_Controller _dam = new DAM_Controller();
-        private readonly ComboBox cboAreas = new ComboBox { Width = 220, Margin = new Thickness(4) };
-        private readonly TextBox txtSearch = new TextBox { Width = 220, Margin = new Thickness(4) };
-        private readonly TreeView tvCategories = new TreeView { Width = 240 };
-        private readonly ListBox lbAssets = new ListBox { SelectionMode = SelectionMode.Extended };
-        private readonly Image imgPreview = new Image { Width = 300, Margin = new Thickness(4) };
-        private IDAM_Interface _area;
+        private object _view;
 
-        public Win_DAM()
+        /// <summary>Raised when the window has closed.</summary>
+        public event EventHandler Closed;
+
+        public void Show()
         {
-            Title = "Digital Asset Management";
-            Width = 1000;
-            Height = 700;
-            WindowStartupLocation = WindowStartupLocation.CenterScreen;
-
-            StackPanel bar = new StackPanel { Orientation = Orientation.Horizontal };
-            bar.Children.Add(new Label { Content = "Area:" });
-            bar.Children.Add(cboAreas);
-            bar.Children.Add(new Label { Content = "Search:" });
-            bar.Children.Add(txtSearch);
-            bar.Children.Add(Command("Find", (s, e) => LoadAssets()));
-            bar.Children.Add(Command("Preview", (s, e) => PreviewSelection()));
-            bar.Children.Add(Command("Export...", (s, e) => ExportSelection()));
-            bar.Children.Add(Command("Delete", (s, e) => DeleteSelection()));
-
-            DockPanel content = new DockPanel();
-            DockPanel.SetDock(bar, Dock.Top);
-            DockPanel.SetDock(tvCategories, Dock.Left);
-            DockPanel.SetDock(imgPreview, Dock.Right);
-            content.Children.Add(bar);
-            content.Children.Add(tvCategories);
-            content.Children.Add(imgPreview);
-            content.Children.Add(lbAssets);
-            Content = content;
-
-            cboAreas.SelectionChanged += (s, e) => LoadArea();
-            tvCategories.SelectedItemChanged += (s, e) => LoadAssets();
-            lbAssets.MouseDoubleClick += (s, e) => PreviewSelection();
-            LoadAreas();
-        }
-
-        private static Button Command(string text, RoutedEventHandler click)
-        {
-            Button button = new Button { Content = text, Margin = new Thickness(4), Padding = new Thickness(8, 0, 8, 0) };
-            button.Click += click;
-            return button;
-        }
-
-        private string AreaID
-        {
-            get { return cboAreas.SelectedItem == null ? DAM_Controller.DEFAULT_AREA : (string)((ComboBoxItem)cboAreas.SelectedItem).Tag; }
-        }
-
-        #region Areas and categories
-
-        private void LoadAreas()
-        {
-            cboAreas.Items.Clear();
-            foreach (DataRow area in _dam.getAreas().Tables[0].Rows)
+            Win_DAM_View view = new Win_DAM_View(this);
+            view.Closed += (s, e) =>
             {
-                cboAreas.Items.Add(new ComboBoxItem { Content = area["Item_Name"].ToString(), Tag = area["Item_ID"].ToString() });
-            }
-            if (cboAreas.Items.Count > 0) { cboAreas.SelectedIndex = 0; }
+                _view = null;
+                if (Closed != null) { Closed(this, EventArgs.Empty); }
+            };
+            _view = view;
+            view.Show();
         }
 
-        /// <summary>The chosen area's category tree, its root the area itself (an area sharing the default categories shows those).</summary>
-        private void LoadArea()
+        public void Activate()
         {
-            _area = DAM_Controller.getDAM_Interface(AreaID);
-            tvCategories.Items.Clear();
-            TreeViewItem root = new TreeViewItem { Header = _area.getCategoryName(AreaID), Tag = AreaID, IsExpanded = true };
-            tvCategories.Items.Add(root);
-            AddCategories(root, _area.UseSameCategory ? DAM_Controller.DEFAULT_AREA : AreaID, AreaID);
-            root.IsSelected = true;
+            if (_view != null) { ((Win_DAM_View)_view).Activate(); }
         }
 
-        private void AddCategories(TreeViewItem parent, string parentID, string idPath)
+        #region What the window does
+
+        /// <summary>The areas (Item_Name, Item_ID), the default area first.</summary>
+        public DataTable Areas()
         {
-            foreach (DataRow category in _area.getCategories(parentID, "", true).Tables[0].Rows)
+            return _dam.getAreas().Tables[0];
+        }
+
+        /// <summary>The area's name and its categories as ID paths under it ("area/id1/id2") with their names, in tree order.</summary>
+        public List<KeyValuePair<string, string>> Categories(string areaID)
+        {
+            IDAM_Interface area = DAM_Controller.getDAM_Interface(areaID);
+            List<KeyValuePair<string, string>> tree = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>(areaID, area.getCategoryName(areaID)) };
+            AddCategories(area, tree, area.UseSameCategory ? DAM_Controller.DEFAULT_AREA : areaID, areaID);
+            return tree;
+        }
+
+        private static void AddCategories(IDAM_Interface area, List<KeyValuePair<string, string>> tree, string parentID, string idPath)
+        {
+            foreach (DataRow category in area.getCategories(parentID, "", true).Tables[0].Rows)
             {
-                string id = category["Item_ID"].ToString();
-                TreeViewItem node = new TreeViewItem { Header = category["Item_Name"].ToString(), Tag = idPath + "/" + id };
-                parent.Items.Add(node);
-                AddCategories(node, id, idPath + "/" + id);
+                string path = idPath + "/" + category["Item_ID"];
+                tree.Add(new KeyValuePair<string, string>(path, category["Item_Name"].ToString()));
+                AddCategories(area, tree, category["Item_ID"].ToString(), path);
             }
         }
 
-        #endregion
-
-        #region Assets
-
-        /// <summary>The assets filed under the chosen category (or below it, while searching), with their thumbnails.</summary>
-        private void LoadAssets()
+        /// <summary>
+        /// The assets (ID, title, thumbnail file) filed under the category (an ID path of the area), or with a search,
+        /// those under it and below whose title or keywords hold the text.
+        /// </summary>
+        public List<Tuple<string, string, string>> Assets(string areaID, string categoryPath, string search)
         {
-            lbAssets.Items.Clear();
-            if (_area == null) { return; }
-            TreeViewItem node = tvCategories.SelectedItem as TreeViewItem;
-            string path = node == null ? AreaID : (string)node.Tag;
-            string search = txtSearch.Text.Trim().Replace("'", "''");
-            string filter = search.Length == 0 ? "" : string.Format("AssetTitle LIKE '%{0}%' OR Keywords LIKE '%{0}%'", search);
-            string criteria = _area.getAssetCriteria(AreaID, path.Split('/').Last(), filter, "", search.Length > 0, path);
-            List<string> thumbnails = _area.CreateThumbnailFiles((IDAM_ContentHandler)_area, criteria, 0, _area.getAssetCount(criteria) - 1);
-            foreach (string thumbnail in thumbnails)
+            IDAM_Interface area = DAM_Controller.getDAM_Interface(areaID);
+            string text = (search ?? "").Trim().Replace("'", "''");
+            string filter = text.Length == 0 ? "" : string.Format("AssetTitle LIKE '%{0}%' OR Keywords LIKE '%{0}%'", text);
+            string criteria = area.getAssetCriteria(areaID, categoryPath.Split('/').Last(), filter, "", text.Length > 0, categoryPath);
+            List<Tuple<string, string, string>> assets = new List<Tuple<string, string, string>>();
+            foreach (string thumbnail in area.CreateThumbnailFiles((IDAM_ContentHandler)area, criteria, 0, area.getAssetCount(criteria) - 1))
             {
                 string assetID = Path.GetFileNameWithoutExtension(thumbnail).Replace(DAM_Controller.THUMBNAIL_SUFFIX, "");
-                DataTable record = _area.getAssetRecord(assetID).Tables[0];
-                if (record.Rows.Count == 0) { continue; }
-                StackPanel item = new StackPanel { Orientation = Orientation.Horizontal, Tag = assetID };
-                item.Children.Add(new Image { Source = Picture(thumbnail), Width = 64, Height = 64, Margin = new Thickness(2) });
-                item.Children.Add(new TextBlock { Text = record.Rows[0]["AssetTitle"].ToString(), VerticalAlignment = VerticalAlignment.Center, Margin = new Thickness(6, 0, 0, 0) });
-                lbAssets.Items.Add(item);
+                DataTable record = area.getAssetRecord(assetID).Tables[0];
+                if (record.Rows.Count > 0) { assets.Add(Tuple.Create(assetID, record.Rows[0]["AssetTitle"].ToString(), thumbnail)); }
             }
+            return assets;
         }
 
-        private List<string> SelectedAssetIDs
+        /// <summary>The asset's whole file ("" reported when it is missing).</summary>
+        public string PreviewFile(string assetID)
         {
-            get { return lbAssets.SelectedItems.Cast<StackPanel>().Select(i => (string)i.Tag).ToList(); }
+            return _dam.CreateFullPreviewFile(DAM_Controller.getDAM_Interface(_dam.getAssetArea(assetID)), assetID);
         }
 
-        /// <summary>An image read whole, so the file stays free.</summary>
-        private static BitmapImage Picture(string file)
+        /// <summary>Writes the assets' files into the folder.</summary>
+        public void Export(string areaID, IEnumerable<string> assetIDs, string folder)
         {
-            BitmapImage picture = new BitmapImage();
-            picture.BeginInit();
-            picture.CacheOption = BitmapCacheOption.OnLoad;
-            picture.UriSource = new Uri(file);
-            picture.EndInit();
-            return picture;
-        }
-
-        /// <summary>Shows the first chosen asset: an image beside the list, another file in its own program.</summary>
-        private void PreviewSelection()
-        {
-            string assetID = SelectedAssetIDs.FirstOrDefault();
-            if (assetID == null) { return; }
-            string file = _dam.CreateFullPreviewFile(DAM_Controller.getDAM_Interface(_dam.getAssetArea(assetID)), assetID);
-            if (file == "") { return; }
-            if (DAM_Controller.IsImageFile(file)) { imgPreview.Source = Picture(file); }
-            else { SharedRoutines.OpenFile(file); }
-        }
-
-        private void ExportSelection()
-        {
-            if (SelectedAssetIDs.Count == 0) { return; }
-            string folder = SharedRoutines.getFolderSelected(SharedRoutines.DAM_ExportPath, "Please select the folder the chosen assets are exported to.");
-            if (string.IsNullOrEmpty(folder)) { return; }
-            foreach (string assetID in SelectedAssetIDs)
+            IDAM_Interface area = DAM_Controller.getDAM_Interface(areaID);
+            foreach (string assetID in assetIDs)
             {
-                _area.ExportAsset((IDAM_ContentHandler)DAM_Controller.getDAM_Interface(_dam.getAssetArea(assetID)), folder, assetID);
+                area.ExportAsset((IDAM_ContentHandler)DAM_Controller.getDAM_Interface(_dam.getAssetArea(assetID)), folder, assetID);
             }
         }
 
-        private void DeleteSelection()
+        /// <summary>Deletes the assets (asked first); true when they are gone.</summary>
+        public bool Delete(string areaID, List<string> assetIDs)
         {
-            List<string> ids = SelectedAssetIDs;
-            if (ids.Count == 0 || !ErrorLogger.ConfirmTrue(string.Format("About to permanently delete {0} item(s). Proceed?", ids.Count))) { return; }
-            if (_area.Sync_DeleteAssets(ids) && _area.DeleteAsset(ids)) { LoadAssets(); }
+            if (assetIDs.Count == 0 || !ErrorLogger.ConfirmTrue(string.Format("About to permanently delete {0} item(s). Proceed?", assetIDs.Count))) { return false; }
+            IDAM_Interface area = DAM_Controller.getDAM_Interface(areaID);
+            return area.Sync_DeleteAssets(assetIDs) && area.DeleteAsset(assetIDs);
         }
 
         #endregion
