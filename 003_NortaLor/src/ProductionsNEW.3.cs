@@ -604,7 +604,7 @@ namespace NortaLor
 		void AddRecentTitle(string StockCode, string title, bool insertDB)
 		{
 			if (tvProd.InvokeRequired == true)
-				new AddRecentTitle_CallBack(this.AddRecentTitle_Called).Invoke (StockCode, title, insertDB);
+				tvProd.Invoke(new AddRecentTitle_CallBack(this.AddRecentTitle_Called), StockCode, title, insertDB);
 			else
 				AddRecentTitle_Called(StockCode, title, insertDB);
 		}
