@@ -228,5 +228,40 @@ namespace NortaLor.Tests
                 Assert.Equal("LIC2", Harness.Value("SELECT DISTINCT Dealers.Code FROM Dealers INNER JOIN Rights_Titles ON Dealers.Code = Rights_Titles.Acct_Code WHERE " + criteria));
             }, () => Link("Due_0"));
         }
+
+        [Fact]
+        public void DealsOfAnAccountWithTheirFlagsAndDuplicateReferences()
+        {
+            string[] refs = { "R-A", "R-B", "R-C", "R-D", "R-E", "R-F" };
+            Harness.Sql("INSERT INTO [Rights_Titles] ([CompanyRecNo], [Request_Ref], [Acct_Code], [StockCode], [Language], [Exclusive_Tertry], [SUBM_Type], [Followup], [Option_ExpireDate], " +
+                "[IsConfirmed], [SignedBy], [CounterSigned], [Advance_Paid], [LicenceCanceled], [ToDate], [DateCreated]) VALUES " +
+                "(@p0, 'R-A', 'LIC1', 'T1', 'FR', 'FR', 'Interest', 1, NULL, 0, 0, 0, 0, 0, NULL, @p1), (@p0, 'R-B', 'LIC1', 'T2', 'DE', 'DE', 'Option', 0, @p2, 0, 0, 0, 0, 0, NULL, @p1), " +
+                "(@p0, 'R-C', 'LIC1', 'T1', 'ES', 'ES', '', 0, NULL, 1, 1, 1, 1, 0, @p2, @p1), (@p0, 'R-D', 'LIC1', 'T2', 'ES', 'ES', '', 0, NULL, 1, 1, 1, 0, 0, @p2, @p1), " +
+                "(@p0, 'R-E', 'LIC1', 'T1', 'IT', 'IT', '', 0, NULL, 1, 0, 0, 0, 1, @p2, @p1), (@p0, 'R-F', 'LIC1', 'T2', 'IT', 'IT', '', 0, NULL, 1, 1, 1, 1, 0, @p3, @p1), " +
+                "(@p0, 'R-DUP', 'LIC2', 'T1', 'FR', 'FR', '', 0, NULL, 0, 0, 0, 0, 0, NULL, @p1), (@p0, 'R-DUP', 'LIC2', 'T2', 'FR', 'FR', '', 0, NULL, 0, 0, 0, 0, 0, NULL, @p2)",
+                Company, DateTime.Today.AddDays(-10), DateTime.Today.AddDays(30), DateTime.Today.AddDays(-1));
+            Rights rgt = new Rights();
+            // The flag images of the rights tree: follow-up pink, option yellow, countersigned blue (black and white while
+            // the advance is unpaid), cancelled black, expired empty.
+            Assert.Equal(new[] { 6, 8, 1, 12, 4, 0 }, refs.Select(r => rgt.getFlagColor(rgt.IsFollowupFlagged(r), rgt.IsCompleted(r), rgt.IsOption(r), rgt.IsConfirmed(r), rgt.IsSigned(r),
+                rgt.IsCounterSigned(r), rgt.IsCanceled(r), rgt.IsClosed(r), rgt.IsExpired(r), rgt.WillBeDrawn(r), rgt.IsDrawn(r), rgt.AuthorCopySent(r), rgt.AdvanceNotPaid(r))).ToArray());
+            Assert.Equal(6, rgt.getRightSalesRecords("LIC1", RIGHTSFLAGS.RIGHT_NULL).Tables[0].Rows.Count);
+
+            // The deals of an account of the flag chosen under its node, as the tree loads them when the node opens (the
+            // designer holds neither the flag entry nor the account nodes that LoadRightsCustomers would add: made here).
+            Tree.AddTreeNode("ACCTS", new TreeExNode("Flag", "Flag", InputPrompt.EntryType.Text));
+            Tree.setNodeText("Flag", "Flag_9");
+            Tree.AddTreeNode("ACCTS", new TreeExNode("R_A_LIC1", "Rights Results", InputPrompt.EntryType.Nill));
+            Harness.Call(rights, "tvRights_NodeExpanding", null, new Tupple("R_A_LIC1", ""));
+            Assert.Equal(3, Tree.getChildNodeCount("R_A_LIC1"));
+            Assert.Equal("[ES] [ES] Second Title (T2)", Tree.getNodeLabel("RS_R-D"));
+
+            // A reference two deals share: the one made first keeps it; none is left shared.
+            Assert.Equal("R-DUP 2", string.Join(" ", rgt.getDuplicateRefs(RIGHTSFLAGS.RIGHT_NULL, "Lyon").Tables[0].Rows[0].ItemArray));
+            Assert.Empty(rgt.getDuplicateRefs(RIGHTSFLAGS.RIGHT_NULL, "Paris").Tables[0].Rows);
+            rgt.CorrectDuplicateRefs(rgt.getDuplicateRefs(RIGHTSFLAGS.RIGHT_NULL, ""));
+            Assert.Equal("T1", Harness.Value("SELECT [StockCode] FROM [Rights_Titles] WHERE [CompanyRecNo] = @p0 AND [Request_Ref] = 'R-DUP'", Company));
+            Assert.Equal(2, Convert.ToInt32(Harness.Value("SELECT COUNT(DISTINCT [Request_Ref]) FROM [Rights_Titles] WHERE [CompanyRecNo] = @p0 AND [Acct_Code] = 'LIC2'", Company)));
+        }
     }
 }

@@ -222,9 +222,11 @@ namespace Utilities
                 "FROM [Rights_Allowed] WHERE [CompanyRecNo] = @p0 AND [StockCode] = @p1 ORDER BY [Rights], [Language], [Exclusive]", Company, stockCode ?? "");
         }
 
-        public object getRightsAllowed(string stkCode)
+        /// <summary>The title's rights allowed as the grid edits them: rights, language, territories, then the row's id.</summary>
+        public DataSet getRightsAllowed(string stkCode)
         {
-            throw new NotImplementedException("Rights_Allowed");
+            return Set("SELECT [Rights], [Language], [Exclusive], [Non_Exclusive], [Excluding], [RecNo] FROM [Rights_Allowed] WHERE [CompanyRecNo] = @p0 AND [StockCode] = @p1 " +
+                "ORDER BY [Rights], [Language], [Exclusive]", Company, stkCode ?? "");
         }
 
         public bool InsertRightsAllowed(string stockCode, string innerText, string innerText2, string innerText3, string innerText4, string innerText5)
@@ -354,72 +356,69 @@ namespace Utilities
             return SharedRoutines.MainValue("SELECT 1 FROM [Rights_Titles] t WHERE t.[CompanyRecNo] = @p0 AND t.[Request_Ref] = @p1 AND " + condition + " LIMIT 1", Company, requestId ?? "") != null;
         }
 
-        public object IsFollowupFlagged(string row)
-        {
-            throw new NotImplementedException("Rights_Main");
-        }
+        /// <summary>Whether the interest is flagged for follow-up.</summary>
+        public bool IsFollowupFlagged(string row) { return DealIs(row, "t.[Followup] <> 0"); }
 
-        public object IsCompleted(string row)
-        {
-            throw new NotImplementedException("Rights_Main");
-        }
+        /// <summary>Whether the follow-up of the interest is completed.</summary>
+        public bool IsCompleted(string row) { return DealIs(row, "t.[Completed] <> 0"); }
 
-        public object IsOption(string row)
-        {
-            throw new NotImplementedException("Rights_Main");
-        }
+        /// <summary>Whether the interest is an option.</summary>
+        public bool IsOption(string row) { return DealIs(row, "t.[SUBM_Type] = 'Option'"); }
 
         /// <summary>Whether the deal is a contract (not an interest).</summary>
         public bool IsConfirmed(string requestId) { return DealIs(requestId, "t.[IsConfirmed] <> 0"); }
 
-        public object IsSigned(string row)
+        /// <summary>Whether the contract is signed by the licensor.</summary>
+        public bool IsSigned(string row) { return DealIs(row, "t.[SignedBy] <> 0"); }
+
+        /// <summary>Whether the contract is countersigned by the licensee.</summary>
+        public bool IsCounterSigned(string row) { return DealIs(row, FlagCondition(RIGHTSFLAGS.CONTRACT_COUNTERSIGNED)); }
+
+        /// <summary>Whether the contract's licence is cancelled.</summary>
+        public bool IsCanceled(string row) { return DealIs(row, FlagCondition(RIGHTSFLAGS.LICENSE_CANCELLED)); }
+
+        /// <summary>Whether the interest is closed or withdrawn.</summary>
+        public bool IsClosed(string row) { return DealIs(row, FlagCondition(RIGHTSFLAGS.CLOSED_WITHDRAWN)); }
+
+        /// <summary>Whether the contract, or the option, has expired.</summary>
+        public bool IsExpired(string row)
         {
-            throw new NotImplementedException("Rights_Main");
+            return DealIs(row, "((" + FlagCondition(RIGHTSFLAGS.EXPIRED_CONTRACTS) + ") OR (" + FlagCondition(RIGHTSFLAGS.EXPIRED_OPTIONS) + "))");
         }
 
-        public object IsCounterSigned(string row)
-        {
-            throw new NotImplementedException("Rights_Main");
-        }
+        /// <summary>Whether the contract will be drawn.</summary>
+        public bool WillBeDrawn(string row) { return DealIs(row, "t.[WillBeDrawn] <> 0"); }
 
-        public object IsCanceled(string row)
-        {
-            throw new NotImplementedException("Rights_Main");
-        }
+        /// <summary>Whether the contract is drawn.</summary>
+        public bool IsDrawn(string row) { return DealIs(row, "t.[IsDrawn] <> 0"); }
 
-        public object IsClosed(string row)
-        {
-            throw new NotImplementedException("Rights_Main");
-        }
+        /// <summary>Whether the sample copies have been sent to the author.</summary>
+        public bool AuthorCopySent(string row) { return DealIs(row, FlagCondition(RIGHTSFLAGS.AUTHOR_COPY_SENT)); }
 
-        public object IsExpired(string row)
-        {
-            throw new NotImplementedException("Rights_Main");
-        }
+        /// <summary>Whether the contract's advance is not paid.</summary>
+        public bool AdvanceNotPaid(string row) { return DealIs(row, FlagCondition(RIGHTSFLAGS.ADVANCE_NOT_PAID)); }
 
-        public object WillBeDrawn(string row)
+        /// <summary>
+        /// The flag of a deal in its states, as the index of its image in the rights tree (0 EmptyFlag, 1 Blue, 2 Red,
+        /// 3 Gray, 4 Black, 5 Green, 6 Pink, 7 Cyan, 8 Yellow, 9 Purple, 10 LightGreen, 11 LightYellow, 12 BlackWhite),
+        /// the colours of the flag links: the furthest step the deal has reached.
+        /// </summary>
+        public int getFlagColor(bool followup, bool completed, bool option, bool confirmed, bool signed, bool counterSigned, bool canceled, bool closed, bool expired,
+            bool willBeDrawn, bool drawn, bool authorCopySent, bool advanceNotPaid)
         {
-            throw new NotImplementedException("Rights_Main");
-        }
-
-        public object IsDrawn(string row)
-        {
-            throw new NotImplementedException("Rights_Main");
-        }
-
-        public object AuthorCopySent(string row)
-        {
-            throw new NotImplementedException("Rights_Main");
-        }
-
-        public object AdvanceNotPaid(string row)
-        {
-            throw new NotImplementedException("Rights_Main");
-        }
-
-        public object getFlagColor(object row, object row2, object row3, object row4, object row5, object row6, object row7, object row8, object row9, object row10, object row11, object row12, object row13)
-        {
-            throw new NotImplementedException("Rights_Main");
+            if (canceled) { return 4; }
+            if (expired) { return 0; }
+            if (confirmed)
+            {
+                if (counterSigned) { return advanceNotPaid ? 12 : authorCopySent ? 11 : 1; }
+                if (signed) { return 5; }
+                if (drawn) { return 10; }
+                return willBeDrawn ? 9 : 2;
+            }
+            if (closed) { return 3; }
+            if (option) { return 8; }
+            if (followup) { return completed ? 7 : 6; }
+            return 0;
         }
 
         #endregion
@@ -445,19 +444,42 @@ namespace Utilities
                 " AND (@p1 = '' OR d.[Code] LIKE CONCAT('%', @p1, '%') OR d.[Company] LIKE CONCAT('%', @p1, '%')) ORDER BY d.[Company]", Company, search);
         }
 
-        public DataSet getRightSalesRecords(string acctCode, object selectedFlag)
+        /// <summary>
+        /// The account's deals of the flag chosen (every deal with none): reference, title (Stock_Title), rights,
+        /// language and territory.
+        /// </summary>
+        public DataSet getRightSalesRecords(string acctCode, RIGHTSFLAGS selectedFlag)
         {
-            throw new NotImplementedException("Rights_Main");
+            return Set("SELECT t.[Request_Ref], t.[StockCode], IFNULL(NULLIF(t.[Alt_BKTitle], ''), IFNULL(s.[BKTitle], '')) AS [Stock_Title], t.[RightsCode], t.[Language], " +
+                "t.[Exclusive_Tertry], t.[SUBM_Type], t.[IsConfirmed]" + DealJoins + "WHERE t.[CompanyRecNo] = @p0 AND t.[Acct_Code] = @p1 AND " + FlagCondition(selectedFlag) +
+                " ORDER BY t.[Interest_Date]", Company, acctCode ?? "");
         }
 
-        public DataSet getDuplicateRefs(object selectedFlag, object selectedCriteria_ACC)
+        /// <summary>
+        /// The references held by more than one deal (Request_Ref, Count) among the deals of the flag chosen of the
+        /// rights accounts whose code or name holds the text given.
+        /// </summary>
+        public DataSet getDuplicateRefs(RIGHTSFLAGS selectedFlag, string selectedCriteria_ACC)
         {
-            throw new NotImplementedException("Rights_Main");
+            return Set("SELECT t.[Request_Ref], COUNT(*) AS [Count] FROM [Rights_Titles] t WHERE t.[CompanyRecNo] = @p0 AND t.[Request_Ref] <> '' AND t.[Request_Ref] IN " +
+                "(SELECT t.[Request_Ref] FROM [Rights_Titles] t INNER JOIN [Dealers] d ON d.[Code] = t.[Acct_Code] AND d.[CompanyRecNo] = t.[CompanyRecNo] WHERE t.[CompanyRecNo] = @p0 " +
+                "AND d.[IsRightsAcct] <> 0 AND (@p1 = '' OR d.[Code] LIKE CONCAT('%', @p1, '%') OR d.[Company] LIKE CONCAT('%', @p1, '%')) AND " + FlagCondition(selectedFlag) + ") " +
+                "GROUP BY t.[Request_Ref] HAVING COUNT(*) > 1", Company, (selectedCriteria_ACC ?? "").Trim());
         }
 
-        public object CorrectDuplicateRefs(DataSet cds)
+        /// <summary>
+        /// Gives each deal sharing a reference of those given (getDuplicateRefs) a new one; the deal created first
+        /// keeps it, with the reading copies, fees and licences under it.
+        /// </summary>
+        public void CorrectDuplicateRefs(DataSet cds)
         {
-            throw new NotImplementedException("Rights_Main");
+            foreach (DataRow r in cds.Tables[0].Rows)
+            {
+                int count = SharedRoutines.ToInteger(SharedRoutines.MainValue("SELECT COUNT(*) FROM [Rights_Titles] WHERE [CompanyRecNo] = @p0 AND [Request_Ref] = @p1", Company, Text(r["Request_Ref"])));
+                if (count < 2) { continue; }
+                SharedRoutines.MainExecute("UPDATE [Rights_Titles] SET [Request_Ref] = UUID() WHERE [CompanyRecNo] = @p0 AND [Request_Ref] = @p1 ORDER BY [DateCreated] DESC LIMIT " +
+                    (count - 1).ToString(CultureInfo.InvariantCulture), Company, Text(r["Request_Ref"]));
+            }
         }
 
         /// <summary>Gives the deals without a request reference one.</summary>
