@@ -240,5 +240,36 @@ namespace NortaLor.Tests
             Assert.Contains("Not authorised to update royalty rates", Harness.LoggedSince(log));
             Assert.Equal(0, Convert.ToInt32(Harness.Value("SELECT COUNT(*) FROM [RoyaltyReg] WHERE [CompanyRecNo] = @p0 AND [AuthorCode] = 'AGENT1'", Company)));
         }
+
+        [Fact]
+        public void StatementsPreviewedAndPrinted()
+        {
+            string report = Path.Combine(Path.GetTempPath(), "RoyaltyStatement1901.rpt");
+            File.WriteAllText(report, "<Report><Table Name=\"tmp_royaltyheader\" Location=\"tmp_royaltyheader\"/><Table Name=\"tmp_royalty\" Location=\"tmp_royalty\"/></Report>");
+            Harness.Sql("UPDATE [OtherPrefers] SET [STMT_Doc] = @p1 WHERE [CompanyRecNo] = @p0", Company, report);
+            EnterRates();
+            Sale("T1", 1, 10, 100m, "2024-03-01");
+            Sale("T2", 1, 1500, 7500m, "2024-05-01");
+            Run(false);
+            Assert.Equal(2, Statements(false).Rows.Count);
+
+            // The batch's statements, and one statement (a row double-clicked), each in a window of its own.
+            Harness.Click(royalty, "btnPreview");
+            GridReport grid = Harness.Field<GridReport>(royalty, "gridReport1");
+            grid.SelectedIndex = 1;
+            Harness.Call(royalty, "gridReport1_DoubleClickRow", grid, EventArgs.Empty);
+            Form[] shown = Application.OpenForms.Cast<Form>().Where(f => f.Text == "RoyaltyStatement1901").ToArray();
+            Assert.Equal(new[] { "{tmp_royaltyheader.Batch_No} in [1] and {tmp_royaltyheader.MultiTitle} = false", "{tmp_royaltyheader.Link_ID} in [" + grid.SelectedRow.Cells["Link_ID"].Text + "]" },
+                shown.Select(f => f.Controls[0].Text.Split('\n').First(l => l.StartsWith("Selection: ")).Substring(11).Trim()).ToArray());
+            foreach (Form f in shown) { f.Close(); }
+
+            // Printed on the printer chosen (the local print server's, which logs each job's pages).
+            string pages = Path.Combine(Environment.GetEnvironmentVariable("NORTALOR_DB_DIR") ?? "/tmp/nortalor-db", "cups", "log", "page_log");
+            int printed = File.Exists(pages) ? File.ReadAllLines(pages).Length : 0;
+            Harness.WhileModal("Print", f => Descendants(f).OfType<Button>().First(b => b.Text == "OK").PerformClick(), () => Harness.Click(royalty, "btnPrint"));
+            Stopwatch wait = Stopwatch.StartNew();
+            while ((File.Exists(pages) ? File.ReadAllLines(pages).Length : 0) == printed && wait.Elapsed.TotalSeconds < 20) { System.Threading.Thread.Sleep(100); }
+            Assert.Equal(printed + 1, File.ReadAllLines(pages).Length);
+        }
     }
 }

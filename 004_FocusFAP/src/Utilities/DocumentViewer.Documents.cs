@@ -18,7 +18,7 @@ namespace Utilities
         /// <summary>The report file of the documents: ReportSource, else the one the company's preferences give the document type.</summary>
         private string ReportFile()
         {
-            string file = ReportSource;
+            string file = _reportSource;
             if (string.IsNullOrWhiteSpace(file))
             {
                 string field = IsMultiTitleRoyalty ? "MultiTitleRoyDoc" : IsRoyalty ? "STMT_Doc" : null;

@@ -18,7 +18,14 @@ namespace Utilities
 
         public string[] DocumentNumbers { get; set; }
 
-        public string ReportSource { get; set; }
+        private string _reportSource;
+
+        /// <summary>The report file: the one set, else the one the document type has (ReportFile; "" when none).</summary>
+        public string ReportSource
+        {
+            get { return string.IsNullOrWhiteSpace(_reportSource) ? ReportFile() : _reportSource; }
+            set { _reportSource = value; }
+        }
 
         public DocumentTypes DocumentType { get; set; }
     }

@@ -43,17 +43,6 @@ namespace Utilities
             return File.Exists(file) ? file : "";
         }
 
-        /// <summary>Prints the documents on the printer of the settings given.</summary>
-        public static void PrintDocuments(object purchOrder, object proformaInvoice, object printerSetting)
-        {
-            DocumentViewer viewer = new DocumentViewer
-            {
-                DocumentType = (DocumentTypes)proformaInvoice,
-                DocumentNumbers = ((System.Collections.IEnumerable)purchOrder).Cast<object>().Select(Text).ToArray()
-            };
-            viewer.Print(printerSetting, "");
-        }
-
         /// <summary>The printer and its settings the user chooses (starting from those given); null when cancelled.</summary>
         public static PrinterSettings getPrinterSetting(object _setting)
         {
