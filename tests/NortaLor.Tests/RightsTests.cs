@@ -227,6 +227,10 @@ namespace NortaLor.Tests
                 string criteria = (string)merger.GetType().GetProperty("RecordCriteria", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(merger);
                 Assert.Equal("LIC2", Harness.Value("SELECT DISTINCT Dealers.Code FROM Dealers INNER JOIN Rights_Titles ON Dealers.Code = Rights_Titles.Acct_Code WHERE " + criteria));
             }, () => Link("Due_0"));
+
+            // The rights customers open in the main window's account window, limited to rights accounts.
+            Link("rights_dealers");
+            Assert.Contains("Rights: Companies and Contacts", Harness.Windows(main));
         }
 
         [Fact]
