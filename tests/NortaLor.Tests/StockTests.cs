@@ -452,6 +452,114 @@ namespace NortaLor.Tests
             Assert.Equal(2, Harness.Windows(main).Count(w => w == "Product Window"));
         }
 
+        [Fact]
+        public void ProductWindowKeepsATitlesRoyaltyRates()
+        {
+            Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [AcctType], [Author]) VALUES (@p0, 'AUTH1', 'Ann Author', 'PL', '1')", Company);
+            Control stock = OpenProductWindow("BK1");
+            Section(stock, "ROY");
+            Royalty_Rates rates = Harness.Field<Royalty_Rates>(stock, "stock_Royalty1");
+            Harness.Field<EntryPack>(rates, "chkPay").Value = "True";
+            TreeRecorder authors = Harness.Field<TreeRecorder>(rates, "mrRoyalty");
+            int row = authors.AddRow(new[] { "AUTH1" }, null);
+            authors.ExpandLine(row);
+            EventClasses.MultipleRecorder modes = (EventClasses.MultipleRecorder)((EventClasses.MultipleRecorder)authors.getRowEditor(row)).getRowEditor(1);
+            ((EventClasses.MultipleRecorder)modes.getRowEditor(0)).setRowValue(0, 0, "10");
+            Save(stock);
+            Assert.Equal("AUTH1 10.0000 0", string.Join("|", Harness.Rows("SELECT [AuthorCode], [Royalty], [Paymode] FROM [RoyaltyReg] WHERE [CompanyRecNo] = @p0 AND [StockCode] = 'BK1'", Company)
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2])));
+            Assert.True(Convert.ToBoolean(Value("SELECT [PayRoyalty] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company)));
+            // Another title shows none; the first shows its author again.
+            stock.GetType().GetProperty("AccountCode").SetValue(stock, "BK2");
+            Assert.Equal(0, authors.RowCount);
+            stock.GetType().GetProperty("AccountCode").SetValue(stock, "BK1");
+            Assert.Equal("AUTH1", authors.getRowValue(0, 0));
+        }
+
+        [Fact]
+        public void ProductWindowShowsAndKeepsATitlesRightsAllowed()
+        {
+            Sql("INSERT INTO [Rights_Allowed] ([CompanyRecNo], [StockCode], [Rights], [Language], [Exclusive], [Non_Exclusive], [Excluding]) VALUES (@p0, 'BK1', 'TR', 'FR', 'FR,BE', '', '')", Company);
+            Control stock = OpenProductWindow("BK1");
+            Section(stock, "RGT_A");
+            WrappedLibraryWPF.Rights.Views.RightsAllowedView view = Harness.Field<WrappedLibraryWPF.Rights.Views.RightsAllowedView>(Harness.Field<Control>(stock, "rightsAllowed"), "rightsAllowedView1");
+            Assert.Equal(2, Convert.ToInt32(view.RightsAllowed[0]["Countries"]));
+            Assert.True(view.SaveRightAllowed("AUD", "DE", "DE,AT,CH", "", ""));
+            Func<string> shown = () => string.Join("|", view.RightsAllowed.Cast<DataRowView>().Select(r => r["Rights"] + ":" + r["Exclusive"]));
+            Assert.Equal("AUD:DE,AT,CH|TR:FR,BE", shown());
+            view.DeleteRightAllowed(Convert.ToInt64(view.RightsAllowed[1]["RecNo"]));
+            Assert.Equal("AUD:DE,AT,CH", shown());
+            Assert.Equal(1L, Value("SELECT COUNT(*) FROM [Rights_Allowed] WHERE [CompanyRecNo] = @p0 AND [StockCode] = 'BK1'", Company));
+            stock.GetType().GetProperty("AccountCode").SetValue(stock, "BK2");
+            Assert.Equal("", shown());
+        }
+
+        [Fact]
+        public void ProductWindowChartsATitlesSales()
+        {
+            Sql("INSERT INTO [Sales_Trans] ([CompanyRecNo], [Type], [DocType], [Account], [Stock_Code], [Stock_Qty], [FX_Amount], [FX_Rate], [Date]) VALUES " +
+                "(@p0, 2, 1, 'CON1', 'BK1', 5, 50, 1, @p1), (@p0, 2, 1, 'CON1', 'BK1', 3, 30, 1, @p2), (@p0, 2, 1, 'CON1', 'BK2', 7, 70, 1, @p2)", Company, DateTime.Today.AddMonths(-2), DateTime.Today.AddMonths(-1));
+            Control stock = OpenProductWindow("BK1");
+            Section(stock, "CHART");
+            Control chart = Harness.Field<Control>(stock, "stock_Analysis1");
+            Func<string> plotted = () =>
+            {
+                // Enter in a box of the section draws the chart.
+                Harness.Call(chart, "Analysis_KeyPress", null, new KeyPressEventArgs('\r'));
+                return string.Join("|", Harness.Field<Graphs>(chart, "graphs1").DataSource.Tables[0].Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1]));
+            };
+            Assert.Equal(DateTime.Today.AddMonths(-2).ToString("yyyy-MM") + ":5|" + DateTime.Today.AddMonths(-1).ToString("yyyy-MM") + ":3", plotted());
+            Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(chart, "cboAnalysis").SelectedIndex = 2;
+            Assert.Equal("CON1:8", plotted());
+        }
+
+        [Fact]
+        public void ProductWindowsELibraryChaptersAreManagedAndSaved()
+        {
+            long log = Harness.LogLength();
+            Control stock = OpenProductWindow("BK1");
+            // The eLibrary's module is refused by the licence check, so its panel is made as the window makes it after the check.
+            Section(stock, "4:pdf");
+            Assert.Contains("Sorry, the 'eLibrary' module has not been purchased.", Harness.LoggedSince(log));
+            Stock_ELibrary chapters = new Stock_ELibrary { Tag = "4:pdf", EFormat = "4", FileExtensions = "pdf" };
+            Harness.Field<System.Collections.Generic.List<Stock_ELibrary>>(stock, "dam_Panels").Add(chapters);
+            chapters.StockCode = "BK1";
+            string[] files = { Path.GetTempFileName() + ".pdf", Path.GetTempFileName() + ".pdf" };
+            Action<Action<Control>> manage = act => Harness.WhileModal("Manage stock chapters...", f =>
+            {
+                Control dialog = f.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).First(c => c is Stock_ELibrary_Manage);
+                act(dialog);
+                Harness.Call(dialog, "btnOk_Click", null, EventArgs.Empty);
+            }, () => Harness.Call(chapters, "btnManage_Click", null, EventArgs.Empty));
+            manage(dialog =>
+            {
+                foreach (string file in files)
+                {
+                    Harness.Call(dialog, "btnAdd_Click", null, EventArgs.Empty);
+                    Control unit = Harness.Field<Control>(dialog, "chapterUnit");
+                    Harness.Field<EntryPack>(unit, "txtFile").Value = file;
+                    Harness.Field<EntryPack>(unit, "txtPrice").Value = "1.50";
+                }
+            });
+            Save(stock);
+            Func<string> kept = () => string.Join("|", Harness.Rows("SELECT [ChapterIndex], [AssetTitle], [ChapterPrice], [FileName] FROM [DAM_Assets] WHERE [CompanyRecNo] = @p0 AND [StockCode] = 'BK1' ORDER BY [ChapterIndex]", Company)
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2] + " " + Path.GetFileName(r[3].ToString())));
+            Assert.Equal("1 Chapter 1 1.5000 " + Path.GetFileName(files[0]) + "|2 Chapter 2 1.5000 " + Path.GetFileName(files[1]), kept());
+            // Read again with the title, and a chapter removed is deleted on the next save.
+            stock.GetType().GetProperty("AccountCode").SetValue(stock, "BK2");
+            stock.GetType().GetProperty("AccountCode").SetValue(stock, "BK1");
+            Assert.Equal(2, Harness.Field<DevComponents.Tree.Node>(chapters, "StartNode").Nodes.Count);
+            manage(dialog =>
+            {
+                Harness.Field<ListBox>(dialog, "lbChapters").SelectedIndex = 1;
+                Harness.Call(dialog, "btnRemove_Click", null, EventArgs.Empty);
+            });
+            Save(stock);
+            Assert.Equal("1 Chapter 1 1.5000 " + Path.GetFileName(files[0]), kept());
+            Assert.DoesNotContain("Exception", Harness.LoggedSince(log));
+            foreach (string file in files) { File.Delete(file); }
+        }
+
         private static string Isbn(string stem)
         {
             return stem + IsbnHandlers.ISBN_Handler.getISBN13CheckDigit(stem, 12);

@@ -48,6 +48,23 @@ namespace Utilities
                 string.Format("[CompanyRecNo] = {0} AND [Asset_ID] = '{1}'", DatabaseHandlers.CompanyCode, id.Replace("'", "''")));
         }
 
+        /// <summary>Deletes the assets (all or none) with their categories; false when there are none or it fails.</summary>
+        public bool DeleteAsset(System.Collections.Generic.IEnumerable<string> ids)
+        {
+            System.Collections.Generic.List<QueryHandler> qhs = new System.Collections.Generic.List<QueryHandler>();
+            foreach (string id in (ids ?? new string[0]).Where(x => !string.IsNullOrEmpty(x)))
+            {
+                foreach (string table in new[] { "DAM_CategoryAssets", "DAM_Assets" })
+                {
+                    QueryHandler qh = new QueryHandler(table, FocusFAPInterfaces.QueryType.Delete);
+                    qh.AddWhereClause(FocusFAPInterfaces.Relation.None, FocusFAPInterfaces.Brackets.None, "CompanyRecNo", FocusFAPInterfaces.Condition.Equals, DatabaseHandlers.CompanyCode, FocusFAPInterfaces.Brackets.None, FocusFAPInterfaces.FieldType.Numeric);
+                    qh.AddWhereClause(FocusFAPInterfaces.Relation.And, FocusFAPInterfaces.Brackets.None, "Asset_ID", FocusFAPInterfaces.Condition.Equals, id, FocusFAPInterfaces.Brackets.None, FocusFAPInterfaces.FieldType.Text);
+                    qhs.Add(qh);
+                }
+            }
+            return qhs.Count > 0 && DATABASE.ExecuteTransaction(qhs);
+        }
+
         /// <summary>The chapter's thumbnail (null when it has none).</summary>
         public Image getThumbnailFile(string chapterID)
         {

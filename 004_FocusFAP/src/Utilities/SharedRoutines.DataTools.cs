@@ -47,7 +47,7 @@ namespace Utilities
         #region Combos and value lists
 
         /// <summary>
-        /// Fills a combo (a combo box, a DotNetBar combo item, an EntryPack or an Infragistics combo) with the rows: the
+        /// Fills a combo (a combo box, a DotNetBar combo item, an EntryPack or an Infragistics combo) with the rows (or a list of Tupples): the
         /// first column the value, the second (else the first) the text; with <paramref name="value2"/> the text is the
         /// rows' Title column where they have one. <paramref name="value"/> puts a blank item first; <paramref name="value3"/>
         /// selects the first item.
@@ -66,6 +66,16 @@ namespace Utilities
                 }
             }
             object combo = cboNames is DevComponents.DotNetBar.ComboBoxItem ? ((DevComponents.DotNetBar.ComboBoxItem)cboNames).ComboBoxEx : cboNames;
+            System.Collections.Generic.IEnumerable<EventClasses.Tupple> tupples = getDashboardNames as System.Collections.Generic.IEnumerable<EventClasses.Tupple>;
+            if (tupples != null && combo is ComboBox)
+            {
+                // A list of Tupples goes in as it is, as its callers read the selected item back as a Tupple.
+                ComboBox list = (ComboBox)combo;
+                list.Items.Clear();
+                list.Items.AddRange(tupples.Cast<object>().ToArray());
+                if (@value3 && list.Items.Count > 0) { list.SelectedIndex = 0; }
+                return;
+            }
             if (combo is Infragistics.Win.UltraWinEditors.UltraComboEditor)
             {
                 Infragistics.Win.UltraWinEditors.UltraComboEditor editor = (Infragistics.Win.UltraWinEditors.UltraComboEditor)combo;

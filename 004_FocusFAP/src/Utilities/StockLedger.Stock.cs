@@ -76,6 +76,13 @@ namespace Utilities
             return SharedRoutines.ToInteger(StockField(columnValue, "CoverType"));
         }
 
+        /// <summary>The name of the stock's product form (its CoverType among the misc codes ProductType), "" when it has none.</summary>
+        public string getCoverTypeName(string formCode)
+        {
+            return StkText(SharedRoutines.MainValue("SELECT [Description2] FROM [MiscCodes] WHERE [Type] = @p0 AND [CompanyRecNo] = @p1 AND [Description] = @p2",
+                (int)MiscCodeTypes.ProductType, StkCompany, getCoverType(formCode).ToString(CultureInfo.InvariantCulture)));
+        }
+
         /// <summary>
         /// Without a code, the product forms a stock record can take (misc codes ProductType: the form's number, its
         /// name); with a title's code, the product forms made from it (Stock_Forms: form code, form, title).

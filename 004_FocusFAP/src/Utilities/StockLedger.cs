@@ -24,11 +24,6 @@ namespace Utilities
             throw new NotImplementedException("SalesOrderLineProperty");
         }
 
-        public string getCoverTypeName(string formCode)
-        {
-            throw new NotImplementedException("ProductionCosts");
-        }
-
 
         public DataSet getRelatedForms(string stockCode)
         {

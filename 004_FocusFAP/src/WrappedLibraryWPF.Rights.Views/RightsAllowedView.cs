@@ -25,6 +25,18 @@ namespace WrappedLibraryWPF.Rights.Views
             RightsAllowed = ds != null && ds.Tables.Count > 0 ? ds.Tables[0].DefaultView : null;
         }
 
+        /// <summary>Saves a right allowed of the stock (rights, language, territories) through the host and shows the list again.</summary>
+        public bool SaveRightAllowed(string rightsCode, string language, string exclusive, string nonExclusive, string excluding)
+        {
+            if (RightsHost == null || !RightsHost.SaveRightsAllowed(StockCode, rightsCode, language, exclusive, nonExclusive, excluding))
+            {
+                return false;
+            }
+            SetRightsHost(RightsHost, StockCode);
+            RightsAllowedChanged?.Invoke(this, EventArgs.Empty);
+            return true;
+        }
+
         /// <summary>Deletes a right allowed through the host and shows the list again.</summary>
         public void DeleteRightAllowed(long recordId)
         {
