@@ -374,8 +374,14 @@ namespace NortaLor.Tests
             XeroHelperApi.XeroController xero = XeroHelperApi.XeroController.GetInstance();
             try
             {
-                // The session the Xero portal (WPF, not run here) starts: XeroMain.Start hands the controller the main window's utility.
-                xero.Utility = new DBXeroUtility();
+                // Without a session the user is sent to the Xero portal (WPF, here its plain content): XeroMain.Start hands the
+                // controller the main window's utility, whose session (the company's tokens) then opens the integration window.
+                xero.Utility = null;
+                long log = Harness.LogLength();
+                Harness.Call(main, "btnXero_Click", null, EventArgs.Empty);
+                Assert.Contains("Please sign into your xero account using the Xero Portal.", Harness.LoggedSince(log));
+                Assert.IsType<DBXeroUtility>(xero.Utility);
+                Assert.DoesNotContain("Xero Integration", Harness.Windows(main));
                 Harness.Call(main, "btnXero_Click", null, EventArgs.Empty);
                 Assert.Contains("Xero Integration", Harness.Windows(main));
 

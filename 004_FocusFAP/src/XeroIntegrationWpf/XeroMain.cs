@@ -1,14 +1,15 @@
-using System.Windows;
-
 namespace XeroIntegrationWpf
 {
-    /// <summary>Opens the Xero integration (WPF; not run here).</summary>
+    /// <summary>
+    /// Opens the Xero portal, where the user signs into Xero (a WPF window in the product; here its plain content,
+    /// <see cref="XeroIntegrationUI"/>, as WPF does not run under Mono).
+    /// </summary>
     public static class XeroMain
     {
         private static object _utility;
-        private static Window _window;
+        private static XeroIntegrationUI _portal;
 
-        /// <summary>Opens the integration window with the host's Xero data access (an XeroHelperApi IXeroUtility).</summary>
+        /// <summary>Hands the host's Xero data access (an XeroHelperApi IXeroUtility) to the Xero controller and shows the portal.</summary>
         public static void Start(object utility)
         {
             _utility = utility;
@@ -16,13 +17,11 @@ namespace XeroIntegrationWpf
             ShowPortal();
         }
 
-        /// <summary>Shows the integration window (brings it forward when open).</summary>
+        /// <summary>Shows the portal with the host's Xero data access (the one already shown, when it is).</summary>
         public static void ShowPortal()
         {
-            if (_window != null) { _window.Activate(); return; }
-            _window = new Window { Title = "Xero Integration", Width = 900, Height = 600, Content = new XeroIntegrationUI { Utility = _utility } };
-            _window.Closed += (s, e) => _window = null;
-            _window.Show();
+            if (_portal == null) { _portal = new XeroIntegrationUI(); }
+            _portal.Utility = _utility;
         }
     }
 }
