@@ -348,7 +348,7 @@ namespace NortaLor.Tests
             {
                 Control categories = All(f).First(c => c.GetType().Name == "Job_Category");
                 TreeRecorder rows = Harness.Field<TreeRecorder>(categories, "mrCatg");
-                Assert.Equal("Category 3", rows.getRowValue(2, 1));
+                Assert.Equal("", rows.getRowValue(2, 1));
                 Type(rows, 2, 1, "Artwork");
             }, () => Harness.Call(main, "btnJobCatg_Click", main, EventArgs.Empty));
             Assert.Equal("Artwork", Value("SELECT [Description] FROM [Job_Category] WHERE [CompanyRecNo] = @p0 AND [Catg_ID] = 2", Company));

@@ -21,20 +21,6 @@ namespace Utilities
             return ds;
         }
 
-        /// <summary>Whether a project has the code.</summary>
-        public bool ProjectCodeExists(object _ParentStockCode, object value2 = default)
-        {
-            return SharedRoutines.MainValue("SELECT 1 FROM [Project_Rec] WHERE [Code] = @p0 AND [CompanyRecNo] = @p1 LIMIT 1",
-                Convert.ToString(_ParentStockCode, CultureInfo.InvariantCulture) ?? "", DatabaseHandlers.CompanyCode) != null;
-        }
-
-        /// <summary>The project's starter form (its first product form; "" when it has none).</summary>
-        public string GetStarterFormCode(string stock_code)
-        {
-            return Convert.ToString(SharedRoutines.MainValue("SELECT [RelateStock] FROM [Stock_Forms] WHERE [MainStock] = @p0 AND [CompanyRecNo] = @p1 AND [starterform] IN ('1', '-1', 'True') LIMIT 1",
-                stock_code ?? "", DatabaseHandlers.CompanyCode), CultureInfo.InvariantCulture) ?? "";
-        }
-
         /// <summary>
         /// Makes the project (row) a product form of the form number under the new code: a stock record with the
         /// project's title, contributors and publishing details, linked to the project (its starter form when it is the
@@ -58,6 +44,7 @@ namespace Utilities
                 stock.AddParameter(field, v, v is DateTime ? FieldType.DateTime : v is bool ? FieldType.Boolean : v is string ? FieldType.Text : FieldType.Numeric);
             }
             stock.AddParameter("CoverType", SharedRoutines.ToInteger(integerValue), FieldType.Numeric);
+            stock.AddParameter("ProdFormLink", project);
             stock.AddParameter("DateCreated", DateTime.Today, FieldType.Date);
             stock.AddParameter("CreatedBy", DatabaseHandlers.USERID);
             stock.AddParameter("DateUpdated", DateTime.Today, FieldType.Date);
@@ -68,7 +55,8 @@ namespace Utilities
             link.AddParameter("CompanyRecNo", DatabaseHandlers.CompanyCode, FieldType.Integer);
             link.AddParameter("MainStock", project);
             link.AddParameter("RelateStock", code);
-            link.AddParameter("starterform", GetStarterFormCode(project) == "" ? "1" : "0");
+            link.AddParameter("starterform", SharedRoutines.MainValue("SELECT 1 FROM [Stock_Forms] WHERE [MainStock] = @p0 AND [CompanyRecNo] = @p1 LIMIT 1",
+                project, DatabaseHandlers.CompanyCode) == null ? "1" : "0");
             qhs.Add(link);
             return new DatabaseHandlers().ExecuteTransaction(qhs);
         }

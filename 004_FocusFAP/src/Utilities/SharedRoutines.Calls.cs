@@ -69,11 +69,6 @@ namespace Utilities
             return result;
         }
 
-        public static void SendFileToFTPsite(object fileName, object fTP_Address, object fTP_Folder, object fTP_User, object fTP_Password, bool @value)
-        {
-            throw new NotImplementedException("DigitalAsset_Functions");
-        }
-
 
         public static object UpdateUserEmail(string rowIndex, string columnValue)
         {
@@ -99,11 +94,6 @@ namespace Utilities
         public static DataSet getOrderTypes()
         {
             throw new NotImplementedException("SOP_Maintenance");
-        }
-
-        public static DataSet getPasswordLevels()
-        {
-            throw new NotImplementedException("PROD_StageEditor");
         }
 
 
@@ -210,40 +200,11 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order");
         }
 
-        public static bool CanUpdateProdWorkflow { get { throw new NotImplementedException("ProductionsNEW"); } }
-
-        public static bool CanUseProductionProposal { get { throw new NotImplementedException("ProductionsNEW"); } }
-
-        public static bool CanUseProductionTemplate { get { throw new NotImplementedException("ProductionsNEW"); } }
-
-        public static bool CanUseProductionVendors { get { throw new NotImplementedException("ProductionsNEW"); } }
-
-        public static string ConvertToHTML(DataSet ds, string @value)
-        {
-            throw new NotImplementedException("ProductionSchedules");
-        }
-
-        public static bool DeleteRecentCode(string @value, string dr)
-        {
-            throw new NotImplementedException("ProductionsNEW");
-        }
-
-        public static bool IsProductionWIPRestricted { get { throw new NotImplementedException("ProductionsNEW"); } }
-
-        public static void SaveUserAccount(string s)
-        {
-            throw new NotImplementedException("ProductionsNEW");
-        }
-
         /// <summary>The payment due date under the account's terms: the given months, then the given days, after the transaction date.</summary>
         public static DateTime getDueDate(DateTime transactionDate, int days, int months)
         {
             return transactionDate.AddMonths(months).AddDays(days);
         }
 
-        public static string getUserAccount()
-        {
-            throw new NotImplementedException("ProductionsNEW");
-        }
     }
 }

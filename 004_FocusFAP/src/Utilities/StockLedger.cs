@@ -24,7 +24,6 @@ namespace Utilities
             throw new NotImplementedException("SalesOrderLineProperty");
         }
 
-
         public DataSet getRelatedForms(string stockCode)
         {
             throw new NotImplementedException("SharedDialogs");
@@ -35,17 +34,7 @@ namespace Utilities
             throw new NotImplementedException("SalesRepManager");
         }
 
-        public DataSet getStockGroups()
-        {
-            throw new NotImplementedException("SalesRepManager");
-        }
-
         public int getStockTotalPages(string stockCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
-        public double getStockWeight(string i)
         {
             throw new NotImplementedException("POP_Order");
         }
@@ -53,16 +42,6 @@ namespace Utilities
         public double getStock_SUPPFXRRP(string stockCode)
         {
             throw new NotImplementedException("POP_Order");
-        }
-
-        public bool AddProductForm(object stock_code, string columnValue)
-        {
-            throw new NotImplementedException("ProductionPrintRun");
-        }
-
-        public bool DeleteProductForm(object stock_code, string columnValue)
-        {
-            throw new NotImplementedException("ProductionPrintRun");
         }
 
         public bool IsSubscriptionsTitle(object stock_Code)
@@ -73,16 +52,6 @@ namespace Utilities
         public object getLocationRemark(string stockCode, string currLocation)
         {
             throw new NotImplementedException("SOP_Order");
-        }
-
-        public string getProductFormName(object item)
-        {
-            throw new NotImplementedException("Prefer_Others_PROD");
-        }
-
-        public string getStockISBN_Any(string stockCode)
-        {
-            throw new NotImplementedException("POP_Order");
         }
 
         public DataSet getStockTitles()
