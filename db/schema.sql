@@ -2142,6 +2142,15 @@ CREATE TABLE IF NOT EXISTS [MonitorLog] (
 
 -- Tables and columns that the screens of Purchase orders read and write.
 --
+-- A supplier's job cost code that its order lines start with; a shipper's address; a location's name and address.
+ALTER TABLE [Dealers] ADD COLUMN IF NOT EXISTS [CostCode] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Shippers] ADD COLUMN IF NOT EXISTS [Address1] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Address2] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Address3] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Address4] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Address5] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Locn_Addr] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Name] VARCHAR(255) NULL DEFAULT '';
+-- The sales order lines of print-on-demand titles: the back-to-back purchase order raised for each and where it is delivered.
+ALTER TABLE [Sales_Ord_Detail] ADD COLUMN IF NOT EXISTS [Location] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Quantity] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [B2B_PORef] INT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [B2B_Location] VARCHAR(255) NULL DEFAULT '';
 
 -- Tables and columns that the screens of Fulfilment, sales reps and subscriptions read and write.
 --

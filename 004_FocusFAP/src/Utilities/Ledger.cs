@@ -381,19 +381,9 @@ namespace Utilities
             throw new NotImplementedException("Dealers_Bank");
         }
 
-        public string getDealerCostCode(string txtCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
         public decimal getDealerCredLimit(string sponsor)
         {
             throw new NotImplementedException("SharedDialogs");
-        }
-
-        public double getDealerDiscount(string accountCode)
-        {
-            throw new NotImplementedException("POP_Order");
         }
 
         public string getDealerFirstName(object acctCode)
@@ -584,11 +574,6 @@ namespace Utilities
         public object getRightsCodes()
         {
             throw new NotImplementedException("Royalty_Rates");
-        }
-
-        public string getShipperAddress(object cboShip)
-        {
-            throw new NotImplementedException("POP_Order");
         }
 
         public string getStatementAcctCode(object lstStatements)

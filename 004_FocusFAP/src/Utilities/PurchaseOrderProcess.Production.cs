@@ -52,7 +52,8 @@ namespace Utilities
             int quantity = SharedRoutines.ToInteger(del_Total);
             decimal price = (decimal)SharedRoutines.ToDouble(unitCost);
             decimal line = Math.Round(quantity * price * (100 - (decimal)d) / 100, 2);
-            decimal weight = (decimal)(SharedRoutines.ToDouble(luProduct2) * quantity);
+            // A print instruction gives the unit weight; an order's line (POP_Order) its line's weight already.
+            decimal weight = (decimal)(SharedRoutines.ToDouble(luProduct2) * (@value4 ? quantity : 1));
             QueryHandler q = Insert("Purch_Ord_Detail");
             q.AddParameter("Ord_Ref", SharedRoutines.ToLong(purchOrder), FieldType.Int);
             q.AddParameter("Location", @value ?? "", FieldType.Text);

@@ -619,11 +619,6 @@ namespace Utilities
             throw new NotImplementedException("ReportViewer_System");
         }
 
-        public static string getLocationAddress(object cboLocn)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
         public static string getSaleTypeReportFile(object docNos, object invoice)
         {
             throw new NotImplementedException("SharedDialogs");

@@ -296,19 +296,9 @@ namespace Utilities
             throw new NotImplementedException("Stock.General");
         }
 
-        public int getStockTotalPages(string stockCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
         public DataSet getStockUserFields(string _acctCode = default)
         {
             throw new NotImplementedException("CustomFieldsLIVE");
-        }
-
-        public double getStock_SUPPFXRRP(string stockCode)
-        {
-            throw new NotImplementedException("POP_Order");
         }
 
         public DataSet getSupercededTitles(string stockCode)
