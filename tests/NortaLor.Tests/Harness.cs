@@ -247,6 +247,28 @@ namespace NortaLor.Tests
 
         #endregion
 
+        #region Mail
+
+        /// <summary>
+        /// The local SMTP server of db/mail.sh (started when none listens on NORTALOR_MAIL_PORT, default 2525): its port,
+        /// and the folder its messages land in (the new/ folder of NORTALOR_MAIL_DIR, default /tmp/nortalor-mail-port).
+        /// </summary>
+        internal static int MailServer(out string inbox)
+        {
+            int port = int.Parse(Environment.GetEnvironmentVariable("NORTALOR_MAIL_PORT") ?? "2525");
+            string folder = Environment.GetEnvironmentVariable("NORTALOR_MAIL_DIR") ?? "/tmp/nortalor-mail-" + port;
+            inbox = Path.Combine(folder, "new");
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (dir != null && !File.Exists(Path.Combine(dir, "db", "mail.sh"))) { dir = Path.GetDirectoryName(dir.TrimEnd('/')); }
+            System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo("bash", Path.Combine(dir, "db", "mail.sh")) { UseShellExecute = false };
+            start.EnvironmentVariables["NORTALOR_MAIL_PORT"] = port.ToString();
+            start.EnvironmentVariables["NORTALOR_MAIL_DIR"] = folder;
+            System.Diagnostics.Process.Start(start).WaitForExit(15000);
+            return port;
+        }
+
+        #endregion
+
         #region Error log
 
         internal static long LogLength()
@@ -254,10 +276,12 @@ namespace NortaLor.Tests
             return File.Exists(ErrorLogger.ErrorLogFile) ? new FileInfo(ErrorLogger.ErrorLogFile).Length : 0;
         }
 
+        /// <summary>What was logged after the log had <paramref name="length"/> bytes (LogLength counts bytes, not characters).</summary>
         internal static string LoggedSince(long length)
         {
-            string log = File.Exists(ErrorLogger.ErrorLogFile) ? File.ReadAllText(ErrorLogger.ErrorLogFile) : "";
-            return log.Substring((int)Math.Min(length, log.Length));
+            byte[] log = File.Exists(ErrorLogger.ErrorLogFile) ? File.ReadAllBytes(ErrorLogger.ErrorLogFile) : new byte[0];
+            int from = (int)Math.Min(length, log.Length);
+            return System.Text.Encoding.UTF8.GetString(log, from, log.Length - from);
         }
 
         #endregion

@@ -225,8 +225,8 @@ namespace NortaLor.Tests
         /// <summary>Two kinds of product form, cost codes and categories, and a printer whose litho scale prices 500 copies and each 100 more.</summary>
         private static void Printing()
         {
-            Harness.Sql("INSERT INTO ProductForms (CompanyRecNo, FormID, FormName) VALUES (@p0, 1, 'Paperback'), (@p0, 2, 'Hardback')", Company);
-            Harness.Sql("INSERT INTO Job_Categories (CompanyRecNo, CategoryID, Description) VALUES (@p0, 0, 'Printing'), (@p0, 1, 'Editorial')", Company);
+            Harness.Sql("INSERT INTO MiscCodes (CompanyRecNo, Type, Description, Description2) VALUES (@p0, 143, '1', 'Paperback'), (@p0, 143, '2', 'Hardback')", Company);
+            Harness.Sql("INSERT INTO Job_Category (CompanyRecNo, Catg_ID, Description) VALUES (@p0, 0, 'Printing'), (@p0, 1, 'Editorial')", Company);
             Harness.Sql("INSERT INTO Job_Costs (CompanyRecNo, Code, Description, Category, Unit_Rate, Inc_Calc, IsPrinting, IsShared) VALUES " +
                 "(@p0, 'PRINT', 'Printing', '0', 0, '1', 1, 0), (@p0, 'EDIT', 'Copy-editing a page', '1', 2.5, '1', 0, 1)", Company);
             Harness.Sql("INSERT INTO Dealers (CompanyRecNo, Code, Company, AcctType, Address1, Town) VALUES (@p0, 'PRN1', 'Print House', 'PL', '1 Press Lane', 'Leeds')", Company);
@@ -234,7 +234,7 @@ namespace NortaLor.Tests
             Harness.Sql("INSERT INTO Prod_Scale (CompanyRecNo, AcctCode, ScaleID, Prod_Form) VALUES (@p0, 'PRN1', 1, '')", Company);
             Harness.Sql("INSERT INTO Prod_ScaleCosts (CompanyRecNo, AcctCode, ScaleID, Charge_Type, Page_Extent, InitialCopy, RunOnCopy, InitialCost, RunOnCost) " +
                 "VALUES (@p0, 'PRN1', 1, 'Litho', 256, 500, 100, 2000, 150)", Company);
-            Harness.Sql("INSERT INTO Locn_Addr (Code, Address1) SELECT 'MAIN', 'Warehouse' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Locn_Addr WHERE Code = 'MAIN')");
+            Harness.Sql("INSERT INTO MiscCodes (CompanyRecNo, Type, Description, Description2) VALUES (@p0, 20, 'MAIN', 'Warehouse')", Company);
         }
 
         /// <summary>The project's hardback besides its paperback, and the profile's budgets: 1,050 paperbacks and 300 hardbacks.</summary>
@@ -309,8 +309,8 @@ namespace NortaLor.Tests
                 Harness.Answering("Yes", () => Harness.Click(instruction, "btnOk"));
             }, () => Harness.Call(profile, "PrintInstruction_Click", null, EventArgs.Empty));
             DataRow order = Harness.Rows("SELECT * FROM Purch_Ord_Header WHERE CompanyRecNo = @p0", Company).Rows[0];
-            Assert.Equal("PRN1 1 2000", string.Format("{0} {1} {2:0}", order["VendorCode"], order["IsInstruction"], order["Amount"]));
-            Assert.Equal(new object[] { "SEA-HB", 300, "PRINT" }, Harness.Rows("SELECT StockCode, Quantity, Cost_Code FROM Purch_Ord_Detail WHERE CompanyRecNo = @p0 AND Ord_Ref = @p1",
+            Assert.Equal("PRN1 True 2000", string.Format("{0} {1} {2:0}", order["VendorCode"], order["IsInstruction"], order["Amount"]));
+            Assert.Equal(new object[] { "SEA-HB", 300, "PRINT" }, Harness.Rows("SELECT StockCode, Quantity, CostCode FROM Purch_Ord_Detail WHERE CompanyRecNo = @p0 AND Ord_Ref = @p1",
                 Company, order["Ord_Ref"]).Rows[0].ItemArray);
             Assert.Equal(new object[] { "SEA-HB", "MAIN", 300 }, Harness.Rows("SELECT StockCode, DeliverTo, NumCopies FROM Prod_Customs WHERE CompanyRecNo = @p0", Company).Rows[0].ItemArray);
             Assert.Equal(order["Ord_Ref"], Value("SELECT OrderRef FROM Prod_Profile WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company));
@@ -359,7 +359,7 @@ namespace NortaLor.Tests
             Assert.Contains("Send the contract", asked[0]);
             DataRow project = Harness.Rows("SELECT * FROM Project_Rec WHERE CompanyRecNo = @p0 AND Code = @p1", Company, Code(stock)).Rows[0];
             Assert.Equal("30910038-206c-4320-8222-4f4bc5bd0508", project["WorkStage"]);
-            Assert.Equal("1 " + DateTime.Today.ToString("yyyy-MM-dd") + " Contract sent", string.Format("{0} {1:yyyy-MM-dd} {2}", project["Contr_Sent_Ok"], project["Contr_Sent"], project["Prod_Status"]));
+            Assert.Equal("True " + DateTime.Today.ToString("yyyy-MM-dd") + " Contract sent", string.Format("{0} {1:yyyy-MM-dd} {2}", project["Contr_Sent_Ok"], project["Contr_Sent"], project["Prod_Status"]));
             Assert.Contains("Milestone reached: Contract sent", (string)Value("SELECT Details FROM Prod_TransitionHistory WHERE CompanyRecNo = @p0 AND StockCode = @p1", Company, Code(stock)));
             Assert.Equal("", Value("SELECT WorkStage FROM Project_Rec WHERE CompanyRecNo = @p0 AND Code = 'PRJ00002'", Company));
         }

@@ -154,7 +154,9 @@ namespace Database
                         string.Join(", ", _fields.Select(f => Name(f.Field))), string.Join(", ", _fields.Select((f, i) => ValueSql(f, i))));
                     break;
                 case QueryType.Delete:
-                    sql = "DELETE FROM " + Name(QueryTable) + WhereSql();
+                    // A delete given fields (a ClearRecord) deletes the rows with those values.
+                    sql = "DELETE FROM " + Name(QueryTable) + (_where.Count == 0 && _fields.Count > 0
+                        ? " WHERE " + string.Join(" AND ", _fields.Select((f, i) => Name(f.Field) + " = " + ValueSql(f, i))) : WhereSql());
                     break;
                 case QueryType.Select:
                     sql = string.Format("SELECT {0} FROM {1}{2}", _fields.Count == 0 ? "*" : string.Join(", ", _fields.Select(f => Name(f.Field))), Name(QueryTable), WhereSql());
@@ -199,7 +201,8 @@ namespace Database
             if (value == null || value == DBNull.Value) { return DBNull.Value; }
             switch (fieldType)
             {
-                case FieldType.Integer: return SharedRoutines.ToLong(value);
+                // The screens pass amounts with decimals as numbers too (a rate of 1.27, a credit limit): they keep them.
+                case FieldType.Integer: { decimal d = SharedRoutines.ToDecimal(value); return d == decimal.Truncate(d) ? (object)SharedRoutines.ToLong(value) : d; }
                 case FieldType.Numeric: return SharedRoutines.ToDecimal(value);
                 case FieldType.Boolean: return SharedRoutines.ToBoolean(value);
                 case FieldType.Date:

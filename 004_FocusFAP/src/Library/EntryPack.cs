@@ -117,12 +117,16 @@ namespace Library
 
         /// <summary>The kind of editor the field type shows; Custom is a drop-down whose items and buttons the owner adds (AddItem, AddComboButton).</summary>
         [Browsable(false)]
+        /// <summary>
+        /// The editor shown: a text field given drop-down items is an editable drop-down (as FreeText with items is); the
+        /// numeric entry type with a text data type (titles, names the screens give it) is a text box.
+        /// </summary>
         public EntryKind Kind
         {
             get
             {
-                EntryKind kind = _fieldType == EntryType.Custom ? EntryKind.DropDown : EntryTypeKinds.KindOf(_fieldType);
-                // The screens give text fields (titles, names) the numeric entry type with a text data type: those are text boxes.
+                EntryKind kind = EntryTypeKinds.KindOf(_fieldType);
+                if (_fieldType == EntryType.Custom || (kind <= EntryKind.MultiLine && _items.Count > 0)) return EntryKind.DropDown;
                 return _textData && (kind == EntryKind.Numeric || kind == EntryKind.Decimal) ? EntryKind.Text : kind;
             }
         }
@@ -319,7 +323,10 @@ namespace Library
         #endregion
 
         #region Values
-        /// <summary>The value as text: the typed text, the chosen key(s), "True"/"False", or the date.</summary>
+        /// <summary>
+        /// The value as text: the typed text, the chosen key(s), "True"/"False", or the date. Setting a different value
+        /// raises ValueChanged, as an edit does (the screens' own loads rely on it and then clear their modified flags).
+        /// </summary>
         public string Value
         {
             get { return ReadValue(); }
@@ -342,7 +349,12 @@ namespace Library
             set
             {
                 _text = value ?? "";
-                if (_editor is ComboBox c && c.DropDownStyle != ComboBoxStyle.DropDownList) c.Text = _text;
+                if (_editor is ComboBox c && c.DropDownStyle != ComboBoxStyle.DropDownList)
+                {
+                    // A text that is no item's leaves no item chosen, so the value is the text typed.
+                    if (!_items.Any(i => string.Equals(i.Text, _text, StringComparison.CurrentCultureIgnoreCase))) c.SelectedIndex = -1;
+                    c.Text = _text;
+                }
                 else if (_editor is RecordFinder f) f.Text = _text;
                 else if (!(_editor is ComboBox)) WriteValue(_text);
             }
@@ -527,15 +539,22 @@ namespace Library
             return _dropDownStyle == Infragistics.Win.DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
         }
 
+        /// <summary>The value last reported by ValueChanged (or set), so a selection of the same value is no change.</summary>
+        private string _reportedValue = "";
+
         private void Edited(object sender, EventArgs e)
         {
             if (_loading) return;
+            string v = ReadValue();
+            if (v == _reportedValue && (_editor is ComboBox || _editor is ListBox)) return;
+            _reportedValue = v;
             WasModified = true;
             ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private void RefreshItems(string value)
         {
+            if (_editor != null && !(_editor is ComboBox) && Kind == EntryKind.DropDown) { BuildEditor(value); return; }
             bool was = _loading;
             _loading = true;
             if (_editor is ComboBox c) FillCombo(c);
@@ -611,14 +630,14 @@ namespace Library
                 case ComboBox c:
                     if (c.SelectedItem is Tupple t) return t.Key == null ? "" : t.Key.ToString();
                     var match = _items.FirstOrDefault(i => string.Equals(i.Text, c.Text, StringComparison.CurrentCultureIgnoreCase));
-                    return match != null ? Convert.ToString(match.Key) : (c.DropDownStyle == ComboBoxStyle.DropDownList ? "" : c.Text);
+                    return match != null ? Convert.ToString(match.Key) ?? "" : (c.DropDownStyle == ComboBoxStyle.DropDownList ? "" : c.Text ?? "");
                 case CheckBox k: return k.Checked ? "True" : "False";
                 case ListBox _: return string.Join(";", SelectedListItems().Select(i => Convert.ToString(i.Key)));
                 case TreeView tv: return tv.SelectedNode == null ? "" : Convert.ToString(tv.SelectedNode.Tag);
                 case RecordFinder f: return Convert.ToString(f.Value);
                 case LinkLabel _: return _linkValue;
                 case null: return "";
-                default: return _editor.Text;
+                default: return _editor.Text ?? "";
             }
         }
 
@@ -629,9 +648,15 @@ namespace Library
             return Enumerable.Empty<Tupple>();
         }
 
+        /// <summary>
+        /// Sets the value as the code does: like the editors it stands for, a change raises ValueChanged (and, for a
+        /// list, SelectionChanged), unless it happens while the field itself is loading; it does not count as an edit.
+        /// </summary>
         private void WriteValue(string value)
         {
+            // A value set by code that changes the field raises ValueChanged, as the user's edit does (not while loading).
             bool was = _loading;
+            string before = was ? null : ReadValue();
             _loading = true;
             try
             {
@@ -672,6 +697,12 @@ namespace Library
             }
             finally { _loading = was; }
             WasModified = false;
+            _reportedValue = ReadValue();
+            if (!was && before != _reportedValue)
+            {
+                ValueChanged?.Invoke(this, EventArgs.Empty);
+                if (_editor is ComboBox || _editor is ListBox || _editor is TreeView) SelectionChanged?.Invoke(this, EventArgs.Empty);
+            }
         }
 
         private static TreeNode FindNode(TreeNodeCollection nodes, string key)
@@ -726,6 +757,16 @@ namespace Library
         protected override void OnResize(EventArgs e) { base.OnResize(e); LayoutParts(); }
 
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); _editor?.Focus(); }
+
+        /// <summary>
+        /// A field whose AutoValidate is EnableAllowFocusChange keeps the message its Validating handlers set but holds
+        /// neither the focus nor its form's closing, as that setting means (Mono's forms would otherwise refuse to close).
+        /// </summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (AutoValidate == AutoValidate.EnableAllowFocusChange) e.Cancel = false;
+        }
 
         private void LayoutParts()
         {

@@ -1,6 +1,6 @@
 namespace Utilities
 {
-    /// <summary>The kinds of criteria type the screens pick from.</summary>
+    /// <summary>The kinds of criteria type the screens pick from (the purchase order maintenance's PURCH_ORD_ names are the criteria panel's purchase order kinds).</summary>
     public enum CRITERIA_TYPE
     {
         ACC_CODE = 0,
@@ -50,11 +50,11 @@ namespace Utilities
         PO_StockCode = 44,
         PO_SupplierCode = 45,
         PO_SuppRef = 46,
-        PURCH_ORD_CODE = 47,
-        PURCH_ORD_DATE = 48,
-        PURCH_ORD_ITEM = 49,
-        PURCH_ORD_JOB = 50,
-        PURCH_ORD_SUPPLIER = 51,
+        PURCH_ORD_CODE = PO_ORDER_NO,
+        PURCH_ORD_DATE = ORDER_DATE,
+        PURCH_ORD_ITEM = SUPPLIER_ORDER,
+        PURCH_ORD_JOB = SUPPLIER_REF,
+        PURCH_ORD_SUPPLIER = SUPPLIER_SOP_CODE,
         REQBY_DATE = 52,
         ReqByDate = 53,
         SALETYPE = 54,

@@ -37,7 +37,7 @@ namespace Utilities
         /// <summary>The part before the first separator ("DAT_x" gives "DAT"; the whole text when there is none).</summary>
         public static string StripFirstPart(this string text, string separator)
         {
-            return SharedRoutines.StripText(text, separator, false, true);
+            return SharedRoutines.StripText(text, separator, false, false);
         }
 
         /// <summary>The part after the last separator ("A_5" gives "5"; the whole text when there is none).</summary>
@@ -184,9 +184,10 @@ namespace Utilities
             catch (FormatException) { return ""; }
         }
 
-        /// <summary>The XML text as a document.</summary>
+        /// <summary>The XML text as a document (null when there is no text, as for a setting never saved).</summary>
         public static System.Xml.XmlDocument ToXmlDocument(this string xml)
         {
+            if (string.IsNullOrWhiteSpace(xml)) { return null; }
             System.Xml.XmlDocument document = new System.Xml.XmlDocument();
             document.XmlResolver = null;
             document.LoadXml(xml);

@@ -24,7 +24,6 @@ namespace Utilities
             throw new NotImplementedException("DigitalAsset_Formatter");
         }
 
-
         public static IDAM_Interface getDAM_Interface(string _AreaID)
         {
             throw new NotImplementedException("DigitalAsset_Panel");
@@ -35,11 +34,6 @@ namespace Utilities
             throw new NotImplementedException("DigitalAssetProperty");
         }
 
-        public string CreateFullPreviewFile(object dam, object hRef)
-        {
-            throw new NotImplementedException("Stock_ELibrary");
-        }
-
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public bool DeleteAsset(object _ID)
@@ -47,27 +41,10 @@ namespace Utilities
             throw new NotImplementedException("DigitalAssetProperty");
         }
 
-        public string FTP_Address { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
-
-        public string FTP_Folder { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
-
-        public string FTP_Password { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
-
-        public string FTP_User { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
-
-        public DataSet GetStockELibraryAssets(string _stockCode, string[] fileExtensions)
-        {
-            throw new NotImplementedException("Stock_ELibrary");
-        }
 
         public bool IsValidCategory(object @value)
         {
             throw new NotImplementedException("DigitalAssetProperty");
-        }
-
-        public bool SaveChapter(object iD, object index, object title, object price, object pdfFile, string _stockCode, object areaCode, object images)
-        {
-            throw new NotImplementedException("Stock_ELibrary");
         }
 
         public object SupportedFileTypes { get { throw new NotImplementedException("DigitalAsset_FuncUnit"); } }
@@ -86,11 +63,6 @@ namespace Utilities
         public bool DeleteRedundantAreaSettings()
         {
             throw new NotImplementedException("DigitalAssetManagement");
-        }
-
-        public DataSet getCategories(string parentKey, string @value, bool @value2)
-        {
-            throw new NotImplementedException("DigitalAsset_Categories");
         }
 
         public string getCategoryFolderID(object i)
@@ -118,11 +90,6 @@ namespace Utilities
             throw new NotImplementedException("DigitalAsset_Formats");
         }
 
-        public DataSet getKeywords()
-        {
-            throw new NotImplementedException("DigitalAssetSingles");
-        }
-
         public object getPermissions(string parentKey)
         {
             throw new NotImplementedException("DigitalAsset_Categories");
@@ -136,16 +103,6 @@ namespace Utilities
         public string getPreviewFileName(double @value, string _format, object _ID)
         {
             throw new NotImplementedException("DigitalAssetProperty");
-        }
-
-        public DataSet getRatings()
-        {
-            throw new NotImplementedException("DigitalAssetSingles");
-        }
-
-        public System.Drawing.Image getThumbnailFile(string chapterID)
-        {
-            throw new NotImplementedException("Stock_ELibrary");
         }
 
         public bool IsMultiMediaOrMusic(object item)

@@ -7,7 +7,7 @@ namespace Utilities
     /// <summary>
     /// What production reads of job costing: the cost codes (Job_Costs: category, unit rate, whether printing, shared
     /// between product forms or included in the production cost calculations) and the cost categories' descriptions
-    /// (Job_Categories, categories 0 to 8).
+    /// (Job_Category, categories 0 to 8).
     /// </summary>
     public partial class JobCosting
     {
@@ -41,13 +41,6 @@ namespace Utilities
             return SharedRoutines.ToBoolean(CostField(code, "IsShared"));
         }
 
-        /// <summary>The category's description ("" for an unused category).</summary>
-        public string getCategoryDescription(double catgID)
-        {
-            object d = SharedRoutines.MainValue("SELECT [Description] FROM [Job_Categories] WHERE [CompanyRecNo] = @p0 AND [CategoryID] = @p1", DatabaseHandlers.CompanyCode, (int)catgID);
-            return d == null || d == DBNull.Value ? "" : Convert.ToString(d);
-        }
-
         /// <summary>
         /// The cost codes (code and description): all of them; with true the printing ones; with a category number
         /// those of the category.
@@ -70,14 +63,5 @@ namespace Utilities
             return profileID == null ? rate : SharedRoutines.Round(rate * SharedRoutines.ToDouble(profileID), 2);
         }
 
-        /// <summary>The cost code lines start with: the first printing cost code, else the first code.</summary>
-        public string DefaultCostCode
-        {
-            get
-            {
-                object c = SharedRoutines.MainValue("SELECT [Code] FROM [Job_Costs] WHERE [CompanyRecNo] = @p0 ORDER BY [IsPrinting] DESC, [Code] LIMIT 1", DatabaseHandlers.CompanyCode);
-                return c == null || c == DBNull.Value ? "" : Convert.ToString(c);
-            }
-        }
     }
 }

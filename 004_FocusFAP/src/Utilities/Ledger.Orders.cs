@@ -17,12 +17,6 @@ namespace Utilities
             return Field(DealerRow(txtCode), "CostCode");
         }
 
-        /// <summary>The account's trade discount percent.</summary>
-        public double getDealerDiscount(string accountCode)
-        {
-            return SharedRoutines.ToDouble(Field(DealerRow(accountCode), "Discount"));
-        }
-
         /// <summary>The shipper's name and address, a line each ("" when there is no such shipper).</summary>
         public string getShipperAddress(object cboShip)
         {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using Database;
 
@@ -183,7 +184,7 @@ namespace Utilities
 
         #endregion
 
-        #region Area budgets (Prod_Profile_Forms; defaults by product form kind in Prod_Areas)
+        #region Area budgets (Prod_Profile_Forms; defaults by product form kind in Prod_Areas, whose getters are in Production.Preferences)
 
         public bool HasProfileAreaBudgets(object stockCode, double lastProfileID)
         {
@@ -195,11 +196,13 @@ namespace Utilities
         {
             int profile = SharedRoutines.ToInteger(lastProfileID);
             if (profile <= 0) { return true; }
-            int formID = SharedRoutines.ToInteger(Value("SELECT [CoverType] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1", Company, dr ?? ""));
-            if (Rows("SELECT 1 FROM [Prod_Areas] WHERE [CompanyRecNo] = @p0 AND [FormID] = @p1 LIMIT 1", Company, formID).Rows.Count == 0) { formID = 0; }
+            // The budgets of the form's kind (formID, the kind's number as text), else the parent form's (formID '').
+            int kind = SharedRoutines.ToInteger(Value("SELECT [CoverType] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1", Company, dr ?? ""));
+            string formID = kind == 0 ? "" : kind.ToString(CultureInfo.InvariantCulture);
+            if (Rows("SELECT 1 FROM [Prod_Areas] WHERE [CompanyRecNo] = @p0 AND [formID] = @p1 LIMIT 1", Company, formID).Rows.Count == 0) { formID = ""; }
             Execute("DELETE FROM [Prod_Profile_Forms] WHERE [CompanyRecNo] = @p0 AND [Profile_ID] = @p1 AND [StockCode] = @p2", Company, profile, dr ?? "");
             Execute("INSERT INTO [Prod_Profile_Forms] ([CompanyRecNo], [ParentStock], [StockCode], [Profile_ID], [Geo_Area], [Revw_Qty], [Sales_Qty], [Discount]) " +
-                "SELECT @p0, @p1, @p2, @p3, [Geo_Area], [Revw_Qty], [Sales_Qty], [Discount] FROM [Prod_Areas] WHERE [CompanyRecNo] = @p0 AND IFNULL([FormID], 0) = @p4",
+                "SELECT @p0, @p1, @p2, @p3, [Geo_Area], [Revw_Qty], [Sales_Qty], [Discount] FROM [Prod_Areas] WHERE [CompanyRecNo] = @p0 AND IFNULL([formID], '') = @p4",
                 Company, Text(stockCode), dr ?? "", profile, formID);
             return true;
         }
@@ -239,19 +242,6 @@ namespace Utilities
         {
             return SharedRoutines.ToLong(Value("SELECT SUM(IFNULL([Revw_Qty], 0) + IFNULL([Sales_Qty], 0)) FROM [Prod_Profile_Forms] WHERE [CompanyRecNo] = @p0 " +
                 "AND [Profile_ID] = @p1 AND [StockCode] = @p2", Company, SharedRoutines.ToInteger(profileID), del_Product ?? ""));
-        }
-
-        /// <summary>The default area budgets of a product form kind ("" the general ones).</summary>
-        public object getAreaBudgets(string @value)
-        {
-            return AsDataSet(Rows("SELECT [Geo_Area], [Revw_Qty], [Sales_Qty], [Discount] FROM [Prod_Areas] WHERE [CompanyRecNo] = @p0 AND IFNULL([FormID], 0) = @p1 ORDER BY [Geo_Area]",
-                Company, SharedRoutines.ToInteger(@value)));
-        }
-
-        /// <summary>The product form kinds that have default area budgets of their own.</summary>
-        public DataSet getAreaBudgetFormIDs()
-        {
-            return AsDataSet(Rows("SELECT DISTINCT [FormID] FROM [Prod_Areas] WHERE [CompanyRecNo] = @p0 AND IFNULL([FormID], 0) <> 0 ORDER BY [FormID]", Company));
         }
 
         #endregion

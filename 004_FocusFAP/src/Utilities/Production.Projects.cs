@@ -62,9 +62,6 @@ namespace Utilities
         /// <summary>The purchase ledger: the vendors (printers, suppliers) of production.</summary>
         public Ledger ACCOUNT { get; } = new Ledger(false);
 
-        /// <summary>The stock ledger: the product forms of the projects.</summary>
-        public StockLedger STOCK { get; } = new StockLedger();
-
         #endregion
 
         #region Projects
@@ -192,8 +189,8 @@ namespace Utilities
         /// <summary>The Stock_Rec rows of the project's product forms.</summary>
         private static DataTable FormRows(string projectCode)
         {
-            return Rows("SELECT [Code], [BKTitle], [CoverType], [ISBN], [Published] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [ProdFormLink] = @p1 ORDER BY [Code]",
-                Company, projectCode ?? "");
+            return Rows("SELECT [Code], [BKTitle], [CoverType], [ISBN], [Published] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND ([ProdFormLink] = @p1 " +
+                "OR [Code] IN (SELECT [RelateStock] FROM [Stock_Forms] WHERE [CompanyRecNo] = @p0 AND [MainStock] = @p1)) ORDER BY [Code]", Company, projectCode ?? "");
         }
 
         /// <summary>The project's product forms: Stock Code, Cover Format (the kind of form), Stock Title.</summary>
@@ -203,11 +200,15 @@ namespace Utilities
         }
 
         /// <summary>
-        /// The project's starter product form: the form of the preferred starter type (Prod_Prefers.StarterProductForm),
-        /// else its first form; the project's own code when it has no forms yet (its schedules then stand on the project).
+        /// The project's starter product form: the one its link marks as the starter (Stock_Forms.starterform), else the
+        /// form of the preferred starter type (Prod_Prefers.StarterProductForm), else its first form; the project's own code
+        /// when it has no forms yet (its schedules then stand on the project).
         /// </summary>
         public string GetStarterFormCode(string stock_code)
         {
+            string marked = Text(Value("SELECT [RelateStock] FROM [Stock_Forms] WHERE [MainStock] = @p0 AND [CompanyRecNo] = @p1 AND [starterform] IN ('1', '-1', 'True') LIMIT 1",
+                stock_code ?? "", Company));
+            if (marked != "") { return marked; }
             DataTable forms = FormRows(stock_code);
             if (forms.Rows.Count == 0) { return stock_code ?? ""; }
             string starter = Text(Prefer("StarterProductForm"));

@@ -75,12 +75,6 @@ namespace Utilities
             return SharedRoutines.ToInteger(Value("SELECT [TotWords] FROM [Prod_Words] WHERE [CompanyRecNo] = @p0 AND [PaperSize] = @p1", Company, Text(cboTrim)));
         }
 
-        /// <summary>The page sizes and their words a page, for the preferences.</summary>
-        public object getPaperWords()
-        {
-            return AsDataSet(Rows("SELECT [PaperSize], [TotWords] FROM [Prod_Words] WHERE [CompanyRecNo] = @p0 ORDER BY [PaperSize]", Company));
-        }
-
         /// <summary>The colour tip-ins entered on profiles so far.</summary>
         public DataSet getColorTipins() { return UsedValues("ColorTipIn"); }
 
@@ -99,21 +93,9 @@ namespace Utilities
             return STOCK.getProductForms();
         }
 
-        /// <summary>The production people (accounts flagged as production persons): code and name.</summary>
-        public DataSet getProductionPersonnel()
-        {
-            return AsDataSet(Rows("SELECT [Code], [Company] FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [IsProdnPerson] <> 0 ORDER BY [Company]", Company));
-        }
-
         #endregion
 
         #region Lead days and working days
-
-        /// <summary>The schedule types' lead days and the dates they link to, for the preferences.</summary>
-        public object getLeadDays()
-        {
-            return AsDataSet(Rows("SELECT [SchedType], [LeadDays], [LinkBasis], [AutoDates], [AutoContract] FROM [Prod_LeadDays] WHERE [CompanyRecNo] = @p0 ORDER BY [SchedType]", Company));
-        }
 
         private static DataRow LeadRow(string scheduleType)
         {
@@ -133,16 +115,6 @@ namespace Utilities
         {
             DataRow r = LeadRow(scheduleType);
             return r == null ? 0 : SharedRoutines.ToInteger(r["LeadDays"]);
-        }
-
-        public object getHolidays()
-        {
-            return AsDataSet(Rows("SELECT [HolidayDate] FROM [Prod_Holidays] WHERE [CompanyRecNo] = @p0 ORDER BY [HolidayDate]", Company));
-        }
-
-        public object getHolidaysForeign()
-        {
-            return AsDataSet(Rows("SELECT [HolidayDate] FROM [Prod_HolidaysForeign] WHERE [CompanyRecNo] = @p0 ORDER BY [HolidayDate]", Company));
         }
 
         public IEnumerable<DateTime> getHolidayDates()

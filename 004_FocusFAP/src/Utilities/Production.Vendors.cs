@@ -115,10 +115,5 @@ namespace Utilities
             return AsDataSet(result);
         }
 
-        /// <summary>The addresses told of publication date changes, for the preferences.</summary>
-        public object getpublicationEmails()
-        {
-            return AsDataSet(Rows("SELECT [Email] FROM [Prod_EmailAddr] WHERE [CompanyRecNo] = @p0 ORDER BY [Email]", Company));
-        }
     }
 }

@@ -16,11 +16,6 @@ namespace Utilities
         public event EventHandler BuildEnded;
         public event EventHandler<EventClasses.ProgressEvent> BuildProgressed;
 
-        public bool CreateProductForm(DataRow row, string mskCode, object integerValue, object @value, bool @value2)
-        {
-            throw new NotImplementedException("Product_Forms_Create");
-        }
-
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public DataSet getProdStageTaskEquivalents(string taskID)
@@ -41,11 +36,6 @@ namespace Utilities
         public DataSet getProductionStages()
         {
             throw new NotImplementedException("ProductionStages");
-        }
-
-        public DataSet getProjectRecord(string _ParentStockCode)
-        {
-            throw new NotImplementedException("Product_Forms_Create");
         }
 
         public DataSet getTemplateTasks(string schedule, object @value)

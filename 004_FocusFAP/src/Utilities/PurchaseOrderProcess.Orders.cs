@@ -134,12 +134,15 @@ namespace Utilities
             DataTable details = SharedRoutines.MainRows(detail, OrderCompany);
             List<long> refs = details.Rows.Cast<DataRow>().Select(r => SharedRoutines.ToLong(r["Purchase Order No"])).Distinct().ToList();
             DataTable headers = SharedRoutines.MainRows("SELECT h.[Ord_Ref] AS [Purchase Order No], h.[VendorCode] AS [Supplier], h.[InputDate] AS [Order Date], h.[Amount], " +
-                "h.[Weight], NOT IFNULL(h.[IsInstruction], 0) AS [Is Not Print Instruction?], h.[UserID] AS [Entered By] FROM [Purch_Ord_Header] h WHERE h.[CompanyRecNo] = @p0 AND FIND_IN_SET(h.[Ord_Ref], @p1) " +
+                "h.[Weight], IFNULL(h.[IsInstruction], 0) AS [IsInstruction], h.[UserID] AS [Entered By] FROM [Purch_Ord_Header] h WHERE h.[CompanyRecNo] = @p0 AND FIND_IN_SET(h.[Ord_Ref], @p1) " +
                 "ORDER BY h.[Ord_Ref]", OrderCompany, string.Join(",", refs));
+            // Orders and print instructions are told apart by this column.
+            headers.Columns.Add("Is Not Print Instruction?", typeof(bool));
             foreach (DataRow r in headers.Rows)
             {
-                r["Is Not Print Instruction?"] = SharedRoutines.ToBoolean(r["Is Not Print Instruction?"]) ? 1 : 0;
+                r["Is Not Print Instruction?"] = !SharedRoutines.ToBoolean(r["IsInstruction"]);
             }
+            headers.Columns.Remove("IsInstruction");
             DataSet ds = OrderSet(headers, "Orders");
             details.TableName = "Lines";
             ds.Tables.Add(details);
@@ -181,7 +184,7 @@ namespace Utilities
         {
             string where = string.IsNullOrWhiteSpace(_criteria) ? "" : " AND (" + _criteria + ")";
             return OrderSet(SharedRoutines.MainRows("SELECT [Purch_Ord_Detail].[Quantity], [Purch_Ord_Detail].[Weight], [Purch_Ord_Detail].[Ord_Ref], [Purch_Ord_Detail].[StockCode], " +
-                "[Purch_Ord_Detail].[BKTitle], IFNULL(s.[ISBN], '') AS [ISBN], [Purch_Ord_Detail].[Location], [Purch_Ord_Detail].[Cost_Code], [Purch_Ord_Detail].[RecNo] FROM [Purch_Ord_Detail] " +
+                "[Purch_Ord_Detail].[BKTitle], IFNULL(s.[ISBN], '') AS [ISBN], [Purch_Ord_Detail].[Location], [Purch_Ord_Detail].[CostCode], [Purch_Ord_Detail].[RecNo] FROM [Purch_Ord_Detail] " +
                 "JOIN [Purch_Ord_Header] ON [Purch_Ord_Header].[CompanyRecNo] = [Purch_Ord_Detail].[CompanyRecNo] AND [Purch_Ord_Header].[Ord_Ref] = [Purch_Ord_Detail].[Ord_Ref] " +
                 "LEFT JOIN [Stock_Rec] s ON s.[CompanyRecNo] = [Purch_Ord_Detail].[CompanyRecNo] AND s.[Code] = [Purch_Ord_Detail].[StockCode] " +
                 "WHERE [Purch_Ord_Detail].[CompanyRecNo] = @p0 AND [Purch_Ord_Detail].[VendorCode] = @p1 AND (IFNULL([Purch_Ord_Detail].[Recvd_Qty], 0) < IFNULL([Purch_Ord_Detail].[Quantity], 0) " +

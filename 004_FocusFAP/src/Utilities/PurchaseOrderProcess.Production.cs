@@ -63,7 +63,7 @@ namespace Utilities
             q.AddParameter("Supp_Ref", @value2 ?? "", FieldType.Text);
             q.AddParameter("Description", @value3 ?? "", FieldType.Text);
             q.AddParameter("BKTitle", new StockLedger().getStockTitle(luProduct ?? ""), FieldType.Text);
-            q.AddParameter("Cost_Code", costCode ?? "", FieldType.Text);
+            q.AddParameter("CostCode", costCode ?? "", FieldType.Text);
             q.AddParameter("Quantity", quantity, FieldType.Int);
             q.AddParameter("UnitPrice", price, FieldType.Numeric);
             q.AddParameter("Discount", d, FieldType.Numeric);

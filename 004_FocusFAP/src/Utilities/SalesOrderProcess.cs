@@ -13,28 +13,12 @@ namespace Utilities
         {
         }
 
-        public Ledger ACCOUNT { get { throw new NotImplementedException("StockTransfer"); } }
-
-        public bool AbortOrderLine(long toLong, bool @value)
-        {
-            throw new NotImplementedException("DealerProfile");
-        }
-
-        public object AllDayEvent { get { throw new NotImplementedException("SharedDialogs"); } }
-
         public bool Allocate_n_Reserve { get { throw new NotImplementedException("SOP_Order_Header"); } }
 
         public event EventHandler AppointmentAdded;
         public event EventHandler AppointmentCopied;
         public event EventHandler AppointmentDeleted;
         public event EventHandler AppointmentUpdated;
-        public object ApptDescription { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object ApptEnd { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object ApptLocation { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object ApptStart { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public string ApptSubject { get; set; }
 
@@ -60,45 +44,7 @@ namespace Utilities
 
         public object CRMObjectType { get; set; }
 
-        public object CRM_AssignedEmployee { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Attendees { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Company { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Cost_Actual { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Cost_Budget { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Distributions { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Priority { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Purpose { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_RelatedContact { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Response_Actual { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Response_Budget { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Revenue_Actual { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Revenue_Budget { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_SharedUsers { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Status { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Tags { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Type { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public object CRM_Waves { get { throw new NotImplementedException("SharedDialogs"); } }
-
         public bool CanExportCSV { get { throw new NotImplementedException("SOP_Order_Header"); } }
-
-        public object CodeName { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public CRM_ContactTypes ContactType { get; set; }
 
@@ -210,18 +156,6 @@ namespace Utilities
 
         public bool RunDeliveryNote { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public StockLedger STOCK { get { throw new NotImplementedException("SOP_ReturnsAdhoc"); } }
-
-        public void SaveInvoiceDetail(object qhs, object authorConsignment, double @value, long invNo, double @value2, bool @value3, string foreignCur, double forexRate, string stkCode, string title, string ref_no, double qty, decimal price, double discRate, double @value4, double @value5, double @value6, string tax, string toLocation, bool @value7, string @value8, string @value9, bool @value10, bool @value11, string @value12, string @value13, string @value14, long refNo, object docTot, object rESERVING = default)
-        {
-            throw new NotImplementedException("StockTransfer");
-        }
-
-        public void SaveInvoiceHead(object qhs, object docTot, object authorConsignment, double @value, long invNo, object transDate, double @value2, string foreignCur, double forexRate, string acctCode, string @value3, string @value4, object shipperCode, object acctCode2, object getCONLayout, bool @value5, string stkLocn, string @value6, string @value7, bool @value8, double @value9, long refNo, object acctCode3, bool @value10)
-        {
-            throw new NotImplementedException("StockTransfer");
-        }
-
         public bool SaveSOP_Errors(object code, string @value)
         {
             throw new NotImplementedException("SOP_Release");
@@ -234,8 +168,6 @@ namespace Utilities
 
         public int SpoolOutputType { get { throw new NotImplementedException("SOP_Release"); } }
 
-        public IEnumerable<DataRow> Tables { get { throw new NotImplementedException("StockTransfer"); } }
-
         public DateTime TransactionDate { get { throw new NotImplementedException("SOP_Release"); } }
 
         public object TransactionPeriod { get; set; }
@@ -245,16 +177,6 @@ namespace Utilities
         public void TransferOrderToAcct(long newOrder, string txtCode)
         {
             throw new NotImplementedException("SOP_Maintenance");
-        }
-
-        public bool UnReserveQty(string r, string r2, object r3, string r4, double @value, object toLong)
-        {
-            throw new NotImplementedException("DealerProfile");
-        }
-
-        public bool UpdateOrderDetailReserved(long toLong, bool @value)
-        {
-            throw new NotImplementedException("DealerProfile");
         }
 
         public bool UpdateReqdByDate(object removeEmptyEntries, object d)
@@ -274,8 +196,6 @@ namespace Utilities
 
         public bool Using2Tier { get { throw new NotImplementedException("SOP_Release"); } }
 
-        public object Value { get { throw new NotImplementedException("SharedDialogs"); } }
-
         public bool eDeliveryActivated { get { throw new NotImplementedException("SOP_Release"); } }
 
         public object eDeliveryFolder { get { throw new NotImplementedException("SOP_Release"); } }
@@ -290,29 +210,14 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order_LoadInvoice");
         }
 
-        public object getAcctAddress(string acctCode)
-        {
-            throw new NotImplementedException("StockTransfer");
-        }
-
         public DataSet getAreaCouriers(object cboAreas)
         {
             throw new NotImplementedException("SOP_Order_WeightPostage");
         }
 
-        public DataSet getAutoInsertData(object selectedItem, string froLocation, object selectedItem2, string supplierAcct)
-        {
-            throw new NotImplementedException("Stock_AutoInsert");
-        }
-
         public double getCampaignPrice(object stockCode, object campaign)
         {
             throw new NotImplementedException("SOP_OrderLine");
-        }
-
-        public DataSet getCampaigns(object @value)
-        {
-            throw new NotImplementedException("Stock_AutoInsert");
         }
 
         public DataSet getCourierBandCombo(string courier_Code)
@@ -330,11 +235,6 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public object getLocations()
-        {
-            throw new NotImplementedException("Stock_AutoInsert");
-        }
-
         public DataSet getMaintenanceOrders(string filter)
         {
             throw new NotImplementedException("SOP_Maintenance");
@@ -344,11 +244,6 @@ namespace Utilities
         public MatrixValues getMatrixValues(string acctCode, string stkCode, int qty, int priceNo = 0)
         {
             throw new NotImplementedException("SOP_OrderLine");
-        }
-
-        public string getNominalCode(string acctCode, string stkCode)
-        {
-            throw new NotImplementedException("StockTransfer");
         }
 
         public object getOrderDetailDocDate(string ordNo)
@@ -396,11 +291,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_ReturnsFind");
         }
 
-        public object getShipperCode(object accountCode)
-        {
-            throw new NotImplementedException("StockTransact");
-        }
-
         public string getTaxCode(string acctCode, string stkCode)
         {
             throw new NotImplementedException("SOP_ReturnsAdhoc");
@@ -416,11 +306,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order_Payment");
         }
 
-        public bool RealignReservations()
-        {
-            throw new NotImplementedException("frmMainNew");
-        }
-
         public DataSet getSalesDocument(string docNo, object docType)
         {
             throw new NotImplementedException("SOP_DespatchUpdate");
@@ -429,21 +314,6 @@ namespace Utilities
         public CheckDateResult CheckFinancialDate(object cboDate)
         {
             throw new NotImplementedException("SOP_Release");
-        }
-
-        public bool DocumentExists(object refer, double i)
-        {
-            throw new NotImplementedException("DealerProfile");
-        }
-
-        public string getDespatchInfo(string selectedRows, double i)
-        {
-            throw new NotImplementedException("DealerProfile");
-        }
-
-        public DataSet getErrorLog(string sqlErr)
-        {
-            throw new NotImplementedException("ReportViewer_System");
         }
 
         public object AcknowledgmentLayout { get { throw new NotImplementedException("SOP_Order"); } }
@@ -518,11 +388,6 @@ namespace Utilities
         public DataSet getDealerRecord(string txtCode)
         {
             throw new NotImplementedException("SOP_Order");
-        }
-
-        public DataSet getDocumentLines(object invoice, double @value)
-        {
-            throw new NotImplementedException("StockTransfer");
         }
 
         public string getFXCode(string txtCode)

@@ -8,20 +8,10 @@ namespace Utilities
 {
     public static partial class SharedRoutines
     {
-        public static object AISheetReportFile { get { throw new NotImplementedException("AISheetController"); } }
-
-        public static bool ApplyGDPRCompliance { get { throw new NotImplementedException("Dealers"); } }
-
-        public static bool AvoidBibliographyCopy { get { throw new NotImplementedException("Stock_Blurbs"); } }
 
         public static decimal CalculateDiscAmount(object quantity, object unitPrice, object discountRate)
         {
             throw new NotImplementedException("SOP_OrderLine");
-        }
-
-        public static decimal CalculateNET(string taxCode, object quantity, object unitPrice, object discountRate, string stockCode, string accountCode, bool @value)
-        {
-            throw new NotImplementedException("SOP_ReturnsSEL");
         }
 
         public static bool CanCreateCreditNoteOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
@@ -30,81 +20,11 @@ namespace Utilities
 
         public static bool CanDeleteCampaigns { get { throw new NotImplementedException("Marketing"); } }
 
-        public static bool CanGloballyUpdateSOP { get { throw new NotImplementedException("frmMainNew"); } }
-
-        public static bool CanOnlyViewCustomer { get { throw new NotImplementedException("Dealers"); } }
-
-        public static bool CanOnlyViewStock { get { throw new NotImplementedException("Stock.General"); } }
-
-        public static bool CanOnlyViewSupplier { get { throw new NotImplementedException("Dealers"); } }
-
-        public static bool CanOverrideAcctOnStop { get { throw new NotImplementedException("LedgerPanel"); } }
-
-        public static bool CanSetDealersOnStop { get { throw new NotImplementedException("Dealers_AcctHolder"); } }
-
-        public static bool CanSetStockOnStop { get { throw new NotImplementedException("Stock.General"); } }
-
-        public static bool CanUpdateAndDeleteInDataMgr { get { throw new NotImplementedException("frmMainNew"); } }
-
-        public static bool CanUpdateRoyaltyRates { get { throw new NotImplementedException("Royalty"); } }
-
         public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
-
-        public static decimal ConvertCurrencyTo_Local(object allocAmount, object fxRate)
-        {
-            throw new NotImplementedException("Stock_Supplier");
-        }
-
-        public static object DPSheetReportFile { get { throw new NotImplementedException("DPSheetController"); } }
-
-        public static string DefaultCurrency { get { throw new NotImplementedException("LedgerPosting_Multi"); } }
-
-        public static string DefaultCurrencySymbol { get { throw new NotImplementedException("PaymentShortcut"); } }
-
-        public static string DefaultEpubType { get { throw new NotImplementedException("Product_Forms_Create"); } }
-
-        public static string DefaultFileExtension { get { throw new NotImplementedException("DataManager"); } }
-
-        public static bool DeleteCourierBand(object rowKey)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
-        public static bool DeleteCourierCostBrkDown(object rowKey)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
-        public static bool DeletePwdLevel(object rowKey)
-        {
-            throw new NotImplementedException("Prefer_Security");
-        }
-
-        public static bool DisableStockEntries { get { throw new NotImplementedException("Stock.General"); } }
-
-        public static void DisplayMemo(object dataRow, object dataRow2, object dataRow3, object dataRow4 = default)
-        {
-            throw new NotImplementedException("Dealers");
-        }
 
         public static void DrawRoundedRectangle(object graphics, object black, double @value, double @value2, object width, object height, double @value3)
         {
             throw new NotImplementedException("SOP_Preview");
-        }
-
-        public static object EmailDocuments(object refs, DocumentTypes cRNOTE, object strEmailAddress, string @value, string @value2)
-        {
-            throw new NotImplementedException("ConsignImport");
-        }
-
-        public static DataSet ExplodeValues(string srcTable, string @value, string selCode = default, string @value2 = default, object epTerr = default)
-        {
-            throw new NotImplementedException("LookupFieldsSetter");
-        }
-
-        public static string ExportDocuments(object purchOrder, object proformaInvoice, string @value)
-        {
-            throw new NotImplementedException("Royalty_Mailing");
         }
 
         public static bool FilePermitted(object i)
@@ -115,16 +35,6 @@ namespace Utilities
         public static void FillRoundedRectangle(object graphics, object backKolor, double @value, double @value2, object width, object height, double @value3)
         {
             throw new NotImplementedException("SOP_Preview");
-        }
-
-        public static DataSet GetInstallmentRates()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static object InsertPwdLevel()
-        {
-            throw new NotImplementedException("Prefer_Security");
         }
 
         public static bool IsAnyCritical()
@@ -138,43 +48,12 @@ namespace Utilities
             return new FAP_Registry().IsAvailableFAPModule((int)module, "FAP");
         }
 
-        public static bool IsInSession_Any()
-        {
-            throw new NotImplementedException("FinancialEnding");
-        }
-
-        public static bool IsNonPublishingCompany { get { throw new NotImplementedException("Prefer_Defaults_Stock"); } }
-
-        public static bool IsReviewStorageRestricted { get { throw new NotImplementedException("Stock_ReviewStorage"); } }
-
         public static object LabelSheetReportFile { get { throw new NotImplementedException("InvLabelSheetController"); } }
-
-        public static object PLSheetReportFile { get { throw new NotImplementedException("PLSheetController"); } }
-
-        public static object PopulateTreeXML(object codeStructure, object tvCodes, string @value)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc");
-        }
-
-        public static object PopulateValueList(object fieldPrefix, object dropdownValues)
-        {
-            throw new NotImplementedException("CustomFields");
-        }
-
-        public static void PopulateView(object dt, object lvStmts, string @value = default, bool @value2 = default, string @value3 = default)
-        {
-            throw new NotImplementedException("CashBook_Main");
-        }
 
         /// <summary>The version of the running program's assembly.</summary>
         public static string ProductVersion_Actual
         {
             get { return (System.Reflection.Assembly.GetEntryAssembly() ?? typeof(SharedRoutines).Assembly).GetName().Version.ToString(); }
-        }
-
-        public static double RenameFiles(object files, string @value)
-        {
-            throw new NotImplementedException("ConsignImport");
         }
 
         /// <summary>A copy of the image drawn at width x height (null for no image).</summary>
@@ -190,217 +69,22 @@ namespace Utilities
             return result;
         }
 
-        public static string RestrictLocation { get { throw new NotImplementedException("Stock_AutoInsert"); } }
-
-        public static bool RunDataUtility(object type, object notifier, string[] param)
-        {
-            throw new NotImplementedException("DataUtility");
-        }
-
         public static void SendFileToFTPsite(object fileName, object fTP_Address, object fTP_Folder, object fTP_User, object fTP_Password, bool @value)
         {
             throw new NotImplementedException("DigitalAsset_Functions");
         }
 
-        public static string StripFolderName(object pdfFile)
-        {
-            throw new NotImplementedException("Stock_ELibrary_Manage_Unit");
-        }
-
-        public static bool UpdateCompany(object integerValue, object txtCompany, object txtAddr1, object txtAddr2, object txtAddr3, object txtAddr4, object txtAddr5, object txtTel, object txtFax, object txtTaxReg, object txtWareID, object numericValue, object imageFileName, object txtCompRegNo, object txtCompNotes, object txtWebsite, object txtEmail, object txtContactPerson, object txtbnkAcctName, object txtbnkAcctNo, object txtbnkSortCode, object txtbnkSwiftCode, object txtbnkIBANCode, object txtBankName, object txtBankAddress, object booleanValue)
-        {
-            throw new NotImplementedException("Prefer_Company");
-        }
-
-        public static void UpdateCourierAreas(string tag, object ep)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
-        public static bool UpdateCourierRecord(string carrierCode, object columnText)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
-        public static bool UpdatePwdLevel(object oKey, object oColT, object oColOne, object oColTw)
-        {
-            throw new NotImplementedException("Prefer_Security");
-        }
 
         public static object UpdateUserEmail(string rowIndex, string columnValue)
         {
             throw new NotImplementedException("ToDoTools");
         }
 
-        public static bool ValidateNumber(object dgStockTake, string columnIndex, bool @value)
-        {
-            throw new NotImplementedException("StockTaking");
-        }
 
-        public static bool ValidatePercent(object dgCommRate, string columnIndex)
-        {
-            throw new NotImplementedException("Dealers_Commission");
-        }
 
-        public static DataSet getAcctCategoryList()
-        {
-            throw new NotImplementedException("Dealers");
-        }
 
-        public static DataSet getAgeingGroups()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
 
-        public static string getAlphaCode(double i)
-        {
-            throw new NotImplementedException("DataManager_Fields");
-        }
 
-        public static DataSet getCalendarUnits()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
-        public static DataSet getCodeFormats()
-        {
-            throw new NotImplementedException("Prefer_Formats");
-        }
-
-        public static DataSet getControlsRecord()
-        {
-            throw new NotImplementedException("Prefer_Control");
-        }
-
-        public static object getCountry_Areas()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getCountry_Rec()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static string getCourierAreas(string tag)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
-        public static object getCourierBands(string selCode)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
-        public static DataSet getCourierByAreaData()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static object getCourierCostTypes()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getCourierData()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static object getCourierLabelStyles()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static object getCourierMultipleAmounts(string carrierCode)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
-        public static object getCourierSingleAmounts(string carrierCode)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
-        public static object getCurrencyCodes()
-        {
-            throw new NotImplementedException("LedgerPosting_Multi");
-        }
-
-        public static DataSet getCurrencyRecords()
-        {
-            throw new NotImplementedException("Prefer_Currency");
-        }
-
-        public static DataSet getDirectionKinds()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
-        public static DataSet getDiskFileTypes()
-        {
-            throw new NotImplementedException("Prefer_Others_SOP");
-        }
-
-        public static string getDocumentEmailBody(object docType)
-        {
-            throw new NotImplementedException("Prefer_Others_SOP");
-        }
-
-        public static object getDocumentTypes()
-        {
-            throw new NotImplementedException("Prefer_Others_SOP");
-        }
-
-        public static DataSet getFinancialYear()
-        {
-            throw new NotImplementedException("Prefer_Period");
-        }
-
-        public static string getForexBankCode(string dr)
-        {
-            throw new NotImplementedException("SOP_Order_Payment");
-        }
-
-        public static string getForexSymbol(object acctCode)
-        {
-            throw new NotImplementedException("PaymentShortcut");
-        }
-
-        public static DataSet getInvoicingGroups()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
-        public static DataSet getJournalIssue()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getLocationAddr_Rec()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getMiscCodeTypes()
-        {
-            throw new NotImplementedException("CustomFields");
-        }
-
-        public static object getMonitorLogDetails(string _logTable, string _logAcct, object _logGroup, object dateValue, object rowKey)
-        {
-            throw new NotImplementedException("TableMonitor");
-        }
-
-        public static object getMonitorLogGroups(string _logTable, string _logAcct, object _logGroup, object dateValue)
-        {
-            throw new NotImplementedException("TableMonitor");
-        }
-
-        public static string getNextDTFfileName(bool @value)
-        {
-            throw new NotImplementedException("ImportExport_Editor");
-        }
 
         public static int getNextQuestionnaireID()
         {
@@ -417,100 +101,8 @@ namespace Utilities
             throw new NotImplementedException("SOP_Maintenance");
         }
 
-        public static DataSet getOriginalOrderTypes()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
 
-        public static DataSet getPasswordRecords()
-        {
-            throw new NotImplementedException("Prefer_Security");
-        }
 
-        public static object getPaymentCharges()
-        {
-            throw new NotImplementedException("Prefer_Others_Gen");
-        }
-
-        public static System.Drawing.Printing.PrinterSettings getPrinterSetting(object _setting)
-        {
-            throw new NotImplementedException("Royalty");
-        }
-
-        public static DataSet getPwdLevelRecords()
-        {
-            throw new NotImplementedException("Prefer_Security");
-        }
-
-        public static object getRegions()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getReportFileTypes()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
-        public static DataSet getSOPPaperTypes()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
-        public static DataSet getSOPReleaseTypes()
-        {
-            throw new NotImplementedException("ScheduledContents");
-        }
-
-        public static DataSet getSaleTypeNames()
-        {
-            throw new NotImplementedException("Prefer_Others_SOP");
-        }
-
-        public static DataSet getSalesReps_Rec()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getSeriesBudget_Rec()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static object getShipperRecord()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getSpoolTypes(bool @value)
-        {
-            throw new NotImplementedException("Prefer_Others_SOP");
-        }
-
-        public static DataSet getSubjects()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getTableNames()
-        {
-            throw new NotImplementedException("PropertyEditorDataProvider");
-        }
-
-        public static DataSet getTaskCostCode()
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit");
-        }
-
-        public static DataSet getTaxRecords()
-        {
-            throw new NotImplementedException("SOP_Utility");
-        }
-
-        public static string getUserEmail(string uSERID)
-        {
-            throw new NotImplementedException("BaseSheetController");
-        }
 
         public static int getUserLevel(string uSERID)
         {
@@ -522,32 +114,12 @@ namespace Utilities
             throw new NotImplementedException("Onix_21_Section");
         }
 
-        public static string getZeroRatedTax()
-        {
-            throw new NotImplementedException("ConsignImport");
-        }
-
-        public static object setDocumentEmailBody(DocumentTypes dataValue, string txtBody)
-        {
-            throw new NotImplementedException("Prefer_Others_SOP");
-        }
-
         public static Image BuildImageDataFile(DataRow dataRow, string @value)
         {
             throw new NotImplementedException("CRM_Contact");
         }
 
-        public static bool CanOverrideCreditLimit { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public static bool CanOverrideStockOnStop { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public static bool CanReleaseCreditNotes { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public static bool CanReleaseDeliveryNotes { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public static bool CanReleaseInvoices { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public static bool CanReleasePickingNotes { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public static bool CanUpdateCRMsetups { get { throw new NotImplementedException("CRM_MainControl"); } }
 
@@ -561,11 +133,6 @@ namespace Utilities
                 BulkSize = ToInteger(db.GetValue("OtherPrefers", "Mail_BulkSize", where)),
                 BulkInterval = ToInteger(db.GetValue("OtherPrefers", "Mail_BulkInterval", where))
             };
-        }
-
-        public static double GetInstallmentRate(string installmentCode)
-        {
-            throw new NotImplementedException("RightsHostBase");
         }
 
         public static bool InsertMiscCode(object contactCmp, string cboAcctCode, string caption)
@@ -604,29 +171,14 @@ namespace Utilities
             throw new NotImplementedException("CRM_TransitionEditor");
         }
 
-        public static DataSet getAnalysis()
-        {
-            throw new NotImplementedException("ReportViewer_System");
-        }
-
         public static string getDocSaleType(object ordNo)
         {
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public static DataSet getFinancialYearNames()
-        {
-            throw new NotImplementedException("ReportViewer_System");
-        }
-
         public static string getSaleTypeReportFile(object docNos, object invoice)
         {
             throw new NotImplementedException("SharedDialogs");
-        }
-
-        public static string getSalesReps_Address(string agentCode)
-        {
-            throw new NotImplementedException("RightsHostBase");
         }
 
         public static string getUserEmailSignature(string uSERID)
@@ -635,11 +187,6 @@ namespace Utilities
         }
 
         public static bool CanAutomateEcommerce { get { throw new NotImplementedException("eCommerce"); } }
-
-        public static bool UpdateCurrencyRate(string cboCurrency, object txtFXRateNew)
-        {
-            throw new NotImplementedException("Payment");
-        }
 
         public static bool UsePostageByArea { get { throw new NotImplementedException("SOP_Order"); } }
 
@@ -651,13 +198,6 @@ namespace Utilities
         public static object getTaxTitle(object i)
         {
             throw new NotImplementedException("SOP_Order");
-        }
-
-        public static bool IsXeroAdministrator { get { throw new NotImplementedException("DBXeroUtility"); } }
-
-        public static bool TaxCodeExists(string taxCode)
-        {
-            throw new NotImplementedException("LedgerPosting_Single");
         }
 
         /// <summary>The payment due date under the account's terms: the given months, then the given days, after the transaction date.</summary>

@@ -25,7 +25,7 @@ namespace Utilities
             return text.Length <= length ? text : text.Substring(text.Length - length);
         }
 
-        /// <summary>length characters from the 0-based start, as the callers count (Mid(key, 2, ...) drops a "P_" prefix); "" beyond the end.</summary>
+        /// <summary>length characters from the 0-based start, as the callers count (Mid(text, 0, 10) is the first ten; Mid(key, 2, ...) drops a "P_" prefix); "" beyond the end.</summary>
         public static string Mid(string text, int start, int length)
         {
             return text.Mid(start, length);
@@ -45,20 +45,22 @@ namespace Utilities
         }
 
         /// <summary>
-        /// The part of the text before (or, when after, after) the first separator; the whole text when the separator is
-        /// absent and keepWhole, else "".
+        /// The text cut at the first separator (at the last when <paramref name="after"/>): the part before it, or the part
+        /// after it when <paramref name="keepWhole"/>. Without the separator, the whole text (the part after it: ""). As
+        /// the screens use it: "Report.rpt" cut at the last "." gives "Report"; "CODE#2" gives "2" after the last "#".
         /// </summary>
         public static string StripText(string text, string separator, bool after, bool keepWhole)
         {
             text = text ?? "";
-            int i = string.IsNullOrEmpty(separator) ? -1 : text.IndexOf(separator, StringComparison.Ordinal);
-            if (i < 0) { return keepWhole ? text : ""; }
-            return after ? text.Substring(i + separator.Length) : text.Substring(0, i);
+            int i = string.IsNullOrEmpty(separator) ? -1 : after ? text.LastIndexOf(separator, StringComparison.Ordinal) : text.IndexOf(separator, StringComparison.Ordinal);
+            if (i < 0) { return keepWhole ? "" : text; }
+            return keepWhole ? text.Substring(i + separator.Length) : text.Substring(0, i);
         }
 
+        /// <summary>The part before the first separator (the whole text when there is none).</summary>
         public static string StripText(string text, string separator)
         {
-            return StripText(text, separator, false, true);
+            return StripText(text, separator, false, false);
         }
 
         public static string HTMLEncode(object value)
@@ -78,12 +80,6 @@ namespace Utilities
         }
 
         /// <summary>The field's values in the first table's rows joined with the separator, each in single quotes when quoted ("" when none).</summary>
-        /// <summary>The valueField of the table's rows (current company) whose keyField is keyValue, as one list (ExplodeValues' reverse).</summary>
-        public static string ConcatenateValues(string table, string keyField, string keyValue, string valueField)
-        {
-            throw new NotImplementedException("Prefer_Defaults_Codes_Misc_Unit_Sub");
-        }
-
         public static string ConcatenateValues(DataSet ds, string fieldName, string separator, bool quoted)
         {
             if (ds == null || ds.Tables.Count == 0) { return ""; }
