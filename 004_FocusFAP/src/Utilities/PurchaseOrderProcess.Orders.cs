@@ -199,13 +199,16 @@ namespace Utilities
                 SharedRoutines.ToLong(_recNo)));
         }
 
-        /// <summary>Sets the order's total and weight to the sum of its lines.</summary>
-        private static void UpdateOrderTotals(long recNo)
+        /// <summary>Sets the total and weight of the order (of the line <paramref name="recNo"/>, else <paramref name="order"/>) to the sum of its lines.</summary>
+        private static void UpdateOrderTotals(long recNo, long order = 0)
         {
+            if (recNo > 0)
+            {
+                order = SharedRoutines.ToLong(SharedRoutines.MainValue("SELECT [Ord_Ref] FROM [Purch_Ord_Detail] WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1", OrderCompany, recNo));
+            }
             SharedRoutines.MainExecute("UPDATE [Purch_Ord_Header] h SET h.[Amount] = (SELECT IFNULL(SUM(d.[Line_Amount]), 0) FROM [Purch_Ord_Detail] d WHERE d.[CompanyRecNo] = h.[CompanyRecNo] " +
                 "AND d.[Ord_Ref] = h.[Ord_Ref]), h.[Weight] = (SELECT IFNULL(SUM(d.[Weight]), 0) FROM [Purch_Ord_Detail] d WHERE d.[CompanyRecNo] = h.[CompanyRecNo] AND d.[Ord_Ref] = h.[Ord_Ref]) " +
-                "WHERE h.[CompanyRecNo] = @p0 AND IFNULL(h.[IsInstruction], 0) = 0 AND h.[Ord_Ref] = (SELECT [Ord_Ref] FROM [Purch_Ord_Detail] WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1)",
-                OrderCompany, recNo);
+                "WHERE h.[CompanyRecNo] = @p0 AND h.[Ord_Ref] = @p1 AND IFNULL(h.[IsInstruction], 0) = 0", OrderCompany, order);
         }
 
         /// <summary>Revises the quantity ordered on the line (and its amount); refused below what has been received or invoiced. True when done.</summary>
@@ -254,16 +257,9 @@ namespace Utilities
             {
                 return true.Equals(SetLineQuantity(line, kept));
             }
-            UpdateOrderTotalsAfterDelete(SharedRoutines.ToLong(t.Rows[0]["Ord_Ref"]), line);
-            return true;
-        }
-
-        private static void UpdateOrderTotalsAfterDelete(long order, long line)
-        {
             SharedRoutines.MainExecute("DELETE FROM [Purch_Ord_Detail] WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1", OrderCompany, line);
-            SharedRoutines.MainExecute("UPDATE [Purch_Ord_Header] h SET h.[Amount] = (SELECT IFNULL(SUM(d.[Line_Amount]), 0) FROM [Purch_Ord_Detail] d WHERE d.[CompanyRecNo] = h.[CompanyRecNo] " +
-                "AND d.[Ord_Ref] = h.[Ord_Ref]), h.[Weight] = (SELECT IFNULL(SUM(d.[Weight]), 0) FROM [Purch_Ord_Detail] d WHERE d.[CompanyRecNo] = h.[CompanyRecNo] AND d.[Ord_Ref] = h.[Ord_Ref]) " +
-                "WHERE h.[CompanyRecNo] = @p0 AND h.[Ord_Ref] = @p1 AND IFNULL(h.[IsInstruction], 0) = 0", OrderCompany, order);
+            UpdateOrderTotals(0, SharedRoutines.ToLong(t.Rows[0]["Ord_Ref"]));
+            return true;
         }
 
         #endregion
