@@ -202,6 +202,13 @@ namespace NortaLor.Tests
             DataRow invoice = Harness.Rows("SELECT * FROM Purch_Trans WHERE CompanyRecNo = @p0 AND Type = 1", Company).Rows.Cast<DataRow>().Single();
             Assert.Equal("PRINT1", invoice["Account"]);
             Assert.Equal(11.40m, Convert.ToDecimal(invoice["Amount"]));
+            // The status list: each line shows under its own state only.
+            foreach (var status in new[] { Tuple.Create("1", 0), Tuple.Create("2", 1), Tuple.Create("3", 1), Tuple.Create("4", 0), Tuple.Create("0", 2) })
+            {
+                Harness.Field<Library.EntryPack>(maint, "cboStatus").Value = status.Item1;
+                Harness.Call(maint, "Library.RecordBrowser.ReLoadRecord");
+                Assert.Equal(status.Item2, Grid(maint).Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Sum(r => r.ChildBands[0].Rows.Count));
+            }
         }
 
         [Fact]
