@@ -200,8 +200,20 @@ namespace NortaLor.Tests
             Assert.Equal(4m, Convert.ToDecimal(lines[1]["Invoiced_Qty"]));
             Assert.Equal(0m, Convert.ToDecimal(lines[0]["Invoiced_Qty"]));
             DataRow invoice = Harness.Rows("SELECT * FROM Purch_Trans WHERE CompanyRecNo = @p0 AND Type = 1", Company).Rows.Cast<DataRow>().Single();
-            Assert.Equal("PRINT1", invoice["Account"]);
+            Assert.Equal("PRINT1 INV-77", invoice["Account"] + " " + invoice["Cust_Ref"]);
             Assert.Equal(11.40m, Convert.ToDecimal(invoice["Amount"]));
+            // The supplier's invoice number can't be entered twice.
+            grid.Selected.Rows.Clear();
+            grid.Rows[0].ChildBands[0].Rows[0].Selected = true;
+            long log = Harness.LogLength();
+            Harness.WhileModal("Processing purchase order...", f =>
+            {
+                POP_Prompt prompt = (POP_Prompt)f.Controls.Cast<Control>().First(c => c is POP_Prompt);
+                Harness.Field<Library.EntryPack>(FirstUnit(prompt), "txtNumber").Value = "INV-77";
+                Harness.Field<Button>(prompt, "btnOK").PerformClick();
+                Assert.Contains("Sorry, invoice INV-77 of PRINT1 has been entered already.", Harness.LoggedSince(log));
+            }, () => Harness.Click(maint, "btnInvd"));
+            Assert.Equal(0m, Convert.ToDecimal(Lines(order)[0]["Invoiced_Qty"]));
             // The status list: each line shows under its own state only.
             foreach (var status in new[] { Tuple.Create("1", 0), Tuple.Create("2", 1), Tuple.Create("3", 1), Tuple.Create("4", 0), Tuple.Create("0", 2) })
             {

@@ -61,9 +61,9 @@ namespace Utilities
         }
 
         /// <summary>
-        /// Writes the supplier's invoice of that number on the date for what is still to be invoiced of the supplier's
-        /// lines (each line at its price less discount, with its stock's tax), in the purchase ledger, and marks the
-        /// lines invoiced. The number of lines invoiced (0 when none, when the invoice number is taken or the transaction fails).
+        /// Writes the supplier's invoice of that number (its reference) on the date for what is still to be invoiced of the
+        /// supplier's lines (each line at its price less discount, with its stock's tax), in the purchase ledger, and
+        /// marks the lines invoiced with the supplier's number. The number of lines invoiced (0 when none, when the invoice number is taken or the transaction fails).
         /// </summary>
         public int InvoiceOrderLines(string acctCode, string criteria, string invoiceNo, DateTime date)
         {
@@ -77,7 +77,8 @@ namespace Utilities
             CheckDateResult when = ACCOUNT.CheckFinancialDate(date);
             string currency = ACCOUNT.GetDealerCurrency(acctCode), nominal = ACCOUNT.getDealerNominalCode(acctCode), analysis = ACCOUNT.getDealerAnalysis(acctCode);
             string orders = string.Join(", ", rows.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Ord_Ref"])).Distinct());
-            string reference = "PO " + orders, details = "Purchase order " + orders;
+            // The invoice is numbered as the purchase invoices entered by hand are; the supplier's number is its reference.
+            string docNo = SharedRoutines.getNextReference(ReferenceTypes.PurchaseInvoice, true).ToString(), reference = invoiceNo, details = "Purchase order " + orders;
             List<QueryHandler> qhs = new List<QueryHandler>();
             List<QueryHandler> lines = new List<QueryHandler>();
             decimal net = 0, tax = 0;
@@ -91,7 +92,7 @@ namespace Utilities
                 decimal lineTax = SharedRoutines.CalculateTax(taxCode, qty, price, discount, stock, acctCode, false);
                 net += lineNet;
                 tax += lineTax;
-                lines.Add(ACCOUNT.getDetailInsertHandler(true, invoiceNo, when.Date, when.Date, acctCode, reference, details, currency, when.Period, when.Year, analysis, discount,
+                lines.Add(ACCOUNT.getDetailInsertHandler(true, docNo, when.Date, when.Date, acctCode, reference, details, currency, when.Period, when.Year, analysis, discount,
                     nominal, stock, qty, Convert.ToString(r["BKTitle"]), lineNet, taxCode, lineTax, false, 0, when.IsForwardTransaction, when.IsBackwardTransaction, ""));
                 QueryHandler line = new QueryHandler("Purch_Ord_Detail", QueryType.Update);
                 line.AddParameter("Invoice_Number", invoiceNo ?? "", FieldType.Text);
@@ -103,7 +104,7 @@ namespace Utilities
                 line.AddWhereClause(Relation.And, "RecNo", Condition.Equal, SharedRoutines.ToLong(r["RecNo"]), FieldType.Int);
                 lines.Add(line);
             }
-            string id = ACCOUNT.FillHeaderInsertHandler(qhs, true, invoiceNo, when.Date, when.Date, acctCode, reference, details, currency, when.Period, when.Year, analysis, net, tax,
+            string id = ACCOUNT.FillHeaderInsertHandler(qhs, true, docNo, when.Date, when.Date, acctCode, reference, details, currency, when.Period, when.Year, analysis, net, tax,
                 false, "", when.IsForwardTransaction, when.IsBackwardTransaction, 0, "", "", "");
             if (string.IsNullOrWhiteSpace(id)) { return 0; }
             qhs.AddRange(lines);
