@@ -3013,6 +3013,35 @@ ALTER TABLE [DAM_Assets] ADD COLUMN IF NOT EXISTS [Thumbnail] LONGBLOB NULL;
 
 -- Tables and columns that the screens of Fulfilment, sales reps and subscriptions read and write.
 --
+-- What each sales rep covers (a stock field and value or a title, an account field and value or an account), the
+-- account and title fields the coverage names, and the commission batches built over the covered sales lines.
+ALTER TABLE [Reps_Attached] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Rep_Code] VARCHAR(50) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [StockClass] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [StockClassValue] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [StockFilter] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [AcctClass] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [AcctClassValue] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [AcctFilter] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Dealers] ADD COLUMN IF NOT EXISTS [Area] TEXT NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [County] TEXT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [SortKey2] TEXT NULL DEFAULT '';
+ALTER TABLE [Stock_Rec] ADD COLUMN IF NOT EXISTS [Analysis1] TEXT NULL DEFAULT '';
+CREATE TABLE IF NOT EXISTS [Rep_CommissionBatch] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Batch_ID] INT NULL DEFAULT 0,
+  [Batch_Date] DATETIME NULL,
+  [From_Date] DATETIME NULL,
+  [To_Date] DATETIME NULL,
+  [Rep_Code] VARCHAR(50) NULL DEFAULT '',
+  [Rate] DECIMAL(18,4) NULL DEFAULT 0,
+  [Trans_RecNo] INT NULL DEFAULT 0,
+  [Account] VARCHAR(255) NULL DEFAULT '',
+  [Stock_Code] VARCHAR(255) NULL DEFAULT '',
+  [DOC_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Date] DATETIME NULL,
+  [Qty] INT NULL DEFAULT 0,
+  [Net] DECIMAL(18,4) NULL DEFAULT 0,
+  [Commission] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_Rep_CommissionBatch ([CompanyRecNo], [Batch_ID])
+);
 
 -- Tables and columns that the screens of Royalty and rights read and write.
 --

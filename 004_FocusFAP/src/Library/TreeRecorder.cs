@@ -873,10 +873,13 @@ namespace Library
                 if (chosen != null) { _loading = true; combo.Value = chosen.Key; _loading = false; }
             }
             object edited = cell.Value;
-            var check = new RecLine_CancelEvent(e.RowIndex, e.ColumnIndex, edited ?? "", getRowKey(e.RowIndex), Convert.ToString(edited ?? ""));
+            var check = new RecLine_CancelEvent(e.RowIndex, e.ColumnIndex, edited ?? "", getRowKey(e.RowIndex), Convert.ToString(edited ?? ""))
+                { FieldName = FieldOf(_headers[e.ColumnIndex]), Field_Type = _headers[e.ColumnIndex].DataFieldType };
             LineValidating?.Invoke(this, check);
             if (check.Cancel) { SetCell(cell, _valueBeforeEdit); return; }
             if (!Equals(check.ColumnValue, edited ?? "")) SetCell(cell, check.ColumnValue);
+            // The owner may give a new line its key as it saves it (later edits of the line then update that row).
+            if (!Equals(check.RowKey, getRowKey(e.RowIndex))) SetRowKey(e.RowIndex, check.RowKey);
             var done = LineEvent(e.RowIndex, e.ColumnIndex);
             object before = done.ColumnValue;
             LineValidated?.Invoke(this, done);

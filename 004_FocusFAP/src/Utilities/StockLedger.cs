@@ -35,16 +35,6 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public DataSet getSeriesTitles()
-        {
-            throw new NotImplementedException("SalesRepManager");
-        }
-
-        public DataSet getStockGroups()
-        {
-            throw new NotImplementedException("SalesRepManager");
-        }
-
         public int getStockTotalPages(string stockCode)
         {
             throw new NotImplementedException("POP_Order");

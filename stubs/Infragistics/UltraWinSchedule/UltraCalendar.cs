@@ -90,6 +90,12 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         UltraCalendarInfo info;
 
+        /// <summary>The month view takes a transparent back colour (it shows on its parent's background).</summary>
+        public UltraMonthViewMulti()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public Appearance Appearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
         public UltraCalendarLook CalendarLook { get; set; }
