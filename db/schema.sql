@@ -3042,6 +3042,24 @@ CREATE TABLE IF NOT EXISTS [Rep_CommissionBatch] (
   [Commission] DECIMAL(18,4) NULL DEFAULT 0,
   KEY ix_Rep_CommissionBatch ([CompanyRecNo], [Batch_ID])
 );
+-- The stage of each open sales order line in the fulfilment console (its stage, since when, the documents printed for
+-- it as ",1,3," and the trail of its moves), and the lines' price, discount, title and document date the console reads
+-- (as the sales order screens keep them).
+CREATE TABLE IF NOT EXISTS [D_OrderStages] (
+  [RecNo] INT NOT NULL PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Ord_Ref] INT NULL DEFAULT 0,
+  [Stage] INT NULL DEFAULT 0,
+  [Stage_Date] DATETIME NULL,
+  [Actions] VARCHAR(255) NULL DEFAULT '',
+  [Trail] TEXT NULL,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_D_OrderStages ([CompanyRecNo], [Stage])
+);
+ALTER TABLE [Sales_Ord_Detail] ADD COLUMN IF NOT EXISTS [Description] TEXT NULL,
+  ADD COLUMN IF NOT EXISTS [Price_Amt] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Disc_Rate] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Doc_Date] DATETIME NULL;
 
 -- Tables and columns that the screens of Royalty and rights read and write.
 --

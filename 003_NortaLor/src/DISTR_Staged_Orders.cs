@@ -631,7 +631,7 @@ namespace NortaLor
                         List<QueryHandler> qris = new List<QueryHandler>();
                         foreach(DataRow dr in ds.Tables[0].Rows)
                         {
-                            QueryHandler qri = du.getQueryHandler( dr["Inv_No"].ToString(), 0);
+                            QueryHandler qri = du.getQueryHandler( dr["Inv_No"].ToString(), 1);
                             qris.Add(qri);
                         }
 

@@ -144,5 +144,112 @@ namespace NortaLor.Tests
             Harness.Answering("Yes", () => Harness.Click(reps, "btnDEL"));
             Assert.Equal(0L, Convert.ToInt64(Value("SELECT COUNT(*) FROM [Rep_CommissionBatch] WHERE [CompanyRecNo] = @p0", Company)));
         }
+
+        /// <summary>An order of the account (saved as the order window saves it): its head and a line a title of the quantities.</summary>
+        private static void Order(int reference, string account, string status, params object[] titleQty)
+        {
+            Sql("INSERT INTO [Sales_Ord_Head] ([CompanyRecNo], [Ord_Ref], [Cust_Code], [DocType], [Status], [Recvd_Date], [ReqBY_Date], [AcctType]) VALUES (@p0, @p1, @p2, 0, @p3, CURDATE(), CURDATE(), 'TRADE')",
+                Company, reference, account, status);
+            for (int i = 0; i < titleQty.Length; i += 2)
+            {
+                Sql("INSERT INTO [Sales_Ord_Detail] ([CompanyRecNo], [Ord_Ref], [Cust_Code], [Stock_Code], [Description], [Quantity], [Location], [Price_Amt], [TaxCode], [Status], [DocType_Det]) " +
+                    "VALUES (@p0, @p1, @p2, @p3, @p3, @p4, 'MAIN', 10, 'Z', @p5, 0)", Company, reference, account, titleQty[i], titleQty[i + 1], status == "Suspend" ? "Suspend" : "Active");
+            }
+        }
+
+        /// <summary>Shows the console's stage (as clicking its node does) and selects the orders given on its list; gives the list.</summary>
+        private static GridReport Stage(Control console, string node, params int[] orders)
+        {
+            Harness.Call(console, "tvStages_NodeLinkClicked", null, new EventClasses.Tupple(node, node));
+            GridReport grid = Harness.Field<GridReport>(Harness.Field<Control>(console, "distR_Staged_Orders1"), "gridReport1");
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in grid.Grid.Rows)
+                row.Selected = orders.Contains(Convert.ToInt32(row.Cells["Reference"].Value));
+            Application.DoEvents();
+            return grid;
+        }
+
+        private static int[] Orders(GridReport grid)
+        {
+            return grid.DataSource.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["Reference"])).ToArray();
+        }
+
+        private static int StageOf(int order)
+        {
+            return Convert.ToInt32(Value("SELECT MIN([Stage]) FROM [D_OrderStages] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1", Company, order));
+        }
+
+        [Fact]
+        public void ConsoleMovesOrdersThroughTheirStagesToIssued()
+        {
+            string labels = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "fulfil-labels-" + Guid.NewGuid().ToString("N"));
+            Sql("INSERT INTO [Locn_Qty] ([CompanyRecNo], [Stock_Code], [Location], [Qty], [Reserved_Qty]) VALUES (@p0, 'BK1', 'MAIN', 50, 0), (@p0, 'BK2', 'MAIN', 5, 0)", Company);
+            Sql("INSERT INTO [DISTR_Prefers] ([CompanyRecNo], [IgnorePacking], [InvoicingPosition], [ShippingCourierLabel]) VALUES (@p0, 0, '0', 'courier.docx')", Company);
+            Sql("INSERT INTO [Courier_Codes] ([CompanyRecNo], [Code], [Name], [LabelPrintStyle], [LabelFolder]) VALUES (@p0, 'CL', 'CityLink', 0, @p1)", Company, labels);
+            Sql("INSERT INTO [MiscCodes] ([CompanyRecNo], [Type], [Description], [Description2]) VALUES (@p0, 0, 'CL', 'CityLink')", Company);
+            Order(101, "CUST1", "Active", "BK1", 5, "BK2", 2);
+            Order(102, "CUST2", "Active", "BK1", 10);
+            Order(103, "CUST2", "Suspend", "BK1", 1);
+            Order(104, "CUST1", "Active", "BK2", 20);
+            Control console = Open("btnDIST_Orders_Click", "DIST_OrdersConsole");
+            Control staged = Harness.Field<Control>(console, "distR_Staged_Orders1");
+            TreeViewEx tree = Harness.Field<TreeViewEx>(console, "tvStages");
+
+            // Saved orders stand where the stage rules put them: stock free, suspended, short of stock.
+            GridReport grid = Stage(console, "O_REL", 101, 102);
+            Assert.Equal(new[] { 101, 102 }, Orders(grid));
+            Assert.Equal("Releasable (2)", tree.getNodeText("O_REL"));
+            Assert.Equal(new[] { 104 }, Orders(Stage(console, "F_STK")));
+            Assert.Equal(new[] { 103 }, Orders(Stage(console, "F_MAN")));
+
+            // Releasable to picking; leaving picking and invoicing prints the picking notes and the invoices first.
+            Stage(console, "O_REL", 101, 102);
+            Harness.Click(staged, "btnMoveNext");
+            Stage(console, "O_PIC", 101, 102);
+            Harness.Click(staged, "btnMoveNext");
+            Assert.Equal((int)Utilities.ORDER_STAGES.Picking, StageOf(101));
+            Harness.Answering("Yes", () => Harness.Click(staged, "btnMoveNext"));
+            Assert.Equal("Picking (0)", tree.getNodeText("O_PIC"));
+            Assert.Equal(new[] { 101, 102 }, Orders(Stage(console, "O_INV", 101, 102)));
+            Harness.Answering("Yes", () => Harness.Click(staged, "btnMoveNext"));
+            DataTable docs = Harness.Rows("SELECT DISTINCT [Ord_Ref], [Doc_No] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] IN (101, 102) ORDER BY [Ord_Ref]", Company);
+            Assert.Equal(2, docs.Rows.Count);
+            Assert.All(docs.Rows.Cast<DataRow>(), r => Assert.NotEqual("", Convert.ToString(r["Doc_No"])));
+
+            // Packing to shipping by dropping the orders on the shipping node.
+            grid = Stage(console, "O_PAC", 101, 102);
+            DataObject drop = new DataObject();
+            drop.SetData(typeof(Infragistics.Win.UltraWinGrid.SelectedRowsCollection), grid.SelectedRows);
+            Harness.Answering("Yes", () => Harness.Call(console, "tvStages_NodeDragDropped", tree, new NodeDragEventArgs("O_SHP", drop)));
+            Assert.Equal(new[] { 101, 102 }, Orders(Stage(console, "O_SHP")));
+
+            // Shipping: the courier's despatch details of each order, its CityLink label file, then on to issue.
+            foreach (int order in new[] { 101, 102 })
+            {
+                Stage(console, "O_SHP", order);
+                Harness.WhileModal("Despatch data...", f =>
+                {
+                    Control despatch = Descendants(f).First(c => c.GetType().Name == "SOP_DespatchUpdate");
+                    Harness.Field<EntryPack>(despatch, "cboDate").Value = DateTime.Today.ToString();
+                    Harness.Field<EntryPack>(despatch, "cboCarrier").Value = "CL";
+                    Harness.Field<EntryPack>(despatch, "txtRef").Value = "PARCEL" + order;
+                    Harness.Field<EntryPack>(despatch, "txtWT").Value = "2.5";
+                    Harness.Call(despatch, "btnUpdate_Click", null, EventArgs.Empty);
+                }, () => Harness.Click(staged, "btnPrintCourier"));
+                Harness.Click(staged, "btnMoveNext");
+            }
+            Assert.Equal(2, System.IO.Directory.GetFiles(labels, "CL_*.xml").Length);
+            Assert.Equal("CL", Value("SELECT [Actual_Carrier] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = 102", Company));
+
+            // Issue: committed to sales, the orders show as issued this month.
+            Stage(console, "O_ISS", 101, 102);
+            Harness.Answering("Yes", () => Harness.Click(staged, "btnCommit"));
+            Assert.Equal(new[] { 101, 102 }, Orders(Stage(console, "I_CUR")));
+
+            // The held order is made active and becomes releasable.
+            Stage(console, "F_MAN", 103);
+            Harness.Answering("Yes", () => Harness.Click(staged, "btnActivate"));
+            Assert.Equal(new[] { 103 }, Orders(Stage(console, "O_REL")));
+            Assert.Equal("Active", Value("SELECT [Status] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = 103", Company));
+        }
     }
 }

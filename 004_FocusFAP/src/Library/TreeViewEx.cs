@@ -176,7 +176,8 @@ namespace Library
         #endregion
 
         #region Values
-        public string getNodeText(string key) => Entry(Need(key)).Kind == EntryKind.CheckBox ? Need(key).Checked.ToString() : Entry(Need(key)).Value;
+        /// <summary>An entry's value (a check box's tick, a link's caption: screens count on their links, e.g. "Picking (12)").</summary>
+        public string getNodeText(string key) => Entry(Need(key)).Kind == EntryKind.CheckBox ? Need(key).Checked.ToString() : Entry(Need(key)).Kind == EntryKind.Link ? Entry(Need(key)).Text : Entry(Need(key)).Value;
 
         /// <summary>Sets an entry's value; an entry the tree does not hold is left alone (screens write to entries a tree may not have, such as a routine's progress).</summary>
         public void setNodeText(string key, string value) { var t = Find(key); if (t != null) SetValue(t, value, false); }
@@ -188,6 +189,12 @@ namespace Library
             {
                 var v = (value ?? "").Trim().ToLowerInvariant();
                 SetChecked(t, v == "true" || v == "1" || v == "-1" || v == "yes" ? CheckState.Checked : CheckState.Unchecked, byUser);
+                return;
+            }
+            if (e.Kind == EntryKind.Link)
+            {
+                e.Text = value ?? "";
+                Refresh(t);
                 return;
             }
             // A label entry (read-only text) is ticked or cleared by the text "true" or "false", as lists of

@@ -1,19 +1,22 @@
-using System;
-using EventClasses;
-using FocusFAPInterfaces;
-
 namespace Utilities
 {
-    /// <summary>The NumberRange routines the screens call.</summary>
+    /// <summary>A range of numbers (from and to) a list of staged orders is filtered by.</summary>
     public class NumberRange
     {
-        public NumberRange(object startStr, object finishStr)
+        public NumberRange(double start, double finish)
         {
+            Start = start;
+            Finish = finish;
         }
 
-        public object ToString()
+        public double Start { get; }
+
+        public double Finish { get; }
+
+        /// <summary>The range as its caption shows it, e.g. "10 - 250".</summary>
+        public override string ToString()
         {
-            throw new NotImplementedException("DISTR_Staged_Orders");
+            return string.Format("{0} - {1}", Start, Finish);
         }
     }
 }

@@ -1,13 +1,16 @@
 namespace Utilities
 {
-    /// <summary>The kinds of stage labels the screens pick from.</summary>
+    /// <summary>
+    /// The labels of the fulfilment stages, under the console's names and the staged-orders panel's names of the same
+    /// label: the small address label (the customer's), the large boxing label and the courier's label (documents).
+    /// </summary>
     public enum STAGE_LABELS
     {
-        BOXING = 0,
-        Courier = 1,
-        COURIER_DOCS = 2,
-        DEALER = 3,
-        large = 4,
-        small = 5
+        small = 0,
+        DEALER = 0,
+        large = 1,
+        BOXING = 1,
+        Courier = 2,
+        COURIER_DOCS = 2
     }
 }

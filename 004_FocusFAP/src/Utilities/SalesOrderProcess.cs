@@ -53,11 +53,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Maintenance");
         }
 
-        public bool Convert_SuspendedToActive(string[] recnos)
-        {
-            throw new NotImplementedException("DISTR_Staged_Orders");
-        }
-
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public CSVExportTypes DefaultCSVExport { get { throw new NotImplementedException("SOP_Order_Header"); } }
@@ -98,8 +93,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Returns");
         }
 
-        public InvoicingGroups GroupOrdersBy_Mode { get { throw new NotImplementedException("SOP_Release"); } }
-
         public void InsertOrderDetail(object lst, string sopNumber, double orderNumber, string dealer, string subItems, string subItems2, object item, string subItems3, object subItems4, object subItems5, object subItems6, object subItems7, object subItems8, string @value, string subItems9, string subItems10, string @value2, string @value3, object subItems11, bool @value4, bool @value5, string curcode, string @value6, object subItems12, bool @value7, double d)
         {
             throw new NotImplementedException("SOP_Returns");
@@ -138,11 +131,6 @@ namespace Utilities
         public event EventHandler<EventClasses.Tupple> ReleaseAlert;
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
-        public bool ReleaseOrders(object docType, PaperTypes orderType, object integerValue, object integerValue2, object dateValue, object booleanValue, object dateValue2, object booleanValue2, object booleanValue3, string sQL, bool subscribersOnly, object printerSetting, object booleanValue4, object integerValue3, bool @value, object mANUAL)
-        {
-            throw new NotImplementedException("SOP_Release");
-        }
-
         public event EventHandler ReleaseStart;
         public string ResolveTrackStatus(string txtStatus_ORD, double @value, DateTime today, double @value2, DateTime today2, string @value3, object today3, string @value4, string @value5, string @value6)
         {
@@ -167,8 +155,6 @@ namespace Utilities
         }
 
         public int SpoolOutputType { get { throw new NotImplementedException("SOP_Release"); } }
-
-        public DateTime TransactionDate { get { throw new NotImplementedException("SOP_Release"); } }
 
         public object TransactionPeriod { get; set; }
 
@@ -304,11 +290,6 @@ namespace Utilities
         public bool OrderMustBePaid(string orderAccountType)
         {
             throw new NotImplementedException("SOP_Order_Payment");
-        }
-
-        public DataSet getSalesDocument(string docNo, object docType)
-        {
-            throw new NotImplementedException("SOP_DespatchUpdate");
         }
 
         public CheckDateResult CheckFinancialDate(object cboDate)

@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Database;
+using FocusFAPInterfaces;
+
+namespace Utilities
+{
+    /// <summary>
+    /// What the fulfilment console and the subscriptions use of sales order processing: suspended orders made active,
+    /// a document's despatch details, orders saved for subscribers and, until the sales orders' own release joins, the
+    /// smallest release of orders as documents the console's stages print.
+    /// </summary>
+    public partial class SalesOrderProcess
+    {
+        #region Fulfilment
+
+        /// <summary>Makes the suspended orders given (their references) and their suspended lines active again.</summary>
+        public bool Convert_SuspendedToActive(string[] recnos)
+        {
+            bool any = false;
+            foreach (long order in (recnos ?? new string[0]).Select(SharedRoutines.ToLong).Where(n => n > 0).Distinct())
+            {
+                if (SharedRoutines.MainExecute("UPDATE [Sales_Ord_Head] SET [Status] = 'Active' WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1 AND [Status] LIKE 'Susp%'", SopCompany, order) > 0)
+                {
+                    any = true;
+                    SharedRoutines.MainExecute("UPDATE [Sales_Ord_Detail] SET [Status] = 'Active' WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1 AND [Status] LIKE 'Susp%'", SopCompany, order);
+                }
+            }
+            return any;
+        }
+
+        /// <summary>
+        /// The document of the number and the despatch window's type (0 invoices, kept as Invoice_Head DocType 1; 4
+        /// consignment and 7 picking documents as they are): its Invoice_Head row, with its despatch details.
+        /// </summary>
+        public DataSet getSalesDocument(string docNo, object docType)
+        {
+            int type = SharedRoutines.ToInteger(docType);
+            return SharedRoutines.MainSet("SELECT * FROM [Invoice_Head] WHERE [CompanyRecNo] = @p0 AND [Inv_No] = @p1 AND [DocType] = @p2 LIMIT 1",
+                SopCompany, SharedRoutines.ToLong(docNo), type == 0 ? 1 : type);
+        }
+
+        #endregion
+
+        #region The release the console prints through (a stand-in until the sales orders' release joins)
+
+        /// <summary>The date documents are released on by default.</summary>
+        public DateTime TransactionDate
+        {
+            get { return ACCOUNT.TransactionDate; }
+        }
+
+        /// <summary>How releases group orders on documents by default (a document an order).</summary>
+        public InvoicingGroups GroupOrdersBy_Mode
+        {
+            get { return InvoicingGroups.NONE; }
+        }
+
+        /// <summary>
+        /// The smallest release of the active orders of the type (0 invoice, 1 proforma, 2 credit note orders) that the
+        /// criteria select: picking notes mark their lines picked; invoices, credit notes and proformas become a document
+        /// an order (Invoice_Head DocType 1, 2 or 3 with an Invoice_Details row a line) recorded on its lines, invoices and
+        /// credit notes closing them; delivery notes leave the lines as they are. Subscribers' orders only when asked for.
+        /// Nothing is posted or printed.
+        /// </summary>
+        public bool ReleaseOrders(object docType, PaperTypes orderType, object integerValue, object integerValue2, object dateValue, object booleanValue, object dateValue2, object booleanValue2, object booleanValue3, string sQL, bool subscribersOnly, object printerSetting, object booleanValue4, object integerValue3, bool @value, object mANUAL)
+        {
+            int orderDocType = SharedRoutines.ToInteger(docType);
+            bool picking = orderType == PaperTypes.PICKING_TICKET || orderType == PaperTypes.Picking_Note || orderType == PaperTypes.PickList;
+            bool delivery = orderType == PaperTypes.SHIPPING_NOTICE || orderType == PaperTypes.Delivery_Note || orderType == PaperTypes.DeliveryNote;
+            DateTime date = SharedRoutines.ToDateTime(dateValue) <= SharedRoutines.ZeroDate ? TransactionDate : SharedRoutines.ToDateTime(dateValue).Date;
+            string subscribers = " Sales_Ord_Head.[AcctType] IN (SELECT [Code] FROM [AcctTypes] WHERE [CompanyRecNo] = @p0 AND IFNULL([For_Subscribe], 0) <> 0)";
+            DataTable lines = SharedRoutines.MainRows("SELECT Sales_Ord_Detail.*, Sales_Ord_Head.[Shipper], Sales_Ord_Head.[Delv_Addr], Sales_Ord_Head.[SaleType], Sales_Ord_Head.[CurrencyCode] " +
+                "FROM [Sales_Ord_Head] JOIN [Sales_Ord_Detail] ON Sales_Ord_Detail.[CompanyRecNo] = Sales_Ord_Head.[CompanyRecNo] AND Sales_Ord_Detail.[Ord_Ref] = Sales_Ord_Head.[Ord_Ref] " +
+                "WHERE Sales_Ord_Head.[CompanyRecNo] = @p0 AND Sales_Ord_Head.[DocType] = @p1 AND Sales_Ord_Head.[Status] = 'Active' AND Sales_Ord_Detail.[Status] IN (" +
+                (picking ? "'Active'" : delivery ? "'Active', '2-Tier', 'Done'" : "'Active', '2-Tier'") + ")" +
+                (subscribersOnly ? " AND" + subscribers : SharedRoutines.ToBoolean(booleanValue2) ? "" : " AND NOT" + subscribers) +
+                (string.IsNullOrWhiteSpace(sQL) ? "" : " AND (" + sQL + ")") + " ORDER BY Sales_Ord_Head.[Ord_Ref], Sales_Ord_Detail.[RecNo]", SopCompany, orderDocType);
+            if (picking || delivery)
+            {
+                foreach (DataRow line in lines.Rows)
+                    if (picking)
+                        SharedRoutines.MainExecute("UPDATE [Sales_Ord_Detail] SET [Status] = '2-Tier', [WasPicked] = 1 WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1", SopCompany, line["RecNo"]);
+                return true;
+            }
+            int paper = orderDocType == 2 ? 2 : orderDocType == 1 ? 3 : 1;
+            bool ok = true;
+            foreach (var order in lines.Rows.Cast<DataRow>().GroupBy(r => SharedRoutines.ToLong(r["Ord_Ref"])))
+            {
+                DataRow first = order.First();
+                long number = paper == 3 ? SharedRoutines.ToLong(SharedRoutines.MainValue("SELECT IFNULL(MAX([Inv_No]), 0) + 1 FROM [Invoice_Head] WHERE [CompanyRecNo] = @p0 AND [DocType] = 3", SopCompany))
+                    : SharedRoutines.getNextReference(paper == 2 ? ReferenceTypes.SalesCredit : ReferenceTypes.SalesInvoice, true);
+                List<QueryHandler> qhs = new List<QueryHandler>();
+                Document_Totals totals = new Document_Totals();
+                foreach (DataRow line in order)
+                {
+                    SaveInvoiceDetail(qhs, InvoicingType.ALL_OPEN_ORDERS, paper, number, order.Key, false, SopText(line["CurrencyCode"]), 1, SopText(line["Stock_Code"]),
+                        SopText(line["Description"]), SopText(line["Cust_Ref"]), SharedRoutines.ToInteger(line["Quantity"]), SharedRoutines.ToDecimal(line["Price_Amt"]),
+                        SharedRoutines.ToDouble(line["Disc_Rate"]), 0, 0, 0, SopText(line["TaxCode"]), SopText(line["Location"]), false, "", "", false, false, "", "", "", order.Key, totals);
+                    QueryHandler done = new QueryHandler("Sales_Ord_Detail", QueryType.Update);
+                    if (paper != 3)
+                        done.AddParameter("Status", "Done");
+                    done.AddParameter("Doc_No", number.ToString());
+                    done.AddParameter("Doc_Date", date, FieldType.DateTime);
+                    done.AddWhereClause(Relation.None, "CompanyRecNo", Condition.Equals, SopCompany, FieldType.Integer);
+                    done.AddWhereClause(Relation.And, "RecNo", Condition.Equals, SharedRoutines.ToLong(line["RecNo"]), FieldType.Integer);
+                    qhs.Add(done);
+                }
+                SaveInvoiceHead(qhs, totals, InvoicingType.ALL_OPEN_ORDERS, paper, number, date, order.Key, SopText(first["CurrencyCode"]), 1, SopText(first["Cust_Code"]), "", "",
+                    first["Shipper"], first["Delv_Addr"], "", false, SopText(first["Location"]), "", "", false, 0, order.Key, first["SaleType"], false);
+                ok &= new DatabaseHandlers().ExecuteTransaction(qhs);
+                SharedRoutines.MainExecute("UPDATE [Sales_Ord_Head] SET [Status] = 'Done' WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1 AND NOT EXISTS " +
+                    "(SELECT 1 FROM [Sales_Ord_Detail] d WHERE d.[CompanyRecNo] = @p0 AND d.[Ord_Ref] = @p1 AND d.[Status] IN ('Active', '2-Tier', 'Suspend', ''))", SopCompany, order.Key);
+            }
+            return ok;
+        }
+
+        #endregion
+    }
+}
