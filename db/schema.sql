@@ -3060,6 +3060,45 @@ ALTER TABLE [Sales_Ord_Detail] ADD COLUMN IF NOT EXISTS [Description] TEXT NULL,
   ADD COLUMN IF NOT EXISTS [Price_Amt] DECIMAL(18,4) NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [Disc_Rate] DECIMAL(18,4) NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [Doc_Date] DATETIME NULL;
+-- A subscription's members (the account they belong to) and the batches of subscribers' invoices released together.
+ALTER TABLE [SubscriptionMembers] ADD COLUMN IF NOT EXISTS [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [AcctCode] VARCHAR(255) NULL DEFAULT '';
+CREATE TABLE IF NOT EXISTS [Subscription_Batches] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Batch_No] INT NULL DEFAULT 0,
+  [Run_Date] DATETIME NULL,
+  [Inv_No] INT NULL DEFAULT 0,
+  [Acct_Code] VARCHAR(255) NULL DEFAULT '',
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Subscription_Batches ([CompanyRecNo], [Batch_No])
+);
+-- Dashboards (layouts of gadgets, by module: SUBS for the subscriptions') and the gadget templates users define.
+CREATE TABLE IF NOT EXISTS [Dashboards] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Module] VARCHAR(50) NULL DEFAULT '',
+  [CodeName] VARCHAR(255) NULL DEFAULT '',
+  [Name] VARCHAR(255) NULL DEFAULT '',
+  [Owner] VARCHAR(255) NULL DEFAULT '',
+  [AllowAccess] BOOLEAN NULL DEFAULT 0,
+  [AllowUpdate] BOOLEAN NULL DEFAULT 0,
+  [Layout] TEXT NULL,
+  KEY ix_Dashboards ([CompanyRecNo], [Module], [CodeName](100))
+);
+CREATE TABLE IF NOT EXISTS [Dashboard_Gadgets] (
+  [ID] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Module] VARCHAR(50) NULL DEFAULT '',
+  [GadgetType] INT NULL DEFAULT 0,
+  [GadgetCaption] VARCHAR(255) NULL DEFAULT '',
+  [TableName] VARCHAR(255) NULL DEFAULT '',
+  [Field_ID] VARCHAR(255) NULL DEFAULT '',
+  [Field_Title] VARCHAR(255) NULL DEFAULT '',
+  [Field_Others] VARCHAR(255) NULL DEFAULT '',
+  [RecordFilter] TEXT NULL
+);
 
 -- Tables and columns that the screens of Royalty and rights read and write.
 --

@@ -251,5 +251,64 @@ namespace NortaLor.Tests
             Assert.Equal(new[] { 103 }, Orders(Stage(console, "O_REL")));
             Assert.Equal("Active", Value("SELECT [Status] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = 103", Company));
         }
+        /// <summary>Two subscribers of the journal type JNL (SUB2's subscription has no start date) and two journals published.</summary>
+        private static void Subscribers()
+        {
+            Sql("INSERT INTO [AcctTypes] ([CompanyRecNo], [Code], [For_Subscribe], [Description]) VALUES (@p0, 'SUBS', 1, 'Subscribers')", Company);
+            Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [AcctType], [Type_Code], [Tax], [JournType], [Email], [Suspended]) VALUES " +
+                "(@p0, 'SUB1', 'First Library', 'SL', 'SUBS', 'Z', 'JNL', 'sub1@example.org', 0), (@p0, 'SUB2', 'Second Library', 'SL', 'SUBS', 'Z', 'JNL', '', 0)", Company);
+            Sql("INSERT INTO [Subscribers] ([CompanyRecNo], [Code], [Insurance_Start], [Insurance_Renew], [AutoOrderQty]) VALUES " +
+                "(@p0, 'SUB1', CURDATE() - INTERVAL 1 MONTH, CURDATE() + INTERVAL 11 MONTH, 2), (@p0, 'SUB2', NULL, CURDATE() + INTERVAL 11 MONTH, 1)", Company);
+            Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [BKTitle], [Tax], [Sell_Price0], [JournalType], [Published], [Pub_Date]) VALUES " +
+                "(@p0, 'J1', 'Journal Spring', 'Z', 15, 'JNL', 1, CURDATE() - INTERVAL 5 DAY), (@p0, 'J2', 'Journal Summer', 'Z', 15, 'JNL', 1, CURDATE() - INTERVAL 2 DAY)", Company);
+            Sql("INSERT INTO [Locn_Qty] ([CompanyRecNo], [Stock_Code], [Location], [Qty], [Reserved_Qty]) VALUES (@p0, 'J1', 'MAIN', 50, 0), (@p0, 'J2', 'MAIN', 50, 0)", Company);
+            Sql("INSERT INTO [MiscCodes] ([CompanyRecNo], [Type], [Description], [Description2]) VALUES (@p0, 20, 'MAIN', 'Main warehouse')", Company);
+        }
+
+        [Fact]
+        public void SubscribersAreSearchedAutoOrderedSuspendedAndExpired()
+        {
+            Subscribers();
+            Control subs = Open("btnSubscrMain_Click", "Subscriptions");
+            Control search = Harness.Field<Control>(subs, "subscription_Search1");
+            TreeViewEx find = Harness.Field<TreeViewEx>(search, "tvFind");
+            find.setNodeText("MULTI", "false");
+            find.setNodeText("SINGLE", "true");
+            find.setNodeText("CODE", "");
+            string[] shown = Harness.Answering("Yes", () => Harness.Call(search, "tvFind_NodeLinkClicked", null, new EventClasses.Tupple("RUN_SUB", "RUN_SUB")));
+            Assert.Contains("Unspecified subscriber account code.", string.Join(" ", shown));
+            find.setNodeText("SINGLE", "false");
+            find.setNodeText("MULTI", "true");
+            Harness.Answering("Yes", () => Harness.Call(search, "tvFind_NodeLinkClicked", null, new EventClasses.Tupple("RUN_SUB", "RUN_SUB")));
+            GridReport grid = Harness.Field<GridReport>(subs, "gridReport1");
+            Assert.Equal(new[] { "SUB1", "SUB2" }, grid.DataSource.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Code"])).ToArray());
+            Assert.Equal("sub1@example.org", grid.DataSource.Tables[0].Rows[0]["Email"]);
+
+            // Auto-ordering both: the journals of SUB1's subscription are ordered, SUB2 (no start date) gets none.
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in grid.Grid.Rows) { row.Selected = true; }
+            Application.DoEvents();
+            Harness.WhileModal("Auto-ordering...", f =>
+            {
+                Control auto = Descendants(f).First(c => c.GetType().Name == "Subscribers_AutoOrder");
+                DevComponents.DotNetBar.Wizard wizard = Harness.Field<DevComponents.DotNetBar.Wizard>(auto, "wizard1");
+                Harness.Field<EntryPack>(auto, "cboLocn").Value = "MAIN";
+                Harness.Answering("Yes", () => { wizard.NavigateNext(); wizard.NavigateNext(); wizard.NavigateNext(); });
+                for (int i = 0; i < 50 && Value("SELECT COUNT(*) FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0", Company).ToString() == "0"; i++)
+                {
+                    System.Threading.Thread.Sleep(20);
+                    Application.DoEvents();
+                }
+            }, () => Harness.Click(subs, "btnAutoOrder"));
+            DataTable lines = Harness.Rows("SELECT [Cust_Code], [Stock_Code], [Quantity], [Price_Amt] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 ORDER BY [Stock_Code]", Company);
+            Assert.Equal(new[] { "SUB1 J1 2", "SUB1 J2 2" }, lines.Rows.Cast<DataRow>().Select(r => string.Format("{0} {1} {2}", r[0], r[1], r[2])).ToArray());
+
+            // Expiring the search's active subscriptions, then suspending SUB2.
+            Harness.Answering("OK", () => Harness.Click(subs, "expireThisSubscriptionToolStripMenuItem"));
+            Assert.Equal(2L, Convert.ToInt64(Value("SELECT COUNT(*) FROM [Subscribers] WHERE [CompanyRecNo] = @p0 AND [Insurance_Renew] = CURDATE()", Company)));
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in grid.Grid.Rows) { row.Selected = Convert.ToString(row.Cells["Code"].Value) == "SUB2"; }
+            Application.DoEvents();
+            Harness.Answering("Yes", () => Harness.Click(subs, "btnSuspend"));
+            Assert.True(Convert.ToBoolean(Value("SELECT [Suspended] FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [Code] = 'SUB2'", Company)));
+        }
     }
 }

@@ -56,16 +56,9 @@ namespace Utilities
             return items.Cast<object>().Select(SharedRoutines.ToLong).Where(n => n > 0).Distinct().ToList();
         }
 
-        /// <summary>Adds the values to the arguments and gives their parameter list, e.g. "(@p2, @p3)" ("(NULL)" for none).</summary>
         private static string InList(List<object> args, IEnumerable<long> values)
         {
-            List<string> names = new List<string>();
-            foreach (long v in values)
-            {
-                args.Add(v);
-                names.Add("@p" + (args.Count - 1));
-            }
-            return names.Count == 0 ? "(NULL)" : "(" + string.Join(", ", names) + ")";
+            return SharedRoutines.InList(args, values.Cast<object>());
         }
 
         /// <summary>The items as text (StagePrintActions give their names); empty for null.</summary>
@@ -615,15 +608,9 @@ namespace Utilities
         {
             string[] codes = (selectedAccounts as System.Collections.IEnumerable ?? new object[0]).Cast<object>().Select(Text).Where(c => c != "").ToArray();
             List<object> args = new List<object> { Company };
-            List<string> names = new List<string>();
-            foreach (string c in codes)
-            {
-                args.Add(c);
-                names.Add("@p" + (args.Count - 1));
-            }
+            string list = SharedRoutines.InList(args, codes);
             DataSet ds = new DataSet("Dealers");
-            ds.Tables.Add(SharedRoutines.MainRows("SELECT * FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [Code] IN (" + (names.Count == 0 ? "NULL" : string.Join(", ", names)) + ") ORDER BY [Code]",
-                args.ToArray()));
+            ds.Tables.Add(SharedRoutines.MainRows("SELECT * FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [Code] IN " + list + " ORDER BY [Code]", args.ToArray()));
             return ds;
         }
 

@@ -84,11 +84,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order");
         }
 
-        public string[] getDealerJournalTypes(string dealer)
-        {
-            throw new NotImplementedException("SOP_Returns");
-        }
-
         public string getDealerMemo(string txtCode)
         {
             throw new NotImplementedException("SOP_Order");

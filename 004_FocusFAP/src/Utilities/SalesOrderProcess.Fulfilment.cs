@@ -42,6 +42,61 @@ namespace Utilities
                 SopCompany, SharedRoutines.ToLong(docNo), type == 0 ? 1 : type);
         }
 
+        /// <summary>The company's default order source (SOP_Prefers.OrderSource).</summary>
+        public string DefaultOrderSource
+        {
+            get { return SopText(SharedRoutines.MainValue("SELECT [OrderSource] FROM [SOP_Prefers] WHERE [CompanyRecNo] = @p0 LIMIT 1", SopCompany)); }
+        }
+
+        /// <summary>
+        /// Saves an active order of the account (of the type: 0 invoice, 1 proforma) with a line a title of the
+        /// quantities given, priced and taxed as the title is, to be sent from the location by the date; gives its
+        /// reference (0 when there are no lines or the account is not known).
+        /// </summary>
+        public object AutoSaveOrder(string acct, List<string> stockCodes, List<int> quantities, List<string> order_refs, object cboLocn, object dateValue, object defaultOrderSource, object @value, DateTime today)
+        {
+            DataTable dealer = SharedRoutines.MainRows("SELECT [AcctType], [JournType], [CurrencyCode], [Label_Address] FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1 LIMIT 1", SopCompany, acct ?? "");
+            if (dealer.Rows.Count == 0 || stockCodes == null || stockCodes.Count == 0) return 0L;
+            long floor = SharedRoutines.ToLong(SharedRoutines.MainValue("SELECT IFNULL(MAX([Ord_Ref]), 0) FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0", SopCompany));
+            long order = SharedRoutines.NextNumber(ReferenceTypes.Sales_Orders.ToString(), true, floor);
+            DateTime reqBy = SharedRoutines.ToDateTime(dateValue) <= SharedRoutines.ZeroDate ? today : SharedRoutines.ToDateTime(dateValue);
+            List<QueryHandler> qhs = new List<QueryHandler>();
+            QueryHandler head = new QueryHandler("Sales_Ord_Head", QueryType.Insert);
+            head.AddParameter("CompanyRecNo", SopCompany, FieldType.Integer);
+            head.AddParameter("Ord_Ref", order, FieldType.Integer);
+            head.AddParameter("Cust_Code", acct, FieldType.Text);
+            head.AddParameter("DocType", SharedRoutines.ToInteger(@value), FieldType.Integer);
+            head.AddParameter("Status", "Active", FieldType.Text);
+            head.AddParameter("AcctType", SopText(dealer.Rows[0]["AcctType"]), FieldType.Text);
+            head.AddParameter("Journ_Type", SopText(dealer.Rows[0]["JournType"]), FieldType.Text);
+            head.AddParameter("CurrencyCode", SopText(dealer.Rows[0]["CurrencyCode"]), FieldType.Text);
+            head.AddParameter("Delv_Addr", SopText(dealer.Rows[0]["Label_Address"]), FieldType.Text);
+            head.AddParameter("Source", SopText(defaultOrderSource), FieldType.Text);
+            head.AddParameter("Recvd_Date", today, FieldType.DateTime);
+            head.AddParameter("ReqBY_Date", reqBy, FieldType.DateTime);
+            head.AddParameter("LastUser", DatabaseHandlers.USERID ?? "", FieldType.Text);
+            qhs.Add(head);
+            for (int i = 0; i < stockCodes.Count; i++)
+            {
+                DataTable title = SharedRoutines.MainRows("SELECT [BKTitle], [Sell_Price0], [Tax] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1 LIMIT 1", SopCompany, stockCodes[i]);
+                QueryHandler line = new QueryHandler("Sales_Ord_Detail", QueryType.Insert);
+                line.AddParameter("CompanyRecNo", SopCompany, FieldType.Integer);
+                line.AddParameter("Ord_Ref", order, FieldType.Integer);
+                line.AddParameter("Cust_Code", acct, FieldType.Text);
+                line.AddParameter("Stock_Code", stockCodes[i], FieldType.Text);
+                line.AddParameter("Description", title.Rows.Count == 0 ? "" : SopText(title.Rows[0]["BKTitle"]), FieldType.Text);
+                line.AddParameter("Quantity", quantities != null && i < quantities.Count ? quantities[i] : 1, FieldType.Integer);
+                line.AddParameter("Price_Amt", title.Rows.Count == 0 ? 0m : SharedRoutines.ToDecimal(title.Rows[0]["Sell_Price0"]), FieldType.Numeric);
+                line.AddParameter("TaxCode", title.Rows.Count == 0 ? "" : SopText(title.Rows[0]["Tax"]), FieldType.Text);
+                line.AddParameter("Location", SopText(cboLocn), FieldType.Text);
+                line.AddParameter("Cust_Ref", order_refs != null && i < order_refs.Count ? order_refs[i] ?? "" : "", FieldType.Text);
+                line.AddParameter("Status", "Active", FieldType.Text);
+                line.AddParameter("DocType_Det", SharedRoutines.ToInteger(@value), FieldType.Integer);
+                qhs.Add(line);
+            }
+            return new DatabaseHandlers().ExecuteTransaction(qhs) ? order : 0L;
+        }
+
         #endregion
 
         #region The release the console prints through (a stand-in until the sales orders' release joins)
@@ -62,7 +117,8 @@ namespace Utilities
         /// The smallest release of the active orders of the type (0 invoice, 1 proforma, 2 credit note orders) that the
         /// criteria select: picking notes mark their lines picked; invoices, credit notes and proformas become a document
         /// an order (Invoice_Head DocType 1, 2 or 3 with an Invoice_Details row a line) recorded on its lines, invoices and
-        /// credit notes closing them; delivery notes leave the lines as they are. Subscribers' orders only when asked for.
+        /// credit notes closing them; delivery notes leave the lines as they are. Subscribers' orders only when asked for, their
+        /// invoices then recorded as a batch.
         /// Nothing is posted or printed.
         /// </summary>
         public bool ReleaseOrders(object docType, PaperTypes orderType, object integerValue, object integerValue2, object dateValue, object booleanValue, object dateValue2, object booleanValue2, object booleanValue3, string sQL, bool subscribersOnly, object printerSetting, object booleanValue4, object integerValue3, bool @value, object mANUAL)
@@ -71,7 +127,7 @@ namespace Utilities
             bool picking = orderType == PaperTypes.PICKING_TICKET || orderType == PaperTypes.Picking_Note || orderType == PaperTypes.PickList;
             bool delivery = orderType == PaperTypes.SHIPPING_NOTICE || orderType == PaperTypes.Delivery_Note || orderType == PaperTypes.DeliveryNote;
             DateTime date = SharedRoutines.ToDateTime(dateValue) <= SharedRoutines.ZeroDate ? TransactionDate : SharedRoutines.ToDateTime(dateValue).Date;
-            string subscribers = " Sales_Ord_Head.[AcctType] IN (SELECT [Code] FROM [AcctTypes] WHERE [CompanyRecNo] = @p0 AND IFNULL([For_Subscribe], 0) <> 0)";
+            string subscribers = " Sales_Ord_Head.[Cust_Code] IN (SELECT [Code] FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [Type_Code] IN (SELECT [Code] FROM [AcctTypes] WHERE [CompanyRecNo] = @p0 AND IFNULL([For_Subscribe], 0) <> 0))";
             DataTable lines = SharedRoutines.MainRows("SELECT Sales_Ord_Detail.*, Sales_Ord_Head.[Shipper], Sales_Ord_Head.[Delv_Addr], Sales_Ord_Head.[SaleType], Sales_Ord_Head.[CurrencyCode] " +
                 "FROM [Sales_Ord_Head] JOIN [Sales_Ord_Detail] ON Sales_Ord_Detail.[CompanyRecNo] = Sales_Ord_Head.[CompanyRecNo] AND Sales_Ord_Detail.[Ord_Ref] = Sales_Ord_Head.[Ord_Ref] " +
                 "WHERE Sales_Ord_Head.[CompanyRecNo] = @p0 AND Sales_Ord_Head.[DocType] = @p1 AND Sales_Ord_Head.[Status] = 'Active' AND Sales_Ord_Detail.[Status] IN (" +
@@ -87,6 +143,7 @@ namespace Utilities
             }
             int paper = orderDocType == 2 ? 2 : orderDocType == 1 ? 3 : 1;
             bool ok = true;
+            long batch = 0;
             foreach (var order in lines.Rows.Cast<DataRow>().GroupBy(r => SharedRoutines.ToLong(r["Ord_Ref"])))
             {
                 DataRow first = order.First();
@@ -110,7 +167,17 @@ namespace Utilities
                 }
                 SaveInvoiceHead(qhs, totals, InvoicingType.ALL_OPEN_ORDERS, paper, number, date, order.Key, SopText(first["CurrencyCode"]), 1, SopText(first["Cust_Code"]), "", "",
                     first["Shipper"], first["Delv_Addr"], "", false, SopText(first["Location"]), "", "", false, 0, order.Key, first["SaleType"], false);
-                ok &= new DatabaseHandlers().ExecuteTransaction(qhs);
+                bool saved = new DatabaseHandlers().ExecuteTransaction(qhs);
+                ok &= saved;
+                // Subscribers' invoices released together make a batch (Subscription_Batches).
+                if (saved && subscribersOnly && paper == 1)
+                {
+                    if (batch == 0)
+                        batch = SharedRoutines.NextNumber("SubscriptionBatch", true, SharedRoutines.ToLong(SharedRoutines.MainValue(
+                            "SELECT IFNULL(MAX([Batch_No]), 0) FROM [Subscription_Batches] WHERE [CompanyRecNo] = @p0", SopCompany)));
+                    SharedRoutines.MainExecute("INSERT INTO [Subscription_Batches] ([CompanyRecNo], [Batch_No], [Run_Date], [Inv_No], [Acct_Code], [UserID]) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                        SopCompany, batch, date, number, SopText(first["Cust_Code"]), DatabaseHandlers.USERID ?? "");
+                }
                 SharedRoutines.MainExecute("UPDATE [Sales_Ord_Head] SET [Status] = 'Done' WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1 AND NOT EXISTS " +
                     "(SELECT 1 FROM [Sales_Ord_Detail] d WHERE d.[CompanyRecNo] = @p0 AND d.[Ord_Ref] = @p1 AND d.[Status] IN ('Active', '2-Tier', 'Suspend', ''))", SopCompany, order.Key);
             }

@@ -22,11 +22,6 @@ namespace Utilities
 
         public string ApptSubject { get; set; }
 
-        public object AutoSaveOrder(string acct, List<string> stockCodes, List<int> quantities, List<string> order_refs, object cboLocn, object dateValue, object defaultOrderSource, object @value, DateTime today)
-        {
-            throw new NotImplementedException("Subscribers_AutoOrder");
-        }
-
         public string BuildAddress(string dr, bool @value)
         {
             throw new NotImplementedException("SOP_Order_Header");
@@ -58,8 +53,6 @@ namespace Utilities
         public CSVExportTypes DefaultCSVExport { get { throw new NotImplementedException("SOP_Order_Header"); } }
 
         public object DefaultCreditReason { get { throw new NotImplementedException("SOP_ReturnsAdhoc"); } }
-
-        public string DefaultOrderSource { get { throw new NotImplementedException("SOP_Order_Header"); } }
 
         public bool DeleteSelectedOrders(string orderRecNos)
         {
