@@ -310,5 +310,37 @@ namespace NortaLor.Tests
             Harness.Answering("Yes", () => Harness.Click(subs, "btnSuspend"));
             Assert.True(Convert.ToBoolean(Value("SELECT [Suspended] FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [Code] = 'SUB2'", Company)));
         }
+        [Fact]
+        public void SubscriptionInvoicesAreReleasedAsABatch()
+        {
+            Subscribers();
+            Order(201, "SUB1", "Active", "J1", 2);
+            Order(202, "SUB2", "Active", "J2", 1);
+            Order(203, "CUST1", "Active", "BK1", 3);
+            Harness.Call(main, "btnSubscrINV_Click", main, EventArgs.Empty);
+            Form popup = Application.OpenForms.Cast<Form>().First(f => f.Text == "Releasing Invoice...");
+            Control release = Descendants(popup).First(c => c.GetType().Name == "SOP_Release");
+            Harness.Field<EntryPack>(release, "cboType").Value = "1";
+            Harness.Answering("OK", () => Harness.Call(release, "btnRelease_Click", null, EventArgs.Empty));
+            popup.Close();
+
+            // The subscribers' orders became invoices of one batch; the other customer's order is left for the sales release.
+            DataTable invoices = Harness.Rows("SELECT [Acct_Code], [Ord_Ref] FROM [Invoice_Head] WHERE [CompanyRecNo] = @p0 AND [DocType] = 1 ORDER BY [Acct_Code]", Company);
+            Assert.Equal(new[] { "SUB1 201", "SUB2 202" }, invoices.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]).ToArray());
+            Assert.Equal("Active", Value("SELECT [Status] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = 203", Company));
+
+            // The batch on the subscriptions' invoice batches tab, then deleted.
+            Control subs = Open("btnSubscrMain_Click", "Subscriptions");
+            Control search = Harness.Field<Control>(subs, "subscription_Search1");
+            Harness.Field<TreeViewEx>(search, "tvFind").setNodeText("ALL", "true");
+            Harness.Answering("Yes", () => Harness.Call(search, "tvFind_NodeLinkClicked", null, new EventClasses.Tupple("RUN_BAT", "RUN_BAT")));
+            GridReport batches = Harness.Field<GridReport>(subs, "gridReport2");
+            Assert.Equal(1, batches.DataSource.Tables[0].Rows.Count);
+            Assert.Equal(2, batches.DataSource.Tables[1].Rows.Count);
+            batches.Grid.Rows[0].Selected = true;
+            Application.DoEvents();
+            Harness.Answering("Yes", () => Harness.Click(subs, "btnDelete2"));
+            Assert.Equal(0L, Convert.ToInt64(Value("SELECT COUNT(*) FROM [Subscription_Batches] WHERE [CompanyRecNo] = @p0", Company)));
+        }
     }
 }

@@ -1,26 +1,31 @@
 namespace Utilities
 {
-    /// <summary>The kinds of papertypes the screens pick from.</summary>
+    /// <summary>
+    /// The documents orders are released as, under each name the screens use for the same document, numbered as the
+    /// release window and the orders' Doc. Type know them: 0 invoices (a printed release of invoices too), 1 proformas,
+    /// 2 credit notes, 3 delivery notes, 4 consignment documents, 7 picking notes, 8 electronic (e-delivery) notes;
+    /// combined invoices and delivery notes are released as invoices.
+    /// </summary>
     public enum PaperTypes
     {
-        Combined_Invoices_Delivery_Notes = 0,
-        Consignment = 1,
+        Invoice = 0,
+        SALES_INVOICE = 0,
+        Printed = 0,
+        Proforma = 1,
+        PROFORMA = 1,
+        CreditNote = 2,
+        Credit_Note = 2,
         CREDIT_NOTE = 2,
-        Credit_Note = 3,
-        CreditNote = 4,
-        Delivery = 5,
-        Delivery_Note = 6,
-        DeliveryNote = 7,
+        Delivery_Note = 3,
+        DeliveryNote = 3,
+        Delivery = 3,
+        SHIPPING_NOTICE = 3,
+        Consignment = 4,
+        Picking_Note = 7,
+        Picking = 7,
+        PICKING_TICKET = 7,
+        PickList = 7,
         Electronic = 8,
-        Invoice = 9,
-        Picking = 10,
-        Picking_Note = 11,
-        PICKING_TICKET = 12,
-        PickList = 13,
-        Printed = 14,
-        PROFORMA = 15,
-        Proforma = 16,
-        SALES_INVOICE = 17,
-        SHIPPING_NOTICE = 18
+        Combined_Invoices_Delivery_Notes = 9
     }
 }

@@ -101,6 +101,48 @@ namespace Utilities
 
         #region The release the console prints through (a stand-in until the sales orders' release joins)
 
+        private object SopPrefer(string field)
+        {
+            return SharedRoutines.MainValue("SELECT [" + field + "] FROM [SOP_Prefers] WHERE [CompanyRecNo] = @p0 LIMIT 1", SopCompany);
+        }
+
+        /// <summary>Where released documents go by default (SOP_Prefers.SpoolType).</summary>
+        public int SpoolOutputType
+        {
+            get { return SharedRoutines.ToInteger(SopPrefer("SpoolType")); }
+        }
+
+        /// <summary>Whether orders are released in two tiers: picking notes first, then documents on despatch (SOP_Prefers.PrintPickOnRelease).</summary>
+        public bool Using2Tier
+        {
+            get { return SharedRoutines.ToBoolean(SopPrefer("PrintPickOnRelease")); }
+        }
+
+        /// <summary>Whether orders are also released from e-delivery files (SOP_Prefers.eDelivery).</summary>
+        public bool eDeliveryActivated
+        {
+            get { return SharedRoutines.ToBoolean(SopPrefer("eDelivery")); }
+        }
+
+        /// <summary>The e-delivery folder (SOP_Prefers.eDelvFolder).</summary>
+        public object eDeliveryFolder
+        {
+            get { return SopText(SopPrefer("eDelvFolder")); }
+        }
+
+        /// <summary>The release date checked against the sales ledger's open period.</summary>
+        public CheckDateResult CheckFinancialDate(object cboDate)
+        {
+            return ACCOUNT.CheckFinancialDate(cboDate);
+        }
+
+        /// <summary>Logs an alert of a release (SOP_Errors).</summary>
+        public bool SaveSOP_Errors(object code, string @value)
+        {
+            return SharedRoutines.MainExecute("INSERT INTO [SOP_Errors] ([CompanyRecNo], [Code], [Description], [Date], [UserID]) VALUES (@p0, @p1, @p2, NOW(), @p3)",
+                SopCompany, SharedRoutines.ToInteger(code), @value ?? "", DatabaseHandlers.USERID ?? "") > 0;
+        }
+
         /// <summary>The date documents are released on by default.</summary>
         public DateTime TransactionDate
         {

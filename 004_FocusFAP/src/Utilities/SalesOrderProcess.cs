@@ -137,17 +137,10 @@ namespace Utilities
 
         public bool RunDeliveryNote { get { throw new NotImplementedException("SharedDialogs"); } }
 
-        public bool SaveSOP_Errors(object code, string @value)
-        {
-            throw new NotImplementedException("SOP_Release");
-        }
-
         public bool SpoolDocuments(string[] pIndexes, PaperTypes paperType, DocumentTypes documentType, object spoolType)
         {
             throw new NotImplementedException("CreateXML");
         }
-
-        public int SpoolOutputType { get { throw new NotImplementedException("SOP_Release"); } }
 
         public object TransactionPeriod { get; set; }
 
@@ -172,12 +165,6 @@ namespace Utilities
         {
             throw new NotImplementedException("SOP_Returns");
         }
-
-        public bool Using2Tier { get { throw new NotImplementedException("SOP_Release"); } }
-
-        public bool eDeliveryActivated { get { throw new NotImplementedException("SOP_Release"); } }
-
-        public object eDeliveryFolder { get { throw new NotImplementedException("SOP_Release"); } }
 
         public DataSet findPastInvoiceOrdersByDocNumber(string txtFind, string accountCode)
         {
@@ -283,11 +270,6 @@ namespace Utilities
         public bool OrderMustBePaid(string orderAccountType)
         {
             throw new NotImplementedException("SOP_Order_Payment");
-        }
-
-        public CheckDateResult CheckFinancialDate(object cboDate)
-        {
-            throw new NotImplementedException("SOP_Release");
         }
 
         public object AcknowledgmentLayout { get { throw new NotImplementedException("SOP_Order"); } }
