@@ -342,5 +342,29 @@ namespace NortaLor.Tests
             Harness.Answering("Yes", () => Harness.Click(subs, "btnDelete2"));
             Assert.Equal(0L, Convert.ToInt64(Value("SELECT COUNT(*) FROM [Subscription_Batches] WHERE [CompanyRecNo] = @p0", Company)));
         }
+        [Fact]
+        public void SubscriberRegisterKeepsTheSubscriptionOnTheAccount()
+        {
+            Subscribers();
+            Control subs = Open("btnSubscrMain_Click", "Subscriptions");
+            Harness.Call(subs, "RaiseOpenAccountRequested", "SUB1");
+            Application.DoEvents();
+            Control dealers = main.MdiChildren.Where(f => !f.IsDisposed).SelectMany(f => f.Controls.Cast<Control>()).Last(c => c.GetType().Name == "Dealers");
+            Harness.Call(dealers, "tvMenus_NodeLinkClicked", null, new EventClasses.Tupple("SUBS", "Subscriptions"));
+            Control register = Harness.Field<Control>(dealers, "_subscripions");
+            Assert.Equal("2", Harness.Field<EntryPack>(register, "txtOrderQty").Value.Trim().Split('.')[0]);
+
+            // A quantity of none is refused; three copies with a member are kept, with a history note.
+            Harness.Field<EntryPack>(register, "txtOrderQty").Value = "0";
+            string[] shown = Harness.Answering("Yes", () => ((RecordBrowser)dealers).SaveRecord());
+            Assert.Contains("Unspecified auto-ordering quantity.", string.Join(" ", shown));
+            Harness.Field<EntryPack>(register, "txtOrderQty").Value = "3";
+            Type(Harness.Field<TreeRecorder>(register, "mrMembs"), 0, 0, "Ann Reader");
+            Type(Harness.Field<TreeRecorder>(register, "mrMembs"), 0, 1, "ann@example.org");
+            Harness.Answering("Yes", () => ((RecordBrowser)dealers).SaveRecord());
+            Assert.Equal(3m, Convert.ToDecimal(Value("SELECT [AutoOrderQty] FROM [Subscribers] WHERE [CompanyRecNo] = @p0 AND [Code] = 'SUB1'", Company)));
+            Assert.Equal("ann@example.org", Value("SELECT [MemberEmail] FROM [SubscriptionMembers] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = 'SUB1'", Company));
+            Assert.Equal("SUB1", Value("SELECT [ActionID] FROM [CRM_History] WHERE [CompanyRecNo] = @p0 AND [Type] = 'SUBSCRIPTION'", Company));
+        }
     }
 }
