@@ -193,6 +193,8 @@ namespace NortaLor.Tests
             Control console = Open("btnDIST_Orders_Click", "DIST_OrdersConsole");
             Control staged = Harness.Field<Control>(console, "distR_Staged_Orders1");
             TreeViewEx tree = Harness.Field<TreeViewEx>(console, "tvStages");
+            tree.setNodeText("LABEL_SMALL", "");
+            tree.setNodeText("LABEL_LARGE", "");
 
             // Saved orders stand where the stage rules put them: stock free, suspended, short of stock.
             GridReport grid = Stage(console, "O_REL", 101, 102);
@@ -244,6 +246,12 @@ namespace NortaLor.Tests
             Stage(console, "O_ISS", 101, 102);
             Harness.Answering("Yes", () => Harness.Click(staged, "btnCommit"));
             Assert.Equal(new[] { 101, 102 }, Orders(Stage(console, "I_CUR")));
+
+            // Double-clicking an issued order asks the main window to edit it, which refuses: it is released.
+            long log = Harness.LogLength();
+            Stage(console, "I_CUR", 101);
+            Harness.Call(staged, "gridReport1_DoubleClickRow", null, EventArgs.Empty);
+            Assert.Contains("This order '101' can not be edited.", Harness.LoggedSince(log));
 
             // The held order is made active and becomes releasable.
             Stage(console, "F_MAN", 103);

@@ -11,11 +11,6 @@ namespace Utilities
         {
         }
 
-        public static string DoNewMergeLetter(string @value)
-        {
-            throw new NotImplementedException("DIST_OrdersConsole");
-        }
-
         public bool CreateMergeFile(object parameters)
         {
             throw new NotImplementedException("MailMerger");

@@ -31,6 +31,19 @@ namespace Utilities
             return any;
         }
 
+        /// <summary>Whether the order may be edited: it is held and not yet released (no line on a document), done or aborted.</summary>
+        public bool OrderIsEditable(object i)
+        {
+            return SharedRoutines.MainValue("SELECT 1 FROM [Sales_Ord_Head] h WHERE h.[CompanyRecNo] = @p0 AND h.[Ord_Ref] = @p1 AND IFNULL(h.[Status], '') NOT IN ('Done', 'Abort', 'Aborted') " +
+                "AND NOT EXISTS (SELECT 1 FROM [Sales_Ord_Detail] d WHERE d.[CompanyRecNo] = @p0 AND d.[Ord_Ref] = @p1 AND IFNULL(d.[Doc_No], '') <> '') LIMIT 1", SopCompany, SharedRoutines.ToLong(i)) != null;
+        }
+
+        /// <summary>The order's type (Sales_Ord_Head.DocType: 0 invoice, 1 proforma, 2 credit note order).</summary>
+        public int getOrderDocType(string i)
+        {
+            return SharedRoutines.ToInteger(SharedRoutines.MainValue("SELECT [DocType] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1 LIMIT 1", SopCompany, SharedRoutines.ToLong(i)));
+        }
+
         /// <summary>
         /// The document of the number and the despatch window's type (0 invoices, kept as Invoice_Head DocType 1; 4
         /// consignment and 7 picking documents as they are): its Invoice_Head row, with its despatch details.

@@ -103,11 +103,6 @@ namespace Utilities
 
         public NominalLedger NOMINAL { get { throw new NotImplementedException("SOP_OrderLine"); } }
 
-        public bool OrderIsEditable(object i)
-        {
-            throw new NotImplementedException("frmMainNew");
-        }
-
         public string ParentCode { get; set; }
 
         public object ParentType { get; set; }
@@ -228,11 +223,6 @@ namespace Utilities
         }
 
         public string getOrderDetailStatus(string ordNo)
-        {
-            throw new NotImplementedException("SOP_Maintenance");
-        }
-
-        public int getOrderDocType(string i)
         {
             throw new NotImplementedException("SOP_Maintenance");
         }

@@ -14,10 +14,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_OrderLine");
         }
 
-        public static bool CanCreateCreditNoteOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
-
-        public static bool CanCreateSalesOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
-
         public static bool CanDeleteCampaigns { get { throw new NotImplementedException("Marketing"); } }
 
         public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
