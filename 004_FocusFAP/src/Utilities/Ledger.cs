@@ -39,11 +39,6 @@ namespace Utilities
             throw new NotImplementedException("Questionnaire");
         }
 
-        public string getDealerShipperCode(string txtCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
         public string getDealerSurName(object acctCode)
         {
             throw new NotImplementedException("Questionnaire");
@@ -94,14 +89,5 @@ namespace Utilities
             throw new NotImplementedException("SOP_Returns");
         }
 
-        public string getDealerFullName(string vendor)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
-
-        public string getDealerMailingName(string @value)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
     }
 }

@@ -3,15 +3,9 @@ using Database;
 
 namespace Utilities
 {
-    /// <summary>The look-up lists of titles the sales reps' coverage picks from: stock groups and series titles.</summary>
+    /// <summary>The look-up lists of titles the sales reps' coverage picks from: series titles (stock groups in StockLedger.Production.cs).</summary>
     public partial class StockLedger
     {
-        /// <summary>The company's stock groups (Stock_Grp: code and name).</summary>
-        public DataSet getStockGroups()
-        {
-            return SharedRoutines.MainSet("SELECT [Description], [Description2] FROM [Stock_Grp] WHERE [CompanyRecNo] = @p0 ORDER BY [Description]", DatabaseHandlers.CompanyCode);
-        }
-
         /// <summary>The company's series titles (the codes of type Series_Titles: code and name).</summary>
         public DataSet getSeriesTitles()
         {

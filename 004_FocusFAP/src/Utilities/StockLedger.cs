@@ -24,12 +24,6 @@ namespace Utilities
             throw new NotImplementedException("SalesOrderLineProperty");
         }
 
-        public string getCoverTypeName(string formCode)
-        {
-            throw new NotImplementedException("ProductionCosts");
-        }
-
-
         public DataSet getRelatedForms(string stockCode)
         {
             throw new NotImplementedException("SharedDialogs");
@@ -40,24 +34,9 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-        public double getStockWeight(string i)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
         public double getStock_SUPPFXRRP(string stockCode)
         {
             throw new NotImplementedException("POP_Order");
-        }
-
-        public bool AddProductForm(object stock_code, string columnValue)
-        {
-            throw new NotImplementedException("ProductionPrintRun");
-        }
-
-        public bool DeleteProductForm(object stock_code, string columnValue)
-        {
-            throw new NotImplementedException("ProductionPrintRun");
         }
 
         public bool IsSubscriptionsTitle(object stock_Code)
@@ -68,16 +47,6 @@ namespace Utilities
         public object getLocationRemark(string stockCode, string currLocation)
         {
             throw new NotImplementedException("SOP_Order");
-        }
-
-        public string getProductFormName(object item)
-        {
-            throw new NotImplementedException("Prefer_Others_PROD");
-        }
-
-        public string getStockISBN_Any(string stockCode)
-        {
-            throw new NotImplementedException("POP_Order");
         }
 
         public DataSet getStockTitles()
