@@ -3623,9 +3623,28 @@ ALTER TABLE [Purch_Ord_Detail] ADD COLUMN IF NOT EXISTS [Deliv_Address] LONGTEXT
 
 -- Tables and columns that the screens of Digital asset management read and write.
 --
+ALTER TABLE [DAM_Assets]
+  ADD COLUMN IF NOT EXISTS [File_Content] LONGBLOB NULL,
+  ADD COLUMN IF NOT EXISTS [Thumbnail] MEDIUMBLOB NULL,
+  MODIFY COLUMN [Description] VARCHAR(1000) NULL DEFAULT '',
+  MODIFY COLUMN [Keywords] VARCHAR(2000) NULL DEFAULT '',
+  MODIFY COLUMN [OriginalFileName] VARCHAR(500) NULL DEFAULT '',
+  MODIFY COLUMN [UsageRestrictions] VARCHAR(2000) NULL DEFAULT '';
+ALTER TABLE [DAM_Categories]
+  ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Parent_Item] VARCHAR(255) NULL DEFAULT '',
+  ADD KEY IF NOT EXISTS ix_DAM_Categories ([CompanyRecNo], [Parent_Item](100));
+ALTER TABLE [DAM_Permissions]
+  MODIFY COLUMN [Item_ID] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Parent_Item] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [PwdLevel] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Permission] VARCHAR(50) NULL DEFAULT '';
 
 -- Tables and columns that the screens of Data tools, scheduled jobs and custom reports read and write.
 --
+ALTER TABLE [Sales_Ord_Head] ADD COLUMN IF NOT EXISTS [Input_Date] DATETIME NULL;
+ALTER TABLE [Sales_Ord_Detail] ADD COLUMN IF NOT EXISTS [Input_Date] DATETIME NULL;
 CREATE TABLE IF NOT EXISTS [Sched_Jobs] (
   [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
   [CompanyRecNo] INT NULL DEFAULT 0,

@@ -14,19 +14,9 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public bool IsPublished(string stockCode)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
         public bool IsUnPricedProduct(object stockCode)
         {
             throw new NotImplementedException("SalesOrderLineProperty");
-        }
-
-        public DataSet getRelatedForms(string stockCode)
-        {
-            throw new NotImplementedException("SharedDialogs");
         }
 
         public int getStockTotalPages(string stockCode)
