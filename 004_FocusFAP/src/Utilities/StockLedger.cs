@@ -19,11 +19,6 @@ namespace Utilities
             throw new NotImplementedException("SalesOrderLineProperty");
         }
 
-        public DataSet getSeriesTitles()
-        {
-            throw new NotImplementedException("SalesRepManager");
-        }
-
         public bool IsSubscriptionsTitle(object stock_Code)
         {
             throw new NotImplementedException("SOP_Order");
