@@ -3277,6 +3277,124 @@ CREATE TABLE IF NOT EXISTS [Rights_eSales] (
 
 -- Tables and columns that the screens of ONIX, EWI, EDI and disk files read and write.
 --
+-- ONIX recipients (one row an account; rules per release in Onix_Recipient_Rules, OnixType 8 release 2.1, 9 release
+-- 3.0), their identifiers, the files built (and the products in them) and what went to their FTP sites.
+CREATE TABLE IF NOT EXISTS [ONIX_Recipients] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [OnixType] INT NULL DEFAULT 0,
+  [Folder] VARCHAR(255) NULL DEFAULT '',
+  [FilePefix] VARCHAR(255) NULL DEFAULT '',
+  [FileSuffix] VARCHAR(255) NULL DEFAULT '',
+  [PadSeqNo] BOOLEAN NULL DEFAULT 0,
+  [UseJulianDate] BOOLEAN NULL DEFAULT 0,
+  [UseCalendar] BOOLEAN NULL DEFAULT 0,
+  [UseOrdinal] BOOLEAN NULL DEFAULT 0,
+  [FileSeqNo] INT NULL DEFAULT 0,
+  [RepeatNo] INT NULL DEFAULT 0,
+  [FileDate] VARCHAR(255) NULL DEFAULT '',
+  [Note] VARCHAR(255) NULL DEFAULT '',
+  [TagStyle] INT NULL DEFAULT 1,
+  [ftpAddress] VARCHAR(255) NULL DEFAULT '',
+  [ftpFolder] VARCHAR(255) NULL DEFAULT '',
+  [ftpUserID] VARCHAR(255) NULL DEFAULT '',
+  [ftpPassword] VARCHAR(255) NULL DEFAULT '',
+  [ZipFile] BOOLEAN NULL DEFAULT 0,
+  [CopyToFolder] BOOLEAN NULL DEFAULT 0,
+  [NoHeader] BOOLEAN NULL DEFAULT 0,
+  [ISO_Set_Name] VARCHAR(255) NULL DEFAULT '',
+  [Onix_Live] BOOLEAN NULL DEFAULT 0,
+  [SubstituteAccents] BOOLEAN NULL DEFAULT 0,
+  [TransmissionMethod] INT NULL DEFAULT 0,
+  [LeaveFile] BOOLEAN NULL DEFAULT 0,
+  [EmailBody] LONGTEXT NULL,
+  [LastBuild] DATETIME NULL,
+  KEY ix_ONIX_Recipients ([CompanyRecNo], [AcctCode](100))
+);
+ALTER TABLE [Onix_Recipient_Rules] ADD COLUMN IF NOT EXISTS [RecNo] INT AUTO_INCREMENT PRIMARY KEY FIRST,
+  ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [OnixType] INT NULL DEFAULT 0;
+CREATE TABLE IF NOT EXISTS [ONIX_Recipient_ID] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [AccountCode] VARCHAR(255) NULL DEFAULT '',
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [TypeName] VARCHAR(255) NULL DEFAULT '',
+  [IDValue] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [ONIX_FileLog] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [OnixType] INT NULL DEFAULT 0,
+  [FileName] VARCHAR(500) NULL DEFAULT '',
+  [FileCreated] DATETIME NULL,
+  [Products] INT NULL DEFAULT 0,
+  [FileContent] LONGTEXT NULL
+);
+CREATE TABLE IF NOT EXISTS [ONIX_FileLog_Items] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [FileRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [ISBN] VARCHAR(255) NULL DEFAULT '',
+  [Title] VARCHAR(500) NULL DEFAULT '',
+  [Remarks] VARCHAR(500) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [ONIX_FTPLog] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [FileName] VARCHAR(500) NULL DEFAULT '',
+  [Destination] VARCHAR(500) NULL DEFAULT '',
+  [SentDate] DATETIME NULL,
+  [Result] VARCHAR(500) NULL DEFAULT ''
+);
+-- A title's ONIX record reference: its notification type and whether it passed the validity check.
+CREATE TABLE IF NOT EXISTS [ONIX_PR1] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Notification] VARCHAR(255) NULL DEFAULT '',
+  [OnixValidated] BOOLEAN NULL DEFAULT 0,
+  KEY ix_ONIX_PR1 ([StockCode](100))
+);
+-- EDI: the options' automatic jobs (AutoJobToDo: 1 send and receive, 2 process, 4 create, 8 consume input files).
+ALTER TABLE [EDI_DEFAULTS] ADD COLUMN IF NOT EXISTS [AutoJobToDo] INT NULL DEFAULT 0;
+-- The messages of the EDI and EWI windows (Controller EDI or EWI): each a file of a section in a folder (e_Folders: 2
+-- inbox, 4 junk, 6 outbox, 7 sent, 1 deleted, 8 and up the user's own, named in eCommerce_Folders).
+CREATE TABLE IF NOT EXISTS [eCommerce_Messages] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Controller] VARCHAR(10) NULL DEFAULT '',
+  [SectionName] VARCHAR(255) NULL DEFAULT '',
+  [Folder] INT NULL DEFAULT 0,
+  [FileName] VARCHAR(500) NULL DEFAULT '',
+  [Partner] VARCHAR(255) NULL DEFAULT '',
+  [Title] VARCHAR(500) NULL DEFAULT '',
+  [FGN] INT NULL DEFAULT 0,
+  [Created] DATETIME NULL,
+  [Processed] DATETIME NULL,
+  [Result] VARCHAR(1000) NULL DEFAULT '',
+  KEY ix_eCommerce_Messages ([CompanyRecNo], [Controller], [SectionName](100))
+);
+CREATE TABLE IF NOT EXISTS [eCommerce_Folders] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Controller] VARCHAR(10) NULL DEFAULT '',
+  [SectionName] VARCHAR(255) NULL DEFAULT '',
+  [FolderID] INT NULL DEFAULT 0,
+  [FolderName] VARCHAR(255) NULL DEFAULT ''
+);
+-- EWI: the stock feed's fields (the tag each field is written under).
+CREATE TABLE IF NOT EXISTS [EWI_StockFormat] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [XmlTag] VARCHAR(255) NULL DEFAULT '',
+  [DataField] VARCHAR(255) NULL DEFAULT ''
+);
 
 -- Tables and columns that the screens of Digital asset management read and write.
 --

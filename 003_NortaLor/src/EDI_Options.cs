@@ -78,6 +78,7 @@ namespace NortaLor
                     return;
                 }
                 modified = false;
+                edi.RaiseOptionsUpdatedEvent();
             }
             CloseDialog(DialogResult.OK);
         }

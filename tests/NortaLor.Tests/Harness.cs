@@ -247,7 +247,7 @@ namespace NortaLor.Tests
 
         #endregion
 
-        #region Mail
+        #region Mail and FTP servers
 
         /// <summary>
         /// The local SMTP server of db/mail.sh (started when none listens on NORTALOR_MAIL_PORT, default 2525): its port,
@@ -265,6 +265,23 @@ namespace NortaLor.Tests
             start.EnvironmentVariables["NORTALOR_MAIL_DIR"] = folder;
             System.Diagnostics.Process.Start(start).WaitForExit(15000);
             return port;
+        }
+
+        /// <summary>
+        /// The local FTP server of db/ftp.sh (started when none listens on NORTALOR_FTP_PORT, default 2000 plus the last three
+        /// digits of the database port): its address, and the folder it serves (user nortalor, password nortalor).
+        /// </summary>
+        internal static string FtpServer(out string folder)
+        {
+            int port = int.Parse(Environment.GetEnvironmentVariable("NORTALOR_FTP_PORT") ?? (2000 + int.Parse(Environment.GetEnvironmentVariable("NORTALOR_DB_PORT") ?? "3306") % 1000).ToString());
+            folder = Environment.GetEnvironmentVariable("NORTALOR_FTP_DIR") ?? "/tmp/nortalor-ftp-" + port;
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (dir != null && !File.Exists(Path.Combine(dir, "db", "ftp.sh"))) { dir = Path.GetDirectoryName(dir.TrimEnd('/')); }
+            System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo("bash", Path.Combine(dir, "db", "ftp.sh")) { UseShellExecute = false };
+            start.EnvironmentVariables["NORTALOR_FTP_PORT"] = port.ToString();
+            start.EnvironmentVariables["NORTALOR_FTP_DIR"] = folder;
+            System.Diagnostics.Process.Start(start).WaitForExit(15000);
+            return "127.0.0.1:" + port;
         }
 
         #endregion

@@ -7,7 +7,7 @@ using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>What the scheduler uses of an e-commerce controller (EDI, EWI): its automatic processing settings and runs.</summary>
+    /// <summary>What the EDI and EWI windows use of their controller: sections, folders and messages, the automatic runs, sending and receiving.</summary>
     public interface IeController
     {
         void Async_ConsumeFiles();
@@ -41,5 +41,7 @@ namespace Utilities
         object getMessageCount(object sectionName, e_Folders inbox);
         e_Folders getNextUserFolder(object sectionName);
         DataSet getUserFolders(object sectionName);
+        DataTable getMessages(string sectionName, e_Folders folder);
+        int DeleteMessages(IEnumerable<long> recNos);
     }
 }

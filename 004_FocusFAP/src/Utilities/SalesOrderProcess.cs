@@ -22,24 +22,9 @@ namespace Utilities
 
         public string ApptSubject { get; set; }
 
-        public object AutoSaveOrder(string acct, List<string> stockCodes, List<int> quantities, List<string> order_refs, object cboLocn, object dateValue, object defaultOrderSource, object @value, DateTime today)
-        {
-            throw new NotImplementedException("Subscribers_AutoOrder");
-        }
-
         public string BuildAddress(string dr, bool @value)
         {
             throw new NotImplementedException("SOP_Order_Header");
-        }
-
-        public string BuildCSVFile(string[] indexes, PaperTypes paperType)
-        {
-            throw new NotImplementedException("CreateXML");
-        }
-
-        public string BuildPickingFile(string[] indexes)
-        {
-            throw new NotImplementedException("CreateXML");
         }
 
         public object CRMObjectType { get; set; }
@@ -144,11 +129,6 @@ namespace Utilities
         }
 
         public event EventHandler ReleaseStart;
-        public string ResolveTrackStatus(string txtStatus_ORD, double @value, DateTime today, double @value2, DateTime today2, string @value3, object today3, string @value4, string @value5, string @value6)
-        {
-            throw new NotImplementedException("EWI_options");
-        }
-
         public bool ReturnsSavedToSOP(object txtCode)
         {
             throw new NotImplementedException("SOP_Returns");
@@ -159,11 +139,6 @@ namespace Utilities
         public bool SaveSOP_Errors(object code, string @value)
         {
             throw new NotImplementedException("SOP_Release");
-        }
-
-        public bool SpoolDocuments(string[] pIndexes, PaperTypes paperType, DocumentTypes documentType, object spoolType)
-        {
-            throw new NotImplementedException("CreateXML");
         }
 
         public int SpoolOutputType { get { throw new NotImplementedException("SOP_Release"); } }

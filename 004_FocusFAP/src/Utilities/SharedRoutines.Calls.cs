@@ -114,11 +114,6 @@ namespace Utilities
             throw new NotImplementedException("ProductionStageUnit");
         }
 
-        public static DataSet getXmlEncodingStyles()
-        {
-            throw new NotImplementedException("Onix_21_Section");
-        }
-
         public static Image BuildImageDataFile(DataRow dataRow, string @value)
         {
             throw new NotImplementedException("CRM_Contact");
@@ -167,8 +162,6 @@ namespace Utilities
             throw new NotImplementedException("MailMerger");
         }
 
-        public static bool READ_ERROR_LOGS { get { throw new NotImplementedException("EWI_Options"); } }
-
         public static bool UseSaleTypeInvoices { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public static DataSet getAcctTypeRecords_NonSubscriptionsOnly()
@@ -195,8 +188,6 @@ namespace Utilities
         {
             throw new NotImplementedException("frmEmailEditor");
         }
-
-        public static bool CanAutomateEcommerce { get { throw new NotImplementedException("eCommerce"); } }
 
         public static bool UsePostageByArea { get { throw new NotImplementedException("SOP_Order"); } }
 

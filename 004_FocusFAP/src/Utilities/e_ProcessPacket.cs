@@ -4,17 +4,21 @@ using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The e ProcessPacket routines the screens call.</summary>
-    public class e_ProcessPacket
+    /// <summary>A process of the EDI or EWI window (receiving, consuming, creating, sending): its kind, title and thread.</summary>
+    public class e_ProcessPacket : EventArgs
     {
-        public e_ProcessPacket()
+        public e_ProcessPacket(e_ActionTypes processType, string processTitle, System.Threading.Thread ownerThread)
         {
+            ProcessType = processType;
+            ProcessTitle = processTitle;
+            OwnerThread = ownerThread;
         }
 
-        public System.Threading.Thread OwnerThread { get { throw new NotImplementedException("eCommerce"); } }
+        /// <summary>The thread the process runs on (null when it runs on the caller's).</summary>
+        public System.Threading.Thread OwnerThread { get; private set; }
 
-        public string ProcessTitle { get { throw new NotImplementedException("eCommerce"); } }
+        public string ProcessTitle { get; private set; }
 
-        public e_ActionTypes ProcessType { get { throw new NotImplementedException("eCommerce"); } }
+        public e_ActionTypes ProcessType { get; private set; }
     }
 }

@@ -4,17 +4,22 @@ using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The e Section routines the screens call.</summary>
+    /// <summary>A section (a kind of message) of the EDI or EWI window: its name and whether it receives and sends files.</summary>
     public class e_Section
     {
-        public e_Section()
+        public e_Section(string sectionName, bool inBoxEnabled, bool outBoxEnabled)
         {
+            SectionName = sectionName;
+            InBoxEnabled = inBoxEnabled;
+            OutBoxEnabled = outBoxEnabled;
         }
 
-        public bool InBoxEnabled { get { throw new NotImplementedException("eCommerce"); } }
+        /// <summary>Whether files of this section come in (received and processed).</summary>
+        public bool InBoxEnabled { get; private set; }
 
-        public bool OutBoxEnabled { get { throw new NotImplementedException("eCommerce"); } }
+        /// <summary>Whether files of this section go out (created and sent).</summary>
+        public bool OutBoxEnabled { get; private set; }
 
-        public string SectionName { get { throw new NotImplementedException("eCommerce_Summary"); } }
+        public string SectionName { get; private set; }
     }
 }
