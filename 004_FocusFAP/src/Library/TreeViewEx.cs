@@ -21,6 +21,7 @@ namespace Library
         private readonly EntryPack _editor = new EntryPack { Dock = DockStyle.Bottom, Visible = false, Height = 24, EditorLeftMargin = 120 };
         private TreeExNode[] _roots = new TreeExNode[0];
         private TreeNode _editing;
+        private TreeNode _expanding;
         private bool _loading;
 
         public TreeViewEx()
@@ -30,7 +31,14 @@ namespace Library
             Base.AfterSelect += Tree_AfterSelect;
             Base.BeforeSelect += (s, e) => { if (_tree.SelectedNode != null) SelectedPreviousNode = _tree.SelectedNode as UltraTreeNode; };
             Base.AfterCheck += (s, e) => { if (e.Node.Tag is TreeExNode x && x.Kind == EntryKind.CheckBox) Checked(e.Node, !_loading); };
-            Base.BeforeExpand += (s, e) => NodeExpanding?.Invoke(this, new Tupple(Entry(e.Node).Key, Entry(e.Node).Text));
+            Base.BeforeExpand += (s, e) =>
+            {
+                // An entry added while its parent expands is brought into view, which expands the parent again: told once.
+                if (_expanding == e.Node) return;
+                _expanding = e.Node;
+                try { NodeExpanding?.Invoke(this, new Tupple(Entry(e.Node).Key, Entry(e.Node).Text)); }
+                finally { _expanding = null; }
+            };
             Base.NodeMouseClick += (s, e) => { if (e.Button == MouseButtons.Left) Activate(e.Node, e.X < e.Node.Bounds.Left + 20); };
             Base.AfterSelect += (s, e) => NodeSelected?.Invoke(this, new Tupple(Entry(e.Node).Key, Entry(e.Node).Text));
             Base.DragOver += (s, e) =>
@@ -288,7 +296,17 @@ namespace Library
                 parent.Nodes.Add(t);
                 Entry(parent).Nodes = (Entry(parent).Nodes ?? new TreeExNode[0]).Concat(new[] { node }).ToArray();
             }
-            if (AutoBringNodeIntoView) t.EnsureVisible();
+            if (AutoBringNodeIntoView)
+            {
+                // Expanding the parents may reload their entries (NodeExpanding), which can replace the one just added.
+                foreach (var p in Ancestors(t).Reverse()) if (!p.IsExpanded) p.Expand();
+                if (t.TreeView != null) t.EnsureVisible();
+            }
+        }
+
+        private static IEnumerable<TreeNode> Ancestors(TreeNode t)
+        {
+            for (var p = t.Parent; p != null; p = p.Parent) yield return p;
         }
 
         /// <summary>Adds a link entry (its value the link's target) under the parent entry.</summary>

@@ -13,26 +13,6 @@ namespace Utilities
         {
         }
 
-        public static string getOnixConfigFile(ONIX_Sections product, OnixScreenType r21)
-        {
-            throw new NotImplementedException("Onix_Release_21");
-        }
-
-        public void AddDefaultRules(object accountCode, object hEADER)
-        {
-            throw new NotImplementedException("Onix_21_Section");
-        }
-
-        public bool AddRecipient(string code, object getReleaseType)
-        {
-            throw new NotImplementedException("ONIX_Shell");
-        }
-
-        public void BuildOnixFiles(string recipients, string stockFilter, object recentlyModifiedOnly, object onixType)
-        {
-            throw new NotImplementedException("ONIX_Shell");
-        }
-
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public void ImportOnixCodes(object txtCodes)
@@ -40,29 +20,10 @@ namespace Utilities
             throw new NotImplementedException("ONIX_21_Data");
         }
 
-        public bool IsValidStock(string stock_code)
-        {
-            throw new NotImplementedException("Onix_21_Section");
-        }
-
-        public bool RecipientExists(string accountCode)
-        {
-            throw new NotImplementedException("Onix_21_Section");
-        }
-
-        public bool RecipientRulesExists(object accountCode, object getReleaseType)
-        {
-            throw new NotImplementedException("Onix_21_Section");
-        }
-
         public event EventHandler<EventClasses.Tupple> ReleaseAlert;
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
         public event EventHandler<EventClasses.Tupple> ReleaseStart;
-        public Ledger SALES { get { throw new NotImplementedException("ONIX_Shell"); } }
-
-        public StockLedger STOCK { get { throw new NotImplementedException("ONIX_Shell"); } }
-
         public bool SetNotificationType(object cboReset, object txtReset)
         {
             throw new NotImplementedException("ONIX_21_Data");
@@ -70,68 +31,8 @@ namespace Utilities
 
         public string StockCode { get; set; }
 
-        public bool UpdateRecipient(object accountCode, object cboFolder, string file_Prefix, string file_Extension, bool file_Sequential, bool file_JulianDated, bool file_CalendarDated, object integerValue, object integerValue2, object txtDate, object integerValue3, object ftpAddress, object ftpFolder, object ftpUserName, object ftpPassword, bool @value, bool @value2, bool @value3, string cboEncode, object @value4, object booleanValue, object integerValue4, object booleanValue2, object txtEmailBody, bool file_OrdinalDated)
-        {
-            throw new NotImplementedException("Onix_21_Section");
-        }
-
-        public bool UpdateRecipientTagStyle(object accountCode, object integerValue)
-        {
-            throw new NotImplementedException("Onix_21_Section");
-        }
-
         public event EventHandler ValidityEnd;
         public event EventHandler<EventClasses.ProgressEvent> ValidityInProgress;
-        public DataSet getFTPlog(DateTime @value, DateTime to)
-        {
-            throw new NotImplementedException("ONIX_Shell");
-        }
-
-        public DataSet getFileLog(DateTime @value, DateTime to)
-        {
-            throw new NotImplementedException("ONIX_Shell");
-        }
-
-        public DataSet getOnixValidityReport(string criteria, object getReleaseType)
-        {
-            throw new NotImplementedException("ONIX_Shell");
-        }
-
-        public string getRecipientTester()
-        {
-            throw new NotImplementedException("ONIX_Shell");
-        }
-
-        public object getRecipient_ID_Records(object accountCode)
-        {
-            throw new NotImplementedException("Onix_21_Section");
-        }
-
-        public object getRecipient_TagStyle(object accountCode)
-        {
-            throw new NotImplementedException("Onix_21_Section");
-        }
-
-        public DataRow[] getRecipients()
-        {
-            throw new NotImplementedException("ONIX_Specifier");
-        }
-
-        public DataSet get_OnixRecipient_Chars(object accountCode)
-        {
-            throw new NotImplementedException("Onix_21_Section");
-        }
-
-        public object get_OnixRecipient_Rules(object accountCode, object getReleaseType)
-        {
-            throw new NotImplementedException("Onix_21_Section");
-        }
-
-        public DataSet get_OnixRecipients(object accountCode)
-        {
-            throw new NotImplementedException("Onix_21_Section");
-        }
-
         public void PopulateValueList(object getONIXCodeList, object dropdownValues)
         {
             throw new NotImplementedException("Onix_Screens");

@@ -1,16 +1,16 @@
 namespace Utilities
 {
-    /// <summary>The kinds of onix sections the screens pick from.</summary>
+    /// <summary>The sections of the ONIX screens; Product and Recipient are other names of PRODUCTS and RECIPIENT.</summary>
     public enum ONIX_Sections
     {
         ADDRESSEE = 0,
         eONIX_Series = 1,
         HEADER = 2,
         Identification = 3,
-        Product = 4,
+        Product = PRODUCTS,
         PRODUCTS = 5,
         RECIPIENT = 6,
-        Recipient = 7,
+        Recipient = RECIPIENT,
         RESISTER_SERIES = 8,
         SERIES = 9
     }

@@ -1,12 +1,12 @@
 namespace Utilities
 {
-    /// <summary>The kinds of onixscreentype the screens pick from.</summary>
+    /// <summary>The kinds of ONIX screens and releases; ONIX2_1 and OnixCodeLists are other names of the releases R21 and Release_3_0.</summary>
     public enum OnixScreenType
     {
         DIGITAL = 0,
         HEADER = 1,
-        ONIX2_1 = 2,
-        OnixCodeLists = 3,
+        ONIX2_1 = R21,
+        OnixCodeLists = Release_3_0,
         PHYSICAL = 4,
         Product = 5,
         Product2 = 6,

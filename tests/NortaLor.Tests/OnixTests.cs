@@ -1,0 +1,132 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using NortaLor.Views;
+using Utilities;
+using Xunit;
+
+namespace NortaLor.Tests
+{
+    /// <summary>
+    /// The ONIX windows (jobs 103 and 104) behind the module check: a sales account registered as a recipient, the titles'
+    /// feed built in release 2.1 or 3.0 and sent to the recipient's FTP site, a title with no ISBN reported and left out,
+    /// the validity report and the logs.
+    /// </summary>
+    public class OnixTests : IDisposable
+    {
+        private const int Company = 2202;
+        private readonly frmMainNew main;
+        private readonly string site, folder, ftp;
+
+        public OnixTests()
+        {
+            Harness.SignOn(Company, "ONIXTEST");
+            string ftpRoot;
+            ftp = Harness.FtpServer(out ftpRoot);
+            folder = "onix-" + Guid.NewGuid().ToString("N");
+            site = Path.Combine(ftpRoot, folder);
+            Directory.CreateDirectory(site);
+            Harness.Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [AcctType]) VALUES (@p0, 'SHOP1', 'Book Shop One', 'SL')", Company);
+            Harness.Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [BKTitle], [ISBN], [Author], [Sell_Price0], [Pub_Date], [Obsolete]) VALUES " +
+                "(@p0, 'T1', 'First Title', '9780306406157', 'A. Writer', 12.99, '2023-05-01', 0), (@p0, 'T2', 'Second Title', '9781861972712', 'B. Writer', 7.50, '2023-06-01', 0), " +
+                "(@p0, 'T3', 'Untitled Draft', '', '', 5.00, '2023-07-01', 0)", Company);
+            main = Harness.OpenMain();
+        }
+
+        public void Dispose()
+        {
+            Harness.CloseMain(main);
+        }
+
+        /// <summary>The handler (stopped by the module check), then the window as the handler creates it after the check.</summary>
+        private Control Open(string handler, string release, string title)
+        {
+            long log = Harness.LogLength();
+            Harness.Call(main, handler, null, EventArgs.Empty);
+            Assert.Contains("not been purchased", Harness.LoggedSince(log));
+            Control shell = (Control)System.Activator.CreateInstance(typeof(frmMainNew).Assembly.GetType("NortaLor.ONIX_Shell"), 
+                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new object[] { New(release) }, null);
+            Harness.Call(main, "ShowWindow", shell, title, false);
+            Application.DoEvents();
+            return shell;
+        }
+
+        private static object New(string type)
+        {
+            return System.Activator.CreateInstance(typeof(frmMainNew).Assembly.GetType("NortaLor." + type), true);
+        }
+
+        /// <summary>Registers SHOP1 as a recipient from the recipients' finder, live, with its FTP site at the local server.</summary>
+        private void Register(Control shell)
+        {
+            Harness.Answering("Yes", () => Harness.Call(shell, "tvRes_NodeValueChanged", null, new EventClasses.Tupple("RP", "SHOP1")));
+            Application.DoEvents();
+            Harness.Sql("UPDATE [ONIX_Recipients] SET [Onix_Live] = 1, [ftpAddress] = @p1, [ftpFolder] = @p2, [ftpUserID] = 'nortalor', [ftpPassword] = 'nortalor' " +
+                "WHERE [CompanyRecNo] = @p0 AND [AcctCode] = 'SHOP1'", Company, ftp, folder);
+        }
+
+        /// <summary>Builds SHOP1's file as the build dialog's "Build now" does (its worker run here), and reads what reached the FTP site.</summary>
+        private XmlDocument Build(Control shell, OnixScreenType release, out string logged)
+        {
+            long log = Harness.LogLength();
+            Harness.Call(shell, "BuildOnixNow", (object)new BuildParam("SHOP1", "", false, release));
+            Application.DoEvents();
+            logged = Harness.LoggedSince(log);
+            string file = Directory.GetFiles(site).Single();
+            Process lint = Process.Start(new ProcessStartInfo("xmllint", "--noout --nonet \"" + file + "\"") { UseShellExecute = false });
+            lint.WaitForExit();
+            Assert.Equal(0, lint.ExitCode);
+            XmlDocument doc = new XmlDocument { XmlResolver = null };
+            doc.Load(file);
+            return doc;
+        }
+
+        [Fact]
+        public void TheRelease21FeedOfTwoTitlesIsSentToTheRecipientAndATitleWithNoIsbnIsLeftOut()
+        {
+            Control shell = Open("btnONIX21_Click", "Onix_Release_21", "ONIX 2.1 System");
+            Register(shell);
+            Assert.Equal(1, Convert.ToInt32(Harness.Value("SELECT COUNT(*) FROM [ONIX_Recipients] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = 'SHOP1'", Company)));
+            string logged;
+            XmlDocument doc = Build(shell, OnixScreenType.R21, out logged);
+            Assert.Equal("ONIXMessage", doc.DocumentElement.Name);
+            XmlNodeList products = doc.SelectNodes("/ONIXMessage/Product");
+            Assert.Equal(new[] { "9780306406157", "9781861972712" }, products.Cast<XmlNode>().Select(p => p.SelectSingleNode("ProductIdentifier/IDValue").InnerText).ToArray());
+            Assert.Equal(new[] { "First Title", "Second Title" }, products.Cast<XmlNode>().Select(p => p.SelectSingleNode("Title/TitleText").InnerText).ToArray());
+            Assert.Equal(new[] { "12.99", "7.50" }, products.Cast<XmlNode>().Select(p => p.SelectSingleNode("SupplyDetail/Price/PriceAmount").InnerText).ToArray());
+            Assert.Contains("Untitled Draft", logged);
+            DataTable sent = Harness.Rows("SELECT [Code], [Result] FROM [ONIX_FTPLog] WHERE [CompanyRecNo] = @p0", Company);
+            Assert.Equal("Sent", sent.Rows.Cast<DataRow>().Single()["Result"]);
+            DataSet files = new ONIX2_1().getFileLog(DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
+            Assert.Equal(2L, Convert.ToInt64(files.Tables["Files"].Rows[0]["Titles"]));
+            Assert.Equal(new[] { "T1", "T2" }, files.Tables["Titles"].Rows.Cast<DataRow>().Select(r => (string)r["Code"]).ToArray());
+        }
+
+        [Fact]
+        public void TheRelease30FeedIsSentAndTheValidityReportNamesTheTitleWithNoIsbn()
+        {
+            Control shell = Open("btnONIX30_Click", "Onix_Release_30", "ONIX 3.0 System");
+            Register(shell);
+            string logged;
+            XmlDocument doc = Build(shell, OnixScreenType.Release_3_0, out logged);
+            XmlNamespaceManager ns = new XmlNamespaceManager(doc.NameTable);
+            ns.AddNamespace("o", "http://ns.editeur.org/onix/3.0/reference");
+            XmlNodeList products = doc.SelectNodes("/o:ONIXMessage/o:Product", ns);
+            Assert.Equal(new[] { "9780306406157", "9781861972712" }, products.Cast<XmlNode>().Select(p => p.SelectSingleNode("o:ProductIdentifier/o:IDValue", ns).InnerText).ToArray());
+            Assert.Equal("Second Title", products[1].SelectSingleNode("o:DescriptiveDetail/o:TitleDetail/o:TitleElement/o:TitleText", ns).InnerText);
+            Assert.Equal("7.50", products[1].SelectSingleNode("o:ProductSupply/o:SupplyDetail/o:Price/o:PriceAmount", ns).InnerText);
+
+            // The validity report: the title with no ISBN, and a wrong check digit; the valid titles are marked validated.
+            Harness.Sql("UPDATE [Stock_Rec] SET [ISBN] = '9781861972719' WHERE [CompanyRecNo] = @p0 AND [Code] = 'T2'", Company);
+            DataTable report = new ONIX2_1().getOnixValidityReport("", OnixScreenType.Release_3_0).Tables[0];
+            Assert.Equal(new[] { "T2", "T3" }, report.Rows.Cast<DataRow>().Select(r => (string)r["Code"]).ToArray());
+            Assert.Contains("no ISBN", (string)report.Rows[1]["Problems"]);
+            Assert.Contains("not valid", (string)report.Rows[0]["Problems"]);
+            Assert.True(Convert.ToBoolean(Harness.Value("SELECT [OnixValidated] FROM [ONIX_PR1] WHERE [CompanyRecNo] = @p0 AND [StockCode] = 'T1'", Company)));
+        }
+    }
+}
