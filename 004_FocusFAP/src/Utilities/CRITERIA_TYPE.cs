@@ -1,6 +1,6 @@
 namespace Utilities
 {
-    /// <summary>The kinds of criteria type the screens pick from.</summary>
+    /// <summary>The kinds of criteria type the screens pick from; DocumentNumber is another name of Inv_DocRange (the document number range).</summary>
     public enum CRITERIA_TYPE
     {
         ACC_CODE = 0,
@@ -25,7 +25,7 @@ namespace Utilities
         DATE = 19,
         DELIVERY_LOCATION = 20,
         DocRange = 21,
-        DocumentNumber = 22,
+        DocumentNumber = Inv_DocRange,
         InputDate = 23,
         Inv_AcctCode = 24,
         Inv_DocRange = 25,
