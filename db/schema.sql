@@ -3361,6 +3361,85 @@ CREATE TABLE IF NOT EXISTS [ONIX_PR1] (
   [OnixValidated] BOOLEAN NULL DEFAULT 0,
   KEY ix_ONIX_PR1 ([StockCode](100))
 );
+-- A title's ONIX product records the product screens' grids show and edit (rows tied to their parents by the sequence
+-- numbers, and to the price block by BlockIndex).
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_Price] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Rec_Seq_No] INT NULL DEFAULT 0,
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [TypeCode] VARCHAR(50) NULL DEFAULT '',
+  [Qualifier] VARCHAR(50) NULL DEFAULT '',
+  [TypeDescr] VARCHAR(255) NULL DEFAULT '',
+  [PriceUnit] VARCHAR(50) NULL DEFAULT '',
+  [MinOrderQty] INT NULL DEFAULT 0,
+  [PriceStatus] VARCHAR(50) NULL DEFAULT '',
+  [PriceAmount] DECIMAL(18,4) NULL DEFAULT 0,
+  [CurrencyCode] VARCHAR(10) NULL DEFAULT '',
+  [CurrencyZone] VARCHAR(10) NULL DEFAULT '',
+  [PricePrinted] VARCHAR(10) NULL DEFAULT '',
+  [PricePosition] VARCHAR(255) NULL DEFAULT '',
+  [TradeClass] VARCHAR(50) NULL DEFAULT '',
+  [GroupCode] VARCHAR(50) NULL DEFAULT '',
+  [Discount] DECIMAL(18,4) NULL DEFAULT 0,
+  [PriceFrom] VARCHAR(20) NULL DEFAULT '',
+  [PriceUntil] VARCHAR(20) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_Price ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_StockQty] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Rec_Seq_No] INT NULL DEFAULT 0,
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [Location] VARCHAR(255) NULL DEFAULT '',
+  [QtyOnHand] INT NULL DEFAULT 0,
+  [QtyOnOrder] INT NULL DEFAULT 0,
+  [BackOrderQty] INT NULL DEFAULT 0,
+  KEY ix_ONIX_PR24_StockQty ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_NewSupplier] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Rec_Seq_No] INT NULL DEFAULT 0,
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [EAN] VARCHAR(50) NULL DEFAULT '',
+  [SAN] VARCHAR(50) NULL DEFAULT '',
+  [NAME] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_NewSupplier ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_P26] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Rec_Seq_No] INT NULL DEFAULT 0,
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [Availability] VARCHAR(50) NULL DEFAULT '',
+  [OrderTime] INT NULL DEFAULT 0,
+  [PackQty] INT NULL DEFAULT 0,
+  [UnpricedItem] VARCHAR(50) NULL DEFAULT '',
+  KEY ix_ONIX_P26 ([CompanyRecNo], [StockCode](100))
+);
+ALTER TABLE [ONIX_PR24_ReIssue] ADD COLUMN IF NOT EXISTS [RecNo] INT AUTO_INCREMENT PRIMARY KEY FIRST,
+  ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [StockCode] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Rec_Seq_No] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Date] VARCHAR(20) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Description] VARCHAR(255) NULL DEFAULT '';
 -- EDI: the options' automatic jobs (AutoJobToDo: 1 send and receive, 2 process, 4 create, 8 consume input files).
 ALTER TABLE [EDI_DEFAULTS] ADD COLUMN IF NOT EXISTS [AutoJobToDo] INT NULL DEFAULT 0;
 -- The messages of the EDI and EWI windows (Controller EDI or EWI): each a file of a section in a folder (e_Folders: 2

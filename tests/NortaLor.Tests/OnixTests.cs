@@ -128,5 +128,24 @@ namespace NortaLor.Tests
             Assert.Contains("not valid", (string)report.Rows[0]["Problems"]);
             Assert.True(Convert.ToBoolean(Harness.Value("SELECT [OnixValidated] FROM [ONIX_PR1] WHERE [CompanyRecNo] = @p0 AND [StockCode] = 'T1'", Company)));
         }
+
+        [Fact]
+        public void ATitlesPriceAndStockRecordsShowInTheProductScreensGrids()
+        {
+            Harness.Sql("INSERT INTO [ONIX_PR24_Price] ([CompanyRecNo], [StockCode], [Par_Seq_No], [Top_Seq_No], [BlockIndex], [TypeCode], [PriceAmount], [CurrencyCode]) VALUES " +
+                "(@p0, 'T1', 0, 0, 0, '02', 12.99, 'GBP'), (@p0, 'T1', 0, 0, 1, '02', 15.00, 'EUR'), (@p0, 'T2', 0, 0, 0, '02', 7.50, 'GBP')", Company);
+            Harness.Sql("INSERT INTO [ONIX_P26] ([CompanyRecNo], [StockCode], [BlockIndex], [Availability], [PackQty]) VALUES (@p0, 'T1', 1, '21', 10)", Company);
+            object release = New("Onix_Release_30");
+            release.GetType().GetProperty("StockCode").SetValue(release, "T1");
+            Control blocks = (Control)Harness.Call(release, "get_P24_Block_Entry");
+            DataTable shown = (DataTable)blocks.GetType().GetProperty("DataSource").GetValue(blocks);
+            Assert.Equal(new[] { 0, 1 }, shown.Rows.Cast<DataRow>().Select(r => (int)r["BlockIndex"]).ToArray());
+            Control prices = (Control)release.GetType().BaseType.GetMethod("get_Price_Entry", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(release, new object[] { "ONIX_PR24_Price", 0, 0, 1 });
+            DataTable block = (DataTable)prices.GetType().GetProperty("DataSource").GetValue(prices);
+            Assert.Equal(15.00m, Convert.ToDecimal(block.Rows.Cast<DataRow>().Single()["PriceAmount"]));
+            Control supply = (Control)Harness.Call(release, "get_P26_Entry", 1);
+            Assert.Equal("21", ((DataTable)supply.GetType().GetProperty("DataSource").GetValue(supply)).Rows[0]["Availability"]);
+        }
     }
 }
