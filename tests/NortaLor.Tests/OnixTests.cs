@@ -60,13 +60,31 @@ namespace NortaLor.Tests
             return System.Activator.CreateInstance(typeof(frmMainNew).Assembly.GetType("NortaLor." + type), true);
         }
 
-        /// <summary>Registers SHOP1 as a recipient from the recipients' finder, live, with its FTP site at the local server.</summary>
+        /// <summary>Registers SHOP1 as a recipient from the recipients' finder, then in its section sets it live with its FTP site at the local server and saves.</summary>
         private void Register(Control shell)
         {
             Harness.Answering("Yes", () => Harness.Call(shell, "tvRes_NodeValueChanged", null, new EventClasses.Tupple("RP", "SHOP1")));
             Application.DoEvents();
-            Harness.Sql("UPDATE [ONIX_Recipients] SET [Onix_Live] = 1, [ftpAddress] = @p1, [ftpFolder] = @p2, [ftpUserID] = 'nortalor', [ftpPassword] = 'nortalor' " +
-                "WHERE [CompanyRecNo] = @p0 AND [AcctCode] = 'SHOP1'", Company, ftp, folder);
+            Control section = Descendants(shell).First(c => c.GetType().Name == "Onix_21_Section");
+            Library.FTPLogin login = Harness.Field<Library.FTPLogin>(section, "ftpLogin1");
+            login.ftpAddress = ftp;
+            login.ftpFolder = folder;
+            login.ftpUserName = "nortalor";
+            login.ftpPassword = "nortalor";
+            Harness.Field<DevComponents.DotNetBar.ButtonItem>(section, "btnLive").Checked = true;
+            Harness.Answering("Yes", () => Harness.Click(section, "btnSave"));
+            DataTable saved = Harness.Rows("SELECT [ftpAddress], [Onix_Live] FROM [ONIX_Recipients] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = 'SHOP1'", Company);
+            Assert.Equal(ftp, saved.Rows.Cast<DataRow>().Single()["ftpAddress"]);
+            Assert.True(Convert.ToBoolean(saved.Rows[0]["Onix_Live"]));
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in Descendants(c)) { yield return d; }
+            }
         }
 
         /// <summary>Builds SHOP1's file as the build dialog's "Build now" does (its worker run here), and reads what reached the FTP site.</summary>
@@ -90,7 +108,6 @@ namespace NortaLor.Tests
         {
             Control shell = Open("btnONIX21_Click", "Onix_Release_21", "ONIX 2.1 System");
             Register(shell);
-            Assert.Equal(1, Convert.ToInt32(Harness.Value("SELECT COUNT(*) FROM [ONIX_Recipients] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = 'SHOP1'", Company)));
             string logged;
             XmlDocument doc = Build(shell, OnixScreenType.R21, out logged);
             Assert.Equal("ONIXMessage", doc.DocumentElement.Name);
