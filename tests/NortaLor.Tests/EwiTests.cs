@@ -81,5 +81,27 @@ namespace NortaLor.Tests
             Assert.True(File.Exists(Path.Combine(site, Path.GetFileName(made))));
             Assert.Equal(1, Convert.ToInt32(controller.getMessageCount("Web Customers", e_Folders.SentItems)));
         }
+
+        [Fact]
+        public void TheOptionsCheckTheRetailersSignInWithTheRetailDataService()
+        {
+            string password = RetailData.RetailService.CreateTestAccount("shop@example.org");
+            Func<Control, string, string, string> test = (options, email, pwd) =>
+            {
+                Harness.Field<Library.EntryPack>(options, "txtBARemail").Value = email;
+                Harness.Field<Library.EntryPack>(options, "txtBARpwd").Value = pwd;
+                return Harness.Answering("OK", () =>
+                {
+                    Harness.Call(options, "btnTestBARConnection_Click", null, EventArgs.Empty);
+                    for (int i = 0; i < 40; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                }).Single();
+            };
+            Harness.WhileModal("Options... (EWI)", form =>
+            {
+                Control options = form.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).First(c => c.GetType().Name == "EWI_Options");
+                Assert.Equal("Connection was successful.", test(options, "shop@example.org", password));
+                Assert.Equal("Failed to connect.", test(options, "shop@example.org", "wrong"));
+            }, () => Harness.Call(screen, "buttonItem29_Click", null, EventArgs.Empty));
+        }
     }
 }

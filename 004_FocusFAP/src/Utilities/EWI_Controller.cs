@@ -117,16 +117,12 @@ namespace Utilities
         private static readonly Dictionary<string, int> Blurbs = new Dictionary<string, int> { { "CONTENTS_BLURB", 2 }, { "AUTHOR_BLURB", 4 }, { "BOOK_BLURB", 1 }, { "REVIEW_BLURB", 3 } };
 
         /// <summary>
-        /// Checks the retailer (BAR) sign-in against the retail data web service. The service can't be reached here (its
-        /// address and contract are not in the repository): the sign-in is checked for both values and the answer is no.
+        /// Checks the retailer (BAR) sign-in against the retail data web service (here its stand-in, stubs/RetailData):
+        /// whether the e-mail address and password sign in.
         /// </summary>
         public System.Threading.Tasks.Task<bool> VerifyBARConnection(string email, string password)
         {
-            return System.Threading.Tasks.Task.Run(() =>
-            {
-                ErrorLogger.LogError(string.Format("The retail data service (BAR) can not be reached to check the sign-in of {0}.", email));
-                return false;
-            });
+            return System.Threading.Tasks.Task.Run(() => RetailData.RetailService.SignIn(email, password));
         }
 
         #endregion
