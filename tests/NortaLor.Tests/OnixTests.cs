@@ -87,11 +87,23 @@ namespace NortaLor.Tests
             }
         }
 
-        /// <summary>Builds SHOP1's file as the build dialog's "Build now" does (its worker run here), and reads what reached the FTP site.</summary>
-        private XmlDocument Build(Control shell, OnixScreenType release, out string logged)
+        /// <summary>
+        /// Builds SHOP1's file as the user does: "Build Onix Files" in the window's tree, the recipient ticked in the build
+        /// dialog (all titles, not only validated ones), "Build now" answered OK; waits for the build's thread, and reads what reached the FTP site.
+        /// </summary>
+        private XmlDocument Build(Control shell, out string logged)
         {
             long log = Harness.LogLength();
-            Harness.Call(shell, "BuildOnixNow", (object)new BuildParam("SHOP1", "", false, release));
+            Harness.WhileModal("Execute Onix Build ...", form =>
+            {
+                Control build = Descendants(form).First(c => c.GetType().Name == "ONIX_21_Build");
+                Harness.Call(build, "SelectRecipient", "SHOP1");
+                // All titles, not only those already validated.
+                Harness.Field<CheckBox>(Harness.Field<Control>(build, "oniX_Specifier1"), "chkValidated").Checked = false;
+                Harness.Answering("OK", () => Harness.Click(build, "btnBuild"));
+            }, () => Harness.Call(shell, "ONIX_NodeLinkClicked", null, new EventClasses.Tupple("BD", "Build Onix Files")));
+            System.Threading.Thread thread = Harness.Field<System.Threading.Thread>(shell, "_threadBuild");
+            while (thread.IsAlive) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
             Application.DoEvents();
             logged = Harness.LoggedSince(log);
             string file = Directory.GetFiles(site).Single();
@@ -109,7 +121,7 @@ namespace NortaLor.Tests
             Control shell = Open("btnONIX21_Click", "Onix_Release_21", "ONIX 2.1 System");
             Register(shell);
             string logged;
-            XmlDocument doc = Build(shell, OnixScreenType.R21, out logged);
+            XmlDocument doc = Build(shell, out logged);
             Assert.Equal("ONIXMessage", doc.DocumentElement.Name);
             XmlNodeList products = doc.SelectNodes("/ONIXMessage/Product");
             Assert.Equal(new[] { "9780306406157", "9781861972712" }, products.Cast<XmlNode>().Select(p => p.SelectSingleNode("ProductIdentifier/IDValue").InnerText).ToArray());
@@ -129,7 +141,7 @@ namespace NortaLor.Tests
             Control shell = Open("btnONIX30_Click", "Onix_Release_30", "ONIX 3.0 System");
             Register(shell);
             string logged;
-            XmlDocument doc = Build(shell, OnixScreenType.Release_3_0, out logged);
+            XmlDocument doc = Build(shell, out logged);
             XmlNamespaceManager ns = new XmlNamespaceManager(doc.NameTable);
             ns.AddNamespace("o", "http://ns.editeur.org/onix/3.0/reference");
             XmlNodeList products = doc.SelectNodes("/o:ONIXMessage/o:Product", ns);
@@ -137,9 +149,11 @@ namespace NortaLor.Tests
             Assert.Equal("Second Title", products[1].SelectSingleNode("o:DescriptiveDetail/o:TitleDetail/o:TitleElement/o:TitleText", ns).InnerText);
             Assert.Equal("7.50", products[1].SelectSingleNode("o:ProductSupply/o:SupplyDetail/o:Price/o:PriceAmount", ns).InnerText);
 
-            // The validity report: the title with no ISBN, and a wrong check digit; the valid titles are marked validated.
+            // The validity report (its link in the window's tree): the title with no ISBN, and a wrong check digit; the valid titles are marked validated.
             Harness.Sql("UPDATE [Stock_Rec] SET [ISBN] = '9781861972719' WHERE [CompanyRecNo] = @p0 AND [Code] = 'T2'", Company);
-            DataTable report = new ONIX2_1().getOnixValidityReport("", OnixScreenType.Release_3_0).Tables[0];
+            Harness.Call(shell, "ONIX_NodeLinkClicked", null, new EventClasses.Tupple("Validity", "Onix-Validity report"));
+            object grid = Harness.Field<object>(shell, "gridValidity");
+            DataTable report = ((DataSet)grid.GetType().GetProperty("DataSource").GetValue(grid)).Tables[0];
             Assert.Equal(new[] { "T2", "T3" }, report.Rows.Cast<DataRow>().Select(r => (string)r["Code"]).ToArray());
             Assert.Contains("no ISBN", (string)report.Rows[1]["Problems"]);
             Assert.Contains("not valid", (string)report.Rows[0]["Problems"]);
