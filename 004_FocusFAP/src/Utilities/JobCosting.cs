@@ -14,26 +14,6 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public bool IncludeIntoCalculation(string code)
-        {
-            throw new NotImplementedException("ProductionCosts");
-        }
-
-        public bool IsPrintingCategory(double catgID)
-        {
-            throw new NotImplementedException("ProductionCosts");
-        }
-
-        public bool IsPrintingCode(string costCode)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
-
-        public bool IsSharedCode(string code)
-        {
-            throw new NotImplementedException("ProductionCosts");
-        }
-
         public event EventHandler<EventClasses.Tupple> ReleaseAlert;
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
