@@ -22,9 +22,20 @@ namespace Utilities
 
         #region Folders and messages
 
+        /// <summary>
+        /// Each section's inbox and outbox counts. The window's counter asks every second from its own thread for as long
+        /// as the program runs; when they can't be read (the database not reached) there are none (null), as it expects.
+        /// </summary>
         public DataSet getMailBoxCounts()
         {
-            return Mailbox.Counts(SectionList);
+            try
+            {
+                return Mailbox.Counts(SectionList);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
         }
 
         public object getMessageCount(object sectionName, e_Folders inbox)
