@@ -3010,6 +3010,13 @@ ALTER TABLE [DAM_Assets] ADD COLUMN IF NOT EXISTS [Thumbnail] LONGBLOB NULL;
 
 -- Tables and columns that the screens of Purchase orders read and write.
 --
+-- A supplier's job cost code that its order lines start with; a shipper's address.
+ALTER TABLE [Dealers] ADD COLUMN IF NOT EXISTS [CostCode] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Shippers] ADD COLUMN IF NOT EXISTS [Address1] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Address2] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Address3] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Address4] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Address5] VARCHAR(255) NULL DEFAULT '';
+-- The sales order lines of print-on-demand titles: the back-to-back purchase order raised for each and where it is delivered.
+ALTER TABLE [Sales_Ord_Detail] ADD COLUMN IF NOT EXISTS [B2B_PORef] INT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [B2B_Location] VARCHAR(255) NULL DEFAULT '';
 
 -- Tables and columns that the screens of Fulfilment, sales reps and subscriptions read and write.
 --
@@ -3734,9 +3741,28 @@ CREATE TABLE IF NOT EXISTS [EWI_StockFormat] (
 
 -- Tables and columns that the screens of Digital asset management read and write.
 --
+ALTER TABLE [DAM_Assets]
+  ADD COLUMN IF NOT EXISTS [File_Content] LONGBLOB NULL,
+  ADD COLUMN IF NOT EXISTS [Thumbnail] MEDIUMBLOB NULL,
+  MODIFY COLUMN [Description] VARCHAR(1000) NULL DEFAULT '',
+  MODIFY COLUMN [Keywords] VARCHAR(2000) NULL DEFAULT '',
+  MODIFY COLUMN [OriginalFileName] VARCHAR(500) NULL DEFAULT '',
+  MODIFY COLUMN [UsageRestrictions] VARCHAR(2000) NULL DEFAULT '';
+ALTER TABLE [DAM_Categories]
+  ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Parent_Item] VARCHAR(255) NULL DEFAULT '',
+  ADD KEY IF NOT EXISTS ix_DAM_Categories ([CompanyRecNo], [Parent_Item](100));
+ALTER TABLE [DAM_Permissions]
+  MODIFY COLUMN [Item_ID] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Parent_Item] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [PwdLevel] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Permission] VARCHAR(50) NULL DEFAULT '';
 
 -- Tables and columns that the screens of Data tools, scheduled jobs and custom reports read and write.
 --
+ALTER TABLE [Sales_Ord_Head] ADD COLUMN IF NOT EXISTS [Input_Date] DATETIME NULL;
+ALTER TABLE [Sales_Ord_Detail] ADD COLUMN IF NOT EXISTS [Input_Date] DATETIME NULL;
 CREATE TABLE IF NOT EXISTS [Sched_Jobs] (
   [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
   [CompanyRecNo] INT NULL DEFAULT 0,

@@ -201,7 +201,7 @@ namespace NortaLor
                 mrDetails.setRowValue(mrDetails.RowCount - 1, 4, price);
                 // Running the quantity validation scales the weight column to unit weight ×
                 // quantity; for example, 0.35 × 4 gives 1.4.
-                mrDetails_LineValidating(mrDetails, new RecLine_CancelEvent(mrDetails.RowCount - 1, 5, obj.Item1, null));
+                mrDetails_LineValidating(mrDetails, new RecLine_CancelEvent(mrDetails.RowCount - 1, 5, obj.Item2, null));
             }
         }
 

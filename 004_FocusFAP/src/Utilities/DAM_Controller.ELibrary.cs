@@ -56,14 +56,5 @@ namespace Utilities
             using (MemoryStream stream = new MemoryStream(bytes)) { return new Bitmap(Image.FromStream(stream)); }
         }
 
-        /// <summary>A copy of the chapter's file in the preview folder, to open ("" when its file can not be found).</summary>
-        public string CreateFullPreviewFile(IDAM_ContentHandler dam, string hRef)
-        {
-            string file = Convert.ToString(SharedRoutines.MainValue("SELECT [FileName] FROM [DAM_Assets] WHERE [CompanyRecNo] = @p0 AND [Asset_ID] = @p1", DatabaseHandlers.CompanyCode, hRef ?? "")) ?? "";
-            if (file == "" || !File.Exists(file)) { return ""; }
-            string preview = Path.Combine(SharedRoutines.DAM_PreviewPath, Path.GetFileName(file));
-            File.Copy(file, preview, true);
-            return preview;
-        }
     }
 }

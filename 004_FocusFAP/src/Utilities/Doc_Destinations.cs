@@ -1,11 +1,11 @@
 namespace Utilities
 {
-    /// <summary>The kinds of doc destinations the screens pick from.</summary>
+    /// <summary>Where a saved document goes: the screens' destination lists hold none (0), print (1) and email (2).</summary>
     public enum Doc_Destinations
     {
-        EMAIL = 0,
-        Emailed = 1,
-        PRINT = 2,
-        Printed = 3
+        PRINT = 1,
+        Printed = PRINT,
+        EMAIL = 2,
+        Emailed = EMAIL
     }
 }

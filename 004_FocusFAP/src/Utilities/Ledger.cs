@@ -29,11 +29,6 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public string getDealerCostCode(string txtCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
         public string getDealerFirstName(object acctCode)
         {
             throw new NotImplementedException("Questionnaire");
@@ -47,11 +42,6 @@ namespace Utilities
         public DataSet getQuestionnaire(double refNo)
         {
             throw new NotImplementedException("Questionnaire");
-        }
-
-        public string getShipperAddress(object cboShip)
-        {
-            throw new NotImplementedException("POP_Order");
         }
 
         public string getUniversityAddress(object txtInstitution)

@@ -15,20 +15,10 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public void ImportOnixCodes(object txtCodes)
-        {
-            throw new NotImplementedException("ONIX_21_Data");
-        }
-
         public event EventHandler<EventClasses.Tupple> ReleaseAlert;
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
         public event EventHandler<EventClasses.Tupple> ReleaseStart;
-        public bool SetNotificationType(object cboReset, object txtReset)
-        {
-            throw new NotImplementedException("ONIX_21_Data");
-        }
-
         public string StockCode { get; set; }
 
         public event EventHandler ValidityEnd;

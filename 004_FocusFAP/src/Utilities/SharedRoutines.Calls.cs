@@ -69,11 +69,6 @@ namespace Utilities
             return result;
         }
 
-        public static void SendFileToFTPsite(object fileName, object fTP_Address, object fTP_Folder, object fTP_User, object fTP_Password, bool @value)
-        {
-            throw new NotImplementedException("DigitalAsset_Functions");
-        }
-
 
         public static object UpdateUserEmail(string rowIndex, string columnValue)
         {
@@ -167,11 +162,6 @@ namespace Utilities
         public static string getDocSaleType(object ordNo)
         {
             throw new NotImplementedException("SharedDialogs");
-        }
-
-        public static string getLocationAddress(object cboLocn)
-        {
-            throw new NotImplementedException("POP_Order");
         }
 
         public static string getSaleTypeReportFile(object docNos, object invoice)

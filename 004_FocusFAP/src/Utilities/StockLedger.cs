@@ -14,34 +14,14 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public bool IsPublished(string stockCode)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
         public bool IsUnPricedProduct(object stockCode)
         {
             throw new NotImplementedException("SalesOrderLineProperty");
         }
 
-        public DataSet getRelatedForms(string stockCode)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
         public DataSet getSeriesTitles()
         {
             throw new NotImplementedException("SalesRepManager");
-        }
-
-        public int getStockTotalPages(string stockCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
-        public double getStock_SUPPFXRRP(string stockCode)
-        {
-            throw new NotImplementedException("POP_Order");
         }
 
         public bool IsSubscriptionsTitle(object stock_Code)
