@@ -27,16 +27,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order_Header");
         }
 
-        public string BuildCSVFile(string[] indexes, PaperTypes paperType)
-        {
-            throw new NotImplementedException("CreateXML");
-        }
-
-        public string BuildPickingFile(string[] indexes)
-        {
-            throw new NotImplementedException("CreateXML");
-        }
-
         public object CRMObjectType { get; set; }
 
         public bool CanExportCSV { get { throw new NotImplementedException("SOP_Order_Header"); } }
@@ -120,22 +110,12 @@ namespace Utilities
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
         public event EventHandler ReleaseStart;
-        public string ResolveTrackStatus(string txtStatus_ORD, double @value, DateTime today, double @value2, DateTime today2, string @value3, object today3, string @value4, string @value5, string @value6)
-        {
-            throw new NotImplementedException("EWI_options");
-        }
-
         public bool ReturnsSavedToSOP(object txtCode)
         {
             throw new NotImplementedException("SOP_Returns");
         }
 
         public bool RunDeliveryNote { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public bool SpoolDocuments(string[] pIndexes, PaperTypes paperType, DocumentTypes documentType, object spoolType)
-        {
-            throw new NotImplementedException("CreateXML");
-        }
 
         public object TransactionPeriod { get; set; }
 

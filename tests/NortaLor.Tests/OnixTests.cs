@@ -1,0 +1,182 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using NortaLor.Views;
+using Utilities;
+using Xunit;
+
+namespace NortaLor.Tests
+{
+    /// <summary>
+    /// The ONIX windows (jobs 103 and 104) behind the module check: a sales account registered as a recipient, the titles'
+    /// feed built in release 2.1 or 3.0 and sent to the recipient's FTP site, a title with no ISBN reported and left out,
+    /// the validity report and the logs.
+    /// </summary>
+    public class OnixTests : IDisposable
+    {
+        private const int Company = 2202;
+        private readonly frmMainNew main;
+        private readonly string site, folder, ftp;
+
+        public OnixTests()
+        {
+            Harness.SignOn(Company, "ONIXTEST");
+            string ftpRoot;
+            ftp = Harness.FtpServer(out ftpRoot);
+            folder = "onix-" + Guid.NewGuid().ToString("N");
+            site = Path.Combine(ftpRoot, folder);
+            Directory.CreateDirectory(site);
+            Harness.Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [AcctType]) VALUES (@p0, 'SHOP1', 'Book Shop One', 'SL')", Company);
+            Harness.Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [BKTitle], [ISBN], [Author], [Sell_Price0], [Pub_Date], [Obsolete]) VALUES " +
+                "(@p0, 'T1', 'First Title', '9780306406157', 'A. Writer', 12.99, '2023-05-01', 0), (@p0, 'T2', 'Second Title', '9781861972712', 'B. Writer', 7.50, '2023-06-01', 0), " +
+                "(@p0, 'T3', 'Untitled Draft', '', '', 5.00, '2023-07-01', 0)", Company);
+            main = Harness.OpenMain();
+        }
+
+        public void Dispose()
+        {
+            Harness.CloseMain(main);
+        }
+
+        /// <summary>The handler (stopped by the module check), then the window as the handler creates it after the check.</summary>
+        private Control Open(string handler, string release, string title)
+        {
+            long log = Harness.LogLength();
+            Harness.Call(main, handler, null, EventArgs.Empty);
+            Assert.Contains("not been purchased", Harness.LoggedSince(log));
+            Control shell = (Control)System.Activator.CreateInstance(typeof(frmMainNew).Assembly.GetType("NortaLor.ONIX_Shell"), 
+                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new object[] { New(release) }, null);
+            Harness.Call(main, "ShowWindow", shell, title, false);
+            Application.DoEvents();
+            return shell;
+        }
+
+        private static object New(string type)
+        {
+            return System.Activator.CreateInstance(typeof(frmMainNew).Assembly.GetType("NortaLor." + type), true);
+        }
+
+        /// <summary>Registers SHOP1 as a recipient from the recipients' finder, then in its section sets it live with its FTP site at the local server and saves.</summary>
+        private void Register(Control shell)
+        {
+            Harness.Answering("Yes", () => Harness.Call(shell, "tvRes_NodeValueChanged", null, new EventClasses.Tupple("RP", "SHOP1")));
+            Application.DoEvents();
+            Control section = Descendants(shell).First(c => c.GetType().Name == "Onix_21_Section");
+            Library.FTPLogin login = Harness.Field<Library.FTPLogin>(section, "ftpLogin1");
+            login.ftpAddress = ftp;
+            login.ftpFolder = folder;
+            login.ftpUserName = "nortalor";
+            login.ftpPassword = "nortalor";
+            Harness.Field<DevComponents.DotNetBar.ButtonItem>(section, "btnLive").Checked = true;
+            Harness.Answering("Yes", () => Harness.Click(section, "btnSave"));
+            DataTable saved = Harness.Rows("SELECT [ftpAddress], [Onix_Live] FROM [ONIX_Recipients] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = 'SHOP1'", Company);
+            Assert.Equal(ftp, saved.Rows.Cast<DataRow>().Single()["ftpAddress"]);
+            Assert.True(Convert.ToBoolean(saved.Rows[0]["Onix_Live"]));
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in Descendants(c)) { yield return d; }
+            }
+        }
+
+        /// <summary>
+        /// Builds SHOP1's file as the user does: "Build Onix Files" in the window's tree, the recipient ticked in the build
+        /// dialog (all titles, not only validated ones), "Build now" answered OK; waits for the build's thread, and reads what reached the FTP site.
+        /// </summary>
+        private XmlDocument Build(Control shell, out string logged)
+        {
+            long log = Harness.LogLength();
+            Harness.WhileModal("Execute Onix Build ...", form =>
+            {
+                Control build = Descendants(form).First(c => c.GetType().Name == "ONIX_21_Build");
+                Harness.Call(build, "SelectRecipient", "SHOP1");
+                // All titles, not only those already validated.
+                Harness.Field<CheckBox>(Harness.Field<Control>(build, "oniX_Specifier1"), "chkValidated").Checked = false;
+                Harness.Answering("OK", () => Harness.Click(build, "btnBuild"));
+            }, () => Harness.Call(shell, "ONIX_NodeLinkClicked", null, new EventClasses.Tupple("BD", "Build Onix Files")));
+            System.Threading.Thread thread = Harness.Field<System.Threading.Thread>(shell, "_threadBuild");
+            while (thread.IsAlive) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            Application.DoEvents();
+            logged = Harness.LoggedSince(log);
+            string file = Directory.GetFiles(site).Single();
+            Process lint = Process.Start(new ProcessStartInfo("xmllint", "--noout --nonet \"" + file + "\"") { UseShellExecute = false });
+            lint.WaitForExit();
+            Assert.Equal(0, lint.ExitCode);
+            XmlDocument doc = new XmlDocument { XmlResolver = null };
+            doc.Load(file);
+            return doc;
+        }
+
+        [Fact]
+        public void TheRelease21FeedOfTwoTitlesIsSentToTheRecipientAndATitleWithNoIsbnIsLeftOut()
+        {
+            Control shell = Open("btnONIX21_Click", "Onix_Release_21", "ONIX 2.1 System");
+            Register(shell);
+            string logged;
+            XmlDocument doc = Build(shell, out logged);
+            Assert.Equal("ONIXMessage", doc.DocumentElement.Name);
+            XmlNodeList products = doc.SelectNodes("/ONIXMessage/Product");
+            Assert.Equal(new[] { "9780306406157", "9781861972712" }, products.Cast<XmlNode>().Select(p => p.SelectSingleNode("ProductIdentifier/IDValue").InnerText).ToArray());
+            Assert.Equal(new[] { "First Title", "Second Title" }, products.Cast<XmlNode>().Select(p => p.SelectSingleNode("Title/TitleText").InnerText).ToArray());
+            Assert.Equal(new[] { "12.99", "7.50" }, products.Cast<XmlNode>().Select(p => p.SelectSingleNode("SupplyDetail/Price/PriceAmount").InnerText).ToArray());
+            Assert.Contains("Untitled Draft", logged);
+            DataTable sent = Harness.Rows("SELECT [Code], [Result] FROM [ONIX_FTPLog] WHERE [CompanyRecNo] = @p0", Company);
+            Assert.Equal("Sent", sent.Rows.Cast<DataRow>().Single()["Result"]);
+            DataSet files = new ONIX2_1().getFileLog(DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
+            Assert.Equal(2L, Convert.ToInt64(files.Tables["Files"].Rows[0]["Titles"]));
+            Assert.Equal(new[] { "T1", "T2" }, files.Tables["Titles"].Rows.Cast<DataRow>().Select(r => (string)r["Code"]).ToArray());
+        }
+
+        [Fact]
+        public void TheRelease30FeedIsSentAndTheValidityReportNamesTheTitleWithNoIsbn()
+        {
+            Control shell = Open("btnONIX30_Click", "Onix_Release_30", "ONIX 3.0 System");
+            Register(shell);
+            string logged;
+            XmlDocument doc = Build(shell, out logged);
+            XmlNamespaceManager ns = new XmlNamespaceManager(doc.NameTable);
+            ns.AddNamespace("o", "http://ns.editeur.org/onix/3.0/reference");
+            XmlNodeList products = doc.SelectNodes("/o:ONIXMessage/o:Product", ns);
+            Assert.Equal(new[] { "9780306406157", "9781861972712" }, products.Cast<XmlNode>().Select(p => p.SelectSingleNode("o:ProductIdentifier/o:IDValue", ns).InnerText).ToArray());
+            Assert.Equal("Second Title", products[1].SelectSingleNode("o:DescriptiveDetail/o:TitleDetail/o:TitleElement/o:TitleText", ns).InnerText);
+            Assert.Equal("7.50", products[1].SelectSingleNode("o:ProductSupply/o:SupplyDetail/o:Price/o:PriceAmount", ns).InnerText);
+
+            // The validity report (its link in the window's tree): the title with no ISBN, and a wrong check digit; the valid titles are marked validated.
+            Harness.Sql("UPDATE [Stock_Rec] SET [ISBN] = '9781861972719' WHERE [CompanyRecNo] = @p0 AND [Code] = 'T2'", Company);
+            Harness.Call(shell, "ONIX_NodeLinkClicked", null, new EventClasses.Tupple("Validity", "Onix-Validity report"));
+            object grid = Harness.Field<object>(shell, "gridValidity");
+            DataTable report = ((DataSet)grid.GetType().GetProperty("DataSource").GetValue(grid)).Tables[0];
+            Assert.Equal(new[] { "T2", "T3" }, report.Rows.Cast<DataRow>().Select(r => (string)r["Code"]).ToArray());
+            Assert.Contains("no ISBN", (string)report.Rows[1]["Problems"]);
+            Assert.Contains("not valid", (string)report.Rows[0]["Problems"]);
+            Assert.True(Convert.ToBoolean(Harness.Value("SELECT [OnixValidated] FROM [ONIX_PR1] WHERE [CompanyRecNo] = @p0 AND [StockCode] = 'T1'", Company)));
+        }
+
+        [Fact]
+        public void ATitlesPriceAndStockRecordsShowInTheProductScreensGrids()
+        {
+            Harness.Sql("INSERT INTO [ONIX_PR24_Price] ([CompanyRecNo], [StockCode], [Par_Seq_No], [Top_Seq_No], [BlockIndex], [TypeCode], [PriceAmount], [CurrencyCode]) VALUES " +
+                "(@p0, 'T1', 0, 0, 0, '02', 12.99, 'GBP'), (@p0, 'T1', 0, 0, 1, '02', 15.00, 'EUR'), (@p0, 'T2', 0, 0, 0, '02', 7.50, 'GBP')", Company);
+            Harness.Sql("INSERT INTO [ONIX_P26] ([CompanyRecNo], [StockCode], [BlockIndex], [Availability], [PackQty]) VALUES (@p0, 'T1', 1, '21', 10)", Company);
+            object release = New("Onix_Release_30");
+            release.GetType().GetProperty("StockCode").SetValue(release, "T1");
+            Control blocks = (Control)Harness.Call(release, "get_P24_Block_Entry");
+            DataTable shown = (DataTable)blocks.GetType().GetProperty("DataSource").GetValue(blocks);
+            Assert.Equal(new[] { 0, 1 }, shown.Rows.Cast<DataRow>().Select(r => (int)r["BlockIndex"]).ToArray());
+            Control prices = (Control)release.GetType().BaseType.GetMethod("get_Price_Entry", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(release, new object[] { "ONIX_PR24_Price", 0, 0, 1 });
+            DataTable block = (DataTable)prices.GetType().GetProperty("DataSource").GetValue(prices);
+            Assert.Equal(15.00m, Convert.ToDecimal(block.Rows.Cast<DataRow>().Single()["PriceAmount"]));
+            Control supply = (Control)Harness.Call(release, "get_P26_Entry", 1);
+            Assert.Equal("21", ((DataTable)supply.GetType().GetProperty("DataSource").GetValue(supply)).Rows[0]["Availability"]);
+        }
+    }
+}
