@@ -21,16 +21,19 @@ namespace Utilities
         /// <summary>
         /// The report file of the documents: the one set, else the one the company's preferences give the document type
         /// ("" when none): royalty statements OtherPrefers' STMT_Doc or MultiTitleRoyDoc, customer statements
-        /// Sales_Prefers.STMT_Doc, supplier statements Purch_Prefers.STMT_Doc, purchase orders Purch_Prefers.POP_Doc.
+        /// Sales_Prefers.STMT_Doc, sales receipts Sales_Prefers.ReceiptDoc, supplier statements Purch_Prefers.STMT_Doc, remittance
+        /// cheques Purch_Prefers.Cheq_Doc, purchase orders Purch_Prefers.POP_Doc.
         /// </summary>
         public string ReportSource
         {
             get
             {
                 if (!string.IsNullOrWhiteSpace(_reportSource)) { return _reportSource; }
-                string table = IsRoyalty ? "OtherPrefers" : DocumentType == DocumentTypes.StatementOfAccount ? "Sales_Prefers"
-                    : DocumentType == DocumentTypes.CreditorStatement || IsPurchaseOrder ? "Purch_Prefers" : null;
-                return table == null ? "" : Convert.ToString(SharedRoutines.MainValue("SELECT [" + (IsMultiTitleRoyalty ? "MultiTitleRoyDoc" : IsPurchaseOrder ? "POP_Doc" : "STMT_Doc") + "] FROM [" + table +
+                string table = IsRoyalty ? "OtherPrefers" : DocumentType == DocumentTypes.StatementOfAccount || DocumentType == DocumentTypes.Receipt ? "Sales_Prefers"
+                    : DocumentType == DocumentTypes.CreditorStatement || DocumentType == DocumentTypes.RemittanceCheque || IsPurchaseOrder ? "Purch_Prefers" : null;
+                string column = IsMultiTitleRoyalty ? "MultiTitleRoyDoc" : IsPurchaseOrder ? "POP_Doc" : DocumentType == DocumentTypes.Receipt ? "ReceiptDoc"
+                    : DocumentType == DocumentTypes.RemittanceCheque ? "Cheq_Doc" : "STMT_Doc";
+                return table == null ? "" : Convert.ToString(SharedRoutines.MainValue("SELECT [" + column + "] FROM [" + table +
                     "] WHERE [CompanyRecNo] = @p0 LIMIT 1", DatabaseHandlers.CompanyCode)) ?? "";
             }
             set { _reportSource = value; }
@@ -59,7 +62,7 @@ namespace Utilities
         }
 
         /// <summary>
-        /// The records of the document numbers: account statements by their ID, royalty statements by number, royalty
+        /// The records of the document numbers: account statements by their ID, receipts by their reference, cheques by their link, royalty statements by number, royalty
         /// batches by batch (of one kind of statement).
         /// </summary>
         private string DocumentSelection()
@@ -69,6 +72,11 @@ namespace Utilities
             {
                 return string.Format("{{Statements.ID}} in [{0}]", numbers);
             }
+            if (DocumentType == DocumentTypes.RemittanceCheque && DocumentNumbers != null && DocumentNumbers.Length > 0)
+            {
+                return string.Format("{{CHQ_Header.Link_ID}} in [{0}]", string.Join(", ", DocumentNumbers.Select(n => "'" + n + "'")));
+            }
+            if (numbers != "" && DocumentType == DocumentTypes.Receipt) { return string.Format("{{Sales_Trans.DOC_Ref}} in [{0}]", numbers); }
             if (numbers != "" && IsPurchaseOrder) { return string.Format("{{Purch_Ord_Header.Ord_Ref}} in [{0}]", numbers); }
             if (numbers == "" || !IsRoyalty) { return ""; }
             bool batch = DocumentType == DocumentTypes.RoyaltyBatchSingle || DocumentType == DocumentTypes.RoyaltyBatchMulti;
