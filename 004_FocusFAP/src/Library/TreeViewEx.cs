@@ -384,7 +384,8 @@ namespace Library
         #endregion
 
         #region Expanding
-        public void ExpandNodeByKey(string key) { Need(key).Expand(); }
+        /// <summary>Expands the entry; a key the tree does not hold is ignored.</summary>
+        public void ExpandNodeByKey(string key) { Find(key)?.Expand(); }
         public void ExpandAllNodeByKey(string key) { Need(key).ExpandAll(); }
         public void CollapseNodeByKey(string key) { Need(key).Collapse(true); }
         public void CollapseAllNodeByKey(string key) { Need(key).Collapse(false); }

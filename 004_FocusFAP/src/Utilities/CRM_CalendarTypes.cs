@@ -1,15 +1,15 @@
 namespace Utilities
 {
-    /// <summary>The kinds of crm calendartypes the screens pick from.</summary>
+    /// <summary>The CRM calendars (events, tasks and campaigns) under the names the screens give them.</summary>
     public enum CRM_CalendarTypes
     {
-        Activity = 0,
-        Campaign = 1,
-        campaigns = 2,
-        Event = 3,
-        events = 4,
-        Main = 5,
-        Task = 6,
-        tasks = 7
+        Event = 0,
+        events = Event,
+        Main = Event,
+        Task = 1,
+        tasks = Task,
+        Activity = Task,
+        Campaign = 2,
+        campaigns = Campaign
     }
 }

@@ -1,32 +1,35 @@
 namespace Utilities
 {
-    /// <summary>The kinds of crm contacttypes the screens pick from.</summary>
+    /// <summary>
+    /// The kinds of CRM contacts (a contact's ContactType column); the screens name some of them in more than one way
+    /// (an account is a customer; users, staff and team members are employees).
+    /// </summary>
     public enum CRM_ContactTypes
     {
         NULL = 0,
-        account = 1,
-        Authors = 2,
-        Buyer = 3,
-        Campaign = 4,
-        CC_User = 5,
-        Client = 6,
-        Contact = 7,
-        Customer = 8,
+        Customer = 1,
+        account = Customer,
+        Client = 2,
+        Supplier = 3,
+        Employee = 4,
+        employee = Employee,
+        Staff = Employee,
+        TEAM_MEMBERS = Employee,
+        CC_User = Employee,
+        User = Employee,
+        Lead = 5,
+        Prospect = 6,
+        prospect = Prospect,
+        Buyer = 7,
+        Campaign = 8,
         Distributor = 9,
-        Employee = 10,
-        employee = 11,
-        Individual = 12,
-        Lead = 13,
-        NA = 14,
-        Partner = 15,
-        Person = 16,
-        Prospect = 17,
-        prospect = 18,
-        Publisher = 19,
-        Staff = 20,
-        Supplier = 21,
-        TEAM_MEMBERS = 22,
-        User = 23,
-        Vendor = 24
+        Partner = 10,
+        Publisher = 11,
+        Vendor = 12,
+        NA = 13,
+        Contact = 14,
+        Individual = Contact,
+        Person = Contact,
+        Authors = 15
     }
 }

@@ -1,30 +1,33 @@
 namespace Utilities
 {
-    /// <summary>The kinds of crm objecttypes the screens pick from.</summary>
+    /// <summary>
+    /// The kinds of CRM records the screens pick from; the names one record goes by in the screens share its value,
+    /// which is what a record's ParentType column keeps.
+    /// </summary>
     public enum CRM_ObjectTypes
     {
-        Activity_Object = 0,
-        Author_Object = 1,
-        Campaign = 2,
-        Campaign_Object = 3,
-        campaigns = 4,
-        Company_Object = 5,
-        Contact = 6,
-        CRM_CASE = 7,
-        Event = 8,
-        events = 9,
-        Institute_Object = 10,
-        opportunities = 11,
-        Opportunity = 12,
-        OPPORTUNITY = 13,
-        Person_Object = 14,
-        Project_Object = 15,
-        prospects = 16,
-        references = 17,
-        Support = 18,
-        supportCase = 19,
-        Task = 20,
-        tasks = 21,
-        Undefined = 22
+        Undefined = 0,
+        prospects = 1,
+        Contact = prospects,
+        Person_Object = prospects,
+        references = 2,
+        Author_Object = 3,
+        events = 4,
+        Event = events,
+        Institute_Object = events,
+        tasks = 5,
+        Task = tasks,
+        Activity_Object = tasks,
+        campaigns = 6,
+        Campaign = campaigns,
+        Campaign_Object = campaigns,
+        opportunities = 7,
+        Opportunity = opportunities,
+        OPPORTUNITY = opportunities,
+        Project_Object = opportunities,
+        supportCase = 8,
+        Support = supportCase,
+        CRM_CASE = supportCase,
+        Company_Object = supportCase
     }
 }

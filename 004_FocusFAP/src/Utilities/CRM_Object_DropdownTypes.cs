@@ -1,23 +1,26 @@
 namespace Utilities
 {
-    /// <summary>The kinds of crm object dropdowntypes the screens pick from.</summary>
+    /// <summary>
+    /// The records a CRM drop-down lists; the value is also the index of the drop-down's "new" image (contacts, tasks,
+    /// events, opportunities, campaigns, support cases) and what a note keeps as its ParentType.
+    /// </summary>
     public enum CRM_Object_DropdownTypes
     {
-        Activities = 0,
-        Authors = 1,
-        Campaigns = 2,
-        cc_UserName = 3,
-        ClientContactByName = 4,
-        Companies = 5,
-        Contact = 6,
-        Contacts = 7,
-        contacts = 8,
-        Events = 9,
-        Opportunities = 10,
-        Persons = 11,
-        Projects = 12,
-        Support = 13,
-        Tasks = 14,
-        TEAM_MEMBERS = 15
+        Contacts = 0,
+        contacts = Contacts,
+        Contact = Contacts,
+        ClientContactByName = Contacts,
+        TEAM_MEMBERS = Contacts,
+        cc_UserName = Contacts,
+        Persons = Contacts,
+        Tasks = 1,
+        Activities = Tasks,
+        Events = 2,
+        Authors = Events,
+        Opportunities = 3,
+        Projects = Opportunities,
+        Campaigns = 4,
+        Support = 5,
+        Companies = Support
     }
 }

@@ -1,25 +1,28 @@
 namespace Utilities
 {
-    /// <summary>The kinds of crm transitionactiontypes the screens pick from.</summary>
+    /// <summary>
+    /// The actions of a CRM workflow transition. The value is the index of the action's page in the transition editor;
+    /// the editor names each action both by its page and by the element its settings are written as.
+    /// </summary>
     public enum CRM_TransitionActionTypes
     {
-        Account = 0,
-        ActAsSub = 1,
-        Build_Report_And_Email = 2,
-        Case_Update = 3,
-        Confirm_Entry = 4,
-        Contract = 5,
-        Email = 6,
-        Generate_Contract = 7,
-        Generate_Opportunity = 8,
-        MailMerge = 9,
-        MergeEmail = 10,
-        MergePrint = 11,
-        Opportunity = 12,
-        POST = 13,
-        PostInvoice = 14,
-        Print = 15,
-        SendEmail = 16,
-        Status_Update = 17
+        Email = 0,
+        SendEmail = Email,
+        MailMerge = 1,
+        MergeEmail = MailMerge,
+        Print = 2,
+        MergePrint = Print,
+        Contract = 3,
+        Status_Update = Contract,
+        POST = 4,
+        PostInvoice = POST,
+        Opportunity = 5,
+        Generate_Opportunity = Opportunity,
+        Account = 6,
+        Generate_Contract = Account,
+        ActAsSub = 7,
+        Case_Update = ActAsSub,
+        Confirm_Entry = 8,
+        Build_Report_And_Email = 9
     }
 }

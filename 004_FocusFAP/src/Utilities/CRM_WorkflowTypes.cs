@@ -1,17 +1,17 @@
 namespace Utilities
 {
-    /// <summary>The kinds of crm workflowtypes the screens pick from.</summary>
+    /// <summary>The CRM workflows (contacts, leads, opportunities, support cases) under the names the screens give them.</summary>
     public enum CRM_WorkflowTypes
     {
-        Cases = 0,
-        Contact = 1,
-        General = 2,
-        Lead = 3,
-        Leads = 4,
-        Oppoirtunities = 5,
-        Opportunity = 6,
-        OPPORTUNITY = 7,
-        Support = 8,
-        SUPPORT_CASE = 9
+        Contact = 0,
+        General = Contact,
+        Lead = 1,
+        Leads = Lead,
+        Opportunity = 2,
+        Oppoirtunities = Opportunity,
+        OPPORTUNITY = Opportunity,
+        Support = 3,
+        Cases = Support,
+        SUPPORT_CASE = Support
     }
 }

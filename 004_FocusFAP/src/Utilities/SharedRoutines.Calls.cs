@@ -36,8 +36,6 @@ namespace Utilities
 
         public static bool CanCreateSalesOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
 
-        public static bool CanDeleteCampaigns { get { throw new NotImplementedException("Marketing"); } }
-
         public static bool CanOnlyViewCustomer { get { throw new NotImplementedException("Dealers"); } }
 
         public static bool CanOnlyViewStock { get { throw new NotImplementedException("Stock.General"); } }
@@ -51,8 +49,6 @@ namespace Utilities
         public static bool CanSetStockOnStop { get { throw new NotImplementedException("Stock.General"); } }
 
         public static bool CanUpdateRoyaltyRates { get { throw new NotImplementedException("Royalty"); } }
-
-        public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
 
         public static decimal ConvertCurrencyTo_Forex(object poAmount, object vendorAc)
         {
@@ -273,11 +269,6 @@ namespace Utilities
             throw new NotImplementedException("ImportExport_Editor");
         }
 
-        public static int getNextQuestionnaireID()
-        {
-            throw new NotImplementedException("Questionnaire");
-        }
-
         public static long getNextReference(ReferenceTypes inv_No, bool @value)
         {
             throw new NotImplementedException("ContraPosting");
@@ -347,14 +338,7 @@ namespace Utilities
             throw new NotImplementedException("ConsignImport");
         }
 
-        public static Image BuildImageDataFile(DataRow dataRow, string @value)
-        {
-            throw new NotImplementedException("CRM_Contact");
-        }
 
-
-
-        public static bool CanUpdateCRMsetups { get { throw new NotImplementedException("CRM_MainControl"); } }
 
         /// <summary>The current company's bulk e-mail settings (OtherPrefers Mail_BulkSize, Mail_BulkInterval; 0 when unset).</summary>
         public static Focus.FAP.Utilities.Models.BulkEmailOptions GetBulkEmailOptions()
@@ -373,26 +357,11 @@ namespace Utilities
             throw new NotImplementedException("RightsHostBase");
         }
 
-        public static bool InsertMiscCode(object contactCmp, string cboAcctCode, string caption)
-        {
-            throw new NotImplementedException("CRM_Contact");
-        }
-
         public static bool IsLoggedOn { get; set; }
-
-        public static string LangSupport(string @value)
-        {
-            throw new NotImplementedException("CRM_TransitionEditor");
-        }
 
         public static MailMerge MailMergeLetters(string constFileName, DataSet constDataSet, string constSQLText, MailDataSourceTypes mode, object constMailDest, string constSubject, string constToEmail, object constEmailFormat, object constBatch, object constPause, string constPrinter, object constNotifier, string constMarket, bool redirectMail, string unsubscribeEmail = default, object attachments = default, object mergedFilePrefix = default)
         {
             throw new NotImplementedException("MailMerger");
-        }
-
-        public static bool MiscCodeExists(object cboAcctCode, MiscCodeTypes contactCmp)
-        {
-            throw new NotImplementedException("CRM_Contact");
         }
 
         public static void PopulateFields(object cboEmail, string @value)
@@ -403,11 +372,6 @@ namespace Utilities
         public static bool READ_ERROR_LOGS { get { throw new NotImplementedException("EWI_Options"); } }
 
         public static bool UseSaleTypeInvoices { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public static DataSet getAcctTypeRecords_NonSubscriptionsOnly()
-        {
-            throw new NotImplementedException("CRM_TransitionEditor");
-        }
 
         public static DataSet getAnalysis()
         {
