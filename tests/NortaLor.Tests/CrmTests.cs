@@ -3,6 +3,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Database;
+using EventClasses;
+using Library;
 using NortaLor.Views;
 using Utilities;
 using Xunit;
@@ -18,22 +20,141 @@ namespace NortaLor.Tests
         public CrmTests()
         {
             Harness.SignOn(Company, "CRMADMIN");
+            Harness.Sql("INSERT INTO [MiscCodes] ([CompanyRecNo], [Type], [Description], [Description2]) VALUES (@p0, @p1, 'WORK', 'Work e-mail'), " +
+                "(@p0, @p2, 'OPEN', 'Open'), (@p0, @p3, 'OPEN', 'Open'), (@p0, @p4, 'BOOKS', 'Books')",
+                Company, (int)MiscCodeTypes.ContactEmail, (int)MiscCodeTypes.OpportunityStatus, (int)MiscCodeTypes.CaseStatus, (int)MiscCodeTypes.ProductType);
             main = Harness.OpenMain();
         }
 
         public void Dispose()
         {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != main && f.Visible).ToArray()) f.Close();
             Harness.CloseMain(main);
             DatabaseHandlers.USERID = "";
         }
 
+        private CRM_Main OpenCrm()
+        {
+            Harness.Call(main, "btnCRM_Click", null, EventArgs.Empty);
+            return Harness.Screen<CRM_Main>(main);
+        }
+
+        /// <summary>Clicks the entry of the CRM window's tree and gives the view it shows.</summary>
+        private static Control Node(CRM_Main crm, string key)
+        {
+            Harness.Call(crm, "treeViewEx1_NodeLinkClicked", null, new Tupple(key, key));
+            return Harness.Field<Panel>(crm, "pnlBack").Controls[0];
+        }
+
+        /// <summary>The record editor of the open (non-modal) CRM popup.</summary>
+        private static CRM_Object OpenObject()
+        {
+            Application.DoEvents();
+            return Application.OpenForms.Cast<Form>().Where(f => f.Visible).SelectMany(f => f.Controls.Cast<Control>()).OfType<CRM_Object>().Last();
+        }
+
+        /// <summary>Types a contact into the editor and saves it; gives its id.</summary>
+        private static string SaveContact(CRM_Object editor, string first, string last, string email)
+        {
+            Control contact = Harness.Field<Control>(editor, "_ctrlUI");
+            Harness.Field<DevComponents.DotNetBar.TextBoxItem>(contact, "txtFirst").Text = first;
+            Harness.Field<DevComponents.DotNetBar.TextBoxItem>(contact, "txtLast").Text = last;
+            Harness.Field<TextBox>(contact, "txtName").Text = first + " " + last;
+            Harness.Field<EntryPack>(contact, "cboFileAs").Value = last + ", " + first;
+            Harness.Field<Menulist_Group>(contact, "emailList").ValueList = new[] { new Tupple("WORK", email) };
+            Harness.Field<EntryPack>(contact, "cboPryEmail").Value = "WORK";
+            Harness.Click(editor, "btnSaveAppt");
+            return editor.Record_ID;
+        }
+
+        /// <summary>Runs the action while a modal window holding a control of the type is up: acts on the control, then closes the window.</summary>
+        private static void WhileDialog<T>(Action<T> act, Action open) where T : Control
+        {
+            Exception failure = null;
+            bool seen = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                T ctl = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && Shown(f)).SelectMany(Descendants).OfType<T>().FirstOrDefault();
+                if (ctl == null) return;
+                timer.Stop();
+                seen = true;
+                Form f = ctl.FindForm();
+                try { act(ctl); } catch (Exception ex) { failure = ex; }
+                if (f.Visible) f.Close();
+            };
+            timer.Start();
+            open();
+            timer.Dispose();
+            Assert.True(seen, typeof(T).Name + " never showed");
+            if (failure != null) throw new Exception(failure.Message, failure);
+        }
+
+        /// <summary>Whether the window has finished loading and is shown (Mono closes no window still loading).</summary>
+        private static bool Shown(Form f)
+        {
+            var shown = typeof(Form).GetField("shown_raised", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            return shown == null || (bool)shown.GetValue(f);
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in Descendants(c)) yield return d;
+            }
+        }
+
+        /// <summary>Selects the listing's line of the record.</summary>
+        private static void Select(CRM_Listing listing, string id)
+        {
+            GridReport grid = Harness.Field<GridReport>(listing, "gridReport1");
+            for (int i = 0; i < grid.RowCount; i++)
+            {
+                if (Convert.ToString(grid.GetCellValue(i, "ID")) == id) { grid.SelectedIndex = i; Application.DoEvents(); return; }
+            }
+            throw new Exception("No line " + id);
+        }
+
         [Fact]
-        public void CrmWindowOpens()
+        public void ContactsWithAnOpportunityAndASupportCaseANoteAndAFollowup()
         {
             long log = Harness.LogLength();
-            Harness.Call(main, "btnCRM_Click", null, EventArgs.Empty);
+            CRM_Main crm = OpenCrm();
             Assert.Contains("Customer Relations Management", Harness.Windows(main));
-            Assert.Equal("", Harness.LoggedSince(log));
+            CRM_Listing contacts = (CRM_Listing)Node(crm, "CONT");
+            contacts.AddNewRecord();
+            string ann = SaveContact(OpenObject(), "Ann", "Reader", "ann@example.com");
+            contacts.AddNewRecord();
+            string bob = SaveContact(OpenObject(), "Bob", "Buyer", "bob@example.com");
+            Assert.Equal(new[] { "Ann Reader", "Bob Buyer" }, Harness.Rows("SELECT [FullName] FROM [CRM_Contacts] WHERE [CompanyRecNo] = @p0 ORDER BY [FullName]", Company)
+                .Rows.Cast<DataRow>().Select(r => (string)r[0]));
+            Assert.Equal("ann@example.com", Harness.Value("SELECT [EmailAddress] FROM [CRM_Contacts] WHERE [ContactID] = @p0", ann));
+
+            // An opportunity and a support case for Ann, from the contacts' menu: the subject, status and product typed.
+            Select(contacts, ann);
+            WhileDialog<CRM_Object>(editor =>
+            {
+                Control ui = Harness.Field<Control>(editor, "_ctrlUI");
+                Harness.Field<EntryPack>(ui, "cboSubject").Value = "Course books";
+                Harness.Field<EntryPack>(ui, "cboStatus").Value = "OPEN";
+                Harness.Field<EntryPack>(ui, "cboPriority").Value = "BOOKS";
+                Harness.Click(editor, "btnSaveClose");
+            }, () => Harness.Call(contacts, "newOpportunityToolStripMenuItem_Click", null, EventArgs.Empty));
+            DataRow opp = Harness.Rows("SELECT * FROM [CRM_Opportunity] WHERE [CompanyRecNo] = @p0", Company).Rows.Cast<DataRow>().Single();
+            Assert.Equal(ann, opp["AssignedContact"]);
+            Assert.Equal("Course books", opp["Subject"]);
+            WhileDialog<CRM_Object>(editor =>
+            {
+                Control ui = Harness.Field<Control>(editor, "_ctrlUI");
+                Harness.Field<EntryPack>(ui, "cboSubject").Value = "Missing pages";
+                Harness.Field<EntryPack>(ui, "cboStatus").Value = "OPEN";
+                Harness.Click(editor, "btnSaveClose");
+            }, () => Harness.Call(contacts, "newSupportCaseToolStripMenuItem_Click", null, EventArgs.Empty));
+            Assert.Equal(ann, Harness.Value("SELECT [ContactPerson] FROM [CRM_SuportCases] WHERE [CompanyRecNo] = @p0 AND [Subject] = 'Missing pages'", Company));
+            Assert.Equal(1, Harness.Rows("SELECT 1 FROM [CRM_History] WHERE [CompanyRecNo] = @p0 AND [ObjectID] = @p1 AND [Type] = 'System'", Company, opp["OpportunityID"]).Rows.Count);
+            Assert.DoesNotContain("Exception", Harness.LoggedSince(log));
         }
     }
 }

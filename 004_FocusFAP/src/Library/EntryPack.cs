@@ -115,9 +115,12 @@ namespace Library
             set { string v = Value; _fieldType = value; BuildEditor(v); }
         }
 
-        /// <summary>The kind of editor the field type shows; Custom is a drop-down whose items and buttons the owner adds (AddItem, AddComboButton).</summary>
+        /// <summary>
+        /// The kind of editor the field type shows; Custom is a drop-down whose items and buttons the owner adds (AddItem,
+        /// AddComboButton), and List a drop-down list unless it is a check list.
+        /// </summary>
         [Browsable(false)]
-        public EntryKind Kind => _fieldType == EntryType.Custom ? EntryKind.DropDown : EntryTypeKinds.KindOf(_fieldType);
+        public EntryKind Kind => _fieldType == EntryType.Custom || (_fieldType == EntryType.List && !_checkList) ? EntryKind.DropDown : EntryTypeKinds.KindOf(_fieldType);
 
         public string LabelText
         {
@@ -201,7 +204,7 @@ namespace Library
         }
         public int DropDownWidth { get; set; }
         public bool AutoSort { get { return _autoSort; } set { _autoSort = value; if (_editor is ComboBox c) c.Sorted = value; } }
-        public bool CheckList { get { return _checkList; } set { _checkList = value; if (Kind == EntryKind.List) BuildEditor(Value); } }
+        public bool CheckList { get { return _checkList; } set { EntryKind was = Kind; _checkList = value; if (Kind == EntryKind.List || Kind != was) BuildEditor(Value); } }
         public bool ListMultiSelection { get { return _listMulti; } set { _listMulti = value; if (Kind == EntryKind.List) BuildEditor(Value); } }
         public bool ListOnlyView { get; set; }
         public string ListColumnTitle { get; set; } = "";

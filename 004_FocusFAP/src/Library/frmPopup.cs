@@ -14,6 +14,16 @@ namespace Library
             KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
         }
 
+        /// <summary>
+        /// Mono validates every control of a window that closes and keeps it open when one refuses (an empty code box on a
+        /// hidden page, say); .NET does not, so the window closes unless a handler cancels.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+            base.OnFormClosing(e);
+        }
+
         /// <summary>Puts the control in the window, filling it, with the given client size.</summary>
         public void setMainControl(Control ctrl, int width, int height)
         {

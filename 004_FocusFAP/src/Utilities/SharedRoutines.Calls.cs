@@ -64,8 +64,6 @@ namespace Utilities
 
         public static string DefaultCurrency { get { throw new NotImplementedException("LedgerPosting_Multi"); } }
 
-        public static string DefaultCurrencySymbol { get { throw new NotImplementedException("PaymentShortcut"); } }
-
         public static string DefaultEpubType { get { throw new NotImplementedException("Product_Forms_Create"); } }
 
         public static string DefaultFileExtension { get { throw new NotImplementedException("DataManager"); } }

@@ -41,6 +41,12 @@ namespace Utilities
 
         #endregion
 
+        /// <summary>The symbol of the company's own currency (the native one of its currencies), "" when none is set.</summary>
+        public static string DefaultCurrencySymbol
+        {
+            get { return Text(MainValue("SELECT [Symbol] FROM [CurrencyNotes] WHERE [CompanyRecNo] = @p0 AND [native] <> 0 LIMIT 1", Company)); }
+        }
+
         /// <summary>The image kept in a column of the row (null when there is none or it is not an image).</summary>
         public static Image BuildImageDataFile(DataRow dataRow, string @value)
         {

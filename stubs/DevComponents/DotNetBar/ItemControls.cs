@@ -115,6 +115,21 @@ namespace DevComponents.DotNetBar
             return new Size(Math.Max(s.Width + 2, title), s.Height);
         }
 
+        /// <summary>The bar's width with its items shown (measured the last time they were).</summary>
+        internal int ExpandedWidth { get; private set; }
+
+        /// <summary>The bar's width as one button (measured the last time it was, else that of its title).</summary>
+        internal int CollapsedWidth { get; private set; }
+
+        /// <summary>Measures the bar's width as it is now shown.</summary>
+        internal void MeasureWidths()
+        {
+            int width = GetPreferredSize(Size.Empty).Width;
+            if (collapsed) CollapsedWidth = width;
+            else ExpandedWidth = width;
+            if (CollapsedWidth == 0) CollapsedWidth = TextRenderer.MeasureText(Text ?? "", Font).Width + 24;
+        }
+
         /// <summary>Whether the bar's own Visible is set (its parent may still be hidden).</summary>
         internal bool Shown
         {

@@ -194,16 +194,19 @@ namespace DevComponents.DotNetBar
                 {
                     if (Controls[i] is RibbonBar b && b.Shown && b.Dock == DockStyle.Left) bars.Add(b);
                 }
-                foreach (RibbonBar b in bars) b.Collapsed = false;
+                // Each bar's width with its items shown is measured while they are shown, so the bars are not expanded
+                // and collapsed again at each layout (which moves their items' controls and lays the panel out again).
+                foreach (RibbonBar b in bars) b.MeasureWidths();
                 int total = 0;
-                foreach (RibbonBar b in bars) total += b.GetPreferredSize(Size.Empty).Width;
+                foreach (RibbonBar b in bars) total += b.ExpandedWidth;
+                HashSet<RibbonBar> collapse = new HashSet<RibbonBar>();
                 for (int i = bars.Count - 1; i >= 0 && total > ClientSize.Width; i--)
                 {
                     if (!bars[i].AutoOverflowEnabled) continue;
-                    int width = bars[i].GetPreferredSize(Size.Empty).Width;
-                    bars[i].Collapsed = true;
-                    total += bars[i].GetPreferredSize(Size.Empty).Width - width;
+                    collapse.Add(bars[i]);
+                    total += bars[i].CollapsedWidth - bars[i].ExpandedWidth;
                 }
+                foreach (RibbonBar b in bars) b.Collapsed = collapse.Contains(b);
             }
             finally
             {

@@ -14,7 +14,7 @@ namespace Infragistics.Win.UltraWinTabControl
 
     public class SelectedTabChangedEventArgs : EventArgs
     {
-        public SelectedTabChangedEventArgs(UltraTab previous, UltraTab tab) { PreviousSelectedTab = previous; Tab = tab; }
+        public SelectedTabChangedEventArgs(UltraTab tab, UltraTab previous) { Tab = tab; PreviousSelectedTab = previous; }
         public UltraTab PreviousSelectedTab { get; }
         public UltraTab Tab { get; }
     }
@@ -236,7 +236,7 @@ namespace Infragistics.Win.UltraWinTabControl
                 selected = value;
                 ShowSelectedPage();
                 Invalidate();
-                SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(previous, value));
+                SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(value, previous));
                 ActiveTabChanged?.Invoke(this, new ActiveTabChangedEventArgs(previous, value));
             }
         }
