@@ -67,9 +67,7 @@ namespace NortaLor
         private bool SaveRecord() 
         {
             Database.QueryHandler _query = null;
-            // With no RecordID nothing is written and false is returned, so OK leaves the panel
-            // open.
-            if (!string.IsNullOrEmpty(RecordID))
+            // A note with no RecordID yet (a new one) is inserted under a new GUID.
             {
                 if (_crm.NoteExists(RecordID)) 
                 {

@@ -154,6 +154,42 @@ namespace NortaLor.Tests
             }, () => Harness.Call(contacts, "newSupportCaseToolStripMenuItem_Click", null, EventArgs.Empty));
             Assert.Equal(ann, Harness.Value("SELECT [ContactPerson] FROM [CRM_SuportCases] WHERE [CompanyRecNo] = @p0 AND [Subject] = 'Missing pages'", Company));
             Assert.Equal(1, Harness.Rows("SELECT 1 FROM [CRM_History] WHERE [CompanyRecNo] = @p0 AND [ObjectID] = @p1 AND [Type] = 'System'", Company, opp["OpportunityID"]).Rows.Count);
+
+            // A note on the opportunity, from the notes' listing: its reference ticked and chosen.
+            CRM_Listing notes = (CRM_Listing)Node(crm, "NOTE");
+            WhileDialog<CRM_Note>(note =>
+            {
+                Harness.Field<CheckBox>(note, "chkRefTo").Checked = true;
+                note.ParentType = CRM_Object_DropdownTypes.Opportunities;
+                Harness.Field<CRM_Object_Dropdown>(note, "cboRefValue").Value = (string)opp["OpportunityID"];
+                Harness.Field<EntryPack>(note, "txtSubject").Value = "Price agreed";
+                Harness.Field<EntryPack>(note, "txtDetails").Value = "Ten per cent off the list price.";
+                Harness.Call(note, "okCloseUI1_OkButtonClicked", null, EventArgs.Empty);
+            }, () => notes.AddNewRecord());
+            DataRow noteRow = Harness.Rows("SELECT * FROM [CRM_Notes] WHERE [CompanyRecNo] = @p0", Company).Rows.Cast<DataRow>().Single();
+            Assert.Equal(opp["OpportunityID"], noteRow["ParentID"]);
+            Assert.Equal((int)CRM_Object_DropdownTypes.Opportunities, Convert.ToInt32(noteRow["ParentType"]));
+            Node(crm, "NOTE_" + (int)CRM_Object_DropdownTypes.Opportunities);
+            Assert.Equal(1, Harness.Field<GridReport>(notes, "gridReport1").RowCount);
+
+            // A follow-up of Ann, from the follow-up page of her record.
+            Select(contacts, ann);
+            Harness.Click(contacts, "btnEdit");
+            CRM_Object annsRecord = OpenObject();
+            Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(annsRecord, "ultraTabControl1").Tabs["Follow-up"].Selected = true;
+            CRM_Listing followups = Descendants(annsRecord).OfType<CRM_Listing>().Single();
+            WhileDialog<CRM_Followup>(followup =>
+            {
+                Harness.Field<EntryPack>(followup, "cboMethod").Value = "PHONE";
+                Harness.Field<CRM_Object_Dropdown>(followup, "cboAssignee").Value = bob;
+                Harness.Field<EntryPack>(followup, "cboDueDate").Value = DateTime.Today.AddDays(7).ToString();
+                Harness.Call(followup, "okCloseUI1_OkButtonClicked", null, EventArgs.Empty);
+            }, () => followups.AddNewRecord());
+            DataRow follow = Harness.Rows("SELECT * FROM [CRM_Followup] WHERE [CompanyRecNo] = @p0", Company).Rows.Cast<DataRow>().Single();
+            Assert.Equal(ann, follow["ParentID"]);
+            Assert.Equal(bob, follow["Assignee"]);
+            Harness.Click(followups, "btnRefresh");
+            Assert.Equal(1, Harness.Field<GridReport>(followups, "gridReport1").RowCount);
             Assert.DoesNotContain("Exception", Harness.LoggedSince(log));
         }
     }
