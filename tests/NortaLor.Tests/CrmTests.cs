@@ -21,8 +21,9 @@ namespace NortaLor.Tests
         {
             Harness.SignOn(Company, "CRMADMIN");
             Harness.Sql("INSERT INTO [MiscCodes] ([CompanyRecNo], [Type], [Description], [Description2]) VALUES (@p0, @p1, 'WORK', 'Work e-mail'), " +
-                "(@p0, @p2, 'OPEN', 'Open'), (@p0, @p3, 'OPEN', 'Open'), (@p0, @p4, 'BOOKS', 'Books')",
-                Company, (int)MiscCodeTypes.ContactEmail, (int)MiscCodeTypes.OpportunityStatus, (int)MiscCodeTypes.CaseStatus, (int)MiscCodeTypes.ProductType);
+                "(@p0, @p2, 'OPEN', 'Open'), (@p0, @p3, 'OPEN', 'Open'), (@p0, @p4, 'BOOKS', 'Books'), (@p0, @p5, 'BOOKED', 'Booked')",
+                Company, (int)MiscCodeTypes.ContactEmail, (int)MiscCodeTypes.OpportunityStatus, (int)MiscCodeTypes.CaseStatus, (int)MiscCodeTypes.ProductType,
+                (int)MiscCodeTypes.AppointmentStatus);
             main = Harness.OpenMain();
         }
 
@@ -190,6 +191,34 @@ namespace NortaLor.Tests
             Assert.Equal(bob, follow["Assignee"]);
             Harness.Click(followups, "btnRefresh");
             Assert.Equal(1, Harness.Field<GridReport>(followups, "gridReport1").RowCount);
+            Assert.DoesNotContain("Exception", Harness.LoggedSince(log));
+        }
+
+        [Fact]
+        public void AnEventWithTwoAttendeesOnTheCalendar()
+        {
+            long log = Harness.LogLength();
+            CRM_Main crm = OpenCrm();
+            CRM_Listing events = (CRM_Listing)Node(crm, "EVEN");
+            events.AddNewRecord();
+            CRM_Object editor = OpenObject();
+            Control ui = Harness.Field<Control>(editor, "_ctrlUI");
+            Harness.Field<EntryPack>(ui, "cboSubject").Value = "Book launch";
+            Harness.Field<EntryPack>(ui, "cboStatus").Value = "BOOKED";
+            Harness.Field<DevComponents.DotNetBar.ButtonItem>(editor, "btnInvite").Checked = true;
+            Harness.Call(editor, "btnInvite_Click", null, EventArgs.Empty);
+            Harness.Field<EntryPack>(ui, "txtTo").Value = "ann@example.com;bob@example.com";
+            Harness.Click(editor, "btnSaveAppt");
+            DataRow row = Harness.Rows("SELECT * FROM [CRM_Events] WHERE [CompanyRecNo] = @p0", Company).Rows.Cast<DataRow>().Single();
+            Assert.Equal("Book launch", row["Subject"]);
+            Assert.Equal("ann@example.com;bob@example.com", row["Attendees"]);
+            Assert.Equal(editor.Record_ID, row["EventID"]);
+
+            // The calendar shows it among the events.
+            CRM_Calendar calendar = (CRM_Calendar)Node(crm, "CAL");
+            var tasks = Harness.Field<WrapperLibrary2008.ScheduledTasks>(calendar, "scheduledTasks1");
+            Assert.Contains(tasks.UserTasks.Tables[0].Rows.Cast<DataRow>(), r => (string)r["Subject"] == "Book launch" && (string)r["OwnerKey"] == "Events");
+            Assert.Contains(Harness.Field<ListView>(tasks, "_list").Items.Cast<ListViewItem>(), i => i.Text == "Book launch");
             Assert.DoesNotContain("Exception", Harness.LoggedSince(log));
         }
     }

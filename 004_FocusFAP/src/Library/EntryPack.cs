@@ -593,7 +593,7 @@ namespace Library
             switch (_editor)
             {
                 case NumericUpDown n: return n.Text.Trim() == "" ? "" : n.Value.ToString(CultureInfo.CurrentCulture);
-                case DateTimePicker d: return d.Checked ? d.Value.Date.ToString() : "";
+                case DateTimePicker d: return d.Checked ? d.Value.Date.ToShortDateString() : "";
                 case ComboBox c:
                     if (c.SelectedItem is Tupple t) return t.Key == null ? "" : t.Key.ToString();
                     var match = _items.FirstOrDefault(i => string.Equals(i.Text, c.Text, StringComparison.CurrentCultureIgnoreCase));
