@@ -107,6 +107,12 @@ namespace NortaLor.Tests
             }
         }
 
+        /// <summary>The value of a property the screen keeps to itself.</summary>
+        private static object Get(object owner, string property)
+        {
+            return owner.GetType().GetProperty(property, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(owner);
+        }
+
         /// <summary>Selects the listing's line of the record.</summary>
         private static void Select(CRM_Listing listing, string id)
         {
@@ -220,6 +226,38 @@ namespace NortaLor.Tests
             Assert.Contains(tasks.UserTasks.Tables[0].Rows.Cast<DataRow>(), r => (string)r["Subject"] == "Book launch" && (string)r["OwnerKey"] == "Events");
             Assert.Contains(Harness.Field<ListView>(tasks, "_list").Items.Cast<ListViewItem>(), i => i.Text == "Book launch");
             Assert.DoesNotContain("Exception", Harness.LoggedSince(log));
+        }
+
+        [Fact]
+        public void ADashboardGadgetCountsTheSupportCases()
+        {
+            Harness.Sql("INSERT INTO [CRM_SuportCases] ([CompanyRecNo], [CaseRecordID], [Subject], [Status]) VALUES (@p0, 'C1', 'Missing pages', 'OPEN'), " +
+                "(@p0, 'C2', 'Wrong cover', 'OPEN'), (@p0, 'C3', 'Late parcel', 'CLOSED')", Company);
+            CRM_Main crm = OpenCrm();
+            Dashboard dashboard = (Dashboard)Node(crm, "CRM");
+            Panel gadgets = Harness.Field<Panel>(dashboard, "pnlGadgets");
+            // The default layout: its chart counts the cases of each status.
+            Dashboard_Gadget chart = gadgets.Controls.OfType<Dashboard_Gadget>().Single(g => (Dashboard_GadgetTypes)Get(g, "GadgetType") == Dashboard_GadgetTypes.CRM_Cases_Chart);
+            Assert.Equal(new[] { "CLOSED 1", "OPEN 2" }, ((string[][])Get(chart, "Records")).Select(r => r[0] + " " + r[1]));
+
+            // A gadget of the user's own, counting the open cases.
+            WhileDialog<Dashboard_Gadget_Create>(create =>
+            {
+                Control[] boxes = create.Controls.OfType<TextBox>().ToArray();
+                boxes[0].Text = "Open cases";
+                Harness.Field<ComboBox>(create, "cboKind").SelectedIndex = 1;
+                boxes[1].Text = "CRM_SuportCases"; boxes[2].Text = "CaseRecordID"; boxes[3].Text = "Status"; boxes[5].Text = "Status = 'OPEN'";
+                Harness.Call(create, "btnCreate_Click", null, EventArgs.Empty);
+            }, () => Harness.Call(dashboard, "btnNewGadget_Click", null, EventArgs.Empty));
+            var userGadgets = Harness.Field<DevComponents.DotNetBar.ButtonItem>(dashboard, "btnUserChart");
+            Assert.Equal("Open cases", userGadgets.SubItems[0].Text);
+            ((DevComponents.DotNetBar.ButtonItem)userGadgets.SubItems[0]).RaiseClick();
+            Dashboard_Gadget mine = gadgets.Controls.OfType<Dashboard_Gadget>().Single(g => (Dashboard_GadgetTypes)Get(g, "GadgetType") == Dashboard_GadgetTypes.undefined);
+            Assert.Equal(new[] { "OPEN 2" }, ((string[][])Get(mine, "Records")).Select(r => r[0] + " " + r[1]));
+            Assert.Contains("<GADGET type=\"undefined\" filter=\"Status = &apos;OPEN&apos;\"", (string)Get(mine, "ValueXML"));
+
+            // A template that does not read is refused.
+            Assert.False(new CRM_Handler().IsGadgetTestSuccess("CRM_SuportCases", "CaseRecordID", "NoSuchField", "", ""));
         }
     }
 }
