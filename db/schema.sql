@@ -2617,6 +2617,19 @@ CREATE TABLE IF NOT EXISTS [CRM_TransitionConditions] (
   [Settings] LONGTEXT NULL,
   KEY ix_CRM_TransitionConditions ([CompanyRecNo], [ID](100))
 );
+ALTER TABLE [EmailMessages]
+  ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Address_BCC] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [UserID] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [EmailMessages] MODIFY [Address_To] TEXT NULL, MODIFY [Address_CC] TEXT NULL, MODIFY [Address_BCC] TEXT NULL;
+CREATE TABLE IF NOT EXISTS [EmailAttachments] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [MessageID] INT NULL DEFAULT 0,
+  [FileName] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_EmailAttachments ([MessageID])
+);
+ALTER TABLE [User_Pass] ADD COLUMN IF NOT EXISTS [EmailSignature] TEXT NULL;
+ALTER TABLE [University] ADD COLUMN IF NOT EXISTS [Address] TEXT NULL;
 
 -- Tables and columns that the screens of ONIX, EWI, EDI and disk files read and write.
 --

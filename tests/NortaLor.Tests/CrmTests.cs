@@ -259,5 +259,63 @@ namespace NortaLor.Tests
             // A template that does not read is refused.
             Assert.False(new CRM_Handler().IsGadgetTestSuccess("CRM_SuportCases", "CaseRecordID", "NoSuchField", "", ""));
         }
+
+        [Fact]
+        public void AnOpportunitysWorkflowTransitionEmailsItsRecipients()
+        {
+            string maildir;
+            int port = Harness.MailServer(out maildir);
+            Harness.Sql("INSERT INTO [OtherPrefers] ([CompanyRecNo], [Mail_Server], [Mail_OutPort], [Mail_Sender], [Mail_Security]) VALUES (@p0, '127.0.0.1', @p1, 'crm@example.com', '0')", Company, port);
+            Harness.Sql("INSERT INTO [CRM_Contacts] ([CompanyRecNo], [ContactID], [FullName], [EmailAddress], [ContactType]) VALUES (@p0, 'ANN', 'Ann Reader', 'ann@example.com', 1)", Company);
+            const string generate = "853a0698-1a5f-468d-8c2d-41ff4d791fac", review = "da645fa8-9112-49f9-985f-24eb4232fad7", step = "49581ee4-e5c7-41ea-aa45-179dc6a46781";
+            Harness.Sql("INSERT INTO [CRM_Opportunity] ([CompanyRecNo], [OpportunityID], [Subject], [Status], [AssignedContact], [Product], [Workflow]) " +
+                "VALUES (@p0, 'OPP1', 'Course books', 'OPEN', 'ANN', 'BOOKS', @p1)", Company, generate);
+            CRM_Main crm = OpenCrm();
+
+            // The opportunities' workflow: the sample stages, saved.
+            CRM_Workflow flow = (CRM_Workflow)Node(crm, "FLO_OPP");
+            Harness.Answering("Yes", () => Harness.Call(flow, "btnSample_Click", null, EventArgs.Empty));
+            crm.SaveRecord();
+            Assert.Contains("Customer Review", (string)Harness.Value("SELECT [Settings_Stages] FROM [CRM_WorkLayouts] WHERE [CompanyRecNo] = @p0", Company));
+
+            // An e-mail action to the opportunity's contact and the sales desk, from the transition editor.
+            var editor = new CRM_TransitionEditor();
+            Harness.Call(editor, "set_WorkFlowType", CRM_WorkflowTypes.Opportunity);
+            Harness.Call(editor, "set_TransitionPart", WF_TransitionParts.Action);
+            Harness.Field<EntryPack>(editor, "cboActionTypes").Value = ((int)CRM_TransitionActionTypes.Email).ToString();
+            Harness.Field<EntryPack>(editor, "txtCaption").Value = "Tell the customer";
+            Harness.Call(Harness.Field<CRM_TransitionRecipients>(editor, "transitionRecipients1"), "set_Value", "1;sales@example.com");
+            Harness.Field<EntryPack>(editor, "txtSubject1").Value = "Your course books";
+            Harness.Field<EntryPack>(editor, "txtEmailBody").Value = "We are reviewing your order.";
+            Harness.Call(editor, "wizardEx1_FinishButtonClick", null, EventArgs.Empty);
+            string action = (string)Harness.Call(editor, "get_TransitionID");
+            Assert.Equal("Tell the customer", Harness.Value("SELECT [Title] FROM [CRM_TransitionActions] WHERE [ID] = @p0", action));
+
+            // The action on the step from Generate Opportunity to Customer Review, chosen in the transition's actions.
+            WhileDialog<WF_WorkActions>(actions =>
+            {
+                Harness.Field<EntryPack>(actions, "epActions").Value = action;
+                Harness.Call(actions, "btnAdd_Click", null, EventArgs.Empty);
+                Harness.Call(actions, "okCloseUI1_OkButtonClicked", null, EventArgs.Empty);
+            }, () => Harness.Field<WrappedLibraryWPF.Workflow_Layout>(flow, "workLayout").RequestTransitionActions(step));
+            crm.SaveRecord();
+            Assert.Contains(action, (string)Harness.Value("SELECT [Settings_Transitions] FROM [CRM_WorkLayouts] WHERE [CompanyRecNo] = @p0", Company));
+
+            // The opportunity moves to Customer Review: the e-mail goes out.
+            long since = DateTime.UtcNow.Ticks;
+            CRM_Listing opportunities = (CRM_Listing)Node(crm, "PROP");
+            Harness.Call(opportunities, "ReLoadListing");
+            Select(opportunities, "OPP1");
+            Harness.Click(opportunities, "btnEdit");
+            CRM_Object record = OpenObject();
+            Control ui = Harness.Field<Control>(record, "_ctrlUI");
+            Harness.Field<EntryPack>(ui, "cboWorkflow").Value = review;
+            Harness.Click(record, "btnSaveAppt");
+            Assert.Equal(review, Harness.Value("SELECT [Workflow] FROM [CRM_Opportunity] WHERE [OpportunityID] = 'OPP1'"));
+            string mail = Harness.MailsSince(maildir, since).Single(m => m.Contains("Your course books"));
+            Assert.Contains("ann@example.com", mail);
+            Assert.Contains("sales@example.com", mail);
+            Assert.Contains("Your course books", (string)Harness.Value("SELECT [MessageSubject] FROM [EmailMessages] WHERE [CompanyRecNo] = @p0", Company));
+        }
     }
 }

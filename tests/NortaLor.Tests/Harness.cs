@@ -247,6 +247,30 @@ namespace NortaLor.Tests
 
         #endregion
 
+        #region Mail
+
+        /// <summary>The local SMTP server's port and the Maildir it keeps messages in (started by db/mail.sh when it is not up).</summary>
+        internal static int MailServer(out string folder)
+        {
+            int port = int.Parse(Environment.GetEnvironmentVariable("NORTALOR_MAIL_PORT") ?? "2525");
+            folder = Environment.GetEnvironmentVariable("NORTALOR_MAIL_DIR") ?? "/tmp/nortalor-mail-" + port;
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (dir != null && !File.Exists(Path.Combine(dir, "db", "mail.sh"))) { dir = Path.GetDirectoryName(dir.TrimEnd('/')); }
+            var start = new System.Diagnostics.ProcessStartInfo("bash", Path.Combine(dir, "db", "mail.sh")) { UseShellExecute = false };
+            start.EnvironmentVariables["NORTALOR_MAIL_PORT"] = port.ToString();
+            start.EnvironmentVariables["NORTALOR_MAIL_DIR"] = folder;
+            System.Diagnostics.Process.Start(start).WaitForExit();
+            return port;
+        }
+
+        /// <summary>The texts of the messages the local SMTP server received since the time (UTC ticks).</summary>
+        internal static string[] MailsSince(string folder, long since)
+        {
+            return Directory.GetFiles(Path.Combine(folder, "new")).Where(f => File.GetLastWriteTimeUtc(f).Ticks >= since - TimeSpan.TicksPerSecond).Select(File.ReadAllText).ToArray();
+        }
+
+        #endregion
+
         #region Error log
 
         internal static long LogLength()

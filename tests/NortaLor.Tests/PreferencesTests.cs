@@ -175,25 +175,11 @@ namespace NortaLor.Tests
             Assert.Equal(new DateTime(2025, 4, 1), Field<EntryPack>(Page(prefs, 4), "cboDate").DateValue);
         }
 
-        /// <summary>The local SMTP server's port and the Maildir it keeps messages in (started by db/mail.sh when it is not up).</summary>
-        private static int MailServer(out string folder)
-        {
-            int port = int.Parse(Environment.GetEnvironmentVariable("NORTALOR_MAIL_PORT") ?? "2525");
-            folder = Environment.GetEnvironmentVariable("NORTALOR_MAIL_DIR") ?? "/tmp/nortalor-mail-" + port;
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (dir != null && !File.Exists(Path.Combine(dir, "db", "mail.sh"))) { dir = Path.GetDirectoryName(dir.TrimEnd('/')); }
-            var start = new System.Diagnostics.ProcessStartInfo("bash", Path.Combine(dir, "db", "mail.sh")) { UseShellExecute = false };
-            start.EnvironmentVariables["NORTALOR_MAIL_PORT"] = port.ToString();
-            start.EnvironmentVariables["NORTALOR_MAIL_DIR"] = folder;
-            System.Diagnostics.Process.Start(start).WaitForExit();
-            return port;
-        }
-
         [Fact]
         public void OtherPreferencesSendATestEmailAndKeepTheMailSettingsAndCustomFields()
         {
             string maildir;
-            int port = MailServer(out maildir);
+            int port = Harness.MailServer(out maildir);
             NortaLor.Preferences prefs = OpenPreferences();
             Control others = Page(prefs, 7);
             Harness.Call(others, "taskSchedule1_GroupExpanded", null, new EventClasses.TuppleCancel("0", "General"));

@@ -6,12 +6,13 @@ using Utilities;
 namespace NortaLor.Implementations
 {
     /// <summary>
-    /// The transition manager of the CRM workflows (CRM_Workflow, CRM_Listing): the actions and conditions their transitions may carry.
-    /// Its data comes with the workflow module's issue.
+    /// The transition manager of the CRM workflows (CRM_Workflow, CRM_Listing): the actions and conditions their transitions may carry,
+    /// those the CRM handler keeps for the workflow's type.
     /// </summary>
     public class TransitionMgr_CRM : ITransitionMgr
     {
         private readonly int _workflowType;
+        private readonly CRM_Handler _crm = new CRM_Handler();
 
         /// <summary>For the CRM workflow of this type (the CRM workflow type as a number).</summary>
         public TransitionMgr_CRM(int workflowType)
@@ -28,21 +29,31 @@ namespace NortaLor.Implementations
 
         public WF_TransitionParts TransitionPart { get; set; }
 
-        public bool DisplayActionDlgAfterCreatingTransition { get; set; }
+        /// <summary>Whether the actions dialog opens for a new transition (the user's CRM setting).</summary>
+        public bool DisplayActionDlgAfterCreatingTransition
+        {
+            get { return Properties.Settings.Default.CRM_ShowNewActions; }
+            set
+            {
+                Properties.Settings.Default.CRM_ShowNewActions = value;
+                Properties.Settings.Default.Save();
+            }
+        }
 
+        /// <summary>The CRM's actions may each carry a condition.</summary>
         public bool AllowActionConditions
         {
-            get { throw new NotImplementedException("Workflow transition actions (CRM)"); }
+            get { return true; }
         }
 
         public DataSet getTransitionActions(string criteria)
         {
-            throw new NotImplementedException("Workflow transition actions (CRM)");
+            return _crm.getTransitionActions(_workflowType, criteria);
         }
 
         public DataSet getTransitionConditions()
         {
-            throw new NotImplementedException("Workflow transition conditions (CRM)");
+            return _crm.getTransitionConditions(_workflowType);
         }
     }
 }

@@ -599,6 +599,8 @@ namespace Library
                     var match = _items.FirstOrDefault(i => string.Equals(i.Text, c.Text, StringComparison.CurrentCultureIgnoreCase));
                     return match != null ? Convert.ToString(match.Key) : (c.DropDownStyle == ComboBoxStyle.DropDownList ? "" : c.Text);
                 case CheckBox k: return k.Checked ? "True" : "False";
+                // A check list's value is its ticked keys, each followed by ';' (the screens add more keys after it).
+                case CheckedListBox _: return string.Concat(SelectedListItems().Select(i => Convert.ToString(i.Key) + ";"));
                 case ListBox _: return string.Join(";", SelectedListItems().Select(i => Convert.ToString(i.Key)));
                 case TreeView tv: return tv.SelectedNode == null ? "" : Convert.ToString(tv.SelectedNode.Tag);
                 case RecordFinder f: return Convert.ToString(f.Value);

@@ -337,8 +337,6 @@ namespace Utilities
             throw new NotImplementedException("Matrix");
         }
 
-        public int Year { get { throw new NotImplementedException("FinancialEnding"); } }
-
         public string eStatementFolder { get { throw new NotImplementedException("Statement"); } }
 
         public object getAccountMemos(string txtCode)
@@ -396,11 +394,6 @@ namespace Utilities
             throw new NotImplementedException("Dealers_Bank");
         }
 
-        public string getDealerCompanyName(string accountCode)
-        {
-            throw new NotImplementedException("Matrix");
-        }
-
         public string getDealerCostCode(string txtCode)
         {
             throw new NotImplementedException("POP_Order");
@@ -414,11 +407,6 @@ namespace Utilities
         public string getDealerEmail(string ac)
         {
             throw new NotImplementedException("Statement");
-        }
-
-        public string getDealerFirstName(object acctCode)
-        {
-            throw new NotImplementedException("Questionnaire");
         }
 
         public string getDealerLocation(object txtCode)
@@ -459,16 +447,6 @@ namespace Utilities
         public string getDealerSource(string txtCode)
         {
             throw new NotImplementedException("Dealers");
-        }
-
-        public string getDealerSurName(object acctCode)
-        {
-            throw new NotImplementedException("Questionnaire");
-        }
-
-        public DataSet getDefaultAddrTypes()
-        {
-            throw new NotImplementedException("CustomFieldsLIVE");
         }
 
         public DataSet getDefaults()
@@ -586,19 +564,9 @@ namespace Utilities
             throw new NotImplementedException("DealerProfile");
         }
 
-        public DataSet getProfile_SalesByTitle(string txtCode)
-        {
-            throw new NotImplementedException("DealerProfile");
-        }
-
         public DataSet getProfile_Statements(string txtCode)
         {
             throw new NotImplementedException("DealerProfile");
-        }
-
-        public DataSet getQuestionnaire(double refNo)
-        {
-            throw new NotImplementedException("Questionnaire");
         }
 
         public object getRightsCodes()
@@ -736,11 +704,6 @@ namespace Utilities
         public DataSet getPublisherCodesOnly()
         {
             throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
-        }
-
-        public string getUniversityAddress(object txtInstitution)
-        {
-            throw new NotImplementedException("Questionnaire");
         }
 
         public bool UpdateDealerContact(string mskCode, object mailName, object phone, object txtMobile, object fax, object email, object txtWebsite)

@@ -182,11 +182,6 @@ namespace Utilities
         }
 
 
-        public static object UpdateUserEmail(string rowIndex, string columnValue)
-        {
-            throw new NotImplementedException("ToDoTools");
-        }
-
         public static bool ValidateNumber(object dgStockTake, string columnIndex, bool @value)
         {
             throw new NotImplementedException("StockTaking");
@@ -316,11 +311,6 @@ namespace Utilities
 
 
 
-        public static string getUserEmail(string uSERID)
-        {
-            throw new NotImplementedException("BaseSheetController");
-        }
-
         public static int getUserLevel(string uSERID)
         {
             throw new NotImplementedException("ProductionStageUnit");
@@ -399,11 +389,6 @@ namespace Utilities
         public static string getSalesReps_Address(string agentCode)
         {
             throw new NotImplementedException("RightsHostBase");
-        }
-
-        public static string getUserEmailSignature(string uSERID)
-        {
-            throw new NotImplementedException("frmEmailEditor");
         }
 
         public static bool CanAutomateEcommerce { get { throw new NotImplementedException("eCommerce"); } }

@@ -22,6 +22,12 @@ namespace WrappedLibraryWPF.Model
             _actions.Add(new[] { actionID ?? string.Empty, conditionID ?? string.Empty, description ?? string.Empty });
         }
 
+        /// <summary>The description of the action at the index given.</summary>
+        public string getDescription(int index)
+        {
+            return _actions[index][2];
+        }
+
         /// <summary>The action and condition ids at the index given.</summary>
         public void getAction(int index, ref string actionID, ref string conditionID)
         {

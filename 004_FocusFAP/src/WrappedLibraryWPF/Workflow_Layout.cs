@@ -65,6 +65,35 @@ namespace WrappedLibraryWPF
             ChangesMade?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// Lets the user see and set the actions a transition runs (as a double click on it does): raises ActionRequesting
+        /// with the transition's actions, then keeps them in the transition as "action" elements (id, condition,
+        /// description).
+        /// </summary>
+        public void RequestTransitionActions(string transitionId)
+        {
+            XElement transition = _transitions.Elements().FirstOrDefault(t => string.Equals((string)t.Attribute("id") ?? (string)t.Attribute("Id"), transitionId));
+            if (transition == null)
+            {
+                return;
+            }
+            var actions = new Model.TransitionActions();
+            foreach (XElement a in transition.Elements("action"))
+            {
+                actions.AddAction((string)a.Attribute("id"), (string)a.Attribute("condition"), (string)a.Attribute("description"));
+            }
+            ActionRequesting?.Invoke(this, new TransitionEvent(transitionId, false, actions));
+            transition.Elements("action").Remove();
+            for (int i = 0; i < actions.Count; i++)
+            {
+                string actionID = null, conditionID = null;
+                actions.getAction(i, ref actionID, ref conditionID);
+                transition.Add(new XElement("action", new XAttribute("id", actionID ?? string.Empty), new XAttribute("condition", conditionID ?? string.Empty),
+                    new XAttribute("description", actions.getDescription(i) ?? string.Empty)));
+            }
+            ChangesMade?.Invoke(this, EventArgs.Empty);
+        }
+
         public void RemoveMarkers()
         {
             _markers.Clear();
