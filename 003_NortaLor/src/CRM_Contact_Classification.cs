@@ -286,7 +286,7 @@ namespace NortaLor
             // those fields, they are saved as empty strings.
             QueryHandler handler1 = new QueryHandler("CRM_Contacts", QueryType.Update);
             handler1.AddWhereClause(Relation.AND, Brackets.None, "ContactID", Condition.Equals, contactid, Brackets.None, FieldType.String_Type);
-            handler1.AddWhereClause(Relation.OR, Brackets.None, "CompanyRecNo", Condition.Equals, DatabaseHandlers.CompanyCode, Brackets.None, FieldType.Double_Type);
+            handler1.AddWhereClause(Relation.AND, Brackets.None, "CompanyRecNo", Condition.Equals, DatabaseHandlers.CompanyCode, Brackets.None, FieldType.Double_Type);
             handler1.AddParameter("AccountExecutive", this.cboAcctExec.Value, FieldType.String_Type);
             handler1.AddParameter("ContactSubType", this.cboType.Value, FieldType.String_Type);
             handler1.AddParameter("Status", this.cboStatus.Value, FieldType.String_Type);

@@ -204,7 +204,7 @@ namespace NortaLor
 
             if (codeField == null || codeField.Trim() == "")
             {
-                if (db.ExistsAny(tableNames[index]))
+                if (useCompanyRecNo ? db.Exists(tableNames[index], "CompanyRecNo", DatabaseHandlers.CompanyCode) : db.ExistsAny(tableNames[index]))
                 {
                     qh = new QueryHandler(tableNames[index], QueryType.Update);
                     if (useCompanyRecNo) qh.AddWhereClause(Relation.NONE, Brackets.NONE, "CompanyRecNo", Condition.Equal, DatabaseHandlers.CompanyCode, Brackets.NONE, FieldType.Int);

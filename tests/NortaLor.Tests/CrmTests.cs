@@ -54,8 +54,8 @@ namespace NortaLor.Tests
             return Application.OpenForms.Cast<Form>().Where(f => f.Visible).SelectMany(f => f.Controls.Cast<Control>()).OfType<CRM_Object>().Last();
         }
 
-        /// <summary>Types a contact into the editor and saves it; gives its id.</summary>
-        private static string SaveContact(CRM_Object editor, string first, string last, string email)
+        /// <summary>Types a contact into the editor (who referred it on the classification page) and saves it; gives its id.</summary>
+        private static string SaveContact(CRM_Object editor, string first, string last, string email, string referredBy)
         {
             Control contact = Harness.Field<Control>(editor, "_ctrlUI");
             Harness.Field<DevComponents.DotNetBar.TextBoxItem>(contact, "txtFirst").Text = first;
@@ -65,46 +65,10 @@ namespace NortaLor.Tests
             Harness.Field<Menulist_Group>(contact, "emailList").ValueList = new[] { new Tupple("WORK", email) };
             Harness.Field<EntryPack>(contact, "cboPryEmail").Value = "WORK";
             Harness.Click(editor, "btnSaveAppt");
+            Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(editor, "ultraTabControl1").Tabs["Classification"].Selected = true;
+            Harness.Field<EntryPack>(Harness.Field<Control>(editor, "cRM_Contact_Classification1"), "txtReferredBy").Value = referredBy;
+            Harness.Click(editor, "btnSaveAppt");
             return editor.Record_ID;
-        }
-
-        /// <summary>Runs the action while a modal window holding a control of the type is up: acts on the control, then closes the window.</summary>
-        private static void WhileDialog<T>(Action<T> act, Action open) where T : Control
-        {
-            Exception failure = null;
-            bool seen = false;
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
-            {
-                T ctl = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && Shown(f)).SelectMany(Descendants).OfType<T>().FirstOrDefault();
-                if (ctl == null) return;
-                timer.Stop();
-                seen = true;
-                Form f = ctl.FindForm();
-                try { act(ctl); } catch (Exception ex) { failure = ex; }
-                if (f.Visible) f.Close();
-            };
-            timer.Start();
-            open();
-            timer.Dispose();
-            Assert.True(seen, typeof(T).Name + " never showed");
-            if (failure != null) throw new Exception(failure.Message, failure);
-        }
-
-        /// <summary>Whether the window has finished loading and is shown (Mono closes no window still loading).</summary>
-        private static bool Shown(Form f)
-        {
-            var shown = typeof(Form).GetField("shown_raised", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-            return shown == null || (bool)shown.GetValue(f);
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control d in Descendants(c)) yield return d;
-            }
         }
 
         /// <summary>The value of a property the screen keeps to itself.</summary>
@@ -132,16 +96,18 @@ namespace NortaLor.Tests
             Assert.Contains("Customer Relations Management", Harness.Windows(main));
             CRM_Listing contacts = (CRM_Listing)Node(crm, "CONT");
             contacts.AddNewRecord();
-            string ann = SaveContact(OpenObject(), "Ann", "Reader", "ann@example.com");
+            string ann = SaveContact(OpenObject(), "Ann", "Reader", "ann@example.com", "Book fair");
             contacts.AddNewRecord();
-            string bob = SaveContact(OpenObject(), "Bob", "Buyer", "bob@example.com");
+            string bob = SaveContact(OpenObject(), "Bob", "Buyer", "bob@example.com", "Web site");
             Assert.Equal(new[] { "Ann Reader", "Bob Buyer" }, Harness.Rows("SELECT [FullName] FROM [CRM_Contacts] WHERE [CompanyRecNo] = @p0 ORDER BY [FullName]", Company)
                 .Rows.Cast<DataRow>().Select(r => (string)r[0]));
             Assert.Equal("ann@example.com", Harness.Value("SELECT [EmailAddress] FROM [CRM_Contacts] WHERE [ContactID] = @p0", ann));
+            // Each keeps its own classification.
+            Assert.Equal("Book fair", Harness.Value("SELECT [ReferredBy] FROM [CRM_Contacts] WHERE [ContactID] = @p0", ann));
 
             // An opportunity and a support case for Ann, from the contacts' menu: the subject, status and product typed.
             Select(contacts, ann);
-            WhileDialog<CRM_Object>(editor =>
+            Harness.WhileDialog<CRM_Object>(editor =>
             {
                 Control ui = Harness.Field<Control>(editor, "_ctrlUI");
                 Harness.Field<EntryPack>(ui, "cboSubject").Value = "Course books";
@@ -152,7 +118,7 @@ namespace NortaLor.Tests
             DataRow opp = Harness.Rows("SELECT * FROM [CRM_Opportunity] WHERE [CompanyRecNo] = @p0", Company).Rows.Cast<DataRow>().Single();
             Assert.Equal(ann, opp["AssignedContact"]);
             Assert.Equal("Course books", opp["Subject"]);
-            WhileDialog<CRM_Object>(editor =>
+            Harness.WhileDialog<CRM_Object>(editor =>
             {
                 Control ui = Harness.Field<Control>(editor, "_ctrlUI");
                 Harness.Field<EntryPack>(ui, "cboSubject").Value = "Missing pages";
@@ -164,7 +130,7 @@ namespace NortaLor.Tests
 
             // A note on the opportunity, from the notes' listing: its reference ticked and chosen.
             CRM_Listing notes = (CRM_Listing)Node(crm, "NOTE");
-            WhileDialog<CRM_Note>(note =>
+            Harness.WhileDialog<CRM_Note>(note =>
             {
                 Harness.Field<CheckBox>(note, "chkRefTo").Checked = true;
                 note.ParentType = CRM_Object_DropdownTypes.Opportunities;
@@ -184,8 +150,8 @@ namespace NortaLor.Tests
             Harness.Click(contacts, "btnEdit");
             CRM_Object annsRecord = OpenObject();
             Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(annsRecord, "ultraTabControl1").Tabs["Follow-up"].Selected = true;
-            CRM_Listing followups = Descendants(annsRecord).OfType<CRM_Listing>().Single();
-            WhileDialog<CRM_Followup>(followup =>
+            CRM_Listing followups = Harness.Descendants(annsRecord).OfType<CRM_Listing>().Single();
+            Harness.WhileDialog<CRM_Followup>(followup =>
             {
                 Harness.Field<EntryPack>(followup, "cboMethod").Value = "PHONE";
                 Harness.Field<CRM_Object_Dropdown>(followup, "cboAssignee").Value = bob;
@@ -241,7 +207,7 @@ namespace NortaLor.Tests
             Assert.Equal(new[] { "CLOSED 1", "OPEN 2" }, ((string[][])Get(chart, "Records")).Select(r => r[0] + " " + r[1]));
 
             // A gadget of the user's own, counting the open cases.
-            WhileDialog<Dashboard_Gadget_Create>(create =>
+            Harness.WhileDialog<Dashboard_Gadget_Create>(create =>
             {
                 Control[] boxes = create.Controls.OfType<TextBox>().ToArray();
                 boxes[0].Text = "Open cases";
@@ -292,7 +258,7 @@ namespace NortaLor.Tests
             Assert.Equal("Tell the customer", Harness.Value("SELECT [Title] FROM [CRM_TransitionActions] WHERE [ID] = @p0", action));
 
             // The action on the step from Generate Opportunity to Customer Review, chosen in the transition's actions.
-            WhileDialog<WF_WorkActions>(actions =>
+            Harness.WhileDialog<WF_WorkActions>(actions =>
             {
                 Harness.Field<EntryPack>(actions, "epActions").Value = action;
                 Harness.Call(actions, "btnAdd_Click", null, EventArgs.Empty);

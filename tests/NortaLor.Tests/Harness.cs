@@ -201,6 +201,36 @@ namespace NortaLor.Tests
             if (failure != null) { throw new Exception(failure.Message, failure); }
         }
 
+        /// <summary>Runs the action while a modal window holding a control of the type is up: acts on the control, then closes the window.</summary>
+        internal static void WhileDialog<T>(Action<T> act, Action open) where T : Control
+        {
+            Exception failure = null;
+            bool seen = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                T ctl = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && Shown(f)).SelectMany(Descendants).OfType<T>().FirstOrDefault();
+                if (ctl == null) { return; }
+                timer.Stop();
+                seen = true;
+                Form f = ctl.FindForm();
+                try { act(ctl); } catch (Exception ex) { failure = ex; }
+                if (f.Visible) { f.Close(); }
+            };
+            timer.Start();
+            open();
+            timer.Dispose();
+            Assert.True(seen, typeof(T).Name + " never showed");
+            if (failure != null) { throw new Exception(failure.Message, failure); }
+        }
+
+        /// <summary>Whether the window has finished loading and is shown (Mono closes no window still loading).</summary>
+        private static bool Shown(Form f)
+        {
+            var shown = typeof(Form).GetField("shown_raised", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            return shown == null || (bool)shown.GetValue(f);
+        }
+
         /// <summary>
         /// Runs the action as a user who answers each of the program's questions with <paramref name="button"/> (Yes, No,
         /// OK, Cancel) and acknowledges each message; returns the texts of the questions and messages in the order shown.
@@ -236,7 +266,7 @@ namespace NortaLor.Tests
             return shown.ToArray();
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+        internal static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
         {
             foreach (Control c in parent.Controls)
             {

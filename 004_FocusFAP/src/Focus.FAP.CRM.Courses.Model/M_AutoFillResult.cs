@@ -8,10 +8,13 @@ namespace Focus.FAP.CRM.Courses.Model
     /// <summary>The M AutoFillResult routines the screens call.</summary>
     public class M_AutoFillResult
     {
+        /// <summary>A record the search box found: its code, title and details.</summary>
         public M_AutoFillResult(string row, string row2, string row3)
         {
+            Code = row;
         }
 
-        public string Code { get { throw new NotImplementedException("CRM_Listing"); } }
+        /// <summary>The code (id) of the record found.</summary>
+        public string Code { get; private set; }
     }
 }

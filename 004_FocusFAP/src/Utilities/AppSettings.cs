@@ -12,7 +12,8 @@ namespace Utilities
         {
         }
 
-        public string __B2B_CODE { get { throw new NotImplementedException("CRM_Events"); } }
+        /// <summary>The code the program's business-to-business lookups are limited to: the signed-on company's.</summary>
+        public string __B2B_CODE { get { return Database.DatabaseHandlers.CompanyCode.ToString(); } }
 
         public DataSet GetSettings(object rightsAllowedTemplate, bool @value = default)
         {

@@ -6,7 +6,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The FileTransfer routines the screens call.</summary>
-    public class FileTransfer
+    public partial class FileTransfer
     {
         public FileTransfer(object export)
         {
@@ -25,10 +25,6 @@ namespace Utilities
         public string Delimiter { get; set; }
 
         public event EventHandler EndProgress;
-        public bool ExecuteExport()
-        {
-            throw new NotImplementedException("MailMerger");
-        }
 
         public bool ExecuteImport(object files, object none = default)
         {

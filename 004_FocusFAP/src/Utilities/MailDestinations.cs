@@ -1,16 +1,19 @@
 namespace Utilities
 {
-    /// <summary>The kinds of maildestinations the screens pick from.</summary>
+    /// <summary>
+    /// Where merged letters go, in the order of the mail merger's destination list (email, fax, new document, printer,
+    /// auto-save); the screens name some of them in more than one way.
+    /// </summary>
     public enum MailDestinations
     {
-        AUTOSAVE = 0,
-        Document = 1,
-        Email = 2,
-        EMAIL = 3,
-        FAX = 4,
-        NEWDOC = 5,
-        Printer = 6,
-        PRINTER = 7,
-        WORD = 8
+        EMAIL = 0,
+        Email = EMAIL,
+        FAX = 1,
+        NEWDOC = 2,
+        Document = NEWDOC,
+        WORD = NEWDOC,
+        PRINTER = 3,
+        Printer = PRINTER,
+        AUTOSAVE = 4
     }
 }

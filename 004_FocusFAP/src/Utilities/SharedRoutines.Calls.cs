@@ -68,8 +68,6 @@ namespace Utilities
 
         public static string DefaultFileExtension { get { throw new NotImplementedException("DataManager"); } }
 
-        public static string DefaultLocation { get { throw new NotImplementedException("ProductionPrintInstruction"); } }
-
         public static bool DisableStockEntries { get { throw new NotImplementedException("Stock.General"); } }
 
         public static void DisplayMemo(object dataRow, object dataRow2, object dataRow3, object dataRow4 = default)
@@ -346,16 +344,6 @@ namespace Utilities
         }
 
         public static bool IsLoggedOn { get; set; }
-
-        public static MailMerge MailMergeLetters(string constFileName, DataSet constDataSet, string constSQLText, MailDataSourceTypes mode, object constMailDest, string constSubject, string constToEmail, object constEmailFormat, object constBatch, object constPause, string constPrinter, object constNotifier, string constMarket, bool redirectMail, string unsubscribeEmail = default, object attachments = default, object mergedFilePrefix = default)
-        {
-            throw new NotImplementedException("MailMerger");
-        }
-
-        public static void PopulateFields(object cboEmail, string @value)
-        {
-            throw new NotImplementedException("MailMerger");
-        }
 
         public static bool READ_ERROR_LOGS { get { throw new NotImplementedException("EWI_Options"); } }
 

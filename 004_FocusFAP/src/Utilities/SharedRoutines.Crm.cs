@@ -47,6 +47,12 @@ namespace Utilities
             get { return Text(MainValue("SELECT [Symbol] FROM [CurrencyNotes] WHERE [CompanyRecNo] = @p0 AND [native] <> 0 LIMIT 1", Company)); }
         }
 
+        /// <summary>The location stock movements default to (see StockLedger.DefaultLocation).</summary>
+        public static string DefaultLocation
+        {
+            get { return new StockLedger().DefaultLocation; }
+        }
+
         /// <summary>The image kept in a column of the row (null when there is none or it is not an image).</summary>
         public static Image BuildImageDataFile(DataRow dataRow, string @value)
         {

@@ -436,7 +436,7 @@ namespace Utilities
             }
             Infragistics.Win.UltraWinEditors.UltraComboEditor ultra = cboNames as Infragistics.Win.UltraWinEditors.UltraComboEditor;
             Library.EntryPack pack = cboNames as Library.EntryPack;
-            System.Windows.Forms.ComboBox combo = cboNames as System.Windows.Forms.ComboBox;
+            System.Windows.Forms.ComboBox combo = cboNames as System.Windows.Forms.ComboBox ?? (cboNames as DevComponents.DotNetBar.ComboBoxItem)?.ComboBoxEx;
             if (ultra != null)
             {
                 if (!@value2) { ultra.Items.Clear(); }

@@ -34,8 +34,6 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public string DefaultLocation { get { throw new NotImplementedException("stockpanel"); } }
-
         public object DoStockAdjustment(object qhs, QTY_TYPE on_Hand, string code, double quantity, double popNumber, object cboLocation, object dateValue, string @value)
         {
             throw new NotImplementedException("StockTake_e");
@@ -166,11 +164,6 @@ namespace Utilities
             throw new NotImplementedException("Stock.General");
         }
 
-        public DataSet getLocationNames()
-        {
-            throw new NotImplementedException("stockpanel");
-        }
-
         public int getLocationQty(string stockCode, string location)
         {
             throw new NotImplementedException("SharedDialogs");
@@ -217,11 +210,6 @@ namespace Utilities
             throw new NotImplementedException("Royalty_Mailing");
         }
 
-        public DataSet getSeriesTitles()
-        {
-            throw new NotImplementedException("SalesRepManager");
-        }
-
         public DataSet getSingleLocationSummaries(object stockCode, string cboLocn)
         {
             throw new NotImplementedException("Stock.General");
@@ -257,11 +245,6 @@ namespace Utilities
         public void ShowStockMemo(string stockCode, System.Drawing.Image icon)
         {
             throw new NotImplementedException("LedgerPosting_Single");
-        }
-
-        public DataSet getStockGroups()
-        {
-            throw new NotImplementedException("SalesRepManager");
         }
 
         public string[] getStockImageFiles(string stockCode)
@@ -345,11 +328,6 @@ namespace Utilities
         }
 
         public DataSet getStockTitlesOnly()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
-        }
-
-        public DataSet getSubjects()
         {
             throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
         }
@@ -473,9 +451,5 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-        public DataSet getStockTitles()
-        {
-            throw new NotImplementedException("MarketCampaign");
-        }
     }
 }
