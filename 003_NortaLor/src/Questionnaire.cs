@@ -280,7 +280,7 @@ namespace NortaLor
             // Save the Questionnaire
             QueryHandler myQuery = new QueryHandler("Questionnaire", FocusFAPInterfaces.QueryType.Update);
             myQuery.AddWhereClause(FocusFAPInterfaces.Relation.And, FocusFAPInterfaces.Brackets.None, "Quest_Ref", FocusFAPInterfaces.Condition.Equals, QuestID, FocusFAPInterfaces.Brackets.None, FocusFAPInterfaces.FieldType.eNumeric);
-            myQuery.AddWhereClause(FocusFAPInterfaces.Relation.AndNot, FocusFAPInterfaces.Brackets.None, "CompanyRecNo", FocusFAPInterfaces.Condition.Equals, DatabaseHandlers.CompanyCode, FocusFAPInterfaces.Brackets.None, FocusFAPInterfaces.FieldType.eNumeric);
+            myQuery.AddWhereClause(FocusFAPInterfaces.Relation.And, FocusFAPInterfaces.Brackets.None, "CompanyRecNo", FocusFAPInterfaces.Condition.Equals, DatabaseHandlers.CompanyCode, FocusFAPInterfaces.Brackets.None, FocusFAPInterfaces.FieldType.eNumeric);
             myQuery.AddParameter("Quest_Date", cboDateSent.Value, FocusFAPInterfaces.FieldType.eDateTime);
             myQuery.AddParameter("Recv_Date", cboDateRecv.Value, FocusFAPInterfaces.FieldType.eDateTime);
             myQuery.AddParameter("Doc_Ref", Doc_Ref, FocusFAPInterfaces.FieldType.eNumeric);
