@@ -48,13 +48,13 @@ namespace NortaLor
             }
         }
 
-        /// <summary>The SQL criteria of the customers selected in the results ("" when none is).</summary>
+        /// <summary>The SQL criteria of the customers selected in the results, in the company signed on ("" when none is).</summary>
         internal string SelectionCriteria
         {
             get
             {
                 string[] codes = SelectedCodes;
-                return codes.Length == 0 ? "" : "Code IN (" + string.Join(", ", codes.Select(c => "'" + c.Replace("'", "''") + "'")) + ")";
+                return codes.Length == 0 ? "" : string.Format("CompanyRecNo = {0} AND Code IN ({1})", Database.DatabaseHandlers.CompanyCode, string.Join(", ", codes.Select(c => "'" + c.Replace("'", "''") + "'")));
             }
         }
 

@@ -69,7 +69,7 @@ namespace NortaLor.Tests
             // The two customers selected go to the mail merge, which lists them.
             results.GRID.Selected.Rows.Clear();
             foreach (var row in results.GRID.Rows) results.GRID.Selected.Rows.Add(row);
-            Assert.Equal("Code IN ('A1', 'B2')", Harness.Call(search, "get_SelectionCriteria"));
+            Assert.Equal("CompanyRecNo = 2102 AND Code IN ('A1', 'B2')", Harness.Call(search, "get_SelectionCriteria"));
             string maildir;
             int port = Harness.MailServer(out maildir);
             Harness.Sql("INSERT INTO [OtherPrefers] ([CompanyRecNo], [Mail_Server], [Mail_OutPort], [Mail_Sender], [Mail_Security]) VALUES (@p0, '127.0.0.1', @p1, 'news@example.com', '0')", Company, port);
