@@ -11,7 +11,7 @@ CREATE TABLE IF NOT EXISTS [Accounts_NLA] (
   [AcctType] VARCHAR(255) NULL DEFAULT '',
   [Department] VARCHAR(255) NULL DEFAULT '',
   [CostCentre] VARCHAR(255) NULL DEFAULT '',
-  [Suspended] BIT NULL DEFAULT 0,
+  [Suspended] BOOLEAN NULL DEFAULT 0,
   [Budg_Adj] DECIMAL(18,4) NULL DEFAULT 0,
   [Analysis] VARCHAR(255) NULL DEFAULT '',
   [FX_Currency] VARCHAR(255) NULL DEFAULT '',
@@ -19,8 +19,8 @@ CREATE TABLE IF NOT EXISTS [Accounts_NLA] (
   [Memo] LONGTEXT NULL,
   [Memo2] LONGTEXT NULL,
   [Notes] LONGTEXT NULL,
-  [ShowMemos] BIT NULL DEFAULT 0,
-  [ScrollNotes] BIT NULL DEFAULT 0,
+  [ShowMemos] BOOLEAN NULL DEFAULT 0,
+  [ScrollNotes] BOOLEAN NULL DEFAULT 0,
   [Curr_Budg_1] DECIMAL(18,4) NULL DEFAULT 0,
   [Last_Budg_1] DECIMAL(18,4) NULL DEFAULT 0,
   [Curr_Budg_2] DECIMAL(18,4) NULL DEFAULT 0,
@@ -49,7 +49,7 @@ CREATE TABLE IF NOT EXISTS [Accounts_NLA] (
 );
 CREATE TABLE IF NOT EXISTS [Acct_Charts] (
   [ChartName] VARCHAR(255) NULL DEFAULT '',
-  [CurrentChart] BIT NULL DEFAULT 0
+  [CurrentChart] BOOLEAN NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [Acct_Class] (
   [Type] INT NULL DEFAULT 0,
@@ -62,7 +62,7 @@ CREATE TABLE IF NOT EXISTS [Acct_SubClass] (
 CREATE TABLE IF NOT EXISTS [AcctTypes] (
   [CompanyRecNo] INT NULL DEFAULT 0,
   [Code] VARCHAR(255) NULL DEFAULT '',
-  [For_Subscribe] BIT NULL DEFAULT 0,
+  [For_Subscribe] BOOLEAN NULL DEFAULT 0,
   [Description] VARCHAR(255) NULL DEFAULT '',
   [Type_Grp] VARCHAR(255) NULL DEFAULT ''
 );
@@ -236,11 +236,11 @@ CREATE TABLE IF NOT EXISTS [CRM_Contacts] (
   [Spouse] VARCHAR(255) NULL DEFAULT '',
   [Birthday] DATETIME NULL,
   [Anniversary] DATETIME NULL,
-  [OptOutOfCalls] BIT NULL DEFAULT 0,
-  [OptOutOfEmails] BIT NULL DEFAULT 0,
-  [BirthdayInCalendar] BIT NULL DEFAULT 0,
-  [AnniversaryInCalendar] BIT NULL DEFAULT 0,
-  [Inactive] BIT NULL DEFAULT 0,
+  [OptOutOfCalls] BOOLEAN NULL DEFAULT 0,
+  [OptOutOfEmails] BOOLEAN NULL DEFAULT 0,
+  [BirthdayInCalendar] BOOLEAN NULL DEFAULT 0,
+  [AnniversaryInCalendar] BOOLEAN NULL DEFAULT 0,
+  [Inactive] BOOLEAN NULL DEFAULT 0,
   [PryPhoneCode] VARCHAR(255) NULL DEFAULT '',
   [PryAddressCode] VARCHAR(255) NULL DEFAULT '',
   [PryEmailCode] VARCHAR(255) NULL DEFAULT '',
@@ -334,7 +334,7 @@ CREATE TABLE IF NOT EXISTS [CRM_Opportunity] (
 CREATE TABLE IF NOT EXISTS [CRM_Opportunity_Delegates] (
   [CompanyRecNo] INT NULL DEFAULT 0,
   [DelegateID] VARCHAR(255) NULL DEFAULT '',
-  [Attendance_Status] BIT NULL DEFAULT 0,
+  [Attendance_Status] BOOLEAN NULL DEFAULT 0,
   [Attendance_Ack_Date] DATETIME NULL,
   [Attendance_Ack_User] VARCHAR(255) NULL DEFAULT '',
   [NonAttendanceReason] VARCHAR(255) NULL DEFAULT '',
@@ -361,7 +361,7 @@ CREATE TABLE IF NOT EXISTS [CRM_Prefers] (
   [Sync_EmailMap] VARCHAR(255) NULL DEFAULT '',
   [Sync_MailMap] VARCHAR(255) NULL DEFAULT '',
   [ActiveProjectsReport] VARCHAR(255) NULL DEFAULT '',
-  [EnforceAccount] BIT NULL DEFAULT 0,
+  [EnforceAccount] BOOLEAN NULL DEFAULT 0,
   KEY ix_CRM_Prefers ([CompanyRecNo])
 );
 CREATE TABLE IF NOT EXISTS [CRM_SuportCases] (
@@ -466,16 +466,16 @@ CREATE TABLE IF NOT EXISTS [DAM_ImageFormats] (
   [CompanyRecNo] INT NULL DEFAULT 0,
   [FormatID] VARCHAR(255) NULL DEFAULT '',
   [FormatTitle] VARCHAR(255) NULL DEFAULT '',
-  [Original] BIT NULL DEFAULT 0,
-  [Resize] BIT NULL DEFAULT 0,
-  [Crop] BIT NULL DEFAULT 0,
+  [Original] BOOLEAN NULL DEFAULT 0,
+  [Resize] BOOLEAN NULL DEFAULT 0,
+  [Crop] BOOLEAN NULL DEFAULT 0,
   [WatermarkText] VARCHAR(255) NULL DEFAULT '',
   [CropLeft] DECIMAL(18,4) NULL DEFAULT 0,
   [CropTop] DECIMAL(18,4) NULL DEFAULT 0,
   [Width] DECIMAL(18,4) NULL DEFAULT 0,
   [Height] DECIMAL(18,4) NULL DEFAULT 0,
   [Resolution] DECIMAL(18,4) NULL DEFAULT 0,
-  [AspectRatio] BIT NULL DEFAULT 0,
+  [AspectRatio] BOOLEAN NULL DEFAULT 0,
   KEY ix_DAM_ImageFormats ([CompanyRecNo])
 );
 CREATE TABLE IF NOT EXISTS [DAM_Permissions] (
@@ -528,7 +528,7 @@ CREATE TABLE IF NOT EXISTS [DealerBanks] (
 );
 CREATE TABLE IF NOT EXISTS [DealerDefaults] (
   [CompanyRecNo] INT NULL DEFAULT 0,
-  [ForSales] BIT NULL DEFAULT 0,
+  [ForSales] BOOLEAN NULL DEFAULT 0,
   [PmtDays] INT NULL DEFAULT 0,
   [PmtMth] INT NULL DEFAULT 0,
   KEY ix_DealerDefaults ([CompanyRecNo], [ForSales])
@@ -569,7 +569,7 @@ CREATE TABLE IF NOT EXISTS [Dealers] (
   [Position] VARCHAR(255) NULL DEFAULT '',
   [DefaultNom] VARCHAR(255) NULL DEFAULT '',
   [Tax] VARCHAR(255) NULL DEFAULT '',
-  [OverInvTax] BIT NULL DEFAULT 0,
+  [OverInvTax] BOOLEAN NULL DEFAULT 0,
   [PriceNo] INT NULL DEFAULT 0,
   [CurrencyCode] VARCHAR(255) NULL DEFAULT '',
   [PayMethod] VARCHAR(255) NULL DEFAULT '',
@@ -580,32 +580,32 @@ CREATE TABLE IF NOT EXISTS [Dealers] (
   [PmtMth] INT NULL DEFAULT 0,
   [CreditTerms] VARCHAR(255) NULL DEFAULT '',
   [Source] VARCHAR(255) NULL DEFAULT '',
-  [Phoneable] BIT NULL DEFAULT 0,
-  [RecvFax] BIT NULL DEFAULT 0,
-  [RecvMail] BIT NULL DEFAULT 0,
-  [RecvCat] BIT NULL DEFAULT 0,
-  [RecvEmails] BIT NULL DEFAULT 0,
-  [RecvDemoVer] BIT NULL DEFAULT 0,
-  [PassMyDetails] BIT NULL DEFAULT 0,
-  [RecvSample] BIT NULL DEFAULT 0,
-  [RecvPress] BIT NULL DEFAULT 0,
-  [IgnorePostage] BIT NULL DEFAULT 0,
-  [SendToBatchCoUK] BIT NULL DEFAULT 0,
-  [DontStoreNYP] BIT NULL DEFAULT 0,
-  [DontStoreTOS] BIT NULL DEFAULT 0,
-  [DoNotMerge] BIT NULL DEFAULT 0,
-  [IsRightsAcct] BIT NULL DEFAULT 0,
-  [IsPublisher] BIT NULL DEFAULT 0,
-  [IsProdnPerson] BIT NULL DEFAULT 0,
+  [Phoneable] BOOLEAN NULL DEFAULT 0,
+  [RecvFax] BOOLEAN NULL DEFAULT 0,
+  [RecvMail] BOOLEAN NULL DEFAULT 0,
+  [RecvCat] BOOLEAN NULL DEFAULT 0,
+  [RecvEmails] BOOLEAN NULL DEFAULT 0,
+  [RecvDemoVer] BOOLEAN NULL DEFAULT 0,
+  [PassMyDetails] BOOLEAN NULL DEFAULT 0,
+  [RecvSample] BOOLEAN NULL DEFAULT 0,
+  [RecvPress] BOOLEAN NULL DEFAULT 0,
+  [IgnorePostage] BOOLEAN NULL DEFAULT 0,
+  [SendToBatchCoUK] BOOLEAN NULL DEFAULT 0,
+  [DontStoreNYP] BOOLEAN NULL DEFAULT 0,
+  [DontStoreTOS] BOOLEAN NULL DEFAULT 0,
+  [DoNotMerge] BOOLEAN NULL DEFAULT 0,
+  [IsRightsAcct] BOOLEAN NULL DEFAULT 0,
+  [IsPublisher] BOOLEAN NULL DEFAULT 0,
+  [IsProdnPerson] BOOLEAN NULL DEFAULT 0,
   [XeroCode] VARCHAR(255) NULL DEFAULT '',
   [VAT_No] VARCHAR(255) NULL DEFAULT '',
-  [IsVendor] BIT NULL DEFAULT 0,
-  [DirectDB] BIT NULL DEFAULT 0,
+  [IsVendor] BOOLEAN NULL DEFAULT 0,
+  [DirectDB] BOOLEAN NULL DEFAULT 0,
   [DD_Date] DATETIME NULL,
   [DD_SetDate] DATETIME NULL,
   [DD_Ref] VARCHAR(255) NULL DEFAULT '',
   [DD_Amt] INT NULL DEFAULT 0,
-  [Use_Factoring] BIT NULL DEFAULT 0,
+  [Use_Factoring] BOOLEAN NULL DEFAULT 0,
   [Fact_Company] VARCHAR(255) NULL DEFAULT '',
   [Fact_Address1] VARCHAR(255) NULL DEFAULT '',
   [Fact_Address2] VARCHAR(255) NULL DEFAULT '',
@@ -616,21 +616,21 @@ CREATE TABLE IF NOT EXISTS [Dealers] (
   [StatementBody] LONGTEXT NULL,
   [Comments] LONGTEXT NULL,
   [CompanyProfile] VARCHAR(255) NULL DEFAULT '',
-  [ShowMemo] BIT NULL DEFAULT 0,
+  [ShowMemo] BOOLEAN NULL DEFAULT 0,
   [ScrollNote] LONGTEXT NULL,
   [Memo] LONGTEXT NULL,
   [Memo2] LONGTEXT NULL,
   [Note] LONGTEXT NULL,
   [StockistLocation] VARCHAR(255) NULL DEFAULT '',
   [ShipperCode] VARCHAR(255) NULL DEFAULT '',
-  [IsASponsor] BIT NULL DEFAULT 0,
+  [IsASponsor] BOOLEAN NULL DEFAULT 0,
   [Agent] VARCHAR(255) NULL DEFAULT '',
   [Author] VARCHAR(255) NULL DEFAULT '',
-  [Suspended] BIT NULL DEFAULT 0,
+  [Suspended] BOOLEAN NULL DEFAULT 0,
   [BadDebt] VARCHAR(255) NULL DEFAULT '',
   [Closed] VARCHAR(255) NULL DEFAULT '',
-  [IsContributor] BIT NULL DEFAULT 0,
-  [IsJnRvwPerson] BIT NULL DEFAULT 0,
+  [IsContributor] BOOLEAN NULL DEFAULT 0,
+  [IsJnRvwPerson] BOOLEAN NULL DEFAULT 0,
   [Deceased] VARCHAR(255) NULL DEFAULT '',
   [Disabled] VARCHAR(255) NULL DEFAULT '',
   [AuthorBlurb_RTF] LONGTEXT NULL,
@@ -641,7 +641,7 @@ CREATE TABLE IF NOT EXISTS [DISTR_Prefers] (
   [ShippingCourierLabel] VARCHAR(255) NULL DEFAULT '',
   [LargeBoxingLabel] VARCHAR(255) NULL DEFAULT '',
   [SmallAddressLabel] VARCHAR(255) NULL DEFAULT '',
-  [IgnorePacking] BIT NULL DEFAULT 0,
+  [IgnorePacking] BOOLEAN NULL DEFAULT 0,
   [InvoicingPosition] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [DocOptions] (
@@ -662,15 +662,15 @@ CREATE TABLE IF NOT EXISTS [EDI_DEFAULTS] (
   [ftp_Folder] VARCHAR(255) NULL DEFAULT '',
   [ftp_USER] VARCHAR(255) NULL DEFAULT '',
   [ftp_PWD] VARCHAR(255) NULL DEFAULT '',
-  [AutoSendReceive] BIT NULL DEFAULT 0,
+  [AutoSendReceive] BOOLEAN NULL DEFAULT 0,
   [AutoInterval] INT NULL DEFAULT 0,
   [Batch_Folder] VARCHAR(255) NULL DEFAULT '',
-  [BackorderNoTFIN] BIT NULL DEFAULT 0,
-  [NoNullStock] BIT NULL DEFAULT 0,
+  [BackorderNoTFIN] BOOLEAN NULL DEFAULT 0,
+  [NoNullStock] BOOLEAN NULL DEFAULT 0,
   [File_Ext] VARCHAR(255) NULL DEFAULT '',
   [File_Locn] VARCHAR(255) NULL DEFAULT '',
-  [RaiseToPack] BIT NULL DEFAULT 0,
-  [OmitObsolete] BIT NULL DEFAULT 0,
+  [RaiseToPack] BOOLEAN NULL DEFAULT 0,
+  [OmitObsolete] BOOLEAN NULL DEFAULT 0,
   [ExceptionsEmail] VARCHAR(255) NULL DEFAULT '',
   [STK_Locn] VARCHAR(255) NULL DEFAULT '',
   [Source] VARCHAR(255) NULL DEFAULT '',
@@ -688,30 +688,30 @@ CREATE TABLE IF NOT EXISTS [EDI_FileDefinition] (
 CREATE TABLE IF NOT EXISTS [EDI_Partners] (
   [CompanyRecNo] INT NULL DEFAULT 0,
   [Code] VARCHAR(255) NULL DEFAULT '',
-  [IgnoreSubstitutes] BIT NULL DEFAULT 0,
+  [IgnoreSubstitutes] BOOLEAN NULL DEFAULT 0,
   [Trans_No] INT NULL DEFAULT 0,
   [SENDER_REF] LONGTEXT NULL,
   [Trans_Med] LONGTEXT NULL,
   [ID_No] LONGTEXT NULL,
-  [OnTest] BIT NULL DEFAULT 0,
+  [OnTest] BOOLEAN NULL DEFAULT 0,
   [SubFolderName] VARCHAR(255) NULL DEFAULT '',
   [ftp_URL] VARCHAR(255) NULL DEFAULT '',
   [ftp_Folder] VARCHAR(255) NULL DEFAULT '',
   [ftp_USER] VARCHAR(255) NULL DEFAULT '',
   [ftp_PWD] VARCHAR(255) NULL DEFAULT '',
-  [Recv_ACK] BIT NULL DEFAULT 0,
+  [Recv_ACK] BOOLEAN NULL DEFAULT 0,
   [ACK_Layout] LONGTEXT NULL,
   [ACK_APPREF] VARCHAR(255) NULL DEFAULT '',
   [ACK_FILNo] VARCHAR(255) NULL DEFAULT '',
-  [Recv_CRE] BIT NULL DEFAULT 0,
+  [Recv_CRE] BOOLEAN NULL DEFAULT 0,
   [CRE_Layout] LONGTEXT NULL,
   [CRE_APPREF] VARCHAR(255) NULL DEFAULT '',
   [CRE_FILNo] VARCHAR(255) NULL DEFAULT '',
-  [Recv_DEL] BIT NULL DEFAULT 0,
+  [Recv_DEL] BOOLEAN NULL DEFAULT 0,
   [DEL_Layout] LONGTEXT NULL,
   [DEL_APPREF] VARCHAR(255) NULL DEFAULT '',
   [DEL_FILNo] VARCHAR(255) NULL DEFAULT '',
-  [Recv_INV] BIT NULL DEFAULT 0,
+  [Recv_INV] BOOLEAN NULL DEFAULT 0,
   [INV_Layout] LONGTEXT NULL,
   [INV_APPREF] VARCHAR(255) NULL DEFAULT '',
   [INV_FILNo] VARCHAR(255) NULL DEFAULT '',
@@ -732,10 +732,10 @@ CREATE TABLE IF NOT EXISTS [EDI_Partners] (
 CREATE TABLE IF NOT EXISTS [EmailMessages] (
   [MessageBody] LONGTEXT NULL,
   [MessageDate] DATETIME NULL,
-  [HasAttachment] BIT NULL DEFAULT 0,
+  [HasAttachment] BOOLEAN NULL DEFAULT 0,
   [MessageID] INT NULL DEFAULT 0,
-  [IsRead] BIT NULL DEFAULT 0,
-  [IsReplied] BIT NULL DEFAULT 0,
+  [IsRead] BOOLEAN NULL DEFAULT 0,
+  [IsReplied] BOOLEAN NULL DEFAULT 0,
   [MessageSize] INT NULL DEFAULT 0,
   [MessageSubject] VARCHAR(255) NULL DEFAULT '',
   [Address_CC] VARCHAR(255) NULL DEFAULT '',
@@ -817,8 +817,8 @@ CREATE TABLE IF NOT EXISTS [Job_Costs] (
   [Category] VARCHAR(255) NULL DEFAULT '',
   [Unit_Rate] DECIMAL(18,4) NULL DEFAULT 0,
   [Inc_Calc] VARCHAR(255) NULL DEFAULT '',
-  [IsPrinting] BIT NULL DEFAULT 0,
-  [IsExpense] BIT NULL DEFAULT 0,
+  [IsPrinting] BOOLEAN NULL DEFAULT 0,
+  [IsExpense] BOOLEAN NULL DEFAULT 0,
   [Nominal] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Job_Trans] (
@@ -844,7 +844,7 @@ CREATE TABLE IF NOT EXISTS [Locn_Addr] (
   [Phone] VARCHAR(255) NULL DEFAULT '',
   [Fax] VARCHAR(255) NULL DEFAULT '',
   [ShipperCode] VARCHAR(255) NULL DEFAULT '',
-  [forPODonly] BIT NULL DEFAULT 0,
+  [forPODonly] BOOLEAN NULL DEFAULT 0,
   [Code] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Marketing] (
@@ -860,7 +860,7 @@ CREATE TABLE IF NOT EXISTS [Matrix] (
   [Matrix] DECIMAL(18,4) NULL DEFAULT 0,
   [Amount] DECIMAL(18,4) NULL DEFAULT 0,
   [ExpiryDate] DATETIME NULL,
-  [Override] BIT NULL DEFAULT 0,
+  [Override] BOOLEAN NULL DEFAULT 0,
   [MatrixID] VARCHAR(255) NULL DEFAULT '',
   [CopyLinkId] VARCHAR(255) NULL DEFAULT '',
   KEY ix_Matrix ([AcctCode](100), [CompanyRecNo])
@@ -931,7 +931,7 @@ CREATE TABLE IF NOT EXISTS [Onix_Recipient_Chars] (
 );
 CREATE TABLE IF NOT EXISTS [Onix_Recipient_Rules] (
   [RuleID] INT NULL DEFAULT 0,
-  [Apply] BIT NULL DEFAULT 0,
+  [Apply] BOOLEAN NULL DEFAULT 0,
   [Description] VARCHAR(255) NULL DEFAULT '',
   [Action] DECIMAL(18,4) NULL DEFAULT 0,
   [Replace] VARCHAR(255) NULL DEFAULT '',
@@ -939,7 +939,7 @@ CREATE TABLE IF NOT EXISTS [Onix_Recipient_Rules] (
   [SearchValue] VARCHAR(255) NULL DEFAULT '',
   [Subject] VARCHAR(255) NULL DEFAULT '',
   [StockFilter] VARCHAR(255) NULL DEFAULT '',
-  [NotEqualTo] BIT NULL DEFAULT 0
+  [NotEqualTo] BOOLEAN NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [OpnCompany] (
   [VersionNo] DECIMAL(18,4) NULL DEFAULT 0,
@@ -966,21 +966,21 @@ CREATE TABLE IF NOT EXISTS [OpnCompany] (
   [bnkSortCode] VARCHAR(255) NULL DEFAULT '',
   [bnkIBANCode] VARCHAR(255) NULL DEFAULT '',
   [BankAddress] VARCHAR(255) NULL DEFAULT '',
-  [IsMTDLive] BIT NULL DEFAULT 0,
+  [IsMTDLive] BOOLEAN NULL DEFAULT 0,
   -- The sign-in reads the active default company (StartNewCompany makes the first) and whether it allows auto sign-in.
-  [IsDefault] BIT NULL DEFAULT 0,
-  [IsActive] BIT NULL DEFAULT 1,
-  [AllowAutoSignIn] BIT NULL DEFAULT 0,
+  [IsDefault] BOOLEAN NULL DEFAULT 0,
+  [IsActive] BOOLEAN NULL DEFAULT 1,
+  [AllowAutoSignIn] BOOLEAN NULL DEFAULT 0,
   UNIQUE KEY ix_OpnCompany ([CompanyCode])
 );
 CREATE TABLE IF NOT EXISTS [OtherPrefers] (
   [CompanyRecNo] INT NULL DEFAULT 0,
-  [UseNYP_SOP] BIT NULL DEFAULT 0,
+  [UseNYP_SOP] BOOLEAN NULL DEFAULT 0,
   [eAdjFolder] TEXT NULL DEFAULT '',
   [eAdjMatchCode] TEXT NULL DEFAULT '',
   [GOODSIN_DocNo] DECIMAL(18,4) NULL DEFAULT 0,
   [GOODSIN_Doc] TEXT NULL DEFAULT '',
-  [UseGOODSIN_Doc] BIT NULL DEFAULT 0,
+  [UseGOODSIN_Doc] BOOLEAN NULL DEFAULT 0,
   [OVERHD_RATE] DECIMAL(18,4) NULL DEFAULT 0,
   [ROY_RATE] DECIMAL(18,4) NULL DEFAULT 0,
   [MARK_RATE] DECIMAL(18,4) NULL DEFAULT 0,
@@ -989,27 +989,27 @@ CREATE TABLE IF NOT EXISTS [OtherPrefers] (
   [Roy_Nominal] TEXT NULL DEFAULT '',
   [WH_TaxRate] DECIMAL(18,4) NULL DEFAULT 0,
   [MultiTitleRoyDoc] TEXT NULL DEFAULT '',
-  [EnableProjectRoyaltyAdv] BIT NULL DEFAULT 0,
-  [UseMultiTitleRoy] BIT NULL DEFAULT 0,
+  [EnableProjectRoyaltyAdv] BOOLEAN NULL DEFAULT 0,
+  [UseMultiTitleRoy] BOOLEAN NULL DEFAULT 0,
   [STMT_Doc] TEXT NULL DEFAULT '',
   [Revw_Acct] TEXT NULL DEFAULT '',
   [Cost_Calc_Type] TEXT NULL DEFAULT '',
   [AI_Sheet] TEXT NULL DEFAULT '',
   [Revw_Doc] TEXT NULL DEFAULT '',
   [OnixRecipient_Validator] TEXT NULL DEFAULT '',
-  [Onix_Live] BIT NULL DEFAULT 0,
+  [Onix_Live] BOOLEAN NULL DEFAULT 0,
   [Stock_OnixType] TEXT NULL DEFAULT '',
-  [IncAddrNames] BIT NULL DEFAULT 0,
+  [IncAddrNames] BOOLEAN NULL DEFAULT 0,
   [SyncPostCode] TEXT NULL DEFAULT '',
-  [SyncTown] BIT NULL DEFAULT 0,
-  [SyncCounty] BIT NULL DEFAULT 0,
+  [SyncTown] BOOLEAN NULL DEFAULT 0,
+  [SyncCounty] BOOLEAN NULL DEFAULT 0,
   [NOT_EOM_Post] TEXT NULL DEFAULT '',
-  [UseFTPbatch] BIT NULL DEFAULT 0,
+  [UseFTPbatch] BOOLEAN NULL DEFAULT 0,
   [Mail_OutPort] INT NULL DEFAULT 0,
   [Mail_Password] TEXT NULL DEFAULT '',
   [Mail_UserName] TEXT NULL DEFAULT '',
   [Mail_Security] TEXT NULL DEFAULT '',
-  [Mail_Authenticate] BIT NULL DEFAULT 0,
+  [Mail_Authenticate] BOOLEAN NULL DEFAULT 0,
   [POP_Server] TEXT NULL DEFAULT '',
   [Mail_Server] TEXT NULL DEFAULT '',
   [Mail_Sender] TEXT NULL DEFAULT '',
@@ -1021,21 +1021,21 @@ CREATE TABLE IF NOT EXISTS [OtherPrefers] (
   [XMLPath] TEXT NULL DEFAULT '',
   [CriteriaPath] TEXT NULL DEFAULT '',
   [JobPath] TEXT NULL DEFAULT '',
-  [DTF_IgnoreID] BIT NULL DEFAULT 0,
+  [DTF_IgnoreID] BOOLEAN NULL DEFAULT 0,
   [DTF_LastNo] INT NULL DEFAULT 0,
   [DTF_Folder] TEXT NULL DEFAULT '',
-  [No_AutoLogin] BIT NULL DEFAULT 0,
+  [No_AutoLogin] BOOLEAN NULL DEFAULT 0,
   [SubscrFile] TEXT NULL DEFAULT '',
-  [StopXero] BIT NULL DEFAULT 0,
+  [StopXero] BOOLEAN NULL DEFAULT 0,
   [DP_Sheet] TEXT NULL DEFAULT '',
-  [ApplyGDPR] BIT NULL DEFAULT 0,
-  [NoStructuredAccts] BIT NULL DEFAULT 0,
-  [IsNonPublishing] BIT NULL DEFAULT 0,
+  [ApplyGDPR] BOOLEAN NULL DEFAULT 0,
+  [NoStructuredAccts] BOOLEAN NULL DEFAULT 0,
+  [IsNonPublishing] BOOLEAN NULL DEFAULT 0,
   [Max_Windows] TEXT NULL DEFAULT '',
-  [RoundUp] BIT NULL DEFAULT 0,
-  [Monitor_Dealers] BIT NULL DEFAULT 0,
-  [Monitor_Stock] BIT NULL DEFAULT 0,
-  [Monitor_Locn] BIT NULL DEFAULT 0,
+  [RoundUp] BOOLEAN NULL DEFAULT 0,
+  [Monitor_Dealers] BOOLEAN NULL DEFAULT 0,
+  [Monitor_Stock] BOOLEAN NULL DEFAULT 0,
+  [Monitor_Locn] BOOLEAN NULL DEFAULT 0,
   [BarCodeSuffix] TEXT NULL DEFAULT '',
   [BarCodePrefix] TEXT NULL DEFAULT '',
   [LastBankingNo] DECIMAL(18,4) NULL DEFAULT 0,
@@ -1053,51 +1053,51 @@ CREATE TABLE IF NOT EXISTS [OtherPrefers] (
   [E_Exp_Cust_Ext] TEXT NULL DEFAULT '',
   [E_Exp_Cust_FileNo] DECIMAL(18,4) NULL DEFAULT 0,
   [E_Exp_Cust_Date] TEXT NULL DEFAULT '',
-  [E_Exp_Cust_UseCriteria] BIT NULL DEFAULT 0,
+  [E_Exp_Cust_UseCriteria] BOOLEAN NULL DEFAULT 0,
   [E_Exp_Cust_Criteria] LONGTEXT NULL,
   [E_Exp_Stk_Prefix] TEXT NULL DEFAULT '',
   [E_Exp_Stk_Ext] TEXT NULL DEFAULT '',
-  [E_Exp_Stk_Numbering] BIT NULL DEFAULT 0,
+  [E_Exp_Stk_Numbering] BOOLEAN NULL DEFAULT 0,
   [E_Exp_Stk_FileNo] DECIMAL(18,4) NULL DEFAULT 0,
   [E_Exp_Stk_Date] TEXT NULL DEFAULT '',
-  [E_Exp_Stk_UseCriteria] BIT NULL DEFAULT 0,
+  [E_Exp_Stk_UseCriteria] BOOLEAN NULL DEFAULT 0,
   [E_Exp_Stk_Criteria] LONGTEXT NULL,
   [E_Exp_Trk_Prefix] TEXT NULL DEFAULT '',
   [E_Exp_Trk_Ext] TEXT NULL DEFAULT '',
   [E_Exp_Trk_FileNo] DECIMAL(18,4) NULL DEFAULT 0,
   [E_Exp_Trk_Date] TEXT NULL DEFAULT '',
-  [E_Exp_Trk_UseCriteria] BIT NULL DEFAULT 0,
+  [E_Exp_Trk_UseCriteria] BOOLEAN NULL DEFAULT 0,
   [E_Exp_Trk_Criteria] LONGTEXT NULL,
   [E_Track_DES_Note] LONGTEXT NULL,
   [E_Track_INV_Note] LONGTEXT NULL,
   [E_Track_ORD_Note] LONGTEXT NULL,
   [E_Web_Acct_Prefix] TEXT NULL DEFAULT '',
   [E_Web_Acct_LastNo] INT NULL DEFAULT 0,
-  [E_AutoSendReceive] BIT NULL DEFAULT 0,
+  [E_AutoSendReceive] BOOLEAN NULL DEFAULT 0,
   [E_RenExt] TEXT NULL DEFAULT '',
   [E_AutoInterval] INT NULL DEFAULT 0,
   [E_ftp_URL] TEXT NULL DEFAULT '',
   [E_ftp_Folder] TEXT NULL DEFAULT '',
   [E_ftp_USER] TEXT NULL DEFAULT '',
   [E_ftp_PWD] TEXT NULL DEFAULT '',
-  [E_SendTrack] BIT NULL DEFAULT 0,
+  [E_SendTrack] BOOLEAN NULL DEFAULT 0,
   [E_Permitted_Feeds] DECIMAL(18,4) NULL DEFAULT 0,
-  [E_Exp_AV_Today] BIT NULL DEFAULT 0,
+  [E_Exp_AV_Today] BOOLEAN NULL DEFAULT 0,
   [E_Exp_AV_Criteria] LONGTEXT NULL,
   [E_Exp_AV_Prefix] TEXT NULL DEFAULT '',
-  [E_Exp_AV_Ordinal] BIT NULL DEFAULT 0,
-  [E_Exp_AU_Today] BIT NULL DEFAULT 0,
+  [E_Exp_AV_Ordinal] BOOLEAN NULL DEFAULT 0,
+  [E_Exp_AU_Today] BOOLEAN NULL DEFAULT 0,
   [E_Exp_AU_Criteria] LONGTEXT NULL,
   [E_Exp_AU_Prefix] TEXT NULL DEFAULT '',
-  [E_Exp_AU_Ordinal] BIT NULL DEFAULT 0,
-  [E_Exp_CN_Today] BIT NULL DEFAULT 0,
+  [E_Exp_AU_Ordinal] BOOLEAN NULL DEFAULT 0,
+  [E_Exp_CN_Today] BOOLEAN NULL DEFAULT 0,
   [E_Exp_CN_Criteria] LONGTEXT NULL,
   [E_Exp_CN_Prefix] TEXT NULL DEFAULT '',
-  [E_Exp_CN_Ordinal] BIT NULL DEFAULT 0,
-  [E_Exp_AT_Today] BIT NULL DEFAULT 0,
+  [E_Exp_CN_Ordinal] BOOLEAN NULL DEFAULT 0,
+  [E_Exp_AT_Today] BOOLEAN NULL DEFAULT 0,
   [E_Exp_AT_Criteria] LONGTEXT NULL,
   [E_Exp_AT_Prefix] TEXT NULL DEFAULT '',
-  [E_Exp_AT_Ordinal] BIT NULL DEFAULT 0,
+  [E_Exp_AT_Ordinal] BOOLEAN NULL DEFAULT 0,
   [E_EncodingStyle] TEXT NULL DEFAULT '',
   [E_BAR_EmailAddress] TEXT NULL DEFAULT '',
   [E_BAR_Password] TEXT NULL DEFAULT '',
@@ -1105,11 +1105,11 @@ CREATE TABLE IF NOT EXISTS [OtherPrefers] (
   [E_BAR_OpenFromTime] TEXT NULL DEFAULT '',
   [E_BAR_OpenToTime] TEXT NULL DEFAULT '',
   [E_BAR_ClosedDays] TEXT NULL DEFAULT '',
-  [E_BAR_AllowPreOrder] BIT NULL DEFAULT 0,
+  [E_BAR_AllowPreOrder] BOOLEAN NULL DEFAULT 0,
   [E_BAR_FulfillmentTypes] TEXT NULL DEFAULT '',
   [E_BAR_CourierName] TEXT NULL DEFAULT '',
   [E_BAR_CourierFee] DECIMAL(18,4) NULL DEFAULT 0,
-  [E_BAR_IsCourierFeePerUnit] BIT NULL DEFAULT 0,
+  [E_BAR_IsCourierFeePerUnit] BOOLEAN NULL DEFAULT 0,
   [E_BAR_DiscountOffers] DECIMAL(18,4) NULL DEFAULT 0,
   [E_BAR_DiscountMinSpend] DECIMAL(18,4) NULL DEFAULT 0,
   [E_ARLO_Prefix] TEXT NULL DEFAULT '',
@@ -1128,7 +1128,7 @@ CREATE TABLE IF NOT EXISTS [OtherPrefers] (
   [Abandon_Status] TEXT NULL DEFAULT '',
   [OR_Status] TEXT NULL DEFAULT '',
   [Rights_Nominal] TEXT NULL DEFAULT '',
-  [RemoveContractDrawn] BIT NULL DEFAULT 0,
+  [RemoveContractDrawn] BOOLEAN NULL DEFAULT 0,
   KEY ix_OtherPrefers ([CompanyRecNo])
 );
 CREATE TABLE IF NOT EXISTS [Pmt_Bank_Charges] (
@@ -1160,24 +1160,24 @@ CREATE TABLE IF NOT EXISTS [Prod_LeadDays] (
   [SchedType] VARCHAR(255) NULL DEFAULT '',
   [LeadDays] INT NULL DEFAULT 0,
   [LinkBasis] DECIMAL(18,4) NULL DEFAULT 0,
-  [AutoDates] BIT NULL DEFAULT 0,
-  [AutoContract] BIT NULL DEFAULT 0
+  [AutoDates] BOOLEAN NULL DEFAULT 0,
+  [AutoContract] BOOLEAN NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [Prod_Prefers] (
   [DefaultSchedule] VARCHAR(255) NULL DEFAULT '',
-  [LinkDates] BIT NULL DEFAULT 0,
+  [LinkDates] BOOLEAN NULL DEFAULT 0,
   [SalesRatioYR3] DECIMAL(18,4) NULL DEFAULT 0,
   [SalesRatioYR2] DECIMAL(18,4) NULL DEFAULT 0,
   [SalesRatioYR1] DECIMAL(18,4) NULL DEFAULT 0,
-  [UseGanttWeekEnds] BIT NULL DEFAULT 0,
-  [EmailPubDate] BIT NULL DEFAULT 0,
+  [UseGanttWeekEnds] BOOLEAN NULL DEFAULT 0,
+  [EmailPubDate] BOOLEAN NULL DEFAULT 0,
   [WFStageSelector] VARCHAR(255) NULL DEFAULT '',
   [TriggerPoint] VARCHAR(255) NULL DEFAULT '',
   [CustomsFile] VARCHAR(255) NULL DEFAULT '',
   [ContractPath] VARCHAR(255) NULL DEFAULT '',
   [StarterProductForm] VARCHAR(255) NULL DEFAULT '',
-  [CreateAsTrade] BIT NULL DEFAULT 0,
-  [DisableStock] BIT NULL DEFAULT 0,
+  [CreateAsTrade] BOOLEAN NULL DEFAULT 0,
+  [DisableStock] BOOLEAN NULL DEFAULT 0,
   [CopyEditingDays] INT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [Prod_Profile] (
@@ -1251,7 +1251,7 @@ CREATE TABLE IF NOT EXISTS [Prod_Profile] (
   [SalesRatioYR2] DECIMAL(18,4) NULL DEFAULT 0,
   [SalesRatioYR3] DECIMAL(18,4) NULL DEFAULT 0,
   [TotalRevenue] LONGTEXT NULL,
-  [IsActive] BIT NULL DEFAULT 0,
+  [IsActive] BOOLEAN NULL DEFAULT 0,
   [InputDate] DATETIME NULL,
   KEY ix_Prod_Profile ([CompanyRecNo], [Profile_ID])
 );
@@ -1287,7 +1287,7 @@ CREATE TABLE IF NOT EXISTS [Prod_StageExec] (
   [TaskID] VARCHAR(255) NULL DEFAULT '',
   [UpdatedBy] VARCHAR(255) NULL DEFAULT '',
   [UpdateDate] DATETIME NULL,
-  [Executed] BIT NULL DEFAULT 0,
+  [Executed] BOOLEAN NULL DEFAULT 0,
   [ExecDate] DATETIME NULL,
   KEY ix_Prod_StageExec ([CompanyRecNo], [StockCode](100), [TaskID](100))
 );
@@ -1339,15 +1339,15 @@ CREATE TABLE IF NOT EXISTS [Project_Rec] (
   [BKTitle] VARCHAR(255) NULL DEFAULT '',
   [SubTitle] VARCHAR(255) NULL DEFAULT '',
   [TitlePrefix] VARCHAR(255) NULL DEFAULT '',
-  [UseOnixTitle] BIT NULL DEFAULT 0,
+  [UseOnixTitle] BOOLEAN NULL DEFAULT 0,
   [Onix_StockTitle] VARCHAR(255) NULL DEFAULT '',
-  [NoContributor] BIT NULL DEFAULT 0,
+  [NoContributor] BOOLEAN NULL DEFAULT 0,
   [AuthorStyle] VARCHAR(255) NULL DEFAULT '',
   [Author] VARCHAR(255) NULL DEFAULT '',
   [Pub_Country] VARCHAR(255) NULL DEFAULT '',
   [Pub_Place] VARCHAR(255) NULL DEFAULT '',
   [RightsCodes] VARCHAR(255) NULL DEFAULT '',
-  [IsTrade] BIT NULL DEFAULT 0,
+  [IsTrade] BOOLEAN NULL DEFAULT 0,
   [Edition] VARCHAR(255) NULL DEFAULT '',
   [Edition_Date] DATETIME NULL,
   [Edition_No] INT NULL DEFAULT 0,
@@ -1367,9 +1367,9 @@ CREATE TABLE IF NOT EXISTS [Project_Rec] (
   [Subject] VARCHAR(255) NULL DEFAULT '',
   [Classification1] VARCHAR(255) NULL DEFAULT '',
   [Classification2] VARCHAR(255) NULL DEFAULT '',
-  [IsNonStock] BIT NULL DEFAULT 0,
-  [IsRejected] BIT NULL DEFAULT 0,
-  [On_Stop] BIT NULL DEFAULT 0,
+  [IsNonStock] BOOLEAN NULL DEFAULT 0,
+  [IsRejected] BOOLEAN NULL DEFAULT 0,
+  [On_Stop] BOOLEAN NULL DEFAULT 0,
   KEY ix_Project_Rec ([Code](100))
 );
 CREATE TABLE IF NOT EXISTS [Pub_Comm_Rates] (
@@ -1401,10 +1401,10 @@ CREATE TABLE IF NOT EXISTS [Purch_Prefers] (
   [POP_Doc] VARCHAR(255) NULL DEFAULT '',
   [JOB_Doc] VARCHAR(255) NULL DEFAULT '',
   [STMT_Doc] VARCHAR(255) NULL DEFAULT '',
-  [AllowBWDPost] BIT NULL DEFAULT 0,
-  [AllowFWDPost] BIT NULL DEFAULT 0,
-  [AllowJobCodes] BIT NULL DEFAULT 0,
-  [Use_ChqNo] BIT NULL DEFAULT 0,
+  [AllowBWDPost] BOOLEAN NULL DEFAULT 0,
+  [AllowFWDPost] BOOLEAN NULL DEFAULT 0,
+  [AllowJobCodes] BOOLEAN NULL DEFAULT 0,
+  [Use_ChqNo] BOOLEAN NULL DEFAULT 0,
   [Chq_PayMd] VARCHAR(255) NULL DEFAULT '',
   [Cheq_Doc] VARCHAR(255) NULL DEFAULT ''
 );
@@ -1442,7 +1442,7 @@ CREATE TABLE IF NOT EXISTS [Purch_Trans] (
   [Type] INT NULL DEFAULT 0,
   [DocType] INT NULL DEFAULT 0,
   [Date] DATETIME NULL,
-  [IsXeroUploaded] BIT NULL DEFAULT 0
+  [IsXeroUploaded] BOOLEAN NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [Questionnaire] (
   [CompanyRecNo] INT NULL DEFAULT 0,
@@ -1471,16 +1471,16 @@ CREATE TABLE IF NOT EXISTS [Questionnaire] (
   [Compet_Bk2] VARCHAR(255) NULL DEFAULT '',
   [Compet_Bk3] VARCHAR(255) NULL DEFAULT '',
   [Compet_Bk4] VARCHAR(255) NULL DEFAULT '',
-  [IsLeader] BIT NULL DEFAULT 0,
+  [IsLeader] BOOLEAN NULL DEFAULT 0,
   [CoursLeader] VARCHAR(255) NULL DEFAULT '',
   [Tot_Studs] DECIMAL(18,4) NULL DEFAULT 0,
   [StartDate] DATETIME NULL,
-  [ShopInform] BIT NULL DEFAULT 0,
+  [ShopInform] BOOLEAN NULL DEFAULT 0,
   [ShopName] VARCHAR(255) NULL DEFAULT '',
   [ShopAddr] VARCHAR(255) NULL DEFAULT '',
-  [Suitable] BIT NULL DEFAULT 0,
-  [QuoteMe] BIT NULL DEFAULT 0,
-  [ContactMe] BIT NULL DEFAULT 0,
+  [Suitable] BOOLEAN NULL DEFAULT 0,
+  [QuoteMe] BOOLEAN NULL DEFAULT 0,
+  [ContactMe] BOOLEAN NULL DEFAULT 0,
   [Comments] LONGTEXT NULL,
   [Comment2] VARCHAR(255) NULL DEFAULT '',
   KEY ix_Questionnaire ([CompanyRecNo], [Quest_Ref])
@@ -1491,8 +1491,8 @@ CREATE TABLE IF NOT EXISTS [RecordAccessLog] (
   [UserId] VARCHAR(255) NULL DEFAULT '',
   [RecordType] VARCHAR(255) NULL DEFAULT '',
   [RecordCode] VARCHAR(255) NULL DEFAULT '',
-  [IsActive] BIT NULL DEFAULT 0,
-  [IsSaved] BIT NULL DEFAULT 0,
+  [IsActive] BOOLEAN NULL DEFAULT 0,
+  [IsSaved] BOOLEAN NULL DEFAULT 0,
   [CreatedDate] DATETIME NULL,
   [UpdatedDate] DATETIME NULL
 );
@@ -1526,7 +1526,7 @@ CREATE TABLE IF NOT EXISTS [Rights_Allowed] (
 );
 CREATE TABLE IF NOT EXISTS [Rights_Materials] (
   [Ref_No] VARCHAR(255) NULL DEFAULT '',
-  [IsSent] BIT NULL DEFAULT 0,
+  [IsSent] BOOLEAN NULL DEFAULT 0,
   [Qty] INT NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [Rights_Permissions] (
@@ -1542,7 +1542,7 @@ CREATE TABLE IF NOT EXISTS [Rights_Permissions] (
   [Licensee] VARCHAR(255) NULL DEFAULT '',
   [Remarks] VARCHAR(255) NULL DEFAULT '',
   [Cancel_Date] DATETIME NULL,
-  [Granted] BIT NULL DEFAULT 0,
+  [Granted] BOOLEAN NULL DEFAULT 0,
   [Permit_Ref] VARCHAR(255) NULL DEFAULT '',
   [Permit_Type] VARCHAR(255) NULL DEFAULT '',
   [Territory] VARCHAR(255) NULL DEFAULT '',
@@ -1555,8 +1555,8 @@ CREATE TABLE IF NOT EXISTS [Rights_Permit_Titles] (
   [Permit_Ref] VARCHAR(255) NULL DEFAULT '',
   [StockCode] VARCHAR(255) NULL DEFAULT '',
   [Permit_Fee] DECIMAL(18,4) NULL DEFAULT 0,
-  [Processed] BIT NULL DEFAULT 0,
-  [Paid] BIT NULL DEFAULT 0,
+  [Processed] BOOLEAN NULL DEFAULT 0,
+  [Paid] BOOLEAN NULL DEFAULT 0,
   [PaidAmt] DECIMAL(18,4) NULL DEFAULT 0,
   [Order_Ref] DECIMAL(18,4) NULL DEFAULT 0
 );
@@ -1565,14 +1565,14 @@ CREATE TABLE IF NOT EXISTS [Rights_Titles] (
   [Exclusive_Tertry] VARCHAR(255) NULL DEFAULT '',
   [NonExclu_Tertry] VARCHAR(255) NULL DEFAULT '',
   [Acct_Code] VARCHAR(255) NULL DEFAULT '',
-  [IsConfirmed] BIT NULL DEFAULT 0,
+  [IsConfirmed] BOOLEAN NULL DEFAULT 0,
   [SUBM_Type] VARCHAR(255) NULL DEFAULT '',
   [Option_ExpireDate] DATETIME NULL,
   [ToDate] DATETIME NULL,
-  [LicenceCanceled] BIT NULL DEFAULT 0,
-  [SUBM_DMade_Flag] BIT NULL DEFAULT 0,
-  [SignedBy] BIT NULL DEFAULT 0,
-  [CounterSigned] BIT NULL DEFAULT 0,
+  [LicenceCanceled] BOOLEAN NULL DEFAULT 0,
+  [SUBM_DMade_Flag] BOOLEAN NULL DEFAULT 0,
+  [SignedBy] BOOLEAN NULL DEFAULT 0,
+  [CounterSigned] BOOLEAN NULL DEFAULT 0,
   [RightsCode] VARCHAR(255) NULL DEFAULT '',
   [Language] VARCHAR(255) NULL DEFAULT '',
   [Request_Ref] VARCHAR(255) NULL DEFAULT ''
@@ -1598,7 +1598,7 @@ CREATE TABLE IF NOT EXISTS [RoyaltyReg] (
 CREATE TABLE IF NOT EXISTS [Sales_Ord_Detail] (
   [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
   [CompanyRecNo] INT NULL DEFAULT 0,
-  [WasPicked] BIT NULL DEFAULT 0,
+  [WasPicked] BOOLEAN NULL DEFAULT 0,
   [Ord_Ref] INT NULL DEFAULT 0,
   [Status] VARCHAR(255) NULL DEFAULT '',
   [TaxCode] VARCHAR(255) NULL DEFAULT '',
@@ -1630,8 +1630,8 @@ CREATE TABLE IF NOT EXISTS [Sales_Ord_Head] (
   [ABOUT_ORDER] VARCHAR(255) NULL DEFAULT '',
   [AcctType] VARCHAR(255) NULL DEFAULT '',
   [Delv_Addr] VARCHAR(255) NULL DEFAULT '',
-  [Delv_Change] BIT NULL DEFAULT 0,
-  [DontMerge] BIT NULL DEFAULT 0,
+  [Delv_Change] BOOLEAN NULL DEFAULT 0,
+  [DontMerge] BOOLEAN NULL DEFAULT 0,
   [Journ_Type] VARCHAR(255) NULL DEFAULT '',
   [Recvd_Date] DATETIME NULL,
   [SaleType] VARCHAR(255) NULL DEFAULT '',
@@ -1643,12 +1643,12 @@ CREATE TABLE IF NOT EXISTS [Sales_Ord_Head] (
 CREATE TABLE IF NOT EXISTS [Sales_Prefers] (
   [Debtors_OB] VARCHAR(255) NULL DEFAULT '',
   [STMT_Doc] VARCHAR(255) NULL DEFAULT '',
-  [AllowBWDPost] BIT NULL DEFAULT 0,
-  [APPLY_EU_VAT] BIT NULL DEFAULT 0,
-  [AllowFWDPost] BIT NULL DEFAULT 0,
+  [AllowBWDPost] BOOLEAN NULL DEFAULT 0,
+  [APPLY_EU_VAT] BOOLEAN NULL DEFAULT 0,
+  [AllowFWDPost] BOOLEAN NULL DEFAULT 0,
   [ReceiptDoc] VARCHAR(255) NULL DEFAULT '',
-  [PrintRecpt] BIT NULL DEFAULT 0,
-  [UseBatchPmt] BIT NULL DEFAULT 0,
+  [PrintRecpt] BOOLEAN NULL DEFAULT 0,
+  [UseBatchPmt] BOOLEAN NULL DEFAULT 0,
   [EU_VAT_Territory] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [Sales_Trans] (
@@ -1692,7 +1692,7 @@ CREATE TABLE IF NOT EXISTS [Sales_Trans] (
   [Allocated_FX] DECIMAL(18,4) NULL DEFAULT 0,
   [Stock_Qty] INT NULL DEFAULT 0,
   [Date] DATETIME NULL,
-  [IsXeroUploaded] BIT NULL DEFAULT 0
+  [IsXeroUploaded] BOOLEAN NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [Sales_Trans_Tracking] (
   [CompanyRecNo] INT NULL DEFAULT 0,
@@ -1709,8 +1709,8 @@ CREATE TABLE IF NOT EXISTS [SecurityLog] (
   [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
   [CompanyRecNo] INT NULL DEFAULT 0,
   [UserID] VARCHAR(255) NULL DEFAULT '',
-  [LoggedOn] BIT NULL DEFAULT 0,
-  [Exclusive] BIT NULL DEFAULT 0,
+  [LoggedOn] BOOLEAN NULL DEFAULT 0,
+  [Exclusive] BOOLEAN NULL DEFAULT 0,
   [LogOnTime] DATETIME NULL,
   [LogOffTime] DATETIME NULL,
   [Workstation] VARCHAR(255) NULL DEFAULT '',
@@ -1728,7 +1728,7 @@ CREATE TABLE IF NOT EXISTS [Shippers] (
   [Name] VARCHAR(255) NULL DEFAULT ''
 );
 CREATE TABLE IF NOT EXISTS [SOP_Prefers] (
-  [ActiveProjectsReport] BIT NULL DEFAULT 0,
+  [ActiveProjectsReport] BOOLEAN NULL DEFAULT 0,
   [EnforceAccount] VARCHAR(255) NULL DEFAULT '',
   [OrderGrp] VARCHAR(255) NULL DEFAULT ''
 );
@@ -1804,19 +1804,19 @@ CREATE TABLE IF NOT EXISTS [Stock_Rec] (
   [CompanyRecNo] INT NULL DEFAULT 0,
   [Code] VARCHAR(255) NULL DEFAULT '',
   [BKTitle] TEXT NULL DEFAULT '',
-  [PayRoyalty] BIT NULL DEFAULT 0,
+  [PayRoyalty] BOOLEAN NULL DEFAULT 0,
   [WhyNoRoyal] TEXT NULL DEFAULT '',
   [SubTitle] TEXT NULL DEFAULT '',
   [Bin_No] INT NULL DEFAULT 0,
   [Bin_No_Text] TEXT NULL DEFAULT '',
   [BarCode_ID] TEXT NULL DEFAULT '',
-  [UnpricedProduct] BIT NULL DEFAULT 0,
-  [Obsolete] BIT NULL DEFAULT 0,
-  [Inspectable] BIT NULL DEFAULT 0,
-  [IsConsignment] BIT NULL DEFAULT 0,
-  [IsNonStock] BIT NULL DEFAULT 0,
-  [Published] BIT NULL DEFAULT 0,
-  [On_Stop] BIT NULL DEFAULT 0,
+  [UnpricedProduct] BOOLEAN NULL DEFAULT 0,
+  [Obsolete] BOOLEAN NULL DEFAULT 0,
+  [Inspectable] BOOLEAN NULL DEFAULT 0,
+  [IsConsignment] BOOLEAN NULL DEFAULT 0,
+  [IsNonStock] BOOLEAN NULL DEFAULT 0,
+  [Published] BOOLEAN NULL DEFAULT 0,
+  [On_Stop] BOOLEAN NULL DEFAULT 0,
   [OnStop_Date] DATETIME NULL,
   [Pub_Date] DATETIME NULL,
   [Tax] TEXT NULL DEFAULT '',
@@ -1828,19 +1828,19 @@ CREATE TABLE IF NOT EXISTS [Stock_Rec] (
   [Weight] DECIMAL(18,4) NULL DEFAULT 0,
   [Thickness] DECIMAL(18,4) NULL DEFAULT 0,
   [Status] TEXT NULL DEFAULT '',
-  [HoldStatus] BIT NULL DEFAULT 0,
-  [PODSupplierOverride] BIT NULL DEFAULT 0,
+  [HoldStatus] BOOLEAN NULL DEFAULT 0,
+  [PODSupplierOverride] BOOLEAN NULL DEFAULT 0,
   [DateCreated] DATETIME NULL,
   [CreatedBy] TEXT NULL DEFAULT '',
   [TimeUpdated] DATETIME NULL,
   [DateUpdated] DATETIME NULL,
   [UpdatedBy] TEXT NULL DEFAULT '',
-  [UseOnixTitle] BIT NULL DEFAULT 0,
+  [UseOnixTitle] BOOLEAN NULL DEFAULT 0,
   [Onix_StockTitle] TEXT NULL DEFAULT '',
   [ISBN] TEXT NULL DEFAULT '',
   [ISBN_10] TEXT NULL DEFAULT '',
   [CatalogCode] TEXT NULL DEFAULT '',
-  [CoverType] DECIMAL(18,4) NULL DEFAULT 0,
+  [CoverType] INT NULL DEFAULT 0,
   [ePub_Type] TEXT NULL DEFAULT '',
   [ePub_Format] TEXT NULL DEFAULT '',
   [TitlePrefix] TEXT NULL DEFAULT '',
@@ -1859,11 +1859,11 @@ CREATE TABLE IF NOT EXISTS [Stock_Rec] (
   [Memo] LONGTEXT NULL,
   [Memo2] LONGTEXT NULL,
   [Note] LONGTEXT NULL,
-  [ShowMemo] BIT NULL DEFAULT 0,
-  [ScrollNote] BIT NULL DEFAULT 0,
+  [ShowMemo] BOOLEAN NULL DEFAULT 0,
+  [ScrollNote] BOOLEAN NULL DEFAULT 0,
   [SupercededBy] TEXT NULL DEFAULT '',
-  [IsBuiltUp] BIT NULL DEFAULT 0,
-  [HasComponents] BIT NULL DEFAULT 0,
+  [IsBuiltUp] BOOLEAN NULL DEFAULT 0,
+  [HasComponents] BOOLEAN NULL DEFAULT 0,
   [Language] TEXT NULL DEFAULT '',
   [Language2] TEXT NULL DEFAULT '',
   [LanguageTranslated] TEXT NULL DEFAULT '',
@@ -1880,7 +1880,7 @@ CREATE TABLE IF NOT EXISTS [Stock_Rec] (
   [ReadingAgeFrom] DECIMAL(18,4) NULL DEFAULT 0,
   [ReadingAgeTo] DECIMAL(18,4) NULL DEFAULT 0,
   [AvailDate] TEXT NULL DEFAULT '',
-  [HasEnclosedCD] BIT NULL DEFAULT 0,
+  [HasEnclosedCD] BOOLEAN NULL DEFAULT 0,
   [MainItemFormCode] TEXT NULL DEFAULT '',
   [EnclosedFormCode] TEXT NULL DEFAULT '',
   [EnclosedTaxCode] TEXT NULL DEFAULT '',
@@ -1902,7 +1902,7 @@ CREATE TABLE IF NOT EXISTS [Stock_Rec] (
   [Last_Print_Qty] INT NULL DEFAULT 0,
   [Print_Run] DECIMAL(18,4) NULL DEFAULT 0,
   [Band_BreakPoint] DECIMAL(18,4) NULL DEFAULT 0,
-  [NoContributor] BIT NULL DEFAULT 0,
+  [NoContributor] BOOLEAN NULL DEFAULT 0,
   [CRM_Product] TEXT NULL DEFAULT '',
   [PR_Contact] TEXT NULL DEFAULT '',
   [AI_Contact] TEXT NULL DEFAULT '',
@@ -1914,7 +1914,7 @@ CREATE TABLE IF NOT EXISTS [Stock_Rec] (
   [SUPP_FXCost] INT NULL DEFAULT 0,
   [SUPP_FXCode] TEXT NULL DEFAULT '',
   [SUPP_FXRate] INT NULL DEFAULT 0,
-  [IsBackToBack] BIT NULL DEFAULT 0,
+  [IsBackToBack] BOOLEAN NULL DEFAULT 0,
   [Sales_Nominal] TEXT NULL DEFAULT '',
   [Purch_Nominal] TEXT NULL DEFAULT '',
   [Pack_Unit] TEXT NULL DEFAULT '',
@@ -1999,8 +1999,8 @@ CREATE TABLE IF NOT EXISTS [User_Pass] (
   [AccountCode] VARCHAR(255) NULL DEFAULT '',
   [EmailAddress] VARCHAR(255) NULL DEFAULT '',
   [ActivationDate] DATETIME NULL,
-  [CantChat] BIT NULL DEFAULT 0,
-  [For_FAP] BIT NULL DEFAULT 0,
+  [CantChat] BOOLEAN NULL DEFAULT 0,
+  [For_FAP] BOOLEAN NULL DEFAULT 0,
   -- The password as Utilities' Serialize stores it (Base64 of its UTF-8 bytes); ActivationDate NULL = never activated.
   [LoginPass] VARCHAR(255) NULL DEFAULT '',
   KEY ix_User_Pass ([CompanyRecNo], [UserID](100))
@@ -2013,9 +2013,9 @@ CREATE TABLE IF NOT EXISTS [Pwd_Levels] (
   [LoginTime] VARCHAR(255) NULL DEFAULT '',
   [LogoffTime] VARCHAR(255) NULL DEFAULT '',
   [ExpiryDays] INT NULL DEFAULT 0,
-  [CanChangePassword] BIT NULL DEFAULT 0,
-  [CanExclusivelySign] BIT NULL DEFAULT 0,
-  [IsAdmin] BIT NULL DEFAULT 0
+  [CanChangePassword] BOOLEAN NULL DEFAULT 0,
+  [CanExclusivelySign] BOOLEAN NULL DEFAULT 0,
+  [IsAdmin] BOOLEAN NULL DEFAULT 0
 );
 CREATE TABLE IF NOT EXISTS [XeroAccountMap] (
   [CompanyRecNo] INT NULL DEFAULT 0,
@@ -2068,12 +2068,12 @@ CREATE TABLE IF NOT EXISTS [Zones] (
 -- What frmMainNew reads and writes beyond the sign-in: System Usage's columns on the sessions, company switches, the
 -- user's start-up window, menus granted to password levels, recent places and records, feed messages, chat forums, the
 -- monitor log of changes to watched tables.
-ALTER TABLE [SecurityLog] ADD COLUMN IF NOT EXISTS [ActiveWindow] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Critical] BIT NULL DEFAULT 0;
+ALTER TABLE [SecurityLog] ADD COLUMN IF NOT EXISTS [ActiveWindow] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Critical] BOOLEAN NULL DEFAULT 0;
 ALTER TABLE [OpnCompany] ADD COLUMN IF NOT EXISTS [LogoFile] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [MaxWindows] INT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [MonitorDealers] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [MonitorStock] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [MonitorLocation] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [PostingMode] VARCHAR(20) NULL DEFAULT '';
+  ADD COLUMN IF NOT EXISTS [MonitorDealers] BOOLEAN NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [MonitorStock] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [MonitorLocation] BOOLEAN NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [PostingMode] VARCHAR(20) NULL DEFAULT '';
 ALTER TABLE [User_Pass] ADD COLUMN IF NOT EXISTS [StartupWindow] VARCHAR(20) NULL DEFAULT '';
-ALTER TABLE [NetworkMessages] ADD COLUMN IF NOT EXISTS [IsRSS] BIT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Link] VARCHAR(1000) NULL DEFAULT '',
+ALTER TABLE [NetworkMessages] ADD COLUMN IF NOT EXISTS [IsRSS] BOOLEAN NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Link] VARCHAR(1000) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [ItemId] VARCHAR(1000) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [FeedUrl] VARCHAR(1000) NULL DEFAULT '';
 CREATE TABLE IF NOT EXISTS [Pwd_Menus] (
   [CompanyRecNo] INT NULL DEFAULT 0,
@@ -2108,8 +2108,8 @@ CREATE TABLE IF NOT EXISTS [Chat_Users] (
   [CompanyRecNo] INT NULL DEFAULT 0,
   [UserID] VARCHAR(255) NULL DEFAULT '',
   [Forum_ID] INT NULL DEFAULT 0,
-  [StartedChat] BIT NULL DEFAULT 0,
-  [NotifyChat] BIT NULL DEFAULT 0,
+  [StartedChat] BOOLEAN NULL DEFAULT 0,
+  [NotifyChat] BOOLEAN NULL DEFAULT 0,
   KEY ix_Chat_Users ([CompanyRecNo], [UserID](100))
 );
 CREATE TABLE IF NOT EXISTS [MonitorLog] (
@@ -2125,32 +2125,32 @@ CREATE TABLE IF NOT EXISTS [MonitorLog] (
 -- Tables and columns that the screens of Preferences and security read and write.
 --
 -- Security: the rights a password level grants (Prefer_Security_Level, SharedRoutines.LevelRights).
-ALTER TABLE [Pwd_Levels] ADD COLUMN IF NOT EXISTS [CanOverrideCreditLimit] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanOverrideStockOnStop] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanOverrideAcctOnStop] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanReleaseInvoices] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanReleaseCreditNotes] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanReleaseDeliveryNotes] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanReleasePickingNotes] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanCreateSalesOrders] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanCreateCreditNoteOrders] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanGloballyUpdateSOP] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanUpdateAndDeleteInDataMgr] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanSetDealersOnStop] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanSetStockOnStop] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanOnlyViewCustomer] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanOnlyViewSupplier] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanOnlyViewStock] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanViewProfitability] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanUpdateRoyaltyRates] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanAddMiscCodes] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanDeleteCampaigns] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanUpdateCRMsetups] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanAutomateEcommerce] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanUpdateProdWorkflow] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanUseProductionProposal] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanUseProductionTemplate] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CanUseProductionVendors] BIT NULL DEFAULT 0;
+ALTER TABLE [Pwd_Levels] ADD COLUMN IF NOT EXISTS [CanOverrideCreditLimit] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanOverrideStockOnStop] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanOverrideAcctOnStop] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanReleaseInvoices] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanReleaseCreditNotes] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanReleaseDeliveryNotes] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanReleasePickingNotes] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanCreateSalesOrders] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanCreateCreditNoteOrders] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanGloballyUpdateSOP] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanUpdateAndDeleteInDataMgr] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanSetDealersOnStop] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanSetStockOnStop] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanOnlyViewCustomer] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanOnlyViewSupplier] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanOnlyViewStock] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanViewProfitability] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanUpdateRoyaltyRates] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanAddMiscCodes] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanDeleteCampaigns] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanUpdateCRMsetups] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanAutomateEcommerce] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanUpdateProdWorkflow] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanUseProductionProposal] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanUseProductionTemplate] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanUseProductionVendors] BOOLEAN NULL DEFAULT 0;
 -- Control accounts: the nominal code of each, one row a company (Prefer_Control).
 ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [DebtorsCtrl] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [CreditorCtrl] VARCHAR(255) NULL DEFAULT '',
@@ -2182,7 +2182,7 @@ ALTER TABLE [CodeFormats] MODIFY COLUMN [SL_CodeStyle] INT NULL DEFAULT 0,
 -- Currencies: one row a currency of the company; the native one's rate is 1 (Prefer_Currency).
 ALTER TABLE [CurrencyNotes] ADD COLUMN IF NOT EXISTS [Country] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [Symbol] VARCHAR(255) NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS [native] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [native] BOOLEAN NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [rates] DECIMAL(18,8) NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [BankNC] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [BIC_Code] VARCHAR(255) NULL DEFAULT '',
@@ -2195,7 +2195,7 @@ ALTER TABLE [Courier_Codes] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEF
   ADD COLUMN IF NOT EXISTS [Max_Weight_Cutoff] DECIMAL(18,4) NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [Alt_Carrier_Above_Max_Wgt] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [ExtraCharge_Per_Kilo] DECIMAL(18,4) NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CountryBrkDn] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CountryBrkDn] BOOLEAN NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [Cost] DECIMAL(18,4) NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [Charge] DECIMAL(18,4) NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [LabelPrintStyle] INT NULL DEFAULT 0,
@@ -2266,22 +2266,22 @@ ALTER TABLE [DealerDefaults] ADD COLUMN IF NOT EXISTS [NomCode] VARCHAR(255) NUL
   ADD COLUMN IF NOT EXISTS [SaleType] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [Dept] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [Country] VARCHAR(255) NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS [OverInvTax] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [OverInvTax] BOOLEAN NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [Source] VARCHAR(255) NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS [Phoneable] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [RecvFax] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [RecvMail] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [RecvCat] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [RecvEmails] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [RecvDemoVer] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [PassMyDetails] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [RecvSample] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [RecvPress] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [IgnorePostage] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [SendToBatchCoUK] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [DontStoreNYP] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [DontStoreTOS] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [DoNotMerge] BIT NULL DEFAULT 0;
+  ADD COLUMN IF NOT EXISTS [Phoneable] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [RecvFax] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [RecvMail] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [RecvCat] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [RecvEmails] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [RecvDemoVer] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [PassMyDetails] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [RecvSample] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [RecvPress] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [IgnorePostage] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [SendToBatchCoUK] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [DontStoreNYP] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [DontStoreTOS] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [DoNotMerge] BOOLEAN NULL DEFAULT 0;
 -- Other preferences: the price numbers' currency, supplier and location (Prefer_Others_STK), e-mailed documents' texts.
 ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceCurrency1] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [PriceSupplier1] VARCHAR(255) NULL DEFAULT '',
@@ -2332,6 +2332,7 @@ CREATE TABLE IF NOT EXISTS [DocumentEmails] (
   KEY ix_DocumentEmails ([CompanyRecNo], [DocType])
 );
 CREATE TABLE IF NOT EXISTS [ISBN_Allocation] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
   [CompanyRecNo] INT NULL DEFAULT 0,
   [Imprint] VARCHAR(255) NULL DEFAULT '',
   [ISBN_13] VARCHAR(20) NULL DEFAULT '',
@@ -2351,39 +2352,39 @@ CREATE TABLE IF NOT EXISTS [PartnerDatabases] (
 );
 -- The sales order preferences (Prefer_Others_SOP).
 ALTER TABLE [SOP_Prefers] ADD COLUMN IF NOT EXISTS [SOP_Copy] DECIMAL(18,4) NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [AllowFWDOrders] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [AllowBWDOrders] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [ReserveOnEntry] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CreditLimitWarn] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [CSV_Export] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [AllowFWDOrders] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [AllowBWDOrders] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [ReserveOnEntry] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CreditLimitWarn] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CSV_Export] BOOLEAN NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [CSV_Type] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [SOP_Prefix] VARCHAR(255) NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS [PrintPickOnRelease] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [PrintDelvOnDespatch] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [UpdStockOnDespatch] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [AllowPartDespatch] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [PrintPickOnRelease] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [PrintDelvOnDespatch] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [UpdStockOnDespatch] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [AllowPartDespatch] BOOLEAN NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [PostageNC] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [PostageTax] VARCHAR(255) NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS [PostageByWeight] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [eDelivery] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [PostageByWeight] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [eDelivery] BOOLEAN NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [eDelvFolder] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [eDelvRename] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [RETN_Doc] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [LBL_Doc] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [RetReason] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [RetDays] DECIMAL(18,4) NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [RetRestock] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [RetRestock] BOOLEAN NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [ApprovalSaleType] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [ApprovalDays] DECIMAL(18,4) NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [InspectionSaleType] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [InspectionDays] DECIMAL(18,4) NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [ShowStockWarn] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [AllowZeroPrice] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [UseDueDates] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [KeepBackOrders] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [ConsolidateInv] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [EmailDocuments] BIT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [SuperSedeWarn] BIT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [ShowStockWarn] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [AllowZeroPrice] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [UseDueDates] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [KeepBackOrders] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [ConsolidateInv] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [EmailDocuments] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [SuperSedeWarn] BOOLEAN NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [OrderSource] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [SpoolType] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [ReleaseBatch] DECIMAL(18,4) NULL DEFAULT 0,
@@ -2412,15 +2413,597 @@ CREATE TABLE IF NOT EXISTS [DAM_Ratings] (
 
 -- Tables and columns that the screens of Sales and purchase ledger accounts read and write.
 --
+-- Contact details, label address and sort key of an account; the ledger rights of a
+-- password level; the company-wide account defaults (the names of Prefer_Defaults_Dealers' entries).
+ALTER TABLE [Dealers] ADD COLUMN IF NOT EXISTS [Address2] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Address3] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Address4] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Address5] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [MailName] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Phone] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Mobile] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Fax] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Website] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Label_Address] TEXT NULL,
+  ADD COLUMN IF NOT EXISTS [SortKey5] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Pwd_Levels] ADD COLUMN IF NOT EXISTS [CanOnlyViewCustomer] BOOLEAN NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [CanOnlyViewSupplier] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanSetDealersOnStop] BOOLEAN NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [CanOverrideAcctOnStop] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanAddMiscCodes] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [DealerDefaults] ADD COLUMN IF NOT EXISTS [Country] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [NomCode] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Tax] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [OverInvTax] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [PriceNo] INT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [PayMethod] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [SaleType] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Dept] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [SettDisc] DECIMAL(18,4) NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [CredLimit] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Source] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Phoneable] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [RecvFax] BOOLEAN NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [RecvMail] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [RecvCat] BOOLEAN NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [RecvEmails] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [RecvDemoVer] BOOLEAN NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [PassMyDetails] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [RecvSample] BOOLEAN NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [RecvPress] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [IgnorePostage] BOOLEAN NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [SendToBatchCoUK] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [DontStoreNYP] BOOLEAN NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [DontStoreTOS] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [DoNotMerge] BOOLEAN NULL DEFAULT 0;
+-- The currency of each of the seven price numbers an account buys at (Prefer_Others_STK writes them).
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceCurrency1] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [PriceCurrency2] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [PriceCurrency3] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [PriceCurrency4] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [PriceCurrency5] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [PriceCurrency6] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [PriceCurrency7] VARCHAR(255) NULL DEFAULT '';
+-- The account window lists the digital asset categories (areas) of the company: those of no parent.
+ALTER TABLE [DAM_Categories] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Parent_Item] VARCHAR(255) NULL DEFAULT '';
+-- Per-account settings: the rights profile of a rights account (Rights_AcctItems.ItemType is Rights_AcctItemType);
+-- dated memos of an account.
+CREATE TABLE IF NOT EXISTS [Rights_AcctItems] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [ItemType] INT NULL DEFAULT 0,
+  [ItemCode] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Rights_AcctItems ([CompanyRecNo], [AcctCode](100))
+);
+CREATE TABLE IF NOT EXISTS [Rights_Peoples] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [FirstName] VARCHAR(255) NULL DEFAULT '',
+  [LastName] VARCHAR(255) NULL DEFAULT '',
+  [Position] VARCHAR(255) NULL DEFAULT '',
+  [Email] VARCHAR(255) NULL DEFAULT '',
+  [Phone] VARCHAR(255) NULL DEFAULT '',
+  [Fax] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Rights_Peoples ([CompanyRecNo], [AcctCode](100))
+);
+CREATE TABLE IF NOT EXISTS [Account_Memos] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [MemoDate] DATETIME NULL,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  [Memo] TEXT NULL,
+  KEY ix_Account_Memos ([CompanyRecNo], [AcctCode](100))
+);
+-- The tracking stages of a sales invoice and their documents.
+ALTER TABLE [Sales_Trans_Tracking] ADD COLUMN IF NOT EXISTS [Stage1_APO_Done] BOOLEAN NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Stage1_APO_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Stage2_RPO_Done] BOOLEAN NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Stage2_RPO_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Stage2_RPO_FileName] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Stage2_RPO_FileByte] LONGBLOB NULL,
+  ADD COLUMN IF NOT EXISTS [Stage3_INS_Done] BOOLEAN NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Stage3_INS_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Stage4_RAR_Done] BOOLEAN NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Stage4_RAR_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Stage4_RAR_FileName] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Stage4_RAR_FileByte] LONGBLOB NULL;
+-- What the profile of an account lists of other work: its returns and the EDI documents exchanged with it (DocKind: 0
+-- invoice, 1 acknowledgment, 3 credit note, 4 delivery note).
+ALTER TABLE [Retns_Ord_Head] ADD COLUMN IF NOT EXISTS [Acct_Code] VARCHAR(255) NULL DEFAULT '';
+CREATE TABLE IF NOT EXISTS [EDI_History] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Account] VARCHAR(255) NULL DEFAULT '',
+  [DocKind] INT NULL DEFAULT 0,
+  [Doc_No] VARCHAR(255) NULL DEFAULT '',
+  [FileName] VARCHAR(255) NULL DEFAULT '',
+  [Direction] VARCHAR(255) NULL DEFAULT '',
+  [Transfer_Date] DATETIME NULL,
+  KEY ix_EDI_History ([CompanyRecNo], [Account](100))
+);
+-- Statements: one row per account and batch (Batch_No runs per company and ledger) with its aged balance, and the
+-- outstanding transactions it lists.
+CREATE TABLE IF NOT EXISTS [Statements] (
+  [ID] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [ForSales] BOOLEAN NULL DEFAULT 0,
+  [Batch_No] INT NULL DEFAULT 0,
+  [Account] VARCHAR(255) NULL DEFAULT '',
+  [Company] VARCHAR(255) NULL DEFAULT '',
+  [Email] VARCHAR(255) NULL DEFAULT '',
+  [Statement_Date] DATETIME NULL,
+  [FX_Code] VARCHAR(255) NULL DEFAULT '',
+  [FX_Rate] DECIMAL(18,6) NULL DEFAULT 1,
+  [Balance] DECIMAL(18,4) NULL DEFAULT 0,
+  [Balance_FX] DECIMAL(18,4) NULL DEFAULT 0,
+  [Aged_Current] DECIMAL(18,4) NULL DEFAULT 0,
+  [Aged_30] DECIMAL(18,4) NULL DEFAULT 0,
+  [Aged_60] DECIMAL(18,4) NULL DEFAULT 0,
+  [Aged_90] DECIMAL(18,4) NULL DEFAULT 0,
+  [Aged_120] DECIMAL(18,4) NULL DEFAULT 0,
+  [Aged_Over] DECIMAL(18,4) NULL DEFAULT 0,
+  [Body] TEXT NULL,
+  [Emailed] BOOLEAN NULL DEFAULT 0,
+  [Created] DATETIME NULL,
+  [CreatedBy] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Statements ([CompanyRecNo], [ForSales], [Batch_No])
+);
+CREATE TABLE IF NOT EXISTS [Statement_Lines] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Statement_ID] INT NULL DEFAULT 0,
+  [Transaction_ID] VARCHAR(255) NULL DEFAULT '',
+  [Date] DATETIME NULL,
+  [Due_Date] DATETIME NULL,
+  [DocType] INT NULL DEFAULT 0,
+  [DOC_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Cust_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Details] VARCHAR(255) NULL DEFAULT '',
+  [Amount_FX] DECIMAL(18,4) NULL DEFAULT 0,
+  [Outstanding_FX] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_Statement_Lines ([Statement_ID])
+);
 
 -- Tables and columns that the screens of Ledger postings read and write.
 --
+-- Ledger rows: Type 1 a document (header), Type 2 its lines; DocType 1 invoice, 2 credit note, 3 payment, 4 payment
+-- adjustment. Amounts are signed as the account sees them (invoices and adjustments positive, credit notes and
+-- payments negative), local and in the transaction currency (FX_); outstanding is Total - Allocated.
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [RecNo] INT AUTO_INCREMENT PRIMARY KEY FIRST;
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [Period] INT NULL DEFAULT 0;
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [Year] INT NULL DEFAULT 0;
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [UnAllocated] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [Royal_Paid] INT NULL DEFAULT 0;
+ALTER TABLE [Sales_Trans] ADD COLUMN IF NOT EXISTS [BranchCode] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Sales_Trans] ADD COLUMN IF NOT EXISTS [Analysis] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Sales_Trans] ADD COLUMN IF NOT EXISTS [SaleType] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Sales_Trans] ADD COLUMN IF NOT EXISTS [Amount] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Sales_Trans] ADD COLUMN IF NOT EXISTS [TaxAmt] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Sales_Trans] ADD COLUMN IF NOT EXISTS [Total] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Sales_Trans] ADD COLUMN IF NOT EXISTS [Allocated] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Sales_Trans] ADD COLUMN IF NOT EXISTS [Pmt_Disc] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Sales_Trans] ADD COLUMN IF NOT EXISTS [FX_PmtDisc] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Sales_Trans] ADD COLUMN IF NOT EXISTS [Journal_Num] INT NULL DEFAULT 0;
+ALTER TABLE [Sales_Trans] ADD COLUMN IF NOT EXISTS [NC_Posted] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Sales_Trans] ADD COLUMN IF NOT EXISTS [IsFWD] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Sales_Trans] ADD COLUMN IF NOT EXISTS [IsBWD] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Sales_Trans] ADD COLUMN IF NOT EXISTS [UserID] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [BranchCode] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [Analysis] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [SaleType] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [Amount] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [TaxAmt] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [Total] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [Allocated] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [Pmt_Disc] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [FX_PmtDisc] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [Journal_Num] INT NULL DEFAULT 0;
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [NC_Posted] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [IsFWD] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [IsBWD] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Purch_Trans] ADD COLUMN IF NOT EXISTS [UserID] VARCHAR(255) NULL DEFAULT '';
+-- One row per allocation of a ledger row (Alloc_Ref the allocation, Trans_RecNo the row allocated).
+CREATE TABLE IF NOT EXISTS [Alloc_Log] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Ledger] VARCHAR(255) NULL DEFAULT '',
+  [Alloc_Ref] INT NULL DEFAULT 0,
+  [Trans_RecNo] INT NULL DEFAULT 0,
+  [Account] VARCHAR(255) NULL DEFAULT '',
+  [DocType] INT NULL DEFAULT 0,
+  [Details] VARCHAR(255) NULL DEFAULT '',
+  [FX_Amount] DECIMAL(18,4) NULL DEFAULT 0,
+  [Amount] DECIMAL(18,4) NULL DEFAULT 0,
+  [IsFWD] BOOLEAN NULL DEFAULT 0,
+  [Date] DATETIME NULL,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Alloc_Log ([CompanyRecNo], [Alloc_Ref])
+);
+-- The last number taken of each reference series (ReferenceTypes) of a company.
+CREATE TABLE IF NOT EXISTS [RefNumbers] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [RefType] VARCHAR(255) NULL DEFAULT '',
+  [LastNo] BIGINT NULL DEFAULT 0,
+  KEY ix_RefNumbers ([CompanyRecNo], [RefType](100))
+);
+ALTER TABLE [DealerAccts] ADD COLUMN IF NOT EXISTS [PL_Balance] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [DealerAccts] ADD COLUMN IF NOT EXISTS [SL_BF] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [DealerAccts] ADD COLUMN IF NOT EXISTS [PL_BF] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [DebtorsCtrl] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [CreditorCtrl] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [DefaBank] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [SalesVatCtrl] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [PurchVatCtrl] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [SalesDisc] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [PurchDisc] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [Earning] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [VATCtrl] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [ContraNC] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [DefaSales] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [XchangeNC] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [BankChgNC] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [OtherChgA] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [OtherChgB] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [OtherChgC] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [STK_Opening] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [STK_Closing] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [STK_Balance] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [STK_LastValue] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [STK_LastCriteria] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [STK_LastDate] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [STK_LastBy] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [WIP_Opening] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [WIP_Closing] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [WIP_Balance] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [WIP_LastValue] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [WIP_LastCriteria] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [WIP_LastDate] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [WIP_LastBy] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [DealerDefaults] ADD COLUMN IF NOT EXISTS [NomCode] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [DealerDefaults] ADD COLUMN IF NOT EXISTS [Tax] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Rec] ADD COLUMN IF NOT EXISTS [Closing_Stock] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Stock_Rec] ADD COLUMN IF NOT EXISTS [Closing_Value] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Stock_Rec] ADD COLUMN IF NOT EXISTS [Closing_Date] DATETIME NULL;
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [RecNo] INT AUTO_INCREMENT PRIMARY KEY FIRST;
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Type] INT NULL DEFAULT 0;
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Reference] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Stock_Code] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Qty] INT NULL DEFAULT 0;
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Amount] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [CostCode] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Account] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Details] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Period] INT NULL DEFAULT 0;
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Year] INT NULL DEFAULT 0;
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Source] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Purch_Ord_Detail] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Purch_Ord_Detail] ADD COLUMN IF NOT EXISTS [CostCode] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Purch_Ord_Detail] ADD COLUMN IF NOT EXISTS [VendorCost] DECIMAL(18,4) NULL DEFAULT 0;
+-- VAT returns submitted to the tax authority (through its stand-in here).
+CREATE TABLE IF NOT EXISTS [HMRC_Submissions] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Ledger] VARCHAR(255) NULL DEFAULT '',
+  [VRN] VARCHAR(255) NULL DEFAULT '',
+  [PeriodFrom] DATETIME NULL,
+  [PeriodTo] DATETIME NULL,
+  [SubmittedOn] DATETIME NULL,
+  [IsTest] BOOLEAN NULL DEFAULT 0,
+  [Box1] DECIMAL(18,2) NULL DEFAULT 0,
+  [Box2] DECIMAL(18,2) NULL DEFAULT 0,
+  [Box3] DECIMAL(18,2) NULL DEFAULT 0,
+  [Box4] DECIMAL(18,2) NULL DEFAULT 0,
+  [Box5] DECIMAL(18,2) NULL DEFAULT 0,
+  [Box6] DECIMAL(18,2) NULL DEFAULT 0,
+  [Box7] DECIMAL(18,2) NULL DEFAULT 0,
+  [Box8] DECIMAL(18,2) NULL DEFAULT 0,
+  [Box9] DECIMAL(18,2) NULL DEFAULT 0,
+  [Receipt] VARCHAR(255) NULL DEFAULT ''
+);
+ALTER TABLE [Sales_Prefers] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Purch_Prefers] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Taxes] ADD COLUMN IF NOT EXISTS [Rate] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [CurrencyNotes] ADD COLUMN IF NOT EXISTS [Country] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [CurrencyNotes] ADD COLUMN IF NOT EXISTS [Symbol] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [CurrencyNotes] ADD COLUMN IF NOT EXISTS [native] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [CurrencyNotes] ADD COLUMN IF NOT EXISTS [rates] DECIMAL(18,8) NULL DEFAULT 0;
+ALTER TABLE [CurrencyNotes] ADD COLUMN IF NOT EXISTS [BankNC] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [CurrencyNotes] ADD COLUMN IF NOT EXISTS [UpdatedBy] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [CurrencyNotes] ADD COLUMN IF NOT EXISTS [UpdatedDate] DATETIME NULL;
+ALTER TABLE [CHQ_Header] ADD COLUMN IF NOT EXISTS [Link_ID] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [CHQ_Header] ADD COLUMN IF NOT EXISTS [Account] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [CHQ_Header] ADD COLUMN IF NOT EXISTS [Date] DATETIME NULL;
+ALTER TABLE [CHQ_Header] ADD COLUMN IF NOT EXISTS [PayMethod] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [CHQ_Header] ADD COLUMN IF NOT EXISTS [Amount] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [CHQ_Header] ADD COLUMN IF NOT EXISTS [Cheque_No] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [CHQ_Header] ADD COLUMN IF NOT EXISTS [UserID] VARCHAR(255) NULL DEFAULT '';
+-- The items a cheque (CHQ_Header RecNo = Head_RecNo) pays.
+CREATE TABLE IF NOT EXISTS [CHQ_Details] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Head_RecNo] INT NULL DEFAULT 0,
+  [Link_ID] VARCHAR(255) NULL DEFAULT '',
+  [Account] VARCHAR(255) NULL DEFAULT '',
+  [Type] VARCHAR(255) NULL DEFAULT '',
+  [Amount] DECIMAL(18,4) NULL DEFAULT 0,
+  [Reference] VARCHAR(255) NULL DEFAULT '',
+  [Date] DATETIME NULL,
+  [YourRef] VARCHAR(255) NULL DEFAULT '',
+  [Description] VARCHAR(255) NULL DEFAULT '',
+  [Cheque_No] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_CHQ_Details ([Link_ID](100))
+);
 
 -- Tables and columns that the screens of Nominal ledger and cash book read and write.
 --
+-- Nominal transactions: one row a debit or credit line of a journal (JournalPost, prepayments, provisions, cash book).
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [RecNo] INT AUTO_INCREMENT PRIMARY KEY FIRST;
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [Trans_Date] DATETIME NULL;
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [Nom_Code] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [Analysis] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [Details] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [Reference] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [DB_Amount] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [CR_Amount] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [Period] INT NULL DEFAULT 0;
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [Year] INT NULL DEFAULT 0;
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [AllocateCR] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [Source] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [Entity_Code] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [FX_Currency] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [FX_Debit] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [FX_Credit] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [FX_Rate] DOUBLE NULL DEFAULT 1;
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [UserID] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [Posted] DATETIME NULL;
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [Memo] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [Reversed] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [Reconciled] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Nom_Trans] ADD COLUMN IF NOT EXISTS [Stmt_Ref] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Nom_Trans] ADD INDEX IF NOT EXISTS ix_Nom_Trans ([CompanyRecNo], [Nom_Code](100), [Year], [Period]);
+ALTER TABLE [Nom_Trans] ADD INDEX IF NOT EXISTS ix_Nom_Trans_Journ ([CompanyRecNo], [Journ_No]);
+-- The bank details of a bank nominal account (Nominals for banks) and its last reconciled statement.
+ALTER TABLE [Bank_NLA] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Bank_NLA] ADD COLUMN IF NOT EXISTS [Code] VARCHAR(255) NULL DEFAULT '';
+-- The control accounts the nominal screens read (Prefer_Control writes the row).
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [DebtorsCtrl] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [CreditorCtrl] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [DefaBank] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [Earning] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [Provisions] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [ControlAccts] ADD COLUMN IF NOT EXISTS [PrePmt] VARCHAR(255) NULL DEFAULT '';
+-- The company's currencies: the home one (native) and the others' rates, units to one home unit.
+ALTER TABLE [CurrencyNotes] ADD COLUMN IF NOT EXISTS [native] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [CurrencyNotes] ADD COLUMN IF NOT EXISTS [rates] DOUBLE NULL DEFAULT 0;
+-- The company's own format of nominal codes (NominalNewRec).
+ALTER TABLE [CodeFormats] ADD COLUMN IF NOT EXISTS [NLCode] VARCHAR(255) NULL DEFAULT '';
+-- The sales order release's error log (ReportViewer_System's SOP error log reads it).
+CREATE TABLE IF NOT EXISTS [SOP_Errors] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Code] INT NULL DEFAULT 0,
+  [Description] TEXT NULL,
+  [Date] DATETIME NULL,
+  [UserID] VARCHAR(255) NULL DEFAULT ''
+);
+-- Nominal charts (NominalLayout): a chart's classes, their sub-classes and the code ranges of each sub-class.
+ALTER TABLE [Top_Class] MODIFY COLUMN [Top_ID] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Acct_Charts] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Acct_Class] MODIFY COLUMN [Type] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Acct_Class] ADD COLUMN IF NOT EXISTS [Section] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Acct_Class] ADD COLUMN IF NOT EXISTS [Top_ID] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Acct_Class] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+CREATE TABLE IF NOT EXISTS [Acct_SubTypes] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [ChartName] VARCHAR(255) NULL DEFAULT '',
+  [Top_ID] VARCHAR(255) NULL DEFAULT '',
+  [Type] VARCHAR(255) NULL DEFAULT '',
+  [SubType] VARCHAR(255) NULL DEFAULT '',
+  [Description] VARCHAR(255) NULL DEFAULT ''
+);
+ALTER TABLE [Acct_SubClass] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Acct_SubClass] ADD COLUMN IF NOT EXISTS [ChartName] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Acct_SubClass] ADD COLUMN IF NOT EXISTS [Top_ID] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Acct_SubClass] ADD COLUMN IF NOT EXISTS [Type] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Acct_SubClass] ADD COLUMN IF NOT EXISTS [SubType] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Acct_SubClass] ADD COLUMN IF NOT EXISTS [Low] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Acct_SubClass] ADD COLUMN IF NOT EXISTS [High] VARCHAR(255) NULL DEFAULT '';
 
 -- Tables and columns that the screens of Stock, consignment and job costing read and write.
 --
+-- The quantities of each stock record at each location (physical, on order, picked, back-ordered, reserved, last count).
+CREATE TABLE IF NOT EXISTS [Locn_Qty] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Stock_Code] VARCHAR(255) NULL DEFAULT '',
+  [Location] VARCHAR(255) NULL DEFAULT '',
+  [Status] VARCHAR(255) NULL DEFAULT '',
+  [Qty] INT NULL DEFAULT 0,
+  [OnOrder_Qty] INT NULL DEFAULT 0,
+  [Picked_Qty] INT NULL DEFAULT 0,
+  [BackOrder_Qty] INT NULL DEFAULT 0,
+  [Reserved_Qty] INT NULL DEFAULT 0,
+  [StockTake_Qty] INT NULL DEFAULT 0,
+  [StockTake_Date] DATETIME NULL,
+  KEY ix_Locn_Qty ([CompanyRecNo], [Stock_Code](100), [Location](100))
+);
+-- Every stock movement (Type: Utilities.STK_TRANSTYPE), signed: + into the location, - out of it.
+CREATE TABLE IF NOT EXISTS [Stock_Trans] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Type] INT NULL DEFAULT 0,
+  [Date] DATETIME NULL,
+  [Stock_Code] VARCHAR(255) NULL DEFAULT '',
+  [Location] VARCHAR(255) NULL DEFAULT '',
+  [Qty] INT NULL DEFAULT 0,
+  [Price] DECIMAL(18,4) NULL DEFAULT 0,
+  [TaxCode] VARCHAR(255) NULL DEFAULT '',
+  [TaxAmt] DECIMAL(18,4) NULL DEFAULT 0,
+  [Gross] DECIMAL(18,4) NULL DEFAULT 0,
+  [Account] VARCHAR(255) NULL DEFAULT '',
+  [Reference] VARCHAR(255) NULL DEFAULT '',
+  [Details] VARCHAR(255) NULL DEFAULT '',
+  [Doc_No] VARCHAR(255) NULL DEFAULT '',
+  [Ord_Ref] INT NULL DEFAULT 0,
+  [Period] INT NULL DEFAULT 0,
+  [Year] INT NULL DEFAULT 0,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Stock_Trans ([CompanyRecNo], [Stock_Code](100))
+);
+-- ISBN-13 numbers bought for an imprint, and the stock each was given to.
+-- Consignment lines that could not be sent for want of stock, owed to the consignee until sent.
+CREATE TABLE IF NOT EXISTS [Consign_Dues] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Inv_No] INT NULL DEFAULT 0,
+  [Acct_Code] VARCHAR(255) NULL DEFAULT '',
+  [Shipper] VARCHAR(255) NULL DEFAULT '',
+  [FX_Code] VARCHAR(255) NULL DEFAULT '',
+  [Date] DATETIME NULL,
+  [LocationFrom] VARCHAR(255) NULL DEFAULT '',
+  [LocationTo] VARCHAR(255) NULL DEFAULT '',
+  [Reference] VARCHAR(255) NULL DEFAULT '',
+  [Stock_Code] VARCHAR(255) NULL DEFAULT '',
+  [Quantity] INT NULL DEFAULT 0,
+  [Price] DECIMAL(18,4) NULL DEFAULT 0,
+  [VAT] DECIMAL(18,4) NULL DEFAULT 0,
+  [Remarks] VARCHAR(255) NULL DEFAULT '',
+  [Delivered] BOOLEAN NULL DEFAULT 0
+);
+-- The nine job-cost categories (Catg_ID 0 to 8).
+CREATE TABLE IF NOT EXISTS [Job_Category] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Catg_ID] INT NULL DEFAULT 0,
+  [Description] VARCHAR(255) NULL DEFAULT ''
+);
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [RecNo] INT AUTO_INCREMENT PRIMARY KEY FIRST;
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Type] INT NULL DEFAULT 0;
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Doc_No] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Stock_Code] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Qty] INT NULL DEFAULT 0;
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Amount] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Nominal] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Account] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Details] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Period] INT NULL DEFAULT 0;
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Year] INT NULL DEFAULT 0;
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [Source] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Job_Trans] ADD COLUMN IF NOT EXISTS [UserID] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Job_Costs] ADD COLUMN IF NOT EXISTS [ChgBasis] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Job_Costs] ADD COLUMN IF NOT EXISTS [IsShared] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Job_Costs] ADD COLUMN IF NOT EXISTS [Budget_1] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Job_Costs] ADD COLUMN IF NOT EXISTS [Budget_2] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Job_Costs] ADD COLUMN IF NOT EXISTS [Budget_3] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Job_Costs] ADD COLUMN IF NOT EXISTS [Budget_4] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Job_Costs] ADD COLUMN IF NOT EXISTS [Budget_5] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Job_Costs] ADD COLUMN IF NOT EXISTS [Budget_6] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Job_Costs] ADD COLUMN IF NOT EXISTS [Budget_7] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Job_Costs] ADD COLUMN IF NOT EXISTS [Budget_8] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Job_Costs] ADD COLUMN IF NOT EXISTS [Budget_9] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Job_Costs] ADD COLUMN IF NOT EXISTS [Budget_10] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Job_Costs] ADD COLUMN IF NOT EXISTS [Budget_11] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Job_Costs] ADD COLUMN IF NOT EXISTS [Budget_12] DECIMAL(18,4) NULL DEFAULT 0;
+-- The last number given of each kind of document (RefType: a Utilities.ReferenceTypes name).
+-- The stock rights of a password level.
+ALTER TABLE [Pwd_Levels] ADD COLUMN IF NOT EXISTS [StockViewOnly] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Pwd_Levels] ADD COLUMN IF NOT EXISTS [StockOnStop] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Pwd_Levels] ADD COLUMN IF NOT EXISTS [StockEntriesOff] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Pwd_Levels] ADD COLUMN IF NOT EXISTS [BiblioCopyAllowed] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Pwd_Levels] ADD COLUMN IF NOT EXISTS [ReviewStorageOff] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Pwd_Levels] ADD COLUMN IF NOT EXISTS [RestrictLocation] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Pwd_Levels] ADD COLUMN IF NOT EXISTS [CanAddMiscCodes] BOOLEAN NULL DEFAULT 0;
+-- The company's user-defined stock fields (Stock_Field: a Stock_Rec column; CodeType: a misc code type for a drop-down).
+ALTER TABLE [StockUserFields] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [StockUserFields] ADD COLUMN IF NOT EXISTS [CodeType] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Campaign] ADD COLUMN IF NOT EXISTS [End_Date] DATETIME NULL;
+ALTER TABLE [CurrencyNotes] ADD COLUMN IF NOT EXISTS [Symbol] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [CurrencyNotes] ADD COLUMN IF NOT EXISTS [native] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [CurrencyNotes] ADD COLUMN IF NOT EXISTS [rates] DECIMAL(18,8) NULL DEFAULT 0;
+ALTER TABLE [Taxes] ADD COLUMN IF NOT EXISTS [Rate] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceCurrency1] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceCurrency2] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceCurrency3] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceCurrency4] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceCurrency5] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceCurrency6] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceCurrency7] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceSupplier1] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceSupplier2] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceSupplier3] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceSupplier4] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceSupplier5] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceSupplier6] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceSupplier7] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceLocation1] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceLocation2] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceLocation3] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceLocation4] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceLocation5] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceLocation6] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [OtherPrefers] ADD COLUMN IF NOT EXISTS [PriceLocation7] VARCHAR(255) NULL DEFAULT '';
+-- The general section writes one selling price for each control of its price page (eight with the unpriced box).
+ALTER TABLE [Stock_Rec] ADD COLUMN IF NOT EXISTS [Sell_Price7] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Stock_Rec] ADD COLUMN IF NOT EXISTS [MarketPointEU] LONGTEXT NULL;
+ALTER TABLE [Stock_Rec] ADD COLUMN IF NOT EXISTS [MarketPointUK] LONGTEXT NULL;
+ALTER TABLE [Stock_Rec] ADD COLUMN IF NOT EXISTS [MarketPointUS] LONGTEXT NULL;
+ALTER TABLE [Stock_Rec] ADD COLUMN IF NOT EXISTS [Readership] LONGTEXT NULL;
+ALTER TABLE [Stock_Rec] ADD COLUMN IF NOT EXISTS [AuthorsWorks] LONGTEXT NULL;
+ALTER TABLE [Stock_Rec] ADD COLUMN IF NOT EXISTS [Additional_Biblio_Data] LONGTEXT NULL;
+ALTER TABLE [Stock_Rec] ADD COLUMN IF NOT EXISTS [Biblio_Finished] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField1] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField2] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField3] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField4] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField5] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField6] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField7] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField8] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField9] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField10] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField11] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField12] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField13] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField14] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField15] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField16] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField17] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField18] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField19] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Stock_Biblio] ADD COLUMN IF NOT EXISTS [BlurbField20] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [StockKwds] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [StockKwds] ADD COLUMN IF NOT EXISTS [Code] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Components] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Components] ADD COLUMN IF NOT EXISTS [MainCode] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [RelatedStock] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [RelatedStock] ADD COLUMN IF NOT EXISTS [MainStock] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [BlurbTypes_Internal] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Onix_BlurbMap] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Onix_BlurbMap] ADD COLUMN IF NOT EXISTS [OnixType] INT NULL DEFAULT 0;
+ALTER TABLE [Stock_eSellers] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Stock_eSellers] ADD COLUMN IF NOT EXISTS [StockCode] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Review_Head] ADD COLUMN IF NOT EXISTS [RecNo] INT AUTO_INCREMENT PRIMARY KEY FIRST;
+ALTER TABLE [Review_Head] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Review_Head] ADD COLUMN IF NOT EXISTS [StockCode] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Review_Head] ADD COLUMN IF NOT EXISTS [Revw_Date] DATETIME NULL;
+ALTER TABLE [Sales_Ord_Detail] ADD COLUMN IF NOT EXISTS [Location] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Sales_Ord_Detail] ADD COLUMN IF NOT EXISTS [Quantity] INT NULL DEFAULT 0;
+ALTER TABLE [Sales_Ord_Detail] ADD COLUMN IF NOT EXISTS [Reserved] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Purch_Ord_Detail] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [SOP_Prefers] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [SOP_Prefers] ADD COLUMN IF NOT EXISTS [INV_Doc] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Purch_Ord_Detail] ADD COLUMN IF NOT EXISTS [Recvd_Date] DATETIME NULL;
+ALTER TABLE [Purch_Ord_Detail] ADD COLUMN IF NOT EXISTS [GRN_No] INT NULL DEFAULT 0;
+-- The documents raised with stock movements (goods-in notes DocType 6, consignments DocType 4) and their lines.
+ALTER TABLE [Invoice_Head] ADD COLUMN IF NOT EXISTS [Delv_Addr] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Invoice_Head] ADD COLUMN IF NOT EXISTS [Shipper] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Invoice_Head] ADD COLUMN IF NOT EXISTS [Layout] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Invoice_Head] ADD COLUMN IF NOT EXISTS [Location] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Invoice_Head] ADD COLUMN IF NOT EXISTS [FX_Code] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Invoice_Head] ADD COLUMN IF NOT EXISTS [FX_Rate] DECIMAL(18,8) NULL DEFAULT 0;
+ALTER TABLE [Invoice_Head] ADD COLUMN IF NOT EXISTS [SaleType] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Invoice_Head] ADD COLUMN IF NOT EXISTS [Ord_Ref] INT NULL DEFAULT 0;
+ALTER TABLE [Invoice_Head] ADD COLUMN IF NOT EXISTS [Goods] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Invoice_Head] ADD COLUMN IF NOT EXISTS [VAT] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Invoice_Head] ADD COLUMN IF NOT EXISTS [Total] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Invoice_Details] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [Invoice_Details] ADD COLUMN IF NOT EXISTS [Line_No] INT NULL DEFAULT 0;
+ALTER TABLE [Invoice_Details] ADD COLUMN IF NOT EXISTS [Stock_Code] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Invoice_Details] ADD COLUMN IF NOT EXISTS [Title] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Invoice_Details] ADD COLUMN IF NOT EXISTS [Cust_Ref] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Invoice_Details] ADD COLUMN IF NOT EXISTS [Qty] INT NULL DEFAULT 0;
+ALTER TABLE [Invoice_Details] ADD COLUMN IF NOT EXISTS [Price] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Invoice_Details] ADD COLUMN IF NOT EXISTS [Disc_Rate] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Invoice_Details] ADD COLUMN IF NOT EXISTS [TaxCode] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Invoice_Details] ADD COLUMN IF NOT EXISTS [VAT] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Invoice_Details] ADD COLUMN IF NOT EXISTS [Net] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [Invoice_Details] ADD COLUMN IF NOT EXISTS [Location] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Invoice_Details] ADD COLUMN IF NOT EXISTS [Ord_Ref] INT NULL DEFAULT 0;
+ALTER TABLE [Invoice_Details] ADD COLUMN IF NOT EXISTS [FX_Code] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Invoice_Details] ADD COLUMN IF NOT EXISTS [FX_Rate] DECIMAL(18,8) NULL DEFAULT 0;
+-- The chapters of a title's eLibrary (assets of its StockCode).
+ALTER TABLE [DAM_Assets] ADD COLUMN IF NOT EXISTS [ChapterIndex] INT NULL DEFAULT 0;
+ALTER TABLE [DAM_Assets] ADD COLUMN IF NOT EXISTS [ChapterPrice] DECIMAL(18,4) NULL DEFAULT 0;
+ALTER TABLE [DAM_Assets] ADD COLUMN IF NOT EXISTS [Area_ID] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [DAM_Assets] ADD COLUMN IF NOT EXISTS [Thumbnail] LONGBLOB NULL;
 
 -- Tables and columns that the screens of Sales orders read and write.
 --
@@ -2433,6 +3016,258 @@ CREATE TABLE IF NOT EXISTS [DAM_Ratings] (
 
 -- Tables and columns that the screens of Royalty and rights read and write.
 --
+-- Royalty rates of an author on a title (mode, rate, ranges), payees sharing it, and rates by rights.
+ALTER TABLE [RoyaltyReg] ADD COLUMN IF NOT EXISTS [StockCode] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Paymode] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Royalty] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [FromQty1] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [ToQty1] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [FilterCode] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [DistributorRate] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [MoreSettings] TEXT NULL;
+ALTER TABLE [ROYAL_Payees] ADD COLUMN IF NOT EXISTS [AuthorCode] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [StockCode] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Ration] DECIMAL(18,4) NULL DEFAULT 0;
+CREATE TABLE IF NOT EXISTS [Rights_RoyaltyReg] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [AuthorCode] VARCHAR(255) NULL DEFAULT '',
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Royalty] DECIMAL(18,4) NULL DEFAULT 0,
+  [RightsType] VARCHAR(255) NULL DEFAULT '',
+  [Territory] VARCHAR(255) NULL DEFAULT '',
+  [Language] VARCHAR(255) NULL DEFAULT ''
+);
+ALTER TABLE [Pwd_Levels] ADD COLUMN IF NOT EXISTS [CanUpdateRoyaltyRates] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [CanAddMiscCodes] BOOLEAN NULL DEFAULT 0;
+-- Named settings (rights allowed and royalty rights templates).
+CREATE TABLE IF NOT EXISTS [AppSettings] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [SettingType] INT NULL DEFAULT 0,
+  [SettingName] VARCHAR(255) NULL DEFAULT '',
+  [SettingValue] LONGTEXT NULL,
+  [UserID] VARCHAR(255) NULL DEFAULT ''
+);
+-- Royalty runs: a batch each, its statement lines and the statements (single- and multi-title).
+CREATE TABLE IF NOT EXISTS [Royalty_Batch] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Batch_No] INT NULL DEFAULT 0,
+  [Run_Date] DATETIME NULL,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  [Purch_Update] BOOLEAN NULL DEFAULT 0,
+  [Group_Mode] INT NULL DEFAULT 0,
+  [Group_Text] VARCHAR(255) NULL DEFAULT '',
+  [Sales_Criteria] TEXT NULL,
+  [Stock_Criteria] TEXT NULL,
+  [Due_Date] DATETIME NULL
+);
+CREATE TABLE IF NOT EXISTS [tmp_royalty] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Batch_No] INT NULL DEFAULT 0,
+  [Link_ID] INT NULL DEFAULT 0,
+  [Multi_Link_ID] INT NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [AuthorCode] VARCHAR(255) NULL DEFAULT '',
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [Line_Text] VARCHAR(255) NULL DEFAULT '',
+  [Paymode] INT NULL DEFAULT 0,
+  [Quantity] DECIMAL(18,4) NULL DEFAULT 0,
+  [Net_Value] DECIMAL(18,4) NULL DEFAULT 0,
+  [Rate] DECIMAL(18,4) NULL DEFAULT 0,
+  [Share] DECIMAL(18,4) NULL DEFAULT 100,
+  [Royalty] DECIMAL(18,4) NULL DEFAULT 0,
+  [Suppressed] BOOLEAN NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS [tmp_royaltystock] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Batch_No] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [AreaCode] VARCHAR(255) NULL DEFAULT '',
+  [Quantity] DECIMAL(18,4) NULL DEFAULT 0,
+  [Net_Value] DECIMAL(18,4) NULL DEFAULT 0
+);
+-- Countries with their geographical area, agents (sales reps' agencies) and instalment rates, as the codes screens keep them.
+ALTER TABLE [Zones] ADD COLUMN IF NOT EXISTS [Country] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [REP_COMMISSION] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [AgencyAddress] TEXT NULL;
+CREATE TABLE IF NOT EXISTS [tmp_royaltyheader] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Batch_No] INT NULL DEFAULT 0,
+  [Link_ID] INT NULL DEFAULT 0,
+  [MultiTitle] BOOLEAN NULL DEFAULT 0,
+  [AcctCode] VARCHAR(255) NULL DEFAULT '',
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Email] VARCHAR(255) NULL DEFAULT '',
+  [EmailSent] BOOLEAN NULL DEFAULT 0,
+  [DateSent] DATETIME NULL
+);
+-- Rights: types, rights allowed on a title, interests and contracts with their reading copies, fees and licences,
+-- permissions, royalties in (and electronic sales), and the rights look-up codes.
+ALTER TABLE [RightsReg] ADD COLUMN IF NOT EXISTS [RCode] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Description] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Category] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Rights_Allowed] ADD COLUMN IF NOT EXISTS [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  ADD COLUMN IF NOT EXISTS [StockCode] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Rights] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Language] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Exclusive] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Non_Exclusive] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Excluding] VARCHAR(255) NULL DEFAULT '';
+CREATE TABLE IF NOT EXISTS [Rights_Codes] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [CodeType] VARCHAR(50) NULL DEFAULT '',
+  [Code] VARCHAR(255) NULL DEFAULT '',
+  [Description] VARCHAR(255) NULL DEFAULT ''
+);
+ALTER TABLE [Rights_Titles] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [StockCode] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Contract_Ref] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Interest_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Season] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Format] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [UseRevised] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Exclusive_Revised] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [NonExclu_Revised] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Excluded_Revised] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [NoNotify_MyOption] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [NoNotify_OtherOption] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [NoNotify_MyContract] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [SubAgent] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Comments] TEXT NULL,
+  ADD COLUMN IF NOT EXISTS [Followup] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Followup_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Completed] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Completed_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Sent] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Sent_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Received] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Receipt_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Negotiating] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Negotiation_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Closed] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Closed_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [SUBM_DMade_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Decision] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Decision_Comments] TEXT NULL,
+  ADD COLUMN IF NOT EXISTS [Alt_BKTitle] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [FromDate] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Duration_Type] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Licence_Years] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Licence_Start] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [FirstPub_Months] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [MS_Due] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [MS_Recv] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Pub_Due] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Pub_Actual] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Reversion_Due] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Reversion_Actual] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Copies_Due] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Copies_Recv] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Copies_Qty] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Copyright_Year] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Contract_ISBN] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Reversion_From] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [WillBeDrawn] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [WillBeDrawn_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [IsDrawn] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Drawn_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Signed_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [CounterSigned_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Contract_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [WorkCopies_Sent] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [WorkCopies_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Material_Sent] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Material_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [eCopy_Sent] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [eCopy_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [AuthorCopy_Sent] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [AuthorCopy_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Samples_Recv] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Samples_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [RoyaltyIn_DueDay] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Invoice_Sent] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Invoice_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Advance_Paid] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Advance_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [FirstPub] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [FirstPub_Qty] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [FirstPub_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Reprint1] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Reprint1_Qty] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Reprint1_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Reprint2] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Reprint2_Qty] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Reprint2_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [LicenceRenewed] BOOLEAN NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [LicenceCancel_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [LicenceCancel_Reason] TEXT NULL,
+  ADD COLUMN IF NOT EXISTS [Fee_Specs] TEXT NULL,
+  ADD COLUMN IF NOT EXISTS [Fee_Terms] TEXT NULL,
+  ADD COLUMN IF NOT EXISTS [Fee_Total] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Contract_Files] TEXT NULL,
+  ADD COLUMN IF NOT EXISTS [DateCreated] DATETIME NULL;
+ALTER TABLE [Rights_Materials] ADD COLUMN IF NOT EXISTS [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Material] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Sent_Date] DATETIME NULL,
+  ADD COLUMN IF NOT EXISTS [Remarks] VARCHAR(255) NULL DEFAULT '';
+CREATE TABLE IF NOT EXISTS [Rights_Fees] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Request_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Fee_Type] VARCHAR(255) NULL DEFAULT '',
+  [Currency] VARCHAR(255) NULL DEFAULT '',
+  [Amount] DECIMAL(18,4) NULL DEFAULT 0,
+  [Payment_On] VARCHAR(255) NULL DEFAULT '',
+  [Installment] VARCHAR(255) NULL DEFAULT '',
+  [Due_Date] DATETIME NULL,
+  [Paid] BOOLEAN NULL DEFAULT 0,
+  [Paid_Date] DATETIME NULL,
+  [Order_Ref] INT NULL DEFAULT 0,
+  [Remarks] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Rights_Licences] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Request_Ref] VARCHAR(255) NULL DEFAULT '',
+  [FromDate] DATETIME NULL,
+  [ToDate] DATETIME NULL,
+  [Fee] DECIMAL(18,4) NULL DEFAULT 0,
+  [Remarks] VARCHAR(255) NULL DEFAULT ''
+);
+ALTER TABLE [Rights_Permissions] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Permit_ID] VARCHAR(255) NULL DEFAULT '';
+CREATE TABLE IF NOT EXISTS [Rights_Trans] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Acct_Code] VARCHAR(255) NULL DEFAULT '',
+  [Request_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Trans_Date] DATETIME NULL,
+  [Statement_No] VARCHAR(255) NULL DEFAULT '',
+  [Narration] VARCHAR(255) NULL DEFAULT '',
+  [ISBN] VARCHAR(255) NULL DEFAULT '',
+  [RightsCode] VARCHAR(255) NULL DEFAULT '',
+  [Language] VARCHAR(255) NULL DEFAULT '',
+  [Exclusive] VARCHAR(255) NULL DEFAULT '',
+  [Quantity] INT NULL DEFAULT 0,
+  [Amount] DECIMAL(18,4) NULL DEFAULT 0,
+  [Generated] BOOLEAN NULL DEFAULT 0,
+  [Generated_Date] DATETIME NULL,
+  [Invoice_Ref] VARCHAR(255) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [Rights_eSales] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Statement_No] VARCHAR(255) NULL DEFAULT '',
+  [Trans_Date] DATETIME NULL,
+  [ISBN] VARCHAR(255) NULL DEFAULT '',
+  [Quantity] INT NULL DEFAULT 0,
+  [Amount] DECIMAL(18,4) NULL DEFAULT 0
+);
 
 -- Tables and columns that the screens of Editorial and production read and write.
 --
@@ -2664,11 +3499,7 @@ CREATE TABLE IF NOT EXISTS [MailMergeActivities] (
   KEY ix_MailMergeActivities ([CompanyRecNo], [SessionID](100))
 );
 ALTER TABLE [Review_Head]
-  ADD COLUMN IF NOT EXISTS [DocNo] INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [StockCode] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [Qty] INT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS [DocDate] DATETIME NULL,
   ADD COLUMN IF NOT EXISTS [Location] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [Recvd] BOOLEAN NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [Comments] TEXT NULL,
@@ -2683,3 +3514,101 @@ ALTER TABLE [Review_Head]
 
 -- Tables and columns that the screens of Data tools, scheduled jobs and custom reports read and write.
 --
+CREATE TABLE IF NOT EXISTS [Sched_Jobs] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [ScheduleName] VARCHAR(255) NULL DEFAULT '',
+  [Frequency] VARCHAR(100) NULL DEFAULT '',
+  [ScheduleTime] VARCHAR(10) NULL DEFAULT '',
+  [DeleteAfter] BOOLEAN NULL DEFAULT 0,
+  [Emails] TEXT NULL,
+  [UseSystemDate] BOOLEAN NULL DEFAULT 0,
+  [Contents] LONGTEXT NULL,
+  [CreatedBy] VARCHAR(255) NULL DEFAULT '',
+  [CreatedDate] DATETIME NULL,
+  [IsSuspended] BOOLEAN NULL DEFAULT 0,
+  [IsRunning] BOOLEAN NULL DEFAULT 0,
+  [Completed] DECIMAL(9,2) NULL DEFAULT 0,
+  [LastRun] DATETIME NULL,
+  [LastResult] TEXT NULL
+);
+CREATE TABLE IF NOT EXISTS [CSV_Process] (
+  [ID] VARCHAR(40) NOT NULL PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [TransferType] VARCHAR(50) NULL DEFAULT '',
+  [Transfer] INT NULL DEFAULT 0,
+  [ProcessMode] INT NULL DEFAULT 1,
+  [Status] VARCHAR(20) NULL DEFAULT 'Active',
+  [Progress] DECIMAL(9,2) NULL DEFAULT 0,
+  [Remarks] TEXT NULL,
+  [Content] LONGTEXT NULL,
+  [Files] TEXT NULL,
+  [CreatedBy] VARCHAR(255) NULL DEFAULT '',
+  [CreatedDate] DATETIME NULL,
+  [LastRun] DATETIME NULL
+);
+CREATE TABLE IF NOT EXISTS [CSV_ProcessLog] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [ProcessID] VARCHAR(40) NULL DEFAULT '',
+  [LogDate] DATETIME NULL,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  [Remarks] TEXT NULL,
+  KEY ix_CSV_ProcessLog ([ProcessID])
+);
+CREATE TABLE IF NOT EXISTS [CSV_Workflows] (
+  [WorkflowID] VARCHAR(40) NOT NULL PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [StagesXml] LONGTEXT NULL,
+  [TransitionsXml] LONGTEXT NULL
+);
+CREATE TABLE IF NOT EXISTS [CSV_WorkflowObjects] (
+  [ObjectID] VARCHAR(40) NOT NULL PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [ObjectPart] INT NULL DEFAULT 0,
+  [Title] VARCHAR(255) NULL DEFAULT '',
+  [ObjectTypeId] INT NULL DEFAULT 0,
+  [Settings] LONGTEXT NULL
+);
+CREATE TABLE IF NOT EXISTS [DM_QueryFolders] (
+  [FolderID] VARCHAR(40) NOT NULL PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [FolderTitle] VARCHAR(255) NULL DEFAULT '',
+  [ParentFolderID] VARCHAR(40) NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS [CRM_LayoutFields] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [FieldName] VARCHAR(255) NULL DEFAULT '',
+  [EntryLabel] VARCHAR(255) NULL DEFAULT '',
+  [EntryType] INT NULL DEFAULT 0,
+  [DropdownType] INT NULL DEFAULT 0,
+  [WhoCanUpdate] INT NULL DEFAULT 0,
+  [FieldOwner] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_CRM_LayoutFields ([CompanyRecNo], [FieldName])
+);
+CREATE TABLE IF NOT EXISTS [CRM_Layouts] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  [LayoutSettings] LONGTEXT NULL
+);
+ALTER TABLE [DealerAddrTypes] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [DealerAddrTypes] ADD COLUMN IF NOT EXISTS [LookupType] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [StockUserFields] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0;
+ALTER TABLE [StockUserFields] ADD COLUMN IF NOT EXISTS [LookupType] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Dealers] ADD COLUMN IF NOT EXISTS [Address2] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Dealers] ADD COLUMN IF NOT EXISTS [Address3] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Dealers] ADD COLUMN IF NOT EXISTS [Address4] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Dealers] ADD COLUMN IF NOT EXISTS [Address5] VARCHAR(255) NULL DEFAULT '';
+CREATE TABLE IF NOT EXISTS [DM_QueryStore] (
+  [QueryID] VARCHAR(40) NOT NULL PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [QueryTitle] VARCHAR(255) NULL DEFAULT '',
+  [FolderID] VARCHAR(40) NULL DEFAULT '',
+  [IsReadOnly] BOOLEAN NULL DEFAULT 0,
+  [QueryType] INT NULL DEFAULT 0,
+  [QuerySettings] LONGTEXT NULL,
+  [SavedBy] VARCHAR(255) NULL DEFAULT '',
+  [SavedDate] DATETIME NULL
+);

@@ -178,8 +178,8 @@ namespace NortaLor.Tests
         [Fact]
         public void OtherPreferencesSendATestEmailAndKeepTheMailSettingsAndCustomFields()
         {
-            string maildir;
-            int port = Harness.MailServer(out maildir);
+            string inbox;
+            int port = Harness.MailServer(out inbox);
             NortaLor.Preferences prefs = OpenPreferences();
             Control others = Page(prefs, 7);
             Harness.Call(others, "taskSchedule1_GroupExpanded", null, new EventClasses.TuppleCancel("0", "General"));
@@ -193,7 +193,7 @@ namespace NortaLor.Tests
             long since = DateTime.UtcNow.Ticks;
             string[] said = Harness.Answering("OK", () => Harness.Call(general, "btnTestEmail_Click", null, EventArgs.Empty));
             Assert.Contains("Successfully sent test message.", said);
-            string message = Directory.GetFiles(Path.Combine(maildir, "new")).Where(f => File.GetLastWriteTimeUtc(f).Ticks >= since - TimeSpan.TicksPerSecond)
+            string message = Directory.GetFiles(inbox).Where(f => File.GetLastWriteTimeUtc(f).Ticks >= since - TimeSpan.TicksPerSecond)
                 .Select(File.ReadAllText).Single(t => t.Contains("FAP Email Test Message"));
             Assert.Contains("To: accounts@example.com", message);
 

@@ -119,8 +119,9 @@ namespace Library
         /// The kind of editor the field type shows; Custom is a drop-down whose items and buttons the owner adds (AddItem,
         /// AddComboButton), and List a drop-down list unless it is a check list.
         /// </summary>
+        /// <remarks>A text field given drop-down items is an editable drop-down (as FreeText with items is).</remarks>
         [Browsable(false)]
-        public EntryKind Kind => _fieldType == EntryType.Custom || (_fieldType == EntryType.List && !_checkList) ? EntryKind.DropDown : EntryTypeKinds.KindOf(_fieldType);
+        public EntryKind Kind => _fieldType == EntryType.Custom || (_fieldType == EntryType.List && !_checkList) || (EntryTypeKinds.KindOf(_fieldType) <= EntryKind.MultiLine && _items.Count > 0) ? EntryKind.DropDown : EntryTypeKinds.KindOf(_fieldType);
 
         public string LabelText
         {
@@ -304,12 +305,7 @@ namespace Library
         public string Value
         {
             get { return ReadValue(); }
-            set
-            {
-                string before = ReadValue();
-                WriteValue(value ?? "");
-                if (!_loading && ReadValue() != before) ValueChanged?.Invoke(this, EventArgs.Empty);
-            }
+            set { WriteValue(value ?? ""); }
         }
 
         /// <summary>The text the field shows (for a drop-down or finder the chosen item's text).</summary>
@@ -328,7 +324,12 @@ namespace Library
             set
             {
                 _text = value ?? "";
-                if (_editor is ComboBox c && c.DropDownStyle != ComboBoxStyle.DropDownList) c.Text = _text;
+                if (_editor is ComboBox c && c.DropDownStyle != ComboBoxStyle.DropDownList)
+                {
+                    // A text that is no item's leaves no item chosen, so the value is the text typed.
+                    if (!_items.Any(i => string.Equals(i.Text, _text, StringComparison.CurrentCultureIgnoreCase))) c.SelectedIndex = -1;
+                    c.Text = _text;
+                }
                 else if (_editor is RecordFinder f) f.Text = _text;
                 else if (!(_editor is ComboBox)) WriteValue(_text);
             }
@@ -513,15 +514,22 @@ namespace Library
             return _dropDownStyle == Infragistics.Win.DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
         }
 
+        /// <summary>The value last reported by ValueChanged (or set), so a selection of the same value is no change.</summary>
+        private string _reportedValue = "";
+
         private void Edited(object sender, EventArgs e)
         {
             if (_loading) return;
+            string v = ReadValue();
+            if (v == _reportedValue && (_editor is ComboBox || _editor is ListBox)) return;
+            _reportedValue = v;
             WasModified = true;
             ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private void RefreshItems(string value)
         {
+            if (_editor != null && !(_editor is ComboBox) && Kind == EntryKind.DropDown) { BuildEditor(value); return; }
             bool was = _loading;
             _loading = true;
             if (_editor is ComboBox c) FillCombo(c);
@@ -597,7 +605,7 @@ namespace Library
                 case ComboBox c:
                     if (c.SelectedItem is Tupple t) return t.Key == null ? "" : t.Key.ToString();
                     var match = _items.FirstOrDefault(i => string.Equals(i.Text, c.Text, StringComparison.CurrentCultureIgnoreCase));
-                    return match != null ? Convert.ToString(match.Key) : (c.DropDownStyle == ComboBoxStyle.DropDownList ? "" : c.Text);
+                    return match != null ? Convert.ToString(match.Key) ?? "" : (c.DropDownStyle == ComboBoxStyle.DropDownList ? "" : c.Text ?? "");
                 case CheckBox k: return k.Checked ? "True" : "False";
                 // A check list's value is its ticked keys, each followed by ';' (the screens add more keys after it).
                 case CheckedListBox _: return string.Concat(SelectedListItems().Select(i => Convert.ToString(i.Key) + ";"));
@@ -606,7 +614,7 @@ namespace Library
                 case RecordFinder f: return Convert.ToString(f.Value);
                 case LinkLabel _: return _linkValue;
                 case null: return "";
-                default: return _editor.Text;
+                default: return _editor.Text ?? "";
             }
         }
 
@@ -617,9 +625,15 @@ namespace Library
             return Enumerable.Empty<Tupple>();
         }
 
+        /// <summary>
+        /// Sets the value as the code does: like the editors it stands for, a change raises ValueChanged (and, for a
+        /// list, SelectionChanged), unless it happens while the field itself is loading; it does not count as an edit.
+        /// </summary>
         private void WriteValue(string value)
         {
+            // A value set by code that changes the field raises ValueChanged, as the user's edit does (not while loading).
             bool was = _loading;
+            string before = was ? null : ReadValue();
             _loading = true;
             try
             {
@@ -660,6 +674,12 @@ namespace Library
             }
             finally { _loading = was; }
             WasModified = false;
+            _reportedValue = ReadValue();
+            if (!was && before != _reportedValue)
+            {
+                ValueChanged?.Invoke(this, EventArgs.Empty);
+                if (_editor is ComboBox || _editor is ListBox || _editor is TreeView) SelectionChanged?.Invoke(this, EventArgs.Empty);
+            }
         }
 
         private static TreeNode FindNode(TreeNodeCollection nodes, string key)
@@ -714,6 +734,16 @@ namespace Library
         protected override void OnResize(EventArgs e) { base.OnResize(e); LayoutParts(); }
 
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); _editor?.Focus(); }
+
+        /// <summary>
+        /// A field whose AutoValidate is EnableAllowFocusChange keeps the message its Validating handlers set but holds
+        /// neither the focus nor its form's closing, as that setting means (Mono's forms would otherwise refuse to close).
+        /// </summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (AutoValidate == AutoValidate.EnableAllowFocusChange) e.Cancel = false;
+        }
 
         private void LayoutParts()
         {

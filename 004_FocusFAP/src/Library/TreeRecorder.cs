@@ -42,7 +42,7 @@ namespace Library
             Grid.CellValueChanged += Grid_CellValueChanged;
             Grid.RowValidating += Grid_RowValidating;
             Grid.UserDeletingRow += (s, e) => e.Cancel = !RemoveLine(e.Row.Index, false);
-            Grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && Grid.Columns[e.ColumnIndex] is DataGridViewLinkColumn) LinkClicked?.Invoke(this, LineEvent(e.RowIndex, e.ColumnIndex)); };
+            Grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && (Grid.Columns[e.ColumnIndex] is DataGridViewLinkColumn || Grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) LinkClicked?.Invoke(this, LineEvent(e.RowIndex, e.ColumnIndex)); };
             Grid.CurrentCellDirtyStateChanged += (s, e) => { if (Grid.CurrentCell is DataGridViewCheckBoxCell || Grid.CurrentCell is DataGridViewComboBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             Grid.DataError += (s, e) => e.ThrowException = false;
             Grid.KeyDown += Grid_KeyDown;
@@ -54,6 +54,8 @@ namespace Library
             };
             Grid.RowHeaderMouseDoubleClick += (s, e) => { if (_editorPanel.Visible && _editorPanel.Controls.Count > 0 && _editorPanel.Controls[0] == getRowEditor(e.RowIndex)) CollapseAll(); else ExpandLine(e.RowIndex); };
             Grid.MouseMove += (s, e) => MouseLocation = e.Location;
+            Grid.CellBeginEdit += (s, e) => _valueBeforeEdit = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            Grid.CellEndEdit += Grid_CellEndEdit;
             Grid.CellBeginEdit += (s, e) =>
             {
                 if (DropDownDataRequest == null || !(Grid.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewComboBoxCell)) return;
@@ -88,7 +90,7 @@ namespace Library
             for (int r = 0; r < source.Grid.Rows.Count; r++)
             {
                 int i = InsertRow(Enumerable.Range(0, _headers.Length).Select(c => source.Grid.Rows[r].Cells[c].Value).ToArray(), source.getRowKey(r));
-                foreach (var h in _hidden) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = source.Grid.Rows[r].Cells["h_" + FieldOf(h)].Value;
+                foreach (var h in Hidden) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = source.Grid.Rows[r].Cells["h_" + FieldOf(h)].Value;
             }
         }
 
@@ -168,43 +170,61 @@ namespace Library
             set { _headers = value ?? new EventClasses.ColumnHeader[0]; BuildColumns(); }
         }
 
+        /// <summary>The hidden headers given (an owner may fill the array's items after setting it), each with its column.</summary>
+        private IEnumerable<EventClasses.ColumnHeader> Hidden
+        {
+            get
+            {
+                foreach (var h in _hidden.Where(x => x != null).ToArray())
+                {
+                    if (!Grid.Columns.Contains("h_" + FieldOf(h))) Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "h_" + FieldOf(h), HeaderText = h.Text, Visible = false });
+                    yield return h;
+                }
+            }
+        }
+
         /// <summary>Fields written with every line (each header's FixedValue unless the line holds its own); the lines stay.</summary>
         public EventClasses.ColumnHeader[] HiddenHeaders
         {
             get { return _hidden; }
             set
             {
+                // The lines are kept (their values and keys): only the hidden columns change.
+                var lines = Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow && Grid.Columns.Contains("__key"))
+                    .Select(r => Tuple.Create(Enumerable.Range(0, Math.Min(_headers.Length, Grid.Columns.Count)).Select(c => r.Cells[c].Value).ToArray(), r.Cells["__key"].Value, r.Tag)).ToList();
                 _hidden = value ?? new EventClasses.ColumnHeader[0];
-                if (Grid.Rows.Count == 0) { BuildColumns(); return; }
-                foreach (var h in _hidden)
-                    if (!Grid.Columns.Contains("h_" + FieldOf(h)))
-                        Grid.Columns.Insert(Grid.Columns["__key"].Index, new DataGridViewTextBoxColumn { Name = "h_" + FieldOf(h), HeaderText = h.Text, Visible = false });
+                BuildColumns();
+                _loading = true;
+                foreach (var line in lines)
+                {
+                    int i = Grid.Rows.Add();
+                    for (int c = 0; c < line.Item1.Length; c++) SetCell(Grid.Rows[i].Cells[c], line.Item1[c]);
+                    Grid.Rows[i].Cells["__key"].Value = line.Item2;
+                    Grid.Rows[i].Tag = line.Item3;
+                }
+                _loading = false;
             }
         }
 
         public int ColumnCount => _headers.Length;
 
-        /// <summary>
-        /// Loads the lines from a DataTable, DataSet (first table) or DataView, matching columns by DataFieldName. When no
-        /// header names a field, the table's first column is the key and the columns after it fill the headers in order.
-        /// </summary>
+        /// <summary>Loads the lines from a DataTable, DataSet (first table) or DataView, matching columns by DataFieldName (else by position).</summary>
         public object DataSource
         {
             get { return _dataSource; }
             set
             {
                 _dataSource = value;
-                DataTable t = value as DataTable ?? (value as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault() ?? (value as DataView)?.ToTable();
+                DataTable t = value as DataTable ?? (value as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault() ?? (value as DataView)?.ToTable() ?? ListTable(value);
                 ClearRows();
                 if (t == null) return;
-                bool byPosition = _headers.Length > 0 && _headers.All(h => FieldOf(h) == "");
+                bool keyFirst = t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName);
                 foreach (DataRow r in t.Rows)
                 {
-                    var vals = byPosition ? _headers.Select((h, c) => c + 1 < t.Columns.Count ? r[c + 1] : null).ToArray()
-                        : _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
-                    object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (t.Columns.Count > 0 && !_headers.Any(h => FieldOf(h) == t.Columns[0].ColumnName) ? r[0] : null);
+                    var vals = LineValues(t, r);
+                    object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (keyFirst ? r[0] : null);
                     int i = InsertRow(vals, key);
-                    foreach (var h in _hidden)
+                    foreach (var h in Hidden)
                         if (FieldOf(h) != "" && t.Columns.Contains(FieldOf(h))) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = r[FieldOf(h)];
                 }
                 ComputeFooterValues();
@@ -212,8 +232,31 @@ namespace Library
         }
         #endregion
 
+        /// <summary>A list of texts as a one-column table (a line each); null for anything else.</summary>
+        private static DataTable ListTable(object value)
+        {
+            var list = value as IEnumerable<string>;
+            if (list == null) return null;
+            var t = new DataTable();
+            t.Columns.Add("Value");
+            foreach (var s in list) t.Rows.Add(s);
+            return t;
+        }
+
         #region Columns
         private static string FieldOf(EventClasses.ColumnHeader h) => h?.DataFieldName ?? "";
+
+        /// <summary>
+        /// A line's values from a row of the table: columns are matched by DataFieldName; when no header names a column of
+        /// the table, by position (after a first key column when the table has more columns than there are headers).
+        /// </summary>
+        private object[] LineValues(DataTable t, DataRow r)
+        {
+            if (_headers.Any(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h))))
+                return _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
+            int offset = t.Columns.Count > _headers.Length ? 1 : 0;
+            return _headers.Select((h, c) => c + offset < t.Columns.Count ? r[c + offset] : null).ToArray();
+        }
 
         private void BuildColumns()
         {
@@ -227,7 +270,9 @@ namespace Library
                 DataGridViewColumn c;
                 if (editor.IndexOf("Check", StringComparison.OrdinalIgnoreCase) >= 0) c = new DataGridViewCheckBoxColumn();
                 else if (editor.IndexOf("Link", StringComparison.OrdinalIgnoreCase) >= 0) c = new DataGridViewLinkColumn();
-                else if (editor.IndexOf("Combo", StringComparison.OrdinalIgnoreCase) >= 0 || editor.IndexOf("Drop", StringComparison.OrdinalIgnoreCase) >= 0)
+                else if (h.Editor == EventClasses.EditControl.Button) c = new DataGridViewButtonColumn();
+                // A code column that looks its records up in a table (F4) is typed into, not picked from a list.
+                else if ((editor.IndexOf("Combo", StringComparison.OrdinalIgnoreCase) >= 0 || editor.IndexOf("Drop", StringComparison.OrdinalIgnoreCase) >= 0) && string.IsNullOrEmpty(h.Lookup_TableName))
                     c = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox, DisplayMember = "Text", ValueMember = "Key" };
                 else c = new DataGridViewTextBoxColumn();
                 c.Name = "c" + i;
@@ -241,7 +286,7 @@ namespace Library
                     combo.DataSource = ToTupples(h.DropdownItems ?? (h.DropdownValues.Count > 0 ? h.DropdownValues : null)).ToList();
                 Grid.Columns.Add(c);
             }
-            foreach (var h in _hidden)
+            foreach (var h in _hidden.Where(x => x != null))
                 Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "h_" + FieldOf(h), HeaderText = h.Text, Visible = false });
             Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "__key", Visible = false });
             _loading = false;
@@ -319,8 +364,8 @@ namespace Library
         }
 
         public void SetColumnTitle(int column, string title) { _headers[column].Text = title; Grid.Columns[column].HeaderText = title; }
-        public void ShowColumn(int column) { Grid.Columns[column].Visible = true; }
-        public void HideColumn(int column) { Grid.Columns[column].Visible = false; }
+        public void ShowColumn(int column) { Grid.Columns[column].Visible = true; _headers[column].Visible = true; }
+        public void HideColumn(int column) { Grid.Columns[column].Visible = false; _headers[column].Visible = false; }
         public void setColumnsVisible(bool visible) { ColumnsVisible = visible; }
         /// <summary>Shows or hides the columns <paramref name="from"/> to <paramref name="to"/> (both included).</summary>
         public void setColumnsVisible(int from, int to, bool visible)
@@ -330,7 +375,14 @@ namespace Library
         public int getColumnWidth(int column) => Grid.Columns[column].Width;
         public void SetColumnWidth(int column, int width) { if (width > 0) { Grid.Columns[column].Width = width; _headers[column].Width = width; } }
         public void SetColumnDefaultValue(int column, object value) { _defaults[column] = value; }
-        public object getColumnDefaultValue(int column) { object v; return _defaults.TryGetValue(column, out v) ? v : null; }
+        /// <summary>The value a new line's cell takes: the one set for the column, else its header's default (numeric for a number box).</summary>
+        public object getColumnDefaultValue(int column)
+        {
+            object v;
+            if (_defaults.TryGetValue(column, out v)) return v;
+            if (column >= _headers.Length) return null;
+            return _headers[column].Editor == EditControl.NumericBox ? (object)_headers[column].NumericDefault : _headers[column].TextDefault;
+        }
         public string getDataFieldName(int column) => FieldOf(_headers[column]);
         public int getColumnIndex(string dataFieldName) => Array.FindIndex(_headers, h => string.Equals(FieldOf(h), dataFieldName, StringComparison.OrdinalIgnoreCase));
 
@@ -359,10 +411,21 @@ namespace Library
         {
             var old = Grid.Rows[row].Cells[column];
             object v = old.Value;
-            var cell = new DataGridViewComboBoxCell { DataSource = ToTupples(items).ToList(), DisplayMember = "Text", ValueMember = "Key", DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox };
             _loading = true;
-            Grid.Rows[row].Cells[column] = cell;
-            SetCell(cell, v);
+            if (old is DataGridViewComboBoxCell combo)
+            {
+                // A drop-down cell takes its own items (replacing the cell would move the line's later cells under Mono).
+                combo.DisplayMember = "Text";
+                combo.ValueMember = "Key";
+                combo.DataSource = ToTupples(items).ToList();
+                SetCell(combo, v);
+            }
+            else
+            {
+                var cell = new DataGridViewComboBoxCell { DataSource = ToTupples(items).ToList(), DisplayMember = "Text", ValueMember = "Key", DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox };
+                Grid.Rows[row].Cells[column] = cell;
+                SetCell(cell, v);
+            }
             _loading = false;
         }
 
@@ -424,7 +487,7 @@ namespace Library
             for (int c = 0; c < _headers.Length; c++)
             {
                 object v = values != null && c < values.Length && values[c] != null ? values[c] : getColumnDefaultValue(c);
-                if (v == null && _headers[c].TextDefault != null) v = _headers[c].TextDefault;
+                if ((v == null || "".Equals(v)) && _headers[c].Editor == EventClasses.EditControl.LineEditor) v = (i + 1).ToString(System.Globalization.CultureInfo.InvariantCulture);
                 SetCell(row.Cells[c], v);
             }
             row.Cells["__key"].Value = key;
@@ -437,8 +500,17 @@ namespace Library
             if (cell is DataGridViewCheckBoxCell) cell.Value = v != null && (v is bool b ? b : new[] { "1", "true", "-1", "y" }.Contains(Convert.ToString(v).Trim().ToLowerInvariant()));
             else if (cell is DataGridViewComboBoxCell cb)
             {
-                var list = ((DataGridViewComboBoxColumn)cell.OwningColumn).DataSource as List<Tupple>;
-                cell.Value = list == null ? null : list.FirstOrDefault(t => Convert.ToString(t.Key) == Convert.ToString(v))?.Key;
+                var list = (cb.DataSource ?? ((DataGridViewComboBoxColumn)cell.OwningColumn).DataSource) as List<Tupple>;
+                object key = list == null ? null : list.FirstOrDefault(t => Convert.ToString(t.Key) == Convert.ToString(v))?.Key;
+                if (key == null && v != null && !(v is DBNull) && Convert.ToString(v).Length > 0)
+                {
+                    // A value the list lacks is kept, as the cell of an editable drop-down keeps what is typed.
+                    key = Convert.ToString(v);
+                    cb.DisplayMember = "Text";
+                    cb.ValueMember = "Key";
+                    cb.DataSource = (list ?? new List<Tupple>()).Concat(new[] { new Tupple(key, (string)key) }).ToList();
+                }
+                cell.Value = key;
             }
             else cell.Value = v is DBNull ? null : v;
         }
@@ -446,7 +518,7 @@ namespace Library
         /// <summary>Raises AfterNewLineAdded for a new line; a key the handler gives (OriginatorKey) becomes the line's key.</summary>
         private void LineAdded(int row)
         {
-            var e = new LineAdded_Event(row);
+            var e = new LineAdded_Event(row, getRowKey(row));
             AfterNewLineAdded?.Invoke(this, e);
             if (e.OriginatorKey != null && row < Grid.Rows.Count) SetRowKey(row, e.OriginatorKey);
         }
@@ -477,18 +549,10 @@ namespace Library
         {
             var src = Grid.Rows[row];
             int i = InsertRow(Enumerable.Range(0, _headers.Length).Select(c => src.Cells[c].Value).ToArray(), getRowKey(row));
-            foreach (var h in _hidden) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = src.Cells["h_" + FieldOf(h)].Value;
+            foreach (var h in Hidden) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = src.Cells["h_" + FieldOf(h)].Value;
             Grid.Rows[i].Tag = src.Tag;
             LineAdded(i);
             ComputeFooterValues();
-            return i;
-        }
-
-        /// <summary>Adds a line marked with an image number (shown in its row header).</summary>
-        public int AddRow(string[] values, int imageIndex, object key)
-        {
-            int i = AddRow(values, key);
-            Grid.Rows[i].HeaderCell.Tag = imageIndex;
             return i;
         }
 
@@ -499,7 +563,7 @@ namespace Library
             if (t == null) return;
             foreach (DataRow r in t.Rows)
             {
-                var vals = _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
+                var vals = LineValues(t, r);
                 InsertRow(vals, SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : null);
             }
             ComputeFooterValues();
@@ -616,10 +680,15 @@ namespace Library
 
         public void setRowValue(int row, int column, object value) { SetCell(Grid.Rows[row].Cells[column], value); }
 
+        /// <summary>Adds the value to a cell: numbers are summed, texts joined with "; ".</summary>
         public void AddToRowValue(int row, int column, string value)
         {
             string cur = Convert.ToString(getRowValue(row, column));
-            setRowValue(row, column, cur.Length == 0 ? value : cur + "; " + value);
+            decimal a, b;
+            if (decimal.TryParse(cur.Length == 0 ? "0" : cur, NumberStyles.Any, CultureInfo.InvariantCulture, out a) && decimal.TryParse(value, NumberStyles.Any, CultureInfo.InvariantCulture, out b))
+                setRowValue(row, column, (a + b).ToString(CultureInfo.InvariantCulture));
+            else
+                setRowValue(row, column, cur.Length == 0 ? value : cur + "; " + value);
         }
 
         public object GetCellValue(int row, int column) => getRowValue(row, column);
@@ -630,7 +699,7 @@ namespace Library
         {
             int i = Array.FindIndex(_headers, h => string.Equals(h.Text, name, StringComparison.OrdinalIgnoreCase) || string.Equals(FieldOf(h), name, StringComparison.OrdinalIgnoreCase));
             if (i >= 0) return i;
-            var hidden = _hidden.FirstOrDefault(h => string.Equals(h.Text, name, StringComparison.OrdinalIgnoreCase) || string.Equals(FieldOf(h), name, StringComparison.OrdinalIgnoreCase));
+            var hidden = Hidden.FirstOrDefault(h => string.Equals(h.Text, name, StringComparison.OrdinalIgnoreCase) || string.Equals(FieldOf(h), name, StringComparison.OrdinalIgnoreCase));
             if (hidden != null) return Grid.Columns["h_" + FieldOf(hidden)].Index;
             throw new ArgumentException("No column named '" + name + "'.", nameof(name));
         }
@@ -770,23 +839,64 @@ namespace Library
                         throw new InvalidOperationException(string.Format("'{0}' on line {1} must have a value.", _headers[c].Text, i + 1));
         }
 
+        /// <summary>Runs LineValidating for each cell of the line, in column order; false as soon as one is refused.</summary>
         private bool ValidateLine(int row)
         {
-            var e = new RecLine_CancelEvent(row, 0, getRowValue(row, 0), getRowKey(row));
-            LineValidating?.Invoke(this, e);
-            if (e.Cancel) return false;
+            for (int c = 0; c < _headers.Length; c++)
+            {
+                var e = new RecLine_CancelEvent(row, c, getRowValue(row, c), getRowKey(row)) { FieldName = FieldOf(_headers[c]) };
+                LineValidating?.Invoke(this, e);
+                if (e.Cancel) return false;
+            }
             LineValidated?.Invoke(this, LineEvent(row, 0));
             return true;
         }
 
         private RecLine_Event LineEvent(int row, int column) => new RecLine_Event(row, column, getRowValue(row, column), getRowKey(row), Convert.ToString(getRowValue(row, column)));
 
+        private object _valueBeforeEdit;
+
+        /// <summary>
+        /// A cell the user edited is checked as the editor would: LineValidating for the cell (refused: its value before
+        /// the edit comes back), then LineValidated; a value either handler sets on the event replaces the cell's.
+        /// </summary>
+        private void Grid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            if (_loading || e.RowIndex < 0 || e.ColumnIndex >= _headers.Length) return;
+            var cell = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            var combo = cell as DataGridViewComboBoxCell;
+            var items = combo == null ? null : (combo.DataSource ?? ((DataGridViewComboBoxColumn)combo.OwningColumn).DataSource) as List<Tupple>;
+            if (items != null && combo.Value != null && !items.Any(t => Convert.ToString(t.Key) == Convert.ToString(combo.Value)))
+            {
+                // The choice came back as the item's text: the line keeps the item's code.
+                var chosen = items.FirstOrDefault(t => t.Text == Convert.ToString(combo.Value));
+                if (chosen != null) { _loading = true; combo.Value = chosen.Key; _loading = false; }
+            }
+            object edited = cell.Value;
+            var check = new RecLine_CancelEvent(e.RowIndex, e.ColumnIndex, edited ?? "", getRowKey(e.RowIndex), Convert.ToString(edited ?? ""));
+            LineValidating?.Invoke(this, check);
+            if (check.Cancel) { SetCell(cell, _valueBeforeEdit); return; }
+            if (!Equals(check.ColumnValue, edited ?? "")) SetCell(cell, check.ColumnValue);
+            var done = LineEvent(e.RowIndex, e.ColumnIndex);
+            object before = done.ColumnValue;
+            LineValidated?.Invoke(this, done);
+            if (!Equals(done.ColumnValue, before)) SetCell(cell, done.ColumnValue);
+            ComputeFooterValues();
+        }
+
         private void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (_loading || e.RowIndex < 0 || e.ColumnIndex >= _headers.Length) return;
             var ev = LineEvent(e.RowIndex, e.ColumnIndex);
             LineValueChanged?.Invoke(this, ev);
-            if (Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn) DropDownSelected?.Invoke(this, ev);
+            if (Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn || Grid.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewComboBoxCell || _headers[e.ColumnIndex].DropdownValues.Count > 0)
+            {
+                // The owner may change the line's key with the selection (and ask for the line's new editor meanwhile).
+                _selecting = ev;
+                try { DropDownSelected?.Invoke(this, ev); }
+                finally { _selecting = null; }
+                if (!Equals(ev.RowKey, getRowKey(e.RowIndex))) SetRowKey(e.RowIndex, ev.RowKey);
+            }
             CellValueChanged?.Invoke(this, EventArgs.Empty);
             ComputeFooterValues();
         }
@@ -854,6 +964,8 @@ namespace Library
 
         #region Line editors
         private readonly Dictionary<int, Control> _lineEditors = new Dictionary<int, Control>();
+        /// <summary>The line selection being handled by the owner (DropDownSelected), whose key the owner may change.</summary>
+        private RecLine_Event _selecting;
         private readonly Panel _editorPanel = new Panel { Dock = DockStyle.Bottom, Height = 160, Visible = false, BorderStyle = BorderStyle.FixedSingle };
 
         /// <summary>Raised before a line's editor opens; a handler may cancel.</summary>
@@ -864,6 +976,7 @@ namespace Library
         {
             Control c;
             if (_lineEditors.TryGetValue(row, out c) && !c.IsDisposed) return c;
+            if (_selecting != null && _selecting.RowIndex == row) SetRowKey(row, _selecting.RowKey);
             var e = new LineExpand_Event(row, row < Grid.Rows.Count ? getRowKey(row) : null);
             GetLineEditor?.Invoke(this, e);
             c = e.Editor;
@@ -917,6 +1030,8 @@ namespace Library
             var ce = new RecLine_CancelEvent(row, 0, getRowValue(row, 0), getRowKey(row));
             LineExpanding?.Invoke(this, ce);
             if (ce.Cancel) return;
+            // The owner may give the line its key as it expands (the key its editor is asked for with).
+            if (!Equals(ce.RowKey, getRowKey(row))) SetRowKey(row, ce.RowKey);
             Control c = getRowEditor(row);
             if (c == null) return;
             _editorPanel.Controls.Clear();
@@ -958,41 +1073,62 @@ namespace Library
         #region Saving
         /// <summary>
         /// Adds to <paramref name="handlers"/> one insert of each line into <see cref="DataTable"/>: every column's
-        /// DataFieldName with the line's value, the hidden columns (which take the place of a column of the same field),
-        /// and <see cref="PrimaryKey"/> set to ParentKey. With <paramref name="deleteFirst"/> a delete of the parent's
-        /// existing lines comes first; without a PrimaryKey, of the rows holding the hidden columns' fixed values.
+        /// DataFieldName with the line's value (of columns sharing a field, the first value given), the hidden columns
+        /// (which take the place of a column of the same field; their value, or the value the hidden header gives). A list
+        /// of a parent's lines sets <see cref="PrimaryKey"/> to ParentKey, and with <paramref name="deleteFirst"/> a delete
+        /// of the parent's existing lines comes first; without a PrimaryKey, of the rows holding the fixed values of the
+        /// hidden columns used in deletes. A tree (a recorder with line editors, or a line editor) keys each line by its own
+        /// columns: its delete takes the lines the hidden headers' values select, blank lines are left out, and the line
+        /// editors opened add their own lines after.
         /// </summary>
         public void FillInsertHandlers(List<Database.QueryHandler> handlers, bool deleteFirst)
         {
-            if (string.IsNullOrEmpty(DataTable)) throw new InvalidOperationException("The recorder has no DataTable to save its lines to.");
-            Grid.EndEdit();
-            var fixedKeys = _hidden.Where(h => FieldOf(h) != "" && h.UseInDeleteHandler && h.FixedValue != null).ToList();
-            if (deleteFirst && (!string.IsNullOrEmpty(PrimaryKey) || fixedKeys.Count > 0))
+            // A recorder whose lines are saved by their editors (no table of its own) has each opened editor save its own.
+            if (string.IsNullOrEmpty(DataTable))
             {
+                foreach (var editor in _lineEditors.Values.OfType<TreeRecorder>().Where(e => !e.IsDisposed)) editor.FillInsertHandlers(handlers, deleteFirst);
+                return;
+            }
+            Grid.EndEdit();
+            bool tree = UseLineEditor || _ownerLine >= 0;
+            if (deleteFirst)
+            {
+                // The owner's lines are those of its key, or else (and in a tree) those with the fixed values of the hidden columns.
                 var del = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Delete);
-                if (!string.IsNullOrEmpty(PrimaryKey))
-                    del.AddWhereClause(FocusFAPInterfaces.Relation.None, FocusFAPInterfaces.Brackets.None, PrimaryKey, FocusFAPInterfaces.Condition.Equals, ParentKey);
-                else
-                    for (int k = 0; k < fixedKeys.Count; k++)
-                        del.AddWhereClause(k == 0 ? FocusFAPInterfaces.Relation.None : FocusFAPInterfaces.Relation.And, FocusFAPInterfaces.Brackets.None,
-                            FieldOf(fixedKeys[k]), FocusFAPInterfaces.Condition.Equals, fixedKeys[k].FixedValue, fixedKeys[k].DataFieldType);
-                handlers.Add(del);
+                var keys = !tree && !string.IsNullOrEmpty(PrimaryKey) && ParentKey != null ? new[] { Tuple.Create(PrimaryKey, ParentKey, FocusFAPInterfaces.FieldType.Text) }
+                    : Hidden.Where(h => FieldOf(h) != "" && (tree || h.UseInDeleteHandler) && h.FixedValue != null).Select(h => Tuple.Create(FieldOf(h), h.FixedValue, h.DataFieldType)).ToArray();
+                for (int k = 0; k < keys.Length; k++)
+                    del.AddWhereClause(k == 0 ? FocusFAPInterfaces.Relation.None : FocusFAPInterfaces.Relation.And, FocusFAPInterfaces.Brackets.None, keys[k].Item1, FocusFAPInterfaces.Condition.Equals, keys[k].Item2, keys[k].Item3);
+                if (keys.Length > 0) handlers.Add(del);
             }
             for (int i = 0; i < Grid.Rows.Count; i++)
             {
+                if (tree && Enumerable.Range(0, _headers.Length).All(c => FieldOf(_headers[c]) == "" || Convert.ToString(getRowValue(i, c)).Trim() == "")) continue;
                 var q = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Insert);
-                if (!string.IsNullOrEmpty(PrimaryKey)) q.AddParameter(PrimaryKey, ParentKey);
+                // Each field is written once: the parent's key, then the columns (of columns sharing a field, the first value given).
+                var fields = new Dictionary<string, Tuple<object, FocusFAPInterfaces.FieldType>>(StringComparer.OrdinalIgnoreCase);
+                if (!tree && !string.IsNullOrEmpty(PrimaryKey)) fields[PrimaryKey] = Tuple.Create(ParentKey, FocusFAPInterfaces.FieldType.Text);
                 for (int c = 0; c < _headers.Length; c++)
-                    if (FieldOf(_headers[c]) != "" && !_hidden.Any(h => string.Equals(FieldOf(h), FieldOf(_headers[c]), StringComparison.OrdinalIgnoreCase)))
-                        q.AddParameter(FieldOf(_headers[c]), SavedValue(_headers[c], getRowValue(i, c)), _headers[c].DataFieldType);
-                foreach (var h in _hidden)
-                    if (FieldOf(h) != "" && FieldOf(h) != PrimaryKey)
+                {
+                    string f = FieldOf(_headers[c]);
+                    if (f == "" || Hidden.Any(h => string.Equals(FieldOf(h), f, StringComparison.OrdinalIgnoreCase))) continue;
+                    if (!fields.ContainsKey(f) || Convert.ToString(fields[f].Item1).Trim() == "")
+                        fields[f] = Tuple.Create(SavedValue(_headers[c], getRowValue(i, c)), _headers[c].DataFieldType);
+                }
+                foreach (var h in Hidden)
+                    if (FieldOf(h) != "" && (tree || FieldOf(h) != PrimaryKey))
                     {
-                        object v = Grid.Columns.Contains("h_" + FieldOf(h)) ? Grid.Rows[i].Cells["h_" + FieldOf(h)].Value : null;
-                        q.AddParameter(FieldOf(h), SavedValue(h, v ?? h.FixedValue), h.DataFieldType);
+                        // A hidden column with no value of its own writes its fixed value (e.g. the company code), else its default.
+                        object v = Grid.Rows[i].Cells["h_" + FieldOf(h)].Value;
+                        if (v == null || v is DBNull || v.ToString() == "") { v = h.FixedValue ?? (string.IsNullOrEmpty(h.TextDefault) ? null : h.TextDefault); }
+                        fields[FieldOf(h)] = Tuple.Create(SavedValue(h, v), h.DataFieldType);
                     }
+                foreach (var f in fields) q.AddParameter(f.Key, f.Value.Item1, f.Value.Item2);
                 handlers.Add(q);
             }
+            if (tree)
+                foreach (var editor in _lineEditors.Where(e => e.Key < Grid.Rows.Count && !e.Value.IsDisposed).OrderBy(e => e.Key).Select(e => e.Value).OfType<TreeRecorder>())
+                    if (!string.IsNullOrEmpty(editor.DataTable)) editor.FillInsertHandlers(handlers, deleteFirst);
         }
 
         /// <summary>A line's value as its field stores it: an empty date is no date (NULL).</summary>

@@ -18,37 +18,7 @@ namespace Utilities
 
         public string[] DocumentNumbers { get; set; }
 
-        public void ExportToPDF(object saveFileName, string reportFormula)
-        {
-            throw new NotImplementedException("BaseSheetController");
-        }
-
-        public void ExportToRTF(string saveFileName, string reportFormula)
-        {
-            throw new NotImplementedException("BaseSheetController");
-        }
-
-        public void ExportToXLS(string saveFileName, string reportFormula)
-        {
-            throw new NotImplementedException("BaseSheetController");
-        }
-
-        public void Print(object printerUsed, string reportFormula)
-        {
-            throw new NotImplementedException("BaseSheetController");
-        }
-
         public string ReportSource { get; set; }
-
-        public void ShowReport(object reportFormula, object @value = default)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
-        public XmlDocument getReportParameters()
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Scheduler");
-        }
 
         public DocumentTypes DocumentType { get; set; }
     }

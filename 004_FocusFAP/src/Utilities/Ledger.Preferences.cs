@@ -11,10 +11,5 @@ namespace Utilities
             return SharedRoutines.CompanyRows("SELECT * FROM [DealerDefaults] WHERE [CompanyRecNo] = @p0 AND ([ForSales] <> 0) = @p1 LIMIT 1", ForSalesLedger);
         }
 
-        /// <summary>The company's custom address fields of accounts (field, label, lookup type).</summary>
-        public DataSet getDealerAddrTypes()
-        {
-            return SharedRoutines.CompanyRows("SELECT [Address_Field], [Address_Label], [LookupType] FROM [DealerAddrTypes] WHERE [CompanyRecNo] = @p0 ORDER BY [Address_Field]");
-        }
     }
 }

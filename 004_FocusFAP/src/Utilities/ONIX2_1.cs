@@ -33,14 +33,7 @@ namespace Utilities
             throw new NotImplementedException("ONIX_Shell");
         }
 
-        public string ConvertToOnixCode(double id, object defaultOnixScreenType)
-        {
-            throw new NotImplementedException("Stock_Blurbs");
-        }
-
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
-
-        public object DefaultOnixScreenType { get { throw new NotImplementedException("Stock_Blurbs"); } }
 
         public void ImportOnixCodes(object txtCodes)
         {
@@ -77,18 +70,6 @@ namespace Utilities
 
         public string StockCode { get; set; }
 
-        public void Synchronize_to_ONIX(object formCode)
-        {
-            throw new NotImplementedException("ProductionStock");
-        }
-
-        public void Synchronize_to_ONIX_Async(string txtCode)
-        {
-            throw new NotImplementedException("Stock_Main");
-        }
-
-        public IEnumerable<DataRow> Tables { get { throw new NotImplementedException("Stock_Main"); } }
-
         public bool UpdateRecipient(object accountCode, object cboFolder, string file_Prefix, string file_Extension, bool file_Sequential, bool file_JulianDated, bool file_CalendarDated, object integerValue, object integerValue2, object txtDate, object integerValue3, object ftpAddress, object ftpFolder, object ftpUserName, object ftpPassword, bool @value, bool @value2, bool @value3, string cboEncode, object @value4, object booleanValue, object integerValue4, object booleanValue2, object txtEmailBody, bool file_OrdinalDated)
         {
             throw new NotImplementedException("Onix_21_Section");
@@ -101,12 +82,6 @@ namespace Utilities
 
         public event EventHandler ValidityEnd;
         public event EventHandler<EventClasses.ProgressEvent> ValidityInProgress;
-
-        public DataSet getEpubFormats()
-        {
-            throw new NotImplementedException("Stock_Main");
-        }
-
         public DataSet getFTPlog(DateTime @value, DateTime to)
         {
             throw new NotImplementedException("ONIX_Shell");
@@ -115,11 +90,6 @@ namespace Utilities
         public DataSet getFileLog(DateTime @value, DateTime to)
         {
             throw new NotImplementedException("ONIX_Shell");
-        }
-
-        public DataSet getNotificationTypes()
-        {
-            throw new NotImplementedException("ONIX_Specifier");
         }
 
         public DataSet getOnixValidityReport(string criteria, object getReleaseType)
@@ -165,11 +135,6 @@ namespace Utilities
         public void PopulateValueList(object getONIXCodeList, object dropdownValues)
         {
             throw new NotImplementedException("Onix_Screens");
-        }
-
-        public object getFormGroup(object t)
-        {
-            throw new NotImplementedException("Onix_Screens.Base");
         }
 
         public object getP24_Block_Records()

@@ -78,11 +78,11 @@ namespace Utilities
         public DataSet getHistoryDataSet(string filter)
         {
             DataSet ds = new DataSet();
-            ds.Tables.Add(SharedRoutines.MainRows("SELECT r.[DocNo], r.[Recvd] <> 0 AS [Received], IFNULL(r.[Comments], '') AS [Comments], r.[ResponseFile], r.[JournCode] AS [Reviewer], " +
-                "IFNULL(d.[Company], '') AS [Company], r.[StockCode], IFNULL(s.[BKTitle], '') AS [Title], r.[Qty], r.[DocDate], r.[Location], r.[CampaignCode] FROM [Review_Head] r " +
+            ds.Tables.Add(SharedRoutines.MainRows("SELECT r.[RecNo] AS [DocNo], r.[Recvd] <> 0 AS [Received], IFNULL(r.[Comments], '') AS [Comments], r.[ResponseFile], r.[JournCode] AS [Reviewer], " +
+                "IFNULL(d.[Company], '') AS [Company], r.[StockCode], IFNULL(s.[BKTitle], '') AS [Title], r.[Qty], r.[Revw_Date] AS [DocDate], r.[Location], r.[CampaignCode] FROM [Review_Head] r " +
                 "LEFT JOIN [Dealers] d ON d.[CompanyRecNo] = r.[CompanyRecNo] AND d.[Code] = r.[JournCode] " +
                 "LEFT JOIN [Stock_Rec] s ON s.[CompanyRecNo] = r.[CompanyRecNo] AND s.[Code] = r.[StockCode] " +
-                "WHERE r.[CompanyRecNo] = @p0" + (string.IsNullOrWhiteSpace(filter) ? "" : " AND (" + filter + ")") + " ORDER BY r.[DocNo] DESC", Company));
+                "WHERE r.[CompanyRecNo] = @p0" + (string.IsNullOrWhiteSpace(filter) ? "" : " AND (" + filter + ")") + " ORDER BY r.[RecNo] DESC", Company));
             return ds;
         }
 
@@ -92,7 +92,7 @@ namespace Utilities
             if (!DATABASE.FieldExists("Review_Head", @value)) return false;
             foreach (string doc in (selectedDocumentNos as IEnumerable<string>) ?? new string[0])
             {
-                SharedRoutines.MainExecute(string.Format("UPDATE [Review_Head] SET [{0}] = @p2 WHERE [CompanyRecNo] = @p0 AND [DocNo] = @p1", @value), Company, SharedRoutines.ToInteger(doc),
+                SharedRoutines.MainExecute(string.Format("UPDATE [Review_Head] SET [{0}] = @p2 WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1", @value), Company, SharedRoutines.ToInteger(doc),
                     (FieldType)Convert.ToInt32(cHAR_TYPE) == FieldType.Boolean ? (object)SharedRoutines.ToBoolean(txtComment) : Convert.ToString(txtComment));
             }
             return true;
@@ -102,7 +102,7 @@ namespace Utilities
         {
             foreach (string doc in docs ?? new string[0])
             {
-                SharedRoutines.MainExecute("DELETE FROM [Review_Head] WHERE [CompanyRecNo] = @p0 AND [DocNo] = @p1", Company, SharedRoutines.ToInteger(doc));
+                SharedRoutines.MainExecute("DELETE FROM [Review_Head] WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1", Company, SharedRoutines.ToInteger(doc));
             }
             return true;
         }
@@ -135,7 +135,7 @@ namespace Utilities
                     {
                         if (p.IgnorePreMailed && SharedRoutines.MainRows("SELECT 1 FROM [Review_Head] WHERE [CompanyRecNo] = @p0 AND [JournCode] = @p1 AND [StockCode] = @p2",
                             Company, code, title["Code"]).Rows.Count > 0) continue;
-                        SharedRoutines.MainExecute("INSERT INTO [Review_Head] ([CompanyRecNo], [JournCode], [StockCode], [Qty], [DocDate], [Location], [CampaignCode], [Recvd], [Comments], " +
+                        SharedRoutines.MainExecute("INSERT INTO [Review_Head] ([CompanyRecNo], [JournCode], [StockCode], [Qty], [Revw_Date], [Location], [CampaignCode], [Recvd], [Comments], " +
                             "[ResponseFile], [SessionID]) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, 0, '', @p7, @p8)", Company, code, title["Code"], SharedRoutines.ToInteger(reviewer["Copies"]),
                             p.DocumentDate > SharedRoutines.ZeroDate ? p.DocumentDate : DateTime.Today, p.StockLocation, p.CampaignCode, letter, p.SessionID);
                     }

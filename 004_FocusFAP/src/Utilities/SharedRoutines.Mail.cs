@@ -11,12 +11,6 @@ namespace Utilities
     /// </summary>
     public static partial class SharedRoutines
     {
-        /// <summary>The user's e-mail address ("" when none is kept).</summary>
-        public static string getUserEmail(string uSERID)
-        {
-            return Text(MainValue("SELECT [EmailAddress] FROM [User_Pass] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1 LIMIT 1", Company, uSERID ?? ""));
-        }
-
         /// <summary>Keeps the user's e-mail address; true when the user exists.</summary>
         public static object UpdateUserEmail(string rowIndex, string columnValue)
         {

@@ -65,28 +65,8 @@ namespace Utilities
         /// <summary>The company's currencies in the columns of the Currencies page: country, code, symbol, native, rate, bank, BIC code.</summary>
         public static DataSet getCurrencyRecords()
         {
-            return AsDataSet(BitsAsBooleans(MainRows("SELECT [Country], [ccode], [Symbol], [native], [rates], [BankNC], [BIC_Code] FROM [CurrencyNotes] " +
-                "WHERE [CompanyRecNo] = @p0 ORDER BY [ccode]", Company)));
-        }
-
-        /// <summary>
-        /// The rows with their BIT columns (which MariaDB gives as numbers) as true/false, as the edit grids show and
-        /// check them (the checkbox columns of SQL Server's rows).
-        /// </summary>
-        private static DataTable BitsAsBooleans(DataTable rows)
-        {
-            DataColumn[] bits = rows.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(ulong)).ToArray();
-            if (bits.Length == 0) { return rows; }
-            DataTable t = rows.Clone();
-            foreach (DataColumn c in bits) { t.Columns[c.ColumnName].DataType = typeof(bool); }
-            foreach (DataRow r in rows.Rows)
-            {
-                DataRow n = t.NewRow();
-                foreach (DataColumn c in rows.Columns) { n[c.ColumnName] = r[c] is DBNull || !bits.Contains(c) ? r[c] : (object)ToBoolean(r[c]); }
-                t.Rows.Add(n);
-            }
-            t.AcceptChanges();
-            return t;
+            return AsDataSet(MainRows("SELECT [Country], [ccode], [Symbol], [native], [rates], [BankNC], [BIC_Code] FROM [CurrencyNotes] " +
+                "WHERE [CompanyRecNo] = @p0 ORDER BY [ccode]", Company));
         }
 
         #endregion
@@ -141,8 +121,8 @@ namespace Utilities
         /// <summary>The company's rows of a table in the given columns, ordered by the first.</summary>
         private static DataSet CodeTable(string table, params string[] columns)
         {
-            return AsDataSet(BitsAsBooleans(MainRows(string.Format("SELECT {0} FROM [{1}] WHERE [CompanyRecNo] = @p0 ORDER BY [{2}]",
-                string.Join(", ", columns.Select(c => "[" + c + "]")), table, columns[0]), Company)));
+            return AsDataSet(MainRows(string.Format("SELECT {0} FROM [{1}] WHERE [CompanyRecNo] = @p0 ORDER BY [{2}]",
+                string.Join(", ", columns.Select(c => "[" + c + "]")), table, columns[0]), Company));
         }
 
         /// <summary>Postage by weight: the couriers (Courier_Codes).</summary>
@@ -387,12 +367,6 @@ namespace Utilities
                 Company, ToInteger(contactCmp), companyValue ?? ""));
         }
 
-        /// <summary>The miscellaneous code types (number, name), as custom fields look their values up.</summary>
-        public static DataSet getMiscCodeTypes()
-        {
-            return EnumRows(typeof(MiscCodeTypes));
-        }
-
         /// <summary>The values of an enumeration as rows of number and name (underscores read as spaces).</summary>
         private static DataSet EnumRows(Type enumeration)
         {
@@ -406,66 +380,6 @@ namespace Utilities
             return AsDataSet(t);
         }
 
-        /// <summary>Fills a drop-down list (a ValueListItemsCollection) with the first table's rows: value, then text.</summary>
-        public static object PopulateValueList(object fieldPrefix, object dropdownValues)
-        {
-            Infragistics.Win.ValueListItemsCollection list = (Infragistics.Win.ValueListItemsCollection)dropdownValues;
-            DataSet ds = fieldPrefix as DataSet;
-            if (list == null || ds == null || ds.Tables.Count == 0) { return list; }
-            list.Clear();
-            foreach (DataRow r in ds.Tables[0].Rows)
-            {
-                list.Add(r[0], ds.Tables[0].Columns.Count > 1 ? Text(r[1]) : Text(r[0]));
-            }
-            return list;
-        }
-
-        /// <summary>
-        /// Fills a combo (UltraComboEditor, ComboBox or EntryPack) with the first table's rows, value then text; with
-        /// <paramref name="value"/> a blank item comes first and is selected, with <paramref name="value3"/> the first
-        /// item is selected. <paramref name="value2"/> keeps the items already there.
-        /// </summary>
-        public static void PopulateCombo(object getDashboardNames, object cboNames, bool @value = default, bool @value2 = default, bool @value3 = default)
-        {
-            DataTable t = getDashboardNames as DataTable ?? (getDashboardNames as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault();
-            List<KeyValuePair<object, string>> items = new List<KeyValuePair<object, string>>();
-            if (@value) { items.Add(new KeyValuePair<object, string>(null, "")); }
-            if (t != null)
-            {
-                foreach (DataRow r in t.Rows) { items.Add(new KeyValuePair<object, string>(r[0], Text(t.Columns.Count > 1 ? r[1] : r[0]))); }
-            }
-            Infragistics.Win.UltraWinEditors.UltraComboEditor ultra = cboNames as Infragistics.Win.UltraWinEditors.UltraComboEditor;
-            Library.EntryPack pack = cboNames as Library.EntryPack;
-            System.Windows.Forms.ComboBox combo = cboNames as System.Windows.Forms.ComboBox ?? (cboNames as DevComponents.DotNetBar.ComboBoxItem)?.ComboBoxEx;
-            if (ultra != null)
-            {
-                if (!@value2) { ultra.Items.Clear(); }
-                foreach (KeyValuePair<object, string> i in items) { ultra.Items.Add(i.Key, i.Value); }
-            }
-            else if (pack != null)
-            {
-                if (!@value2) { pack.ClearItems(); }
-                foreach (KeyValuePair<object, string> i in items) { pack.AddItem(i.Key, i.Value); }
-            }
-            else if (combo != null)
-            {
-                if (!@value2) { combo.Items.Clear(); }
-                foreach (KeyValuePair<object, string> i in items) { combo.Items.Add(new EventClasses.Tupple(i.Key, i.Value)); }
-            }
-            if ((@value || @value3) && items.Count > 0)
-            {
-                if (ultra != null) { ultra.SelectedIndex = 0; }
-                else if (pack != null) { pack.SelectedIndex = 0; }
-                else if (combo != null) { combo.SelectedIndex = 0; }
-            }
-        }
-
-        /// <summary>The database's tables (one column of names).</summary>
-        public static DataSet getTableNames()
-        {
-            return new DatabaseHandlers().getTableNames();
-        }
-
         /// <summary>The values of a separated list as rows of one column, Value.</summary>
         public static DataSet ExplodeValues(string values, string separator)
         {
@@ -476,12 +390,6 @@ namespace Utilities
                 if (v.Trim() != "") { t.Rows.Add(v.Trim()); }
             }
             return AsDataSet(t);
-        }
-
-        /// <summary>The company's currency codes (code, country).</summary>
-        public static object getCurrencyCodes()
-        {
-            return AsDataSet(MainRows("SELECT [ccode], [Country] FROM [CurrencyNotes] WHERE [CompanyRecNo] = @p0 ORDER BY [ccode]", Company));
         }
 
         /// <summary>The company's tax codes (code, title).</summary>

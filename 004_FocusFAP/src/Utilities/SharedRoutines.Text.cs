@@ -25,11 +25,10 @@ namespace Utilities
             return text.Length <= length ? text : text.Substring(text.Length - length);
         }
 
-        /// <summary>length characters from the 1-based start (as Visual Basic's Mid); "" beyond the end.</summary>
+        /// <summary>length characters from the 0-based start (callers take Mid(text, 0, 10) as the first ten); "" beyond the end.</summary>
         public static string Mid(string text, int start, int length)
         {
-            if (string.IsNullOrEmpty(text) || start < 1 || start > text.Length || length <= 0) { return ""; }
-            return text.Substring(start - 1, Math.Min(length, text.Length - start + 1));
+            return text.Mid(start, length);
         }
 
         public static bool IsNumeric(object value)
@@ -46,20 +45,22 @@ namespace Utilities
         }
 
         /// <summary>
-        /// The part of the text before (or, when after, after) the first separator; the whole text when the separator is
-        /// absent and keepWhole, else "".
+        /// The text cut at the first separator (at the last when <paramref name="after"/>): the part before it, or the part
+        /// after it when <paramref name="keepWhole"/>. Without the separator, the whole text (the part after it: ""). As
+        /// the screens use it: "Report.rpt" cut at the last "." gives "Report"; "CODE#2" gives "2" after the last "#".
         /// </summary>
         public static string StripText(string text, string separator, bool after, bool keepWhole)
         {
             text = text ?? "";
-            int i = string.IsNullOrEmpty(separator) ? -1 : text.IndexOf(separator, StringComparison.Ordinal);
-            if (i < 0) { return keepWhole ? text : ""; }
-            return after ? text.Substring(i + separator.Length) : text.Substring(0, i);
+            int i = string.IsNullOrEmpty(separator) ? -1 : after ? text.LastIndexOf(separator, StringComparison.Ordinal) : text.IndexOf(separator, StringComparison.Ordinal);
+            if (i < 0) { return keepWhole ? "" : text; }
+            return keepWhole ? text.Substring(i + separator.Length) : text.Substring(0, i);
         }
 
+        /// <summary>The part before the first separator (the whole text when there is none).</summary>
         public static string StripText(string text, string separator)
         {
-            return StripText(text, separator, false, true);
+            return StripText(text, separator, false, false);
         }
 
         public static string HTMLEncode(object value)

@@ -13,30 +13,6 @@ namespace Utilities
         /// <summary>How many price numbers a product has (Stock_Rec.Sell_Price0 to Sell_Price6).</summary>
         private const int PriceNumbers = 7;
 
-        private static string StatusSetting(string field)
-        {
-            object v = SharedRoutines.OtherSetting(field);
-            return v == null || v == DBNull.Value ? "" : v.ToString();
-        }
-
-        public string AVAIL_Status { get { return StatusSetting("AvailStk_Status"); } }
-
-        public string Abandon_Status { get { return StatusSetting("Abandon_Status"); } }
-
-        public string NLT_Status { get { return StatusSetting("NLT_Status"); } }
-
-        public string NYP_Status { get { return StatusSetting("NYP_Status"); } }
-
-        public string OP_Status { get { return StatusSetting("OP_Status"); } }
-
-        public string OR_Status { get { return StatusSetting("OR_Status"); } }
-
-        public string POD_Status { get { return StatusSetting("POD_Status"); } }
-
-        public string RP_Status { get { return StatusSetting("RP_Status"); } }
-
-        public string TOS_Status { get { return StatusSetting("OutOfStk_Status"); } }
-
         /// <summary>
         /// The price numbers and what each is kept in: a key, the number, its currency, supplier and location
         /// (OtherPrefers.PriceCurrencyN, PriceSupplierN, PriceLocationN for price number N - 1).
@@ -86,12 +62,6 @@ namespace Utilities
             return SharedRoutines.CompanyRows("SELECT * FROM [Stock_Defaults] WHERE [CompanyRecNo] = @p0 LIMIT 1");
         }
 
-        /// <summary>The company's custom product fields (field, label, lookup type).</summary>
-        public DataSet getStockUserFields(string _acctCode = default)
-        {
-            return SharedRoutines.CompanyRows("SELECT [Stock_Field], [Field_Label], [LookupType] FROM [StockUserFields] WHERE [CompanyRecNo] = @p0 ORDER BY [Stock_Field]");
-        }
-
         /// <summary>The company's ISBNs to allocate and to whom each went.</summary>
         public DataSet getISBN_Allocations()
         {
@@ -99,12 +69,5 @@ namespace Utilities
                 "WHERE [CompanyRecNo] = @p0 ORDER BY [ISBN_13]");
         }
 
-        /// <summary>The code of the company's product holding the ISBN-13, "" when none does.</summary>
-        public string getStockCodewISBN(string values)
-        {
-            object code = SharedRoutines.MainValue("SELECT [Code] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [ISBN] = @p1 LIMIT 1",
-                Database.DatabaseHandlers.CompanyCode, values ?? "");
-            return code == null || code == DBNull.Value ? "" : code.ToString();
-        }
     }
 }
