@@ -110,6 +110,36 @@ namespace NortaLor.Tests
         }
 
         [Fact]
+        public void ACampaignOfTheTitlesOfASubjectAndOneMoreIsSavedAndItsSalesAreItsResults()
+        {
+            Control marketing = OpenMarketing();
+            Tab(marketing, 0);
+            MarketCampaign campaign = Harness.Field<MarketCampaign>(marketing, "marketCampaign1");
+            Assert.Contains("Please enter the campaign title.", Harness.Answering("OK", () => Harness.Call(marketing, "SaveRecord")));
+            Harness.Field<EntryPack>(campaign, "txtTitle").Value = "AUTUMN";
+            Harness.Field<EntryPack>(campaign, "cboStartDate").DateValue = new DateTime(2025, 4, 1);
+            Harness.Field<EntryPack>(campaign, "cboEndDate").DateValue = new DateTime(2025, 5, 31);
+            // The titles of the subject POE, then one more by its code: the two lists are joined.
+            DevComponents.DotNetBar.ComboBoxItem types = Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(campaign, "cboTypes");
+            foreach (var pick in new[] { Tuple.Create(3, "POE"), Tuple.Create(0, "T2") })
+            {
+                types.SelectedIndex = pick.Item1;
+                Harness.Field<EntryPack>(campaign, "cboCodes").Value = pick.Item2;
+                Harness.Answering("Yes", () => Harness.Call(campaign, "AttachSelection"));
+            }
+            Assert.Equal(new[] { "T1 Poetry Now", "T2 History Then" }, Harness.Field<TreeRecorder>(campaign, "mrStockList").DataEntries.Tables[0].Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
+            Harness.Call(marketing, "SaveRecord");
+            Assert.Equal(new[] { "T1", "T2" }, Harness.Rows("SELECT [Stock] FROM [Camp_Stock] WHERE [CompanyRecNo] = @p0 AND [Campaign] = 'AUTUMN' ORDER BY [Stock]", Company).Rows.Cast<DataRow>().Select(r => (string)r[0]));
+            Assert.Contains("Sorry, this campaign title already exists.", Harness.Answering("OK", () => { Harness.Field<EntryPack>(campaign, "txtTitle").Value = "AUTUMN"; Harness.Call(marketing, "SaveRecord"); }));
+
+            // Its results: the sales of its titles within its dates (not C3's of June).
+            campaign.CampaignTitle = "AUTUMN";
+            campaign.CampaignResult = CAMPAIGN_RESULTS.SALES_SUMMARY;
+            Assert.Equal(new[] { "A1 2 20", "B2 6 85" }, Harness.Field<GridReport>(campaign, "gridReport1").DataSource.Tables[0].Rows.Cast<DataRow>()
+                .Select(r => r["Account"] + " " + r["Quantity"] + " " + Convert.ToDecimal(r["Value"]).ToString("0")));
+        }
+
+        [Fact]
         public void ReviewCopiesOfATitleGoToItsTwoReviewersWithTheirLetters()
         {
             Harness.Sql("INSERT INTO [MiscCodes] ([CompanyRecNo], [Type], [Description]) VALUES (@p0, @p1, 'WAREHOUSE')", Company, (int)MiscCodeTypes.Locations);

@@ -222,7 +222,7 @@ namespace Library
                 foreach (DataRow r in t.Rows)
                 {
                     var vals = LineValues(t, r);
-                    object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : (keyFirst ? r[0] : null);
+                    object key = SecondaryKey != "" && t.Columns.Contains(SecondaryKey) ? r[SecondaryKey] : t.Columns.Contains("RowKey") && !(r["RowKey"] is DBNull) ? r["RowKey"] : (keyFirst ? r[0] : null);
                     int i = InsertRow(vals, key);
                     foreach (var h in Hidden)
                         if (FieldOf(h) != "" && t.Columns.Contains(FieldOf(h))) Grid.Rows[i].Cells["h_" + FieldOf(h)].Value = r[FieldOf(h)];
@@ -248,13 +248,14 @@ namespace Library
 
         /// <summary>
         /// A line's values from a row of the table: columns are matched by DataFieldName; when no header names a column of
-        /// the table, by position (after a first key column when the table has more columns than there are headers).
+        /// the table, by position (after a first key column when the table has more columns than there are headers, unless
+        /// it is a table of DataEntries, whose key is its last column, RowKey).
         /// </summary>
         private object[] LineValues(DataTable t, DataRow r)
         {
             if (_headers.Any(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h))))
                 return _headers.Select(h => FieldOf(h) != "" && t.Columns.Contains(FieldOf(h)) ? r[FieldOf(h)] : null).ToArray();
-            int offset = t.Columns.Count > _headers.Length ? 1 : 0;
+            int offset = t.Columns.Count > _headers.Length && !t.Columns.Contains("RowKey") ? 1 : 0;
             return _headers.Select((h, c) => c + offset < t.Columns.Count ? r[c + offset] : null).ToArray();
         }
 
