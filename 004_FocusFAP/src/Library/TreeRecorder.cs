@@ -183,7 +183,7 @@ namespace Library
             }
         }
 
-        /// <summary>Fields written with every line (each header's FixedValue unless the line holds its own); the lines stay.</summary>
+        /// <summary>Fields written with every line (each header's FixedValue unless the line holds its own); setting them keeps the lines.</summary>
         public EventClasses.ColumnHeader[] HiddenHeaders
         {
             get { return _hidden; }
@@ -208,7 +208,7 @@ namespace Library
 
         public int ColumnCount => _headers.Length;
 
-        /// <summary>Loads the lines from a DataTable, DataSet (first table) or DataView, matching columns by DataFieldName (else by position).</summary>
+        /// <summary>Loads the lines from a DataTable, DataSet (first table) or DataView, matching columns by DataFieldName (by position when no header names one of its columns).</summary>
         public object DataSource
         {
             get { return _dataSource; }
@@ -498,7 +498,8 @@ namespace Library
 
         private static void SetCell(DataGridViewCell cell, object v)
         {
-            if (cell is DataGridViewCheckBoxCell) cell.Value = v != null && (v is bool b ? b : new[] { "1", "true", "-1", "y" }.Contains(Convert.ToString(v).Trim().ToLowerInvariant()));
+            if (cell is DataGridViewCheckBoxCell) cell.Value = v != null && (v is bool b ? b : new[] { "1", "true", "-1", "y" }.Contains(Convert.ToString(v).Trim().ToLowerInvariant())
+                || decimal.TryParse(Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out decimal d) && d != 0);
             else if (cell is DataGridViewComboBoxCell cb)
             {
                 var list = (cb.DataSource ?? ((DataGridViewComboBoxColumn)cell.OwningColumn).DataSource) as List<Tupple>;
@@ -1102,6 +1103,18 @@ namespace Library
                     del.AddWhereClause(k == 0 ? FocusFAPInterfaces.Relation.None : FocusFAPInterfaces.Relation.And, FocusFAPInterfaces.Brackets.None, keys[k].Item1, FocusFAPInterfaces.Condition.Equals, keys[k].Item2, keys[k].Item3);
                 if (keys.Length > 0) handlers.Add(del);
             }
+            else if (deleteFirst && _hidden.Any(h => FieldOf(h) != "" && h.TextDefault != ""))
+            {
+                // Without a key, the lines stored under the hidden columns' values are the ones replaced.
+                var del = new Database.QueryHandler(DataTable, FocusFAPInterfaces.QueryType.Delete);
+                var relation = FocusFAPInterfaces.Relation.None;
+                foreach (var h in _hidden.Where(h => FieldOf(h) != "" && h.TextDefault != "").GroupBy(h => FieldOf(h)).Select(g => g.Last()))
+                {
+                    del.AddWhereClause(relation, FocusFAPInterfaces.Brackets.None, FieldOf(h), FocusFAPInterfaces.Condition.Equals, h.TextDefault);
+                    relation = FocusFAPInterfaces.Relation.And;
+                }
+                handlers.Add(del);
+            }
             for (int i = 0; i < Grid.Rows.Count; i++)
             {
                 if (tree && Enumerable.Range(0, _headers.Length).All(c => FieldOf(_headers[c]) == "" || Convert.ToString(getRowValue(i, c)).Trim() == "")) continue;
@@ -1132,10 +1145,11 @@ namespace Library
                     if (!string.IsNullOrEmpty(editor.DataTable)) editor.FillInsertHandlers(handlers, deleteFirst);
         }
 
-        /// <summary>A line's value as its field stores it: an empty date is no date (NULL).</summary>
+        /// <summary>A line's value as its field stores it: an empty date is no date (NULL), a tick 1 or 0.</summary>
         private static object SavedValue(EventClasses.ColumnHeader h, object v)
         {
             bool date = h.DataFieldType == FocusFAPInterfaces.FieldType.Date || h.DataFieldType == FocusFAPInterfaces.FieldType.DateTime;
+            if (v is bool ticked) return ticked ? 1 : 0;
             return date && (v == null || v is DBNull || Convert.ToString(v).Trim() == "") ? null : v;
         }
         #endregion

@@ -34,11 +34,6 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-        public string getDealerShipperCode(string txtCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
         public string getShipperAddress(object cboShip)
         {
             throw new NotImplementedException("POP_Order");
@@ -79,14 +74,5 @@ namespace Utilities
             throw new NotImplementedException("SOP_Returns");
         }
 
-        public string getDealerFullName(string vendor)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
-
-        public string getDealerMailingName(string @value)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
     }
 }

@@ -22,7 +22,7 @@ namespace Utilities
         public static long getNextReference(ReferenceTypes inv_No, bool @value)
         {
             if (inv_No == ReferenceTypes.Inv_No) { return new NominalLedger().NextJournalNumber(@value); }
-            return NextNumber(inv_No.ToString(), @value, 0);
+            return NextNumber(ReferenceKind(inv_No), @value, 0);
         }
 
         /// <summary>The next number of the series <paramref name="type"/>, never below <paramref name="floor"/> + 1; taken when <paramref name="take"/>.</summary>

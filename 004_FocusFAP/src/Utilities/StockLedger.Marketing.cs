@@ -20,12 +20,6 @@ namespace Utilities
             return MarketRows("SELECT [Code], [BKTitle] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 ORDER BY [Code]");
         }
 
-        /// <summary>The stock groups the titles are in.</summary>
-        public DataSet getStockGroups()
-        {
-            return MarketRows("SELECT DISTINCT [Stk_Group] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND IFNULL([Stk_Group], '') <> '' ORDER BY [Stk_Group]");
-        }
-
         /// <summary>The series the titles are in.</summary>
         public DataSet getSeriesTitles()
         {
