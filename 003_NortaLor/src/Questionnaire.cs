@@ -70,9 +70,9 @@ namespace NortaLor
         }
         void txtInstitution_SelectionChanged(object sender, EventArgs e)
         {
-            // Overwrites any typed address with the one looked up for the selected institution. A
-            // null selection is skipped. Otherwise the value must convert to an int.
-            if (txtInstitution.Value != null) txtAddress.Text = this.ControlLedger.getUniversityAddress(Convert.ToInt32(txtInstitution.Value));
+            // Overwrites any typed address with the one looked up for the selected institution. The
+            // blank item (its value null, read as "") is skipped. Otherwise the value must convert to an int.
+            if (!string.IsNullOrEmpty(txtInstitution.Value)) txtAddress.Text = this.ControlLedger.getUniversityAddress(Convert.ToInt32(txtInstitution.Value));
         }
         void Questionnaire_Load(object sender, EventArgs e)
         {

@@ -140,6 +140,37 @@ namespace NortaLor.Tests
         }
 
         [Fact]
+        public void AQuestionnaireOnAnInspectionCopyTakesTheAccountsNamesAndItsInstitutionsAddress()
+        {
+            Harness.Sql("UPDATE [Dealers] SET [OtherNames] = 'Ann', [SurName] = 'Smith' WHERE [CompanyRecNo] = @p0 AND [Code] = 'A1'", Company);
+            Harness.Sql("UPDATE [Stock_Rec] SET [Inspectable] = 1 WHERE [CompanyRecNo] = @p0 AND [Code] = 'T1'", Company);
+            Harness.Sql("INSERT INTO [Sales_Trans] ([CompanyRecNo], [Account], [Stock_Code], [Stock_Qty], [Type], [DocType], [DOC_Ref], [Date]) VALUES (@p0, 'A1', 'T1', 1, 2, 1, '501', '2025-09-01')", Company);
+            Harness.Sql("INSERT INTO [University] ([CompanyRecNo], [Name], [Address]) VALUES (@p0, 'Leeds University', 'Woodhouse Lane, Leeds')", Company);
+            long log = Harness.LogLength();
+            Harness.Call(main, "btnSL_Profile_Click", null, EventArgs.Empty);
+            Control profile = main.MdiChildren.SelectMany(f => f.Controls.Cast<Control>()).Single(c => c.GetType().Name == "DealerProfile");
+            profile.GetType().GetProperty("AccountCode").SetValue(profile, "A1");
+            Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(profile, "tabProfile").Tabs[11].Selected = true;
+            DataGridView sales = Harness.Field<DataGridView>(profile, "grdQues");
+            Assert.Equal(1, sales.Rows.Count);
+            sales.Rows[0].Selected = true;
+            Questionnaire questionnaire = Harness.Field<Questionnaire>(profile, "questionnaire1");
+            Harness.Call(questionnaire, "btnNew_Click", null, EventArgs.Empty);
+            int id = questionnaire.QuestionnaireID;
+            Assert.Equal(id, Convert.ToInt32(sales.Rows[0].Cells[0].Value));
+            questionnaire.LoadQuestionnaire(id);
+            EntryPack institution = Harness.Field<EntryPack>(questionnaire, "txtInstitution");
+            institution.SelectedIndex = 1;
+            Harness.Field<EntryPack>(questionnaire, "txtCourse").Text = "Poetry 101";
+            Harness.Call(questionnaire, "btnSave_Click", null, EventArgs.Empty);
+            DataRow saved = Harness.Rows("SELECT * FROM [Questionnaire] WHERE [CompanyRecNo] = @p0", Company).Rows.Cast<DataRow>().Single();
+            Assert.Equal("A1 T1 Ann Smith Woodhouse Lane, Leeds Poetry 101", string.Join(" ", new[] { "AcctCode", "Stock_Code", "FirstName", "SurName", "Address", "Course" }.Select(c => saved[c])));
+            Assert.Equal(id, Convert.ToInt32(Harness.Value("SELECT [Quest_Ref] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [DOC_Ref] = '501'", Company)));
+            // The blank institution the list starts on looks nothing up (no fault, no offer to shut the program).
+            Assert.DoesNotContain("shut", Harness.LoggedSince(log));
+        }
+
+        [Fact]
         public void ReviewCopiesOfATitleGoToItsTwoReviewersWithTheirLetters()
         {
             Harness.Sql("INSERT INTO [MiscCodes] ([CompanyRecNo], [Type], [Description]) VALUES (@p0, @p1, 'WAREHOUSE')", Company, (int)MiscCodeTypes.Locations);
