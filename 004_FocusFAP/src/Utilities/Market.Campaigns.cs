@@ -44,8 +44,8 @@ namespace Utilities
         #region Campaigns
 
         /// <summary>
-        /// Campaign titles: every campaign (none given), the running ones (true) or those that have ended (false) after a
-        /// blank line; given a field name instead, the campaigns that are parents (title, that field).
+        /// Campaign titles: every campaign (none given), the running ones (true) or those that have ended (false) (the combos
+        /// they fill put their blank item first); given a field name instead, the campaigns that are parents (title, that field).
         /// </summary>
         public DataSet getCampaigns(object @value = default)
         {
@@ -55,13 +55,8 @@ namespace Utilities
             }
             if (@value is bool)
             {
-                DataSet ds = Rows("SELECT [Title], [Title] AS [Name] FROM [Campaign] WHERE [CompanyRecNo] = @p0 AND ((IFNULL([End_Date], '9999-12-31') >= CURDATE()) = @p1) ORDER BY [Title]",
+                return Rows("SELECT [Title], [Title] AS [Name] FROM [Campaign] WHERE [CompanyRecNo] = @p0 AND ((IFNULL([End_Date], '9999-12-31') >= CURDATE()) = @p1) ORDER BY [Title]",
                     Company, (bool)@value);
-                DataRow blank = ds.Tables[0].NewRow();
-                blank[0] = "";
-                blank[1] = "";
-                ds.Tables[0].Rows.InsertAt(blank, 0);
-                return ds;
             }
             string field = Convert.ToString(@value);
             if (string.IsNullOrWhiteSpace(field) || !DATABASE.FieldExists("Campaign", field)) field = "Title";

@@ -65,11 +65,6 @@ namespace Utilities
             return result;
         }
 
-        public static void SendFileToFTPsite(object fileName, object fTP_Address, object fTP_Folder, object fTP_User, object fTP_Password, bool @value)
-        {
-            throw new NotImplementedException("DigitalAsset_Functions");
-        }
-
 
 
 
