@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using EventClasses;
@@ -44,10 +45,12 @@ namespace NortaLor
             }
             if (!DataController.IsGadgetTestSuccess(txtTable.Text.Trim(), txtIdField.Text.Trim(), txtTitleField.Text.Trim(), txtOtherField.Text.Trim(), txtFilter.Text.Trim()))
                 return;
-            string id = Guid.NewGuid().ToString();
-            if (DataController.UpdateUserGadget(id, cboKind.SelectedIndex, txtCaption.Text.Trim(), txtTable.Text.Trim(), txtIdField.Text.Trim(),
+            if (DataController.UpdateUserGadget(0, cboKind.SelectedIndex, txtCaption.Text.Trim(), txtTable.Text.Trim(), txtIdField.Text.Trim(),
                 txtTitleField.Text.Trim(), txtOtherField.Text.Trim(), txtFilter.Text.Trim()))
             {
+                // The new template is the last one numbered among those of its caption.
+                string id = DataController.getUserGadgetNames().Tables[0].Rows.Cast<DataRow>().Where(r => Convert.ToString(r[1]) == txtCaption.Text.Trim())
+                    .Select(r => Convert.ToInt64(r[0])).DefaultIfEmpty(0).Max().ToString();
                 if (GadgetCreated != null) GadgetCreated(this, new Tupple(id, txtCaption.Text.Trim()));
                 if (FindForm() != null) FindForm().Close();
             }

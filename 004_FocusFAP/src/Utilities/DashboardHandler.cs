@@ -7,7 +7,7 @@ namespace Utilities
 {
     /// <summary>
     /// The data of the dashboards of a module (the CRM's, the subscriptions'): the users' dashboards with their gadget
-    /// layouts (CRM_Dashboards) and the gadget templates they define (CRM_Gadgets), each row marked with its module, and the
+    /// layouts (Dashboards) and the gadget templates they define (Dashboard_Gadgets), each row marked with its module, and the
     /// module's standard gadgets. A dashboard is its owner's; others may open it when it allows access and change it when
     /// it allows updates.
     /// </summary>
@@ -55,14 +55,14 @@ namespace Utilities
         /// <summary>The dashboards (id, title) the user owns or may open.</summary>
         public object getDashboardNames()
         {
-            return AsDataSet(SharedRoutines.MainRows("SELECT [DashboardID], [Title] FROM [CRM_Dashboards] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 " +
-                "AND ([Owner] = @p2 OR [AllowAccess] <> 0) ORDER BY [Title]", Company, _module, User));
+            return AsDataSet(SharedRoutines.MainRows("SELECT [CodeName], [Name] FROM [Dashboards] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 " +
+                "AND ([Owner] = @p2 OR [AllowAccess] <> 0) ORDER BY [Name]", Company, _module, User));
         }
 
         /// <summary>Whether the user may change (or delete) the dashboard: his own, or one that allows updates.</summary>
         public bool CanUpdateDashboard(object ti)
         {
-            return SharedRoutines.MainRows("SELECT 1 FROM [CRM_Dashboards] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 AND [DashboardID] = @p2 " +
+            return SharedRoutines.MainRows("SELECT 1 FROM [Dashboards] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 AND [CodeName] = @p2 " +
                 "AND ([Owner] = @p3 OR [AllowUpdate] <> 0)", Company, _module, Convert.ToString(ti), User).Rows.Count > 0;
         }
 
@@ -70,7 +70,7 @@ namespace Utilities
         {
             try
             {
-                SharedRoutines.MainExecute("INSERT INTO [CRM_Dashboards] ([CompanyRecNo], [Module], [DashboardID], [Title], [Owner], [AllowAccess], [AllowUpdate], [Layout]) " +
+                SharedRoutines.MainExecute("INSERT INTO [Dashboards] ([CompanyRecNo], [Module], [CodeName], [Name], [Owner], [AllowAccess], [AllowUpdate], [Layout]) " +
                     "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)", Company, _module, id, Convert.ToString(name), User,
                     SharedRoutines.ToBoolean(allowAccess), SharedRoutines.ToBoolean(allowUpdate), Convert.ToString(layout) ?? "");
                 return true;
@@ -84,19 +84,19 @@ namespace Utilities
 
         public string getDashboardLayout(object ti)
         {
-            return Convert.ToString(SharedRoutines.MainValue("SELECT [Layout] FROM [CRM_Dashboards] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 AND [DashboardID] = @p2",
+            return Convert.ToString(SharedRoutines.MainValue("SELECT [Layout] FROM [Dashboards] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 AND [CodeName] = @p2",
                 Company, _module, Convert.ToString(ti))) ?? "";
         }
 
         public bool SaveDashboardLayout(string id, object layout)
         {
-            return SharedRoutines.MainExecute("UPDATE [CRM_Dashboards] SET [Layout] = @p3 WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 AND [DashboardID] = @p2",
+            return SharedRoutines.MainExecute("UPDATE [Dashboards] SET [Layout] = @p3 WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 AND [CodeName] = @p2",
                 Company, _module, id ?? "", Convert.ToString(layout) ?? "") > 0;
         }
 
         public bool DeleteDashboard(string id)
         {
-            return SharedRoutines.MainExecute("DELETE FROM [CRM_Dashboards] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 AND [DashboardID] = @p2",
+            return SharedRoutines.MainExecute("DELETE FROM [Dashboards] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 AND [CodeName] = @p2",
                 Company, _module, id ?? "") > 0;
         }
 
@@ -106,32 +106,37 @@ namespace Utilities
 
         public DataSet getUserGadgetNames()
         {
-            return AsDataSet(SharedRoutines.MainRows("SELECT [GadgetID], [GadgetCaption] FROM [CRM_Gadgets] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 ORDER BY [GadgetCaption]",
+            return AsDataSet(SharedRoutines.MainRows("SELECT [ID], [GadgetCaption] FROM [Dashboard_Gadgets] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 ORDER BY [GadgetCaption]",
                 Company, _module));
         }
 
         /// <summary>The template: GadgetCaption, GadgetType (0 a list, 1 a chart), TableName, Field_ID, Field_Title, Field_Others, RecordFilter.</summary>
         public DataRow getUserGadgetRecord(string id)
         {
-            DataTable t = SharedRoutines.MainRows("SELECT * FROM [CRM_Gadgets] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 AND [GadgetID] = @p2", Company, _module, id ?? "");
+            DataTable t = SharedRoutines.MainRows("SELECT * FROM [Dashboard_Gadgets] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 AND [ID] = @p2", Company, _module, SharedRoutines.ToLong(id));
             return t.Rows.Count == 0 ? null : t.Rows[0];
         }
 
         public int get_UserGadgetType(string id)
         {
-            return SharedRoutines.ToInteger(SharedRoutines.MainValue("SELECT [GadgetType] FROM [CRM_Gadgets] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 AND [GadgetID] = @p2",
-                Company, _module, id ?? ""));
+            return SharedRoutines.ToInteger(SharedRoutines.MainValue("SELECT [GadgetType] FROM [Dashboard_Gadgets] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 AND [ID] = @p2",
+                Company, _module, SharedRoutines.ToLong(id)));
         }
 
-        /// <summary>Adds (a new id) or changes a gadget template.</summary>
+        /// <summary>Changes the gadget template of the id, or adds a new one (a new id) when there is none.</summary>
         public bool UpdateUserGadget(object id, object kind, object caption, object table, object idField, object titleField, object otherField, object filter)
         {
             try
             {
-                SharedRoutines.MainExecute("DELETE FROM [CRM_Gadgets] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 AND [GadgetID] = @p2", Company, _module, Convert.ToString(id));
-                SharedRoutines.MainExecute("INSERT INTO [CRM_Gadgets] ([CompanyRecNo], [Module], [GadgetID], [GadgetType], [GadgetCaption], [TableName], [Field_ID], [Field_Title], " +
-                    "[Field_Others], [RecordFilter]) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9)", Company, _module, Convert.ToString(id), SharedRoutines.ToInteger(kind),
-                    Convert.ToString(caption), Convert.ToString(table), Convert.ToString(idField), Convert.ToString(titleField), Convert.ToString(otherField), Convert.ToString(filter));
+                object[] values = { Company, _module, SharedRoutines.ToInteger(kind), Convert.ToString(caption), Convert.ToString(table), Convert.ToString(idField),
+                    Convert.ToString(titleField), Convert.ToString(otherField), Convert.ToString(filter), SharedRoutines.ToLong(id) };
+                if (SharedRoutines.ToLong(id) > 0 && SharedRoutines.MainExecute("UPDATE [Dashboard_Gadgets] SET [GadgetType] = @p2, [GadgetCaption] = @p3, [TableName] = @p4, " +
+                    "[Field_ID] = @p5, [Field_Title] = @p6, [Field_Others] = @p7, [RecordFilter] = @p8 WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 AND [ID] = @p9", values) > 0)
+                {
+                    return true;
+                }
+                SharedRoutines.MainExecute("INSERT INTO [Dashboard_Gadgets] ([CompanyRecNo], [Module], [GadgetType], [GadgetCaption], [TableName], [Field_ID], [Field_Title], " +
+                    "[Field_Others], [RecordFilter]) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)", values.Take(9).ToArray());
                 return true;
             }
             catch (Exception ex)
@@ -143,7 +148,7 @@ namespace Utilities
 
         public bool DeleteUserGadget(object id)
         {
-            return SharedRoutines.MainExecute("DELETE FROM [CRM_Gadgets] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 AND [GadgetID] = @p2", Company, _module, Convert.ToString(id)) > 0;
+            return SharedRoutines.MainExecute("DELETE FROM [Dashboard_Gadgets] WHERE [CompanyRecNo] = @p0 AND [Module] = @p1 AND [ID] = @p2", Company, _module, SharedRoutines.ToLong(id)) > 0;
         }
 
         /// <summary>

@@ -29,16 +29,6 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public string getDealerCostCode(string txtCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
-        public string getShipperAddress(object cboShip)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
         public DataSet getAccountTerritories(string _acctCode)
         {
             throw new NotImplementedException("SOP_OrderLine");
@@ -57,11 +47,6 @@ namespace Utilities
         public object getDealerCountry(string txtCode)
         {
             throw new NotImplementedException("SOP_Order");
-        }
-
-        public string[] getDealerJournalTypes(string dealer)
-        {
-            throw new NotImplementedException("SOP_Returns");
         }
 
         public string getDealerMemo(string txtCode)

@@ -7,9 +7,5 @@ namespace Utilities
     /// <summary>The MailMerge routines the screens call.</summary>
     public partial class MailMerge
     {
-        public static string DoNewMergeLetter(string @value)
-        {
-            throw new NotImplementedException("DIST_OrdersConsole");
-        }
     }
 }

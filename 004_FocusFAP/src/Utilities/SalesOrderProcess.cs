@@ -22,24 +22,9 @@ namespace Utilities
 
         public string ApptSubject { get; set; }
 
-        public object AutoSaveOrder(string acct, List<string> stockCodes, List<int> quantities, List<string> order_refs, object cboLocn, object dateValue, object defaultOrderSource, object @value, DateTime today)
-        {
-            throw new NotImplementedException("Subscribers_AutoOrder");
-        }
-
         public string BuildAddress(string dr, bool @value)
         {
             throw new NotImplementedException("SOP_Order_Header");
-        }
-
-        public string BuildCSVFile(string[] indexes, PaperTypes paperType)
-        {
-            throw new NotImplementedException("CreateXML");
-        }
-
-        public string BuildPickingFile(string[] indexes)
-        {
-            throw new NotImplementedException("CreateXML");
         }
 
         public object CRMObjectType { get; set; }
@@ -53,18 +38,11 @@ namespace Utilities
             throw new NotImplementedException("SOP_Maintenance");
         }
 
-        public bool Convert_SuspendedToActive(string[] recnos)
-        {
-            throw new NotImplementedException("DISTR_Staged_Orders");
-        }
-
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
         public CSVExportTypes DefaultCSVExport { get { throw new NotImplementedException("SOP_Order_Header"); } }
 
         public object DefaultCreditReason { get { throw new NotImplementedException("SOP_ReturnsAdhoc"); } }
-
-        public string DefaultOrderSource { get { throw new NotImplementedException("SOP_Order_Header"); } }
 
         public bool DeleteSelectedOrders(string orderRecNos)
         {
@@ -98,8 +76,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Returns");
         }
 
-        public InvoicingGroups GroupOrdersBy_Mode { get { throw new NotImplementedException("SOP_Release"); } }
-
         public void InsertOrderDetail(object lst, string sopNumber, double orderNumber, string dealer, string subItems, string subItems2, object item, string subItems3, object subItems4, object subItems5, object subItems6, object subItems7, object subItems8, string @value, string subItems9, string subItems10, string @value2, string @value3, object subItems11, bool @value4, bool @value5, string curcode, string @value6, object subItems12, bool @value7, double d)
         {
             throw new NotImplementedException("SOP_Returns");
@@ -117,11 +93,6 @@ namespace Utilities
 
         public NominalLedger NOMINAL { get { throw new NotImplementedException("SOP_OrderLine"); } }
 
-        public bool OrderIsEditable(object i)
-        {
-            throw new NotImplementedException("frmMainNew");
-        }
-
         public string ParentCode { get; set; }
 
         public object ParentType { get; set; }
@@ -138,37 +109,13 @@ namespace Utilities
         public event EventHandler<EventClasses.Tupple> ReleaseAlert;
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
-        public bool ReleaseOrders(object docType, PaperTypes orderType, object integerValue, object integerValue2, object dateValue, object booleanValue, object dateValue2, object booleanValue2, object booleanValue3, string sQL, bool subscribersOnly, object printerSetting, object booleanValue4, object integerValue3, bool @value, object mANUAL)
-        {
-            throw new NotImplementedException("SOP_Release");
-        }
-
         public event EventHandler ReleaseStart;
-        public string ResolveTrackStatus(string txtStatus_ORD, double @value, DateTime today, double @value2, DateTime today2, string @value3, object today3, string @value4, string @value5, string @value6)
-        {
-            throw new NotImplementedException("EWI_options");
-        }
-
         public bool ReturnsSavedToSOP(object txtCode)
         {
             throw new NotImplementedException("SOP_Returns");
         }
 
         public bool RunDeliveryNote { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public bool SaveSOP_Errors(object code, string @value)
-        {
-            throw new NotImplementedException("SOP_Release");
-        }
-
-        public bool SpoolDocuments(string[] pIndexes, PaperTypes paperType, DocumentTypes documentType, object spoolType)
-        {
-            throw new NotImplementedException("CreateXML");
-        }
-
-        public int SpoolOutputType { get { throw new NotImplementedException("SOP_Release"); } }
-
-        public DateTime TransactionDate { get { throw new NotImplementedException("SOP_Release"); } }
 
         public object TransactionPeriod { get; set; }
 
@@ -193,12 +140,6 @@ namespace Utilities
         {
             throw new NotImplementedException("SOP_Returns");
         }
-
-        public bool Using2Tier { get { throw new NotImplementedException("SOP_Release"); } }
-
-        public bool eDeliveryActivated { get { throw new NotImplementedException("SOP_Release"); } }
-
-        public object eDeliveryFolder { get { throw new NotImplementedException("SOP_Release"); } }
 
         public DataSet findPastInvoiceOrdersByDocNumber(string txtFind, string accountCode)
         {
@@ -266,11 +207,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Maintenance");
         }
 
-        public int getOrderDocType(string i)
-        {
-            throw new NotImplementedException("SOP_Maintenance");
-        }
-
         public object getRequiredByDate(string dealer)
         {
             throw new NotImplementedException("SOP_Returns");
@@ -304,16 +240,6 @@ namespace Utilities
         public bool OrderMustBePaid(string orderAccountType)
         {
             throw new NotImplementedException("SOP_Order_Payment");
-        }
-
-        public DataSet getSalesDocument(string docNo, object docType)
-        {
-            throw new NotImplementedException("SOP_DespatchUpdate");
-        }
-
-        public CheckDateResult CheckFinancialDate(object cboDate)
-        {
-            throw new NotImplementedException("SOP_Release");
         }
 
         public object AcknowledgmentLayout { get { throw new NotImplementedException("SOP_Order"); } }

@@ -14,10 +14,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_OrderLine");
         }
 
-        public static bool CanCreateCreditNoteOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
-
-        public static bool CanCreateSalesOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
-
         public static void DrawRoundedRectangle(object graphics, object black, double @value, double @value2, object width, object height, double @value3)
         {
             throw new NotImplementedException("SOP_Preview");
@@ -90,11 +86,6 @@ namespace Utilities
             throw new NotImplementedException("ProductionStageUnit");
         }
 
-        public static DataSet getXmlEncodingStyles()
-        {
-            throw new NotImplementedException("Onix_21_Section");
-        }
-
 
 
         /// <summary>The current company's bulk e-mail settings (OtherPrefers Mail_BulkSize, Mail_BulkInterval; 0 when unset).</summary>
@@ -111,8 +102,6 @@ namespace Utilities
 
         public static bool IsLoggedOn { get; set; }
 
-        public static bool READ_ERROR_LOGS { get { throw new NotImplementedException("EWI_Options"); } }
-
         public static bool UseSaleTypeInvoices { get { throw new NotImplementedException("SharedDialogs"); } }
 
         public static string getDocSaleType(object ordNo)
@@ -120,17 +109,10 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public static string getLocationAddress(object cboLocn)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
         public static string getSaleTypeReportFile(object docNos, object invoice)
         {
             throw new NotImplementedException("SharedDialogs");
         }
-
-        public static bool CanAutomateEcommerce { get { throw new NotImplementedException("eCommerce"); } }
 
         public static bool UsePostageByArea { get { throw new NotImplementedException("SOP_Order"); } }
 

@@ -20,11 +20,5 @@ namespace Utilities
             return MarketRows("SELECT [Code], [BKTitle] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 ORDER BY [Code]");
         }
 
-        /// <summary>The series the titles are in.</summary>
-        public DataSet getSeriesTitles()
-        {
-            return MarketRows("SELECT DISTINCT [Series_Title] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND IFNULL([Series_Title], '') <> '' ORDER BY [Series_Title]");
-        }
-
     }
 }

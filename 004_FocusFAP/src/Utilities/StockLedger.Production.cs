@@ -73,10 +73,12 @@ namespace Utilities
             return StkText(t);
         }
 
-        /// <summary>The stock groups in use.</summary>
+        /// <summary>The stock groups: the company's codes (Stock_Grp: code and name) and any other group its titles are in.</summary>
         public DataSet getStockGroups()
         {
-            return StkSet(SharedRoutines.MainRows("SELECT DISTINCT [Stk_Group] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND IFNULL([Stk_Group], '') <> '' ORDER BY 1", StkCompany));
+            return StkSet(SharedRoutines.MainRows("SELECT [Description] AS [Stk_Group], [Description2] AS [Name] FROM [Stock_Grp] WHERE [CompanyRecNo] = @p0 UNION " +
+                "SELECT DISTINCT r.[Stk_Group], r.[Stk_Group] FROM [Stock_Rec] r WHERE r.[CompanyRecNo] = @p0 AND IFNULL(r.[Stk_Group], '') <> '' AND r.[Stk_Group] NOT IN " +
+                "(SELECT [Description] FROM [Stock_Grp] WHERE [CompanyRecNo] = @p0) ORDER BY 1", StkCompany));
         }
 
         /// <summary>The keywords of the stock (or project) of that code.</summary>

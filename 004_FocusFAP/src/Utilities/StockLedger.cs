@@ -19,16 +19,6 @@ namespace Utilities
             throw new NotImplementedException("SalesOrderLineProperty");
         }
 
-        public int getStockTotalPages(string stockCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
-        public double getStock_SUPPFXRRP(string stockCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
         public bool IsSubscriptionsTitle(object stock_Code)
         {
             throw new NotImplementedException("SOP_Order");
