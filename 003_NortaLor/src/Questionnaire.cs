@@ -70,9 +70,9 @@ namespace NortaLor
         }
         void txtInstitution_SelectionChanged(object sender, EventArgs e)
         {
-            // Overwrites any typed address with the one looked up for the selected institution. A
-            // null selection is skipped. Otherwise the value must convert to an int.
-            if (txtInstitution.Value != null) txtAddress.Text = this.ControlLedger.getUniversityAddress(Convert.ToInt32(txtInstitution.Value));
+            // Overwrites any typed address with the one looked up for the selected institution. The
+            // blank item (its value null, read as "") is skipped. Otherwise the value must convert to an int.
+            if (!string.IsNullOrEmpty(txtInstitution.Value)) txtAddress.Text = this.ControlLedger.getUniversityAddress(Convert.ToInt32(txtInstitution.Value));
         }
         void Questionnaire_Load(object sender, EventArgs e)
         {
@@ -280,7 +280,7 @@ namespace NortaLor
             // Save the Questionnaire
             QueryHandler myQuery = new QueryHandler("Questionnaire", FocusFAPInterfaces.QueryType.Update);
             myQuery.AddWhereClause(FocusFAPInterfaces.Relation.And, FocusFAPInterfaces.Brackets.None, "Quest_Ref", FocusFAPInterfaces.Condition.Equals, QuestID, FocusFAPInterfaces.Brackets.None, FocusFAPInterfaces.FieldType.eNumeric);
-            myQuery.AddWhereClause(FocusFAPInterfaces.Relation.AndNot, FocusFAPInterfaces.Brackets.None, "CompanyRecNo", FocusFAPInterfaces.Condition.Equals, DatabaseHandlers.CompanyCode, FocusFAPInterfaces.Brackets.None, FocusFAPInterfaces.FieldType.eNumeric);
+            myQuery.AddWhereClause(FocusFAPInterfaces.Relation.And, FocusFAPInterfaces.Brackets.None, "CompanyRecNo", FocusFAPInterfaces.Condition.Equals, DatabaseHandlers.CompanyCode, FocusFAPInterfaces.Brackets.None, FocusFAPInterfaces.FieldType.eNumeric);
             myQuery.AddParameter("Quest_Date", cboDateSent.Value, FocusFAPInterfaces.FieldType.eDateTime);
             myQuery.AddParameter("Recv_Date", cboDateRecv.Value, FocusFAPInterfaces.FieldType.eDateTime);
             myQuery.AddParameter("Doc_Ref", Doc_Ref, FocusFAPInterfaces.FieldType.eNumeric);

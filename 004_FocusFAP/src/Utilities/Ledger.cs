@@ -29,26 +29,6 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public string getDealerFirstName(object acctCode)
-        {
-            throw new NotImplementedException("Questionnaire");
-        }
-
-        public string getDealerSurName(object acctCode)
-        {
-            throw new NotImplementedException("Questionnaire");
-        }
-
-        public DataSet getQuestionnaire(double refNo)
-        {
-            throw new NotImplementedException("Questionnaire");
-        }
-
-        public string getUniversityAddress(object txtInstitution)
-        {
-            throw new NotImplementedException("Questionnaire");
-        }
-
         public DataSet getAccountTerritories(string _acctCode)
         {
             throw new NotImplementedException("SOP_OrderLine");

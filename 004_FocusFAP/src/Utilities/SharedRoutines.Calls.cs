@@ -14,10 +14,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_OrderLine");
         }
 
-        public static bool CanDeleteCampaigns { get { throw new NotImplementedException("Marketing"); } }
-
-        public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
-
         public static void DrawRoundedRectangle(object graphics, object black, double @value, double @value2, object width, object height, double @value3)
         {
             throw new NotImplementedException("SOP_Preview");
@@ -66,21 +62,11 @@ namespace Utilities
         }
 
 
-        public static object UpdateUserEmail(string rowIndex, string columnValue)
-        {
-            throw new NotImplementedException("ToDoTools");
-        }
 
 
 
 
 
-
-
-        public static int getNextQuestionnaireID()
-        {
-            throw new NotImplementedException("Questionnaire");
-        }
 
         public static DataSet getOrderStatusTypes()
         {
@@ -100,14 +86,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionStageUnit");
         }
 
-        public static Image BuildImageDataFile(DataRow dataRow, string @value)
-        {
-            throw new NotImplementedException("CRM_Contact");
-        }
 
-
-
-        public static bool CanUpdateCRMsetups { get { throw new NotImplementedException("CRM_MainControl"); } }
 
         /// <summary>The current company's bulk e-mail settings (OtherPrefers Mail_BulkSize, Mail_BulkInterval; 0 when unset).</summary>
         public static Focus.FAP.Utilities.Models.BulkEmailOptions GetBulkEmailOptions()
@@ -121,39 +100,9 @@ namespace Utilities
             };
         }
 
-        public static bool InsertMiscCode(object contactCmp, string cboAcctCode, string caption)
-        {
-            throw new NotImplementedException("CRM_Contact");
-        }
-
         public static bool IsLoggedOn { get; set; }
 
-        public static string LangSupport(string @value)
-        {
-            throw new NotImplementedException("CRM_TransitionEditor");
-        }
-
-        public static MailMerge MailMergeLetters(string constFileName, DataSet constDataSet, string constSQLText, MailDataSourceTypes mode, object constMailDest, string constSubject, string constToEmail, object constEmailFormat, object constBatch, object constPause, string constPrinter, object constNotifier, string constMarket, bool redirectMail, string unsubscribeEmail = default, object attachments = default, object mergedFilePrefix = default)
-        {
-            throw new NotImplementedException("MailMerger");
-        }
-
-        public static bool MiscCodeExists(object cboAcctCode, MiscCodeTypes contactCmp)
-        {
-            throw new NotImplementedException("CRM_Contact");
-        }
-
-        public static void PopulateFields(object cboEmail, string @value)
-        {
-            throw new NotImplementedException("MailMerger");
-        }
-
         public static bool UseSaleTypeInvoices { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public static DataSet getAcctTypeRecords_NonSubscriptionsOnly()
-        {
-            throw new NotImplementedException("CRM_TransitionEditor");
-        }
 
         public static string getDocSaleType(object ordNo)
         {
@@ -163,11 +112,6 @@ namespace Utilities
         public static string getSaleTypeReportFile(object docNos, object invoice)
         {
             throw new NotImplementedException("SharedDialogs");
-        }
-
-        public static string getUserEmailSignature(string uSERID)
-        {
-            throw new NotImplementedException("frmEmailEditor");
         }
 
         public static bool UsePostageByArea { get { throw new NotImplementedException("SOP_Order"); } }

@@ -29,9 +29,5 @@ namespace Utilities
             throw new NotImplementedException("SOP_Order");
         }
 
-        public DataSet getStockTitles()
-        {
-            throw new NotImplementedException("MarketCampaign");
-        }
     }
 }
