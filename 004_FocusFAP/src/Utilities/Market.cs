@@ -13,16 +13,5 @@ namespace Utilities
         }
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
-
-        public bool IsMarketed(object x, string excludeCampaign)
-        {
-            throw new NotImplementedException("DealerCrystalReportController");
-        }
-
-        public bool SaveMarketLetter(string attachCampaign, object mAccount, string fileName)
-        {
-            throw new NotImplementedException("DealerCrystalReportController");
-        }
-
     }
 }
