@@ -1,10 +1,10 @@
 namespace Utilities
 {
-    /// <summary>The kinds of documenttypes the screens pick from.</summary>
+    /// <summary>The kinds of documents; an order's type (0 invoice, 1 proforma, 2 credit note) is cast to it for its documents.</summary>
     public enum DocumentTypes
     {
-        AuthConsignment = 0,
-        CreditorStatement = 1,
+        AuthConsignment = 18,
+        CreditorStatement = 23,
         CRNOTE = 2,
         Delivery_Note = 3,
         DLTypeCashReceipt = 4,
@@ -21,12 +21,12 @@ namespace Utilities
         EmailPDF = 15,
         FAP_INVOICE = 16,
         INVOICE = 17,
-        Invoice = 18,
+        Invoice = 0,
         Order = 19,
         PRINT_INSTRUCTION = 20,
         PROD_POINST = 21,
         PROD_POORDER = 22,
-        ProformaInvoice = 23,
+        ProformaInvoice = 1,
         PURCHASE_ORDER = 24,
         PURCHASE_ORDERS = 25,
         Receipt = 26,

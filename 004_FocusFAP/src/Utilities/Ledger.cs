@@ -24,11 +24,6 @@ namespace Utilities
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
         public event EventHandler<EventClasses.Tupple> ReleaseStart;
-        public decimal getDealerBalance(string acctCode)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
         public string getDealerCostCode(string txtCode)
         {
             throw new NotImplementedException("POP_Order");
@@ -67,36 +62,6 @@ namespace Utilities
         public DataSet getAccountTerritories(string _acctCode)
         {
             throw new NotImplementedException("SOP_OrderLine");
-        }
-
-        public bool IgnorePostage(object accountCode)
-        {
-            throw new NotImplementedException("SOP_Order");
-        }
-
-        public bool IsCreditLimited(string txtCode, object numericValue)
-        {
-            throw new NotImplementedException("SOP_Order");
-        }
-
-        public object getDealerCountry(string txtCode)
-        {
-            throw new NotImplementedException("SOP_Order");
-        }
-
-        public string[] getDealerJournalTypes(string dealer)
-        {
-            throw new NotImplementedException("SOP_Returns");
-        }
-
-        public string getDealerMemo(string txtCode)
-        {
-            throw new NotImplementedException("SOP_Order");
-        }
-
-        public object getDealerTypeCode(string dealer)
-        {
-            throw new NotImplementedException("SOP_Returns");
         }
 
         public string getDealerFullName(string vendor)

@@ -1,10 +1,10 @@
 namespace Utilities
 {
-    /// <summary>The kinds of originalordertypes the screens pick from.</summary>
+    /// <summary>The type of the orders a release takes (Sales_Ord_Head.DocType: 0 invoice, 1 proforma, 2 credit note orders).</summary>
     public enum OriginalOrderTypes
     {
-        CREDIT_NOTE = 0,
+        SALES_ORDER = 0,
         PROFORMA = 1,
-        SALES_ORDER = 2
+        CREDIT_NOTE = 2
     }
 }

@@ -1,6 +1,6 @@
 namespace Utilities
 {
-    /// <summary>The kinds of referencetypes the screens pick from.</summary>
+    /// <summary>The series of reference numbers (RefNumbers.RefType); names of one series (sales orders) share a value.</summary>
     public enum ReferenceTypes
     {
         Allocation = 0,
@@ -24,8 +24,8 @@ namespace Utilities
         PurchaseCredit = 18,
         PurchaseInvoice = 19,
         PurchaseOrder = 20,
-        SALES_ORDER_PROCESS = 21,
-        Sales_Orders = 22,
+        SALES_ORDER_PROCESS = 26,
+        Sales_Orders = 26,
         SalesAcknowledgment = 23,
         SalesCredit = 24,
         SalesInvoice = 25,

@@ -19,11 +19,6 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public bool IsUnPricedProduct(object stockCode)
-        {
-            throw new NotImplementedException("SalesOrderLineProperty");
-        }
-
         public string getCoverTypeName(string formCode)
         {
             throw new NotImplementedException("ProductionCosts");
@@ -50,11 +45,6 @@ namespace Utilities
             throw new NotImplementedException("POP_Order");
         }
 
-        public double getStockWeight(string i)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
         public double getStock_SUPPFXRRP(string stockCode)
         {
             throw new NotImplementedException("POP_Order");
@@ -68,16 +58,6 @@ namespace Utilities
         public bool DeleteProductForm(object stock_code, string columnValue)
         {
             throw new NotImplementedException("ProductionPrintRun");
-        }
-
-        public bool IsSubscriptionsTitle(object stock_Code)
-        {
-            throw new NotImplementedException("SOP_Order");
-        }
-
-        public object getLocationRemark(string stockCode, string currLocation)
-        {
-            throw new NotImplementedException("SOP_Order");
         }
 
         public string getProductFormName(object item)
