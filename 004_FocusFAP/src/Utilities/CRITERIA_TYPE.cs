@@ -1,6 +1,6 @@
 namespace Utilities
 {
-    /// <summary>The kinds of criteria type the screens pick from.</summary>
+    /// <summary>The kinds of criteria the criteria panels offer; the names screens choose their options by share the value of the entry that filters on the same field (customer codes, order references, products, specific orders).</summary>
     public enum CRITERIA_TYPE
     {
         ACC_CODE = 0,
@@ -9,13 +9,13 @@ namespace Utilities
         All_Movements = 3,
         ByAgentCode = 4,
         ByChequeNoRange = 5,
-        ByCode = 6,
+        ByCode = ACC_CODE,
         ByDateRange = 7,
         ByExpectedDateRange = 8,
         ByInputDateRange = 9,
-        ByMagazineCode = 10,
+        ByMagazineCode = STOCK_CODE,
         ByPurchaseOrderRange = 11,
-        BySerialRange = 12,
+        BySerialRange = ORDER_NO,
         ByTransactionStage = 13,
         Campaign = 14,
         CODE = 15,
@@ -61,14 +61,14 @@ namespace Utilities
         SaleType = 55,
         SELECT_CARRIERS = 56,
         SELECT_CURRENCIES = 57,
-        SELECT_CUSTOMERS = 58,
+        SELECT_CUSTOMERS = ACC_CODE,
         SELECT_DUE_DATES = 59,
         SELECT_ORDER_DATES = 60,
-        SELECT_ORDER_REFERENCES = 61,
+        SELECT_ORDER_REFERENCES = ORDER_NO,
         SELECT_ORDER_TYPES = 62,
-        SELECT_PRODUCTS = 63,
+        SELECT_PRODUCTS = STOCK_CODE,
         SELECT_REPRESENTATIVES = 64,
-        SELECT_SPECIFIC_ORDERS = 65,
+        SELECT_SPECIFIC_ORDERS = MULTIIORDER,
         SOURCE = 66,
         Source = 67,
         Specific = 68,

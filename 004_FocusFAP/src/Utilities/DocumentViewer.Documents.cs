@@ -15,16 +15,62 @@ namespace Utilities
     /// </summary>
     public partial class DocumentViewer
     {
-        /// <summary>The report file of the documents: ReportSource, else the one the company's preferences give the document type.</summary>
+        /// <summary>The report file of the documents: the one set, else the one the company's preferences give the document type.</summary>
         private string ReportFile()
         {
-            string file = ReportSource;
+            string file = _reportSource;
             if (string.IsNullOrWhiteSpace(file))
             {
                 string field = IsMultiTitleRoyalty ? "MultiTitleRoyDoc" : IsRoyalty ? "STMT_Doc" : null;
-                file = field == null ? "" : Convert.ToString(SharedRoutines.MainValue("SELECT [" + field + "] FROM [OtherPrefers] WHERE [CompanyRecNo] = @p0", DatabaseHandlers.CompanyCode));
+                string sales = SalesDocumentField;
+                file = field != null ? Convert.ToString(SharedRoutines.MainValue("SELECT [" + field + "] FROM [OtherPrefers] WHERE [CompanyRecNo] = @p0", DatabaseHandlers.CompanyCode))
+                    : sales != null ? Convert.ToString(SharedRoutines.MainValue("SELECT [" + sales + "] FROM [SOP_Prefers] WHERE [CompanyRecNo] = @p0 LIMIT 1", DatabaseHandlers.CompanyCode)) : "";
             }
             return string.IsNullOrWhiteSpace(file) ? "" : Path.IsPathRooted(file) ? file : Path.Combine(SharedRoutines.SalesDocumentRoot, file);
+        }
+
+        /// <summary>The sales order preference (SOP_Prefers) holding the report file of a sales document type; null for other documents.</summary>
+        private string SalesDocumentField
+        {
+            get
+            {
+                switch (DocumentType)
+                {
+                    case DocumentTypes.Invoice:
+                    case DocumentTypes.INVOICE:
+                    case DocumentTypes.FAP_INVOICE:
+                    case DocumentTypes.DLTypeInvoice: return "INV_Doc";
+                    case DocumentTypes.CRNOTE:
+                    case DocumentTypes.DLTypeCreditNote: return "CRE_Doc";
+                    case DocumentTypes.ProformaInvoice: return "PRO_Doc";
+                    case DocumentTypes.Delivery_Note: return "DEL_Doc";
+                    case DocumentTypes.Order: return "ACK_Doc";
+                    case DocumentTypes.Sales_Returns:
+                    case DocumentTypes.DLTypeReturnsNote: return "RETN_Doc";
+                    default: return null;
+                }
+            }
+        }
+
+        /// <summary>The Invoice_Head type of the documents when their document type does not give it (picking notes, 8).</summary>
+        internal int SalesHeadType { get; set; }
+
+        /// <summary>The Invoice_Head type of a sales document type (1 invoice, 2 credit note, 3 proforma, 5 acknowledgement, 7 delivery note); 0 for other documents.</summary>
+        private int SalesDocumentHeadType
+        {
+            get
+            {
+                if (SalesHeadType > 0) { return SalesHeadType; }
+                switch (SalesDocumentField)
+                {
+                    case "INV_Doc": return 1;
+                    case "CRE_Doc": return 2;
+                    case "PRO_Doc": return 3;
+                    case "ACK_Doc": return 5;
+                    case "DEL_Doc": return 7;
+                    default: return 0;
+                }
+            }
         }
 
         private bool IsMultiTitleRoyalty
@@ -41,6 +87,10 @@ namespace Utilities
         private string DocumentSelection()
         {
             string numbers = string.Join(", ", (DocumentNumbers ?? new string[0]).Select(n => SharedRoutines.ToLong(n)));
+            if (numbers != "" && SalesDocumentHeadType > 0)
+            {
+                return string.Format("{{Invoice_Head.Inv_No}} in [{0}] and {{Invoice_Head.DocType}} = {1}", numbers, SalesDocumentHeadType);
+            }
             if (numbers == "" || !IsRoyalty) { return ""; }
             bool batch = DocumentType == DocumentTypes.RoyaltyBatchSingle || DocumentType == DocumentTypes.RoyaltyBatchMulti;
             return batch ? string.Format("{{tmp_royaltyheader.Batch_No}} in [{0}] and {{tmp_royaltyheader.MultiTitle}} = {1}", numbers, IsMultiTitleRoyalty ? "true" : "false")

@@ -18,7 +18,14 @@ namespace Utilities
 
         public string[] DocumentNumbers { get; set; }
 
-        public string ReportSource { get; set; }
+        /// <summary>The report file of the documents: the one set, else the one the company's preferences give the document type.</summary>
+        public string ReportSource
+        {
+            get { return string.IsNullOrWhiteSpace(_reportSource) ? ReportFile() : _reportSource; }
+            set { _reportSource = value; }
+        }
+
+        private string _reportSource;
 
         public DocumentTypes DocumentType { get; set; }
     }

@@ -39,11 +39,6 @@ namespace Utilities
 
         public CRM_ContactTypes ContactType { get; set; }
 
-        public bool ConvertTo_Invoice(string[] ordRefs)
-        {
-            throw new NotImplementedException("SOP_Maintenance");
-        }
-
         public bool Convert_SuspendedToActive(string[] recnos)
         {
             throw new NotImplementedException("DISTR_Staged_Orders");
@@ -51,19 +46,9 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public bool DeleteSelectedOrders(string orderRecNos)
-        {
-            throw new NotImplementedException("SOP_Maintenance");
-        }
-
         public bool Delete_Returns(object txtCode)
         {
             throw new NotImplementedException("SOP_Returns");
-        }
-
-        public long DuplicateOrder(object i, double nxtPaperType)
-        {
-            throw new NotImplementedException("SOP_Maintenance");
         }
 
         public bool EnableContactType { get; set; }
@@ -78,8 +63,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Returns");
         }
 
-        public InvoicingGroups GroupOrdersBy_Mode { get { throw new NotImplementedException("SOP_Release"); } }
-
         public NominalLedger NOMINAL { get { throw new NotImplementedException("SOP_OrderLine"); } }
 
         public string ParentCode { get; set; }
@@ -93,10 +76,6 @@ namespace Utilities
         public event EventHandler<EventClasses.Tupple> ReleaseAlert;
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
-        public bool ReleaseOrders(object docType, PaperTypes orderType, object integerValue, object integerValue2, object dateValue, object booleanValue, object dateValue2, object booleanValue2, object booleanValue3, string sQL, bool subscribersOnly, object printerSetting, object booleanValue4, object integerValue3, bool @value, object mANUAL)
-        {
-            throw new NotImplementedException("SOP_Release");
-        }
 
         public event EventHandler ReleaseStart;
         public string ResolveTrackStatus(string txtStatus_ORD, double @value, DateTime today, double @value2, DateTime today2, string @value3, object today3, string @value4, string @value5, string @value6)
@@ -109,35 +88,14 @@ namespace Utilities
             throw new NotImplementedException("SOP_Returns");
         }
 
-        public bool RunDeliveryNote { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public bool SaveSOP_Errors(object code, string @value)
-        {
-            throw new NotImplementedException("SOP_Release");
-        }
-
         public bool SpoolDocuments(string[] pIndexes, PaperTypes paperType, DocumentTypes documentType, object spoolType)
         {
             throw new NotImplementedException("CreateXML");
         }
 
-        public int SpoolOutputType { get { throw new NotImplementedException("SOP_Release"); } }
-
-        public DateTime TransactionDate { get { throw new NotImplementedException("SOP_Release"); } }
-
         public object TransactionPeriod { get; set; }
 
         public object TransactionYear { get; set; }
-
-        public void TransferOrderToAcct(long newOrder, string txtCode)
-        {
-            throw new NotImplementedException("SOP_Maintenance");
-        }
-
-        public bool UpdateReqdByDate(object removeEmptyEntries, object d)
-        {
-            throw new NotImplementedException("SOP_Maintenance");
-        }
 
         public bool UpdateReturnsDetail(string subItems, object item)
         {
@@ -148,12 +106,6 @@ namespace Utilities
         {
             throw new NotImplementedException("SOP_Returns");
         }
-
-        public bool Using2Tier { get { throw new NotImplementedException("SOP_Release"); } }
-
-        public bool eDeliveryActivated { get { throw new NotImplementedException("SOP_Release"); } }
-
-        public object eDeliveryFolder { get { throw new NotImplementedException("SOP_Release"); } }
 
         public DataSet findPastInvoiceOrdersByDocNumber(string txtFind, string accountCode)
         {
@@ -175,11 +127,6 @@ namespace Utilities
             throw new NotImplementedException("SharedDialogs");
         }
 
-        public DataSet getMaintenanceOrders(string filter)
-        {
-            throw new NotImplementedException("SOP_Maintenance");
-        }
-
         public object getReturnsDetails(object txtCode)
         {
             throw new NotImplementedException("SOP_Returns");
@@ -198,11 +145,6 @@ namespace Utilities
         public DataSet getSalesDocument(string docNo, object docType)
         {
             throw new NotImplementedException("SOP_DespatchUpdate");
-        }
-
-        public CheckDateResult CheckFinancialDate(object cboDate)
-        {
-            throw new NotImplementedException("SOP_Release");
         }
 
     }

@@ -9,15 +9,6 @@ namespace Utilities
     public static partial class SharedRoutines
     {
 
-        public static decimal CalculateDiscAmount(object quantity, object unitPrice, object discountRate)
-        {
-            throw new NotImplementedException("SOP_OrderLine");
-        }
-
-        public static bool CanCreateCreditNoteOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
-
-        public static bool CanCreateSalesOrders { get { throw new NotImplementedException("SOP_Maintenance"); } }
-
         public static bool CanDeleteCampaigns { get { throw new NotImplementedException("Marketing"); } }
 
         public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
@@ -35,11 +26,6 @@ namespace Utilities
         public static void FillRoundedRectangle(object graphics, object backKolor, double @value, double @value2, object width, object height, double @value3)
         {
             throw new NotImplementedException("SOP_Preview");
-        }
-
-        public static bool IsAnyCritical()
-        {
-            throw new NotImplementedException("SOP_Utility");
         }
 
         /// <summary>Module check (see FAP_Registry): no module is available.</summary>
@@ -89,16 +75,6 @@ namespace Utilities
         public static int getNextQuestionnaireID()
         {
             throw new NotImplementedException("Questionnaire");
-        }
-
-        public static DataSet getOrderStatusTypes()
-        {
-            throw new NotImplementedException("SOP_Maintenance");
-        }
-
-        public static DataSet getOrderTypes()
-        {
-            throw new NotImplementedException("SOP_Maintenance");
         }
 
         public static DataSet getPasswordLevels()
@@ -169,26 +145,14 @@ namespace Utilities
 
         public static bool READ_ERROR_LOGS { get { throw new NotImplementedException("EWI_Options"); } }
 
-        public static bool UseSaleTypeInvoices { get { throw new NotImplementedException("SharedDialogs"); } }
-
         public static DataSet getAcctTypeRecords_NonSubscriptionsOnly()
         {
             throw new NotImplementedException("CRM_TransitionEditor");
         }
 
-        public static string getDocSaleType(object ordNo)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
         public static string getLocationAddress(object cboLocn)
         {
             throw new NotImplementedException("POP_Order");
-        }
-
-        public static string getSaleTypeReportFile(object docNos, object invoice)
-        {
-            throw new NotImplementedException("SharedDialogs");
         }
 
         public static string getUserEmailSignature(string uSERID)
@@ -197,18 +161,6 @@ namespace Utilities
         }
 
         public static bool CanAutomateEcommerce { get { throw new NotImplementedException("eCommerce"); } }
-
-        public static bool UsePostageByArea { get { throw new NotImplementedException("SOP_Order"); } }
-
-        public static object getTaxRate(object i)
-        {
-            throw new NotImplementedException("SOP_Order");
-        }
-
-        public static object getTaxTitle(object i)
-        {
-            throw new NotImplementedException("SOP_Order");
-        }
 
         public static bool CanUpdateProdWorkflow { get { throw new NotImplementedException("ProductionsNEW"); } }
 

@@ -24,7 +24,7 @@ namespace Utilities
         }
 
         /// <summary>A DataSet of key and text columns holding the pairs given (key, text, key, text...).</summary>
-        private static DataSet KeyTextList(params string[] pairs)
+        internal static DataSet KeyTextList(params string[] pairs)
         {
             DataSet ds = new DataSet();
             DataTable table = ds.Tables.Add("List");

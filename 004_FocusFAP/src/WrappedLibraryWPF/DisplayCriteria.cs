@@ -53,6 +53,15 @@ namespace WrappedLibraryWPF
                 {
                     continue;
                 }
+                string type = ((string)e.Item1.Attribute("type") ?? string.Empty).ToLowerInvariant();
+                if (type == "multinumeric" || type == "multitext")
+                {
+                    // Several values delimited by semicolons: any one of them (numbers only in a numeric list).
+                    string[] values = from.Split(';').Select(v => v.Trim()).Where(v => v.Length > 0 && (type == "multitext" || decimal.TryParse(v, NumberStyles.Number, CultureInfo.CurrentCulture, out decimal n))).ToArray();
+                    parts.Add(values.Length == 0 ? string.Format("{0} = {1}", field, type == "multitext" ? "''" : "0")
+                        : "(" + string.Join(" OR ", values.Select(v => string.Format("{0} = {1}", field, Literal(v, type == "multinumeric")))) + ")");
+                    continue;
+                }
                 if (from.Length > 0 && to.Length > 0)
                 {
                     parts.Add(string.Format("{0} BETWEEN {1} AND {2}", field, Literal(from, numeric), Literal(to, numeric)));

@@ -1,0 +1,192 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Library;
+using NortaLor.Views;
+using Utilities;
+using Xunit;
+
+namespace NortaLor.Tests
+{
+    /// <summary>
+    /// Sales orders behind the licence check: the main window's order and release handlers open their screens, orders
+    /// are entered and saved through the order window, and releases post invoices and credit notes to the ledgers and
+    /// move the stock (company 1601, invoices with real-time nominal posting).
+    /// </summary>
+    public class SalesOrdersTests : IDisposable
+    {
+        private const int Company = 1601;
+        private const string User = "SOPTEST";
+        private readonly frmMainNew main;
+
+        public SalesOrdersTests()
+        {
+            Harness.SignOn(Company, User);
+            Sql("INSERT INTO [OtherPrefers] ([CompanyRecNo], [NOT_EOM_Post]) VALUES (@p0, 1)", Company);
+            Sql("INSERT INTO [Fin_Period] ([CompanyRecNo], [Nominal_Year], [Nominal_Period], [Sales_Year], [Sales_Period]) VALUES (@p0, 2026, 3, 2026, 3)", Company);
+            Sql("INSERT INTO [CurrencyNotes] ([CompanyRecNo], [ccode], [native], [rates]) VALUES (@p0, 'GBP', 1, 1)", Company);
+            Sql("INSERT INTO [Taxes] ([CompanyRecNo], [Code], [Title], [Rate]) VALUES (@p0, 'Z', 'Zero', 0), (@p0, 'S', 'Standard', 20)", Company);
+            Sql("INSERT INTO [ControlAccts] ([CompanyRecNo], [DebtorsCtrl], [SalesVatCtrl]) VALUES (@p0, '1100', '2200')", Company);
+            Sql("INSERT INTO [MiscCodes] ([CompanyRecNo], [Type], [Description], [Description2]) VALUES (@p0, 20, 'MAIN', 'Warehouse')", Company);
+            Sql("INSERT INTO [SOP_Prefers] ([CompanyRecNo], [ReserveOnEntry], [OrderSource], [SpoolType]) VALUES (@p0, 1, 'PHONE', 1)", Company);
+            Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [BKTitle], [ISBN], [Tax], [Sell_Price0], [Weight], [Sales_Nominal], [Obsolete], [IsNonStock], [Published]) VALUES " +
+                "(@p0, 'BK1', 'First Title', '9780306406157', 'S', 10, 0.5, '4000', 0, 0, 1), (@p0, 'BK2', 'Second Title', '9781861972712', 'Z', 20, 0.25, '4000', 0, 0, 1)", Company);
+            Sql("INSERT INTO [Locn_Qty] ([CompanyRecNo], [Stock_Code], [Location], [Qty], [Reserved_Qty]) VALUES (@p0, 'BK1', 'MAIN', 10, 0), (@p0, 'BK2', 'MAIN', 5, 0)", Company);
+            Sql("UPDATE [Stock_Rec] SET [ActualStock] = 10 WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company);
+            Sql("UPDATE [Stock_Rec] SET [ActualStock] = 5 WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK2'", Company);
+            Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [AcctType], [BizRelate], [Type_Code], [SaleType], [CurrencyCode], [Tax], [OverInvTax], [PriceNo], [Discount], [Suspended], [CredLimit]) VALUES " +
+                "(@p0, 'CUST1', 'Bookshop One', 'SL', 0, 'TRADE', 'RETAIL', 'GBP', 'S', 0, 0, 10, 0, 0), (@p0, 'STOP1', 'Stopped Books', 'SL', 0, 'TRADE', 'RETAIL', 'GBP', 'S', 0, 0, 0, 1, 0), " +
+                "(@p0, 'LIM1', 'Limited Books', 'SL', 0, 'TRADE', 'RETAIL', 'GBP', 'S', 0, 0, 0, 0, 50)", Company);
+            main = Harness.OpenMain();
+        }
+
+        public void Dispose()
+        {
+            Harness.CloseMain(main);
+        }
+
+        private static void Sql(string sql, params object[] values)
+        {
+            Harness.Sql(sql, values);
+        }
+
+        private static object Value(string sql, params object[] values)
+        {
+            return Harness.Value(sql, values);
+        }
+
+        private static string Rows(string sql, params object[] values)
+        {
+            return string.Join("|", Harness.Rows(sql, values).Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray.Select(v => v is decimal ? ((decimal)v).ToString("0.00") : Convert.ToString(v)))));
+        }
+
+        /// <summary>Runs the main window's handler and gives the screen of the type it opened.</summary>
+        private Control Open(string handler, string screenType)
+        {
+            Harness.Call(main, handler, main, EventArgs.Empty);
+            Application.DoEvents();
+            return main.MdiChildren.Where(f => !f.IsDisposed).SelectMany(f => f.Controls.Cast<Control>()).Last(c => c.GetType().Name == screenType);
+        }
+
+        private static void Set(object owner, string property, object value)
+        {
+            owner.GetType().GetProperty(property, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).SetValue(owner, value);
+            Application.DoEvents();
+        }
+
+        /// <summary>Types the text into a cell of the recorder as the user does (the cell's edit ends, so the line validates).</summary>
+        private static void Type(TreeRecorder recorder, int row, int column, string text)
+        {
+            DataGridView grid = Harness.Field<DataGridView>(recorder, "Grid");
+            while (grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow) <= row) { recorder.AddRow(new string[0]); }
+            grid.CurrentCell = grid[column, row];
+            grid.BeginEdit(true);
+            if (grid.EditingControl != null) { grid.EditingControl.Text = text; }
+            else { grid.CurrentCell.Value = text; }
+            grid.EndEdit();
+            Application.DoEvents();
+        }
+
+        /// <summary>A new invoice order for the account, with lines of (stock, quantity) entered in the order window; gives the window.</summary>
+        private Control EnterOrder(string handler, string account, params object[] lines)
+        {
+            Control order = Open(handler, "SOP_Order");
+            Set(order, "AccountCode", account);
+            TreeRecorder grid = Harness.Field<TreeRecorder>(order, "gridEditor1");
+            for (int i = 0; i < lines.Length; i += 2)
+            {
+                Type(grid, i / 2, 1, (string)lines[i]);
+                Type(grid, i / 2, 3, lines[i + 1].ToString());
+            }
+            return order;
+        }
+
+        private static long Save(Control order)
+        {
+            long reference = Harness.Field<long>(order, "_OrderReference");
+            ((RecordBrowser)order).SaveRecord();
+            Application.DoEvents();
+            return reference;
+        }
+
+
+        /// <summary>The release window the main window's release handler opened (a popup titled "Releasing ...").</summary>
+        private Control OpenRelease(string handler, string title)
+        {
+            Harness.Call(main, handler, main, EventArgs.Empty);
+            Application.DoEvents();
+            Form popup = Application.OpenForms.Cast<Form>().Last(f => f.Text == title && f.Visible);
+            return Descendants(popup).First(c => c.GetType().Name == "SOP_Release");
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in Descendants(c)) { yield return d; }
+            }
+        }
+
+        /// <summary>Releases the orders with the release window opened by the handler: the orders typed in as specific orders, released with the user's OK.</summary>
+        private string[] Release(string handler, string title, params long[] orders)
+        {
+            Control release = OpenRelease(handler, title);
+            Set(release, "SelectedOrders", string.Join(";", orders) + ";");
+            string[] shown = Harness.Answering("OK", () => Harness.Click(release, "btnRelease"));
+            release.FindForm()?.Close();
+            return shown;
+        }
+
+        /// <summary>A report file of the stand-in engine for sales documents, set as the company's report file of the kind (SOP_Prefers).</summary>
+        private static string ReportFile(string field)
+        {
+            string report = Path.Combine(Path.GetTempPath(), "SalesDocument1601" + field + ".rpt");
+            File.WriteAllText(report, "<Report><Table Name=\"Invoice_Head\" Location=\"Invoice_Head\"/><Table Name=\"Invoice_Details\" Location=\"Invoice_Details\"/></Report>");
+            Sql("UPDATE [SOP_Prefers] SET [" + field + "] = @p1 WHERE [CompanyRecNo] = @p0", Company, report);
+            return report;
+        }
+
+        [Fact]
+        public void AnInvoiceOrderOfTwoLinesIsSavedAndReservesItsStock()
+        {
+            Control order = EnterOrder("btnSOP_INV_Click", "CUST1", "BK1", 3, "BK2", 2);
+            Assert.Contains("New Invoice Order", Harness.Windows(main));
+            long reference = Save(order);
+
+            Assert.Equal("0 CUST1 Active RETAIL TRADE PHONE GBP", Rows("SELECT [DocType], [Cust_Code], [Status], [SaleType], [AcctType], [Source], [CurrencyCode] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1", Company, reference));
+            // Prices from the titles, the account's 10% discount, tax codes from the titles; both lines reserve their stock.
+            Assert.Equal("BK1 3 10.00 10.00 S 4000 Active True|BK2 2 20.00 10.00 Z 4000 Active True",
+                Rows("SELECT [Stock_Code], [Quantity], [Price_Amt], [Disc_Rate], [TaxCode], [Nominal], [Status], [Reserved] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1 ORDER BY [RecNo]", Company, reference));
+            Assert.Equal("BK1 3|BK2 2", Rows("SELECT [Stock_Code], [Reserved_Qty] FROM [Locn_Qty] WHERE [CompanyRecNo] = @p0 ORDER BY [Stock_Code]", Company));
+        }
+
+        [Fact]
+        public void ReleasingAnInvoiceOrderPostsTheInvoiceIssuesTheStockAndWritesTheDocument()
+        {
+            ReportFile("INV_Doc");
+            long reference = Save(EnterOrder("btnSOP_INV_Click", "CUST1", "BK1", 3, "BK2", 2));
+            string spool = SharedRoutines.SalesSpoolPath;
+            foreach (string old in Directory.GetFiles(spool, "invoice_*.pdf")) { File.Delete(old); }
+
+            Release("btnRelInv_Click", "Releasing Invoice...", reference);
+
+            // 3 x 10 less 10% = 27.00 at 20% tax (5.40) and 2 x 20 less 10% = 36.00 at zero tax.
+            string invoice = Convert.ToString(Value("SELECT [Doc_No] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1 LIMIT 1", Company, reference));
+            Assert.Equal("Done Done", Rows("SELECT GROUP_CONCAT([Status] SEPARATOR ' ') FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1", Company, reference));
+            Assert.Equal("Done", Value("SELECT [Status] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1", Company, reference));
+            Assert.Equal("1 1 CUST1 63.00 5.40 68.40", Rows("SELECT [Type], [DocType], [Account], [Amount], [TaxAmt], [Total] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Type] = 1 AND [DOC_Ref] = @p1", Company, invoice));
+            Assert.Equal("BK1 3 27.00 S 5.40|BK2 2 36.00 Z 0.00", Rows("SELECT [Stock_Code], [Stock_Qty], [Amount], [TaxCode], [TaxAmt] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Type] = 2 AND [DOC_Ref] = @p1 ORDER BY [RecNo]", Company, invoice));
+            Assert.Equal("68.40 68.40", Rows("SELECT SUM([DB_Amount]), SUM([CR_Amount]) FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 AND [Reference] = @p1", Company, invoice));
+            Assert.Equal("68.40", Rows("SELECT SUM([DB_Amount]) FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 AND [Reference] = @p1 AND [Nom_Code] = '1100'", Company, invoice));
+            Assert.Equal("BK1 -3|BK2 -2", Rows("SELECT [Stock_Code], [Qty] FROM [Stock_Trans] WHERE [CompanyRecNo] = @p0 ORDER BY [Stock_Code]", Company));
+            Assert.Equal("BK1 7 0|BK2 3 0", Rows("SELECT [Stock_Code], [Qty], [Reserved_Qty] FROM [Locn_Qty] WHERE [CompanyRecNo] = @p0 ORDER BY [Stock_Code]", Company));
+            Assert.Equal("1 CUST1 63.00 5.40 2", Rows("SELECT CAST(h.[DocType] AS INT), h.[Acct_Code], h.[Goods], h.[VAT], (SELECT COUNT(*) FROM [Invoice_Details] d WHERE d.[CompanyRecNo] = h.[CompanyRecNo] AND d.[Inv_No] = h.[Inv_No] AND d.[DocType] = 1) " +
+                "FROM [Invoice_Head] h WHERE h.[CompanyRecNo] = @p0 AND h.[Inv_No] = @p1", Company, invoice));
+            string document = File.ReadAllText(Path.Combine(spool, "invoice_" + invoice + ".pdf"));
+            Assert.Contains("{Invoice_Head.Inv_No} in [" + invoice + "] and {Invoice_Head.DocType} = 1", document);
+        }
+    }
+}
