@@ -3048,6 +3048,36 @@ ALTER TABLE [AcctTypes] ADD COLUMN IF NOT EXISTS [Postage_1st] DECIMAL(18,4) NUL
 ALTER TABLE [Campaign] ADD COLUMN IF NOT EXISTS [Discount] DECIMAL(18,4) NULL DEFAULT 0;
 ALTER TABLE [SaleTypes] ADD COLUMN IF NOT EXISTS [INV_Doc] VARCHAR(255) NULL DEFAULT '',
   ADD COLUMN IF NOT EXISTS [DEL_Doc] VARCHAR(255) NULL DEFAULT '';
+-- Returns approval letters: their totals, who wrote them and the credit note order raised from them; their lines.
+ALTER TABLE [Retns_Ord_Head] ADD COLUMN IF NOT EXISTS [Goods] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [VAT] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Ord_Ref] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [UserID] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Retns_Ord_Head] MODIFY COLUMN [Address] TEXT NULL;
+CREATE TABLE IF NOT EXISTS [Retns_Ord_Detail] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Retn_Code] VARCHAR(255) NULL DEFAULT '',
+  [Order_ID] INT NULL DEFAULT 0,
+  [Reason_Code] VARCHAR(255) NULL DEFAULT '',
+  [Retn_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Qty_Returned] INT NULL DEFAULT 0,
+  [Qty_Authorised] INT NULL DEFAULT 0,
+  [Qty_Remainder] INT NULL DEFAULT 0,
+  [UpdateSTK] BOOLEAN NULL DEFAULT 0,
+  [Description] TEXT NULL,
+  [Cust_Code] VARCHAR(255) NULL DEFAULT '',
+  [Stock_Code] VARCHAR(255) NULL DEFAULT '',
+  [Disc_Rate] DECIMAL(18,4) NULL DEFAULT 0,
+  [Price_Amt] DECIMAL(18,4) NULL DEFAULT 0,
+  [Invoiced_Qty] INT NULL DEFAULT 0,
+  [Cust_Ref] VARCHAR(255) NULL DEFAULT '',
+  [TaxCode] VARCHAR(255) NULL DEFAULT '',
+  [PostChg] DECIMAL(18,4) NULL DEFAULT 0,
+  [Location] VARCHAR(255) NULL DEFAULT '',
+  [Invoice_Date] DATETIME NULL,
+  KEY ix_Retns_Ord_Detail ([CompanyRecNo], [Retn_Code](100))
+);
 
 -- Tables and columns that the screens of Purchase orders read and write.
 --

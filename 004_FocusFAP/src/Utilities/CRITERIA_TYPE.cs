@@ -1,12 +1,12 @@
 namespace Utilities
 {
-    /// <summary>The kinds of criteria the criteria panels offer; the names screens choose their options by share the value of the entry that filters on the same field (customer codes, order references, products, specific orders).</summary>
+    /// <summary>The kinds of criteria the criteria panels offer; the names screens choose their options by share the value of the entry that filters on the same field (customer codes, order references, products, specific orders, released documents).</summary>
     public enum CRITERIA_TYPE
     {
         ACC_CODE = 0,
         ACCOUNTS = 1,
         AcctCode = 2,
-        All_Movements = 3,
+        All_Movements = STOCK_QTY_BALANCE_VAL,
         ByAgentCode = 4,
         ByChequeNoRange = 5,
         ByCode = ACC_CODE,
@@ -37,7 +37,7 @@ namespace Utilities
         Location = 31,
         MULTIIORDER = 32,
         MULTISTOCK = 33,
-        Not_Picked = 34,
+        Not_Picked = STOCK_CODE,
         ORDER_DATE = 35,
         ORDER_NO = 36,
         OrderNos = 37,
@@ -71,7 +71,7 @@ namespace Utilities
         SELECT_SPECIFIC_ORDERS = MULTIIORDER,
         SOURCE = 66,
         Source = 67,
-        Specific = 68,
+        Specific = ACC_CODE,
         SPONSOR_COMPANIES = 69,
         STAFF_PROC = 70,
         STAFF_UPDATED = 71,

@@ -87,6 +87,10 @@ namespace Utilities
         private string DocumentSelection()
         {
             string numbers = string.Join(", ", (DocumentNumbers ?? new string[0]).Select(n => SharedRoutines.ToLong(n)));
+            if (SalesDocumentField == "RETN_Doc")
+            {
+                return string.Format("{{Retns_Ord_Head.Retn_Code}} in [{0}]", string.Join(", ", (DocumentNumbers ?? new string[0]).Select(n => "'" + (n ?? "").Replace("'", "''") + "'")));
+            }
             if (numbers != "" && SalesDocumentHeadType > 0)
             {
                 return string.Format("{{Invoice_Head.Inv_No}} in [{0}] and {{Invoice_Head.DocType}} = {1}", numbers, SalesDocumentHeadType);

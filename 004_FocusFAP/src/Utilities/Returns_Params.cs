@@ -1,48 +1,86 @@
 using System;
-using EventClasses;
-using FocusFAPInterfaces;
+using System.Data;
 
 namespace Utilities
 {
-    /// <summary>The Returns Params routines the screens call.</summary>
+    /// <summary>
+    /// A line offered for return: an invoiced order line (Sales_Ord_Detail, released as an invoice) found by its
+    /// record number, or a line entered ad hoc; its account, stock, location, quantities, reason, price and tax.
+    /// </summary>
     public class Returns_Params
     {
+        /// <summary>The invoiced order line <paramref name="row"/> offered for return of <paramref name="value"/> copies for the reason given (back into stock when the company puts returns back).</summary>
         public Returns_Params(object row, object defaultCreditReason, double @value)
         {
+            OrderID = SharedRoutines.ToLong(row);
+            ReasonCode = Convert.ToString(defaultCreditReason) ?? "";
+            Quantity = (int)@value;
+            DataTable t = SharedRoutines.MainRows("SELECT d.*, IFNULL(h.[Input_Date], d.[Doc_Date]) AS [Ordered] FROM [Sales_Ord_Detail] d LEFT JOIN [Sales_Ord_Head] h " +
+                "ON h.[CompanyRecNo] = d.[CompanyRecNo] AND h.[Ord_Ref] = d.[Ord_Ref] WHERE d.[CompanyRecNo] = @p0 AND d.[RecNo] = @p1", Database.DatabaseHandlers.CompanyCode, OrderID);
+            if (t.Rows.Count == 0) { return; }
+            DataRow r = t.Rows[0];
+            CustomerCode = Convert.ToString(r["Cust_Code"]);
+            StockCode = Convert.ToString(r["Stock_Code"]);
+            Location = Convert.ToString(r["Location"]);
+            Description = Convert.ToString(r["Description"]);
+            CustomerReference = Convert.ToString(r["Cust_Ref"]);
+            TaxCode = Convert.ToString(r["TaxCode"]);
+            UnitPrice = SharedRoutines.ToDecimal(r["Price_Amt"]);
+            DiscountRate = SharedRoutines.ToDouble(r["Disc_Rate"]);
+            Postage = 0;
+            InvoicedQty = SharedRoutines.ToInteger(r["Quantity"]);
+            InvoiceDate = r["Doc_Date"] == DBNull.Value ? SharedRoutines.ToDateTime(r["Ordered"]) : SharedRoutines.ToDateTime(r["Doc_Date"]);
+            UpdateStock = SharedRoutines.ToBoolean(SharedRoutines.MainValue("SELECT [RetRestock] FROM [SOP_Prefers] WHERE [CompanyRecNo] = @p0 LIMIT 1", Database.DatabaseHandlers.CompanyCode));
         }
 
+        /// <summary>A line returned ad hoc (not from an invoiced order line) with the values entered.</summary>
         public Returns_Params(double @value, string acctCode, string stkLocn, string stkCode, string reason, double qty, string _DESCR_INDEX, string _CREF_INDEX, string _TAXC_INDEX, object _PRICE_INDEX, object _DISC_INDEX, object _POST_INDEX, object _DATE_INDEX, double qty2, object _UPDATE_INDEX)
         {
+            OrderID = (long)@value;
+            CustomerCode = acctCode ?? "";
+            Location = stkLocn ?? "";
+            StockCode = stkCode ?? "";
+            ReasonCode = reason ?? "";
+            Quantity = (int)qty;
+            Description = _DESCR_INDEX ?? "";
+            CustomerReference = _CREF_INDEX ?? "";
+            TaxCode = _TAXC_INDEX ?? "";
+            UnitPrice = SharedRoutines.ToDecimal(_PRICE_INDEX);
+            DiscountRate = SharedRoutines.ToDouble(_DISC_INDEX);
+            Postage = SharedRoutines.ToDecimal(_POST_INDEX);
+            InvoiceDate = SharedRoutines.ToDateTime(_DATE_INDEX);
+            InvoicedQty = (int)qty2;
+            UpdateStock = SharedRoutines.ToBoolean(_UPDATE_INDEX);
         }
 
-        public string CustomerCode { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
+        public string CustomerCode { get; private set; } = "";
 
-        public object CustomerReference { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
+        public string CustomerReference { get; private set; } = "";
 
-        public object Description { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
+        public string Description { get; private set; } = "";
 
-        public object DiscountRate { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
+        public double DiscountRate { get; private set; }
 
-        public object InvoiceDate { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
+        public DateTime InvoiceDate { get; private set; }
 
-        public object InvoicedQty { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
+        public int InvoicedQty { get; private set; }
 
-        public object Location { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
+        public string Location { get; private set; } = "";
 
-        public object OrderID { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
+        public long OrderID { get; private set; }
 
-        public object Postage { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
+        public decimal Postage { get; private set; }
 
-        public object Quantity { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
+        public int Quantity { get; private set; }
 
-        public object ReasonCode { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
+        public string ReasonCode { get; private set; } = "";
 
-        public string StockCode { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
+        public string StockCode { get; private set; } = "";
 
-        public string TaxCode { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
+        public string TaxCode { get; private set; } = "";
 
-        public object UnitPrice { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
+        public decimal UnitPrice { get; private set; }
 
-        public object UpdateStock { get { throw new NotImplementedException("SOP_ReturnsSEL"); } }
+        public bool UpdateStock { get; private set; }
     }
 }

@@ -456,10 +456,30 @@ namespace Utilities
             return SharedRoutines.MainValue("SELECT [Doc_Date] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1", SopCompany, SharedRoutines.ToLong(ordNo)) ?? DBNull.Value;
         }
 
-        /// <summary>The quantity of the order line.</summary>
-        public long getOrderDetailQuantity(string iD)
+        /// <summary>The physical quantity of the stock at the location.</summary>
+        public int getLocationQty(string stockCode, string stkLocn)
         {
-            return SharedRoutines.ToLong(SharedRoutines.MainValue("SELECT [Quantity] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1", SopCompany, SharedRoutines.ToLong(iD)));
+            return STOCK.getLocationQty(stockCode, stkLocn);
+        }
+
+        /// <summary>The account's invoice orders released on the invoice number given: order reference, invoice, date, lines and value.</summary>
+        public DataSet findPastInvoiceOrdersByDocNumber(string txtFind, string accountCode)
+        {
+            return PastInvoiceOrders("d.[Doc_No] = @p2", txtFind, accountCode);
+        }
+
+        /// <summary>The account's invoice orders released with a line of the stock code given (or beginning with it).</summary>
+        public DataSet findPastInvoiceOrdersByStockCode(string txtFind, string accountCode)
+        {
+            return PastInvoiceOrders("d.[Stock_Code] LIKE CONCAT(@p2, '%')", txtFind, accountCode);
+        }
+
+        private static DataSet PastInvoiceOrders(string condition, string find, string accountCode)
+        {
+            return SharedRoutines.MainSet("SELECT d.[Ord_Ref] AS [Order], MAX(d.[Doc_No]) AS [Invoice], MAX(d.[Doc_Date]) AS [Invoice Date], COUNT(*) AS [Lines], " +
+                "SUM(ROUND(d.[Quantity] * d.[Price_Amt] * (1 - IFNULL(d.[Disc_Rate], 0) / 100), 2)) AS [Goods] FROM [Sales_Ord_Detail] d WHERE d.[CompanyRecNo] = @p0 AND d.[Cust_Code] = @p1 " +
+                "AND d.[DocType_Det] = 0 AND d.[Status] = 'Done' AND d.[Ord_Ref] IN (SELECT d.[Ord_Ref] FROM [Sales_Ord_Detail] d WHERE d.[CompanyRecNo] = @p0 AND d.[Cust_Code] = @p1 AND " + condition + ") " +
+                "GROUP BY d.[Ord_Ref] ORDER BY d.[Ord_Ref] DESC", SopCompany, accountCode ?? "", (find ?? "").Trim());
         }
 
         /// <summary>The documents the order's lines were released on (line, stock, quantity, status, document number and date), by line.</summary>

@@ -85,7 +85,7 @@ namespace Utilities
         {
             try
             {
-                return SharedRoutines.MainExecute("INSERT INTO [SOP_Errors] ([CompanyRecNo], [Code], [Description], [Date], [UserID]) VALUES (@p0, @p1, @p2, NOW(), @p3)",
+                return SharedRoutines.MainExecute("INSERT INTO [SOP_Errors] ([CompanyRecNo], [Code], [Description], [Date], [UserID]) VALUES (@p0, @p1, @p2, CURDATE(), @p3)",
                     SopCompany, SharedRoutines.ToLong(code), @value ?? "", DatabaseHandlers.USERID) > 0;
             }
             catch (Exception ex)
@@ -447,6 +447,18 @@ namespace Utilities
                 foreach (string number in numbers) { ReleaseError(0, string.Format("The {0} {1} was released but not spooled: {2}", DocumentName(paper), number, ex.Message)); }
                 return false;
             }
+        }
+
+        /// <summary>
+        /// The documents of the Invoice_Head type (1 invoices, 2 credit notes, 3 proformas, 7 delivery notes, 8 picking
+        /// notes) released for the account (all accounts when blank), latest first: number, date, account, order,
+        /// goods, tax, total and who released them.
+        /// </summary>
+        public DataSet getReleasedDocuments(int docType, string accountCode)
+        {
+            return SharedRoutines.MainSet("SELECT [Inv_No] AS [Document], [Inv_Date] AS [Date], [Acct_Code] AS [Account], [Ord_Ref] AS [Order], [SaleType] AS [Sale Type], " +
+                "[Goods], [VAT], [Total], [FX_Code] AS [Currency], [UserID] AS [Released By] FROM [Invoice_Head] WHERE [CompanyRecNo] = @p0 AND [DocType] = @p1 " +
+                "AND (@p2 = '' OR [Acct_Code] = @p2) ORDER BY [Inv_Date] DESC, [Inv_No] DESC", SopCompany, docType, accountCode ?? "");
         }
 
         /// <summary>The document type the viewer shows the kind of document as.</summary>

@@ -46,22 +46,7 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public bool Delete_Returns(object txtCode)
-        {
-            throw new NotImplementedException("SOP_Returns");
-        }
-
         public bool EnableContactType { get; set; }
-
-        public void FillReturnsDetailHandler(object qhs, object i, long retn_Code, string i2, string i3, object i4, object i5, object i6, object i7, string i8, string i9, string i10, object i11, object i12, object i13, string i14, string i15, object i16, string i17, object i18, object totals)
-        {
-            throw new NotImplementedException("SOP_ReturnsSEL");
-        }
-
-        public void FillReturnsHeaderHandler(object lste, string accountId, long reference, object sopTotals, bool @value)
-        {
-            throw new NotImplementedException("SOP_Returns");
-        }
 
         public NominalLedger NOMINAL { get { throw new NotImplementedException("SOP_OrderLine"); } }
 
@@ -83,11 +68,6 @@ namespace Utilities
             throw new NotImplementedException("EWI_options");
         }
 
-        public bool ReturnsSavedToSOP(object txtCode)
-        {
-            throw new NotImplementedException("SOP_Returns");
-        }
-
         public bool SpoolDocuments(string[] pIndexes, PaperTypes paperType, DocumentTypes documentType, object spoolType)
         {
             throw new NotImplementedException("CreateXML");
@@ -96,51 +76,6 @@ namespace Utilities
         public object TransactionPeriod { get; set; }
 
         public object TransactionYear { get; set; }
-
-        public bool UpdateReturnsDetail(string subItems, object item)
-        {
-            throw new NotImplementedException("SOP_Returns");
-        }
-
-        public void UpdateReturnsHeader(object lst, string subItems, long sopNumber)
-        {
-            throw new NotImplementedException("SOP_Returns");
-        }
-
-        public DataSet findPastInvoiceOrdersByDocNumber(string txtFind, string accountCode)
-        {
-            throw new NotImplementedException("SOP_Order_LoadInvoice");
-        }
-
-        public DataSet findPastInvoiceOrdersByStockCode(string txtFind, string accountCode)
-        {
-            throw new NotImplementedException("SOP_Order_LoadInvoice");
-        }
-
-        public object getCreditReasons()
-        {
-            throw new NotImplementedException("SOP_ReturnsSEL");
-        }
-
-        public int getLocationQty(string stockCode, string stkLocn)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
-        public object getReturnsDetails(object txtCode)
-        {
-            throw new NotImplementedException("SOP_Returns");
-        }
-
-        public DataSet getReturns_OrderSummary(string acctCode, string stkCode)
-        {
-            throw new NotImplementedException("SOP_ReturnsFind");
-        }
-
-        public DataSet getReturns_SOD(string usedCriteria)
-        {
-            throw new NotImplementedException("SOP_ReturnsFind");
-        }
 
         public DataSet getSalesDocument(string docNo, object docType)
         {

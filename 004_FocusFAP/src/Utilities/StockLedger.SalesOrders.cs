@@ -1,6 +1,6 @@
 namespace Utilities
 {
-    /// <summary>What the sales order screens ask of a title: its weight, whether it is sold as a subscription or unpriced, and what a location holds of it.</summary>
+    /// <summary>What the sales order screens ask of a title: its weight, whether it is published, sold as a subscription or unpriced, and what a location holds of it.</summary>
     public partial class StockLedger
     {
         /// <summary>The weight of one of the stock.</summary>
@@ -19,6 +19,14 @@ namespace Utilities
         public bool IsUnPricedProduct(object stockCode)
         {
             return SharedRoutines.ToBoolean(StockField(StkText(stockCode), "UnpricedProduct"));
+        }
+
+        /// <summary>Whether the stock is published: flagged so, or its publication date has come.</summary>
+        public bool IsPublished(string stockCode)
+        {
+            if (SharedRoutines.ToBoolean(StockField(stockCode, "Published"))) { return true; }
+            System.DateTime published = SharedRoutines.ToDateTime(StockField(stockCode, "Pub_Date"));
+            return published > SharedRoutines.ZeroDate && published <= System.DateTime.Today;
         }
 
         /// <summary>What the location holds of the stock: in stock, reserved and free to sell.</summary>

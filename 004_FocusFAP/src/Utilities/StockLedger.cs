@@ -14,11 +14,6 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public bool IsPublished(string stockCode)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
         public string getCoverTypeName(string formCode)
         {
             throw new NotImplementedException("ProductionCosts");
