@@ -1,19 +1,23 @@
 namespace Utilities
 {
-    /// <summary>The kinds of backorderaction the screens pick from.</summary>
+    /// <summary>
+    /// What is done with an order or line the stock or credit checks stop: the alert's choices (carry on, back-order,
+    /// reject, part order) share their values with the names the order screens test them by (a rejected or abandoned
+    /// order or line, one back-ordered with its reservations removed, one split into what is available and the rest).
+    /// </summary>
     public enum BackOrderAction
     {
         AbandonAction = 0,
-        Backorder = 1,
+        Reject = AbandonAction,
+        RejectOrder = AbandonAction,
         BackOrder = 2,
+        Backorder = BackOrder,
+        IgnoreOrder = BackOrder,
         CarryOn = 3,
         Ignore = 4,
-        IgnoreOrder = 5,
         OK = 6,
-        Partial = 7,
         PartOrder = 8,
-        Reject = 9,
-        RejectOrder = 10,
+        Partial = PartOrder,
         SplitOrder = 11
     }
 }
