@@ -188,5 +188,52 @@ namespace NortaLor.Tests
             string document = File.ReadAllText(Path.Combine(spool, "invoice_" + invoice + ".pdf"));
             Assert.Contains("{Invoice_Head.Inv_No} in [" + invoice + "] and {Invoice_Head.DocType} = 1", document);
         }
+
+        /// <summary>Selects the rows of the maintenance list whose order references are given.</summary>
+        private static void SelectOrders(Control maintenance, params long[] orders)
+        {
+            DataGridView grid = Harness.Field<DataGridView>(Harness.Field<GridReport>(maintenance, "grdOrders"), "_grid");
+            grid.ClearSelection();
+            foreach (DataGridViewRow row in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow && orders.Contains(Convert.ToInt64(r.Cells[0].Value))))
+            {
+                row.Selected = true;
+            }
+        }
+
+        /// <summary>Runs a command of a screen as the user answers yes; the fulfilment module's stage rules that follow a change of orders are not this module's.</summary>
+        private static void Command(Control screen, string handler, string answer = "Yes")
+        {
+            try
+            {
+                Harness.Answering(answer, () => Harness.Call(screen, handler, null, EventArgs.Empty));
+            }
+            catch (Exception ex) when (ex.InnerException is NotImplementedException && ex.Message == "DISTR_Staged_Orders")
+            {
+            }
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void MaintenanceListsOrdersConvertsAProformaAndDeletesAnOrder()
+        {
+            long proforma = Save(EnterOrder("btnSOP_PRO_Click", "CUST1", "BK1", 2));
+            long invoice = Save(EnterOrder("btnSOP_INV_Click", "CUST1", "BK2", 1));
+            Control maintenance = Open("btnSOP_Click", "SOP_Maintenance");
+            ((RecordBrowser)maintenance).ReLoadRecord();
+            Application.DoEvents();
+            Assert.Equal(2, Harness.Field<GridReport>(maintenance, "grdOrders").RowCount);
+
+            SelectOrders(maintenance, proforma);
+            Command(maintenance, "cmd_ConvertToINV_Executed");
+            Assert.Equal("0 0", Rows("SELECT h.[DocType], d.[DocType_Det] FROM [Sales_Ord_Head] h JOIN [Sales_Ord_Detail] d ON d.[CompanyRecNo] = h.[CompanyRecNo] AND d.[Ord_Ref] = h.[Ord_Ref] WHERE h.[CompanyRecNo] = @p0 AND h.[Ord_Ref] = @p1", Company, proforma));
+
+            // Deleting the invoice order gives back the stock its line reserved.
+            Assert.Equal("1", Rows("SELECT [Reserved_Qty] FROM [Locn_Qty] WHERE [CompanyRecNo] = @p0 AND [Stock_Code] = 'BK2'", Company));
+            ((RecordBrowser)maintenance).ReLoadRecord();
+            SelectOrders(maintenance, invoice);
+            Harness.Answering("OK", () => ((RecordBrowser)maintenance).DeleteRecord());
+            Assert.Equal("", Rows("SELECT [Ord_Ref] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1", Company, invoice));
+            Assert.Equal("0", Rows("SELECT [Reserved_Qty] FROM [Locn_Qty] WHERE [CompanyRecNo] = @p0 AND [Stock_Code] = 'BK2'", Company));
+        }
     }
 }

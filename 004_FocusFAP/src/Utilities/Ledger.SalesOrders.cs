@@ -1,3 +1,5 @@
+using System.Data;
+
 namespace Utilities
 {
     /// <summary>
@@ -53,6 +55,14 @@ namespace Utilities
         public object getDealerTypeCode(string dealer)
         {
             return Text(DealerField("Type_Code", dealer));
+        }
+
+        /// <summary>The territories of the account's rights profile (code, title), that its order lines may be sold in.</summary>
+        public DataSet getAccountTerritories(string _acctCode)
+        {
+            return AsDataSet(Rows("SELECT i.[ItemCode], COALESCE(MAX(m.[Description2]), i.[ItemCode]) FROM [Rights_AcctItems] i LEFT JOIN [MiscCodes] m ON m.[CompanyRecNo] = i.[CompanyRecNo] " +
+                "AND m.[Type] = @p2 AND m.[Description] = i.[ItemCode] WHERE i.[CompanyRecNo] = @p0 AND i.[AcctCode] = @p1 AND i.[ItemType] = @p3 GROUP BY i.[RecNo], i.[ItemCode] ORDER BY i.[RecNo]",
+                Company, _acctCode ?? "", (int)MiscCodeTypes.OrgTerritory, (int)Rights_AcctItemType.Territory));
         }
     }
 }

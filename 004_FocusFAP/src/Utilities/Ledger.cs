@@ -59,11 +59,6 @@ namespace Utilities
             throw new NotImplementedException("Questionnaire");
         }
 
-        public DataSet getAccountTerritories(string _acctCode)
-        {
-            throw new NotImplementedException("SOP_OrderLine");
-        }
-
         public string getDealerFullName(string vendor)
         {
             throw new NotImplementedException("ProductionPrintInstruction");

@@ -17,6 +17,7 @@ namespace Utilities
     {
         private Ledger _stockAccount;
         private StockLedger _stockLedger;
+        private NominalLedger _stockNominal;
 
         private static int SopCompany
         {
@@ -38,6 +39,12 @@ namespace Utilities
         public StockLedger STOCK
         {
             get { return _stockLedger ?? (_stockLedger = new StockLedger()); }
+        }
+
+        /// <summary>The nominal ledger the order lines' nominal codes are checked on.</summary>
+        public NominalLedger NOMINAL
+        {
+            get { return _stockNominal ?? (_stockNominal = new NominalLedger()); }
         }
 
         #region Documents raised with stock movements

@@ -48,8 +48,6 @@ namespace Utilities
 
         public bool EnableContactType { get; set; }
 
-        public NominalLedger NOMINAL { get { throw new NotImplementedException("SOP_OrderLine"); } }
-
         public string ParentCode { get; set; }
 
         public object ParentType { get; set; }

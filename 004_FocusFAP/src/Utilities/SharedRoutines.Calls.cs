@@ -13,19 +13,9 @@ namespace Utilities
 
         public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
 
-        public static void DrawRoundedRectangle(object graphics, object black, double @value, double @value2, object width, object height, double @value3)
-        {
-            throw new NotImplementedException("SOP_Preview");
-        }
-
         public static bool FilePermitted(object i)
         {
             throw new NotImplementedException("ReportViewer_Crystal_Browser");
-        }
-
-        public static void FillRoundedRectangle(object graphics, object backKolor, double @value, double @value2, object width, object height, double @value3)
-        {
-            throw new NotImplementedException("SOP_Preview");
         }
 
         /// <summary>Module check (see FAP_Registry): no module is available.</summary>

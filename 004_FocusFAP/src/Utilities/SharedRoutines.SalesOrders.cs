@@ -1,4 +1,6 @@
 using System.Data;
+using System.Drawing;
+using System.Drawing.Drawing2D;
 
 namespace Utilities
 {
@@ -91,6 +93,44 @@ namespace Utilities
         public static string getSaleTypeReportFile(object docNos, bool invoice)
         {
             return Text(MainValue("SELECT [" + (invoice ? "INV_Doc" : "DEL_Doc") + "] FROM [SaleTypes] WHERE [CompanyRecNo] = @p0 AND [Description] = @p1 LIMIT 1", Company, getDocSaleType(docNos)));
+        }
+
+        #endregion
+
+        #region Drawing
+
+        /// <summary>The outline of a rectangle whose corners are quarter circles of the given diameter (cut to the rectangle's size).</summary>
+        private static GraphicsPath RoundedRectangle(double x, double y, int width, int height, double diameter)
+        {
+            float d = (float)System.Math.Max(1, System.Math.Min(diameter, System.Math.Min(width, height)));
+            float left = (float)x, top = (float)y, right = left + width, bottom = top + height;
+            GraphicsPath path = new GraphicsPath();
+            path.AddArc(left, top, d, d, 180, 90);
+            path.AddArc(right - d, top, d, d, 270, 90);
+            path.AddArc(right - d, bottom - d, d, d, 0, 90);
+            path.AddArc(left, bottom - d, d, d, 90, 90);
+            path.CloseFigure();
+            return path;
+        }
+
+        /// <summary>Draws the outline of a rounded rectangle with the pen.</summary>
+        public static void DrawRoundedRectangle(Graphics graphics, Pen black, double @value, double @value2, int width, int height, double @value3)
+        {
+            using (GraphicsPath path = RoundedRectangle(@value, @value2, width, height, @value3))
+            {
+                graphics.SmoothingMode = SmoothingMode.AntiAlias;
+                graphics.DrawPath(black, path);
+            }
+        }
+
+        /// <summary>Fills a rounded rectangle with the brush.</summary>
+        public static void FillRoundedRectangle(Graphics graphics, Brush backKolor, double @value, double @value2, int width, int height, double @value3)
+        {
+            using (GraphicsPath path = RoundedRectangle(@value, @value2, width, height, @value3))
+            {
+                graphics.SmoothingMode = SmoothingMode.AntiAlias;
+                graphics.FillPath(backKolor, path);
+            }
         }
 
         #endregion
