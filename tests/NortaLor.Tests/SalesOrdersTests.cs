@@ -235,5 +235,32 @@ namespace NortaLor.Tests
             Assert.Equal("", Rows("SELECT [Ord_Ref] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1", Company, invoice));
             Assert.Equal("0", Rows("SELECT [Reserved_Qty] FROM [Locn_Qty] WHERE [CompanyRecNo] = @p0 AND [Stock_Code] = 'BK2'", Company));
         }
+
+        [Fact]
+        public void OrdersForAStoppedAccountOverTheCreditLimitOrWithNoLinesAreRefused()
+        {
+            long log = Harness.LogLength();
+            Control stopped = EnterOrder("btnSOP_INV_Click", "STOP1");
+            // The user may override a stop but answers no: the account is taken off the order.
+            Assert.Contains("This account has been suspended.", Harness.LoggedSince(log));
+            Assert.Equal("", Harness.Field<Control>(stopped, "txtCode").Text);
+
+            // 10 x 10 at 20% tax takes the account over its limit of 50; the user rejects the order.
+            log = Harness.LogLength();
+            Control limited = EnterOrder("btnSOP_INV_Click", "LIM1", "BK1", 10);
+            Harness.WhileModal("Account 'LIM1' Is Credit Limited", f =>
+            {
+                Descendants(f).OfType<RadioButton>().Single(r => r.Name == "radRejectOrder").Checked = true;
+                Descendants(f).OfType<Button>().Single(b => b.Name == "btnOk").PerformClick();
+            }, () => Save(limited));
+            Assert.Equal("", Rows("SELECT [Ord_Ref] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Cust_Code] = 'LIM1'", Company));
+            Assert.Contains("Order was not saved due to credit limit.", Harness.LoggedSince(log));
+
+            // An order without lines: its one blank line names what it lacks.
+            log = Harness.LogLength();
+            Save(EnterOrder("btnSOP_INV_Click", "CUST1"));
+            Assert.Equal("", Rows("SELECT [Ord_Ref] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0", Company));
+            Assert.Contains("Line 1: Unspecified stock code.", Harness.LoggedSince(log));
+        }
     }
 }
