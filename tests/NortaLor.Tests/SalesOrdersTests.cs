@@ -262,5 +262,20 @@ namespace NortaLor.Tests
             Assert.Equal("", Rows("SELECT [Ord_Ref] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0", Company));
             Assert.Contains("Line 1: Unspecified stock code.", Harness.LoggedSince(log));
         }
+
+        [Fact]
+        public void ReleasingACreditNoteOrderCreditsTheAccountAndTakesTheStockBack()
+        {
+            ReportFile("CRE_Doc");
+            long reference = Save(EnterOrder("btnSOP_CRE_Click", "CUST1", "BK1", 2));
+            Assert.Contains("New Credit Note Order", Harness.Windows(main));
+            Release("btnRelCre_Click", "Releasing Credit Note...", reference);
+
+            // 2 x 10 less 10% = 18.00 at 20% tax (3.60), credited to the account (negative, as the account sees it).
+            string note = Convert.ToString(Value("SELECT [Doc_No] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1 LIMIT 1", Company, reference));
+            Assert.Equal("1 2 CUST1 -18.00 -3.60 -21.60", Rows("SELECT [Type], [DocType], [Account], [Amount], [TaxAmt], [Total] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Type] = 1 AND [DOC_Ref] = @p1", Company, note));
+            Assert.Equal("21.60", Rows("SELECT SUM([CR_Amount]) FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 AND [Reference] = @p1 AND [Nom_Code] = '1100'", Company, note));
+            Assert.Equal("BK1 12", Rows("SELECT [Stock_Code], [Qty] FROM [Locn_Qty] WHERE [CompanyRecNo] = @p0 AND [Stock_Code] = 'BK1'", Company));
+        }
     }
 }
