@@ -277,5 +277,29 @@ namespace NortaLor.Tests
             Assert.Equal("21.60", Rows("SELECT SUM([CR_Amount]) FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0 AND [Reference] = @p1 AND [Nom_Code] = '1100'", Company, note));
             Assert.Equal("BK1 12", Rows("SELECT [Stock_Code], [Qty] FROM [Locn_Qty] WHERE [CompanyRecNo] = @p0 AND [Stock_Code] = 'BK1'", Company));
         }
+
+        [Fact]
+        public void TheGlobalUpdateSetsTheTitlesNewPriceOnTheLinesOfTwoOrders()
+        {
+            long first = Save(EnterOrder("btnSOP_INV_Click", "CUST1", "BK1", 1));
+            long second = Save(EnterOrder("btnSOP_PRO_Click", "CUST1", "BK1", 2, "BK2", 1));
+            Sql("UPDATE [Stock_Rec] SET [Sell_Price0] = 12.5 WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company);
+
+            // Page 0 of the utility (the first item under SOP Maintenance), on the lines of one title, replacing the price.
+            object item = Harness.Field<DevComponents.DotNetBar.ButtonItem>(main, "btnSOP").SubItems[0];
+            string[] shown = null;
+            Harness.WhileModal("Update Sales Order Lines", f =>
+            {
+                Control utility = Descendants(f).First(c => c.GetType().Name == "SOP_Utility");
+                Harness.Field<RadioButton>(utility, "radOne").Checked = true;
+                Harness.Field<Control>(utility, "txtCode").Text = "BK1";
+                Harness.Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(utility, "chkPrice").Checked = true;
+                shown = Harness.Answering("Yes", () => Harness.Click(utility, "btnOk"));
+            }, () => Harness.Call(main, "biSOP_Click", item, EventArgs.Empty));
+
+            Assert.Contains(shown, m => m.Contains("2 record(s) affected."));
+            Assert.Equal(first + " BK1 12.50|" + second + " BK1 12.50|" + second + " BK2 20.00",
+                Rows("SELECT [Ord_Ref], [Stock_Code], [Price_Amt] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 ORDER BY [RecNo]", Company));
+        }
     }
 }
