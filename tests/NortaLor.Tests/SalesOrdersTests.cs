@@ -301,5 +301,27 @@ namespace NortaLor.Tests
             Assert.Equal(first + " BK1 12.50|" + second + " BK1 12.50|" + second + " BK2 20.00",
                 Rows("SELECT [Ord_Ref], [Stock_Code], [Price_Amt] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 ORDER BY [RecNo]", Company));
         }
+
+        /// <summary>The cells of the rows a report grid of the screen shows, a row's cells joined by spaces.</summary>
+        private static string Shown(Control screen, string grid)
+        {
+            DataGridView view = Harness.Field<DataGridView>(Harness.Field<GridReport>(screen, grid), "_grid");
+            return string.Join("|", view.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)))));
+        }
+
+        [Fact]
+        public void AnOrderTheStockNoLongerCoversIsNotReleasedAndShowsInTheErrorLog()
+        {
+            ReportFile("INV_Doc");
+            long reference = Save(EnterOrder("btnSOP_INV_Click", "CUST1", "BK2", 4));
+            Sql("UPDATE [Locn_Qty] SET [Qty] = 2 WHERE [CompanyRecNo] = @p0 AND [Stock_Code] = 'BK2'", Company);
+            Release("btnRelInv_Click", "Releasing Invoice...", reference);
+
+            Assert.Equal("Active", Value("SELECT [Status] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1", Company, reference));
+            Assert.Equal(0L, Convert.ToInt64(Value("SELECT COUNT(*) FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0", Company)));
+            Control log = Open("btnSOPLog_Click", "ReportViewer_System");
+            Harness.Call(log, "ReLoadRecord");
+            Assert.Contains("Order " + reference + ": 'BK2' not released, 4 wanted and 2 held at location 'MAIN'.", Shown(log, "gridReport1"));
+        }
     }
 }
