@@ -323,5 +323,31 @@ namespace NortaLor.Tests
             Harness.Call(log, "ReLoadRecord");
             Assert.Contains("Order " + reference + ": 'BK2' not released, 4 wanted and 2 held at location 'MAIN'.", Shown(log, "gridReport1"));
         }
+
+        [Fact]
+        public void TheDocumentManagerListsTheAccountsReleasedInvoicesAndShowsOne()
+        {
+            ReportFile("INV_Doc");
+            long first = Save(EnterOrder("btnSOP_INV_Click", "CUST1", "BK1", 1));
+            long second = Save(EnterOrder("btnSOP_INV_Click", "CUST1", "BK2", 1));
+            Release("btnRelInv_Click", "Releasing Invoice...", first);
+            Release("btnRelInv_Click", "Releasing Invoice...", second);
+            string[] invoices = Harness.Rows("SELECT [Inv_No] FROM [Invoice_Head] WHERE [CompanyRecNo] = @p0 ORDER BY [Inv_No] DESC", Company).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
+            Assert.Equal(2, invoices.Length);
+
+            Control manager = Open("btnDocEnquiry_Click", "SOP_Fulfill");
+            Harness.Field<ToolStripTextBox>(manager, "txtAccount").Text = "CUST1";
+            Harness.Field<ToolStripButton>(manager, "btnFind").PerformClick();
+            string[] listed = Shown(manager, "grdDocuments").Split('|');
+            Assert.Equal(invoices, listed.Select(r => r.Split(' ')[0]).ToArray());
+            Assert.Matches(" CUST1 " + second + " RETAIL 18[.0]* 0[.0]* 18[.0]* GBP", listed[0]);
+
+            Harness.Field<GridReport>(manager, "grdDocuments").SelectedIndex = 1;
+            Harness.Field<ToolStripButton>(manager, "btnView").PerformClick();
+            Application.DoEvents();
+            Form viewer = Application.OpenForms.Cast<Form>().Last(f => f.Text == "SalesDocument1601INV_Doc");
+            Assert.Contains("{Invoice_Head.Inv_No} in [" + invoices[1] + "]", Descendants(viewer).OfType<TextBox>().Single().Text);
+            viewer.Close();
+        }
     }
 }
