@@ -349,5 +349,39 @@ namespace NortaLor.Tests
             Assert.Contains("{Invoice_Head.Inv_No} in [" + invoices[1] + "]", Descendants(viewer).OfType<TextBox>().Single().Text);
             viewer.Close();
         }
+
+        [Fact]
+        public void AReturnOfAdHocLinesMakesALetterAndItsCreditNoteOrder()
+        {
+            Sql("UPDATE [SOP_Prefers] SET [RetReason] = 'DAMAGED' WHERE [CompanyRecNo] = @p0", Company);
+            Control returns = Open("btnReturns_Click", "SOP_Returns");
+            Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(returns, "cboDestin").SelectedIndex = 0;
+
+            // Manual entries: the account's two titles back, the reason taken from the preferences.
+            Control adhoc = Harness.Field<Control>(returns, "sop_ReturnsAdhoc1");
+            TreeRecorder lines = Harness.Field<TreeRecorder>(adhoc, "mrAdhoc");
+            foreach (var line in new[] { new[] { "BK1", "2" }, new[] { "BK2", "1" } })
+            {
+                int row = Harness.Field<DataGridView>(lines, "Grid").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+                Type(lines, row, 0, "CUST1");
+                Type(lines, row, 2, line[0]);
+                Type(lines, row, 4, line[1]);
+            }
+            Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(returns, "ultraTabControl2").Tabs[1].Selected = true;
+            Harness.Call(returns, "btnAdd_Click", null, EventArgs.Empty);
+            ((RecordBrowser)returns).SaveRecord();
+            string letter = Convert.ToString(Value("SELECT MAX([Retn_Code]) FROM [Retns_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Acct_Code] = 'CUST1'", Company));
+            Assert.Equal("3 36.00 3.60", Rows("SELECT [TotQty_Retns], [Goods], [VAT] FROM [Retns_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Retn_Code] = @p1", Company, letter));
+
+            // The letter's lines become the lines of a credit note order.
+            Harness.Call(returns, "btnSOP_Click", null, EventArgs.Empty);
+            EntryPack code = Harness.Field<EntryPack>(returns, "txtCode");
+            code.Value = letter;
+            Harness.Call(returns, "txtRetnsCode_ItemSelected", null, EventArgs.Empty);
+            Harness.Answering("OK", () => Harness.Call(returns, "btnSaveSOP_Click", null, EventArgs.Empty));
+            Assert.Equal("2 CUST1 Active", Rows("SELECT [DocType], [Cust_Code], [Status] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0", Company));
+            Assert.Equal(Value("SELECT [Ord_Ref] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0", Company).ToString(), Value("SELECT [Ord_Ref] FROM [Retns_Ord_Head] WHERE [CompanyRecNo] = @p0", Company).ToString());
+            Assert.Equal("BK1 2 10.00 10.00 S DAMAGED|BK2 1 20.00 10.00 Z DAMAGED", Rows("SELECT [Stock_Code], [Quantity], [Price_Amt], [Disc_Rate], [TaxCode], [Reason_Code] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 ORDER BY [RecNo]", Company));
+        }
     }
 }

@@ -1,11 +1,14 @@
 namespace Utilities
 {
-    /// <summary>The kinds of doc destinations the screens pick from.</summary>
+    /// <summary>
+    /// Where a saved document goes, as the screens' destination lists offer it (0 nowhere, 1 printed, 2 emailed); the
+    /// screens test the same values under two names.
+    /// </summary>
     public enum Doc_Destinations
     {
-        EMAIL = 0,
-        Emailed = 1,
-        PRINT = 2,
-        Printed = 3
+        PRINT = 1,
+        Printed = PRINT,
+        EMAIL = 2,
+        Emailed = EMAIL
     }
 }

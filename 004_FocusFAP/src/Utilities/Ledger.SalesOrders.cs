@@ -64,5 +64,11 @@ namespace Utilities
                 "AND m.[Type] = @p2 AND m.[Description] = i.[ItemCode] WHERE i.[CompanyRecNo] = @p0 AND i.[AcctCode] = @p1 AND i.[ItemType] = @p3 GROUP BY i.[RecNo], i.[ItemCode] ORDER BY i.[RecNo]",
                 Company, _acctCode ?? "", (int)MiscCodeTypes.OrgTerritory, (int)Rights_AcctItemType.Territory));
         }
+
+        /// <summary>The account's shipper (Dealers.ShipperCode).</summary>
+        public string getDealerShipperCode(string txtCode)
+        {
+            return Text(DealerField("ShipperCode", txtCode));
+        }
     }
 }

@@ -34,11 +34,6 @@ namespace Utilities
             throw new NotImplementedException("Questionnaire");
         }
 
-        public string getDealerShipperCode(string txtCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
         public string getDealerSurName(object acctCode)
         {
             throw new NotImplementedException("Questionnaire");

@@ -15,7 +15,7 @@ namespace Utilities
     public partial class SalesOrderProcess
     {
         /// <summary>The quantities authorised on the lines added to each returns letter being built (by its number).</summary>
-        private readonly Dictionary<long, int> _authorisedReturns = new Dictionary<long, int>();
+        private static readonly Dictionary<long, int> _authorisedReturns = new Dictionary<long, int>();
 
         #region Finding invoiced lines
 

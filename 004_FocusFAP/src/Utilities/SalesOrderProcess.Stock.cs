@@ -131,7 +131,7 @@ namespace Utilities
         /// <summary>The account's shipper.</summary>
         public string getShipperCode(object accountCode)
         {
-            return SopText(SharedRoutines.MainValue("SELECT [ShipperCode] FROM [Dealers] WHERE [Code] = @p0 AND [CompanyRecNo] = @p1 LIMIT 1", SopText(accountCode), SopCompany));
+            return ACCOUNT.getDealerShipperCode(SopText(accountCode));
         }
 
         /// <summary>The nominal the sale of the title to the account goes to: the title's sales nominal, else the account's default nominal.</summary>
