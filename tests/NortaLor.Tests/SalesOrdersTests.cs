@@ -383,5 +383,36 @@ namespace NortaLor.Tests
             Assert.Equal(Value("SELECT [Ord_Ref] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0", Company).ToString(), Value("SELECT [Ord_Ref] FROM [Retns_Ord_Head] WHERE [CompanyRecNo] = @p0", Company).ToString());
             Assert.Equal("BK1 2 10.00 10.00 S DAMAGED|BK2 1 20.00 10.00 Z DAMAGED", Rows("SELECT [Stock_Code], [Quantity], [Price_Amt], [Disc_Rate], [TaxCode], [Reason_Code] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 ORDER BY [RecNo]", Company));
         }
+
+        [Fact]
+        public void AStandingOrderKeepsTheQuantitiesTheAccountTakesOfEachSeries()
+        {
+            Sql("UPDATE [Stock_Rec] SET [Series_Title] = CASE [Code] WHEN 'BK1' THEN 'Poets' ELSE 'Travel' END WHERE [CompanyRecNo] = @p0", Company);
+            Control standing = Open("btnStandOrder_Click", "StandingOrder");
+            Control unit = Harness.Field<Control>(standing, "soUnit");
+            EntryPack account = Harness.Field<EntryPack>(unit, "txtCode");
+            account.Text = "CUST1";
+            account.RaiseItemSelectionEvent();
+            Harness.Field<EntryPack>(unit, "cboFrom").Value = "0";
+            Application.DoEvents();
+
+            // The series of the titles are listed; the user takes 3 of each new Poets title and 5 of each Travel one.
+            var categories = Harness.Field<Infragistics.Win.UltraWinListView.UltraListView>(unit, "lvCatg");
+            Assert.Equal("Poets|Travel", string.Join("|", categories.Items.Cast<Infragistics.Win.UltraWinListView.UltraListViewItem>().Select(item => item.SubItems[0].Text)));
+            categories.Items[0].Value = "3";
+            categories.Items[0].CheckState = CheckState.Checked;
+            categories.Items[1].Value = "5";
+            categories.Items[1].CheckState = CheckState.Checked;
+            Harness.Field<ToolStripButton>(standing, "btnSave").PerformClick();
+            Assert.Equal("CUST1 Poets 3 0|CUST1 Travel 5 0", Rows("SELECT [AcctCode], [Description], [Qty], [stkClass] FROM [Stand_Ord_Cust] WHERE [CompanyRecNo] = @p0 ORDER BY [Description]", Company));
+
+            // The account is listed and its quantities come back when it is chosen again.
+            ListBox accounts = Harness.Field<ListBox>(standing, "lbAccounts");
+            Assert.Equal(new object[] { "CUST1" }, accounts.Items.Cast<object>().ToArray());
+            Harness.Field<ToolStripButton>(standing, "btnNew").PerformClick();
+            accounts.SelectedIndex = 0;
+            Application.DoEvents();
+            Assert.Equal("3|5", string.Join("|", categories.Items.Cast<Infragistics.Win.UltraWinListView.UltraListViewItem>().Select(item => item.Text)));
+        }
     }
 }
