@@ -250,8 +250,9 @@ namespace NortaLor.Tests
             Control limited = EnterOrder("btnSOP_INV_Click", "LIM1", "BK1", 10);
             Harness.WhileModal("Account 'LIM1' Is Credit Limited", f =>
             {
-                Descendants(f).OfType<RadioButton>().Single(r => r.Name == "radRejectOrder").Checked = true;
-                Descendants(f).OfType<Button>().Single(b => b.Name == "btnOk").PerformClick();
+                Control alert = Descendants(f).First(c => c.GetType().Name == "SOP_OrderAlert");
+                Harness.Field<RadioButton>(alert, "radRejectOrder").Checked = true;
+                Harness.Call(alert, "btnOk_Click", null, EventArgs.Empty);
             }, () => Save(limited));
             Assert.Equal("", Rows("SELECT [Ord_Ref] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Cust_Code] = 'LIM1'", Company));
             Assert.Contains("Order was not saved due to credit limit.", Harness.LoggedSince(log));
@@ -294,7 +295,7 @@ namespace NortaLor.Tests
                 Harness.Field<RadioButton>(utility, "radOne").Checked = true;
                 Harness.Field<Control>(utility, "txtCode").Text = "BK1";
                 Harness.Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(utility, "chkPrice").Checked = true;
-                shown = Harness.Answering("Yes", () => Harness.Click(utility, "btnOk"));
+                shown = Harness.Answering("Yes", () => Harness.Call(utility, "btnOk_Click", null, EventArgs.Empty));
             }, () => Harness.Call(main, "biSOP_Click", item, EventArgs.Empty));
 
             Assert.Contains(shown, m => m.Contains("2 record(s) affected."));

@@ -54,14 +54,5 @@ namespace Utilities
             throw new NotImplementedException("Questionnaire");
         }
 
-        public string getDealerFullName(string vendor)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
-
-        public string getDealerMailingName(string @value)
-        {
-            throw new NotImplementedException("ProductionPrintInstruction");
-        }
     }
 }

@@ -1,14 +1,8 @@
 namespace Utilities
 {
-    /// <summary>What the sales order screens ask of a title: its weight, whether it is published, sold as a subscription or unpriced, and what a location holds of it.</summary>
+    /// <summary>What the sales order screens ask of a title: whether it is published, sold as a subscription or unpriced, and what a location holds of it.</summary>
     public partial class StockLedger
     {
-        /// <summary>The weight of one of the stock.</summary>
-        public double getStockWeight(string i)
-        {
-            return SharedRoutines.ToDouble(StockField(i, "Weight"));
-        }
-
         /// <summary>Whether the stock is a subscription (a journal title made up of its component issues).</summary>
         public bool IsSubscriptionsTitle(object stock_Code)
         {

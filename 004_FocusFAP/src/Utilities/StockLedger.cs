@@ -14,12 +14,6 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public string getCoverTypeName(string formCode)
-        {
-            throw new NotImplementedException("ProductionCosts");
-        }
-
-
         public DataSet getRelatedForms(string stockCode)
         {
             throw new NotImplementedException("SharedDialogs");
@@ -30,37 +24,12 @@ namespace Utilities
             throw new NotImplementedException("SalesRepManager");
         }
 
-        public DataSet getStockGroups()
-        {
-            throw new NotImplementedException("SalesRepManager");
-        }
-
         public int getStockTotalPages(string stockCode)
         {
             throw new NotImplementedException("POP_Order");
         }
 
         public double getStock_SUPPFXRRP(string stockCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
-        public bool AddProductForm(object stock_code, string columnValue)
-        {
-            throw new NotImplementedException("ProductionPrintRun");
-        }
-
-        public bool DeleteProductForm(object stock_code, string columnValue)
-        {
-            throw new NotImplementedException("ProductionPrintRun");
-        }
-
-        public string getProductFormName(object item)
-        {
-            throw new NotImplementedException("Prefer_Others_PROD");
-        }
-
-        public string getStockISBN_Any(string stockCode)
         {
             throw new NotImplementedException("POP_Order");
         }
