@@ -3081,9 +3081,102 @@ CREATE TABLE IF NOT EXISTS [Retns_Ord_Detail] (
 
 -- Tables and columns that the screens of Purchase orders read and write.
 --
+-- A supplier's job cost code that its order lines start with; a shipper's address.
+ALTER TABLE [Dealers] ADD COLUMN IF NOT EXISTS [CostCode] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Shippers] ADD COLUMN IF NOT EXISTS [Address1] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Address2] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Address3] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [Address4] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [Address5] VARCHAR(255) NULL DEFAULT '';
+-- The sales order lines of print-on-demand titles: the back-to-back purchase order raised for each and where it is delivered.
+ALTER TABLE [Sales_Ord_Detail] ADD COLUMN IF NOT EXISTS [B2B_PORef] INT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [B2B_Location] VARCHAR(255) NULL DEFAULT '';
 
 -- Tables and columns that the screens of Fulfilment, sales reps and subscriptions read and write.
 --
+-- What each sales rep covers (a stock field and value or a title, an account field and value or an account), the
+-- account and title fields the coverage names, and the commission batches built over the covered sales lines.
+ALTER TABLE [Reps_Attached] ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Rep_Code] VARCHAR(50) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [StockClass] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [StockClassValue] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [StockFilter] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [AcctClass] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [AcctClassValue] VARCHAR(255) NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [AcctFilter] VARCHAR(255) NULL DEFAULT '';
+ALTER TABLE [Dealers] ADD COLUMN IF NOT EXISTS [Area] TEXT NULL DEFAULT '', ADD COLUMN IF NOT EXISTS [County] TEXT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [SortKey2] TEXT NULL DEFAULT '';
+ALTER TABLE [Stock_Rec] ADD COLUMN IF NOT EXISTS [Analysis1] TEXT NULL DEFAULT '';
+CREATE TABLE IF NOT EXISTS [Rep_CommissionBatch] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Batch_ID] INT NULL DEFAULT 0,
+  [Batch_Date] DATETIME NULL,
+  [From_Date] DATETIME NULL,
+  [To_Date] DATETIME NULL,
+  [Rep_Code] VARCHAR(50) NULL DEFAULT '',
+  [Rate] DECIMAL(18,4) NULL DEFAULT 0,
+  [Trans_RecNo] INT NULL DEFAULT 0,
+  [Account] VARCHAR(255) NULL DEFAULT '',
+  [Stock_Code] VARCHAR(255) NULL DEFAULT '',
+  [DOC_Ref] VARCHAR(255) NULL DEFAULT '',
+  [Date] DATETIME NULL,
+  [Qty] INT NULL DEFAULT 0,
+  [Net] DECIMAL(18,4) NULL DEFAULT 0,
+  [Commission] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_Rep_CommissionBatch ([CompanyRecNo], [Batch_ID])
+);
+-- The stage of each open sales order line in the fulfilment console (its stage, since when, the documents printed for
+-- it as ",1,3," and the trail of its moves), and the lines' price, discount, title and document date the console reads
+-- (as the sales order screens keep them).
+CREATE TABLE IF NOT EXISTS [D_OrderStages] (
+  [RecNo] INT NOT NULL PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Ord_Ref] INT NULL DEFAULT 0,
+  [Stage] INT NULL DEFAULT 0,
+  [Stage_Date] DATETIME NULL,
+  [Actions] VARCHAR(255) NULL DEFAULT '',
+  [Trail] TEXT NULL,
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_D_OrderStages ([CompanyRecNo], [Stage])
+);
+ALTER TABLE [Sales_Ord_Detail] ADD COLUMN IF NOT EXISTS [Description] TEXT NULL,
+  ADD COLUMN IF NOT EXISTS [Price_Amt] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Disc_Rate] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Doc_Date] DATETIME NULL;
+-- A subscription's members (the account they belong to) and the batches of subscribers' invoices released together.
+ALTER TABLE [SubscriptionMembers] ADD COLUMN IF NOT EXISTS [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [AcctCode] VARCHAR(255) NULL DEFAULT '';
+CREATE TABLE IF NOT EXISTS [Subscription_Batches] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Batch_No] INT NULL DEFAULT 0,
+  [Run_Date] DATETIME NULL,
+  [Inv_No] INT NULL DEFAULT 0,
+  [Acct_Code] VARCHAR(255) NULL DEFAULT '',
+  [UserID] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Subscription_Batches ([CompanyRecNo], [Batch_No])
+);
+-- Dashboards (layouts of gadgets, by module: SUBS for the subscriptions') and the gadget templates users define.
+CREATE TABLE IF NOT EXISTS [Dashboards] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Module] VARCHAR(50) NULL DEFAULT '',
+  [CodeName] VARCHAR(255) NULL DEFAULT '',
+  [Name] VARCHAR(255) NULL DEFAULT '',
+  [Owner] VARCHAR(255) NULL DEFAULT '',
+  [AllowAccess] BOOLEAN NULL DEFAULT 0,
+  [AllowUpdate] BOOLEAN NULL DEFAULT 0,
+  [Layout] TEXT NULL,
+  KEY ix_Dashboards ([CompanyRecNo], [Module], [CodeName](100))
+);
+CREATE TABLE IF NOT EXISTS [Dashboard_Gadgets] (
+  [ID] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Module] VARCHAR(50) NULL DEFAULT '',
+  [GadgetType] INT NULL DEFAULT 0,
+  [GadgetCaption] VARCHAR(255) NULL DEFAULT '',
+  [TableName] VARCHAR(255) NULL DEFAULT '',
+  [Field_ID] VARCHAR(255) NULL DEFAULT '',
+  [Field_Title] VARCHAR(255) NULL DEFAULT '',
+  [Field_Others] VARCHAR(255) NULL DEFAULT '',
+  [RecordFilter] TEXT NULL
+);
 
 -- Tables and columns that the screens of Royalty and rights read and write.
 --
@@ -3608,9 +3701,28 @@ ALTER TABLE [Purch_Ord_Detail] ADD COLUMN IF NOT EXISTS [Deliv_Address] LONGTEXT
 
 -- Tables and columns that the screens of Digital asset management read and write.
 --
+ALTER TABLE [DAM_Assets]
+  ADD COLUMN IF NOT EXISTS [File_Content] LONGBLOB NULL,
+  ADD COLUMN IF NOT EXISTS [Thumbnail] MEDIUMBLOB NULL,
+  MODIFY COLUMN [Description] VARCHAR(1000) NULL DEFAULT '',
+  MODIFY COLUMN [Keywords] VARCHAR(2000) NULL DEFAULT '',
+  MODIFY COLUMN [OriginalFileName] VARCHAR(500) NULL DEFAULT '',
+  MODIFY COLUMN [UsageRestrictions] VARCHAR(2000) NULL DEFAULT '';
+ALTER TABLE [DAM_Categories]
+  ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Parent_Item] VARCHAR(255) NULL DEFAULT '',
+  ADD KEY IF NOT EXISTS ix_DAM_Categories ([CompanyRecNo], [Parent_Item](100));
+ALTER TABLE [DAM_Permissions]
+  MODIFY COLUMN [Item_ID] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Parent_Item] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [PwdLevel] INT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [Permission] VARCHAR(50) NULL DEFAULT '';
 
 -- Tables and columns that the screens of Data tools, scheduled jobs and custom reports read and write.
 --
+ALTER TABLE [Sales_Ord_Head] ADD COLUMN IF NOT EXISTS [Input_Date] DATETIME NULL;
+ALTER TABLE [Sales_Ord_Detail] ADD COLUMN IF NOT EXISTS [Input_Date] DATETIME NULL;
 CREATE TABLE IF NOT EXISTS [Sched_Jobs] (
   [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
   [CompanyRecNo] INT NULL DEFAULT 0,

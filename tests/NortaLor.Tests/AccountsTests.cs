@@ -252,6 +252,19 @@ namespace NortaLor.Tests
             Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(profile, "tabProfile").Tabs[3].Selected = true;
             Assert.Equal(10m, Field<GridReport>(profile, "grdSaleTitle").DataSource.Tables[0].Rows[0]["Qty"]);
 
+            // The header of the newer invoice edited: its cost centre, copied to the invoice document of that number.
+            Sql("INSERT INTO [Invoice_Head] ([CompanyRecNo], [Inv_No], [DocType], [Acct_Code]) VALUES (@p0, 1002, 0, 'P001')", Co);
+            GridReport trans = Field<GridReport>(profile, "grdTrans");
+            trans.SelectedIndex = trans.DataSource.Tables[0].Rows.IndexOf(trans.DataSource.Tables[0].Rows.Cast<DataRow>().Single(r => (string)r["Reference"] == "1002"));
+            Harness.Answering("OK", () => Harness.WhileModal(ErrorLogger.PlainText("You are about to edit the selected transaction header.\r\nPlease complete the entries below and click on the OK button."), f =>
+            {
+                Control editor = f.Controls.Cast<Control>().First(c => c.GetType().Name == "DealerProfile_EditTrans");
+                Field<EntryPack>(editor, "txtCostCentre").Value = "CC9";
+                f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            }, () => Call(profile, "btnEdit_Click", null, EventArgs.Empty)));
+            Assert.Equal("CC9", Harness.Value("SELECT [Cost_Centre] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Transaction_ID] = 'P001-T2' AND [Type] = 1", Co));
+            Assert.Equal("CC9", Harness.Value("SELECT [Cost_Centre] FROM [Invoice_Head] WHERE [CompanyRecNo] = @p0 AND [Inv_No] = 1002", Co));
+
             // The line's product changed; the account found by one of its documents.
             Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [BKTitle]) VALUES (@p0, 'BK2', 'Another Book')", Co);
             long line = Convert.ToInt64(Harness.Value("SELECT [RecNo] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Transaction_ID] = 'P001-T1' AND [Type] = 2", Co));
@@ -340,6 +353,39 @@ namespace NortaLor.Tests
             string[] lines = System.IO.File.ReadAllLines(file);
             Assert.Equal(3, lines.Length);
             Assert.Contains(lines, l => l.Contains(",Invoice,1001,") && l.EndsWith(",120.00,70.00"));
+        }
+
+        [Fact]
+        public void StatementsArePrintedAndEmailedAsDocuments()
+        {
+            string inbox;
+            int port = Harness.MailServer(out inbox);
+            string report = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "CustomerStatement1201.rpt");
+            System.IO.File.WriteAllText(report, "<Report><Table Name=\"Statements\" Location=\"Statements\"/><Table Name=\"Statement_Lines\" Location=\"Statement_Lines\"/></Report>");
+            if (Harness.Sql("UPDATE [Sales_Prefers] SET [STMT_Doc] = @p1 WHERE [CompanyRecNo] = @p0", Co, report) == 0)
+            {
+                Sql("INSERT INTO [Sales_Prefers] ([CompanyRecNo], [STMT_Doc]) VALUES (@p0, @p1)", Co, report);
+            }
+            Sql("UPDATE [OtherPrefers] SET [Mail_Server] = '127.0.0.1', [Mail_OutPort] = @p1, [Mail_Sender] = 'accounts@example.com' WHERE [CompanyRecNo] = @p0", Co, port);
+            PostLedger("Sales_Trans", "E001", DateTime.Today);
+            PostLedger("Sales_Trans", "E002", DateTime.Today);
+            new Ledger(true).CreateStatements(DateTime.Today, false, true, "", null);
+            Call(main, "btnStmtSL_Click", null, EventArgs.Empty);
+            Control statement = Screen("Statement");
+            GridReport grid = Field<GridReport>(statement, "grdStmts");
+            Field<DevComponents.DotNetBar.ComboBoxItem>(statement, "cboBatch").SelectedIndex = 0;
+            grid.SelectedIndex = 0;
+
+            // Printed: the statements of the batch, through the report, on the printer chosen.
+            Harness.WhileModal("Print", f => f.AcceptButton.PerformClick(), () => Call(statement, "btnPrint_Click", null, EventArgs.Empty));
+
+            // E-mailed: each statement as its document to its account, marked e-mailed.
+            string[] before = System.IO.Directory.Exists(inbox) ? System.IO.Directory.GetFiles(inbox) : new string[0];
+            Harness.Answering("Yes", () => Call(statement, "btnEmail_Click", null, EventArgs.Empty));
+            string[] mails = System.IO.Directory.GetFiles(inbox).Except(before).Select(System.IO.File.ReadAllText).ToArray();
+            Assert.Equal(2, mails.Length);
+            Assert.Contains(mails, m => m.Contains("e001@example.com") && m.Contains("Statement_of_Account_"));
+            Assert.Equal(2, Convert.ToInt32(Harness.Value("SELECT COUNT(*) FROM [Statements] WHERE [CompanyRecNo] = @p0 AND [Emailed] = 1", Co)));
         }
 
         [Fact]

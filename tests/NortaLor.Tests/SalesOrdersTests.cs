@@ -200,16 +200,10 @@ namespace NortaLor.Tests
             }
         }
 
-        /// <summary>Runs a command of a screen as the user answers yes; the fulfilment module's stage rules that follow a change of orders are not this module's.</summary>
+        /// <summary>Runs a command of a screen as the user answers yes.</summary>
         private static void Command(Control screen, string handler, string answer = "Yes")
         {
-            try
-            {
-                Harness.Answering(answer, () => Harness.Call(screen, handler, null, EventArgs.Empty));
-            }
-            catch (Exception ex) when (ex.InnerException is NotImplementedException && ex.Message == "DISTR_Staged_Orders")
-            {
-            }
+            Harness.Answering(answer, () => Harness.Call(screen, handler, null, EventArgs.Empty));
             Application.DoEvents();
         }
 
@@ -268,8 +262,9 @@ namespace NortaLor.Tests
         public void ReleasingACreditNoteOrderCreditsTheAccountAndTakesTheStockBack()
         {
             ReportFile("CRE_Doc");
-            long reference = Save(EnterOrder("btnSOP_CRE_Click", "CUST1", "BK1", 2));
+            Control order = EnterOrder("btnSOP_CRE_Click", "CUST1", "BK1", 2);
             Assert.Contains("New Credit Note Order", Harness.Windows(main));
+            long reference = Save(order);
             Release("btnRelCre_Click", "Releasing Credit Note...", reference);
 
             // 2 x 10 less 10% = 18.00 at 20% tax (3.60), credited to the account (negative, as the account sees it).

@@ -1,9 +1,6 @@
 namespace Utilities
 {
-    /// <summary>
-    /// Where a saved document goes, as the screens' destination lists offer it (0 nowhere, 1 printed, 2 emailed); the
-    /// screens test the same values under two names.
-    /// </summary>
+    /// <summary>Where a saved document goes: the screens' destination lists hold none (0), print (1) and email (2).</summary>
     public enum Doc_Destinations
     {
         PRINT = 1,

@@ -37,13 +37,6 @@ namespace Utilities
             return Text(DealerField("Country", txtCode));
         }
 
-        /// <summary>The account's journal types (its one journal type); null when it has none.</summary>
-        public string[] getDealerJournalTypes(string dealer)
-        {
-            string type = Text(DealerField("JournType", dealer));
-            return type == "" ? null : new[] { type };
-        }
-
         /// <summary>The account's memo when it is to be shown as the account is used; "" otherwise.</summary>
         public string getDealerMemo(string txtCode)
         {

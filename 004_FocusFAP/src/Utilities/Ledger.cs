@@ -24,11 +24,6 @@ namespace Utilities
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
         public event EventHandler<EventClasses.Tupple> ReleaseStart;
-        public string getDealerCostCode(string txtCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
         public string getDealerFirstName(object acctCode)
         {
             throw new NotImplementedException("Questionnaire");
@@ -42,11 +37,6 @@ namespace Utilities
         public DataSet getQuestionnaire(double refNo)
         {
             throw new NotImplementedException("Questionnaire");
-        }
-
-        public string getShipperAddress(object cboShip)
-        {
-            throw new NotImplementedException("POP_Order");
         }
 
         public string getUniversityAddress(object txtInstitution)

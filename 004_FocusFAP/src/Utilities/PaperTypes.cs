@@ -1,10 +1,11 @@
 namespace Utilities
 {
     /// <summary>
-    /// The kinds of documents sales orders are released as. The order screens cast their document type (0 invoice,
-    /// 1 proforma, 2 credit note) to this type and the release window takes it back as its order type (3 delivery
-    /// note, 7 picking note, 8 electronic delivery note), so names of one kind share a value. Proforma invoices are
-    /// the electronic documents that need no release permission.
+    /// The documents orders are released as, under each name the screens use for the same document, numbered as the
+    /// release window and the orders' Doc. Type know them: 0 invoices (a printed release of invoices too), 1 proformas
+    /// (the electronic documents, which need no release permission), 2 credit notes, 3 delivery notes, 4 consignment
+    /// documents, 7 picking notes, 8 electronic (e-delivery) notes; combined invoices and delivery notes are released
+    /// as invoices.
     /// </summary>
     public enum PaperTypes
     {
@@ -14,18 +15,18 @@ namespace Utilities
         Proforma = 1,
         PROFORMA = 1,
         Electronic = 1,
-        Credit_Note = 2,
         CreditNote = 2,
+        Credit_Note = 2,
         CREDIT_NOTE = 2,
         Delivery_Note = 3,
         DeliveryNote = 3,
         Delivery = 3,
-        Combined_Invoices_Delivery_Notes = 4,
-        Consignment = 5,
+        SHIPPING_NOTICE = 3,
+        Consignment = 4,
         Picking_Note = 7,
-        PickList = 7,
         Picking = 7,
         PICKING_TICKET = 7,
-        SHIPPING_NOTICE = 8
+        PickList = 7,
+        Combined_Invoices_Delivery_Notes = 9
     }
 }

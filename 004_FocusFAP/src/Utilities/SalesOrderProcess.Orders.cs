@@ -378,15 +378,6 @@ namespace Utilities
             return SharedRoutines.MainValue("SELECT 1 FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1 LIMIT 1", SopCompany, SharedRoutines.ToLong(orderReference)) != null;
         }
 
-        /// <summary>Whether the order can still be edited: it exists and is neither released in full (Done) nor aborted.</summary>
-        public bool OrderIsEditable(object i)
-        {
-            object status = SharedRoutines.MainValue("SELECT [Status] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1 LIMIT 1", SopCompany, SharedRoutines.ToLong(i));
-            if (status == null) { return false; }
-            string s = SopText(status).ToLowerInvariant();
-            return s != "done" && s != "abort" && s != "aborted";
-        }
-
         /// <summary>Whether the order line can still be changed: it is active or suspended (not picked, released or aborted) and not locked.</summary>
         public bool OrderLineIsEditable(object recNo)
         {
@@ -394,13 +385,6 @@ namespace Utilities
             if (t.Rows.Count == 0) { return false; }
             string s = SopText(t.Rows[0]["Status"]).ToLowerInvariant();
             return (s == "active" || s == "suspend" || s == "") && !SharedRoutines.ToBoolean(t.Rows[0]["SOP_Locked"]);
-        }
-
-        /// <summary>The order's type (0 invoice, 1 proforma, 2 credit note); -1 when the company has no such order.</summary>
-        public int getOrderDocType(string i)
-        {
-            object type = SharedRoutines.MainValue("SELECT [DocType] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1 LIMIT 1", SopCompany, SharedRoutines.ToLong(i));
-            return type == null ? -1 : SharedRoutines.ToInteger(type);
         }
 
         /// <summary>The order's head row.</summary>

@@ -70,7 +70,7 @@ namespace Utilities
             get { return ACCOUNT.TransactionDate; }
         }
 
-        /// <summary>The date checked against the sales ledger's open period.</summary>
+        /// <summary>The release date checked against the sales ledger's open period.</summary>
         public CheckDateResult CheckFinancialDate(object cboDate)
         {
             return ACCOUNT.CheckFinancialDate(cboDate);
@@ -133,6 +133,7 @@ namespace Utilities
                     : SopText(r["Cust_Code"]) + "\n" + SopText(r["CurrencyCode"])).ToList();
                 Dictionary<int, List<string>> released = new Dictionary<int, List<string>>();
                 int done = 0;
+                long batch = 0;
                 foreach (var document in documents)
                 {
                     string number = ReleaseDocument(paper, document.OrderBy(r => SharedRoutines.ToLong(r["Ord_Ref"])).ThenBy(r => SharedRoutines.ToLong(r["RecNo"])).ToList(),
@@ -142,6 +143,17 @@ namespace Utilities
                     {
                         if (!released.ContainsKey(paper)) { released[paper] = new List<string>(); }
                         released[paper].Add(number);
+                        // Subscribers' invoices released together make a batch (Subscription_Batches).
+                        if (subscribersOnly && paper == DocInvoice)
+                        {
+                            if (batch == 0)
+                            {
+                                batch = SharedRoutines.NextNumber("SubscriptionBatch", true, SharedRoutines.ToLong(SharedRoutines.MainValue(
+                                    "SELECT IFNULL(MAX([Batch_No]), 0) FROM [Subscription_Batches] WHERE [CompanyRecNo] = @p0", SopCompany)));
+                            }
+                            SharedRoutines.MainExecute("INSERT INTO [Subscription_Batches] ([CompanyRecNo], [Batch_No], [Run_Date], [Inv_No], [Acct_Code], [UserID]) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                                SopCompany, batch, date, SharedRoutines.ToLong(number), SopText(document.First()["Cust_Code"]), DatabaseHandlers.USERID ?? "");
+                        }
                     }
                     done++;
                     if (ReleaseInProgress != null) { ReleaseInProgress(this, new ProgressEvent(done * 100 / documents.Count, 100)); }
@@ -166,6 +178,7 @@ namespace Utilities
         /// <summary>The lines to release with their order's head (of the company's active orders of the type that the criteria select).</summary>
         private DataTable ReleaseLines(int orderDocType, int paper, string criteria, bool useDueDate, DateTime dueDate, bool includeSubscriptions, bool subscribersOnly)
         {
+            string subscribers = " Sales_Ord_Head.[Cust_Code] IN (SELECT [Code] FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [Type_Code] IN (SELECT [Code] FROM [AcctTypes] WHERE [CompanyRecNo] = @p0 AND IFNULL([For_Subscribe], 0) <> 0))";
             string statuses = paper == DocPicking || paper == DocCredit ? "'Active'" : paper == DocProforma ? "'Active'" : paper == DocDelivery ? "'Active', '2-Tier', 'Done'"
                 : Using2Tier ? "'2-Tier'" : "'Active', '2-Tier'";
             string sql = "SELECT Sales_Ord_Detail.*, Sales_Ord_Head.[DocType], Sales_Ord_Head.[SaleType], Sales_Ord_Head.[AcctType], Sales_Ord_Head.[Shipper], Sales_Ord_Head.[Delv_Addr], " +
@@ -175,8 +188,7 @@ namespace Utilities
                 (paper == DocProforma ? " AND IFNULL(Sales_Ord_Detail.[Doc_No], '') = ''" : "") +
                 (paper == DocDelivery ? " AND IFNULL(Sales_Ord_Detail.[WasDelivered], 0) = 0" : "") +
                 (useDueDate ? " AND (Sales_Ord_Head.[ReqBY_Date] IS NULL OR Sales_Ord_Head.[ReqBY_Date] <= @p2)" : "") +
-                (subscribersOnly ? " AND Sales_Ord_Head.[AcctType] IN (SELECT [Code] FROM [AcctTypes] WHERE [CompanyRecNo] = @p0 AND IFNULL([For_Subscribe], 0) <> 0)"
-                    : includeSubscriptions ? "" : " AND Sales_Ord_Head.[AcctType] NOT IN (SELECT [Code] FROM [AcctTypes] WHERE [CompanyRecNo] = @p0 AND IFNULL([For_Subscribe], 0) <> 0)") +
+                (subscribersOnly ? " AND" + subscribers : includeSubscriptions ? "" : " AND NOT" + subscribers) +
                 (string.IsNullOrWhiteSpace(criteria) ? "" : " AND (" + criteria + ")") + " ORDER BY Sales_Ord_Head.[Ord_Ref], Sales_Ord_Detail.[RecNo]";
             return SharedRoutines.MainRows(sql, SopCompany, orderDocType, dueDate.Date);
         }
@@ -419,7 +431,8 @@ namespace Utilities
 
         /// <summary>
         /// Prints the documents of the kind (on the printer of the settings given), or writes them to the sales spool
-        /// folder as a PDF file; false, with the reason logged, when the report file is missing or can not be run.
+        /// folder as a PDF file; nothing when the company has set no report file for the kind; false, with the reason
+        /// logged, when the report file can not be run.
         /// </summary>
         private bool SpoolDocuments(int paper, string[] numbers, int spoolType, object printerSetting)
         {
@@ -431,6 +444,8 @@ namespace Utilities
                     viewer.ReportSource = DocumentLayout(paper);
                     viewer.SalesHeadType = DocPicking;
                 }
+                // No report file for the kind of document: the documents are released with nothing to spool.
+                if (string.IsNullOrWhiteSpace(viewer.ReportSource)) { return true; }
                 if ((SPOOLTypes)spoolType == SPOOLTypes.Spool1)
                 {
                     viewer.Print(printerSetting, "");

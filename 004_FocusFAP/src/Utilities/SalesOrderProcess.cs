@@ -20,11 +20,6 @@ namespace Utilities
 
         public string ApptSubject { get; set; }
 
-        public object AutoSaveOrder(string acct, List<string> stockCodes, List<int> quantities, List<string> order_refs, object cboLocn, object dateValue, object defaultOrderSource, object @value, DateTime today)
-        {
-            throw new NotImplementedException("Subscribers_AutoOrder");
-        }
-
         public string BuildCSVFile(string[] indexes, PaperTypes paperType)
         {
             throw new NotImplementedException("CreateXML");
@@ -38,11 +33,6 @@ namespace Utilities
         public object CRMObjectType { get; set; }
 
         public CRM_ContactTypes ContactType { get; set; }
-
-        public bool Convert_SuspendedToActive(string[] recnos)
-        {
-            throw new NotImplementedException("DISTR_Staged_Orders");
-        }
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
@@ -59,7 +49,6 @@ namespace Utilities
         public event EventHandler<EventClasses.Tupple> ReleaseAlert;
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
-
         public event EventHandler ReleaseStart;
         public string ResolveTrackStatus(string txtStatus_ORD, double @value, DateTime today, double @value2, DateTime today2, string @value3, object today3, string @value4, string @value5, string @value6)
         {
@@ -74,11 +63,6 @@ namespace Utilities
         public object TransactionPeriod { get; set; }
 
         public object TransactionYear { get; set; }
-
-        public DataSet getSalesDocument(string docNo, object docType)
-        {
-            throw new NotImplementedException("SOP_DespatchUpdate");
-        }
 
     }
 }

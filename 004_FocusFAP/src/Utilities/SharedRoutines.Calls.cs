@@ -45,11 +45,6 @@ namespace Utilities
             return result;
         }
 
-        public static void SendFileToFTPsite(object fileName, object fTP_Address, object fTP_Folder, object fTP_User, object fTP_Password, bool @value)
-        {
-            throw new NotImplementedException("DigitalAsset_Functions");
-        }
-
 
         public static object UpdateUserEmail(string rowIndex, string columnValue)
         {
@@ -133,11 +128,6 @@ namespace Utilities
         public static DataSet getAcctTypeRecords_NonSubscriptionsOnly()
         {
             throw new NotImplementedException("CRM_TransitionEditor");
-        }
-
-        public static string getLocationAddress(object cboLocn)
-        {
-            throw new NotImplementedException("POP_Order");
         }
 
         public static string getUserEmailSignature(string uSERID)

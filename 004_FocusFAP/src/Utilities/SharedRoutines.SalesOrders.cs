@@ -5,22 +5,12 @@ using System.Drawing.Drawing2D;
 namespace Utilities
 {
     /// <summary>
-    /// What the sales order screens ask of the program as a whole: the user's rights on orders, the lists of order
+    /// What the sales order screens ask of the program as a whole: the lists of order
     /// statuses and types, line discounts, tax rates and titles, postage by area, sessions in critical processes and
     /// the report files of sale types (SaleTypes.INV_Doc and DEL_Doc) for invoices and delivery notes.
     /// </summary>
     public static partial class SharedRoutines
     {
-        #region Rights
-
-        /// <summary>The user may create and edit sales orders.</summary>
-        public static bool CanCreateSalesOrders { get { return LevelRight("CanCreateSalesOrders"); } }
-
-        /// <summary>The user may create and edit credit note orders.</summary>
-        public static bool CanCreateCreditNoteOrders { get { return LevelRight("CanCreateCreditNoteOrders"); } }
-
-        #endregion
-
         #region Lists
 
         /// <summary>The statuses orders are listed by (code, title), All first.</summary>

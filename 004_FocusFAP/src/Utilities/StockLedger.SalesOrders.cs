@@ -15,14 +15,6 @@ namespace Utilities
             return SharedRoutines.ToBoolean(StockField(StkText(stockCode), "UnpricedProduct"));
         }
 
-        /// <summary>Whether the stock is published: flagged so, or its publication date has come.</summary>
-        public bool IsPublished(string stockCode)
-        {
-            if (SharedRoutines.ToBoolean(StockField(stockCode, "Published"))) { return true; }
-            System.DateTime published = SharedRoutines.ToDateTime(StockField(stockCode, "Pub_Date"));
-            return published > SharedRoutines.ZeroDate && published <= System.DateTime.Today;
-        }
-
         /// <summary>What the location holds of the stock: in stock, reserved and free to sell.</summary>
         public object getLocationRemark(string stockCode, string currLocation)
         {

@@ -14,26 +14,6 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public DataSet getRelatedForms(string stockCode)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
-        public DataSet getSeriesTitles()
-        {
-            throw new NotImplementedException("SalesRepManager");
-        }
-
-        public int getStockTotalPages(string stockCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
-        public double getStock_SUPPFXRRP(string stockCode)
-        {
-            throw new NotImplementedException("POP_Order");
-        }
-
         public DataSet getStockTitles()
         {
             throw new NotImplementedException("MarketCampaign");

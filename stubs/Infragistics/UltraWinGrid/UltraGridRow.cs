@@ -59,8 +59,13 @@ namespace Infragistics.Win.UltraWinGrid
 
         public bool Selected
         {
-            get { return GridRow != null && GridRow.Selected; }
-            set { if (GridRow != null) GridRow.Selected = value; }
+            get { return GridRow != null ? GridRow.Selected : grid.SelectedChildRows.Contains(this); }
+            set
+            {
+                if (GridRow != null) GridRow.Selected = value;
+                else if (!value) grid.SelectedChildRows.Remove(this);
+                else if (!grid.SelectedChildRows.Contains(this)) grid.SelectedChildRows.Add(this);
+            }
         }
 
         public CellsCollection Cells { get { return cells ?? (cells = new CellsCollection(this)); } }
@@ -335,7 +340,7 @@ namespace Infragistics.Win.UltraWinGrid
         public void AddRange(UltraGridRow[] rows) { foreach (var r in rows) r.Selected = true; }
         public void Remove(UltraGridRow row) { row.Selected = false; }
         public void RemoveAt(int index) { this[index].Selected = false; }
-        public void Clear() { grid.ClearSelection(); }
+        public void Clear() { grid.ClearSelection(); grid.SelectedChildRows.Clear(); }
         public bool Contains(UltraGridRow row) { return Current.Contains(row); }
         public int IndexOf(UltraGridRow row) { return Current.IndexOf(row); }
         public UltraGridRow[] All { get { return Current.ToArray(); } }
