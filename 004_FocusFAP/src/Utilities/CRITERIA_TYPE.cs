@@ -1,6 +1,6 @@
 namespace Utilities
 {
-    /// <summary>The kinds of criteria the criteria panels offer; the names screens choose their options by share the value of the entry that filters on the same field (customer codes, order references, products, specific orders, released documents; the purchase order maintenance's PURCH_ORD_ names are the panel's purchase order kinds).</summary>
+    /// <summary>The kinds of criteria the criteria panels offer; the names screens choose their options by share the value of the entry that filters on the same field (customer codes, order references, products, specific orders, released documents; the purchase order maintenance's PURCH_ORD_ names are the panel's purchase order kinds; DocumentNumber is another name of Inv_DocRange, the document number range).</summary>
     public enum CRITERIA_TYPE
     {
         ACC_CODE = 0,
@@ -25,7 +25,7 @@ namespace Utilities
         DATE = 19,
         DELIVERY_LOCATION = 20,
         DocRange = 21,
-        DocumentNumber = 22,
+        DocumentNumber = Inv_DocRange,
         InputDate = 23,
         Inv_AcctCode = 24,
         Inv_DocRange = 25,

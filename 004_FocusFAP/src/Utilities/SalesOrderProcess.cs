@@ -20,16 +20,6 @@ namespace Utilities
 
         public string ApptSubject { get; set; }
 
-        public string BuildCSVFile(string[] indexes, PaperTypes paperType)
-        {
-            throw new NotImplementedException("CreateXML");
-        }
-
-        public string BuildPickingFile(string[] indexes)
-        {
-            throw new NotImplementedException("CreateXML");
-        }
-
         public object CRMObjectType { get; set; }
 
         public CRM_ContactTypes ContactType { get; set; }
@@ -50,16 +40,6 @@ namespace Utilities
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
         public event EventHandler ReleaseStart;
-        public string ResolveTrackStatus(string txtStatus_ORD, double @value, DateTime today, double @value2, DateTime today2, string @value3, object today3, string @value4, string @value5, string @value6)
-        {
-            throw new NotImplementedException("EWI_options");
-        }
-
-        public bool SpoolDocuments(string[] pIndexes, PaperTypes paperType, DocumentTypes documentType, object spoolType)
-        {
-            throw new NotImplementedException("CreateXML");
-        }
-
         public object TransactionPeriod { get; set; }
 
         public object TransactionYear { get; set; }

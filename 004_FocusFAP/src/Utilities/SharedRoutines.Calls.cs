@@ -70,11 +70,6 @@ namespace Utilities
             throw new NotImplementedException("ProductionStageUnit");
         }
 
-        public static DataSet getXmlEncodingStyles()
-        {
-            throw new NotImplementedException("Onix_21_Section");
-        }
-
         public static Image BuildImageDataFile(DataRow dataRow, string @value)
         {
             throw new NotImplementedException("CRM_Contact");
@@ -123,8 +118,6 @@ namespace Utilities
             throw new NotImplementedException("MailMerger");
         }
 
-        public static bool READ_ERROR_LOGS { get { throw new NotImplementedException("EWI_Options"); } }
-
         public static DataSet getAcctTypeRecords_NonSubscriptionsOnly()
         {
             throw new NotImplementedException("CRM_TransitionEditor");
@@ -134,8 +127,6 @@ namespace Utilities
         {
             throw new NotImplementedException("frmEmailEditor");
         }
-
-        public static bool CanAutomateEcommerce { get { throw new NotImplementedException("eCommerce"); } }
 
         /// <summary>The payment due date under the account's terms: the given months, then the given days, after the transaction date.</summary>
         public static DateTime getDueDate(DateTime transactionDate, int days, int months)
