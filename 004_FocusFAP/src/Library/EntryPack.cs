@@ -115,18 +115,21 @@ namespace Library
             set { string v = Value; _fieldType = value; BuildEditor(v); }
         }
 
-        /// <summary>The kind of editor the field type shows; Custom is a drop-down whose items and buttons the owner adds (AddItem, AddComboButton).</summary>
-        [Browsable(false)]
         /// <summary>
-        /// The editor shown: a text field given drop-down items is an editable drop-down (as FreeText with items is); the
-        /// numeric entry type with a text data type (titles, names the screens give it) is a text box.
+        /// The kind of editor the field type shows; Custom is a drop-down whose items and buttons the owner adds (AddItem,
+        /// AddComboButton), and List a drop-down list unless it is a check list.
         /// </summary>
+        /// <remarks>
+        /// A text field given drop-down items is an editable drop-down (as FreeText with items is); the numeric entry type
+        /// with a text data type (titles, names the screens give it) is a text box.
+        /// </remarks>
+        [Browsable(false)]
         public EntryKind Kind
         {
             get
             {
                 EntryKind kind = EntryTypeKinds.KindOf(_fieldType);
-                if (_fieldType == EntryType.Custom || (kind <= EntryKind.MultiLine && _items.Count > 0)) return EntryKind.DropDown;
+                if (_fieldType == EntryType.Custom || (_fieldType == EntryType.List && !_checkList) || (kind <= EntryKind.MultiLine && _items.Count > 0)) return EntryKind.DropDown;
                 return _textData && (kind == EntryKind.Numeric || kind == EntryKind.Decimal) ? EntryKind.Text : kind;
             }
         }
@@ -230,7 +233,7 @@ namespace Library
         }
         public int DropDownWidth { get; set; }
         public bool AutoSort { get { return _autoSort; } set { _autoSort = value; if (_editor is ComboBox c) c.Sorted = value; } }
-        public bool CheckList { get { return _checkList; } set { _checkList = value; if (Kind == EntryKind.List) BuildEditor(Value); } }
+        public bool CheckList { get { return _checkList; } set { EntryKind was = Kind; _checkList = value; if (Kind == EntryKind.List || Kind != was) BuildEditor(Value); } }
         public bool ListMultiSelection { get { return _listMulti; } set { _listMulti = value; if (Kind == EntryKind.List) BuildEditor(Value); } }
         public bool ListOnlyView { get; set; }
         public string ListColumnTitle { get; set; } = "";
@@ -626,12 +629,14 @@ namespace Library
             switch (_editor)
             {
                 case NumericUpDown n: return n.Text.Trim() == "" ? "" : n.Value.ToString(CultureInfo.CurrentCulture);
-                case DateTimePicker d: return d.Checked ? d.Value.Date.ToString() : "";
+                case DateTimePicker d: return d.Checked ? d.Value.Date.ToShortDateString() : "";
                 case ComboBox c:
                     if (c.SelectedItem is Tupple t) return t.Key == null ? "" : t.Key.ToString();
                     var match = _items.FirstOrDefault(i => string.Equals(i.Text, c.Text, StringComparison.CurrentCultureIgnoreCase));
                     return match != null ? Convert.ToString(match.Key) ?? "" : (c.DropDownStyle == ComboBoxStyle.DropDownList ? "" : c.Text ?? "");
                 case CheckBox k: return k.Checked ? "True" : "False";
+                // A check list's value is its ticked keys, each followed by ';' (the screens add more keys after it).
+                case CheckedListBox _: return string.Concat(SelectedListItems().Select(i => Convert.ToString(i.Key) + ";"));
                 case ListBox _: return string.Join(";", SelectedListItems().Select(i => Convert.ToString(i.Key)));
                 case TreeView tv: return tv.SelectedNode == null ? "" : Convert.ToString(tv.SelectedNode.Tag);
                 case RecordFinder f: return Convert.ToString(f.Value);

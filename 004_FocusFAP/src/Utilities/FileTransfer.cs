@@ -7,7 +7,7 @@ using FocusFAPInterfaces;
 namespace Utilities
 {
     /// <summary>The FileTransfer routines the screens call.</summary>
-    public class FileTransfer
+    public partial class FileTransfer
     {
         public FileTransfer(object export)
         {
@@ -29,10 +29,6 @@ namespace Utilities
         public string Delimiter { get; set; }
 
         public event EventHandler EndProgress;
-        public bool ExecuteExport()
-        {
-            throw new NotImplementedException("MailMerger");
-        }
 
         /// <summary>
         /// Reads the files given (one path or several) line by line, each line's values (split at Delimiter, a tab for a

@@ -24,25 +24,5 @@ namespace Utilities
         public event EventHandler ReleaseEnd;
         public event EventHandler<EventClasses.ProgressEvent> ReleaseInProgress;
         public event EventHandler<EventClasses.Tupple> ReleaseStart;
-        public string getDealerFirstName(object acctCode)
-        {
-            throw new NotImplementedException("Questionnaire");
-        }
-
-        public string getDealerSurName(object acctCode)
-        {
-            throw new NotImplementedException("Questionnaire");
-        }
-
-        public DataSet getQuestionnaire(double refNo)
-        {
-            throw new NotImplementedException("Questionnaire");
-        }
-
-        public string getUniversityAddress(object txtInstitution)
-        {
-            throw new NotImplementedException("Questionnaire");
-        }
-
     }
 }

@@ -9,10 +9,6 @@ namespace Utilities
     public static partial class SharedRoutines
     {
 
-        public static bool CanDeleteCampaigns { get { throw new NotImplementedException("Marketing"); } }
-
-        public static bool CanViewProfitability { get { throw new NotImplementedException("Marketing"); } }
-
         public static bool FilePermitted(object i)
         {
             throw new NotImplementedException("ReportViewer_Crystal_Browser");
@@ -46,21 +42,11 @@ namespace Utilities
         }
 
 
-        public static object UpdateUserEmail(string rowIndex, string columnValue)
-        {
-            throw new NotImplementedException("ToDoTools");
-        }
 
 
 
 
 
-
-
-        public static int getNextQuestionnaireID()
-        {
-            throw new NotImplementedException("Questionnaire");
-        }
 
 
 
@@ -70,14 +56,7 @@ namespace Utilities
             throw new NotImplementedException("ProductionStageUnit");
         }
 
-        public static Image BuildImageDataFile(DataRow dataRow, string @value)
-        {
-            throw new NotImplementedException("CRM_Contact");
-        }
 
-
-
-        public static bool CanUpdateCRMsetups { get { throw new NotImplementedException("CRM_MainControl"); } }
 
         /// <summary>The current company's bulk e-mail settings (OtherPrefers Mail_BulkSize, Mail_BulkInterval; 0 when unset).</summary>
         public static Focus.FAP.Utilities.Models.BulkEmailOptions GetBulkEmailOptions()
@@ -91,42 +70,7 @@ namespace Utilities
             };
         }
 
-        public static bool InsertMiscCode(object contactCmp, string cboAcctCode, string caption)
-        {
-            throw new NotImplementedException("CRM_Contact");
-        }
-
         public static bool IsLoggedOn { get; set; }
-
-        public static string LangSupport(string @value)
-        {
-            throw new NotImplementedException("CRM_TransitionEditor");
-        }
-
-        public static MailMerge MailMergeLetters(string constFileName, DataSet constDataSet, string constSQLText, MailDataSourceTypes mode, object constMailDest, string constSubject, string constToEmail, object constEmailFormat, object constBatch, object constPause, string constPrinter, object constNotifier, string constMarket, bool redirectMail, string unsubscribeEmail = default, object attachments = default, object mergedFilePrefix = default)
-        {
-            throw new NotImplementedException("MailMerger");
-        }
-
-        public static bool MiscCodeExists(object cboAcctCode, MiscCodeTypes contactCmp)
-        {
-            throw new NotImplementedException("CRM_Contact");
-        }
-
-        public static void PopulateFields(object cboEmail, string @value)
-        {
-            throw new NotImplementedException("MailMerger");
-        }
-
-        public static DataSet getAcctTypeRecords_NonSubscriptionsOnly()
-        {
-            throw new NotImplementedException("CRM_TransitionEditor");
-        }
-
-        public static string getUserEmailSignature(string uSERID)
-        {
-            throw new NotImplementedException("frmEmailEditor");
-        }
 
         /// <summary>The payment due date under the account's terms: the given months, then the given days, after the transaction date.</summary>
         public static DateTime getDueDate(DateTime transactionDate, int days, int months)

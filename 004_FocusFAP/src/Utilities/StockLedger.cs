@@ -14,9 +14,5 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public DataSet getStockTitles()
-        {
-            throw new NotImplementedException("MarketCampaign");
-        }
     }
 }

@@ -1,0 +1,287 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Database;
+using EventClasses;
+using Library;
+using NortaLor.Views;
+using Utilities;
+using Xunit;
+
+namespace NortaLor.Tests
+{
+    /// <summary>CRM behind the licence check: company 2101, signed on as its administrator.</summary>
+    public class CrmTests : IDisposable
+    {
+        private const int Company = 2101;
+        private readonly frmMainNew main;
+
+        public CrmTests()
+        {
+            Harness.SignOn(Company, "CRMADMIN");
+            Harness.Sql("INSERT INTO [MiscCodes] ([CompanyRecNo], [Type], [Description], [Description2]) VALUES (@p0, @p1, 'WORK', 'Work e-mail'), " +
+                "(@p0, @p2, 'OPEN', 'Open'), (@p0, @p3, 'OPEN', 'Open'), (@p0, @p4, 'BOOKS', 'Books'), (@p0, @p5, 'BOOKED', 'Booked')",
+                Company, (int)MiscCodeTypes.ContactEmail, (int)MiscCodeTypes.OpportunityStatus, (int)MiscCodeTypes.CaseStatus, (int)MiscCodeTypes.ProductType,
+                (int)MiscCodeTypes.AppointmentStatus);
+            main = Harness.OpenMain();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != main && f.Visible).ToArray()) f.Close();
+            Harness.CloseMain(main);
+            DatabaseHandlers.USERID = "";
+        }
+
+        private CRM_Main OpenCrm()
+        {
+            Harness.Call(main, "btnCRM_Click", null, EventArgs.Empty);
+            return Harness.Screen<CRM_Main>(main);
+        }
+
+        /// <summary>Clicks the entry of the CRM window's tree and gives the view it shows.</summary>
+        private static Control Node(CRM_Main crm, string key)
+        {
+            Harness.Call(crm, "treeViewEx1_NodeLinkClicked", null, new Tupple(key, key));
+            return Harness.Field<Panel>(crm, "pnlBack").Controls[0];
+        }
+
+        /// <summary>The record editor of the open (non-modal) CRM popup.</summary>
+        private static CRM_Object OpenObject()
+        {
+            Application.DoEvents();
+            return Application.OpenForms.Cast<Form>().Where(f => f.Visible).SelectMany(f => f.Controls.Cast<Control>()).OfType<CRM_Object>().Last();
+        }
+
+        /// <summary>Types a contact into the editor (who referred it on the classification page) and saves it; gives its id.</summary>
+        private static string SaveContact(CRM_Object editor, string first, string last, string email, string referredBy)
+        {
+            Control contact = Harness.Field<Control>(editor, "_ctrlUI");
+            Harness.Field<DevComponents.DotNetBar.TextBoxItem>(contact, "txtFirst").Text = first;
+            Harness.Field<DevComponents.DotNetBar.TextBoxItem>(contact, "txtLast").Text = last;
+            Harness.Field<TextBox>(contact, "txtName").Text = first + " " + last;
+            Harness.Field<EntryPack>(contact, "cboFileAs").Value = last + ", " + first;
+            Harness.Field<Menulist_Group>(contact, "emailList").ValueList = new[] { new Tupple("WORK", email) };
+            Harness.Field<EntryPack>(contact, "cboPryEmail").Value = "WORK";
+            Harness.Click(editor, "btnSaveAppt");
+            Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(editor, "ultraTabControl1").Tabs["Classification"].Selected = true;
+            Harness.Field<EntryPack>(Harness.Field<Control>(editor, "cRM_Contact_Classification1"), "txtReferredBy").Value = referredBy;
+            Harness.Click(editor, "btnSaveAppt");
+            return editor.Record_ID;
+        }
+
+        /// <summary>The value of a property the screen keeps to itself.</summary>
+        private static object Get(object owner, string property)
+        {
+            return owner.GetType().GetProperty(property, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>Selects the listing's line of the record.</summary>
+        private static void Select(CRM_Listing listing, string id)
+        {
+            GridReport grid = Harness.Field<GridReport>(listing, "gridReport1");
+            for (int i = 0; i < grid.RowCount; i++)
+            {
+                if (Convert.ToString(grid.GetCellValue(i, "ID")) == id) { grid.SelectedIndex = i; Application.DoEvents(); return; }
+            }
+            throw new Exception("No line " + id);
+        }
+
+        [Fact]
+        public void ContactsWithAnOpportunityAndASupportCaseANoteAndAFollowup()
+        {
+            long log = Harness.LogLength();
+            CRM_Main crm = OpenCrm();
+            Assert.Contains("Customer Relations Management", Harness.Windows(main));
+            CRM_Listing contacts = (CRM_Listing)Node(crm, "CONT");
+            contacts.AddNewRecord();
+            string ann = SaveContact(OpenObject(), "Ann", "Reader", "ann@example.com", "Book fair");
+            contacts.AddNewRecord();
+            string bob = SaveContact(OpenObject(), "Bob", "Buyer", "bob@example.com", "Web site");
+            Assert.Equal(new[] { "Ann Reader", "Bob Buyer" }, Harness.Rows("SELECT [FullName] FROM [CRM_Contacts] WHERE [CompanyRecNo] = @p0 ORDER BY [FullName]", Company)
+                .Rows.Cast<DataRow>().Select(r => (string)r[0]));
+            Assert.Equal("ann@example.com", Harness.Value("SELECT [EmailAddress] FROM [CRM_Contacts] WHERE [ContactID] = @p0", ann));
+            // Each keeps its own classification.
+            Assert.Equal("Book fair", Harness.Value("SELECT [ReferredBy] FROM [CRM_Contacts] WHERE [ContactID] = @p0", ann));
+
+            // An opportunity and a support case for Ann, from the contacts' menu: the subject, status and product typed.
+            Select(contacts, ann);
+            Harness.WhileDialog<CRM_Object>(editor =>
+            {
+                Control ui = Harness.Field<Control>(editor, "_ctrlUI");
+                Harness.Field<EntryPack>(ui, "cboSubject").Value = "Course books";
+                Harness.Field<EntryPack>(ui, "cboStatus").Value = "OPEN";
+                Harness.Field<EntryPack>(ui, "cboPriority").Value = "BOOKS";
+                Harness.Click(editor, "btnSaveClose");
+            }, () => Harness.Call(contacts, "newOpportunityToolStripMenuItem_Click", null, EventArgs.Empty));
+            DataRow opp = Harness.Rows("SELECT * FROM [CRM_Opportunity] WHERE [CompanyRecNo] = @p0", Company).Rows.Cast<DataRow>().Single();
+            Assert.Equal(ann, opp["AssignedContact"]);
+            Assert.Equal("Course books", opp["Subject"]);
+            Harness.WhileDialog<CRM_Object>(editor =>
+            {
+                Control ui = Harness.Field<Control>(editor, "_ctrlUI");
+                Harness.Field<EntryPack>(ui, "cboSubject").Value = "Missing pages";
+                Harness.Field<EntryPack>(ui, "cboStatus").Value = "OPEN";
+                Harness.Click(editor, "btnSaveClose");
+            }, () => Harness.Call(contacts, "newSupportCaseToolStripMenuItem_Click", null, EventArgs.Empty));
+            Assert.Equal(ann, Harness.Value("SELECT [ContactPerson] FROM [CRM_SuportCases] WHERE [CompanyRecNo] = @p0 AND [Subject] = 'Missing pages'", Company));
+            Assert.Equal(1, Harness.Rows("SELECT 1 FROM [CRM_History] WHERE [CompanyRecNo] = @p0 AND [ObjectID] = @p1 AND [Type] = 'System'", Company, opp["OpportunityID"]).Rows.Count);
+
+            // A note on the opportunity, from the notes' listing: its reference ticked and chosen.
+            CRM_Listing notes = (CRM_Listing)Node(crm, "NOTE");
+            Harness.WhileDialog<CRM_Note>(note =>
+            {
+                Harness.Field<CheckBox>(note, "chkRefTo").Checked = true;
+                note.ParentType = CRM_Object_DropdownTypes.Opportunities;
+                Harness.Field<CRM_Object_Dropdown>(note, "cboRefValue").Value = (string)opp["OpportunityID"];
+                Harness.Field<EntryPack>(note, "txtSubject").Value = "Price agreed";
+                Harness.Field<EntryPack>(note, "txtDetails").Value = "Ten per cent off the list price.";
+                Harness.Call(note, "okCloseUI1_OkButtonClicked", null, EventArgs.Empty);
+            }, () => notes.AddNewRecord());
+            DataRow noteRow = Harness.Rows("SELECT * FROM [CRM_Notes] WHERE [CompanyRecNo] = @p0", Company).Rows.Cast<DataRow>().Single();
+            Assert.Equal(opp["OpportunityID"], noteRow["ParentID"]);
+            Assert.Equal((int)CRM_Object_DropdownTypes.Opportunities, Convert.ToInt32(noteRow["ParentType"]));
+            Node(crm, "NOTE_" + (int)CRM_Object_DropdownTypes.Opportunities);
+            Assert.Equal(1, Harness.Field<GridReport>(notes, "gridReport1").RowCount);
+
+            // A follow-up of Ann, from the follow-up page of her record.
+            Select(contacts, ann);
+            Harness.Click(contacts, "btnEdit");
+            CRM_Object annsRecord = OpenObject();
+            Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(annsRecord, "ultraTabControl1").Tabs["Follow-up"].Selected = true;
+            CRM_Listing followups = Harness.Descendants(annsRecord).OfType<CRM_Listing>().Single();
+            Harness.WhileDialog<CRM_Followup>(followup =>
+            {
+                Harness.Field<EntryPack>(followup, "cboMethod").Value = "PHONE";
+                Harness.Field<CRM_Object_Dropdown>(followup, "cboAssignee").Value = bob;
+                Harness.Field<EntryPack>(followup, "cboDueDate").Value = DateTime.Today.AddDays(7).ToString();
+                Harness.Call(followup, "okCloseUI1_OkButtonClicked", null, EventArgs.Empty);
+            }, () => followups.AddNewRecord());
+            DataRow follow = Harness.Rows("SELECT * FROM [CRM_Followup] WHERE [CompanyRecNo] = @p0", Company).Rows.Cast<DataRow>().Single();
+            Assert.Equal(ann, follow["ParentID"]);
+            Assert.Equal(bob, follow["Assignee"]);
+            Harness.Click(followups, "btnRefresh");
+            Assert.Equal(1, Harness.Field<GridReport>(followups, "gridReport1").RowCount);
+            Assert.DoesNotContain("Exception", Harness.LoggedSince(log));
+        }
+
+        [Fact]
+        public void AnEventWithTwoAttendeesOnTheCalendar()
+        {
+            long log = Harness.LogLength();
+            CRM_Main crm = OpenCrm();
+            CRM_Listing events = (CRM_Listing)Node(crm, "EVEN");
+            events.AddNewRecord();
+            CRM_Object editor = OpenObject();
+            Control ui = Harness.Field<Control>(editor, "_ctrlUI");
+            Harness.Field<EntryPack>(ui, "cboSubject").Value = "Book launch";
+            Harness.Field<EntryPack>(ui, "cboStatus").Value = "BOOKED";
+            Harness.Field<DevComponents.DotNetBar.ButtonItem>(editor, "btnInvite").Checked = true;
+            Harness.Call(editor, "btnInvite_Click", null, EventArgs.Empty);
+            Harness.Field<EntryPack>(ui, "txtTo").Value = "ann@example.com;bob@example.com";
+            Harness.Click(editor, "btnSaveAppt");
+            DataRow row = Harness.Rows("SELECT * FROM [CRM_Events] WHERE [CompanyRecNo] = @p0", Company).Rows.Cast<DataRow>().Single();
+            Assert.Equal("Book launch", row["Subject"]);
+            Assert.Equal("ann@example.com;bob@example.com", row["Attendees"]);
+            Assert.Equal(editor.Record_ID, row["EventID"]);
+
+            // The calendar shows it among the events.
+            CRM_Calendar calendar = (CRM_Calendar)Node(crm, "CAL");
+            var tasks = Harness.Field<WrapperLibrary2008.ScheduledTasks>(calendar, "scheduledTasks1");
+            Assert.Contains(tasks.UserTasks.Tables[0].Rows.Cast<DataRow>(), r => (string)r["Subject"] == "Book launch" && (string)r["OwnerKey"] == "Events");
+            Assert.Contains(Harness.Field<ListView>(tasks, "_list").Items.Cast<ListViewItem>(), i => i.Text == "Book launch");
+            Assert.DoesNotContain("Exception", Harness.LoggedSince(log));
+        }
+
+        [Fact]
+        public void ADashboardGadgetCountsTheSupportCases()
+        {
+            Harness.Sql("INSERT INTO [CRM_SuportCases] ([CompanyRecNo], [CaseRecordID], [Subject], [Status]) VALUES (@p0, 'C1', 'Missing pages', 'OPEN'), " +
+                "(@p0, 'C2', 'Wrong cover', 'OPEN'), (@p0, 'C3', 'Late parcel', 'CLOSED')", Company);
+            CRM_Main crm = OpenCrm();
+            Dashboard dashboard = (Dashboard)Node(crm, "CRM");
+            Panel gadgets = Harness.Field<Panel>(dashboard, "pnlGadgets");
+            // The default layout: its chart counts the cases of each status.
+            Dashboard_Gadget chart = gadgets.Controls.OfType<Dashboard_Gadget>().Single(g => (Dashboard_GadgetTypes)Get(g, "GadgetType") == Dashboard_GadgetTypes.CRM_Cases_Chart);
+            Assert.Equal(new[] { "CLOSED 1", "OPEN 2" }, ((string[][])Get(chart, "Records")).Select(r => r[0] + " " + r[1]));
+
+            // A gadget of the user's own, counting the open cases.
+            Harness.WhileDialog<Dashboard_Gadget_Create>(create =>
+            {
+                Control[] boxes = create.Controls.OfType<TextBox>().ToArray();
+                boxes[0].Text = "Open cases";
+                Harness.Field<ComboBox>(create, "cboKind").SelectedIndex = 1;
+                boxes[1].Text = "CRM_SuportCases"; boxes[2].Text = "CaseRecordID"; boxes[3].Text = "Status"; boxes[5].Text = "Status = 'OPEN'";
+                Harness.Call(create, "btnCreate_Click", null, EventArgs.Empty);
+            }, () => Harness.Call(dashboard, "btnNewGadget_Click", null, EventArgs.Empty));
+            var userGadgets = Harness.Field<DevComponents.DotNetBar.ButtonItem>(dashboard, "btnUserChart");
+            Assert.Equal("Open cases", userGadgets.SubItems[0].Text);
+            ((DevComponents.DotNetBar.ButtonItem)userGadgets.SubItems[0]).RaiseClick();
+            Dashboard_Gadget mine = gadgets.Controls.OfType<Dashboard_Gadget>().Single(g => (Dashboard_GadgetTypes)Get(g, "GadgetType") == Dashboard_GadgetTypes.undefined);
+            Assert.Equal(new[] { "OPEN 2" }, ((string[][])Get(mine, "Records")).Select(r => r[0] + " " + r[1]));
+            Assert.Contains("<GADGET type=\"undefined\" filter=\"Status = &apos;OPEN&apos;\"", (string)Get(mine, "ValueXML"));
+
+            // A template that does not read is refused.
+            Assert.False(new CRM_Handler().IsGadgetTestSuccess("CRM_SuportCases", "CaseRecordID", "NoSuchField", "", ""));
+        }
+
+        [Fact]
+        public void AnOpportunitysWorkflowTransitionEmailsItsRecipients()
+        {
+            string maildir;
+            int port = Harness.MailServer(out maildir);
+            Harness.Sql("INSERT INTO [OtherPrefers] ([CompanyRecNo], [Mail_Server], [Mail_OutPort], [Mail_Sender], [Mail_Security]) VALUES (@p0, '127.0.0.1', @p1, 'crm@example.com', '0')", Company, port);
+            Harness.Sql("INSERT INTO [CRM_Contacts] ([CompanyRecNo], [ContactID], [FullName], [EmailAddress], [ContactType]) VALUES (@p0, 'ANN', 'Ann Reader', 'ann@example.com', 1)", Company);
+            const string generate = "853a0698-1a5f-468d-8c2d-41ff4d791fac", review = "da645fa8-9112-49f9-985f-24eb4232fad7", step = "49581ee4-e5c7-41ea-aa45-179dc6a46781";
+            Harness.Sql("INSERT INTO [CRM_Opportunity] ([CompanyRecNo], [OpportunityID], [Subject], [Status], [AssignedContact], [Product], [Workflow]) " +
+                "VALUES (@p0, 'OPP1', 'Course books', 'OPEN', 'ANN', 'BOOKS', @p1)", Company, generate);
+            CRM_Main crm = OpenCrm();
+
+            // The opportunities' workflow: the sample stages, saved.
+            CRM_Workflow flow = (CRM_Workflow)Node(crm, "FLO_OPP");
+            Harness.Answering("Yes", () => Harness.Call(flow, "btnSample_Click", null, EventArgs.Empty));
+            crm.SaveRecord();
+            Assert.Contains("Customer Review", (string)Harness.Value("SELECT [Settings_Stages] FROM [CRM_WorkLayouts] WHERE [CompanyRecNo] = @p0", Company));
+
+            // An e-mail action to the opportunity's contact and the sales desk, from the transition editor.
+            var editor = new CRM_TransitionEditor();
+            Harness.Call(editor, "set_WorkFlowType", CRM_WorkflowTypes.Opportunity);
+            Harness.Call(editor, "set_TransitionPart", WF_TransitionParts.Action);
+            Harness.Field<EntryPack>(editor, "cboActionTypes").Value = ((int)CRM_TransitionActionTypes.Email).ToString();
+            Harness.Field<EntryPack>(editor, "txtCaption").Value = "Tell the customer";
+            Harness.Call(Harness.Field<CRM_TransitionRecipients>(editor, "transitionRecipients1"), "set_Value", "1;sales@example.com");
+            Harness.Field<EntryPack>(editor, "txtSubject1").Value = "Your course books";
+            Harness.Field<EntryPack>(editor, "txtEmailBody").Value = "We are reviewing your order.";
+            Harness.Call(editor, "wizardEx1_FinishButtonClick", null, EventArgs.Empty);
+            string action = (string)Harness.Call(editor, "get_TransitionID");
+            Assert.Equal("Tell the customer", Harness.Value("SELECT [Title] FROM [CRM_TransitionActions] WHERE [ID] = @p0", action));
+
+            // The action on the step from Generate Opportunity to Customer Review, chosen in the transition's actions.
+            Harness.WhileDialog<WF_WorkActions>(actions =>
+            {
+                Harness.Field<EntryPack>(actions, "epActions").Value = action;
+                Harness.Call(actions, "btnAdd_Click", null, EventArgs.Empty);
+                Harness.Call(actions, "okCloseUI1_OkButtonClicked", null, EventArgs.Empty);
+            }, () => Harness.Field<WrappedLibraryWPF.Workflow_Layout>(flow, "workLayout").RequestTransitionActions(step));
+            crm.SaveRecord();
+            Assert.Contains(action, (string)Harness.Value("SELECT [Settings_Transitions] FROM [CRM_WorkLayouts] WHERE [CompanyRecNo] = @p0", Company));
+
+            // The opportunity moves to Customer Review: the e-mail goes out.
+            long since = DateTime.UtcNow.Ticks;
+            CRM_Listing opportunities = (CRM_Listing)Node(crm, "PROP");
+            Harness.Call(opportunities, "ReLoadListing");
+            Select(opportunities, "OPP1");
+            Harness.Click(opportunities, "btnEdit");
+            CRM_Object record = OpenObject();
+            Control ui = Harness.Field<Control>(record, "_ctrlUI");
+            Harness.Field<EntryPack>(ui, "cboWorkflow").Value = review;
+            Harness.Click(record, "btnSaveAppt");
+            Assert.Equal(review, Harness.Value("SELECT [Workflow] FROM [CRM_Opportunity] WHERE [OpportunityID] = 'OPP1'"));
+            string mail = Harness.MailsSince(maildir, since).Single(m => m.Contains("Your course books"));
+            Assert.Contains("ann@example.com", mail);
+            Assert.Contains("sales@example.com", mail);
+            Assert.Contains("Your course books", (string)Harness.Value("SELECT [MessageSubject] FROM [EmailMessages] WHERE [CompanyRecNo] = @p0", Company));
+        }
+    }
+}
