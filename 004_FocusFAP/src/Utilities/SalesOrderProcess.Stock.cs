@@ -17,6 +17,7 @@ namespace Utilities
     {
         private Ledger _stockAccount;
         private StockLedger _stockLedger;
+        private NominalLedger _stockNominal;
 
         private static int SopCompany
         {
@@ -38,6 +39,12 @@ namespace Utilities
         public StockLedger STOCK
         {
             get { return _stockLedger ?? (_stockLedger = new StockLedger()); }
+        }
+
+        /// <summary>The nominal ledger the order lines' nominal codes are checked on.</summary>
+        public NominalLedger NOMINAL
+        {
+            get { return _stockNominal ?? (_stockNominal = new NominalLedger()); }
         }
 
         #region Documents raised with stock movements
@@ -124,7 +131,7 @@ namespace Utilities
         /// <summary>The account's shipper.</summary>
         public string getShipperCode(object accountCode)
         {
-            return SopText(SharedRoutines.MainValue("SELECT [ShipperCode] FROM [Dealers] WHERE [Code] = @p0 AND [CompanyRecNo] = @p1 LIMIT 1", SopText(accountCode), SopCompany));
+            return ACCOUNT.getDealerShipperCode(SopText(accountCode));
         }
 
         /// <summary>The nominal the sale of the title to the account goes to: the title's sales nominal, else the account's default nominal.</summary>

@@ -9,29 +9,9 @@ namespace Utilities
     public static partial class SharedRoutines
     {
 
-        public static decimal CalculateDiscAmount(object quantity, object unitPrice, object discountRate)
-        {
-            throw new NotImplementedException("SOP_OrderLine");
-        }
-
-        public static void DrawRoundedRectangle(object graphics, object black, double @value, double @value2, object width, object height, double @value3)
-        {
-            throw new NotImplementedException("SOP_Preview");
-        }
-
         public static bool FilePermitted(object i)
         {
             throw new NotImplementedException("ReportViewer_Crystal_Browser");
-        }
-
-        public static void FillRoundedRectangle(object graphics, object backKolor, double @value, double @value2, object width, object height, double @value3)
-        {
-            throw new NotImplementedException("SOP_Preview");
-        }
-
-        public static bool IsAnyCritical()
-        {
-            throw new NotImplementedException("SOP_Utility");
         }
 
         /// <summary>Module check (see FAP_Registry): no module is available.</summary>
@@ -68,16 +48,6 @@ namespace Utilities
 
 
 
-        public static DataSet getOrderStatusTypes()
-        {
-            throw new NotImplementedException("SOP_Maintenance");
-        }
-
-        public static DataSet getOrderTypes()
-        {
-            throw new NotImplementedException("SOP_Maintenance");
-        }
-
 
 
 
@@ -101,30 +71,6 @@ namespace Utilities
         }
 
         public static bool IsLoggedOn { get; set; }
-
-        public static bool UseSaleTypeInvoices { get { throw new NotImplementedException("SharedDialogs"); } }
-
-        public static string getDocSaleType(object ordNo)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
-        public static string getSaleTypeReportFile(object docNos, object invoice)
-        {
-            throw new NotImplementedException("SharedDialogs");
-        }
-
-        public static bool UsePostageByArea { get { throw new NotImplementedException("SOP_Order"); } }
-
-        public static object getTaxRate(object i)
-        {
-            throw new NotImplementedException("SOP_Order");
-        }
-
-        public static object getTaxTitle(object i)
-        {
-            throw new NotImplementedException("SOP_Order");
-        }
 
         /// <summary>The payment due date under the account's terms: the given months, then the given days, after the transaction date.</summary>
         public static DateTime getDueDate(DateTime transactionDate, int days, int months)

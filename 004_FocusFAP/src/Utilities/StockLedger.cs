@@ -14,20 +14,5 @@ namespace Utilities
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
 
-        public bool IsUnPricedProduct(object stockCode)
-        {
-            throw new NotImplementedException("SalesOrderLineProperty");
-        }
-
-        public bool IsSubscriptionsTitle(object stock_Code)
-        {
-            throw new NotImplementedException("SOP_Order");
-        }
-
-        public object getLocationRemark(string stockCode, string currLocation)
-        {
-            throw new NotImplementedException("SOP_Order");
-        }
-
     }
 }

@@ -172,7 +172,7 @@ namespace Utilities
                 SubsCompany, code ?? "");
             DataSet ds = new DataSet("AutoOrder");
             List<object> args = new List<object> { SubsCompany, code ?? "" };
-            string types = SharedRoutines.InList(args, ACCOUNT.getDealerJournalTypes(code ?? "").Cast<object>());
+            string types = SharedRoutines.InList(args, (ACCOUNT.getDealerJournalTypes(code ?? "") ?? new string[0]).Cast<object>());
             DateTime start = sub.Rows.Count == 0 ? SharedRoutines.ZeroDate : SharedRoutines.ToDateTime(sub.Rows[0]["Insurance_Start"]);
             DateTime renew = sub.Rows.Count == 0 ? SharedRoutines.ZeroDate : SharedRoutines.ToDateTime(sub.Rows[0]["Insurance_Renew"]);
             args.Add(start <= SharedRoutines.ZeroDate ? (object)DBNull.Value : start);
