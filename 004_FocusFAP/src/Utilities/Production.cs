@@ -17,30 +17,5 @@ namespace Utilities
         public event EventHandler<EventClasses.ProgressEvent> BuildProgressed;
 
         public Database.DatabaseHandlers DATABASE { get; } = new Database.DatabaseHandlers();
-
-        public DataSet getProdStageTaskEquivalents(string taskID)
-        {
-            throw new NotImplementedException("ProductionStages");
-        }
-
-        public DataSet getProdStageTaskExecuted(string _stockCode)
-        {
-            throw new NotImplementedException("ProductionStages");
-        }
-
-        public DataSet getProductionStageTasks(string stageCode)
-        {
-            throw new NotImplementedException("ProductionStages");
-        }
-
-        public DataSet getProductionStages()
-        {
-            throw new NotImplementedException("ProductionStages");
-        }
-
-        public DataSet getTemplateTasks(string schedule, object @value)
-        {
-            throw new NotImplementedException("ProductionStageUnit");
-        }
     }
 }

@@ -23,16 +23,5 @@ namespace Utilities
         {
             return false;
         }
-
-        /// <summary>Stops running queued jobs.</summary>
-        public void StopQueue()
-        {
-            throw new NotImplementedException("frmMainNew");
-        }
-
-        public object RunQueueItems()
-        {
-            throw new NotImplementedException("frmMainNew");
-        }
     }
 }

@@ -27,11 +27,6 @@ namespace Utilities
             throw new NotImplementedException("SOP_Preview");
         }
 
-        public static bool FilePermitted(object i)
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Browser");
-        }
-
         public static void FillRoundedRectangle(object graphics, object backKolor, double @value, double @value2, object width, object height, double @value3)
         {
             throw new NotImplementedException("SOP_Preview");
@@ -47,8 +42,6 @@ namespace Utilities
         {
             return new FAP_Registry().IsAvailableFAPModule((int)module, "FAP");
         }
-
-        public static object LabelSheetReportFile { get { throw new NotImplementedException("InvLabelSheetController"); } }
 
         /// <summary>The version of the running program's assembly.</summary>
         public static string ProductVersion_Actual
@@ -98,11 +91,6 @@ namespace Utilities
 
 
 
-
-        public static int getUserLevel(string uSERID)
-        {
-            throw new NotImplementedException("ProductionStageUnit");
-        }
 
         public static DataSet getXmlEncodingStyles()
         {

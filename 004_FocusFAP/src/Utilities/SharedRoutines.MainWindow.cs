@@ -134,7 +134,7 @@ namespace Utilities
 
         public static int UserPasswordLevel
         {
-            get { return ToInteger(MainValue("SELECT [Level_NO] FROM [User_Pass] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1", Company, DatabaseHandlers.USERID)); }
+            get { return getUserLevel(DatabaseHandlers.USERID); }
         }
 
         public static string UserPasswordLevelTitle

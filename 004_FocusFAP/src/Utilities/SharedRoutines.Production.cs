@@ -29,6 +29,12 @@ namespace Utilities
             MainExecute("UPDATE [User_Pass] SET [AccountCode] = @p0 WHERE [CompanyRecNo] = @p1 AND [UserID] = @p2", s ?? "", Company, DatabaseHandlers.USERID);
         }
 
+        /// <summary>The user's password level (User_Pass.Level_NO; 0 when the user is not the company's).</summary>
+        public static int getUserLevel(string uSERID)
+        {
+            return ToInteger(MainValue("SELECT [Level_NO] FROM [User_Pass] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1", Company, uSERID ?? ""));
+        }
+
         /// <summary>A production right of the user's password level (always for an administrator's).</summary>
         private static bool ProductionRight(string field, bool adminValue)
         {
