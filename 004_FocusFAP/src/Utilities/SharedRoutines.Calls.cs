@@ -9,18 +9,11 @@ namespace Utilities
     public static partial class SharedRoutines
     {
 
-        public static bool FilePermitted(object i)
-        {
-            throw new NotImplementedException("ReportViewer_Crystal_Browser");
-        }
-
         /// <summary>Module check (see FAP_Registry): no module is available.</summary>
         public static bool IsAvailableFAPModule(FAP_Modules module)
         {
             return new FAP_Registry().IsAvailableFAPModule((int)module, "FAP");
         }
-
-        public static object LabelSheetReportFile { get { throw new NotImplementedException("InvLabelSheetController"); } }
 
         /// <summary>The version of the running program's assembly.</summary>
         public static string ProductVersion_Actual
@@ -50,11 +43,6 @@ namespace Utilities
 
 
 
-
-        public static int getUserLevel(string uSERID)
-        {
-            throw new NotImplementedException("ProductionStageUnit");
-        }
 
 
 
