@@ -90,17 +90,20 @@ namespace NortaLor.Tests
             {
                 Harness.Field<Library.EntryPack>(options, "txtBARemail").Value = email;
                 Harness.Field<Library.EntryPack>(options, "txtBARpwd").Value = pwd;
-                return Harness.Answering("OK", () =>
+                // The options' "test" link asks the service and tells the answer in a message box.
+                string shown = null;
+                Harness.WhileModal("Focus Fusion", box => shown = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box), () =>
                 {
-                    Harness.Call(options, "btnTestBARConnection_Click", null, EventArgs.Empty);
-                    for (int i = 0; i < 40; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
-                }).Single();
+                    Harness.Call(options, "LnkTestCloud_LinkClicked", null, EventArgs.Empty);
+                    for (int i = 0; i < 200 && shown == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
+                });
+                return shown;
             };
             Harness.WhileModal("Options... (EWI)", form =>
             {
                 Control options = form.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).First(c => c.GetType().Name == "EWI_Options");
-                Assert.Equal("Connection was successful.", test(options, "shop@example.org", password));
-                Assert.Equal("Failed to connect.", test(options, "shop@example.org", "wrong"));
+                Assert.Equal("Connection Successful", test(options, "shop@example.org", password));
+                Assert.Equal("Credentials could not be authenticated", test(options, "shop@example.org", "wrong"));
             }, () => Harness.Call(screen, "buttonItem29_Click", null, EventArgs.Empty));
         }
     }
