@@ -376,6 +376,12 @@ namespace NortaLor.Tests
             Field<DevComponents.DotNetBar.ComboBoxItem>(statement, "cboBatch").SelectedIndex = 0;
             grid.SelectedIndex = 0;
 
+            // Previewed: a window shows the report with the chosen statement's selection.
+            Call(statement, "btnView_Click", null, EventArgs.Empty);
+            Form shown = Application.OpenForms.Cast<Form>().Last();
+            Assert.Contains("Selection: {Statements.ID} in [", shown.Controls[0].Text);
+            shown.Close();
+
             // Printed: the statements of the batch, through the report, on the printer chosen.
             Harness.WhileModal("Print", f => f.AcceptButton.PerformClick(), () => Call(statement, "btnPrint_Click", null, EventArgs.Empty));
 
