@@ -274,6 +274,20 @@ namespace NortaLor.Tests
             Assert.Equal("BK1 12", Rows("SELECT [Stock_Code], [Qty] FROM [Locn_Qty] WHERE [CompanyRecNo] = @p0 AND [Stock_Code] = 'BK1'", Company));
         }
 
+        /// <summary>Runs the utility page of the item under SOP Maintenance (titled as the item), filled in by the action, with the user's yes.</summary>
+        private string[] Utility(int page, string title, Action<Control> fill)
+        {
+            object item = Harness.Field<DevComponents.DotNetBar.ButtonItem>(main, "btnSOP").SubItems[page];
+            string[] shown = null;
+            Harness.WhileModal(title, f =>
+            {
+                Control utility = Descendants(f).First(c => c.GetType().Name == "SOP_Utility");
+                fill(utility);
+                shown = Harness.Answering("Yes", () => Harness.Call(utility, "btnOk_Click", null, EventArgs.Empty));
+            }, () => Harness.Call(main, "biSOP_Click", item, EventArgs.Empty));
+            return shown;
+        }
+
         [Fact]
         public void TheGlobalUpdateSetsTheTitlesNewPriceOnTheLinesOfTwoOrders()
         {
@@ -282,20 +296,45 @@ namespace NortaLor.Tests
             Sql("UPDATE [Stock_Rec] SET [Sell_Price0] = 12.5 WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company);
 
             // Page 0 of the utility (the first item under SOP Maintenance), on the lines of one title, replacing the price.
-            object item = Harness.Field<DevComponents.DotNetBar.ButtonItem>(main, "btnSOP").SubItems[0];
-            string[] shown = null;
-            Harness.WhileModal("Update Sales Order Lines", f =>
+            string[] shown = Utility(0, "Update Sales Order Lines", utility =>
             {
-                Control utility = Descendants(f).First(c => c.GetType().Name == "SOP_Utility");
                 Harness.Field<RadioButton>(utility, "radOne").Checked = true;
                 Harness.Field<Control>(utility, "txtCode").Text = "BK1";
                 Harness.Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(utility, "chkPrice").Checked = true;
-                shown = Harness.Answering("Yes", () => Harness.Call(utility, "btnOk_Click", null, EventArgs.Empty));
-            }, () => Harness.Call(main, "biSOP_Click", item, EventArgs.Empty));
+            });
 
             Assert.Contains(shown, m => m.Contains("2 record(s) affected."));
             Assert.Equal(first + " BK1 12.50|" + second + " BK1 12.50|" + second + " BK2 20.00",
                 Rows("SELECT [Ord_Ref], [Stock_Code], [Price_Amt] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 ORDER BY [RecNo]", Company));
+        }
+
+        [Fact]
+        public void TheUtilityMovesOrdersToAnotherAccountAndChangesTheTaxOfDoneInvoiceLines()
+        {
+            long first = Save(EnterOrder("btnSOP_INV_Click", "CUST1", "BK1", 1));
+            long second = Save(EnterOrder("btnSOP_PRO_Click", "CUST1", "BK1", 1));
+            // Page 1: every order of the account moves, its head and its lines.
+            string[] shown = Utility(1, "Move Orders To Another Customer", u =>
+            {
+                Harness.Field<EntryPack>(u, "txtCodeOld").Value = "CUST1";
+                Harness.Field<EntryPack>(u, "txtCodeNew").Value = "LIM1";
+            });
+            Assert.Contains(shown, m => m.Contains("2 record(s) affected."));
+            Assert.Equal(first + " LIM1|" + second + " LIM1", Rows("SELECT [Ord_Ref], [Cust_Code] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 ORDER BY [Ord_Ref]", Company));
+            Assert.Equal("LIM1|LIM1", Rows("SELECT [Cust_Code] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 ORDER BY [RecNo]", Company));
+
+            // Page 2: only the done lines of invoice orders entered between the dates change their tax code.
+            Sql("UPDATE [Sales_Ord_Detail] SET [Status] = 'Done' WHERE [CompanyRecNo] = @p0", Company);
+            Sql("UPDATE [Sales_Ord_Head] SET [Input_Date] = '2026-03-10 10:00' WHERE [CompanyRecNo] = @p0", Company);
+            shown = Utility(2, "Change VAT Codes On Old Invoice Orders", u =>
+            {
+                Harness.Field<EntryPack>(u, "txtFromDate").DateValue = new DateTime(2026, 3, 1);
+                Harness.Field<EntryPack>(u, "txtToDate").DateValue = new DateTime(2026, 3, 31);
+                Harness.Field<EntryPack>(u, "cboTaxOld").Value = "S";
+                Harness.Field<EntryPack>(u, "cboTaxNew").Value = "Z";
+            });
+            Assert.Contains(shown, m => m.Contains("1 record(s) affected."));
+            Assert.Equal(first + " BK1 Z|" + second + " BK1 S", Rows("SELECT [Ord_Ref], [Stock_Code], [TaxCode] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 ORDER BY [RecNo]", Company));
         }
 
         /// <summary>The cells of the rows a report grid of the screen shows, a row's cells joined by spaces.</summary>
