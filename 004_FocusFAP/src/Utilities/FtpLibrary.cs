@@ -49,11 +49,27 @@ namespace Utilities
             return request;
         }
 
+        /// <summary>
+        /// The server's response to the request <paramref name="make"/> gives; asked once more when Mono's FTP client
+        /// misreads the reply of a quick server ("protocol violation").
+        /// </summary>
+        private static FtpWebResponse Respond(Func<FtpWebRequest> make)
+        {
+            try
+            {
+                return (FtpWebResponse)make().GetResponse();
+            }
+            catch (WebException ex) when (ex.Status == WebExceptionStatus.ServerProtocolViolation)
+            {
+                return (FtpWebResponse)make().GetResponse();
+            }
+        }
+
         /// <summary>The names of the files in the folder.</summary>
         internal static List<string> List(string address, string folder, string user, string password)
         {
             List<string> names = new List<string>();
-            using (FtpWebResponse response = (FtpWebResponse)Request(Location(address, folder, ""), WebRequestMethods.Ftp.ListDirectory, user, password).GetResponse())
+            using (FtpWebResponse response = Respond(() => Request(Location(address, folder, ""), WebRequestMethods.Ftp.ListDirectory, user, password)))
             using (StreamReader reader = new StreamReader(response.GetResponseStream()))
             {
                 string line;
@@ -84,7 +100,7 @@ namespace Utilities
         /// <summary>Fetches the file of the folder into the local file.</summary>
         internal static void Download(string address, string folder, string user, string password, string fileName, string localFile)
         {
-            using (FtpWebResponse response = (FtpWebResponse)Request(Location(address, folder, fileName), WebRequestMethods.Ftp.DownloadFile, user, password).GetResponse())
+            using (FtpWebResponse response = Respond(() => Request(Location(address, folder, fileName), WebRequestMethods.Ftp.DownloadFile, user, password)))
             using (Stream stream = response.GetResponseStream())
             using (FileStream file = File.Create(localFile))
             {
@@ -95,7 +111,7 @@ namespace Utilities
         /// <summary>Deletes the file of the folder.</summary>
         internal static void Delete(string address, string folder, string user, string password, string fileName)
         {
-            using (Request(Location(address, folder, fileName), WebRequestMethods.Ftp.DeleteFile, user, password).GetResponse()) { }
+            using (Respond(() => Request(Location(address, folder, fileName), WebRequestMethods.Ftp.DeleteFile, user, password))) { }
         }
     }
 }
