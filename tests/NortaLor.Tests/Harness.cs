@@ -322,6 +322,20 @@ namespace NortaLor.Tests
 
         #endregion
 
+        /// <summary>The pages the local print server has logged, waiting (up to 20 s) for more than <paramref name="before"/> when given.</summary>
+        internal static int PrintedPages(int before = -1)
+        {
+            string pages = Path.Combine(Environment.GetEnvironmentVariable("NORTALOR_DB_DIR") ?? "/tmp/nortalor-db", "cups", "log", "page_log");
+            System.Diagnostics.Stopwatch wait = System.Diagnostics.Stopwatch.StartNew();
+            int count = File.Exists(pages) ? File.ReadAllLines(pages).Length : 0;
+            while (count <= before && wait.Elapsed.TotalSeconds < 20)
+            {
+                System.Threading.Thread.Sleep(100);
+                count = File.Exists(pages) ? File.ReadAllLines(pages).Length : 0;
+            }
+            return count;
+        }
+
         #region Error log
 
         internal static long LogLength()

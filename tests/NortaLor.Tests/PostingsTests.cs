@@ -34,20 +34,6 @@ namespace NortaLor.Tests
         #region Helpers
 
         /// <summary>A company in period 6 of its financial year, pounds and dollars, tax codes, nominal and control accounts, customers A and B, supplier S.</summary>
-        /// <summary>The pages the local print server has logged, waiting (up to 20 s) for more than <paramref name="before"/> when given.</summary>
-        private static int PrintedPages(int before = -1)
-        {
-            string pages = System.IO.Path.Combine(Environment.GetEnvironmentVariable("NORTALOR_DB_DIR") ?? "/tmp/nortalor-db", "cups", "log", "page_log");
-            System.Diagnostics.Stopwatch wait = System.Diagnostics.Stopwatch.StartNew();
-            int count = System.IO.File.Exists(pages) ? System.IO.File.ReadAllLines(pages).Length : 0;
-            while (count <= before && wait.Elapsed.TotalSeconds < 20)
-            {
-                System.Threading.Thread.Sleep(100);
-                count = System.IO.File.Exists(pages) ? System.IO.File.ReadAllLines(pages).Length : 0;
-            }
-            return count;
-        }
-
         internal static void Setup(int co)
         {
             // The financial year starts five months before this one, so today is in period 6.
@@ -205,7 +191,7 @@ namespace NortaLor.Tests
             System.IO.File.WriteAllText(report, "<Report><Table Name=\"Sales_Trans\" Location=\"Sales_Trans\"/></Report>");
             Harness.Sql("DELETE FROM [Sales_Prefers] WHERE [CompanyRecNo] = @p0", Co);
             Harness.Sql("INSERT INTO [Sales_Prefers] ([CompanyRecNo], [PrintRecpt], [ReceiptDoc]) VALUES (@p0, 1, @p1)", Co, report);
-            int printed = PrintedPages();
+            int printed = Harness.PrintedPages();
             Payment pay = (Payment)Open("btnSL_Pay_Click");
             pay.AccountCode = "A";
             Get<UltraComboEditor>(pay, "cboBankNC").Value = "1200";
@@ -216,7 +202,7 @@ namespace NortaLor.Tests
             Harness.Call(destination, "SetDestinationValues", EventClasses.DocDestination.Print, null);
             destination.RaiseValueChanged();
             ((RecordBrowser)pay).SaveRecord();
-            Assert.Equal(printed + 1, PrintedPages(printed));
+            Assert.Equal(printed + 1, Harness.PrintedPages(printed));
             CloseAll();
             Assert.Equal(0m, Outstanding("Sales_Trans", "A"));
             Assert.Equal(240m, Outstanding("Sales_Trans", "B"));
@@ -252,7 +238,7 @@ namespace NortaLor.Tests
             System.IO.File.WriteAllText(report, "<Report><Table Name=\"CHQ_Header\" Location=\"CHQ_Header\"/></Report>");
             Harness.Sql("DELETE FROM [Purch_Prefers] WHERE [CompanyRecNo] = @p0", Co);
             Harness.Sql("INSERT INTO [Purch_Prefers] ([CompanyRecNo], [Cheq_Doc]) VALUES (@p0, @p1)", Co, report);
-            int printed = PrintedPages();
+            int printed = Harness.PrintedPages();
             Control screen = Open("btnCheques_Click");
             Allocation allocation = Get<Allocation>(screen, "allocation");
             Payment pay = Get<Payment>(screen, "payment");
@@ -270,7 +256,7 @@ namespace NortaLor.Tests
                 .Rows.Cast<DataRow>().Select(r => (string)r[0]));
             Assert.Equal(-300m, Nominal("1200"));
             Assert.Equal(0m, Nominal("2100"));
-            Assert.Equal(printed + 1, PrintedPages(printed));
+            Assert.Equal(printed + 1, Harness.PrintedPages(printed));
             AssertJournalsBalance();
         }
 

@@ -264,12 +264,9 @@ namespace NortaLor.Tests
             foreach (Form f in shown) { f.Close(); }
 
             // Printed on the printer chosen (the local print server's, which logs each job's pages).
-            string pages = Path.Combine(Environment.GetEnvironmentVariable("NORTALOR_DB_DIR") ?? "/tmp/nortalor-db", "cups", "log", "page_log");
-            int printed = File.Exists(pages) ? File.ReadAllLines(pages).Length : 0;
+            int printed = Harness.PrintedPages();
             Harness.WhileModal("Print", f => Descendants(f).OfType<Button>().First(b => b.Text == "OK").PerformClick(), () => Harness.Click(royalty, "btnPrint"));
-            Stopwatch wait = Stopwatch.StartNew();
-            while ((File.Exists(pages) ? File.ReadAllLines(pages).Length : 0) == printed && wait.Elapsed.TotalSeconds < 20) { System.Threading.Thread.Sleep(100); }
-            Assert.Equal(printed + 1, File.ReadAllLines(pages).Length);
+            Assert.Equal(printed + 1, Harness.PrintedPages(printed));
         }
     }
 }
