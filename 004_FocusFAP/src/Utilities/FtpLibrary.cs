@@ -49,27 +49,11 @@ namespace Utilities
             return request;
         }
 
-        /// <summary>
-        /// The server's response to the request <paramref name="make"/> gives; asked once more when Mono's FTP client
-        /// misreads the reply of a quick server ("protocol violation").
-        /// </summary>
-        private static FtpWebResponse Respond(Func<FtpWebRequest> make)
-        {
-            try
-            {
-                return (FtpWebResponse)make().GetResponse();
-            }
-            catch (WebException ex) when (ex.Status == WebExceptionStatus.ServerProtocolViolation)
-            {
-                return (FtpWebResponse)make().GetResponse();
-            }
-        }
-
         /// <summary>The names of the files in the folder.</summary>
         internal static List<string> List(string address, string folder, string user, string password)
         {
             List<string> names = new List<string>();
-            using (FtpWebResponse response = Respond(() => Request(Location(address, folder, ""), WebRequestMethods.Ftp.ListDirectory, user, password)))
+            using (FtpWebResponse response = (FtpWebResponse)Request(Location(address, folder, ""), WebRequestMethods.Ftp.ListDirectory, user, password).GetResponse())
             using (StreamReader reader = new StreamReader(response.GetResponseStream()))
             {
                 string line;
@@ -100,7 +84,7 @@ namespace Utilities
         /// <summary>Fetches the file of the folder into the local file.</summary>
         internal static void Download(string address, string folder, string user, string password, string fileName, string localFile)
         {
-            using (FtpWebResponse response = Respond(() => Request(Location(address, folder, fileName), WebRequestMethods.Ftp.DownloadFile, user, password)))
+            using (FtpWebResponse response = (FtpWebResponse)Request(Location(address, folder, fileName), WebRequestMethods.Ftp.DownloadFile, user, password).GetResponse())
             using (Stream stream = response.GetResponseStream())
             using (FileStream file = File.Create(localFile))
             {
@@ -111,7 +95,7 @@ namespace Utilities
         /// <summary>Deletes the file of the folder.</summary>
         internal static void Delete(string address, string folder, string user, string password, string fileName)
         {
-            using (Respond(() => Request(Location(address, folder, fileName), WebRequestMethods.Ftp.DeleteFile, user, password))) { }
+            using (Request(Location(address, folder, fileName), WebRequestMethods.Ftp.DeleteFile, user, password).GetResponse()) { }
         }
     }
 }
