@@ -10,7 +10,8 @@ port=${NORTALOR_FTP_PORT:-$((2000 + db % 1000))}
 dir=${NORTALOR_FTP_DIR:-/tmp/nortalor-ftp-$port}
 mkdir -p "$dir"
 if ! (exec 3<>/dev/tcp/127.0.0.1/$port) 2> /dev/null; then
-    nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p "$port" -w -d "$dir" -u nortalor -P nortalor > "$dir.log" 2>&1 &
+    # Started in the folder it serves: the server works from its own current folder, which must outlive the caller's.
+    (cd "$dir" && nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p "$port" -w -d "$dir" -u nortalor -P nortalor > "$dir.log" 2>&1 &)
     for i in $(seq 50); do
         (exec 3<>/dev/tcp/127.0.0.1/$port) 2> /dev/null && break
         sleep 0.2
