@@ -198,7 +198,12 @@ namespace Library
 
         public object GetCellValue(int row, object column) => Cell(row, column).Value;
         public object getRowValue(int row, string column) => Cell(row, column).Value;
-        public void setRowValue(int row, string column, object value) { WriteCell(Cell(row, column), value); }
+        public void setRowValue(int row, string column, object value)
+        {
+            // A run's progress may be written from its own thread: the cell is written on the grid's.
+            if (_grid.InvokeRequired) _grid.Invoke((Action)(() => WriteCell(Cell(row, column), value)));
+            else WriteCell(Cell(row, column), value);
+        }
         public void SetCellValue(int column, int row, object value) { WriteCell(Cell(row, column), value); }
         public bool IsEnabled(int column, int row) => !Cell(row, column).ReadOnly;
 
