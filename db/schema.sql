@@ -4062,6 +4062,786 @@ CREATE TABLE IF NOT EXISTS [ONIX_P26] (
   [UnpricedItem] VARCHAR(50) NULL DEFAULT '',
   KEY ix_ONIX_P26 ([CompanyRecNo], [StockCode](100))
 );
+-- A title's ONIX product record sections (one table a section, a row a line of its grid; the supply detail's composites
+-- tied to their supply detail line by Par_Seq_No and, with the market sections, to the product supply block by BlockIndex).
+CREATE TABLE IF NOT EXISTS [ONIX_PR2] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [TypeName] VARCHAR(255) NULL DEFAULT '',
+  [IDValue] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_PR2 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR3] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [ProductForm] VARCHAR(255) NULL DEFAULT '',
+  [FormDetail] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR3 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR4] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [EpubType] VARCHAR(255) NULL DEFAULT '',
+  [EpubFormat] VARCHAR(255) NULL DEFAULT '',
+  [EpubTypeDescr] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR4 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR5] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [SeriesTitle] VARCHAR(300) NULL DEFAULT '',
+  [ISSN] VARCHAR(255) NULL DEFAULT '',
+  [SeriesNumber] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR5 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR6] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [SetTitle] VARCHAR(300) NULL DEFAULT '',
+  [SetISBN] VARCHAR(255) NULL DEFAULT '',
+  [SetItemNumber] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR6 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR7] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [TitleType] VARCHAR(255) NULL DEFAULT '',
+  [TitleText] VARCHAR(300) NULL DEFAULT '',
+  [Subtitle] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_PR7 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR8] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [ContributorRole] VARCHAR(255) NULL DEFAULT '',
+  [PersonName] VARCHAR(255) NULL DEFAULT '',
+  [SequenceNumber] VARCHAR(255) NULL DEFAULT '',
+  [BiographicalNote] TEXT NULL,
+  KEY ix_ONIX_PR8 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR9] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [ConferenceName] VARCHAR(300) NULL DEFAULT '',
+  [ConferenceNumber] VARCHAR(255) NULL DEFAULT '',
+  [ConferenceDate] VARCHAR(255) NULL DEFAULT '',
+  [ConferencePlace] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR9 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR10] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [EditionType] VARCHAR(255) NULL DEFAULT '',
+  [EditionNumber] VARCHAR(255) NULL DEFAULT '',
+  [EditionStatement] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_PR10 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR11] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [LanguageRole] VARCHAR(255) NULL DEFAULT '',
+  [LanguageCode] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR11 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR12] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [ExtentType] VARCHAR(255) NULL DEFAULT '',
+  [ExtentValue] VARCHAR(255) NULL DEFAULT '',
+  [ExtentUnit] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR12 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR13] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [SchemeCode] VARCHAR(255) NULL DEFAULT '',
+  [SubjectCode] VARCHAR(255) NULL DEFAULT '',
+  [HeadingText] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_PR13 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR14] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [AudienceCode] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR14 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR15] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [TextType] VARCHAR(255) NULL DEFAULT '',
+  [Text] TEXT NULL,
+  KEY ix_ONIX_PR15 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR16] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [FormatCode] VARCHAR(255) NULL DEFAULT '',
+  [LinkTypeCode] VARCHAR(255) NULL DEFAULT '',
+  [Link] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_PR16 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR17] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [PrizeName] VARCHAR(255) NULL DEFAULT '',
+  [PrizeYear] VARCHAR(255) NULL DEFAULT '',
+  [PrizeCountry] VARCHAR(255) NULL DEFAULT '',
+  [PrizeCode] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR17 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR18] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [ItemType] VARCHAR(255) NULL DEFAULT '',
+  [LevelSequence] VARCHAR(255) NULL DEFAULT '',
+  [TitleText] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_PR18 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR19] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [PublishingRole] VARCHAR(255) NULL DEFAULT '',
+  [PublisherName] VARCHAR(255) NULL DEFAULT '',
+  [ImprintName] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR19 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR20] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [PublishingStatus] VARCHAR(255) NULL DEFAULT '',
+  [DateRole] VARCHAR(255) NULL DEFAULT '',
+  [Date] VARCHAR(255) NULL DEFAULT '',
+  [CopyrightYear] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR20 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR21] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [RightsType] VARCHAR(255) NULL DEFAULT '',
+  [CountriesIncluded] VARCHAR(600) NULL DEFAULT '',
+  [RegionsIncluded] VARCHAR(600) NULL DEFAULT '',
+  [CountriesExcluded] VARCHAR(600) NULL DEFAULT '',
+  KEY ix_ONIX_PR21 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR22] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [MeasureType] VARCHAR(255) NULL DEFAULT '',
+  [Measurement] VARCHAR(255) NULL DEFAULT '',
+  [MeasureUnit] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR22 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR23] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [RelationCode] VARCHAR(255) NULL DEFAULT '',
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [IDValue] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_PR23 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR25] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [AgentRole] VARCHAR(255) NULL DEFAULT '',
+  [AgentName] VARCHAR(255) NULL DEFAULT '',
+  [MarketCountries] VARCHAR(600) NULL DEFAULT '',
+  KEY ix_ONIX_PR25 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR26] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [PromotionCampaign] VARCHAR(1000) NULL DEFAULT '',
+  [PromotionContact] VARCHAR(300) NULL DEFAULT '',
+  [InitialPrintRun] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR26 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_P4] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [ProductForm] VARCHAR(255) NULL DEFAULT '',
+  [ItemCount] VARCHAR(255) NULL DEFAULT '',
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [IDValue] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_P4 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_P5] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [CollectionType] VARCHAR(255) NULL DEFAULT '',
+  [TitleText] VARCHAR(300) NULL DEFAULT '',
+  [PartNumber] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_P5 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_P15] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [CitedType] VARCHAR(255) NULL DEFAULT '',
+  [SourceTitle] VARCHAR(300) NULL DEFAULT '',
+  [CitationNote] VARCHAR(1000) NULL DEFAULT '',
+  KEY ix_ONIX_P15 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_P16] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [ContentType] VARCHAR(255) NULL DEFAULT '',
+  [Audience] VARCHAR(255) NULL DEFAULT '',
+  [Mode] VARCHAR(255) NULL DEFAULT '',
+  [Link] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_P16 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_P22_Works] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [RelationCode] VARCHAR(255) NULL DEFAULT '',
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [IDValue] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_P22_Works ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_P24] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [BlockIndex] INT NULL DEFAULT 0,
+  [RestrictionType] VARCHAR(255) NULL DEFAULT '',
+  [CountriesIncluded] VARCHAR(600) NULL DEFAULT '',
+  [RegionsIncluded] VARCHAR(600) NULL DEFAULT '',
+  [CountriesExcluded] VARCHAR(600) NULL DEFAULT '',
+  KEY ix_ONIX_P24 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_P25] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [BlockIndex] INT NULL DEFAULT 0,
+  [PublishingStatus] VARCHAR(255) NULL DEFAULT '',
+  [DateRole] VARCHAR(255) NULL DEFAULT '',
+  [Date] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_P25 ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_P26_Date] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [DateRole] VARCHAR(255) NULL DEFAULT '',
+  [DateFormat] VARCHAR(255) NULL DEFAULT '',
+  [Date] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_P26_Date ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_P26_OwnCoding] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [CodeType] VARCHAR(255) NULL DEFAULT '',
+  [CodeValue] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_P26_OwnCoding ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_P26_Returns] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [CodeType] VARCHAR(255) NULL DEFAULT '',
+  [ReturnsCode] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_P26_Returns ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_P26_Supplier] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [SupplierRole] VARCHAR(255) NULL DEFAULT '',
+  [SupplierName] VARCHAR(255) NULL DEFAULT '',
+  [Telephone] VARCHAR(255) NULL DEFAULT '',
+  [Email] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_P26_Supplier ([CompanyRecNo], [StockCode](100))
+);
+-- The composites of the supply detail's price, stock, new supplier and re-issue grids (tables named from their
+-- grid's table), and the price's two tax rate sets kept on the price row.
+ALTER TABLE [ONIX_PR24_Price] ADD COLUMN IF NOT EXISTS [TaxCode_1] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [TaxRate_1] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [TaxableAmt_1] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [TaxAmount_1] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [TaxCode_2] VARCHAR(255) NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS [TaxRate_2] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [TaxableAmt_2] DECIMAL(18,4) NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS [TaxAmount_2] DECIMAL(18,4) NULL DEFAULT 0;
+CREATE TABLE IF NOT EXISTS [ONIX_P26_Resources] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [ContentType] VARCHAR(255) NULL DEFAULT '',
+  [Audience] VARCHAR(255) NULL DEFAULT '',
+  [Mode] VARCHAR(255) NULL DEFAULT '',
+  [Link] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_P26_Resources ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_NewSupplier_Email] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [String] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_NewSupplier_Email ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_NewSupplier_Fax] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [String] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_NewSupplier_Fax ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_NewSupplier_ID] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [TypeName] VARCHAR(255) NULL DEFAULT '',
+  [IDValue] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_NewSupplier_ID ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_NewSupplier_Phone] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [String] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_NewSupplier_Phone ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_Price_Bonus] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [BatchQty] VARCHAR(255) NULL DEFAULT '',
+  [FreeQty] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_Price_Bonus ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_Price_Condition] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [Rec_Seq_No] INT NULL DEFAULT 0,
+  [Condition] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_Price_Condition ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_Price_Condition_Qty] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [TopMost_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [Quantity] DECIMAL(18,4) NULL DEFAULT 0,
+  [UnitCode] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_Price_Condition_Qty ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_Price_Country] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [Country] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_Price_Country ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_Price_CountryExcl] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [Country] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_Price_CountryExcl ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_Price_Date] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [DateRole] VARCHAR(255) NULL DEFAULT '',
+  [DateFormat] VARCHAR(255) NULL DEFAULT '',
+  [Date] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_Price_Date ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_Price_Discount] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [TypeName] VARCHAR(255) NULL DEFAULT '',
+  [CodeValue] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_Price_Discount ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_Price_DiscountType] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [Quantity] INT NULL DEFAULT 0,
+  [DiscRate] DECIMAL(18,4) NULL DEFAULT 0,
+  [DiscAmt] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_ONIX_PR24_Price_DiscountType ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_Price_Tax] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [TaxCode] VARCHAR(255) NULL DEFAULT '',
+  [TaxRate] DECIMAL(18,4) NULL DEFAULT 0,
+  [PriceTaxable] DECIMAL(18,4) NULL DEFAULT 0,
+  [TaxAmount] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_ONIX_PR24_Price_Tax ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_Price_Territories] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [CountriesIncluded] VARCHAR(600) NULL DEFAULT '',
+  [RegionsIncluded] VARCHAR(600) NULL DEFAULT '',
+  [CountriesExcluded] VARCHAR(600) NULL DEFAULT '',
+  [RegionsExcluded] VARCHAR(600) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_Price_Territories ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_Price_Territory] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [Territory] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_Price_Territory ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_Price_TerritoryExcl] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [Territory] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_Price_TerritoryExcl ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_ReIssue_Media] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [FormatCode] VARCHAR(255) NULL DEFAULT '',
+  [LinkTypeCode] VARCHAR(255) NULL DEFAULT '',
+  [Link] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_ReIssue_Media ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_ReIssue_Price] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [Rec_Seq_No] INT NULL DEFAULT 0,
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [Qualifier] VARCHAR(255) NULL DEFAULT '',
+  [TypeDescr] VARCHAR(255) NULL DEFAULT '',
+  [PriceUnit] VARCHAR(255) NULL DEFAULT '',
+  [MinOrderQty] VARCHAR(255) NULL DEFAULT '',
+  [PriceStatus] VARCHAR(255) NULL DEFAULT '',
+  [PriceAmount] DECIMAL(18,4) NULL DEFAULT 0,
+  [CurrencyCode] VARCHAR(255) NULL DEFAULT '',
+  [CurrencyZone] VARCHAR(255) NULL DEFAULT '',
+  [PricePrinted] VARCHAR(255) NULL DEFAULT '',
+  [PricePosition] VARCHAR(255) NULL DEFAULT '',
+  [TradeClass] VARCHAR(255) NULL DEFAULT '',
+  [GroupCode] VARCHAR(255) NULL DEFAULT '',
+  [Discount] DECIMAL(18,4) NULL DEFAULT 0,
+  [PriceFrom] VARCHAR(255) NULL DEFAULT '',
+  [PriceUntil] VARCHAR(255) NULL DEFAULT '',
+  [TaxCode_1] VARCHAR(255) NULL DEFAULT '',
+  [TaxRate_1] DECIMAL(18,4) NULL DEFAULT 0,
+  [TaxableAmt_1] DECIMAL(18,4) NULL DEFAULT 0,
+  [TaxAmount_1] DECIMAL(18,4) NULL DEFAULT 0,
+  [TaxCode_2] VARCHAR(255) NULL DEFAULT '',
+  [TaxRate_2] DECIMAL(18,4) NULL DEFAULT 0,
+  [TaxableAmt_2] DECIMAL(18,4) NULL DEFAULT 0,
+  [TaxAmount_2] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_ONIX_PR24_ReIssue_Price ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_ReIssue_Price_Bonus] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [BatchQty] VARCHAR(255) NULL DEFAULT '',
+  [FreeQty] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_ReIssue_Price_Bonus ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_ReIssue_Price_Condition] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [Rec_Seq_No] INT NULL DEFAULT 0,
+  [Condition] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_ReIssue_Price_Condition ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_ReIssue_Price_Condition_Qty] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [TopMost_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [Quantity] DECIMAL(18,4) NULL DEFAULT 0,
+  [UnitCode] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_ReIssue_Price_Condition_Qty ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_ReIssue_Price_Country] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [Country] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_ReIssue_Price_Country ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_ReIssue_Price_CountryExcl] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [Country] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_ReIssue_Price_CountryExcl ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_ReIssue_Price_Date] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [DateRole] VARCHAR(255) NULL DEFAULT '',
+  [DateFormat] VARCHAR(255) NULL DEFAULT '',
+  [Date] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_ReIssue_Price_Date ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_ReIssue_Price_Discount] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [TypeName] VARCHAR(255) NULL DEFAULT '',
+  [CodeValue] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_ReIssue_Price_Discount ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_ReIssue_Price_DiscountType] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [Quantity] INT NULL DEFAULT 0,
+  [DiscRate] DECIMAL(18,4) NULL DEFAULT 0,
+  [DiscAmt] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_ONIX_PR24_ReIssue_Price_DiscountType ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_ReIssue_Price_Tax] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [TaxCode] VARCHAR(255) NULL DEFAULT '',
+  [TaxRate] DECIMAL(18,4) NULL DEFAULT 0,
+  [PriceTaxable] DECIMAL(18,4) NULL DEFAULT 0,
+  [TaxAmount] DECIMAL(18,4) NULL DEFAULT 0,
+  KEY ix_ONIX_PR24_ReIssue_Price_Tax ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_ReIssue_Price_Territories] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [CountriesIncluded] VARCHAR(600) NULL DEFAULT '',
+  [RegionsIncluded] VARCHAR(600) NULL DEFAULT '',
+  [CountriesExcluded] VARCHAR(600) NULL DEFAULT '',
+  [RegionsExcluded] VARCHAR(600) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_ReIssue_Price_Territories ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_ReIssue_Price_Territory] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [Territory] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_ReIssue_Price_Territory ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_ReIssue_Price_TerritoryExcl] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [Most_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [Territory] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_ReIssue_Price_TerritoryExcl ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_StockQty_Coded] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [TypeName] VARCHAR(255) NULL DEFAULT '',
+  [IDValue] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_StockQty_Coded ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_StockQty_ID] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [TypeCode] VARCHAR(255) NULL DEFAULT '',
+  [TypeName] VARCHAR(255) NULL DEFAULT '',
+  [IDValue] VARCHAR(300) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_StockQty_ID ([CompanyRecNo], [StockCode](100))
+);
+CREATE TABLE IF NOT EXISTS [ONIX_PR24_StockQty_OnOrder] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [Par_Seq_No] INT NULL DEFAULT 0,
+  [Top_Seq_No] INT NULL DEFAULT 0,
+  [BlockIndex] INT NULL DEFAULT 0,
+  [OnOrder] VARCHAR(255) NULL DEFAULT '',
+  [ExpectedDate] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_ONIX_PR24_StockQty_OnOrder ([CompanyRecNo], [StockCode](100))
+);
 ALTER TABLE [ONIX_PR24_ReIssue] ADD COLUMN IF NOT EXISTS [RecNo] INT AUTO_INCREMENT PRIMARY KEY FIRST,
   ADD COLUMN IF NOT EXISTS [CompanyRecNo] INT NULL DEFAULT 0,
   ADD COLUMN IF NOT EXISTS [StockCode] VARCHAR(255) NULL DEFAULT '',

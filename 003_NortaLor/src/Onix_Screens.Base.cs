@@ -172,11 +172,12 @@ namespace NortaLor
             mr.setRowValue(e.OriginatorIndex, 0, next + 1);
         }
 
-        /// <summary>A query on the table's rows of this stock record.</summary>
+        /// <summary>A query on the table's rows of this stock record (in the company signed on).</summary>
         private QueryHandler StockQuery(string table, QueryType type)
         {
             QueryHandler qh = new QueryHandler(table, type);
-            qh.AddWhereClause(Relation.None, Brackets.None, "StockCode", Condition.Equals, stock_code, Brackets.None, FocusFAPInterfaces.FieldType.Text);
+            qh.AddWhereClause(Relation.None, Brackets.None, "CompanyRecNo", Condition.Equals, DatabaseHandlers.CompanyCode, Brackets.None, FocusFAPInterfaces.FieldType.Integer);
+            qh.AddWhereClause(Relation.And, Brackets.None, "StockCode", Condition.Equals, stock_code, Brackets.None, FocusFAPInterfaces.FieldType.Text);
             return qh;
         }
 
@@ -214,7 +215,7 @@ namespace NortaLor
         /// <summary>
         /// The auto-save of the entry grids: a validated line is written to the grid's table at
         /// once (updated by its RecNo row key, or added with the stock code and the grid's hidden
-        /// keys), a removed line is deleted.
+        /// keys, in the company signed on), a removed line is deleted.
         /// </summary>
         private sealed class EntryHandlers
         {
@@ -252,6 +253,7 @@ namespace NortaLor
                     mr.SetRowKey(e.RowIndex, recNo);
                 }
                 QueryHandler qh = new QueryHandler(mr.DataTable, QueryType.Update);
+                qh.AddParameter("CompanyRecNo", DatabaseHandlers.CompanyCode, FocusFAPInterfaces.FieldType.Integer);
                 for (int c = 0; c < mr.ColumnCount; c++)
                 {
                     string field = mr.getDataFieldName(c);

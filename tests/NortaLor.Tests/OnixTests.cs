@@ -178,5 +178,54 @@ namespace NortaLor.Tests
             Control supply = (Control)Harness.Call(release, "get_P26_Entry", 1);
             Assert.Equal("21", ((DataTable)supply.GetType().GetProperty("DataSource").GetValue(supply)).Rows[0]["Availability"]);
         }
+
+        [Fact]
+        public void AContributorAndASubjectEditedInATitlesOnixRecordAreSavedAndGoInTheFeed()
+        {
+            Harness.Sql("INSERT INTO [ONIX_CODES] ([CompanyRecNo], [ListNo], [Code], [Title]) VALUES (@p0, 'List17', 'A01', 'By (author)'), (@p0, 'List17', 'B01', 'Edited by'), " +
+                "(@p0, 'List27', '10', 'BISAC Subject Heading')", Company);
+            Control shell = Open("btnONIX30_Click", "Onix_Release_30", "ONIX 3.0 System");
+            Register(shell);
+            // The title picked in the window's finder opens its product record; Product Description (B1) holds Authorship (P7) and Subject (P12).
+            Harness.Call(shell, "tvRes_NodeValueChanged", null, new EventClasses.Tupple("PR", "T1"));
+            Library.TreeRecorder record = Descendants(shell).OfType<Library.TreeRecorder>().Single(r => r.Title.Contains("ONIX 3.0 Product Record"));
+            EventClasses.MultipleRecorder description = (EventClasses.MultipleRecorder)record.getRowEditor(record.getRowIndex("B1"));
+            EventClasses.MultipleRecorder authors = (EventClasses.MultipleRecorder)description.getRowEditor(description.getRowIndex("P7"));
+            EventClasses.MultipleRecorder subjects = (EventClasses.MultipleRecorder)description.getRowEditor(description.getRowIndex("P12"));
+            foreach (string[] line in new[] { new[] { "B01", "Jane Roe", "2" }, new[] { "A01", "John Doe", "1" } })
+            {
+                int row = authors.AddRow(new string[0], null);
+                for (int c = 0; c < line.Length; c++) { authors.setRowValue(row, c, line[c]); }
+                Assert.True(authors.ValidateAll());
+            }
+            // A subject with no scheme is refused and not saved; given its scheme, it is.
+            int subject = subjects.AddRow(new string[0], null);
+            subjects.setRowValue(subject, 1, "FIC000000");
+            subjects.setRowValue(subject, 2, "Fiction / General");
+            Assert.False(subjects.ValidateAll());
+            Assert.Equal(0L, Convert.ToInt64(Harness.Value("SELECT COUNT(*) FROM [ONIX_PR13] WHERE [CompanyRecNo] = @p0", Company)));
+            subjects.setRowValue(subject, 0, "10");
+            Assert.True(subjects.ValidateAll());
+            authors.setRowValue(0, 1, "Jane Q. Roe");
+            Assert.True(authors.ValidateAll());
+
+            DataTable saved = Harness.Rows("SELECT [StockCode], [ContributorRole], [PersonName] FROM [ONIX_PR8] WHERE [CompanyRecNo] = @p0 ORDER BY [RecNo]", Company);
+            Assert.Equal(new[] { "T1:B01:Jane Q. Roe", "T1:A01:John Doe" }, saved.Rows.Cast<DataRow>().Select(r => string.Join(":", r.ItemArray)).ToArray());
+            object again = New("Onix_Release_30");
+            again.GetType().GetProperty("StockCode").SetValue(again, "T1");
+            EventClasses.MultipleRecorder reopened = (EventClasses.MultipleRecorder)Harness.Call(again, "get_SubjectCompositeList");
+            DataTable shown = (DataTable)reopened.DataSource;
+            Assert.Equal("FIC000000", shown.Rows.Cast<DataRow>().Single()["SubjectCode"]);
+
+            // The feed carries the record's authors (in their sequence) and subject; the other title keeps its stock record's author.
+            string logged;
+            XmlDocument doc = Build(shell, out logged);
+            XmlNamespaceManager ns = new XmlNamespaceManager(doc.NameTable);
+            ns.AddNamespace("o", "http://ns.editeur.org/onix/3.0/reference");
+            XmlNodeList products = doc.SelectNodes("/o:ONIXMessage/o:Product/o:DescriptiveDetail", ns);
+            Assert.Equal(new[] { "John Doe", "Jane Q. Roe" }, products[0].SelectNodes("o:Contributor/o:PersonName", ns).Cast<XmlNode>().Select(n => n.InnerText).ToArray());
+            Assert.Equal("FIC000000", products[0].SelectSingleNode("o:Subject[o:SubjectSchemeIdentifier='10']/o:SubjectCode", ns).InnerText);
+            Assert.Equal("B. Writer", products[1].SelectSingleNode("o:Contributor/o:PersonName", ns).InnerText);
+        }
     }
 }

@@ -33,6 +33,7 @@ namespace Utilities
                     "<Title short=\"title\"><TitleType short=\"b202\"/><TitleText short=\"b203\"/><Subtitle short=\"b029\"/></Title>" +
                     "<Contributor short=\"contributor\"><SequenceNumber short=\"b034\"/><ContributorRole short=\"b035\"/><PersonName short=\"b036\"/></Contributor>" +
                     "<Language short=\"language\"><LanguageRole short=\"b253\"/><LanguageCode short=\"b252\"/></Language><NumberOfPages short=\"b061\"/>" +
+                    "<Subject short=\"subject\"><SubjectSchemeIdentifier short=\"b067\"/><SubjectCode short=\"b069\"/><SubjectHeadingText short=\"b070\"/></Subject>" +
                     "<Imprint short=\"imprint\"><ImprintName short=\"b079\"/></Imprint><Publisher short=\"publisher\"><PublishingRole short=\"b291\"/><PublisherName short=\"b081\"/></Publisher>" +
                     "<PublicationDate short=\"b003\"/><SupplyDetail short=\"supplydetail\"><SupplierName short=\"j137\"/><ProductAvailability short=\"j396\"/>" +
                     "<Price short=\"price\"><PriceTypeCode short=\"j148\"/><PriceAmount short=\"j151\"/><CurrencyCode short=\"j152\"/></Price></SupplyDetail></Product>" +
@@ -45,7 +46,8 @@ namespace Utilities
                 "<TitleDetail short=\"titledetail\"><TitleType short=\"b202\"/><TitleElement short=\"titleelement\"><TitleElementLevel short=\"x409\"/><TitleText short=\"b203\"/>" +
                 "<Subtitle short=\"b029\"/></TitleElement></TitleDetail><Contributor short=\"contributor\"><SequenceNumber short=\"b034\"/><ContributorRole short=\"b035\"/>" +
                 "<PersonName short=\"b036\"/></Contributor><Language short=\"language\"><LanguageRole short=\"b253\"/><LanguageCode short=\"b252\"/></Language>" +
-                "<Extent short=\"extent\"><ExtentType short=\"b218\"/><ExtentValue short=\"b219\"/><ExtentUnit short=\"b220\"/></Extent></DescriptiveDetail>" +
+                "<Extent short=\"extent\"><ExtentType short=\"b218\"/><ExtentValue short=\"b219\"/><ExtentUnit short=\"b220\"/></Extent>" +
+                "<Subject short=\"subject\"><SubjectSchemeIdentifier short=\"b067\"/><SubjectCode short=\"b069\"/><SubjectHeadingText short=\"b070\"/></Subject></DescriptiveDetail>" +
                 "<PublishingDetail short=\"publishingdetail\"><Imprint short=\"imprint\"><ImprintName short=\"b079\"/></Imprint><Publisher short=\"publisher\">" +
                 "<PublishingRole short=\"b291\"/><PublisherName short=\"b081\"/></Publisher><PublishingDate short=\"publishingdate\"><PublishingDateRole short=\"x448\"/>" +
                 "<Date short=\"b306\"/></PublishingDate></PublishingDetail><ProductSupply short=\"productsupply\"><SupplyDetail short=\"supplydetail\"><Supplier short=\"supplier\">" +
@@ -290,7 +292,7 @@ namespace Utilities
             }
         }
 
-        /// <summary>The product record of a title: identifier, form, title, author, language, extent, publisher, date, supply and price.</summary>
+        /// <summary>The product record of a title: identifier, form, title, authors, language, extent, subjects, publisher, date, supply and price.</summary>
         private XmlElement Product(XmlDocument doc, OnixScreenType release, DataRow t)
         {
             bool r21 = release == OnixScreenType.R21;
@@ -312,7 +314,19 @@ namespace Utilities
             if (!r21) { Add(element, "TitleElementLevel", "01"); }
             Add(element, "TitleText", TitleText(t));
             if (Convert.ToString(t["SubTitle"]).Trim().Length > 0) { Add(element, "Subtitle", Convert.ToString(t["SubTitle"]).Trim()); }
-            if (Convert.ToString(t["Author"]).Trim().Length > 0)
+            DataTable contributors = SectionRows("ONIX_PR8", t, "[SequenceNumber] + 0, [RecNo]");
+            if (contributors.Rows.Count > 0)
+            {
+                // The authorship section of the title's ONIX record, when kept, in place of the stock record's author.
+                foreach (DataRow row in contributors.Rows)
+                {
+                    XmlElement c = Add(detail, "Contributor");
+                    Add(c, "SequenceNumber", (contributors.Rows.IndexOf(row) + 1).ToString(CultureInfo.InvariantCulture));
+                    Add(c, "ContributorRole", Convert.ToString(row["ContributorRole"]).Trim());
+                    Add(c, "PersonName", Convert.ToString(row["PersonName"]).Trim());
+                }
+            }
+            else if (Convert.ToString(t["Author"]).Trim().Length > 0)
             {
                 XmlElement c = Add(detail, "Contributor");
                 Add(c, "SequenceNumber", "1");
@@ -336,6 +350,13 @@ namespace Utilities
                     Add(x, "ExtentValue", pages.ToString(CultureInfo.InvariantCulture));
                     Add(x, "ExtentUnit", "03");
                 }
+            }
+            foreach (DataRow row in SectionRows("ONIX_PR13", t, "[RecNo]").Rows)
+            {
+                XmlElement subject = Add(detail, "Subject");
+                Add(subject, "SubjectSchemeIdentifier", Convert.ToString(row["SchemeCode"]).Trim());
+                if (Convert.ToString(row["SubjectCode"]).Trim().Length > 0) { Add(subject, "SubjectCode", Convert.ToString(row["SubjectCode"]).Trim()); }
+                if (Convert.ToString(row["HeadingText"]).Trim().Length > 0) { Add(subject, "SubjectHeadingText", Convert.ToString(row["HeadingText"]).Trim()); }
             }
             XmlElement publishing = r21 ? p : Add(p, "PublishingDetail");
             if (Convert.ToString(t["Imprint"]).Trim().Length > 0) { Add(Add(publishing, "Imprint"), "ImprintName", Convert.ToString(t["Imprint"]).Trim()); }
@@ -371,6 +392,12 @@ namespace Utilities
                 if (!string.IsNullOrWhiteSpace(SharedRoutines.DefaultCurrency)) { Add(pr, "CurrencyCode", SharedRoutines.DefaultCurrency.Trim()); }
             }
             return p;
+        }
+
+        /// <summary>The title's rows of a section of its ONIX record (the product screens' grids), in the order given.</summary>
+        private static DataTable SectionRows(string table, DataRow t, string order)
+        {
+            return SharedRoutines.MainRows("SELECT * FROM [" + table + "] WHERE [CompanyRecNo] = @p0 AND [StockCode] = @p1 ORDER BY " + order, OnixCompany, Convert.ToString(t["Code"]));
         }
 
         /// <summary>The message in short tags (the release's short-tag names and namespace or DTD).</summary>
