@@ -234,43 +234,194 @@ namespace NortaLor
         }
 
         internal MultipleRecorder get_PR1_Stock_Entry() { return Section("ONIX_PR1", null, null, "Notification Type", "Notification", 1); }
-        internal MultipleRecorder get_PR2_Entry() { return Section("ONIX_PR2", null, null, "Identifier Type", "TypeCode", 5, "Identifier Type Name", "TypeName", -100, "Identifier Value", "IDValue", -300); }
-        internal MultipleRecorder get_PR3_Entry() { return Section("ONIX_PR3", null, null, "Product Form", "ProductForm", OnixType == OnixScreenType.R21 ? 7 : 150, "Product Form Detail", "FormDetail", OnixType == OnixScreenType.R21 ? 78 : 175); }
-        internal MultipleRecorder get_PR4_Entry() { return Section("ONIX_PR4", null, null, "e-publication Type", "EpubType", 10, "e-publication Format", "EpubFormat", 11, "Type Description", "EpubTypeDescr", -200); }
-        internal MultipleRecorder get_PR5_Entry() { return Section("ONIX_PR5", null, null, "Title of Series", "SeriesTitle", -300, "ISSN", "ISSN", -20, "Number within Series", "SeriesNumber", -20); }
-        internal MultipleRecorder get_PR6_Entry() { return Section("ONIX_PR6", null, null, "Title of Set", "SetTitle", -300, "ISBN of Set", "SetISBN", -20, "Item Number within Set", "SetItemNumber", -20); }
-        internal MultipleRecorder get_PR7_Entry() { return Section("ONIX_PR7", null, null, "Title Type", "TitleType", 15, "Title Text", "TitleText", -300, "Subtitle", "Subtitle", -300); }
-        internal MultipleRecorder get_PR8_Entry() { return Section("ONIX_PR8", null, null, "Contributor Role", "ContributorRole", 17, "Person Name", "PersonName", -200, "Sequence Number", "SequenceNumber", -5, "Biographical Note", "BiographicalNote", -2000); }
-        internal MultipleRecorder get_PR9_Entry() { return Section("ONIX_PR9", null, null, "Conference Name", "ConferenceName", -300, "Number", "ConferenceNumber", -20, "Date", "ConferenceDate", -20, "Place", "ConferencePlace", -100); }
-        internal MultipleRecorder get_PR10_Entry() { return Section("ONIX_PR10", null, null, "Edition Type", "EditionType", 21, "Edition Number", "EditionNumber", -10, "Edition Statement", "EditionStatement", -300); }
-        internal MultipleRecorder get_PR11_Entry() { return Section("ONIX_PR11", null, null, "Language Role", "LanguageRole", 22, "Language", "LanguageCode", 74); }
-        internal MultipleRecorder get_PR12_Entry() { return Section("ONIX_PR12", null, null, "Extent Type", "ExtentType", 23, "Extent Value", "ExtentValue", -20, "Extent Unit", "ExtentUnit", 24); }
+
+        internal MultipleRecorder get_PR2_Entry()
+        {
+            return Section("ONIX_PR2", null, null, "Identifier Type", "TypeCode", 5, "Identifier Type Name", "TypeName", -100,
+                "Identifier Value", "IDValue", -300);
+        }
+
+        internal MultipleRecorder get_PR3_Entry()
+        {
+            return Section("ONIX_PR3", null, null, "Product Form", "ProductForm", OnixType == OnixScreenType.R21 ? 7 : 150,
+                "Product Form Detail", "FormDetail", OnixType == OnixScreenType.R21 ? 78 : 175);
+        }
+
+        internal MultipleRecorder get_PR4_Entry()
+        {
+            return Section("ONIX_PR4", null, null, "e-publication Type", "EpubType", 10, "e-publication Format", "EpubFormat", 11,
+                "Type Description", "EpubTypeDescr", -200);
+        }
+
+        internal MultipleRecorder get_PR5_Entry()
+        {
+            return Section("ONIX_PR5", null, null, "Title of Series", "SeriesTitle", -300, "ISSN", "ISSN", -20,
+                "Number within Series", "SeriesNumber", -20);
+        }
+
+        internal MultipleRecorder get_PR6_Entry()
+        {
+            return Section("ONIX_PR6", null, null, "Title of Set", "SetTitle", -300, "ISBN of Set", "SetISBN", -20,
+                "Item Number within Set", "SetItemNumber", -20);
+        }
+
+        internal MultipleRecorder get_PR7_Entry()
+        {
+            return Section("ONIX_PR7", null, null, "Title Type", "TitleType", 15, "Title Text", "TitleText", -300,
+                "Subtitle", "Subtitle", -300);
+        }
+
+        internal MultipleRecorder get_PR8_Entry()
+        {
+            return Section("ONIX_PR8", null, null, "Contributor Role", "ContributorRole", 17, "Person Name", "PersonName", -200,
+                "Sequence Number", "SequenceNumber", -5, "Biographical Note", "BiographicalNote", -2000);
+        }
+
+        internal MultipleRecorder get_PR9_Entry()
+        {
+            return Section("ONIX_PR9", null, null, "Conference Name", "ConferenceName", -300, "Number", "ConferenceNumber", -20,
+                "Date", "ConferenceDate", -20, "Place", "ConferencePlace", -100);
+        }
+
+        internal MultipleRecorder get_PR10_Entry()
+        {
+            return Section("ONIX_PR10", null, null, "Edition Type", "EditionType", 21, "Edition Number", "EditionNumber", -10,
+                "Edition Statement", "EditionStatement", -300);
+        }
+
+        internal MultipleRecorder get_PR11_Entry()
+        {
+            return Section("ONIX_PR11", null, null, "Language Role", "LanguageRole", 22, "Language", "LanguageCode", 74);
+        }
+
+        internal MultipleRecorder get_PR12_Entry()
+        {
+            return Section("ONIX_PR12", null, null, "Extent Type", "ExtentType", 23, "Extent Value", "ExtentValue", -20,
+                "Extent Unit", "ExtentUnit", 24);
+        }
+
         internal MultipleRecorder get_PR13_Entry() { return get_SubjectCompositeList(); }
         internal MultipleRecorder get_PR14_Entry() { return Section("ONIX_PR14", null, null, "Audience", "AudienceCode", 28); }
-        internal MultipleRecorder get_PR15_Entry() { return Section("ONIX_PR15", null, null, "Text Type", "TextType", OnixType == OnixScreenType.R21 ? 33 : 153, "Text", "Text", -4000); }
-        internal MultipleRecorder get_PR16_Entry() { return Section("ONIX_PR16", null, null, "Media File Type", "TypeCode", 38, "Media File Format", "FormatCode", 39, "Link Type", "LinkTypeCode", 40, "Link", "Link", -300); }
-        internal MultipleRecorder get_PR17_Entry() { return Section("ONIX_PR17", null, null, "Prize Name", "PrizeName", -200, "Year", "PrizeYear", -4, "Country", "PrizeCountry", 91, "Achievement", "PrizeCode", 41); }
-        internal MultipleRecorder get_PR18_Entry() { return Section("ONIX_PR18", null, null, "Item Type", "ItemType", 42, "Level Sequence Number", "LevelSequence", -20, "Title Text", "TitleText", -300); }
-        internal MultipleRecorder get_PR19_Entry() { return Section("ONIX_PR19", null, null, "Publishing Role", "PublishingRole", 45, "Publisher Name", "PublisherName", -200, "Imprint Name", "ImprintName", -200); }
-        internal MultipleRecorder get_PR20_Entry() { return Section("ONIX_PR20", null, null, "Publishing Status", "PublishingStatus", 64, "Date Role", "DateRole", 163, "Date", "Date", -20, "Copyright Year", "CopyrightYear", -4); }
-        internal MultipleRecorder get_PR21_Entry() { return Section("ONIX_PR21", null, null, "Sales Rights Type", "RightsType", 46, "Countries Included", "CountriesIncluded", -600, "Regions Included", "RegionsIncluded", -600, "Countries Excluded", "CountriesExcluded", -600); }
-        internal MultipleRecorder get_PR22_Entry() { return Section("ONIX_PR22", null, null, "Measure Type", "MeasureType", 48, "Measurement", "Measurement", -20, "Unit", "MeasureUnit", 50); }
+
+        internal MultipleRecorder get_PR15_Entry()
+        {
+            return Section("ONIX_PR15", null, null, "Text Type", "TextType", OnixType == OnixScreenType.R21 ? 33 : 153,
+                "Text", "Text", -4000);
+        }
+
+        internal MultipleRecorder get_PR16_Entry()
+        {
+            return Section("ONIX_PR16", null, null, "Media File Type", "TypeCode", 38, "Media File Format", "FormatCode", 39,
+                "Link Type", "LinkTypeCode", 40, "Link", "Link", -300);
+        }
+
+        internal MultipleRecorder get_PR17_Entry()
+        {
+            return Section("ONIX_PR17", null, null, "Prize Name", "PrizeName", -200, "Year", "PrizeYear", -4,
+                "Country", "PrizeCountry", 91, "Achievement", "PrizeCode", 41);
+        }
+
+        internal MultipleRecorder get_PR18_Entry()
+        {
+            return Section("ONIX_PR18", null, null, "Item Type", "ItemType", 42, "Level Sequence Number", "LevelSequence", -20,
+                "Title Text", "TitleText", -300);
+        }
+
+        internal MultipleRecorder get_PR19_Entry()
+        {
+            return Section("ONIX_PR19", null, null, "Publishing Role", "PublishingRole", 45, "Publisher Name", "PublisherName", -200,
+                "Imprint Name", "ImprintName", -200);
+        }
+
+        internal MultipleRecorder get_PR20_Entry()
+        {
+            return Section("ONIX_PR20", null, null, "Publishing Status", "PublishingStatus", 64, "Date Role", "DateRole", 163,
+                "Date", "Date", -20, "Copyright Year", "CopyrightYear", -4);
+        }
+
+        internal MultipleRecorder get_PR21_Entry()
+        {
+            return Section("ONIX_PR21", null, null, "Sales Rights Type", "RightsType", 46, "Countries Included", "CountriesIncluded", -600,
+                "Regions Included", "RegionsIncluded", -600, "Countries Excluded", "CountriesExcluded", -600);
+        }
+
+        internal MultipleRecorder get_PR22_Entry()
+        {
+            return Section("ONIX_PR22", null, null, "Measure Type", "MeasureType", 48, "Measurement", "Measurement", -20,
+                "Unit", "MeasureUnit", 50);
+        }
+
         internal MultipleRecorder get_PR23_Entry() { return get_RelatedProductComposite_Entry(); }
 
         /// <summary>The ONIX 2.1 supply detail: the rows and composites of the ONIX 3.0 supply detail, in its first block.</summary>
         internal MultipleRecorder get_PR24_Entry() { return get_P26_Entry(0); }
 
-        internal MultipleRecorder get_PR25_Entry() { return Section("ONIX_PR25", null, null, "Agent Role", "AgentRole", 69, "Agent Name", "AgentName", -200, "Countries", "MarketCountries", -600); }
-        internal MultipleRecorder get_PR26_Entry() { return Section("ONIX_PR26", null, null, "Promotion Campaign", "PromotionCampaign", -1000, "Promotion Contact", "PromotionContact", -300, "Initial Print Run", "InitialPrintRun", -200); }
-        internal MultipleRecorder get_PR26_Entry(int blockIndex) { return Section("ONIX_P25", null, blockIndex, "Market Publishing Status", "PublishingStatus", 68, "Date Role", "DateRole", 163, "Date", "Date", -20); }
-        internal MultipleRecorder get_P4_Entry() { return Section("ONIX_P4", null, null, "Product Form", "ProductForm", 150, "Number of Items", "ItemCount", -10, "Identifier Type", "TypeCode", 5, "Identifier Value", "IDValue", -300); }
-        internal MultipleRecorder get_P5_Entry() { return Section("ONIX_P5", null, null, "Collection Type", "CollectionType", 148, "Title Text", "TitleText", -300, "Part Number", "PartNumber", -20); }
-        internal MultipleRecorder get_SubjectCompositeList() { return Section("ONIX_PR13", null, null, "Subject Scheme", "SchemeCode", 27, "Subject Code", "SubjectCode", -100, "Subject Heading", "HeadingText", -300); }
-        internal MultipleRecorder get_P15_Entry() { return Section("ONIX_P15", null, null, "Cited Content Type", "CitedType", 156, "Source Title", "SourceTitle", -300, "Citation Note", "CitationNote", -1000); }
-        internal MultipleRecorder get_P16_Entry() { return Section("ONIX_P16", null, null, "Resource Content Type", "ContentType", 158, "Content Audience", "Audience", 154, "Resource Mode", "Mode", 159, "Resource Link", "Link", -300); }
-        internal MultipleRecorder get_RelatedWork_Entry(string srcTable, int parseqno) { return Section(srcTable, parseqno, null, "Work Relation", "RelationCode", 164, "Work Identifier Type", "TypeCode", 16, "Identifier Value", "IDValue", -300); }
-        internal MultipleRecorder get_RelatedProductComposite_Entry() { return Section("ONIX_PR23", null, null, "Product Relation", "RelationCode", 51, "Identifier Type", "TypeCode", 5, "Identifier Value", "IDValue", -300); }
-        internal MultipleRecorder get_P24_Entry(int blockIndex) { return Section("ONIX_P24", null, blockIndex, "Sales Restriction Type", "RestrictionType", 71, "Countries Included", "CountriesIncluded", -600, "Regions Included", "RegionsIncluded", -600, "Countries Excluded", "CountriesExcluded", -600); }
+        internal MultipleRecorder get_PR25_Entry()
+        {
+            return Section("ONIX_PR25", null, null, "Agent Role", "AgentRole", 69, "Agent Name", "AgentName", -200,
+                "Countries", "MarketCountries", -600);
+        }
+
+        internal MultipleRecorder get_PR26_Entry()
+        {
+            return Section("ONIX_PR26", null, null, "Promotion Campaign", "PromotionCampaign", -1000,
+                "Promotion Contact", "PromotionContact", -300, "Initial Print Run", "InitialPrintRun", -200);
+        }
+
+        internal MultipleRecorder get_PR26_Entry(int blockIndex)
+        {
+            return Section("ONIX_P25", null, blockIndex, "Market Publishing Status", "PublishingStatus", 68, "Date Role", "DateRole", 163,
+                "Date", "Date", -20);
+        }
+
+        internal MultipleRecorder get_P4_Entry()
+        {
+            return Section("ONIX_P4", null, null, "Product Form", "ProductForm", 150, "Number of Items", "ItemCount", -10,
+                "Identifier Type", "TypeCode", 5, "Identifier Value", "IDValue", -300);
+        }
+
+        internal MultipleRecorder get_P5_Entry()
+        {
+            return Section("ONIX_P5", null, null, "Collection Type", "CollectionType", 148, "Title Text", "TitleText", -300,
+                "Part Number", "PartNumber", -20);
+        }
+
+        internal MultipleRecorder get_SubjectCompositeList()
+        {
+            return Section("ONIX_PR13", null, null, "Subject Scheme", "SchemeCode", 27, "Subject Code", "SubjectCode", -100,
+                "Subject Heading", "HeadingText", -300);
+        }
+
+        internal MultipleRecorder get_P15_Entry()
+        {
+            return Section("ONIX_P15", null, null, "Cited Content Type", "CitedType", 156, "Source Title", "SourceTitle", -300,
+                "Citation Note", "CitationNote", -1000);
+        }
+
+        internal MultipleRecorder get_P16_Entry()
+        {
+            return Section("ONIX_P16", null, null, "Resource Content Type", "ContentType", 158, "Content Audience", "Audience", 154,
+                "Resource Mode", "Mode", 159, "Resource Link", "Link", -300);
+        }
+
+        internal MultipleRecorder get_RelatedWork_Entry(string srcTable, int parseqno)
+        {
+            return Section(srcTable, parseqno, null, "Work Relation", "RelationCode", 164, "Work Identifier Type", "TypeCode", 16,
+                "Identifier Value", "IDValue", -300);
+        }
+
+        internal MultipleRecorder get_RelatedProductComposite_Entry()
+        {
+            return Section("ONIX_PR23", null, null, "Product Relation", "RelationCode", 51, "Identifier Type", "TypeCode", 5,
+                "Identifier Value", "IDValue", -300);
+        }
+
+        internal MultipleRecorder get_P24_Entry(int blockIndex)
+        {
+            return Section("ONIX_P24", null, blockIndex, "Sales Restriction Type", "RestrictionType", 71,
+                "Countries Included", "CountriesIncluded", -600, "Regions Included", "RegionsIncluded", -600,
+                "Countries Excluded", "CountriesExcluded", -600);
+        }
 
         /// <summary>The header section of an ONIX file (sender and addressee).</summary>
         public void SetupHeaderSection(Control parentCTRL)
