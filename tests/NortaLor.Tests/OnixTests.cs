@@ -211,11 +211,14 @@ namespace NortaLor.Tests
 
             DataTable saved = Harness.Rows("SELECT [StockCode], [ContributorRole], [PersonName] FROM [ONIX_PR8] WHERE [CompanyRecNo] = @p0 ORDER BY [RecNo]", Company);
             Assert.Equal(new[] { "T1:B01:Jane Q. Roe", "T1:A01:John Doe" }, saved.Rows.Cast<DataRow>().Select(r => string.Join(":", r.ItemArray)).ToArray());
-            object again = New("Onix_Release_30");
-            again.GetType().GetProperty("StockCode").SetValue(again, "T1");
-            EventClasses.MultipleRecorder reopened = (EventClasses.MultipleRecorder)Harness.Call(again, "get_SubjectCompositeList");
-            DataTable shown = (DataTable)reopened.DataSource;
-            Assert.Equal("FIC000000", shown.Rows.Cast<DataRow>().Single()["SubjectCode"]);
+            // The product window's Onix Records section shows the title's record (release 2.1) with the rows saved.
+            Harness.Call(main, "mnuSTK_Click", main, EventArgs.Empty);
+            Control stock = main.MdiChildren.Where(f => !f.IsDisposed).SelectMany(f => f.Controls.Cast<Control>()).Last(c => c.GetType().Name == "Stock_Main");
+            stock.GetType().GetProperty("AccountCode").SetValue(stock, "T1");
+            Harness.Call(stock, "tvMenus_NodeLinkClicked", null, new EventClasses.Tupple("ONX", "ONX"));
+            Library.TreeRecorder stockRecord = Descendants(stock).OfType<Library.TreeRecorder>().Single(r => r.Title.Contains("ONIX 2.1 Product Record"));
+            Assert.Equal(2, ((Library.TreeRecorder)stockRecord.getRowEditor(stockRecord.getRowIndex("PR8"))).RowCount);
+            Assert.Equal("FIC000000", ((Library.TreeRecorder)stockRecord.getRowEditor(stockRecord.getRowIndex("PR13"))).getRowValue(0, 1));
 
             // The feed carries the record's authors (in their sequence) and subject; the other title keeps its stock record's author.
             string logged;
