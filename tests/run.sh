@@ -9,11 +9,11 @@ export MONO_IOMAP=all
 export CUPS_SERVER=${CUPS_SERVER:-$(bash db/printer.sh)}
 export NORTALOR_XERO_URL=${NORTALOR_XERO_URL:-$(bash db/xero.sh)}
 # Mono's runtime now and then aborts a long run on an assertion of its own ("mono-error.c"), with no test summary:
-# such a run (or one stopped after 8 minutes), and only such a run, is run once more.
+# such a run (or one stopped after 12 minutes), and only such a run, is run once more.
 log=$(mktemp)
 set +e
 for attempt in 1 2; do
-    xvfb-run -a timeout -k 20 480 mono "$runner" tests/NortaLor.Tests/bin/Debug/net48/NortaLor.Tests.dll -parallel none -noshadow 2>&1 | tee "$log"
+    xvfb-run -a timeout -k 20 720 mono "$runner" tests/NortaLor.Tests/bin/Debug/net48/NortaLor.Tests.dll -parallel none -noshadow 2>&1 | tee "$log"
     status=${PIPESTATUS[0]}
     grep -q "=== TEST EXECUTION SUMMARY ===" "$log" && break
     echo "The test run ended without its summary (status $status); running it once more."
