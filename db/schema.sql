@@ -3905,6 +3905,15 @@ ALTER TABLE [Review_Head]
 
 -- Tables and columns that the screens of ONIX, EWI, EDI and disk files read and write.
 --
+-- The header of the company's ONIX files (one row a company, StockCode blank): sender name, default language and currency.
+CREATE TABLE IF NOT EXISTS [ONIX_Header] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [SenderName] VARCHAR(255) NULL DEFAULT '',
+  [DefaultLanguage] VARCHAR(255) NULL DEFAULT '',
+  [DefaultCurrency] VARCHAR(255) NULL DEFAULT ''
+);
 -- ONIX recipients (one row an account; rules per release in Onix_Recipient_Rules, OnixType 8 release 2.1, 9 release
 -- 3.0), their identifiers, the files built (and the products in them) and what went to their FTP sites.
 CREATE TABLE IF NOT EXISTS [ONIX_Recipients] (

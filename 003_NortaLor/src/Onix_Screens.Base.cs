@@ -215,7 +215,8 @@ namespace NortaLor
         /// <summary>
         /// The auto-save of the entry grids: a validated line is written to the grid's table at
         /// once (updated by its RecNo row key, or added with the stock code and the grid's hidden
-        /// keys, in the company signed on), a removed line is deleted.
+        /// keys, in the company signed on), a removed line is deleted. The header's line has no
+        /// stock code.
         /// </summary>
         private sealed class EntryHandlers
         {
@@ -229,7 +230,7 @@ namespace NortaLor
             internal void Entry_LineValidating(object sender, RecLine_CancelEvent e)
             {
                 MultipleRecorder mr = sender as MultipleRecorder;
-                if (mr == null || string.IsNullOrEmpty(mr.DataTable) || _owner.stock_code.Trim() == "") return;
+                if (mr == null || string.IsNullOrEmpty(mr.DataTable) || (_owner.stock_code.Trim() == "" && _owner.ONIXSection != ONIX_Sections.HEADER)) return;
                 try
                 {
                     mr.ValidateCompulsoryFieldsAndThrow();

@@ -423,10 +423,23 @@ namespace NortaLor
                 "Countries Excluded", "CountriesExcluded", -600);
         }
 
-        /// <summary>The header section of an ONIX file (sender and addressee).</summary>
+        /// <summary>
+        /// The header section of the company's ONIX files, one row a company (no stock record): the sender's name, the
+        /// default language of text (list 74) and the default currency (list 96) that the feed's header writes.
+        /// </summary>
         public void SetupHeaderSection(Control parentCTRL)
         {
-            throw new NotImplementedException("ONIX header section");
+            ClearAll(parentCTRL);
+            ONIXSection = ONIX_Sections.HEADER;
+            MultipleRecorder mr = Section("ONIX_Header", null, null, "Sender Name", "SenderName", -200, "Default Language of Text", "DefaultLanguage", 74,
+                "Default Currency", "DefaultCurrency", 96);
+            if (mr.RowCount == 0) mr.AddRow(new string[0], null);
+            mr.EnableRowInsert = false;
+            mr.EnableRowDelete = false;
+            mr.TitleBarVisible = true;
+            mr.Title = "ONIX Message Header <b>[Auto-Save Only]</b>";
+            mr.Dock = DockStyle.Top;
+            parentCTRL.Controls.Add(mr);
         }
 
         /// <summary>The series section of an ONIX file.</summary>

@@ -180,6 +180,29 @@ namespace NortaLor.Tests
         }
 
         [Fact]
+        public void TheSenderAndLanguageTypedOnTheMessageHeaderPageAreSavedAndGoInTheFeedsHeader()
+        {
+            Harness.Sql("INSERT INTO [ONIX_CODES] ([CompanyRecNo], [ListNo], [Code], [Title]) VALUES (@p0, 'List74', 'eng', 'English'), (@p0, 'List74', 'fre', 'French')", Company);
+            Control shell = Open("btnONIX21_Click", "Onix_Release_21", "ONIX 2.1 System");
+            Register(shell);
+            Harness.Call(shell, "ONIX_NodeLinkClicked", null, new EventClasses.Tupple("MH", "Message Header (Auto-Save)"));
+            Control page = Descendants(shell).First(c => c.GetType().Name == "ONIX_21_Header");
+            EventClasses.MultipleRecorder header = Descendants(page).OfType<EventClasses.MultipleRecorder>().Single();
+            // The page holds the company's one row; without a sender name it is refused and not saved.
+            header.setRowValue(0, 1, "fre");
+            Assert.False(header.ValidateAll());
+            Assert.Equal(0L, Convert.ToInt64(Harness.Value("SELECT COUNT(*) FROM [ONIX_Header] WHERE [CompanyRecNo] = @p0", Company)));
+            header.setRowValue(0, 0, "Northern Books Ltd");
+            Assert.True(header.ValidateAll());
+            Assert.Equal("Northern Books Ltd:fre", string.Join(":", Harness.Rows("SELECT [SenderName], [DefaultLanguage] FROM [ONIX_Header] WHERE [CompanyRecNo] = @p0", Company)
+                .Rows.Cast<DataRow>().Single().ItemArray));
+            string logged;
+            XmlDocument doc = Build(shell, out logged);
+            Assert.Equal("Northern Books Ltd", doc.SelectSingleNode("/ONIXMessage/Header/FromCompany").InnerText);
+            Assert.Equal("fre", doc.SelectSingleNode("/ONIXMessage/Header/DefaultLanguageOfText").InnerText);
+        }
+
+        [Fact]
         public void AContributorAndASubjectEditedInATitlesOnixRecordAreSavedAndGoInTheFeed()
         {
             Harness.Sql("INSERT INTO [ONIX_CODES] ([CompanyRecNo], [ListNo], [Code], [Title]) VALUES (@p0, 'List17', 'A01', 'By (author)'), (@p0, 'List17', 'B01', 'Edited by'), " +

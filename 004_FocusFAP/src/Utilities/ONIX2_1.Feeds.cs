@@ -232,7 +232,7 @@ namespace Utilities
 
         #region Product records
 
-        /// <summary>An ONIX message of the release (reference names) with its header.</summary>
+        /// <summary>An ONIX message of the release (reference names) with its header (the header page's values where set).</summary>
         private static XmlDocument Message(OnixScreenType release, string addressee)
         {
             XmlDocument doc = new XmlDocument();
@@ -244,22 +244,31 @@ namespace Utilities
             if (!r21) { root.SetAttribute("release", "3.0"); }
             doc.AppendChild(root);
             XmlElement header = Add(root, "Header");
-            string currency = SharedRoutines.DefaultCurrency;
+            DataTable set = SharedRoutines.MainRows("SELECT [SenderName], [DefaultLanguage], [DefaultCurrency] FROM [ONIX_Header] WHERE [CompanyRecNo] = @p0 ORDER BY [RecNo] LIMIT 1", OnixCompany);
+            string sender = HeaderValue(set, "SenderName", SharedRoutines.CompanyName);
+            string currency = HeaderValue(set, "DefaultCurrency", SharedRoutines.DefaultCurrency);
             if (r21)
             {
-                Add(header, "FromCompany", SharedRoutines.CompanyName);
+                Add(header, "FromCompany", sender);
                 Add(header, "ToCompany", addressee);
                 Add(header, "SentDate", DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture));
             }
             else
             {
-                Add(Add(header, "Sender"), "SenderName", SharedRoutines.CompanyName);
+                Add(Add(header, "Sender"), "SenderName", sender);
                 Add(Add(header, "Addressee"), "AddresseeName", addressee);
                 Add(header, "SentDateTime", DateTime.Now.ToString("yyyyMMdd'T'HHmm", CultureInfo.InvariantCulture));
             }
-            Add(header, "DefaultLanguageOfText", "eng");
+            Add(header, "DefaultLanguageOfText", HeaderValue(set, "DefaultLanguage", "eng"));
             if (!string.IsNullOrWhiteSpace(currency)) { Add(header, "DefaultCurrencyCode", currency.Trim()); }
             return doc;
+        }
+
+        /// <summary>A value of the company's ONIX header (the header page's row), or the fallback when it is not set.</summary>
+        private static string HeaderValue(DataTable header, string field, string fallback)
+        {
+            string value = header.Rows.Count > 0 ? Convert.ToString(header.Rows[0][field]).Trim() : "";
+            return value.Length > 0 ? value : fallback;
         }
 
         private static XmlElement Add(XmlElement parent, string name, string text = null)
