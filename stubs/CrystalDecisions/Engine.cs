@@ -1,5 +1,6 @@
 // Stand-in for the Crystal Reports engine, which can't be had here: a report is a small XML file naming its tables,
-// parameters and subreports, and an export writes a plain text file with what the report was given.
+// parameters and subreports, and an export writes a plain text file with what the report was given (a PDF export: a
+// one-page PDF file showing that text).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -75,7 +76,40 @@ namespace CrystalDecisions.CrystalReports.Engine
             text.AppendLine("Report: " + Name);
             text.AppendLine("Format: " + formatType);
             Describe(text, "");
-            File.WriteAllText(fileName, text.ToString());
+            File.WriteAllText(fileName, formatType == ExportFormatType.PortableDocFormat ? Pdf(text.ToString()) : text.ToString());
+        }
+
+        /// <summary>A one-page PDF file showing the text's lines; the text is also kept as it is, in a stream of its own.</summary>
+        private static string Pdf(string text)
+        {
+            StringBuilder page = new StringBuilder("BT /F1 9 Tf 11 TL 40 810 Td\n");
+            foreach (string line in text.Replace("\r\n", "\n").TrimEnd('\n').Split('\n'))
+            {
+                page.Append("(" + line.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)") + ") '\n");
+            }
+            page.Append("ET");
+            Func<string, string> stream = s => string.Format("<< /Length {0} >>\nstream\n{1}\nendstream", Encoding.UTF8.GetByteCount(s), s);
+            string[] objects =
+            {
+                "<< /Type /Catalog /Pages 2 0 R >>",
+                "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
+                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 4 0 R >> >> /Contents 5 0 R >>",
+                "<< /Type /Font /Subtype /Type1 /BaseFont /Courier >>",
+                stream(page.ToString()),
+                stream(text)
+            };
+            StringBuilder pdf = new StringBuilder("%PDF-1.4\n");
+            List<int> offsets = new List<int>();
+            for (int i = 0; i < objects.Length; i++)
+            {
+                offsets.Add(Encoding.UTF8.GetByteCount(pdf.ToString()));
+                pdf.AppendFormat("{0} 0 obj\n{1}\nendobj\n", i + 1, objects[i]);
+            }
+            int xref = Encoding.UTF8.GetByteCount(pdf.ToString());
+            pdf.AppendFormat("xref\n0 {0}\n0000000000 65535 f \n", objects.Length + 1);
+            foreach (int offset in offsets) { pdf.AppendFormat("{0:0000000000} 00000 n \n", offset); }
+            pdf.AppendFormat("trailer\n<< /Size {0} /Root 1 0 R >>\nstartxref\n{1}\n%%EOF\n", objects.Length + 1, xref);
+            return pdf.ToString();
         }
 
         private void Describe(StringBuilder text, string prefix)

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace NortaLor.Tests
 {
-    /// <summary>Create Disk Files (job 130): the picking file and the CSV invoice file of a range of invoice numbers.</summary>
+    /// <summary>Create Disk Files (job 130): the picking file, the CSV invoice file and the PDF invoice files of a range of invoice numbers.</summary>
     public class DiskFileTests : IDisposable
     {
         private const int Company = 2204;
@@ -69,6 +69,28 @@ namespace NortaLor.Tests
             // A range with no invoice writes nothing and says so.
             Assert.Null(Create("btnCSV_INV", "950", "960", "INV_950-960.csv", out shown));
             Assert.Contains("There is no document of those numbers.", shown);
+        }
+
+        [Fact]
+        public void PdfInvoiceFilesOfTwoInvoicesAreWrittenFromTheInvoiceLayout()
+        {
+            string[] shown;
+            foreach (string old in Directory.GetFiles(SharedRoutines.SalesSpoolPath, "INV_90?.pdf")) { File.Delete(old); }
+            Harness.Sql("DELETE FROM [SOP_Prefers] WHERE [CompanyRecNo] = @p0", Company);
+            Assert.Null(Create("btnPDF_INV", "901", "902", "INV_901.pdf", out shown));
+            Assert.Contains("No invoice layout is set in the sales order preferences.", shown);
+
+            string report = Path.Combine(Path.GetTempPath(), "Invoice2204.rpt");
+            File.WriteAllText(report, "<Report><Table Name=\"Invoice_Head\" Location=\"Invoice_Head\"/><Table Name=\"Invoice_Details\" Location=\"Invoice_Details\"/></Report>");
+            Harness.Sql("INSERT INTO [SOP_Prefers] ([CompanyRecNo], [INV_Doc]) VALUES (@p0, @p1)", Company, report);
+            Assert.NotNull(Create("btnPDF_INV", "901", "904", "INV_901.pdf", out shown));
+            foreach (string number in new[] { "901", "902" })
+            {
+                string pdf = File.ReadAllText(Path.Combine(SharedRoutines.SalesSpoolPath, "INV_" + number + ".pdf"));
+                Assert.StartsWith("%PDF-", pdf);
+                Assert.Contains("Selection: {Invoice_Head.DocType} = 1 and {Invoice_Head.Inv_No} = " + number, pdf);
+            }
+            Assert.False(File.Exists(Path.Combine(SharedRoutines.SalesSpoolPath, "INV_903.pdf")));
         }
     }
 }
