@@ -3905,6 +3905,14 @@ ALTER TABLE [Review_Head]
 
 -- Tables and columns that the screens of ONIX, EWI, EDI and disk files read and write.
 --
+-- EDI file spec: a definition's options are XML of any length; the company's own file prefix and live and test headers.
+ALTER TABLE [EDI_FileDefinition] MODIFY COLUMN [SettingsValue] LONGTEXT NULL;
+CREATE TABLE IF NOT EXISTS [EDI_DOC_Setting] (
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [Pro_FilePrefix] VARCHAR(255) NULL DEFAULT '',
+  [Pro_LiveHDR] VARCHAR(255) NULL DEFAULT '',
+  [Pro_TestHDR] VARCHAR(255) NULL DEFAULT ''
+);
 -- ONIX recipients (one row an account; rules per release in Onix_Recipient_Rules, OnixType 8 release 2.1, 9 release
 -- 3.0), their identifiers, the files built (and the products in them) and what went to their FTP sites.
 CREATE TABLE IF NOT EXISTS [ONIX_Recipients] (

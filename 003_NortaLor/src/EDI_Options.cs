@@ -9,8 +9,9 @@ using Utilities;
 namespace NortaLor
 {
     /// <summary>
-    /// The EDI options dialog: hosts the general, inbox and partner screens on tabs, tells each
-    /// of them about a partner that another creates, and saves all of them in one transaction.
+    /// The EDI options dialog: hosts the general, inbox and partner screens and the file spec on
+    /// tabs, tells each screen about a partner that another creates, and saves all of them in one
+    /// transaction.
     /// </summary>
     internal sealed class EDI_Options : UserControl
     {
@@ -18,6 +19,7 @@ namespace NortaLor
         private readonly EDI_Controller edi;
         private readonly IScreenEntry[] screens;
         private bool modified;
+        private bool fileSpecChanged;
 
         private TabControl tabOptions;
         private TabPage tabGeneral;
@@ -26,6 +28,8 @@ namespace NortaLor
         private EDI_Options_General ediGeneral;
         private EDI_Options_Inbox ediInbox;
         private EDI_Partners ediPartners;
+        private TabPage tabFileSpec;
+        private EDI_FileSpec ediFileSpec;
         private Panel pnlButtons;
         private Button btnOk;
         private Button btnCancel;
@@ -42,6 +46,17 @@ namespace NortaLor
                 screen.ValueChanged += new EventHandler(screen_ValueChanged);
                 screen.EDIPartnerCreated += new EventHandler<Tupple>(screen_EDIPartnerCreated);
             }
+            ediFileSpec.ValueChanged += new EventHandler(ediFileSpec_ValueChanged);
+        }
+
+        /// <summary>
+        /// Raised when the file spec's entries or definitions change (or as it loads them): only then are they saved, so
+        /// a file spec never shown does not blank the entries kept.
+        /// </summary>
+        void ediFileSpec_ValueChanged(object sender, EventArgs e)
+        {
+            fileSpecChanged = true;
+            modified = true;
         }
 
         void screen_ValueChanged(object sender, EventArgs e)
@@ -71,6 +86,8 @@ namespace NortaLor
                 var qhs = new List<QueryHandler>();
                 foreach (IScreenEntry screen in screens)
                     screen.FillUpdateHandlers(qhs);
+                if (fileSpecChanged)
+                    ediFileSpec.FillUpdateHandler(qhs);
 
                 if (qhs.Count > 0 && !new DatabaseHandlers().ExecuteTransaction(qhs))
                 {
@@ -78,6 +95,7 @@ namespace NortaLor
                     return;
                 }
                 modified = false;
+                fileSpecChanged = false;
                 edi.RaiseOptionsUpdatedEvent();
             }
             CloseDialog(DialogResult.OK);
@@ -116,6 +134,8 @@ namespace NortaLor
             this.ediGeneral = new EDI_Options_General();
             this.ediInbox = new EDI_Options_Inbox();
             this.ediPartners = new EDI_Partners();
+            this.tabFileSpec = new TabPage();
+            this.ediFileSpec = new EDI_FileSpec();
             this.pnlButtons = new Panel();
             this.btnOk = new Button();
             this.btnCancel = new Button();
@@ -128,6 +148,7 @@ namespace NortaLor
             this.tabOptions.Controls.Add(this.tabGeneral);
             this.tabOptions.Controls.Add(this.tabInbox);
             this.tabOptions.Controls.Add(this.tabPartners);
+            this.tabOptions.Controls.Add(this.tabFileSpec);
             this.tabOptions.Dock = DockStyle.Fill;
             this.tabOptions.Name = "tabOptions";
             this.tabOptions.TabIndex = 0;
@@ -152,6 +173,13 @@ namespace NortaLor
             this.tabPartners.Name = "tabPartners";
             this.tabPartners.Text = "Partners";
             this.ediPartners.Dock = DockStyle.Fill;
+            // 
+            // tabFileSpec
+            // 
+            this.tabFileSpec.Controls.Add(this.ediFileSpec);
+            this.tabFileSpec.Name = "tabFileSpec";
+            this.tabFileSpec.Text = "File Spec.";
+            this.ediFileSpec.Dock = DockStyle.Fill;
             // 
             // pnlButtons
             // 

@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml;
+using Library;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using NortaLor.Views;
@@ -14,8 +16,8 @@ namespace NortaLor.Tests
 {
     /// <summary>
     /// The EDI window (job 116) behind the licence check: an order file from a partner consumed into a sales order, the
-    /// acknowledgements and invoices written to the outbox and sent to the partner's FTP site, the options, and the
-    /// launcher's EDI commands run through the same controller.
+    /// acknowledgements and invoices written to the outbox and sent to the partner's FTP site, the options and their file
+    /// definitions, consuming for partner databases, and the launcher's EDI commands run through the same controller.
     /// </summary>
     public class EdiTests : IDisposable
     {
@@ -130,6 +132,93 @@ namespace NortaLor.Tests
             Harness.Call(screen, "eItems_FolderChanged", null, new eItemEvent(Controller.Sections[2], e_Folders.SentItems));
             Assert.Equal(1, unit.GetType().GetProperty("MessageCount", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(unit));
             Assert.Equal(1, Convert.ToInt32(Controller.getMessageCount("EDI Acknowledgements", e_Folders.Outbox)));
+        }
+
+        /// <summary>Opens the options (Tools, Options...) at the File Spec. tab and acts on the file spec; the window is closed after.</summary>
+        private void FileSpec(Action<EDI_FileSpec, TreeViewEx> act)
+        {
+            Harness.WhileDialog<EDI_FileSpec>(spec =>
+            {
+                ((System.Windows.Forms.TabControl)spec.Parent.Parent).SelectedTab = (TabPage)spec.Parent;
+                Application.DoEvents();
+                act(spec, Harness.Field<TreeViewEx>(spec, "tvSpec"));
+            }, () => Harness.Call(screen, "buttonItem29_Click", null, EventArgs.Empty));
+        }
+
+        [Fact]
+        public void FileDefinitionsAreAddedWithTheOptionsSavedAndDeleted()
+        {
+            string added = null;
+            FileSpec((spec, tree) =>
+            {
+                Assert.Equal("EDI Orders File Spec.", Harness.Field<ExpandablePanel>(spec, "expandablePanel1").TitleText);
+                Assert.Equal(new[] { "Please enter the name of the file definition." }, Harness.Answering("OK", () => Harness.Call(spec, "btnSet_Click", null, EventArgs.Empty)));
+                Harness.Field<TextBoxItem>(spec, "txtName").Text = "Orders, no trailer count";
+                Harness.Call(spec, "btnSet_Click", null, EventArgs.Empty);
+                added = tree.getChildNodeKey("EDI", 0);
+                string orders = tree.getChildNodeKey(added, 1);
+                Assert.Equal("ORDERS OTR True", tree.getNodeLabel(orders) + " " + tree.getNodeLabel(tree.getChildNodeKey(orders, 3)) + " " + tree.getNodeText(tree.getChildNodeKey(orders, 3)));
+                tree.setNodeText(tree.getChildNodeKey(orders, 3), "False");
+                Harness.Field<Library.EntryPack>(spec, "entryPack3").Value = "NTL";
+                Harness.Click(spec.Parent.Parent.Parent as Control, "btnOk");
+            });
+            Assert.Equal("0|Orders, no trailer count|<EDI_SETTING><ORDHDR value='True'><TYP value='True'></TYP><SDT value='True'></SDT><CDT value='True'></CDT><FIL value='True'></FIL></ORDHDR>" +
+                "<ORDERS value='True'><CLO value='True'></CLO><ORD value='True'></ORD><OLD value='True'></OLD><OTR value='False'></OTR></ORDERS><ORDTLR value='True'><TOT value='True'></TOT></ORDTLR></EDI_SETTING>",
+                string.Join("|", Harness.Rows("SELECT [SectionIndex], [DefinitionTitle], [SettingsValue] FROM [EDI_FileDefinition] WHERE [CompanyRecNo] = @p0 AND [DefinitionID] = @p1", Company, added).Rows[0].ItemArray));
+            Assert.Equal("NTL", Harness.Value("SELECT [Pro_FilePrefix] FROM [EDI_DOC_Setting] WHERE [CompanyRecNo] = @p0", Company));
+            // An invoice definition starts from the invoice file's messages (the reconciliation message of the files sent included).
+            Assert.Equal("INVFIL INVOIC RSGRSG INVTLR", string.Join(" ", new EDI_Controller().getDefaultDefinition(EDISectionTypes.Invoice).ChildNodes.Cast<XmlNode>().Select(n => n.Name)));
+
+            // Opened again, the definition is read back; deleted (after yes), its row goes.
+            FileSpec((spec, tree) =>
+            {
+                Assert.Equal("Orders, no trailer count False", tree.getNodeLabel(added) + " " + tree.getNodeText(tree.getChildNodeKey(tree.getChildNodeKey(added, 1), 3)));
+                tree.ActivateNodeByKey(added);
+                Assert.Equal(new[] { "About to permanently delete the selected definition...\r\n\r\nProceed?" }, Harness.Answering("Yes", () => Harness.Call(spec, "btnDel_Click", null, EventArgs.Empty)));
+                Assert.Equal(0, tree.getChildNodeCount("EDI"));
+            });
+            Assert.Equal(0, Convert.ToInt32(Harness.Value("SELECT COUNT(*) FROM [EDI_FileDefinition] WHERE [CompanyRecNo] = @p0", Company)));
+        }
+
+        [Fact]
+        public void ConsumingForSeveralDatabasesIsRefusedBehindItsLicenceAndConsumesEachPartnerDatabasesFiles()
+        {
+            // The window asks for a multi-database licence, which is never given: nothing is consumed.
+            OrderFile(inbox, "here.ORD", "5012345000001", "PO-21", "9780000000011 1");
+            Assert.Contains("No valid license for multi-database processing.", Harness.Answering("OK", () => Harness.Call(screen, "btnConsumeM_Click", null, EventArgs.Empty)));
+            Assert.Equal(0, Convert.ToInt32(Harness.Value("SELECT COUNT(*) FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0", Company)));
+
+            // A partner database (a copy of this one, its inbox elsewhere), and one that can not be reached.
+            string partner = "nortalor_partner" + Company, there = ProgramRunner.NewFolder();
+            Func<string, string> connection = name => Database.DatabaseHandlers.BuildConnectionString(Database.DatabaseHandlers.ServerName, Database.DatabaseHandlers.ServerIPAddress,
+                Database.DatabaseHandlers.ServerPort, name, Database.DatabaseHandlers.DatabaseUserID, Database.DatabaseHandlers.DatabasePassword, 30);
+            Harness.Sql("DROP DATABASE IF EXISTS [" + partner + "]");
+            Harness.Sql("CREATE DATABASE [" + partner + "]");
+            try
+            {
+                foreach (DataRow table in Harness.Rows("SELECT [TABLE_NAME] FROM information_schema.TABLES WHERE [TABLE_SCHEMA] = DATABASE()").Rows)
+                {
+                    Harness.Sql("CREATE TABLE [" + partner + "].[" + table[0] + "] LIKE [" + table[0] + "]");
+                    Harness.Sql("INSERT INTO [" + partner + "].[" + table[0] + "] SELECT * FROM [" + table[0] + "]");
+                }
+                Harness.Sql("UPDATE [" + partner + "].[EDI_DEFAULTS] SET [File_Locn] = @p1 WHERE [CompanyRecNo] = @p0", Company, there);
+                OrderFile(there, "there.ORD", "5012345000001", "PO-22", "9780000000028 5");
+                Harness.Sql("INSERT INTO [PartnerDatabases] ([CompanyRecNo], [Type], [ConnectionString]) VALUES (@p0, 0, @p1), (@p0, 0, @p2)", Company, connection(partner), connection(partner + "_gone"));
+                string own = Database.DatabaseHandlers.DirectConnectionString;
+                long log = Harness.LogLength();
+
+                Assert.False(Controller.ConsumeMulti());
+                Assert.Equal(own, Database.DatabaseHandlers.DirectConnectionString);
+                Func<string, string> lines = db => string.Join("|", Harness.Rows("SELECT [Stock_Code], [Quantity], [Cust_Ref] FROM [" + db + "].[Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0", Company)
+                    .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2]));
+                Assert.Equal("T1 1 PO-21", lines(Convert.ToString(Harness.Value("SELECT DATABASE()"))));
+                Assert.Equal("T2 5 PO-22", lines(partner));
+                Assert.Contains("The input files of partner database", Harness.LoggedSince(log));
+            }
+            finally
+            {
+                Harness.Sql("DROP DATABASE IF EXISTS [" + partner + "]");
+            }
         }
 
         [Fact]

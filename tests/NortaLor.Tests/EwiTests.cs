@@ -13,7 +13,7 @@ namespace NortaLor.Tests
 {
     /// <summary>
     /// The EWI window (job 115): the web shop's order file fetched from its FTP site and consumed into a sales order, and
-    /// the customers' feed written to the outbox and sent to the site.
+    /// the customers' feed written to the outbox and sent to the site; consuming for partner databases.
     /// </summary>
     public class EwiTests : IDisposable
     {
@@ -105,6 +105,24 @@ namespace NortaLor.Tests
                 Assert.Equal("Connection Successful", test(options, "shop@example.org", password));
                 Assert.Equal("Credentials could not be authenticated", test(options, "shop@example.org", "wrong"));
             }, () => Harness.Call(screen, "buttonItem29_Click", null, EventArgs.Empty));
+        }
+
+        [Fact]
+        public void ConsumingForSeveralDatabasesIsRefusedBehindItsLicenceAndAPartnerDatabaseNotReachedIsLogged()
+        {
+            IeController controller = Harness.Field<IeController>(screen, "dataController");
+            File.WriteAllText(Path.Combine(inbox, "ORD0003.xml"), "<ORDERS><ORDER><ACCOUNT>WEB2</ACCOUNT><REFERENCE>W-90</REFERENCE><LINE><STOCK>T2</STOCK><QTY>4</QTY></LINE></ORDER></ORDERS>");
+            Assert.Contains("No valid license for multi-database processing.", Harness.Answering("OK", () => Harness.Call(screen, "btnConsumeM_Click", null, EventArgs.Empty)));
+            Assert.Equal(0, Convert.ToInt32(Harness.Value("SELECT COUNT(*) FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0", Company)));
+
+            Harness.Sql("INSERT INTO [PartnerDatabases] ([CompanyRecNo], [Type], [ConnectionString]) VALUES (@p0, 0, @p1)", Company,
+                Database.DatabaseHandlers.BuildConnectionString(Database.DatabaseHandlers.ServerName, Database.DatabaseHandlers.ServerIPAddress, Database.DatabaseHandlers.ServerPort,
+                "nortalor_gone", Database.DatabaseHandlers.DatabaseUserID, Database.DatabaseHandlers.DatabasePassword, 30));
+            long log = Harness.LogLength();
+            Assert.False(controller.ConsumeMulti());
+            Assert.Equal("WEB2 T2 4", string.Join("|", Harness.Rows("SELECT h.[Cust_Code], d.[Stock_Code], d.[Quantity] FROM [Sales_Ord_Detail] d JOIN [Sales_Ord_Head] h ON h.[Ord_Ref] = d.[Ord_Ref] " +
+                "AND h.[CompanyRecNo] = d.[CompanyRecNo] WHERE d.[CompanyRecNo] = @p0", Company).Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2])));
+            Assert.Contains("The input files of partner database", Harness.LoggedSince(log));
         }
     }
 }

@@ -29,7 +29,7 @@ namespace Library
             Controls.Add(_tree);
             Controls.Add(_editor);
             Base.AfterSelect += Tree_AfterSelect;
-            Base.BeforeSelect += (s, e) => { if (_tree.SelectedNode != null) SelectedPreviousNode = _tree.SelectedNode as UltraTreeNode; };
+            Base.AfterSelect += (s, e) => SelectedPreviousNode = e.Node as UltraTreeNode;
             Base.AfterCheck += (s, e) => { if (e.Node.Tag is TreeExNode x && x.Kind == EntryKind.CheckBox) Checked(e.Node, !_loading); };
             Base.BeforeExpand += (s, e) =>
             {
@@ -113,7 +113,7 @@ namespace Library
         /// <summary>Sets (or, with null, removes) the marker image of an entry.</summary>
         public void setNodeImage_Right(string key, Image image) { var t = Need(key); Entry(t).Image_Right = image; Refresh(t); }
 
-        /// <summary>The node chosen before the current one.</summary>
+        /// <summary>The node last chosen, kept while the user works the buttons beside the tree (what they act on).</summary>
         public UltraTreeNode SelectedPreviousNode { get; private set; }
         #endregion
 
@@ -244,7 +244,13 @@ namespace Library
                 foreach (TreeNode c in t.Nodes) if (Entry(c).Kind == EntryKind.CheckBox && Entry(c).Enabled && c.Checked != t.Checked) c.Checked = t.Checked;
         }
 
-        public string getNodeLabel(string key) => Entry(Need(key)).Text;
+        /// <summary>The entry's caption; for a value entry with none (one made with a text and no value, see Build), that text.</summary>
+        public string getNodeLabel(string key)
+        {
+            var e = Entry(Need(key));
+            return string.IsNullOrEmpty(e.Text) && e.Kind != EntryKind.Label && e.Kind != EntryKind.Link && e.Kind != EntryKind.CheckBox ? e.Value ?? "" : e.Text;
+        }
+
         public void setNodeLabel(string key, string label) { var t = Need(key); Entry(t).Text = label; Refresh(t); }
         public void setNodeBold(string key, bool bold) { var t = Need(key); Entry(t).Bold = bold; Refresh(t); }
 

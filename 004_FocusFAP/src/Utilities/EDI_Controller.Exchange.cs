@@ -52,7 +52,7 @@ namespace Utilities
         private static EDISectionTypes KindOfFile(string file)
         {
             int i = Array.IndexOf(Extensions, Path.GetExtension(file).TrimStart('.').ToUpperInvariant());
-            return i > 0 ? (EDISectionTypes)i : EDISectionTypes.None;
+            return i > 0 ? (EDISectionTypes)i : EDISectionTypes.ProductionCompany;
         }
 
         /// <summary>The partner of a file made here (its name is "partner_KIND0001.KIND").</summary>
@@ -73,7 +73,7 @@ namespace Utilities
         /// </summary>
         public override void ProcessInboxFiles(string folder)
         {
-            if (!string.IsNullOrEmpty(folder) && ResolveSectionName(folder) != EDISectionTypes.None) { return; }
+            if (!string.IsNullOrEmpty(folder) && ResolveSectionName(folder) != EDISectionTypes.ProductionCompany) { return; }
             string inbox = InboxFolder;
             string extension = InboxExtension;
             foreach (string file in Directory.GetFiles(inbox).Where(f => extension.Length == 0 || f.EndsWith("." + extension, StringComparison.OrdinalIgnoreCase)).OrderBy(f => f))
@@ -241,11 +241,11 @@ namespace Utilities
         /// </summary>
         public override void CreateOutboxFiles(string folder)
         {
-            EDISectionTypes only = string.IsNullOrEmpty(folder) ? EDISectionTypes.None : ResolveSectionName(folder);
-            if (!string.IsNullOrEmpty(folder) && only == EDISectionTypes.None) { return; }
+            EDISectionTypes only = string.IsNullOrEmpty(folder) ? EDISectionTypes.ProductionCompany : ResolveSectionName(folder);
+            if (!string.IsNullOrEmpty(folder) && only == EDISectionTypes.ProductionCompany) { return; }
             for (int kind = 1; kind < SectionNames.Length; kind++)
             {
-                if (only != EDISectionTypes.None && (int)only != kind) { continue; }
+                if (only != EDISectionTypes.ProductionCompany && (int)only != kind) { continue; }
                 DataTable partners = SharedRoutines.MainRows("SELECT [Code] FROM [EDI_Partners] WHERE [CompanyRecNo] = @p0 AND IFNULL([Recv_" + Prefixes[kind] + "], 0) <> 0 ORDER BY [Code]", Company);
                 for (int p = 0; p < partners.Rows.Count; p++)
                 {
@@ -314,6 +314,11 @@ namespace Utilities
             Mailbox.Add(SectionName(kind), e_Folders.Outbox, file, partner, string.Format("{0} {1} ({2} documents)", Path.GetFileName(file), ACCOUNT.getDealerCompanyName(partner), docs.Count), fgn);
         }
 
+        /// <summary>The header, document and trailer messages of each kind's files (by EDISectionTypes; the orders' as they come in).</summary>
+        private static readonly string[] HeaderNames = { "ORDHDR", "ACKHDR", "INVFIL", "CREHDR", "DELHDR" };
+        private static readonly string[] MessageNames = { "ORDERS", "ACKMNT", "INVOIC", "CREDIT", "DELIVR" };
+        private static readonly string[] TrailerNames = { "ORDTLR", "ACKTLR", "INVTLR", "CRETLR", "DELTLR" };
+
         /// <summary>The TRADACOMS transmission of the documents.</summary>
         private static string Transmission(EDISectionTypes kind, DataRow partner, List<string> docs, int fgn, int transNo)
         {
@@ -323,9 +328,6 @@ namespace Utilities
             string ours = First(Convert.ToString(partner[seg + "_STX_EAN"]), Convert.ToString(defaults["RecvCode"]));
             DataRow account = SharedRoutines.MainRows("SELECT [EAN_No], [Company] FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1", Company, code).Rows.Cast<DataRow>().FirstOrDefault();
             string theirs = account == null ? "" : Convert.ToString(account["EAN_No"]).Trim();
-            string[] names = { "", "ACKHDR", "INVFIL", "CREHDR", "DELHDR" };
-            string[] messages = { "", "ACKMNT", "INVOIC", "CREDIT", "DELIVR" };
-            string[] trailers = { "", "ACKTLR", "INVTLR", "CRETLR", "DELTLR" };
             string[] types = { "", "0460+ACKNOWLEDGEMENTS", "0700+INVOICES", "0740+CREDIT NOTES", "0600+DELIVERY NOTES" };
             DateTime now = DateTime.Now;
             StringBuilder file = new StringBuilder();
@@ -342,12 +344,12 @@ namespace Utilities
             };
             file.AppendLine(string.Format("STX=ANA:1+{0}:{1}+{2}:{3}+{4:yyMMdd}:{4:HHmmss}+{5}{6}+{7}+{8}{9}'", Esc(ours), Esc(SharedRoutines.CompanyName), Esc(theirs),
                 Esc(account == null ? code : Convert.ToString(account["Company"])), now, Esc(Convert.ToString(partner["SENDER_REF"])), transNo, Esc(Convert.ToString(partner[Prefixes[(int)kind] + "_APPREF"])),
-                names[(int)kind], SharedRoutines.ToBoolean(partner["OnTest"]) ? "+1" : ""));
+                HeaderNames[(int)kind], SharedRoutines.ToBoolean(partner["OnTest"]) ? "+1" : ""));
             add("TYP=" + types[(int)kind]);
             add(string.Format("SDT={0}:{1}", Esc(ours), Esc(First(Convert.ToString(partner[seg + "_STX_ID"]), Convert.ToString(partner["ID_No"])))));
             add(string.Format("CDT={0}:{1}", Esc(First(Convert.ToString(partner[seg + "_CDT_EAN"]), theirs)), Esc(Convert.ToString(partner[seg + "_CDT_ID"]))));
             add(string.Format("FIL={0}+1+{1:yyMMdd}", fgn, now));
-            close(names[(int)kind]);
+            close(HeaderNames[(int)kind]);
             decimal net = 0, vat = 0;
             foreach (string doc in docs)
             {
@@ -391,7 +393,7 @@ namespace Utilities
                 }
                 net += docNet;
                 vat += docVat;
-                close(messages[(int)kind]);
+                close(MessageNames[(int)kind]);
             }
             if (Convert.ToString(partner[seg + "_RSG_EAN"]).Trim().Length > 0)
             {
@@ -399,7 +401,7 @@ namespace Utilities
                 close("RSGRSG");
             }
             add(string.Format("TOT={0}+{1}+{2}+{3}", Money(net), Money(vat), Money(net + vat), docs.Count));
-            close(trailers[(int)kind]);
+            close(TrailerNames[(int)kind]);
             file.AppendLine(string.Format("END={0}'", count));
             return file.ToString();
         }

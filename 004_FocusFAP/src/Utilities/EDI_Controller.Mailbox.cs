@@ -151,7 +151,7 @@ namespace Utilities
         /// </summary>
         public bool Receive(string sectionName)
         {
-            if (!string.IsNullOrEmpty(sectionName) && ResolveSectionName(sectionName) != EDISectionTypes.None) { return true; }
+            if (!string.IsNullOrEmpty(sectionName) && ResolveSectionName(sectionName) != EDISectionTypes.ProductionCompany) { return true; }
             bool ok = true;
             RunProcess(e_ActionTypes.Receiving, "Receiving...", false, () =>
             {

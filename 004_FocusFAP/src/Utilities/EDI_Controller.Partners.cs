@@ -98,7 +98,7 @@ namespace Utilities
 
         #region Sections and files
 
-        /// <summary>The message kind of a section of the window (None for the orders received and any other name).</summary>
+        /// <summary>The message kind of a section of the window (ProductionCompany for the orders received and any other name).</summary>
         public EDISectionTypes ResolveSectionName(object sectionName)
         {
             string name = Convert.ToString(sectionName) ?? "";
@@ -106,7 +106,7 @@ namespace Utilities
             {
                 if (string.Equals(SectionNames[i], name, StringComparison.OrdinalIgnoreCase)) { return (EDISectionTypes)i; }
             }
-            return EDISectionTypes.None;
+            return EDISectionTypes.ProductionCompany;
         }
 
         /// <summary>The file definitions kept for a section (DefinitionID, DefinitionTitle, SettingsValue).</summary>

@@ -32,11 +32,5 @@ namespace Utilities
             _consoleErrors.AppendLine(message);
             if (ProcessAlert != null) { ProcessAlert(this, new Tupple(null, message)); }
         }
-
-        public bool ConsumeMulti()
-        {
-            throw new NotImplementedException("IeController");
-        }
-
     }
 }

@@ -329,12 +329,6 @@ namespace Utilities
             return ProcessInbox(null);
         }
 
-        /// <summary>Consuming for several databases at once needs a multi-database licence, which is never given here.</summary>
-        public bool ConsumeMulti()
-        {
-            throw new NotImplementedException("IeController");
-        }
-
         /// <summary>Processes the section's waiting inbox messages (null: every section's).</summary>
         public override void ProcessInboxFiles(string bItem)
         {

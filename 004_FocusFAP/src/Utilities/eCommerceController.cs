@@ -92,6 +92,38 @@ namespace Utilities
         /// <summary>Consumes the input files and the messages received.</summary>
         public abstract bool Consume();
 
+        /// <summary>
+        /// Consumes the input files here, then in each of the company's partner databases (Other Preferences: the partner
+        /// databases scheduled automations use), with the options and folders kept in each. A partner database that can
+        /// not be reached, like a file that fails, makes the result false, the reason logged. The window asks for this
+        /// only with a multi-database licence.
+        /// </summary>
+        public bool ConsumeMulti()
+        {
+            bool ok = Consume();
+            string own = Database.DatabaseHandlers.DirectConnectionString;
+            foreach (DataRow partner in new PartnerDatabaseMgr().getDatabaseConnections().Tables[0].Rows)
+            {
+                string connection = Convert.ToString(partner["Connection String"]);
+                if (string.IsNullOrWhiteSpace(connection)) { continue; }
+                try
+                {
+                    Database.DatabaseHandlers.DirectConnectionString = connection;
+                    ok &= Consume();
+                }
+                catch (Exception ex)
+                {
+                    ok = false;
+                    ErrorLogger.LogError(string.Format("The input files of partner database {0} were not consumed: {1}", partner["ID"], ex.Message));
+                }
+                finally
+                {
+                    Database.DatabaseHandlers.DirectConnectionString = own;
+                }
+            }
+            return ok;
+        }
+
         /// <summary>Processes the section's waiting inbox messages (null: every section's).</summary>
         public abstract void ProcessInboxFiles(string bItem);
 
