@@ -283,5 +283,106 @@ namespace NortaLor.Tests
             Assert.Contains("sales@example.com", mail);
             Assert.Contains("Your course books", (string)Harness.Value("SELECT [MessageSubject] FROM [EmailMessages] WHERE [CompanyRecNo] = @p0", Company));
         }
+
+        /// <summary>A campaign with two waves (one typed in the wave window) saved from the campaigns' listing, and shown again.</summary>
+        [Fact]
+        public void ACampaignKeepsItsWaves()
+        {
+            Harness.Sql("INSERT INTO [MiscCodes] ([CompanyRecNo], [Type], [Description], [Description2]) VALUES (@p0, @p1, 'LIVE', 'Live')", Company, (int)MiscCodeTypes.CRM_CampaignStatuses);
+            CRM_Main crm = OpenCrm();
+            CRM_Listing campaigns = (CRM_Listing)Node(crm, "MARK");
+            campaigns.AddNewRecord();
+            CRM_Object editor = OpenObject();
+            Control ui = Harness.Field<Control>(editor, "_ctrlUI");
+            Harness.Field<EntryPack>(ui, "cboSubject").Value = "Spring list";
+            Harness.Field<EntryPack>(ui, "cboStatus").Value = "LIVE";
+            TreeRecorder waves = Harness.Field<TreeRecorder>(ui, "mrWaves");
+            waves.AddRow("New wave", "", "", "", "", "", "", "", "");
+            Harness.WhileDialog<CRM_WaveActivity>(w =>
+            {
+                w.Wave_Name = "Catalogue mailing";
+                w.Wave_Start = new DateTime(2026, 3, 1);
+                w.Wave_End = new DateTime(2026, 3, 31);
+                w.Wave_Budget = 500;
+                Harness.Call(w, "okCloseUI1_OkButtonClicked", null, EventArgs.Empty);
+            }, () => Harness.Call(ui, "mrWave_LinkClicked", waves, new RecLine_Event(0, 0, "New wave", null)));
+            waves.AddRow("E-mails", new DateTime(2026, 4, 1).ToString(), new DateTime(2026, 4, 2).ToString(), "", "100", "0", "", "", "");
+            Harness.Click(editor, "btnSaveAppt");
+            string id = editor.Record_ID;
+            Assert.Equal("Spring list", Harness.Value("SELECT [Subject] FROM [CRM_Campaigns] WHERE [CampaignID] = @p0", id));
+            Assert.Equal("Catalogue mailing 2026-03-01 500.0000|E-mails 2026-04-01 100.0000", string.Join("|", Harness.Rows("SELECT CONCAT([WaveName], ' ', DATE([StartDateTime]), ' ', [Budget]) " +
+                "FROM [CRM_Campaign_Waves] WHERE [CampaignID] = @p0 ORDER BY [StartDateTime]", id).Rows.Cast<DataRow>().Select(r => r[0])));
+            editor.FindForm().Close();
+
+            Harness.Call(campaigns, "ReLoadListing");
+            Select(campaigns, id);
+            Harness.Click(campaigns, "btnEdit");
+            waves = Harness.Field<TreeRecorder>(Harness.Field<Control>(OpenObject(), "_ctrlUI"), "mrWaves");
+            Assert.Equal(new object[] { "Catalogue mailing", "E-mails" }, new[] { waves.getRowValue(0, 0), waves.getRowValue(1, 0) });
+            Assert.Contains("Spring list: E-mails", new CRM_Handler().getCampaignWaveNames().Tables[0].Rows.Cast<DataRow>().Select(r => r[1]));
+        }
+
+        /// <summary>
+        /// Delegate attendance from the CRM window's tree: a course's delegates listed, one marked attended and saved; the
+        /// window closes whatever code is left typed in it.
+        /// </summary>
+        [Fact]
+        public void DelegateAttendanceIsMarkedAndTheWindowCloses()
+        {
+            Harness.Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [BKTitle]) VALUES (@p0, 'C1', 'Editing course')", Company);
+            Harness.Sql("INSERT INTO [CRM_Opportunity] ([CompanyRecNo], [OpportunityID], [Subject], [StockCode]) VALUES (@p0, 'O1', 'Course booking', 'C1')", Company);
+            Harness.Sql("INSERT INTO [CRM_Opportunity_Delegates] ([CompanyRecNo], [DelegateID], [OpportunityID], [Name], [SortNo]) VALUES (@p0, 'D1', 'O1', 'Ann', 1), (@p0, 'D2', 'O1', 'Bob', 2)", Company);
+            CRM_Main crm = OpenCrm();
+            foreach (string code in new[] { "C1", "NONE" })
+            {
+                Harness.WhileDialog<CRM_DelegateAttendance>(sheet =>
+                {
+                    var wizard = Harness.Field<DevComponents.DotNetBar.Wizard>(sheet, "wizard1");
+                    Harness.Field<RecordFinder>(sheet, "txtStock").Text = code;
+                    wizard.NavigateNext();
+                    GridReport grid = Harness.Field<GridReport>(sheet, "mrAttendance");
+                    Assert.Equal(code == "C1" ? 2 : 0, grid.RowCount);
+                    if (code != "C1") return;
+                    grid.SelectedIndex = 0;
+                    Application.DoEvents();
+                    Harness.Click(sheet, "btnYES");
+                    Assert.Contains("About to process attendance sheet entries. Proceed?", Harness.Answering("Yes", () => wizard.NavigateNext()));
+                }, () => Node(crm, "DELEG_ATT"));
+            }
+            Assert.Equal("D1 1 CRMADMIN|D2 0 ", string.Join("|", Harness.Rows("SELECT CONCAT([DelegateID], ' ', [Attendance_Status], ' ', IFNULL([Attendance_Ack_User], '')) " +
+                "FROM [CRM_Opportunity_Delegates] WHERE [CompanyRecNo] = @p0 ORDER BY [DelegateID]", Company).Rows.Cast<DataRow>().Select(r => r[0])));
+        }
+
+        /// <summary>The CRM page of Other Preferences keeps the sync interval, the maps, the sync classification and the account rule.</summary>
+        [Fact]
+        public void TheCrmPreferencesAreKept()
+        {
+            Func<Prefer_Others_CRM> open = () =>
+            {
+                Harness.Answering("Yes", () => Harness.Field<DevComponents.DotNetBar.ButtonItem>(main, "btnPrefers").RaiseClick());
+                var tabs = Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(Harness.Screen<NortaLor.Preferences>(main), "tabPrefers");
+                tabs.Tabs[7].Selected = true;
+                Application.DoEvents();
+                Control others = tabs.Tabs[7].TabPage.Controls[0];
+                Harness.Call(others, "taskSchedule1_GroupExpanded", null, new TuppleCancel("11", "CRM"));
+                Harness.Call(others, "taskSchedule1_TaskItemClicked", null, new Tupple("CRM_1", ""));
+                return Harness.Field<Prefer_Others_CRM>(others, "poCRM");
+            };
+            Prefer_Others_CRM page = open();
+            Harness.Field<EntryPack>(page, "txtInterval").Value = "5";
+            Harness.Field<EntryPack>(page, "chkEnforceAccount").Value = "True";
+            Harness.Field<TreeRecorder>(page, "mapPhone").AddRow(new[] { "Business", "WORK" }, null);
+            var classification = Harness.Field<CRM_Contact_Classification>(page, "crmClassify");
+            classification.ContactType = CRM_ContactTypes.Contact;
+            Harness.Field<EntryPack>(classification, "txtReferredBy").Value = "Outlook";
+            Harness.Answering("Yes", () => Harness.Field<DevComponents.DotNetBar.ButtonItem>(main, "btnSave").RaiseClick());
+            Assert.Equal(new object[] { 5, true, "<MAP><ITEM from=\"Business\" to=\"WORK\" /></MAP>" }, new[] { new CRM_Handler().Sync_Interval, new CRM_Handler().EnforceAccount, (object)new CRM_Handler().Sync_PhoneMap });
+
+            Harness.Call(main, "CloseAllWindows", new object[] { null });
+            page = open();
+            Assert.Equal(new object[] { "5", "True", 1, "Outlook", CRM_ContactTypes.Contact }, new object[] { Harness.Field<EntryPack>(page, "txtInterval").Value, Harness.Field<EntryPack>(page, "chkEnforceAccount").Value,
+                Harness.Field<TreeRecorder>(page, "mapPhone").RowCount, Harness.Field<EntryPack>(Harness.Field<CRM_Contact_Classification>(page, "crmClassify"), "txtReferredBy").Value,
+                Harness.Field<CRM_Contact_Classification>(page, "crmClassify").ContactType });
+        }
     }
 }

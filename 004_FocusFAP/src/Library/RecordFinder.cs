@@ -251,10 +251,15 @@ namespace Library
             }
         }
 
+        /// <summary>
+        /// The typed code is looked up as the user leaves the box. Mono also validates every hidden control of a window that
+        /// closes (.NET none of a dialog's): a box the user can't see is left as typed, so no finder pad opens on a closing
+        /// window.
+        /// </summary>
         protected override void OnValidating(System.ComponentModel.CancelEventArgs e)
         {
             base.OnValidating(e);
-            if (IsModified && Text.Trim().Length > 0 && !ReadOnly) FindTyped();
+            if (IsModified && Text.Trim().Length > 0 && !ReadOnly && Visible) FindTyped();
         }
 
         /// <summary>The typed code: chosen at once when it is listed, otherwise the pad opens on it (or, for a free
