@@ -889,7 +889,7 @@ namespace NortaLor
             if (tvCRM.InvokeRequired)
             {
                 SetTreeValue_Callback _del = new SetTreeValue_Callback(SetTreeValue_Called);
-                _del(nodeKey, nodeValue);
+                tvCRM.Invoke(_del, nodeKey, nodeValue);
             }
             else
                 SetTreeValue_Called(nodeKey, nodeValue);

@@ -284,6 +284,86 @@ namespace NortaLor.Tests
             Assert.Contains("Your course books", (string)Harness.Value("SELECT [MessageSubject] FROM [EmailMessages] WHERE [CompanyRecNo] = @p0", Company));
         }
 
+        /// <summary>
+        /// The sync of the contacts with Outlook (the stand-in's contacts folder), as the CRM window runs it when sync is on
+        /// (nothing in the program turns it on: the test sets the window's flag): each side gets what the other has, of the
+        /// sync classification, then the newer copy of a linked contact wins.
+        /// </summary>
+        [Fact]
+        public void OutlookContactsSyncBothWays()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Outlook contacts " + Company);
+            if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true);
+            Environment.SetEnvironmentVariable("NORTALOR_OUTLOOK_CONTACTS", folder);
+            Harness.Sql("INSERT INTO [CRM_Prefers] ([CompanyRecNo], [Sync_Interval], [Sync_Classifications], [Sync_PhoneMap], [Sync_EmailMap]) VALUES (@p0, 1, " +
+                "'<Classifications contacttype=\"14\" Source=\"OUTLOOK\" />', '<MAP><ITEM from=\"Business\" to=\"WORK\" /></MAP>', '<MAP><ITEM from=\"Email1\" to=\"WORK\" /></MAP>')", Company);
+            Harness.Sql("INSERT INTO [CRM_Contacts] ([CompanyRecNo], [ContactID], [ContactType], [Source], [FullName], [UpdatedDate]) VALUES " +
+                "(@p0, 'CARA', 14, 'OUTLOOK', 'Cara Crm', NOW()), (@p0, 'WALT', 14, 'WEB', 'Walt Web', NOW())", Company);
+            Harness.Sql("INSERT INTO [CRM_Contact_Phones] ([CompanyRecNo], [ContactID], [Type], [Value]) VALUES (@p0, 'CARA', 'WORK', '0100')", Company);
+            var outlook = new Microsoft.Office.Interop.Outlook.Application().GetNamespace("MAPI");
+            var items = outlook.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderContacts).Items;
+            var ann = (Microsoft.Office.Interop.Outlook.ContactItem)items.Add();
+            ann.FirstName = "Ann";
+            ann.FullName = "Ann Outlook";
+            ann.ItemProperties["BusinessTelephoneNumber"].Value = "0200";
+            ann.ItemProperties["Email1Address"].Value = "ann@example.com";
+            string picture = System.IO.Path.Combine(folder, "ann.png");
+            using (var bitmap = new System.Drawing.Bitmap(8, 8)) bitmap.Save(picture, System.Drawing.Imaging.ImageFormat.Jpeg);
+            ann.AddPicture(picture);
+            ann.Save();
+            var bob = (Microsoft.Office.Interop.Outlook.ContactItem)items.Add();
+            bob.FullName = "Bob Outlook";
+            bob.Save();
+            CRM_Main crm = OpenCrm();
+
+            // Synced: every Outlook contact linked to a CRM contact saved at the same time.
+            Func<Microsoft.Office.Interop.Outlook.ContactItem[]> synced = () =>
+            {
+                var all = outlook.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderContacts).Items.Cast<Microsoft.Office.Interop.Outlook.ContactItem>().ToArray();
+                return all.All(c => c.CustomerID != "" && Equals(Harness.Value("SELECT [UpdatedDate] FROM [CRM_Contacts] WHERE [ContactID] = @p0", c.CustomerID), c.LastModificationTime)) ? all : null;
+            };
+            Func<Func<Microsoft.Office.Interop.Outlook.ContactItem[], bool>, Microsoft.Office.Interop.Outlook.ContactItem[]> sync = done =>
+            {
+                typeof(CRM_Main).GetField("_syncOutlook", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(crm, true);
+                Harness.Call(crm, "CRM_Main_Load", null, EventArgs.Empty);
+                var watch = System.Diagnostics.Stopwatch.StartNew();
+                Microsoft.Office.Interop.Outlook.ContactItem[] now;
+                while ((now = synced()) == null || !done(now))
+                {
+                    Assert.True(watch.ElapsedMilliseconds < 30000, "The sync never ended");
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                }
+                typeof(CRM_Main).GetField("_syncOutlook", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(crm, false);
+                // The pass then tells the window it ended (through the window's thread) and sleeps till the next.
+                for (watch.Restart(); watch.ElapsedMilliseconds < 1000; System.Threading.Thread.Sleep(50)) Application.DoEvents();
+                return now;
+            };
+
+            // Ann and Bob join the CRM (of the sync classification, Ann with her phone, e-mail and picture); Cara joins Outlook, Walt (not of it) does not.
+            var contacts = sync(all => all.Length == 3);
+            DataRow a = Harness.Rows("SELECT * FROM [CRM_Contacts] WHERE [CompanyRecNo] = @p0 AND [FullName] = 'Ann Outlook'", Company).Rows[0];
+            Assert.Equal(new object[] { 14, "OUTLOOK", "WORK", "0200", "WORK", "ann@example.com", true },
+                new[] { a["ContactType"], a["Source"], a["PryPhoneCode"], a["PhoneNumber"], a["PryEmailCode"], a["EmailAddress"], a["ContactPhoto"] is byte[] });
+            Assert.Equal("0200", Harness.Value("SELECT [Value] FROM [CRM_Contact_Phones] WHERE [ContactID] = @p0 AND [Type] = 'WORK'", a["ContactID"]));
+            Assert.Equal(1L, Convert.ToInt64(Harness.Value("SELECT COUNT(*) FROM [CRM_Contacts] WHERE [CompanyRecNo] = @p0 AND [FullName] = 'Bob Outlook'", Company)));
+            var cara = contacts.Single(c => c.CustomerID == "CARA");
+            Assert.Equal(new object[] { "Cara Crm", "0100" }, new[] { cara.FullName, cara.ItemProperties["BusinessTelephoneNumber"].Value });
+            Assert.DoesNotContain(contacts, c => c.CustomerID == "WALT");
+
+            // Ann is renamed in Outlook and Cara's phone changed in the CRM: the next pass carries each change over.
+            System.Threading.Thread.Sleep(1100);
+            ann = (Microsoft.Office.Interop.Outlook.ContactItem)outlook.GetItemFromID(ann.EntryID);
+            ann.FullName = "Ann Renamed";
+            ann.Save();
+            Harness.Sql("UPDATE [CRM_Contact_Phones] SET [Value] = '0101' WHERE [ContactID] = 'CARA'", Company);
+            Harness.Sql("UPDATE [CRM_Contacts] SET [UpdatedDate] = NOW() + INTERVAL 1 MINUTE WHERE [ContactID] = 'CARA'", Company);
+            contacts = sync(all => Equals(all.Single(c => c.CustomerID == "CARA").ItemProperties["BusinessTelephoneNumber"].Value, "0101"));
+            Assert.Equal("Ann Renamed", Harness.Value("SELECT [FullName] FROM [CRM_Contacts] WHERE [ContactID] = @p0", a["ContactID"]));
+            Assert.Equal(3, contacts.Length);
+            Assert.Equal(4L, Convert.ToInt64(Harness.Value("SELECT COUNT(*) FROM [CRM_Contacts] WHERE [CompanyRecNo] = @p0", Company)));
+        }
+
         /// <summary>A campaign with two waves (one typed in the wave window) saved from the campaigns' listing, and shown again.</summary>
         [Fact]
         public void ACampaignKeepsItsWaves()
