@@ -8,6 +8,7 @@ using Library;
 using NortaLor.Views;
 using Utilities;
 using Xunit;
+using Outlook = Microsoft.Office.Interop.Outlook;
 
 namespace NortaLor.Tests
 {
@@ -300,9 +301,9 @@ namespace NortaLor.Tests
             Harness.Sql("INSERT INTO [CRM_Contacts] ([CompanyRecNo], [ContactID], [ContactType], [Source], [FullName], [UpdatedDate]) VALUES " +
                 "(@p0, 'CARA', 14, 'OUTLOOK', 'Cara Crm', NOW()), (@p0, 'WALT', 14, 'WEB', 'Walt Web', NOW())", Company);
             Harness.Sql("INSERT INTO [CRM_Contact_Phones] ([CompanyRecNo], [ContactID], [Type], [Value]) VALUES (@p0, 'CARA', 'WORK', '0100')", Company);
-            var outlook = new Microsoft.Office.Interop.Outlook.Application().GetNamespace("MAPI");
-            var items = outlook.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderContacts).Items;
-            var ann = (Microsoft.Office.Interop.Outlook.ContactItem)items.Add();
+            var outlook = new Outlook.Application().GetNamespace("MAPI");
+            var items = outlook.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderContacts).Items;
+            var ann = (Outlook.ContactItem)items.Add();
             ann.FirstName = "Ann";
             ann.FullName = "Ann Outlook";
             ann.ItemProperties["BusinessTelephoneNumber"].Value = "0200";
@@ -311,30 +312,31 @@ namespace NortaLor.Tests
             using (var bitmap = new System.Drawing.Bitmap(8, 8)) bitmap.Save(picture, System.Drawing.Imaging.ImageFormat.Jpeg);
             ann.AddPicture(picture);
             ann.Save();
-            var bob = (Microsoft.Office.Interop.Outlook.ContactItem)items.Add();
+            var bob = (Outlook.ContactItem)items.Add();
             bob.FullName = "Bob Outlook";
             bob.Save();
             CRM_Main crm = OpenCrm();
 
+            Action<bool> syncOn = on => typeof(CRM_Main).GetField("_syncOutlook", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(crm, on);
             // Synced: every Outlook contact linked to a CRM contact saved at the same time.
-            Func<Microsoft.Office.Interop.Outlook.ContactItem[]> synced = () =>
+            Func<Outlook.ContactItem[]> synced = () =>
             {
-                var all = outlook.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderContacts).Items.Cast<Microsoft.Office.Interop.Outlook.ContactItem>().ToArray();
+                var all = outlook.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderContacts).Items.Cast<Outlook.ContactItem>().ToArray();
                 return all.All(c => c.CustomerID != "" && Equals(Harness.Value("SELECT [UpdatedDate] FROM [CRM_Contacts] WHERE [ContactID] = @p0", c.CustomerID), c.LastModificationTime)) ? all : null;
             };
-            Func<Func<Microsoft.Office.Interop.Outlook.ContactItem[], bool>, Microsoft.Office.Interop.Outlook.ContactItem[]> sync = done =>
+            Func<Func<Outlook.ContactItem[], bool>, Outlook.ContactItem[]> sync = done =>
             {
-                typeof(CRM_Main).GetField("_syncOutlook", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(crm, true);
+                syncOn(true);
                 Harness.Call(crm, "CRM_Main_Load", null, EventArgs.Empty);
                 var watch = System.Diagnostics.Stopwatch.StartNew();
-                Microsoft.Office.Interop.Outlook.ContactItem[] now;
+                Outlook.ContactItem[] now;
                 while ((now = synced()) == null || !done(now))
                 {
                     Assert.True(watch.ElapsedMilliseconds < 30000, "The sync never ended");
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(100);
                 }
-                typeof(CRM_Main).GetField("_syncOutlook", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(crm, false);
+                syncOn(false);
                 // The pass then tells the window it ended (through the window's thread) and sleeps till the next.
                 for (watch.Restart(); watch.ElapsedMilliseconds < 1000; System.Threading.Thread.Sleep(50)) Application.DoEvents();
                 return now;
@@ -353,7 +355,7 @@ namespace NortaLor.Tests
 
             // Ann is renamed in Outlook and Cara's phone changed in the CRM: the next pass carries each change over.
             System.Threading.Thread.Sleep(1100);
-            ann = (Microsoft.Office.Interop.Outlook.ContactItem)outlook.GetItemFromID(ann.EntryID);
+            ann = (Outlook.ContactItem)outlook.GetItemFromID(ann.EntryID);
             ann.FullName = "Ann Renamed";
             ann.Save();
             Harness.Sql("UPDATE [CRM_Contact_Phones] SET [Value] = '0101' WHERE [ContactID] = 'CARA'", Company);
