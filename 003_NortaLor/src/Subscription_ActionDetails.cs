@@ -43,6 +43,7 @@ namespace NortaLor
             // Selecting a tab, including through the ActionType setter, copies that tab's caption
             // into the header label.
             lblTitle.Text = e.Tab.Text;
+            _actionType = (SubscriptionActionTypes)e.Tab.Index;
         }
 
 		public SubscriptionActionTypes ActionType

@@ -1,12 +1,13 @@
 using System;
 using System.Windows.Forms;
+using Utilities;
 
 namespace NortaLor
 {
     /// <summary>
     /// The "Subscriptions Actions" popup of a subscriptions dashboard gadget: the action and its
     /// details (Subscription_ActionDetails: email, letter, email letter, auto-order) for the
-    /// gadget's records. Running the action comes with the subscriptions module's issue.
+    /// gadget's records. Run carries the chosen action out on the gadget's subscribers and closes the popup when it did.
     /// </summary>
     public class Subscription_Actions : UserControl
     {
@@ -14,9 +15,13 @@ namespace NortaLor
         private Panel pnlButtons;
         private Button btnRun;
 
+        private readonly Subscription subs = new Subscription();
+
         public Subscription_Actions()
         {
             InitializeComponent();
+            actionDetails.SetNamedRecipients(subs.getActionRecipients());
+            actionDetails.SetMailMergeTable("Dealers");
         }
 
         /// <summary>The dashboard gadget whose records the action runs on.</summary>
@@ -28,7 +33,9 @@ namespace NortaLor
         void btnRun_Click(object sender, EventArgs e)
         {
             if (!actionDetails.IsOkToProceed()) return;
-            throw new NotImplementedException("Subscriptions actions: run the action on the gadget's records");
+            if (!ErrorLogger.ConfirmTrue("About to execute selected action. Proceed?")) return;
+            if (subs.RunGadgetAction(actionDetails.ActionType, actionDetails.Values, GadgetType, RecordFilter) && FindForm() != null)
+                FindForm().Close();
         }
 
         private void InitializeComponent()

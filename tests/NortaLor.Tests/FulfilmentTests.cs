@@ -351,6 +351,49 @@ namespace NortaLor.Tests
             Assert.Equal(0L, Convert.ToInt64(Value("SELECT COUNT(*) FROM [Subscription_Batches] WHERE [CompanyRecNo] = @p0", Company)));
         }
         [Fact]
+        public void TheDashboardGadgetsActionEmailsAndAutoOrdersItsSubscribers()
+        {
+            Subscribers();
+            string inbox;
+            int port = Harness.MailServer(out inbox);
+            Sql("UPDATE [OtherPrefers] SET [Mail_Server] = '127.0.0.1', [Mail_OutPort] = @p1, [Mail_Sender] = 'subs@example.com', [Mail_Security] = '0' WHERE [CompanyRecNo] = @p0", Company, port);
+            Sql("UPDATE [Subscribers] SET [Insurance_Renew] = CURDATE() + INTERVAL 10 DAY WHERE [CompanyRecNo] = @p0", Company);
+            Sql("UPDATE [Dealers] SET [Email] = 'sub2@example.org' WHERE [CompanyRecNo] = @p0 AND [Code] = 'SUB2'", Company);
+            Control subs = Open("btnSubscrMain_Click", "Subscriptions");
+            Dashboard_Gadget gadget = Descendants(subs).OfType<Dashboard_Gadget>().Single();
+            Assert.Equal(new[] { "SUB1", "SUB2" }, ((string[][])Harness.Call(gadget, "get_Records")).Select(r => r[0]).ToArray());
+
+            // The gadget's action: a plain e-mail to each subscriber due to expire.
+            long since = DateTime.UtcNow.Ticks;
+            Harness.WhileModal("Subscriptions Actions (DUE_EXPIRY)", f =>
+            {
+                Control details = Descendants(f).First(c => c is Subscription_ActionDetails);
+                Harness.Call(Harness.Field<CRM_TransitionRecipients>(details, "transitionRecipients1"), "set_Value", "1;");
+                Harness.Field<EntryPack>(details, "txtSubject").Value = "Your subscription ends soon";
+                Harness.Field<EntryPack>(details, "txtEmailBody").Value = "Please renew.";
+                Harness.Answering("Yes", () => Harness.Click(Descendants(f).OfType<Subscription_Actions>().Single(), "btnRun"));
+                Assert.False(f.Visible);
+            }, () => Harness.Call(gadget, "mnuActions_Click", null, EventArgs.Empty));
+            string[] mails = Harness.MailsSince(inbox, since).Where(m => m.Contains("Your subscription ends soon")).ToArray();
+            Assert.Equal(2, mails.Length);
+            Assert.Contains(mails, m => m.Contains("sub1@example.org"));
+            Assert.Contains(mails, m => m.Contains("sub2@example.org"));
+
+            // Auto-ordering the new journals, chosen on its tab: refused without a reference, then SUB1's journals ordered.
+            Harness.WhileModal("Subscriptions Actions (DUE_EXPIRY)", f =>
+            {
+                Control details = Descendants(f).First(c => c is Subscription_ActionDetails);
+                Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(details, "tabActions").Tabs[3].Selected = true;
+                Control actions = Descendants(f).OfType<Subscription_Actions>().Single();
+                Assert.Contains("Unspecified customer reference.", string.Join(" ", Harness.Answering("Yes", () => Harness.Click(actions, "btnRun"))));
+                Harness.Field<EntryPack>(details, "txtCustRef").Value = "RENEWAL";
+                Harness.Field<EntryPack>(details, "cboLocn").Value = "MAIN";
+                Harness.Answering("Yes", () => Harness.Click(actions, "btnRun"));
+            }, () => Harness.Call(gadget, "mnuActions_Click", null, EventArgs.Empty));
+            DataTable lines = Harness.Rows("SELECT [Cust_Code], [Stock_Code], [Quantity], [Cust_Ref], [Location] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 ORDER BY [Stock_Code]", Company);
+            Assert.Equal(new[] { "SUB1 J1 2 RENEWAL MAIN", "SUB1 J2 2 RENEWAL MAIN" }, lines.Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)).ToArray());
+        }
+        [Fact]
         public void SubscriberRegisterKeepsTheSubscriptionOnTheAccount()
         {
             Subscribers();

@@ -27,25 +27,26 @@ namespace Utilities
             get { return DashboardModule + "_Last_Dashboard"; }
         }
 
+        /// <summary>The condition (on Subscribers) of the subscriptions due to expire: renewed within the next month.</summary>
+        private const string DueExpiryFilter = "[Insurance_Renew] BETWEEN CURDATE() AND CURDATE() + INTERVAL 1 MONTH";
+
         /// <summary>The built-in layout: the subscriptions due to expire.</summary>
         public string DefaultDashboardLayout
         {
             get
             {
-                return string.Format("<GADGETS><GADGET type=\"{0}\" filter=\"\" title=\"Subscriptions due to expire\" scale=\"1\"/></GADGETS>", Dashboard_GadgetTypes.SUBS_DUE_EXPIRY);
+                return string.Format("<GADGETS><GADGET type=\"{0}\" filter=\"{1}\" title=\"Subscriptions due to expire\" scale=\"1\"/></GADGETS>", Dashboard_GadgetTypes.SUBS_DUE_EXPIRY,
+                    System.Security.SecurityElement.Escape(DueExpiryFilter));
             }
         }
 
-        /// <summary>The standard gadgets (type id and caption).</summary>
+        /// <summary>
+        /// The standard gadgets (type id and caption) with what each lists: the subscriptions due to expire (their account
+        /// codes and renewal dates).
+        /// </summary>
         public DataSet getGadgetTypes()
         {
-            DataTable t = new DataTable("GadgetTypes");
-            t.Columns.Add("ID", typeof(int));
-            t.Columns.Add("Caption", typeof(string));
-            t.Rows.Add((int)Dashboard_GadgetTypes.SUBS_DUE_EXPIRY, "Subscriptions due to expire");
-            DataSet ds = new DataSet();
-            ds.Tables.Add(t);
-            return ds;
+            return DashboardHandler.GadgetRows(new object[] { Dashboard_GadgetTypes.SUBS_DUE_EXPIRY, "Subscriptions due to expire", "Subscribers", "Code", "Code", "Insurance_Renew", DueExpiryFilter, 0 });
         }
 
         /// <summary>The dashboards the user may see: their own and those shared (code name and name).</summary>

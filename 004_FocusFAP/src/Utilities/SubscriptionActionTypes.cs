@@ -1,11 +1,14 @@
 namespace Utilities
 {
-    /// <summary>The kinds of subscriptionactiontypes the screens pick from.</summary>
+    /// <summary>
+    /// The actions of a subscriptions dashboard gadget, numbered as the action details' tabs are ordered (the number is
+    /// the tab's index): a plain e-mail, a mail-merged letter printed, a mail-merged letter e-mailed, an auto-order.
+    /// </summary>
     public enum SubscriptionActionTypes
     {
-        Autoorder = 0,
-        EmailLetter = 1,
-        PrintLetter = 2,
-        SendEmail = 3
+        SendEmail = 0,
+        PrintLetter = 1,
+        EmailLetter = 2,
+        Autoorder = 3
     }
 }
