@@ -337,7 +337,7 @@ namespace NortaLor.Tests
             Assert.Equal(new[] { "SUB1 201", "SUB2 202" }, invoices.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]).ToArray());
             Assert.Equal("Active", Value("SELECT [Status] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = 203", Company));
 
-            // The batch on the subscriptions' invoice batches tab, then deleted.
+            // The batch on the subscriptions' invoice batches tab, its subscribers mail-merged, then deleted.
             Control subs = Open("btnSubscrMain_Click", "Subscriptions");
             Control search = Harness.Field<Control>(subs, "subscription_Search1");
             Harness.Field<TreeViewEx>(search, "tvFind").setNodeText("ALL", "true");
@@ -347,11 +347,16 @@ namespace NortaLor.Tests
             Assert.Equal(2, batches.DataSource.Tables[1].Rows.Count);
             batches.Grid.Rows[0].Selected = true;
             Application.DoEvents();
+            Harness.WhileModal("Subscriptions Mail-Merge", f =>
+            {
+                object criteria = Harness.Call(Descendants(f).First(c => c.GetType().Name == "MailMergerWord"), "get_RecordCriteria");
+                Assert.Equal(new object[] { "SUB1", "SUB2" }, Harness.Rows("SELECT [Code] FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND (" + criteria + ") ORDER BY [Code]", Company).Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
+            }, () => Harness.Click(subs, "btnMerge2"));
             Harness.Answering("Yes", () => Harness.Click(subs, "btnDelete2"));
             Assert.Equal(0L, Convert.ToInt64(Value("SELECT COUNT(*) FROM [Subscription_Batches] WHERE [CompanyRecNo] = @p0", Company)));
         }
         [Fact]
-        public void TheDashboardGadgetsActionEmailsAndAutoOrdersItsSubscribers()
+        public void TheDashboardKeepsGadgetTemplatesAndAGadgetsActionEmailsAndAutoOrdersItsSubscribers()
         {
             Subscribers();
             string inbox;
@@ -362,6 +367,18 @@ namespace NortaLor.Tests
             Control subs = Open("btnSubscrMain_Click", "Subscriptions");
             Dashboard_Gadget gadget = Descendants(subs).OfType<Dashboard_Gadget>().Single();
             Assert.Equal(new[] { "SUB1", "SUB2" }, ((string[][])Harness.Call(gadget, "get_Records")).Select(r => r[0]).ToArray());
+
+            // A gadget template renamed, then deleted, in the dashboard's template editor.
+            Sql("INSERT INTO [Dashboard_Gadgets] ([CompanyRecNo], [Module], [GadgetType], [GadgetCaption], [TableName], [Field_ID], [Field_Title]) VALUES (@p0, 'SUBS', 0, 'Libraries', 'Dealers', 'Code', 'Company')", Company);
+            Harness.WhileDialog<Dashboard_Gadget_Edit>(edit =>
+            {
+                Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(edit, "cboNames").SelectedIndex = 0;
+                Harness.Field<TreeViewEx>(edit, "tvGadget").setNodeText("CAPTION", "Our libraries");
+                Harness.Answering("Yes", () => Harness.Call(edit, "btnSave_Click", null, EventArgs.Empty));
+                Assert.Equal("Our libraries", Value("SELECT [GadgetCaption] FROM [Dashboard_Gadgets] WHERE [CompanyRecNo] = @p0", Company));
+                Harness.Answering("Yes", () => Harness.Call(edit, "btnDelete_Click", null, EventArgs.Empty));
+            }, () => Harness.Call(Harness.Field<Dashboard>(subs, "dashboard1"), "btnEditGadget_Click", null, EventArgs.Empty));
+            Assert.Equal(0L, Convert.ToInt64(Value("SELECT COUNT(*) FROM [Dashboard_Gadgets] WHERE [CompanyRecNo] = @p0", Company)));
 
             // The gadget's action: a plain e-mail to each subscriber due to expire.
             long since = DateTime.UtcNow.Ticks;

@@ -143,9 +143,9 @@ namespace NortaLor.Views
 
         void Subscriptions_MailMergeRequested(object sender, EventClasses.Tupple e)
         {
-            // Quotes in the code are doubled, so K'12 gives Code IN ('K''12'). A null Code becomes
-            // an empty string, giving Code IN ('').
-            string filt = string.Format("Code IN ('{0}')", Convert.ToString(e.Code).Replace("'", "''"));
+            // Quotes in each code are doubled, so K'12 gives Code IN ('K''12'); the codes joined
+            // with "','" stay apart. A null Code becomes an empty string, giving Code IN ('').
+            string filt = string.Format("Code IN ('{0}')", string.Join("','", Convert.ToString(e.Code).Split(new[] { "','" }, StringSplitOptions.None).Select(c => c.Replace("'", "''"))));
             ShowDealerMailMerger("Dealers", filt, e.Text, "Subscriptions Mail-Merge");
         }
         #endregion

@@ -87,7 +87,8 @@ namespace Utilities
             {
                 ComboBox box = (ComboBox)combo;
                 box.Items.Clear();
-                box.Items.AddRange(items.Cast<object>().ToArray());
+                // A DotNetBar combo item's callers read its selected item back as a Tupple.
+                box.Items.AddRange(cboNames is DevComponents.DotNetBar.ComboBoxItem ? items.Select(i => (object)new EventClasses.Tupple(i.DataValue, i.DisplayText)).ToArray() : items.Cast<object>().ToArray());
                 if (@value3 && box.Items.Count > 0) { box.SelectedIndex = 0; }
             }
             else if (combo is Library.EntryPack)
