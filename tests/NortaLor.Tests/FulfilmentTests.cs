@@ -337,7 +337,7 @@ namespace NortaLor.Tests
             Assert.Equal(new[] { "SUB1 201", "SUB2 202" }, invoices.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]).ToArray());
             Assert.Equal("Active", Value("SELECT [Status] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = 203", Company));
 
-            // The batch on the subscriptions' invoice batches tab, then deleted.
+            // The batch on the subscriptions' invoice batches tab, its subscribers mail-merged, then deleted.
             Control subs = Open("btnSubscrMain_Click", "Subscriptions");
             Control search = Harness.Field<Control>(subs, "subscription_Search1");
             Harness.Field<TreeViewEx>(search, "tvFind").setNodeText("ALL", "true");
@@ -347,8 +347,68 @@ namespace NortaLor.Tests
             Assert.Equal(2, batches.DataSource.Tables[1].Rows.Count);
             batches.Grid.Rows[0].Selected = true;
             Application.DoEvents();
+            Harness.WhileModal("Subscriptions Mail-Merge", f =>
+            {
+                object criteria = Harness.Call(Descendants(f).First(c => c.GetType().Name == "MailMergerWord"), "get_RecordCriteria");
+                Assert.Equal(new object[] { "SUB1", "SUB2" }, Harness.Rows("SELECT [Code] FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND (" + criteria + ") ORDER BY [Code]", Company).Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
+            }, () => Harness.Click(subs, "btnMerge2"));
             Harness.Answering("Yes", () => Harness.Click(subs, "btnDelete2"));
             Assert.Equal(0L, Convert.ToInt64(Value("SELECT COUNT(*) FROM [Subscription_Batches] WHERE [CompanyRecNo] = @p0", Company)));
+        }
+        [Fact]
+        public void TheDashboardKeepsGadgetTemplatesAndAGadgetsActionEmailsAndAutoOrdersItsSubscribers()
+        {
+            Subscribers();
+            string inbox;
+            int port = Harness.MailServer(out inbox);
+            Sql("UPDATE [OtherPrefers] SET [Mail_Server] = '127.0.0.1', [Mail_OutPort] = @p1, [Mail_Sender] = 'subs@example.com', [Mail_Security] = '0' WHERE [CompanyRecNo] = @p0", Company, port);
+            Sql("UPDATE [Subscribers] SET [Insurance_Renew] = CURDATE() + INTERVAL 10 DAY WHERE [CompanyRecNo] = @p0", Company);
+            Sql("UPDATE [Dealers] SET [Email] = 'sub2@example.org' WHERE [CompanyRecNo] = @p0 AND [Code] = 'SUB2'", Company);
+            Control subs = Open("btnSubscrMain_Click", "Subscriptions");
+            Dashboard_Gadget gadget = Descendants(subs).OfType<Dashboard_Gadget>().Single();
+            Assert.Equal(new[] { "SUB1", "SUB2" }, ((string[][])Harness.Call(gadget, "get_Records")).Select(r => r[0]).ToArray());
+
+            // A gadget template renamed, then deleted, in the dashboard's template editor.
+            Sql("INSERT INTO [Dashboard_Gadgets] ([CompanyRecNo], [Module], [GadgetType], [GadgetCaption], [TableName], [Field_ID], [Field_Title]) VALUES (@p0, 'SUBS', 0, 'Libraries', 'Dealers', 'Code', 'Company')", Company);
+            Harness.WhileDialog<Dashboard_Gadget_Edit>(edit =>
+            {
+                Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(edit, "cboNames").SelectedIndex = 0;
+                Harness.Field<TreeViewEx>(edit, "tvGadget").setNodeText("CAPTION", "Our libraries");
+                Harness.Answering("Yes", () => Harness.Call(edit, "btnSave_Click", null, EventArgs.Empty));
+                Assert.Equal("Our libraries", Value("SELECT [GadgetCaption] FROM [Dashboard_Gadgets] WHERE [CompanyRecNo] = @p0", Company));
+                Harness.Answering("Yes", () => Harness.Call(edit, "btnDelete_Click", null, EventArgs.Empty));
+            }, () => Harness.Call(Harness.Field<Dashboard>(subs, "dashboard1"), "btnEditGadget_Click", null, EventArgs.Empty));
+            Assert.Equal(0L, Convert.ToInt64(Value("SELECT COUNT(*) FROM [Dashboard_Gadgets] WHERE [CompanyRecNo] = @p0", Company)));
+
+            // The gadget's action: a plain e-mail to each subscriber due to expire.
+            long since = DateTime.UtcNow.Ticks;
+            Harness.WhileModal("Subscriptions Actions (DUE_EXPIRY)", f =>
+            {
+                Control details = Descendants(f).First(c => c is Subscription_ActionDetails);
+                Harness.Call(Harness.Field<CRM_TransitionRecipients>(details, "transitionRecipients1"), "set_Value", "1;");
+                Harness.Field<EntryPack>(details, "txtSubject").Value = "Your subscription ends soon";
+                Harness.Field<EntryPack>(details, "txtEmailBody").Value = "Please renew.";
+                Harness.Answering("Yes", () => Harness.Click(Descendants(f).OfType<Subscription_Actions>().Single(), "btnRun"));
+                Assert.False(f.Visible);
+            }, () => Harness.Call(gadget, "mnuActions_Click", null, EventArgs.Empty));
+            string[] mails = Harness.MailsSince(inbox, since).Where(m => m.Contains("Your subscription ends soon")).ToArray();
+            Assert.Equal(2, mails.Length);
+            Assert.Contains(mails, m => m.Contains("sub1@example.org"));
+            Assert.Contains(mails, m => m.Contains("sub2@example.org"));
+
+            // Auto-ordering the new journals, chosen on its tab: refused without a reference, then SUB1's journals ordered.
+            Harness.WhileModal("Subscriptions Actions (DUE_EXPIRY)", f =>
+            {
+                Control details = Descendants(f).First(c => c is Subscription_ActionDetails);
+                Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(details, "tabActions").Tabs[3].Selected = true;
+                Control actions = Descendants(f).OfType<Subscription_Actions>().Single();
+                Assert.Contains("Unspecified customer reference.", string.Join(" ", Harness.Answering("Yes", () => Harness.Click(actions, "btnRun"))));
+                Harness.Field<EntryPack>(details, "txtCustRef").Value = "RENEWAL";
+                Harness.Field<EntryPack>(details, "cboLocn").Value = "MAIN";
+                Harness.Answering("Yes", () => Harness.Click(actions, "btnRun"));
+            }, () => Harness.Call(gadget, "mnuActions_Click", null, EventArgs.Empty));
+            DataTable lines = Harness.Rows("SELECT [Cust_Code], [Stock_Code], [Quantity], [Cust_Ref], [Location] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 ORDER BY [Stock_Code]", Company);
+            Assert.Equal(new[] { "SUB1 J1 2 RENEWAL MAIN", "SUB1 J2 2 RENEWAL MAIN" }, lines.Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)).ToArray());
         }
         [Fact]
         public void SubscriberRegisterKeepsTheSubscriptionOnTheAccount()
