@@ -87,7 +87,7 @@ namespace NortaLor.Tests
                 Harness.Call(dialog, "btnOk_Click", null, EventArgs.Empty);
             }, () => Harness.Click(royalty, "btnCreate")));
             Stopwatch wait = Stopwatch.StartNew();
-            while ((Batches() == batches || Harness.Field<bool>(royalty, "computingRoyalty")) && wait.Elapsed.TotalSeconds < 30)
+            while ((Batches() == batches || Harness.Field<bool>(royalty, "computingRoyalty") || Harness.Field<bool>(royalty, "timerReload")) && wait.Elapsed.TotalSeconds < 30)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(50);
