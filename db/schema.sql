@@ -1832,7 +1832,7 @@ CREATE TABLE IF NOT EXISTS [Stock_Rec] (
   [PODSupplierOverride] BOOLEAN NULL DEFAULT 0,
   [DateCreated] DATETIME NULL,
   [CreatedBy] TEXT NULL DEFAULT '',
-  [TimeUpdated] DATETIME NULL,
+  [TimeUpdated] VARCHAR(255) NULL DEFAULT '',
   [DateUpdated] DATETIME NULL,
   [UpdatedBy] TEXT NULL DEFAULT '',
   [UseOnixTitle] BOOLEAN NULL DEFAULT 0,
