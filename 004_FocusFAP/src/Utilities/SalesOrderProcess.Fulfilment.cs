@@ -9,8 +9,7 @@ namespace Utilities
 {
     /// <summary>
     /// What the fulfilment console and the subscriptions use of sales order processing: suspended orders made active,
-    /// a document's despatch details, orders saved for subscribers and, until the sales orders' own release joins, the
-    /// smallest release of orders as documents the console's stages print.
+    /// a document's despatch details and orders saved for subscribers.
     /// </summary>
     public partial class SalesOrderProcess
     {
