@@ -364,9 +364,11 @@ namespace NortaLor.Tests
             Sql("UPDATE [OtherPrefers] SET [Mail_Server] = '127.0.0.1', [Mail_OutPort] = @p1, [Mail_Sender] = 'subs@example.com', [Mail_Security] = '0' WHERE [CompanyRecNo] = @p0", Company, port);
             Sql("UPDATE [Subscribers] SET [Insurance_Renew] = CURDATE() + INTERVAL 10 DAY WHERE [CompanyRecNo] = @p0", Company);
             Sql("UPDATE [Dealers] SET [Email] = 'sub2@example.org' WHERE [CompanyRecNo] = @p0 AND [Code] = 'SUB2'", Company);
+            Sql("INSERT INTO [Sales_Ord_Head] ([CompanyRecNo], [Ord_Ref], [Cust_Code]) VALUES (@p0, 501, 'SUB1'), (@p0, 502, 'SUB2')", Company);
             Control subs = Open("btnSubscrMain_Click", "Subscriptions");
             Dashboard_Gadget gadget = Descendants(subs).OfType<Dashboard_Gadget>().Single();
-            Assert.Equal(new[] { "SUB1", "SUB2" }, ((string[][])Harness.Call(gadget, "get_Records")).Select(r => r[0]).ToArray());
+            // The subscriptions' orders, which the window opens from the gadget.
+            Assert.Equal(new[] { "501 SUB1", "502 SUB2" }, Harness.Field<ListView>(gadget, "lvRecords").Items.Cast<ListViewItem>().Select(i => i.Tag + " " + i.Text).ToArray());
 
             // A gadget template renamed, then deleted, in the dashboard's template editor.
             Sql("INSERT INTO [Dashboard_Gadgets] ([CompanyRecNo], [Module], [GadgetType], [GadgetCaption], [TableName], [Field_ID], [Field_Title]) VALUES (@p0, 'SUBS', 0, 'Libraries', 'Dealers', 'Code', 'Company')", Company);

@@ -30,7 +30,8 @@ namespace Utilities
 
         /// <summary>
         /// Runs the action (its type and the values the action details give) on each subscriber (its Dealers row) the
-        /// dashboard gadget lists: the standard gadget's subscriptions within its record filter. True when it ran on them all.
+        /// dashboard gadget lists: the subscribers of the standard gadget's orders within its record filter. True when it ran
+        /// on them all.
         /// </summary>
         public bool RunGadgetAction(SubscriptionActionTypes actionType, List<Tupple> values, object gadgetType, string recordFilter)
         {
@@ -42,7 +43,7 @@ namespace Utilities
             Func<string, string> value = key => (values ?? new List<Tupple>()).Where(v => v.Key == key).Select(v => v.Text ?? "").FirstOrDefault() ?? "";
             try
             {
-                DataTable records = SharedRoutines.MainRows("SELECT d.* FROM [Dealers] d WHERE d.[CompanyRecNo] = @p0 AND d.[Code] IN (SELECT [Code] FROM [Subscribers] " +
+                DataTable records = SharedRoutines.MainRows("SELECT d.* FROM [Dealers] d WHERE d.[CompanyRecNo] = @p0 AND d.[Code] IN (SELECT [Cust_Code] FROM [Sales_Ord_Head] " +
                     "WHERE [CompanyRecNo] = @p0" + (string.IsNullOrWhiteSpace(recordFilter) ? "" : " AND (" + recordFilter + ")") + ") ORDER BY d.[Code]", SubsCompany);
                 if (records.Rows.Count == 0)
                 {

@@ -27,8 +27,12 @@ namespace Utilities
             get { return DashboardModule + "_Last_Dashboard"; }
         }
 
-        /// <summary>The condition (on Subscribers) of the subscriptions due to expire: renewed within the next month.</summary>
-        private const string DueExpiryFilter = "[Insurance_Renew] BETWEEN CURDATE() AND CURDATE() + INTERVAL 1 MONTH";
+        /// <summary>
+        /// The condition (on Sales_Ord_Head) of the subscriptions due to expire: the orders of the subscribers renewed within
+        /// the next month.
+        /// </summary>
+        private const string DueExpiryFilter = "[Cust_Code] IN (SELECT s.[Code] FROM [Subscribers] s WHERE s.[CompanyRecNo] = [Sales_Ord_Head].[CompanyRecNo] " +
+            "AND s.[Insurance_Renew] BETWEEN CURDATE() AND CURDATE() + INTERVAL 1 MONTH)";
 
         /// <summary>The built-in layout: the subscriptions due to expire.</summary>
         public string DefaultDashboardLayout
@@ -41,12 +45,12 @@ namespace Utilities
         }
 
         /// <summary>
-        /// The standard gadgets (type id and caption) with what each lists: the subscriptions due to expire (their account
-        /// codes and renewal dates).
+        /// The standard gadgets (type id and caption) with what each lists: the subscriptions due to expire (their orders, as
+        /// the subscriptions window opens a record of this gadget, with their account codes and dates).
         /// </summary>
         public DataSet getGadgetTypes()
         {
-            return DashboardHandler.GadgetRows(new object[] { Dashboard_GadgetTypes.SUBS_DUE_EXPIRY, "Subscriptions due to expire", "Subscribers", "Code", "Code", "Insurance_Renew", DueExpiryFilter, 0 });
+            return DashboardHandler.GadgetRows(new object[] { Dashboard_GadgetTypes.SUBS_DUE_EXPIRY, "Subscriptions due to expire", "Sales_Ord_Head", "Ord_Ref", "Cust_Code", "Recvd_Date", DueExpiryFilter, 0 });
         }
 
         /// <summary>The dashboards the user may see: their own and those shared (code name and name).</summary>
