@@ -95,6 +95,8 @@ namespace NortaLor.Tests
             Control order = Open(handler, "SOP_Order");
             Set(order, "AccountCode", account);
             TreeRecorder grid = Harness.Field<TreeRecorder>(order, "gridEditor1");
+            // The window gives a new order its first (blank) line a moment after the account is chosen.
+            for (int i = 0; i < 100 && grid.RowCount == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
             for (int i = 0; i < lines.Length; i += 2)
             {
                 Type(grid, i / 2, 1, (string)lines[i]);
