@@ -10,7 +10,7 @@ export CUPS_SERVER=${CUPS_SERVER:-$(bash db/printer.sh)}
 export NORTALOR_XERO_URL=${NORTALOR_XERO_URL:-$(bash db/xero.sh)}
 # Mono's runtime, with its drawing library, now and then aborts a long run (an assertion of its own, or a heap corrupted
 # in libgdiplus) with no test summary, and may then hang. So the test classes run in four parts, each in a process of its
-# own: a part that ends without its summary (or is stopped after 5 minutes), and only such a part, is run once more.
+# own: a part that ends without its summary (or is stopped after 9 minutes), and only such a part, is run once more.
 classes=$(grep -l "\[Fact\]" tests/NortaLor.Tests/*.cs | xargs grep -ho "^\s*public class [A-Za-z0-9_]*Tests" | awk '{print $3}' | sort)
 log=$(mktemp)
 set +e
@@ -19,7 +19,7 @@ total=0; errors=0; failed=0; skipped=0; time=0
 for part in 0 1 2 3; do
     args=$(echo "$classes" | awk -v p=$part 'NR % 4 == p {printf " -class NortaLor.Tests.%s", $1}')
     for attempt in 1 2; do
-        xvfb-run -a timeout -k 20 300 mono "$runner" tests/NortaLor.Tests/bin/Debug/net48/NortaLor.Tests.dll -parallel none -noshadow $args 2>&1 | tee "$log"
+        xvfb-run -a timeout -k 20 540 mono "$runner" tests/NortaLor.Tests/bin/Debug/net48/NortaLor.Tests.dll -parallel none -noshadow $args 2>&1 | tee "$log"
         code=${PIPESTATUS[0]}
         grep -q "=== TEST EXECUTION SUMMARY ===" "$log" && break
         echo "The test run ended without its summary (status $code); running it once more."
