@@ -60,9 +60,7 @@ namespace Utilities
             QueryHandler q;
             if (linked)
             {
-                q = new QueryHandler("CRM_Contacts", QueryType.Update);
-                q.AddWhereClause(Relation.None, "CompanyRecNo", Condition.Equals, Company, FieldType.Integer);
-                q.AddWhereClause(Relation.And, "ContactID", Condition.Equals, id, FieldType.Text);
+                q = SharedRoutines.CompanyRows(new QueryHandler("CRM_Contacts", QueryType.Update), "ContactID", id);
             }
             else
             {
@@ -103,11 +101,7 @@ namespace Utilities
                 foreach (KeyValuePair<string, string> map in SyncMap(list[1]))
                 {
                     string value = Text(item.ItemProperties[OutlookField(list[0], map.Key)].Value).Trim();
-                    q = new QueryHandler(list[0], QueryType.Delete);
-                    q.AddWhereClause(Relation.None, "CompanyRecNo", Condition.Equals, Company, FieldType.Integer);
-                    q.AddWhereClause(Relation.And, "ContactID", Condition.Equals, id, FieldType.Text);
-                    q.AddWhereClause(Relation.And, "Type", Condition.Equals, map.Value, FieldType.Text);
-                    queries.Add(q);
+                    queries.Add(SharedRoutines.CompanyRows(new QueryHandler(list[0], QueryType.Delete), "ContactID", id, "Type", map.Value));
                     values.Remove(map.Value);
                     if (value == "") continue;
                     q = new QueryHandler(list[0], QueryType.Insert);
@@ -120,9 +114,7 @@ namespace Utilities
                     if (!values.ContainsKey(primary)) primary = map.Value;
                 }
                 if (!values.ContainsKey(primary)) primary = "";
-                q = new QueryHandler("CRM_Contacts", QueryType.Update);
-                q.AddWhereClause(Relation.None, "CompanyRecNo", Condition.Equals, Company, FieldType.Integer);
-                q.AddWhereClause(Relation.And, "ContactID", Condition.Equals, id, FieldType.Text);
+                q = SharedRoutines.CompanyRows(new QueryHandler("CRM_Contacts", QueryType.Update), "ContactID", id);
                 q.AddParameter(list[2], primary, FieldType.Text);
                 q.AddParameter(list[3], primary == "" ? "" : values[primary], FieldType.Text);
                 queries.Add(q);

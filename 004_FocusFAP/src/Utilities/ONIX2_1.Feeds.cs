@@ -327,12 +327,12 @@ namespace Utilities
             if (contributors.Rows.Count > 0)
             {
                 // The authorship section of the title's ONIX record, when kept, in place of the stock record's author.
-                foreach (DataRow row in contributors.Rows)
+                for (int i = 0; i < contributors.Rows.Count; i++)
                 {
                     XmlElement c = Add(detail, "Contributor");
-                    Add(c, "SequenceNumber", (contributors.Rows.IndexOf(row) + 1).ToString(CultureInfo.InvariantCulture));
-                    Add(c, "ContributorRole", Convert.ToString(row["ContributorRole"]).Trim());
-                    Add(c, "PersonName", Convert.ToString(row["PersonName"]).Trim());
+                    Add(c, "SequenceNumber", (i + 1).ToString(CultureInfo.InvariantCulture));
+                    Add(c, "ContributorRole", Convert.ToString(contributors.Rows[i]["ContributorRole"]).Trim());
+                    Add(c, "PersonName", Convert.ToString(contributors.Rows[i]["PersonName"]).Trim());
                 }
             }
             else if (Convert.ToString(t["Author"]).Trim().Length > 0)
