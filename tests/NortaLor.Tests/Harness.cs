@@ -346,7 +346,17 @@ namespace NortaLor.Tests
         /// <summary>What was logged after the log had <paramref name="length"/> bytes (LogLength counts bytes, not characters).</summary>
         internal static string LoggedSince(long length)
         {
-            byte[] log = File.Exists(ErrorLogger.ErrorLogFile) ? File.ReadAllBytes(ErrorLogger.ErrorLogFile) : new byte[0];
+            // Read while letting the program's threads append to it (Mono refuses a write to a file open without write sharing).
+            byte[] log = new byte[0];
+            if (File.Exists(ErrorLogger.ErrorLogFile))
+            {
+                using (FileStream file = new FileStream(ErrorLogger.ErrorLogFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (MemoryStream read = new MemoryStream())
+                {
+                    file.CopyTo(read);
+                    log = read.ToArray();
+                }
+            }
             int from = (int)Math.Min(length, log.Length);
             return System.Text.Encoding.UTF8.GetString(log, from, log.Length - from);
         }
