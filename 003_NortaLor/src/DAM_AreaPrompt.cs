@@ -6,7 +6,6 @@ namespace NortaLor
 {
     /// <summary>
     /// The prompt for a new area of digital asset management.
-    /// Its working content comes with its module's issue.
     /// </summary>
     public class DAM_AreaPrompt : UserControl
     {

@@ -6,7 +6,6 @@ namespace NortaLor
 {
     /// <summary>
     /// The online downloader of the digital asset site.
-    /// Its working content comes with its module's issue.
     /// </summary>
     public class DAM_Downloader : UserControl
     {

@@ -7,7 +7,6 @@ namespace NortaLor
 {
     /// <summary>
     /// The image editor of the digital asset site, for the assets' shared properties.
-    /// Its working content comes with its module's issue.
     /// </summary>
     public class DAM_ImageEditor : UserControl
     {

@@ -137,6 +137,19 @@ namespace NortaLor.Tests
             Harness.Answering(answer, () => Harness.Call(screen, handler, null, EventArgs.Empty));
         }
 
+        /// <summary>Saves the data manager's open query through its save prompt, typed, chosen and ticked there; the messages shown.</summary>
+        private static string[] SaveQuery(Control manager, string title, string folder, bool asNewReadOnly)
+        {
+            return Harness.Answering("OK", () => Harness.WhileDialog<NortaLor.DataManager_SaveAs>(prompt =>
+            {
+                Harness.Descendants(prompt).OfType<TextBox>().Single().Text = title;
+                ComboBox folders = Harness.Descendants(prompt).OfType<ComboBox>().Single();
+                folders.SelectedIndex = folder == null ? folders.SelectedIndex : folders.FindStringExact(folder);
+                foreach (CheckBox tick in Harness.Descendants(prompt).OfType<CheckBox>()) { tick.Checked = asNewReadOnly; }
+                Harness.Descendants(prompt.FindForm()).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            }, () => Harness.Call(manager, "btnSave_Click", null, EventArgs.Empty)));
+        }
+
         /// <summary>A custom routine file of the transfer (0 import, 1 export) of the table's fields to or from the data file.</summary>
         private string Routine(string name, int mode, string table, string file, string fields)
         {
@@ -219,11 +232,20 @@ namespace NortaLor.Tests
             Assert.Equal(new[] { "AB1|12|2", "ZZ9|1|1" }, result.Tables[0].Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
             Assert.Equal(2, result.Tables[0].Rows[0].GetChildRows("Records").Length);
 
-            // The query goes to the library and comes back from it.
-            Assert.True(new DataMgr_Handler().SaveQueryStore("Q1", DM_QueryTypes.Select, "By post code", "STORE", false, Harness.Call(query, "get_QuerySettings")));
-            Harness.Call(manager, "LoadQueryFolders");
-            Assert.Equal("By post code", Harness.Field<TreeViewEx>(manager, "tvStore").getTreeNode("Q1").Text);
-            Harness.Answering("Yes", () => Harness.Call(manager, "tvStore_NodeLinkClicked", null, new Tupple("Q1", "By post code")));
+            // The query goes through the save prompt into a folder of the library (refused first without a title), then is
+            // saved as a second, read-only one; both are listed when the data manager is opened again, and come back from it.
+            Harness.Sql("INSERT INTO [DM_QueryFolders] ([FolderID], [CompanyRecNo], [FolderTitle], [ParentFolderID]) VALUES ('F1', @p0, 'Customers', 'STORE')", Company);
+            Assert.Equal(new[] { "Unable to save settings without a title." }, SaveQuery(manager, "", null, false));
+            SaveQuery(manager, "By post code", "Customers", false);
+            SaveQuery(manager, "By post code, kept", null, true);
+            DataTable saved = Harness.Rows("SELECT [QueryID], [QueryTitle], [FolderID], [IsReadOnly] FROM [DM_QueryStore] WHERE [CompanyRecNo] = @p0 ORDER BY [QueryTitle]", Company);
+            Assert.Equal(new[] { "By post code|F1|False", "By post code, kept|F1|True" }, saved.Rows.Cast<DataRow>().Select(r => r[1] + "|" + r[2] + "|" + r[3]));
+            manager.FindForm().Close();
+            ClickAnswering("OK", main, "btnAdvDataMgr_Click");
+            manager = Screen("DataManager");
+            TreeViewEx library = Harness.Field<TreeViewEx>(manager, "tvStore");
+            Assert.Equal(new[] { "F1", "RO" }, saved.Rows.Cast<DataRow>().Select(r => library.getParentNodeKey((string)r[0])));
+            Harness.Answering("Yes", () => Harness.Call(manager, "tvStore_NodeLinkClicked", null, new Tupple(saved.Rows[0][0], "By post code")));
             Control stored = Harness.Field<DevComponents.DotNetBar.TabControl>(manager, "tabDataMgr").SelectedTab.AttachedControl;
             Assert.NotSame(query, stored);
             Assert.Equal(2, ((DataSet)Harness.Field<GridReport>(stored, "gridReport1").DataSource).Tables[0].Rows.Count);
