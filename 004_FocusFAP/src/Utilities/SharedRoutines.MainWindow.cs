@@ -415,6 +415,21 @@ namespace Utilities
             return AsDataSet(MainRows("SELECT [Forum_ID], [Title], [ForumUsers] FROM [Chat_Forums] WHERE [CompanyRecNo] = @p0 AND [Forum_ID] = @p1", Company, ToInteger(groupID)));
         }
 
+        /// <summary>
+        /// Saves the forum's title and users (ForumUsers, "ID;ID;"); a forum with no id is added, numbered above every forum
+        /// and password level so that it is not taken for a level's own forum. Gives the forum's id.
+        /// </summary>
+        public static string SaveChatForum(string forumID, string title, string forumUsers)
+        {
+            if (Text(forumID) == "")
+            {
+                forumID = Text(MainValue("SELECT GREATEST(COALESCE(MAX([Forum_ID]), 0), (SELECT COALESCE(MAX([Level_No]), 0) FROM [Pwd_Levels])) + 1 FROM [Chat_Forums]"));
+                MainExecute("INSERT INTO [Chat_Forums] ([Forum_ID], [CompanyRecNo]) VALUES (@p0, @p1)", ToInteger(forumID), Company);
+            }
+            MainExecute("UPDATE [Chat_Forums] SET [Title] = @p2, [ForumUsers] = @p3 WHERE [CompanyRecNo] = @p0 AND [Forum_ID] = @p1", Company, ToInteger(forumID), title, forumUsers);
+            return forumID;
+        }
+
         /// <summary>A forum's title: a password level's title for the user's own level forum, else the forum's.</summary>
         public static string getChatForumTitle(string forumID)
         {
