@@ -39,7 +39,7 @@ namespace NortaLor.Tests
         public void TheChatRoomDefinesTwoForumsWithTheirUsers()
         {
             Harness.Field<ButtonItem>(main, "btnChat").RaiseClick();
-            Database_Chat chat = Application.OpenForms.OfType<Database_Chat>().Single();
+            Database_Chat chat = Application.OpenForms.OfType<Database_Chat>().Last();
             Action define = () => Harness.Click(chat, "btnDefineForums");
             Harness.WhileDialog<Database_Chat_Forums>(forums =>
             {
@@ -72,20 +72,29 @@ namespace NortaLor.Tests
         {
             FAP_Messenger messenger = Harness.Field<FAP_Messenger>(main, "messagingService1");
             Action open = () => Harness.Call(messenger, "lnkRSS_Click", null, EventArgs.Empty);
-            Harness.WhileDialog<RSS_Url_List>(feeds =>
+            string[] added = { "http://127.0.0.1:9/books.rss", "https://127.0.0.1:9/news?a=1&b=2" };
+            Func<RSS_Url_List, ListBox> list = feeds => Harness.Descendants(feeds).OfType<ListBox>().Single();
+            Action<RSS_Url_List> removeAll = feeds =>
             {
-                ListBox list = Harness.Descendants(feeds).OfType<ListBox>().Single();
-                while (list.Items.Count > 0)
+                while (list(feeds).Items.Count > 0)
                 {
-                    list.SelectedIndex = 0;
+                    list(feeds).SelectedIndex = 0;
                     Enter(feeds, null, "Remove");
                 }
+            };
+            Harness.WhileDialog<RSS_Url_List>(feeds =>
+            {
+                removeAll(feeds);
                 Assert.Equal(new[] { "Please enter the feed's web address, starting http:// or https://." }, Enter(feeds, "www.example.com/news.rss", "Add"));
-                Enter(feeds, "http://127.0.0.1/books.rss", "Add");
-                Enter(feeds, "https://example.com/news?a=1&b=2", "Add");
+                Enter(feeds, added[0], "Add");
+                Enter(feeds, added[1], "Add");
             }, open);
-            Harness.WhileDialog<RSS_Url_List>(feeds => Assert.Equal(new[] { "http://127.0.0.1/books.rss", "https://example.com/news?a=1&b=2" },
-                Harness.Descendants(feeds).OfType<ListBox>().Single().Items.Cast<string>()), open);
+            // Opened again it lists both; they are removed, so that the messengers of the other tests fetch none.
+            Harness.WhileDialog<RSS_Url_List>(feeds =>
+            {
+                Assert.Equal(added, list(feeds).Items.Cast<string>());
+                removeAll(feeds);
+            }, open);
         }
     }
 }
