@@ -322,13 +322,12 @@ namespace NortaLor
 			_dSave.QueryReadOnly		= _readOnly;
 			_dSave.QuerySaveAs	= _saveAs;
 			// Title, folder, read-only and save-as flags are copied from the dialog on every
-			// change and on OK, so the checks below see its final state.
+			// change, so the checks below see its final state.
 			_dSave.ValueChanged	+= new System.EventHandler(p_ValueChanged);
 			_dSave.Padding	= new System.Windows.Forms.Padding(3, 0, 3, 0);
 
 			if (ErrorLogger.ConfirmTrue("You are about to save the selected query settings...\r\n\r\nTo proceed, fill the entries below and click Ok button.", _dSave))
 			{
-				p_ValueChanged(_dSave, EventArgs.Empty);
 				if (_caption == null || _caption.Trim() == "")
 				{
 					ErrorLogger.Prompt("Unable to save settings without a title.");

@@ -64,7 +64,13 @@ namespace NortaLor
             set { txtTitle.Value = value; }
         }
 
-        /// <summary>Raised when an entry changes.</summary>
+        /// <summary>Raised when an entry changes, and once when the prompt shows, so a save left as offered sees the entries.</summary>
         internal event EventHandler ValueChanged;
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
+        }
     }
 }
