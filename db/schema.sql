@@ -5023,3 +5023,12 @@ CREATE TABLE IF NOT EXISTS [DM_QueryStore] (
   [SavedBy] VARCHAR(255) NULL DEFAULT '',
   [SavedDate] DATETIME NULL
 );
+-- The documents of a project (the production window's documents page): each a file and what it is.
+CREATE TABLE IF NOT EXISTS [Prod_Documents] (
+  [RecNo] INT AUTO_INCREMENT PRIMARY KEY,
+  [CompanyRecNo] INT NULL DEFAULT 0,
+  [StockCode] VARCHAR(255) NULL DEFAULT '',
+  [FileName] VARCHAR(255) NULL DEFAULT '',
+  [Description] VARCHAR(255) NULL DEFAULT '',
+  KEY ix_Prod_Documents ([CompanyRecNo], [StockCode](100))
+);

@@ -136,6 +136,9 @@ namespace Utilities
             }
             switch (kind.ToUpperInvariant())
             {
+                case "DISTRIBUTION":
+                    new Distribution().PerformRules("");
+                    return "Stock allocated to the staged orders.";
                 case "REPORTING":
                     return SendReport(doc.DocumentElement, useSystemDate, title);
                 default:

@@ -175,6 +175,19 @@ namespace Utilities
                 Company, Text(stock_code), Convert.ToInt32(nONE), today, Text(txtWhy), DatabaseHandlers.USERID) > 0;
         }
 
+        /// <summary>The project's dated memos (Prod_Memos), oldest first.</summary>
+        public DataTable getProjectMemos(string stockCode)
+        {
+            return Rows("SELECT [MemoDate], [Memo], [UserID], [Dept] FROM [Prod_Memos] WHERE [CompanyRecNo] = @p0 AND [StockCode] = @p1 ORDER BY [MemoDate], [RecNo]",
+                Company, stockCode ?? "");
+        }
+
+        /// <summary>The project's documents (Prod_Documents): each file and what it is.</summary>
+        public DataTable getProjectDocuments(string stockCode)
+        {
+            return Rows("SELECT [FileName], [Description] FROM [Prod_Documents] WHERE [CompanyRecNo] = @p0 AND [StockCode] = @p1 ORDER BY [RecNo]", Company, stockCode ?? "");
+        }
+
         /// <summary>The addresses told of publication date changes (Prod_EmailAddr), ';'-separated.</summary>
         public string getProductionEmails()
         {

@@ -40,8 +40,8 @@ namespace Utilities
             return t.Rows.Count == 0 ? null : t.Rows[0];
         }
 
-        /// <summary>The number of the person's tasks overdue, to come, or finished.</summary>
-        public object countPersonalTasks(string code, PERSONAL_TASKS oVERDUE_TASKS)
+        /// <summary>The person's (@p1's) project tasks overdue, to come, or finished.</summary>
+        private static string PersonalTasks(PERSONAL_TASKS oVERDUE_TASKS)
         {
             string when;
             switch (oVERDUE_TASKS)
@@ -50,7 +50,20 @@ namespace Utilities
                 case PERSONAL_TASKS.FORTHCOMING_TASKS: when = _outstanding + " AND IFNULL([ExpectedFinish], [WorkStart]) >= CURDATE()"; break;
                 default: when = "NOT " + _outstanding; break;
             }
-            return SharedRoutines.ToInteger(Value("SELECT COUNT(*) FROM [Prod_Tasks] WHERE [CompanyRecNo] = @p0 AND [Personnel] = @p1 AND [Personnel] <> '' AND [ProjectCode] <> '' AND " + when,
+            return " FROM [Prod_Tasks] WHERE [CompanyRecNo] = @p0 AND [Personnel] = @p1 AND [Personnel] <> '' AND [ProjectCode] <> '' AND " + when;
+        }
+
+        /// <summary>The number of the person's tasks overdue, to come, or finished.</summary>
+        public object countPersonalTasks(string code, PERSONAL_TASKS oVERDUE_TASKS)
+        {
+            return SharedRoutines.ToInteger(Value("SELECT COUNT(*)" + PersonalTasks(oVERDUE_TASKS), Company, code ?? ""));
+        }
+
+        /// <summary>The person's tasks overdue, to come, or finished: their project and its title, the task, its dates and days.</summary>
+        public DataSet getPersonalTasks(string code, PERSONAL_TASKS kind)
+        {
+            return AsDataSet(Rows("SELECT [ProjectCode] AS [Project], (SELECT p.[BKTitle] FROM [Project_Rec] p WHERE p.[CompanyRecNo] = @p0 AND p.[Code] = [Prod_Tasks].[ProjectCode] LIMIT 1) AS [Title], " +
+                "[Task], [WorkStart] AS [Start], [ExpectedFinish] AS [Finish], [CompletedDays] AS [Days Done], [Duration] AS [Days]" + PersonalTasks(kind) + " ORDER BY [Start], [Project]",
                 Company, code ?? ""));
         }
 
