@@ -78,17 +78,19 @@ namespace NortaLor.Tests
             ProductionsNEW screen = OpenProject("SEA", out stock);
             TreeRecorder memos = Section(stock, ProductionSections.Memos, "productionMemos1", "mrMemos");
             Assert.Equal(new[] { "The printer is late." }, Lines(memos, 1));
+            Type(memos, 0, 1, "The printer is late: new date agreed.");
             Type(memos, 1, 1, "Cover approved.");
             Type(memos, 2, 1, "Proofs sent.");
-            // A line left without its text is not kept.
+            // A line left without its text is not kept; a memo written meanwhile (a date change's reason) stays.
             Type(memos, 3, 1, "");
+            Harness.Sql("INSERT INTO Prod_Memos (CompanyRecNo, StockCode, Dept, MemoDate, Memo, UserID) VALUES (@p0, 'SEA', 0, '2026-01-06', 'Date moved.', 'ED')", Company);
             Assert.True((bool)Harness.Call(screen, "SaveAllRecords"));
             DataTable rows = Harness.Rows("SELECT Memo, UserID, MemoDate FROM Prod_Memos WHERE CompanyRecNo = @p0 AND StockCode = 'SEA' ORDER BY MemoDate, RecNo", Company);
-            Assert.Equal(new[] { "The printer is late. ED", "Cover approved. PAGETEST", "Proofs sent. PAGETEST" }, rows.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
-            Assert.Equal(DateTime.Today, rows.Rows[2]["MemoDate"]);
-            // Opened again, the page reads them back.
-            Harness.Call(stock, "ClearSections");
-            Assert.Equal(new[] { "The printer is late.", "Cover approved.", "Proofs sent." }, Lines(Section(stock, ProductionSections.Memos, "productionMemos1", "mrMemos"), 1));
+            Assert.Equal(new[] { "The printer is late: new date agreed. ED", "Date moved. ED", "Cover approved. PAGETEST", "Proofs sent. PAGETEST" },
+                rows.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
+            Assert.Equal(DateTime.Today, rows.Rows[3]["MemoDate"]);
+            // Saved, the page reads them back.
+            Assert.Equal(new[] { "The printer is late: new date agreed.", "Date moved.", "Cover approved.", "Proofs sent." }, Lines(memos, 1));
         }
 
         [Fact]

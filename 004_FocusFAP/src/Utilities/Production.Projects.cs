@@ -178,7 +178,7 @@ namespace Utilities
         /// <summary>The project's dated memos (Prod_Memos), oldest first.</summary>
         public DataTable getProjectMemos(string stockCode)
         {
-            return Rows("SELECT [MemoDate], [Memo], [UserID], [Dept] FROM [Prod_Memos] WHERE [CompanyRecNo] = @p0 AND [StockCode] = @p1 ORDER BY [MemoDate], [RecNo]",
+            return Rows("SELECT [RecNo], [MemoDate], [Memo], [UserID] FROM [Prod_Memos] WHERE [CompanyRecNo] = @p0 AND [StockCode] = @p1 ORDER BY [MemoDate], [RecNo]",
                 Company, stockCode ?? "");
         }
 
