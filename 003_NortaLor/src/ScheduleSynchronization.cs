@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace NortaLor
 {
     /// <summary>
-    /// The synchronisation job settings of the scheduled jobs window.
-    /// Its working content comes with its module's issue.
+    /// The synchronisation job settings of the scheduled jobs window (its "Database Synchronization" button): an empty panel,
+    /// as nothing in the program says what it synchronizes.
     /// </summary>
     public class ScheduleSynchronization : UserControl
     {

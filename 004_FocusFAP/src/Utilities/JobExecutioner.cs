@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Xml;
 using Commons;
 using Database;
+using MySqlConnector;
 
 namespace Utilities
 {
@@ -138,9 +141,118 @@ namespace Utilities
             {
                 case "REPORTING":
                     return SendReport(doc.DocumentElement, useSystemDate, title);
+                case "ONIX":
+                case "ONIX30":
+                    return RunOnix(doc.DocumentElement, kind.ToUpperInvariant() == "ONIX30" ? OnixScreenType.Release_3_0 : OnixScreenType.R21);
+                case "DATABASE_BACKUP":
+                    return Backup(doc.DocumentElement);
                 default:
-                    throw new NotImplementedException(string.Format("Scheduled jobs of the kind {0} (the screen that schedules them)", kind));
+                    return RunController(doc.DocumentElement, kind.ToUpperInvariant());
             }
+        }
+
+        /// <summary>
+        /// A scheduled ONIX job of the release (the ONIX window's schedule; each part done when ticked): BUILD builds the feed of
+        /// the titles its filter chooses for each recipient and sends it, as the build screen does; UPDATE_TABLE updates the
+        /// titles' ONIX records; REPORTING e-mails the validity report. The files sent and the build's alerts (a recipient that is
+        /// not one, a title left out) are in the result.
+        /// </summary>
+        private static string RunOnix(XmlElement job, OnixScreenType release)
+        {
+            ONIX2_1 onix = new ONIX2_1();
+            List<string> done = new List<string>();
+            onix.ReleaseAlert += (sender, e) => done.Add(e.Text);
+            XmlElement build = job["BUILD"], update = job["UPDATE_TABLE"], report = job["REPORTING"];
+            if (build != null && SharedRoutines.ToBoolean(build.GetAttribute("apply")))
+            {
+                object last = SharedRoutines.MainValue("SELECT IFNULL(MAX([RecNo]), 0) FROM [ONIX_FTPLog]");
+                onix.BuildOnixFiles(build.GetAttribute("recipients"), build.InnerText, build.GetAttribute("modifiedonly"), release);
+                done.AddRange(SharedRoutines.MainRows("SELECT [FileName], [Code], [Result] FROM [ONIX_FTPLog] WHERE [RecNo] > @p0 ORDER BY [RecNo]", last).Rows
+                    .Cast<DataRow>().Select(r => string.Format("{0} to {1}: {2}", r.ItemArray)));
+            }
+            if (update != null && SharedRoutines.ToBoolean(update.GetAttribute("apply")))
+            {
+                done.Add(string.Format("{0} ONIX record(s) updated", onix.UpdateOnixTables(SharedRoutines.ToBoolean(update.GetAttribute("newtoonix")), update.InnerText.Trim())));
+            }
+            if (report != null && SharedRoutines.ToBoolean(report.GetAttribute("apply")))
+            {
+                DataTable invalid = onix.getOnixValidityReport("", release).Tables[0];
+                string body = string.Join("\r\n", invalid.Rows.Cast<DataRow>().Select(r => string.Join("\t", r.ItemArray)));
+                if (!new EmailWeb().Send(report.GetAttribute("emails"), "", "", report.GetAttribute("title"), body.Length > 0 ? body : "Every title is valid.", false, null))
+                {
+                    throw new InvalidOperationException(string.Format("The ONIX validity report could not be e-mailed to {0}.", report.GetAttribute("emails")));
+                }
+                done.Add(string.Format("the validity report ({0} title(s) not valid) sent to {1}", invalid.Rows.Count, report.GetAttribute("emails")));
+            }
+            return string.Join("; ", done) + ".";
+        }
+
+        /// <summary>
+        /// A scheduled EDI or EWI job (the e-commerce window's scheduler; the kind its controller's id, with "_MULTI" for several
+        /// databases, which needs the multi-database licence): each ticked step runs on its section ("ALL": every section) as the
+        /// window's menus run it; what each changed in the mailbox. Any other kind is not known.
+        /// </summary>
+        private static string RunController(XmlElement job, string kind)
+        {
+            bool multi = kind.EndsWith("_MULTI");
+            string id = multi ? kind.Substring(0, kind.Length - 6) : kind;
+            IeController controller = id == "EDI" ? new EDI_Controller() : id == "EWI" ? (IeController)new EWI_Controller() : null;
+            if (controller == null) { throw new InvalidOperationException(string.Format("No screen schedules jobs of the kind {0}.", job.Name)); }
+            if (multi && !new Scheduler().IsScheduleLicensed(kind)) { throw new InvalidOperationException("No valid license for multi-database processing."); }
+            if (controller is EDI_Controller) { ((EDI_Controller)controller).ProcessAlert += (sender, e) => ErrorLogger.LogError(e.Text); }
+            List<XmlElement> steps = job.ChildNodes.OfType<XmlElement>().Where(s => SharedRoutines.ToBoolean(s.GetAttribute("apply"))).ToList();
+            XmlElement unknown = steps.FirstOrDefault(s => s.InnerText != "ALL" && !controller.Sections.Any(c => c.SectionName == s.InnerText));
+            if (unknown != null) { throw new InvalidOperationException(string.Format("The {0} has no section '{1}' ({2}).", id, unknown.InnerText, unknown.GetAttribute("title"))); }
+            e_Folders[] boxes = { e_Folders.Inbox, e_Folders.Outbox, e_Folders.SentItems, e_Folders.JunkItems };
+            Func<int[]> count = () => boxes.Select(f => controller.Sections.Sum(c => SharedRoutines.ToInteger(controller.getMessageCount(c.SectionName, f)))).ToArray();
+            List<string> done = new List<string>();
+            foreach (XmlElement step in steps)
+            {
+                string section = step.InnerText == "ALL" ? null : step.InnerText;
+                int[] before = count();
+                bool ok = true;
+                switch (step.Name)
+                {
+                    case "CREATE_OUT": controller.CreateOutboxFiles(section); break;
+                    case "SEND_OUT": ok = controller.Send(section); break;
+                    case "RECEIVE_IN": ok = controller.Receive(section); break;
+                    case "PROCESS_IN": if (multi) { ok = controller.ConsumeMulti(); } else { controller.ProcessInboxFiles(section); } break;
+                }
+                int[] after = count();
+                string changes = string.Join(", ", Enumerable.Range(0, boxes.Length).Where(i => after[i] != before[i]).Select(i => boxes[i] + " " + (after[i] - before[i]).ToString("+0;-0")));
+                done.Add(string.Format("{0} ({1}): {2}{3}", step.GetAttribute("title"), step.InnerText, changes.Length > 0 ? changes : "nothing to do", ok ? "" : " (not all done: see the error log)"));
+            }
+            return string.Join("; ", done) + ".";
+        }
+
+        /// <summary>
+        /// A scheduled database backup (the scheduled jobs screen's): the session's database written by mariadb-dump (standing in
+        /// for SQL Server's backup) as the SQL that loads it back, to backup_file: to a new file beside it named with the date and
+        /// time when to_new_medium, else over the file when overwrite_existing, else added to its end. Only full backups: a dump
+        /// has no differential one.
+        /// </summary>
+        private static string Backup(XmlElement job)
+        {
+            string file = Text(job, "backup_file");
+            if (file.Length == 0) { throw new InvalidOperationException("The backup job names no backup file."); }
+            if (!SharedRoutines.ToBoolean(Text(job, "full_backup"))) { throw new InvalidOperationException("Only full backups are made: mariadb-dump makes no differential backup."); }
+            if (SharedRoutines.ToBoolean(Text(job, "to_new_medium")))
+            {
+                file = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(file)), Path.GetFileNameWithoutExtension(file) + DateTime.Now.ToString("_yyyyMMdd_HHmmss") + Path.GetExtension(file));
+            }
+            MySqlConnectionStringBuilder c = new MySqlConnectionStringBuilder(DatabaseHandlers.ConnectionString);
+            ProcessStartInfo start = new ProcessStartInfo("mariadb-dump", string.Format("--no-defaults --host={0} --port={1} --user={2} --single-transaction --no-tablespaces {3}",
+                c.Server, c.Port, c.UserID, c.Database)) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            start.EnvironmentVariables["MYSQL_PWD"] = c.Password;
+            using (FileStream output = new FileStream(file, SharedRoutines.ToBoolean(Text(job, "overwrite_existing")) ? FileMode.Create : FileMode.Append))
+            using (Process dump = Process.Start(start))
+            {
+                System.Threading.Tasks.Task<string> errors = dump.StandardError.ReadToEndAsync();
+                dump.StandardOutput.BaseStream.CopyTo(output);
+                dump.WaitForExit();
+                if (dump.ExitCode != 0) { throw new InvalidOperationException(string.Format("The database {0} was not backed up: {1}", c.Database, errors.Result.Trim())); }
+            }
+            return string.Format("The database {0} was backed up to {1}.", c.Database, file);
         }
 
         /// <summary>

@@ -63,6 +63,20 @@ namespace Utilities
         }
 
         /// <summary>
+        /// The scheduled update of the ONIX tables: the titles new to ONIX get their ONIX records; unless only those, the records
+        /// of the titles the criteria choose (SQL on Stock_Rec and ONIX_PR1, all when none) take again the notification type their
+        /// publication date tells. The number of records added or changed.
+        /// </summary>
+        public int UpdateOnixTables(bool newToOnixOnly, string criteria)
+        {
+            int added = EnsureRecordReferences();
+            if (newToOnixOnly) { return added; }
+            return added + SharedRoutines.MainExecute("UPDATE [ONIX_PR1] JOIN [Stock_Rec] ON Stock_Rec.[Code] = ONIX_PR1.[StockCode] AND Stock_Rec.[CompanyRecNo] = ONIX_PR1.[CompanyRecNo] " +
+                "SET ONIX_PR1.[Notification] = CASE WHEN Stock_Rec.[Pub_Date] > NOW() THEN '02' ELSE '03' END WHERE ONIX_PR1.[CompanyRecNo] = @p0" +
+                (string.IsNullOrWhiteSpace(criteria) ? "" : " AND (" + criteria + ")"), DatabaseHandlers.CompanyCode);
+        }
+
+        /// <summary>
         /// Sets the notification type (a code of ONIX code list 1) of the ONIX records (ONIX_PR1) of the company's products
         /// that meet the filter (on Stock_Rec, all when empty); the number changed.
         /// </summary>

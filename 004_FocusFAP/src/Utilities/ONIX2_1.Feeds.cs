@@ -118,10 +118,10 @@ namespace Utilities
             if (ReleaseAlert != null) { ReleaseAlert(this, new Tupple("ALERT", message)); }
         }
 
-        /// <summary>Every title of the company has its ONIX record reference (its notification type is told by its publication date).</summary>
-        private static void EnsureRecordReferences()
+        /// <summary>Every title of the company has its ONIX record reference (its notification type is told by its publication date); the number added.</summary>
+        private static int EnsureRecordReferences()
         {
-            SharedRoutines.MainExecute("INSERT INTO [ONIX_PR1] ([CompanyRecNo], [StockCode], [Notification], [OnixValidated]) SELECT s.[CompanyRecNo], s.[Code], " +
+            return SharedRoutines.MainExecute("INSERT INTO [ONIX_PR1] ([CompanyRecNo], [StockCode], [Notification], [OnixValidated]) SELECT s.[CompanyRecNo], s.[Code], " +
                 "CASE WHEN s.[Pub_Date] > NOW() THEN '02' ELSE '03' END, 0 FROM [Stock_Rec] s WHERE s.[CompanyRecNo] = @p0 AND NOT EXISTS (SELECT 1 FROM [ONIX_PR1] p " +
                 "WHERE p.[StockCode] = s.[Code] AND p.[CompanyRecNo] = s.[CompanyRecNo])", OnixCompany);
         }
