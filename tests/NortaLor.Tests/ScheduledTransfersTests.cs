@@ -77,6 +77,22 @@ namespace NortaLor.Tests
             return Result(id);
         }
 
+        /// <summary>The ONIX window of the release, as its handler makes it after the module check; its "Schedule Onix Build" node's job, set up by the action.</summary>
+        private int ScheduleOnix(string release, Action<Control> setUp)
+        {
+            Control shell = (Control)System.Activator.CreateInstance(typeof(frmMainNew).Assembly.GetType("NortaLor.ONIX_Shell"), System.Reflection.BindingFlags.Instance |
+                System.Reflection.BindingFlags.NonPublic, null, new[] { System.Activator.CreateInstance(typeof(frmMainNew).Assembly.GetType("NortaLor." + release), true) }, null);
+            Harness.Call(main, "ShowWindow", shell, "ONIX System", false);
+            int id = 0;
+            Harness.WhileModal("Schedule Onix Build ...", form =>
+            {
+                Control schedule = Harness.Descendants(form).First(c => c.GetType().Name == "ONIX_21_Schedule");
+                setUp(schedule);
+                id = Schedule(schedule);
+            }, () => Harness.Call(shell, "ONIX_NodeLinkClicked", null, new EventClasses.Tupple("SD", "Schedule Onix Build")));
+            return id;
+        }
+
         [Fact]
         public void AnOnixBuildScheduledInTheOnixWindowSendsEachRecipientsFeedAndReportsARecipientNoLongerThere()
         {
@@ -87,22 +103,15 @@ namespace NortaLor.Tests
             new ONIX2_1().AddRecipient("SHOP2", OnixScreenType.R21);
             Harness.Sql("UPDATE [ONIX_Recipients] SET [ftpAddress] = @p1, [ftpFolder] = @p2, [ftpUserID] = 'nortalor', [ftpPassword] = 'nortalor', [Onix_Live] = 1 " +
                 "WHERE [CompanyRecNo] = @p0", Company, ftp, Path.GetFileName(site));
-            // The ONIX 2.1 window, as its handler makes it after the module check.
-            Control shell = (Control)System.Activator.CreateInstance(typeof(frmMainNew).Assembly.GetType("NortaLor.ONIX_Shell"), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null,
-                new[] { System.Activator.CreateInstance(typeof(frmMainNew).Assembly.GetType("NortaLor.Onix_Release_21"), true) }, null);
-            Harness.Call(main, "ShowWindow", shell, "ONIX 2.1 System", false);
-            int id = 0;
-            Harness.WhileModal("Schedule Onix Build ...", form =>
+            int id = ScheduleOnix("Onix_Release_21", schedule =>
             {
-                Control schedule = Harness.Descendants(form).First(c => c.GetType().Name == "ONIX_21_Schedule");
                 Control specifier = Harness.Field<Control>(schedule, "oniX_Specifier2");
                 CheckedListBox recipients = Harness.Descendants(Harness.Field<Control>(specifier, "epRecipients")).OfType<CheckedListBox>().Single();
                 recipients.SetItemChecked(0, true);
                 recipients.SetItemChecked(1, true);
                 Harness.Field<CheckBox>(specifier, "chkValidated").Checked = false;
                 Harness.Field<CheckBox>(specifier, "chkRecent").Checked = false;
-                id = Schedule(schedule);
-            }, () => Harness.Call(shell, "ONIX_NodeLinkClicked", null, new EventClasses.Tupple("SD", "Schedule Onix Build")));
+            });
             Assert.StartsWith("<ONIX><BUILD apply=\"True\" title=\"Build Onix 2.1 files\" recipients=\"SHOP1;SHOP2;\" modifiedonly=\"False\"", new Scheduler().getJobContent(id));
 
             string result = RunFromJobsScreen(id);
@@ -117,6 +126,35 @@ namespace NortaLor.Tests
             Assert.Contains("The ONIX file of SHOP2 was not built: the account is not an ONIX recipient", result);
             Assert.Contains("to SHOP1: Sent", result);
             Assert.Contains("The ONIX file of SHOP2 was not built", Harness.LoggedSince(log));
+        }
+
+        [Fact]
+        public void AnOnixUpdateScheduledOnTheFunctionsTabGivesTheTitlesTheirOnixRecordsAndMailsTheValidityReport()
+        {
+            string inbox;
+            int port = Harness.MailServer(out inbox);
+            long since = DateTime.UtcNow.Ticks;
+            Harness.Sql("INSERT INTO [OtherPrefers] ([CompanyRecNo], [Mail_Server], [Mail_OutPort], [Mail_Sender], [Mail_Security]) VALUES (@p0, '127.0.0.1', @p1, 'onix@example.com', '0')",
+                Company, port);
+            Harness.Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [BKTitle], [ISBN], [Sell_Price0], [Pub_Date]) VALUES " +
+                "(@p0, 'T1', 'First Title', '9780306406157', 12.99, '2023-05-01'), (@p0, 'T2', 'Second Title', '', 7.50, '2099-06-01')", Company);
+            int id = ScheduleOnix("Onix_Release_30", schedule =>
+            {
+                Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(schedule, "ultraTabControl1");
+                tabs.SelectedTab = tabs.Tabs[1];
+                Library.TreeViewEx functions = Harness.Field<Library.TreeViewEx>(schedule, "tvUpdates");
+                ((TreeNode)functions.Nodes[0]).Checked = true;
+                ((TreeNode)functions.Nodes[1]).Checked = true;
+                functions.setNodeText("emails", "a@example.com;b@example.com");
+            });
+            Assert.StartsWith("<ONIX30><UPDATE_TABLE apply=\"True\" title=\"Update Onix 3.0 tables\" newtoonix=\"True\"", new Scheduler().getJobContent(id));
+
+            Assert.Equal("2 ONIX record(s) updated; the validity report (1 title(s) not valid) sent to a@example.com;b@example.com.", RunFromJobsScreen(id));
+            Assert.Equal(new[] { "T1 03", "T2 02" }, Harness.Rows("SELECT [StockCode], [Notification] FROM [ONIX_PR1] WHERE [CompanyRecNo] = @p0 ORDER BY [StockCode]", Company)
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]).ToArray());
+            string mail = Harness.MailsSince(inbox, since).Single(m => m.Contains("Subject: Send onix report"));
+            Assert.Contains("To: a@example.com, b@example.com", mail);
+            Assert.Contains("T2\tSecond Title\t\tno ISBN", mail);
         }
 
         [Fact]

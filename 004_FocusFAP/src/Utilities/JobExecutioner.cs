@@ -203,8 +203,10 @@ namespace Utilities
             List<XmlElement> steps = job.ChildNodes.OfType<XmlElement>().Where(s => SharedRoutines.ToBoolean(s.GetAttribute("apply"))).ToList();
             XmlElement unknown = steps.FirstOrDefault(s => s.InnerText != "ALL" && !controller.Sections.Any(c => c.SectionName == s.InnerText));
             if (unknown != null) { throw new InvalidOperationException(string.Format("The {0} has no section '{1}' ({2}).", id, unknown.InnerText, unknown.GetAttribute("title"))); }
-            e_Folders[] boxes = { e_Folders.Inbox, e_Folders.Outbox, e_Folders.SentItems, e_Folders.JunkItems };
-            Func<int[]> count = () => boxes.Select(f => controller.Sections.Sum(c => SharedRoutines.ToInteger(controller.getMessageCount(c.SectionName, f)))).ToArray();
+            // The messages waiting in the inbox, then those in the outbox, sent items and junk.
+            string[] boxes = { "Inbox (waiting)", "Outbox", "SentItems", "JunkItems" };
+            Func<int[]> count = () => new[] { controller.getMailBoxCounts().Tables[0].Rows.Cast<DataRow>().Sum(r => (int)r["Inbox"]) }.Concat(new[] { e_Folders.Outbox,
+                e_Folders.SentItems, e_Folders.JunkItems }.Select(f => controller.Sections.Sum(c => SharedRoutines.ToInteger(controller.getMessageCount(c.SectionName, f))))).ToArray();
             List<string> done = new List<string>();
             foreach (XmlElement step in steps)
             {
