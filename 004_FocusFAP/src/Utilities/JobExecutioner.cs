@@ -167,7 +167,8 @@ namespace Utilities
             {
                 object last = SharedRoutines.MainValue("SELECT IFNULL(MAX([RecNo]), 0) FROM [ONIX_FTPLog]");
                 onix.BuildOnixFiles(build.GetAttribute("recipients"), build.InnerText, build.GetAttribute("modifiedonly"), release);
-                done.AddRange(SharedRoutines.MainRows("SELECT [FileName], [Code], [Result] FROM [ONIX_FTPLog] WHERE [RecNo] > @p0 ORDER BY [RecNo]", last).Rows
+                done.AddRange(SharedRoutines.MainRows("SELECT [FileName], [Code], [Result] FROM [ONIX_FTPLog] WHERE [RecNo] > @p0 AND [CompanyRecNo] = @p1 ORDER BY [RecNo]", last,
+                    DatabaseHandlers.CompanyCode).Rows
                     .Cast<DataRow>().Select(r => string.Format("{0} to {1}: {2}", r.ItemArray)));
             }
             if (update != null && SharedRoutines.ToBoolean(update.GetAttribute("apply")))
