@@ -56,12 +56,6 @@ namespace NortaLor
             }
 		}
 
-        /// <summary>Whether the panel schedules release 3.0 (the ONIX window gives Release_3_0, the menu ShowOnix3Menu).</summary>
-        private bool Release30
-        {
-            get { return OnixType == OnixScreenType.Release_3_0 || OnixType == OnixScreenType.ShowOnix3Menu; }
-        }
-
         private void btnOk_Click(object sender, System.EventArgs e)
         {
             try
@@ -97,17 +91,18 @@ namespace NortaLor
                 switch (this.ultraTabControl1.SelectedTab.Index)
                 {
                     case 0:
-                        // {5} becomes "30" only for release 3.0, so the root is ONIX30 there and
-                        // ONIX otherwise. For 3.0 this gives <ONIX30><BUILD apply="True"
-                        // title="Build Onix 3.0 files" ...>.
+                        // {5} becomes "30" only for ShowOnix3Menu, so the root is ONIX30 there and
+                        // ONIX otherwise. The title reads "2.1" only for ShowOnix2p1. For the 3
+                        // menu this gives <ONIX30><BUILD apply="True" title="Build Onix 3.0 files"
+                        // ...>.
                         settings = "<ONIX{5}><BUILD apply=\"{0}\" title=\"{1}\" recipients=\"{2}\" modifiedonly=\"{4}\" >{3}</BUILD></ONIX{5}>";
                         settings = string.Format(settings,
                             "True", 
-                            string.Format("Build Onix {0} files", Release30 ? "3.0" : "2.1"),
+                            string.Format("Build Onix {0} files", OnixType == OnixScreenType.ShowOnix2p1 ? "2.1" : "3.0"),
                             oniX_Specifier2.SelectedRecipients,
                             SharedRoutines.HTMLEncode(oniX_Specifier2.SelectedStock),
                             oniX_Specifier2.ModifiedOnly.ToString(),
-                            Release30 ? "30" : ""
+                            OnixType == OnixScreenType.ShowOnix3Menu ? "30" : ""
                             );
 
                         break;
@@ -121,11 +116,11 @@ namespace NortaLor
                         settings = "<ONIX{5}><UPDATE_TABLE apply=\"{0}\" title=\"{1}\" newtoonix=\"{2}\" >{3}</UPDATE_TABLE><REPORTING apply=\"{6}\" title=\"{7}\" emails=\"{8}\"/></ONIX{5}>";
                         settings = string.Format(settings,
                             sUpdate,
-                            string.Format("Update Onix {0} tables", Release30 ? "3.0" : "2.1"),
+                            string.Format("Update Onix {0} tables", OnixType == OnixScreenType.ShowOnix2p1 ? "2.1" : "3.0"),
                             tvUpdates.Nodes[0].Nodes[0].CheckedState == CheckState.Checked,
                             SharedRoutines.HTMLEncode(tvUpdates.Nodes[0].Nodes[1].Nodes[0].Text.Replace("<select>", "")),
                             "",
-                            Release30 ? "30" : "",
+                            OnixType == OnixScreenType.ShowOnix3Menu ? "30" : "",
                             sReport,
                             "Send onix report",
                             SharedRoutines.HTMLEncode(sEmails)
@@ -199,7 +194,7 @@ namespace NortaLor
         private void ONIX_21_Schedule_Load(object sender, System.EventArgs e)
         {
             // Set at Load so it reflects OnixType as last assigned by the host after construction.
-            this.schedulerSettings1.JobTitle = string.Format("Onix {0} files", Release30 ? "3.0" : "2.1");
+            this.schedulerSettings1.JobTitle = string.Format("Onix {0} files", this.OnixType == OnixScreenType.ShowOnix2p1 ? "2.1" : "3.0");
         }
 
         private void ultraTabControl1_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e)

@@ -179,7 +179,7 @@ namespace Utilities
         private static OnixScreenType Release(object releaseType)
         {
             OnixScreenType type = releaseType is OnixScreenType ? (OnixScreenType)releaseType : (OnixScreenType)SharedRoutines.ToInteger(releaseType);
-            return type == OnixScreenType.Release_3_0 || type == OnixScreenType.ShowOnix3Menu || type == OnixScreenType.Product2 ? OnixScreenType.Release_3_0 : OnixScreenType.R21;
+            return type == OnixScreenType.Release_3_0 || type == OnixScreenType.Product2 ? OnixScreenType.Release_3_0 : OnixScreenType.R21;
         }
 
         #endregion

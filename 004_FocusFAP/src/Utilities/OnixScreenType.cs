@@ -1,6 +1,8 @@
 namespace Utilities
 {
-    /// <summary>The kinds of ONIX screens and releases; ONIX2_1 and OnixCodeLists are other names of the releases R21 and Release_3_0.</summary>
+    /// <summary>The kinds of ONIX screens and releases; ONIX2_1 and ShowOnix2p1, OnixCodeLists and ShowOnix3Menu
+    /// are other names of the releases R21 and Release_3_0 (the ONIX windows hand their release to the schedule panel, which
+    /// reads it under the menu's names).</summary>
     public enum OnixScreenType
     {
         DIGITAL = 0,
@@ -13,8 +15,8 @@ namespace Utilities
         PRODUCTS = 7,
         R21 = 8,
         Release_3_0 = 9,
-        ShowOnix2p1 = 10,
-        ShowOnix3Menu = 11,
+        ShowOnix2p1 = R21,
+        ShowOnix3Menu = Release_3_0,
         ValidationSpec = 12
     }
 }
