@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Xml;
 using Commons;
@@ -138,6 +139,16 @@ namespace Utilities
             {
                 case "REPORTING":
                     return SendReport(doc.DocumentElement, useSystemDate, title);
+                case "MAILMERGER":
+                    return new Market().RunMailMergeSession(doc.DocumentElement.GetAttribute("session"));
+                case "AGED":
+                    return BuildAged(Element(doc, "BUILD"));
+                case "SOP":
+                    return ReleaseOrders(Element(doc, "RELEASE"));
+                case "PRODUCTION":
+                    return RemindProduction(doc.DocumentElement);
+                case "CRM":
+                    return RunCrmAction(contents, doc.DocumentElement.GetAttribute("gadgettype"));
                 default:
                     throw new NotImplementedException(string.Format("Scheduled jobs of the kind {0} (the screen that schedules them)", kind));
             }
@@ -179,6 +190,105 @@ namespace Utilities
                 throw new InvalidOperationException(string.Format("The report {0} could not be e-mailed to {1}.", file, recipients));
             }
             return string.Format("{0} sent to {1}.", Path.GetFileName(file), recipients);
+        }
+
+        /// <summary>
+        /// The aged analysis of a ledger as at the date (BUILD: sales, to_date, only_bal, group, direction and the criteria),
+        /// as the aged analysis screen loads it; the accounts with an amount in the age bands ticked (due_0 ... due_over) are
+        /// mail-merged with merge_doc (do_merge) and given statements, e-mailed when send_stmt says so (do_stmt).
+        /// </summary>
+        private static string BuildAged(XmlElement job)
+        {
+            Func<string, bool> flag = name => SharedRoutines.ToBoolean(job.GetAttribute(name));
+            AGEING_GROUP group;
+            AGEING_DIRECTION direction;
+            Enum.TryParse(job.GetAttribute("group").Replace(" ", ""), true, out group);
+            Enum.TryParse(job.GetAttribute("direction"), true, out direction);
+            Ledger ledger = new Ledger(flag("sales"));
+            DateTime asAt = SharedRoutines.ToDateTime(job.GetAttribute("to_date"));
+            DataSet aged = ledger.getAgedAccounts(ledger.getAgedAnalysis(asAt, flag("only_bal"), group, direction, job.InnerText), flag("due_0"), flag("due_30"),
+                flag("due_60"), flag("due_90"), flag("due_120"), flag("due_over"), asAt);
+            if (aged.Tables[0].Rows.Count == 0)
+            {
+                throw new InvalidOperationException(string.Format("No account of the aged analysis as at {0:d} has an amount in the age bands chosen.", asAt));
+            }
+            string done = string.Format("{0} account(s) aged as at {1:d}.", aged.Tables[0].Rows.Count, asAt);
+            if (flag("do_merge"))
+            {
+                string session = Guid.NewGuid().ToString();
+                Market market = new Market();
+                market.SaveNewMailMergeSession(session, job.GetAttribute("merge_doc"), job.GetAttribute("title"), "", "", "",
+                    aged.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Code"])).ToList());
+                done += " " + market.RunMailMergeSession(session);
+            }
+            if (flag("do_stmt"))
+            {
+                int batch = ledger.CreateStatements(asAt, false, flag("only_bal"), job.InnerText, flag("send_stmt"), aged, false);
+                done += batch == 0 ? " No statement was made." : string.Format(" Statements of batch {0} were made{1}.", batch, flag("send_stmt") ? " and e-mailed" : "");
+            }
+            return done;
+        }
+
+        /// <summary>
+        /// Releases the active orders the criteria (the element's text) select as the documents of the release screen's
+        /// choices (RELEASE: doctype, ordertype, releasetype, spool, printer, date, due, inc_subs, only_subs, epick,
+        /// releasedues, groupstyle), as that screen does.
+        /// </summary>
+        private static string ReleaseOrders(XmlElement job)
+        {
+            SalesOrderProcess sop = new SalesOrderProcess(true);
+            if (sop.ACCOUNT.Year == 0) { throw new InvalidOperationException("You must set up your financial year before releasing orders."); }
+            int documents = 0;
+            sop.ReleaseInProgress += (s, e) => documents++;
+            string due = job.GetAttribute("due");
+            bool ok = sop.ReleaseOrders(SharedRoutines.ToInteger(job.GetAttribute("doctype")), (PaperTypes)SharedRoutines.ToInteger(job.GetAttribute("ordertype")),
+                job.GetAttribute("releasetype"), job.GetAttribute("spool"), SharedRoutines.ToDateTime(job.GetAttribute("date")), due != "", SharedRoutines.ToDateTime(due),
+                SharedRoutines.ToBoolean(job.GetAttribute("inc_subs")), SharedRoutines.ToBoolean(job.GetAttribute("epick")), job.InnerText,
+                SharedRoutines.ToBoolean(job.GetAttribute("only_subs")), job.GetAttribute("printer"), SharedRoutines.ToBoolean(job.GetAttribute("releasedues")),
+                job.GetAttribute("groupstyle"), false, OrderProcess.MANUAL);
+            if (documents == 0)
+            {
+                throw new InvalidOperationException(string.Format("No order was released: the criteria select no active order to release ({0}).", job.InnerText));
+            }
+            return string.Format("{0} document(s) released{1}.", documents, ok ? "" : "; some orders were not (see the release errors)");
+        }
+
+        /// <summary>The production job screen's reminders (REMIND: leadnumber leadtype before the work start) and overdue task notices (NOTIFY: body).</summary>
+        private static string RemindProduction(XmlElement job)
+        {
+            Production production = new Production();
+            List<string> done = new List<string>();
+            XmlElement remind = (XmlElement)job.SelectSingleNode("REMIND"), notify = (XmlElement)job.SelectSingleNode("NOTIFY");
+            if (remind != null)
+            {
+                int lead = SharedRoutines.ToInteger(remind.GetAttribute("leadnumber"));
+                string unit = remind.GetAttribute("leadtype");
+                DateTime day = unit == "Months" ? DateTime.Today.AddMonths(lead) : DateTime.Today.AddDays(unit == "Weeks" ? 7 * lead : lead);
+                done.Add(production.MailTaskPersonnel(false, day, ""));
+            }
+            if (notify != null)
+            {
+                done.Add(production.MailTaskPersonnel(true, DateTime.Today, notify.GetAttribute("body")));
+            }
+            return string.Join(" ", done);
+        }
+
+        /// <summary>The CRM workflow action the transition editor scheduled, run on the gadget's records as it runs it when not scheduled.</summary>
+        private static string RunCrmAction(string contents, string gadgetType)
+        {
+            if (!new CRM_Handler().ExecuteCRMActions(contents, gadgetType))
+            {
+                throw new InvalidOperationException("The CRM action was not done on every record (see the error log).");
+            }
+            return "The CRM action was done on the records.";
+        }
+
+        /// <summary>The element of the job's root named (an error saying the job lacks it when it does not exist).</summary>
+        private static XmlElement Element(XmlDocument doc, string name)
+        {
+            XmlElement element = (XmlElement)doc.DocumentElement.SelectSingleNode(name);
+            if (element == null) { throw new InvalidOperationException(string.Format("The job's contents have no {0}.", name)); }
+            return element;
         }
 
         private static string Text(XmlElement parent, string name)

@@ -148,6 +148,31 @@ namespace Utilities
             return Execute("UPDATE [Prod_Tasks] SET [SnoozeTime] = @p0 WHERE [CompanyRecNo] = @p1 AND [TaskID] = @p2", DateOrNull(snoozeDateTime), Company, id ?? "") > 0;
         }
 
+        /// <summary>
+        /// E-mails each person (the account Prod_Tasks.Personnel names) their outstanding project tasks: those overdue (to
+        /// finish before the day) with the message given, else those whose work starts on the day. What was sent; the people
+        /// with no valid e-mail address are logged.
+        /// </summary>
+        public string MailTaskPersonnel(bool overdue, DateTime day, string message)
+        {
+            DataTable tasks = Rows("SELECT [Personnel], [Task], [ProjectCode], [WorkStart], [ExpectedFinish], (SELECT d.[Email] FROM [Dealers] d WHERE d.[CompanyRecNo] = @p0 " +
+                "AND d.[Code] = [Personnel] LIMIT 1) AS [Email] FROM [Prod_Tasks] WHERE [CompanyRecNo] = @p0 AND [SchedType] <> @p1 AND IFNULL([Personnel], '') <> '' AND " + _outstanding +
+                (overdue ? " AND IFNULL([ExpectedFinish], [WorkStart]) < @p2" : " AND DATE([WorkStart]) = @p2") + " ORDER BY [Personnel], [WorkStart]", Company, _toDo, day.Date);
+            int sent = 0;
+            List<string> unknown = new List<string>();
+            foreach (var person in tasks.Rows.Cast<DataRow>().GroupBy(r => Text(r["Personnel"])))
+            {
+                string email = Text(person.First()["Email"]);
+                string list = string.Join("<br/>", person.Select(r => string.Format("{0} [{1}]: {2:d} to {3:d}", r["Task"], r["ProjectCode"], r["WorkStart"], r["ExpectedFinish"])));
+                if (EmailWeb.isValidEmail(email) && new EmailWeb().Send(email, "", "", overdue ? "Overdue tasks" : string.Format("Tasks starting on {0:d}", day),
+                    (message ?? "") + "<br/><br/>" + list, true, null)) { sent++; }
+                else { unknown.Add(person.Key); }
+            }
+            if (unknown.Count > 0) { ErrorLogger.LogError(string.Format("No task e-mail reached {0} (no valid e-mail address, or not sent).", string.Join(", ", unknown))); }
+            return string.Format("{0} of {1} task(s) e-mailed to {2} person(s){3}.", overdue ? "Overdue notices" : "Reminders", tasks.Rows.Count, sent,
+                unknown.Count > 0 ? ", not to " + string.Join(", ", unknown) : "");
+        }
+
         #endregion
 
         #region Time sheets
