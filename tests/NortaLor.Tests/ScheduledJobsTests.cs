@@ -80,8 +80,9 @@ namespace NortaLor.Tests
             Harness.Sql("INSERT INTO [Sales_Trans] ([CompanyRecNo], [Account], [Stock_Code], [Stock_Qty], [FX_Amount], [Year], [Period], [Date]) VALUES " +
                 "(@p0, 'A1', 'T1', 2, 20, 2026, 1, '2026-01-10'), (@p0, 'B2', 'T1', 1, 10, 2026, 2, '2026-02-10')", Company);
             Harness.Sql("INSERT INTO [Campaign] ([CompanyRecNo], [Title]) VALUES (@p0, 'SPRING')", Company);
-            string letter = Path.Combine(Path.GetTempPath(), "spring-letter-3001.htm");
-            File.WriteAllText(letter, "<p>Dear «Company» of <<Town>>, our spring list is out.</p>");
+            // A report letter: each account's is exported as a PDF and sent with the body.
+            string letter = Path.Combine(Path.GetTempPath(), "spring-letter-3001.rpt");
+            File.WriteAllText(letter, "<Report><Table Name=\"Dealers\" Location=\"Dealers\"/></Report>");
 
             // Marketing: the customers who bought the title, to the mail merge.
             Harness.Call(main, "btnMarket_Click", null, EventArgs.Empty);
@@ -102,6 +103,7 @@ namespace NortaLor.Tests
                 Harness.Field<EntryPack>(merger, "txtTemplate").Value = letter;
                 Harness.Field<EntryPack>(merger, "txtSubject").Value = "Spring news for «Company»";
                 Harness.Field<EntryPack>(merger, "cboCampaign").Value = "SPRING";
+                Harness.Field<EntryPack>(merger, "txtBody").Value = "Dear «Company» of <<Town>>, our spring list is attached.";
                 var tabs = Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(merger, "tabMerger");
                 tabs.Tabs[1].Selected = true;
                 // Next, answered Yes: the session is saved and its job run straight away; the progress page follows it.
@@ -113,8 +115,8 @@ namespace NortaLor.Tests
 
             Assert.Contains("2/2 Emails were sent.", progress);
             string[] mails = Mails(since);
-            Assert.Contains(mails, m => m.Contains("alpha@example.com") && m.Contains("Spring news for Alpha Books") && m.Contains("Dear Alpha Books of Leeds"));
-            Assert.Contains(mails, m => m.Contains("beta@example.com") && m.Contains("Dear Beta Shop of York"));
+            Assert.Contains(mails, m => m.Contains("alpha@example.com") && m.Contains("Spring news for Alpha Books") && m.Contains("Dear Alpha Books of Leeds") && m.Contains("_A1.pdf"));
+            Assert.Contains(mails, m => m.Contains("beta@example.com") && m.Contains("Dear Beta Shop of York") && m.Contains("_B2.pdf"));
             Assert.Equal(2L, Convert.ToInt64(Harness.Value("SELECT COUNT(*) FROM [MailMergeActivities] WHERE [CompanyRecNo] = @p0 AND [SentDate] IS NOT NULL AND [FinishDate] IS NOT NULL", Company)));
             // Its job, to be deleted once run, is gone.
             Assert.Equal(0L, Convert.ToInt64(Harness.Value("SELECT COUNT(*) FROM [Sched_Jobs] WHERE [CompanyRecNo] = @p0", Company)));

@@ -270,6 +270,7 @@ namespace Utilities
             {
                 done.Add(production.MailTaskPersonnel(true, DateTime.Today, notify.GetAttribute("body")));
             }
+            if (done.Count == 0) { throw new InvalidOperationException("The job's contents have no REMIND nor NOTIFY."); }
             return string.Join(" ", done);
         }
 

@@ -61,10 +61,11 @@ namespace Utilities
 
         /// <summary>
         /// Runs a saved session (the scheduler's MAILMERGER job, &lt;MAILMERGER session="..." /&gt;): the session's letter is
-        /// merged with each of its accounts (Dealers) and written to the mail-merge folder, then e-mailed to the account's
-        /// address with the session's subject and attached files (the letter itself is the body; when the session has a body,
-        /// that body is sent and the letter attached). Each activity keeps when it started, was sent and finished, and why it
-        /// was not sent; each account mailed is recorded for the session's campaign. Returns what was done.
+        /// merged with each of its accounts (Dealers) and written to the mail-merge folder (a report letter, .rpt, is exported
+        /// as the account's PDF), then e-mailed to the account's address with the session's subject and attached files (the
+        /// letter itself is the body; when the session has a body, that body is sent and the letter attached). Each activity
+        /// keeps when it started, was sent and finished, and why it was not sent; a letter that can not be read finishes them
+        /// all unsent. Each account mailed is recorded for the session's campaign. Returns what was done.
         /// </summary>
         public string RunMailMergeSession(string sessionID)
         {
@@ -75,11 +76,15 @@ namespace Utilities
             }
             DataRow s = session.Rows[0];
             string templateFile = Convert.ToString(s["TemplateFile"]), body = Convert.ToString(s["Body"]), campaign = Convert.ToString(s["Campaign"]);
-            if (!File.Exists(templateFile) || templateFile.EndsWith(".rpt", StringComparison.OrdinalIgnoreCase))
+            if (!File.Exists(templateFile))
             {
-                throw new InvalidOperationException(string.Format("The mail-merge letter '{0}' can not be read (a text, HTML or RTF file is needed).", templateFile));
+                string why = string.Format("The mail-merge letter '{0}' can not be read.", templateFile);
+                SharedRoutines.MainExecute("UPDATE [MailMergeActivities] SET [StartDate] = NOW(), [FinishDate] = NOW(), [Remarks] = @p2 WHERE [CompanyRecNo] = @p0 AND [SessionID] = @p1",
+                    Company, sessionID, why);
+                throw new InvalidOperationException(why);
             }
-            string template = File.ReadAllText(templateFile), extension = Path.GetExtension(templateFile);
+            bool report = templateFile.EndsWith(".rpt", StringComparison.OrdinalIgnoreCase);
+            string template = report ? "" : File.ReadAllText(templateFile), extension = report ? ".pdf" : Path.GetExtension(templateFile);
             bool html = extension.StartsWith(".htm", StringComparison.OrdinalIgnoreCase);
             string[] attached = Convert.ToString(s["Attachments"]).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(f => f.Trim()).ToArray();
             int sent = 0, total = 0;
@@ -102,7 +107,8 @@ namespace Utilities
                         string letter = MailMerge.MergeText(template, fields);
                         string file = Path.Combine(SharedRoutines.MailMergePath, string.Format("{0}_{1}{2}", sessionID,
                             string.Concat(account.Select(ch => Path.GetInvalidFileNameChars().Contains(ch) ? '_' : ch)), extension));
-                        File.WriteAllText(file, letter);
+                        if (report) { new DocumentViewer { ReportSource = templateFile }.ExportToPDF(file, string.Format("{{Dealers.Code}} = '{0}'", account.Replace("'", "''"))); }
+                        else { File.WriteAllText(file, letter); }
                         string to = fields["Email"];
                         if (!EmailWeb.isValidEmail(to))
                         {
