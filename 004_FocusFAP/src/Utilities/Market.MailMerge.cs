@@ -64,7 +64,8 @@ namespace Utilities
         /// merged with each of its accounts (Dealers) and written to the mail-merge folder (a report letter, .rpt, is exported
         /// as the account's PDF), then e-mailed to the account's address with the session's subject and attached files (the
         /// letter itself is the body; when the session has a body, that body is sent and the letter attached). Each activity
-        /// keeps when it started, was sent and finished, and why it was not sent; a letter that can not be read finishes them
+        /// keeps when it started, was sent and finished, and why it was not sent; the mails go out in bulks of the company's
+        /// bulk size, each bulk the bulk interval (minutes) after the last. A letter that can not be read finishes the activities
         /// all unsent. Each account mailed is recorded for the session's campaign. Returns what was done.
         /// </summary>
         public string RunMailMergeSession(string sessionID)
@@ -88,9 +89,11 @@ namespace Utilities
             bool html = extension.StartsWith(".htm", StringComparison.OrdinalIgnoreCase);
             string[] attached = Convert.ToString(s["Attachments"]).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(f => f.Trim()).ToArray();
             int sent = 0, total = 0;
+            Focus.FAP.Utilities.Models.BulkEmailOptions bulk = SharedRoutines.GetBulkEmailOptions();
             foreach (DataRow activity in GetMailMergeSessionActivities(sessionID).Tables[0].Rows)
             {
                 string account = Convert.ToString(activity["AccountCode"]);
+                if (bulk.BulkSize > 0 && total > 0 && total % bulk.BulkSize == 0) { System.Threading.Thread.Sleep(TimeSpan.FromMinutes(bulk.BulkInterval)); }
                 total++;
                 SharedRoutines.MainExecute("UPDATE [MailMergeActivities] SET [StartDate] = NOW() WHERE [CompanyRecNo] = @p0 AND [SessionID] = @p1 AND [AccountCode] = @p2", Company, sessionID, account);
                 string remarks = "";
