@@ -5023,3 +5023,5 @@ CREATE TABLE IF NOT EXISTS [DM_QueryStore] (
   [SavedBy] VARCHAR(255) NULL DEFAULT '',
   [SavedDate] DATETIME NULL
 );
+-- A series title's blurb (the product details page's series blurb), kept with its SeriesTitle code.
+ALTER TABLE [MiscCodes] ADD COLUMN IF NOT EXISTS [Blurb_RTF] LONGTEXT NULL;

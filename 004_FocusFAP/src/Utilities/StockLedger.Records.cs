@@ -179,6 +179,24 @@ namespace Utilities
                 "WHERE [StockCode] = @p0 AND [CompanyRecNo] = @p1 ORDER BY [Revw_Date] DESC", StkText(txtCode), StkCompany));
         }
 
+        /// <summary>The blurb of the series title (kept with its SeriesTitle code, MiscCodes.Blurb_RTF), "" for none.</summary>
+        public string getSeriesBlurb(string seriesCode)
+        {
+            return StkText(SharedRoutines.MainValue("SELECT [Blurb_RTF] FROM [MiscCodes] WHERE [CompanyRecNo] = @p0 AND [Type] = @p1 AND [Description] = @p2 LIMIT 1",
+                StkCompany, (int)MiscCodeTypes.SeriesTitle, StkText(seriesCode)));
+        }
+
+        /// <summary>Keeps the blurb with the series title's code.</summary>
+        public bool UpdateSeriesBlurb(string seriesCode, string blurbRTF)
+        {
+            QueryHandler qh = new QueryHandler("MiscCodes", QueryType.Update);
+            qh.AddParameter("Blurb_RTF", blurbRTF ?? "", FieldType.Text);
+            qh.AddWhereClause(Relation.None, "CompanyRecNo", Condition.Equals, StkCompany, FieldType.Integer);
+            qh.AddWhereClause(Relation.And, "Type", Condition.Equals, (int)MiscCodeTypes.SeriesTitle, FieldType.Integer);
+            qh.AddWhereClause(Relation.And, "Description", Condition.Equals, StkText(seriesCode));
+            return DATABASE.ExecuteQuery(qh);
+        }
+
         #endregion
 
         #region Sales analysis
