@@ -49,8 +49,8 @@ namespace NortaLor
         protected static EntryPack Entry(string field, string label, EntryType type)
         {
             bool memo = type == EntryType.MultiLineText;
-            return new EntryPack { DataFieldName = field, LabelText = label, FieldType = type, Width = 460, Height = memo ? 140 : 22, MaximumLength = memo ? 0 : 255,
-                DataFieldType = EntryTypeKinds.KindOf(type) == EntryKind.CheckBox ? FocusFAPInterfaces.FieldType.Boolean : FocusFAPInterfaces.FieldType.Text };
+            return new EntryPack { DataFieldName = field, LabelText = label, FieldType = type, EditorLeftMargin = 120, Width = 480, Height = memo ? 140 : 22,
+                MaximumLength = memo ? 0 : 255, DataFieldType = EntryTypeKinds.KindOf(type) == EntryKind.CheckBox ? FocusFAPInterfaces.FieldType.Boolean : FocusFAPInterfaces.FieldType.Text };
         }
 
         internal event EventHandler ValueChanged;
