@@ -5032,3 +5032,5 @@ CREATE TABLE IF NOT EXISTS [Prod_Documents] (
   [Description] VARCHAR(255) NULL DEFAULT '',
   KEY ix_Prod_Documents ([CompanyRecNo], [StockCode](100))
 );
+-- A series title's blurb (the product details page's series blurb), kept with its SeriesTitle code.
+ALTER TABLE [MiscCodes] ADD COLUMN IF NOT EXISTS [Blurb_RTF] LONGTEXT NULL;
