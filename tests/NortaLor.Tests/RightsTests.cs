@@ -195,13 +195,21 @@ namespace NortaLor.Tests
         [Fact]
         public void RightsTypesQuickInputAndChaseLetters()
         {
+            long log = Harness.LogLength();
             Link("right_types");
             Control types = Tab<Rights_Types>();
             if (Harness.Field<Record_Updater>(types, "record_Updater1").Datasource == null) { rights.ReLoadRecord(); }
-            DataSet codes = Harness.Field<Record_Updater>(types, "record_Updater1").Datasource;
-            codes.Tables[0].Rows.Add("AUDIO", "Audio rights", "");
+            // Typed into the grid's new row.
+            DataGridView grid = Harness.Field<DataGridView>(Harness.Field<Record_Updater>(types, "record_Updater1"), "_grid");
+            foreach (string[] cell in new[] { new[] { "RCode", "AUDIO" }, new[] { "Description", "Audio rights" } })
+            {
+                grid.CurrentCell = grid[cell[0], grid.Rows.Count - (cell[0] == "RCode" ? 1 : 2)];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = cell[1];
+                grid.EndEdit();
+            }
             Assert.True(((Uniformity)types).SaveRecord());
-            Assert.Equal("AUDIO TRANS", string.Join(" ", Harness.Rows("SELECT [RCode] FROM [RightsReg] WHERE [CompanyRecNo] = @p0 ORDER BY [RCode]", Company).Rows.Cast<DataRow>().Select(r => r[0])));
+            Assert.Equal("AUDIO:Audio rights TRANS:Translation", string.Join(" ", Harness.Rows("SELECT CONCAT([RCode], ':', [Description]) FROM [RightsReg] WHERE [CompanyRecNo] = @p0 ORDER BY [RCode]", Company).Rows.Cast<DataRow>().Select(r => r[0])));
 
             // Quick input of an interest of a licensee in the rights allowed on a title.
             new Rights().InsertRightsAllowed("T2", "TRANS", "FR", "FR", "", "");
@@ -220,13 +228,20 @@ namespace NortaLor.Tests
             // Chase letters: the contracts whose advance is unpaid, mail-merged from their accounts.
             Harness.Sql("UPDATE [Rights_Titles] SET [IsConfirmed] = 1 WHERE [CompanyRecNo] = @p0", Company);
             Harness.Call(rights, "CheckForDues_All");
+            Harness.Sql("INSERT INTO [Campaign] ([CompanyRecNo], [Title]) VALUES (@p0, 'CHASE')", Company);
             Assert.Equal("\"Advances and Fees Due\" Accounts (1)", Tree.getNodeLabel("Due_0"));
             Harness.WhileModal("Mail-merge AdvancesAndFees", f =>
             {
                 Control merger = Descendants(f).First(c => c.GetType().Name == "MailMergerWord");
-                string criteria = (string)merger.GetType().GetProperty("RecordCriteria", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(merger);
-                Assert.Equal("LIC2", Harness.Value("SELECT DISTINCT Dealers.Code FROM Dealers INNER JOIN Rights_Titles ON Dealers.Code = Rights_Titles.Acct_Code WHERE " + criteria));
+                // The letter, subject and campaign given, Next lists the accounts to write to.
+                Harness.Field<EntryPack>(merger, "txtTemplate").Value = "chase.htm";
+                Harness.Field<EntryPack>(merger, "txtSubject").Value = "Advance due";
+                Harness.Field<EntryPack>(merger, "cboCampaign").Value = "CHASE";
+                Harness.Field<Button>(Harness.Field<WizardEx>(merger, "wizardEx1"), "_next").PerformClick();
+                Assert.Equal(new[] { "LIC2" }, Harness.Field<Infragistics.Win.UltraWinListView.UltraListView>(merger, "grdAccts").Items.Select(i => i.Text));
             }, () => Link("Due_0"));
+            string logged = Harness.LoggedSince(log);
+            Assert.True(!logged.Contains("column") && !logged.Contains("Exception"), logged);
 
             // The rights customers open in the main window's account window, limited to rights accounts.
             Link("rights_dealers");

@@ -324,11 +324,13 @@ namespace NortaLor.Views
                 if (ds.Tables.Count > 0)
                     if (ds.Tables[0].Rows.Count > 0)
                     {
+                        // With a join, the fields carry the "Dealers_" prefix SelectedFields gives them.
+                        string prefix = ds.Tables[0].Columns.Contains("Code") ? "" : "Dealers_";
                         foreach (DataRow row in ds.Tables[0].Rows)
                         {
-                            var itm = grdAccts.Items.Add("", row["Code"].ToString());
-                            itm.SubItems[0].Value = row["Company"].ToString();
-                            itm.SubItems[1].Value = row["Email"].ToString();
+                            var itm = grdAccts.Items.Add("", row[prefix + "Code"].ToString());
+                            itm.SubItems[0].Value = row[prefix + "Company"].ToString();
+                            itm.SubItems[1].Value = row[prefix + "Email"].ToString();
                             // Every loaded account starts ticked.
                             itm.CheckState = System.Windows.Forms.CheckState.Checked;
                         }
@@ -353,9 +355,8 @@ namespace NortaLor.Views
                     var table = RecordTable;
                     var srcFilter = RecordCriteria;
 
-                    // With a join, the email column name takes the same "Dealers_" prefix the
-                    // joined fields are given in SelectedFields.
-                    var emailFld = table.ToLowerInvariant().IndexOf("inner join") > 0 ? "Dealers_" + EmailField : EmailField;
+                    // With a join, the email column is named with its table, Dealers.
+                    var emailFld = table.ToLowerInvariant().IndexOf("inner join") > 0 ? "Dealers." + EmailField : EmailField;
 
                     // The where clause is always present from here on, so the " where " checks
                     // below always append " and ". Example: Select Code, Company, Email from

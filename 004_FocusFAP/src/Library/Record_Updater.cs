@@ -14,7 +14,9 @@ namespace Library
     public class Record_Updater : UserControl
     {
         private readonly Label _title = new Label { Dock = DockStyle.Top, Height = 20, Font = new Font(SystemFonts.DefaultFont, FontStyle.Bold) };
-        private readonly DataGridView _grid = new DataGridView { Dock = DockStyle.Fill, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, BackgroundColor = SystemColors.Window };
+        // The grid's own new row is off: Mono's adds a blank row to bound data as it is entered (and can throw); a blank
+        // line at the end of the rows stands for it.
+        private readonly DataGridView _grid = new DataGridView { Dock = DockStyle.Fill, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, BackgroundColor = SystemColors.Window, AllowUserToAddRows = false };
         private DataSet _data;
 
         public Record_Updater()
@@ -23,7 +25,11 @@ namespace Library
             Controls.Add(_grid);
             Controls.Add(_title);
             _grid.DataError += (s, e) => e.ThrowException = false;
-            _grid.CellValueChanged += (s, e) => EntryModified?.Invoke(this, EventArgs.Empty);
+            _grid.CellValueChanged += (s, e) =>
+            {
+                if (e.RowIndex == _grid.Rows.Count - 1 && !Blank(_data.Tables[0].Rows[_data.Tables[0].Rows.Count - 1])) { _data.Tables[0].Rows.Add(); }
+                EntryModified?.Invoke(this, EventArgs.Empty);
+            };
             _grid.UserDeletedRow += (s, e) => EntryModified?.Invoke(this, EventArgs.Empty);
             _grid.DataBindingComplete += (s, e) =>
             {
@@ -40,15 +46,29 @@ namespace Library
         /// <summary>The saved layout of the grid (kept for the owner).</summary>
         public string OperationLayoutXML { get; set; } = "";
 
-        /// <summary>The rows edited (edits in progress committed when read).</summary>
+        /// <summary>The rows edited (edits in progress committed when read), without the blank line for a new row.</summary>
         public DataSet Datasource
         {
-            get { _grid.EndEdit(); return _data; }
+            get
+            {
+                _grid.EndEdit();
+                if (_data == null || _data.Tables.Count == 0) { return _data; }
+                ((CurrencyManager)_grid.BindingContext[_grid.DataSource]).EndCurrentEdit();
+                DataSet data = _data.Copy();
+                foreach (DataRow row in data.Tables[0].Rows.Cast<DataRow>().Where(Blank).ToArray()) { data.Tables[0].Rows.Remove(row); }
+                return data;
+            }
             set
             {
                 _data = value;
+                if (_data != null && _data.Tables.Count > 0) { _data.Tables[0].Rows.Add(); }
                 _grid.DataSource = _data != null && _data.Tables.Count > 0 ? _data.Tables[0] : null;
             }
+        }
+
+        private static bool Blank(DataRow row)
+        {
+            return row.ItemArray.All(v => string.IsNullOrWhiteSpace(Convert.ToString(v)));
         }
     }
 }
