@@ -173,12 +173,13 @@ namespace NortaLor.Tests
         }
 
         /// <summary>Runs the wizard of the electronic stock-take popup on the folder's files, answering yes.</summary>
-        private string[] RunStockTakeFiles(string handler, string title, string folder)
+        /// <summary>Posts every file of the folder (of the one the wizard offers when none is given).</summary>
+        private string[] RunStockTakeFiles(string handler, string title, string folder = null)
         {
             return Harness.Answering("Yes", () => Harness.WhileModal(title, f =>
             {
                 Control take = All(f).First(c => c.GetType().Name == "StockTake_e");
-                Harness.Field<EntryPack>(take, "cboFolder").Value = folder;
+                if (folder != null) { Harness.Field<EntryPack>(take, "cboFolder").Value = folder; }
                 DevComponents.DotNetBar.Wizard wizard = Harness.Field<DevComponents.DotNetBar.Wizard>(take, "wizard1");
                 wizard.NavigateNext();
                 CheckedListBox files = Harness.Field<CheckedListBox>(Harness.Field<FileListBox>(take, "fileListBox1"), "_list");
@@ -192,15 +193,20 @@ namespace NortaLor.Tests
         public void StockTakeFileIsPostedAndRenamed()
         {
             Stock("BK1", "MAIN", 70);
-            string folder = Path.Combine(Path.GetTempPath(), "stocktake-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            File.WriteAllLines(Path.Combine(folder, "count.csv"), new[] { "9780306406157,50", "\"978-1861972712\",30", "9999999999999,5" });
-            string[] said = RunStockTakeFiles("btnStockTake_e_Click", "Electronic Stock-Take", folder);
+            // A file in the folder the wizard offers (Stock Take, in capitals), renamed once posted.
+            string offered = Utilities.SharedRoutines.StockTakePath;
+            File.WriteAllLines(Path.Combine(offered, "Count.csv"), new[] { "9780306406157,50", "\"978-1861972712\",30", "9999999999999,5" });
+            long log = Harness.LogLength();
+            string[] said = RunStockTakeFiles("btnStockTake_e_Click", "Electronic Stock-Take");
             Assert.Equal(50, Qty("BK1", "MAIN"));
             Assert.Equal(30, Qty("BK2", "MAIN"));
             Assert.Contains(said, t => t.Contains("1 invalid line(s) found."));
             Assert.Contains(said, t => t.Contains("Successfully processed 2 line(s)."));
-            Assert.True(File.Exists(Path.Combine(folder, "count.old")));
+            Assert.Equal(new[] { "count.old" }, Directory.GetFiles(offered).Select(Path.GetFileName));
+            File.Delete(Path.Combine(offered, "count.old"));
+            Assert.DoesNotContain("Exception", Harness.LoggedSince(log));
+            string folder = Path.Combine(Path.GetTempPath(), "stocktake-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
             // An adjustment file adds its (signed) quantities instead.
             File.WriteAllLines(Path.Combine(folder, "adjust.csv"), new[] { "9780306406157,-5", "9781861972712,2" });
             RunStockTakeFiles("btneAdjust_Click", "Electronic Stock Adjustment", folder);
@@ -209,20 +215,16 @@ namespace NortaLor.Tests
             Directory.Delete(folder, true);
         }
 
-        /// <summary>
-        /// Saves the consignment. The note it then prints needs its report file, which this company has not set: the print
-        /// stops there, and the lines the screen clears after printing are cleared here.
-        /// </summary>
-        private static void SaveAndPrint(Control screen)
-        {
-            try { Save(screen); } catch (FileNotFoundException) { Harness.Field<TreeRecorder>(screen, "mrTransactions").ClearRows(); }
-        }
-
         [Fact]
         public void ConsignmentIsSentAndItsDuesSentLater()
         {
             Stock("BK1", "MAIN", 90);
             Stock("BK2", "MAIN", 5);
+            // The consignment note is printed on the invoices' layout.
+            string report = Path.Combine(Path.GetTempPath(), "consignment-" + Guid.NewGuid().ToString("N") + ".rpt");
+            File.WriteAllText(report, "<Report><Table Name=\"Invoice_Head\" Location=\"Invoice_Head\"/></Report>");
+            Sql("INSERT INTO [SOP_Prefers] ([CompanyRecNo], [INV_Doc]) VALUES (@p0, @p1)", Company, report);
+            int printed = Harness.PrintedPages();
             Control consign = Open("btnConsSend_Click", "StockTransfer");
             Assert.Contains("Consignment", Harness.Windows(main));
             StockPanel panel = Harness.Field<StockPanel>(consign, "jPanel");
@@ -234,7 +236,9 @@ namespace NortaLor.Tests
             Type(lines, 0, 2, "10");
             Type(lines, 1, 0, "BK2");
             Type(lines, 1, 2, "8");
-            SaveAndPrint(consign);
+            Save(consign);
+            Assert.Equal(printed + 1, Harness.PrintedPages(printed));
+            Assert.Equal(0, lines.RowCount);
             Assert.Equal(80, Qty("BK1", "MAIN"));
             Assert.Equal(10, Qty("BK1", "CONS"));
             Assert.Equal(5, Qty("BK2", "MAIN"));
@@ -254,7 +258,7 @@ namespace NortaLor.Tests
             }, () => Harness.Call(consign, "jPanel_LoadDuesRequested", panel, EventArgs.Empty));
             Assert.Equal("BK2", lines.getRowValue(0, 0));
             Assert.Equal("8", Convert.ToString(lines.getRowValue(0, 2)));
-            SaveAndPrint(consign);
+            Save(consign);
             Assert.Equal(8, Qty("BK2", "CONS"));
             Assert.Equal(true, Value("SELECT [Delivered] FROM [Consign_Dues] WHERE [CompanyRecNo] = @p0 AND [Stock_Code] = 'BK2'", Company));
         }
@@ -263,6 +267,8 @@ namespace NortaLor.Tests
         public void ConsignmentSalesImportRaisesTheInvoiceAndCreditNote()
         {
             Stock("BK1", "CONS", 10);
+            // An order release has raised credit note 1.
+            Sql("INSERT INTO [RefNumbers] ([CompanyRecNo], [RefType], [LastNo]) VALUES (@p0, 'SalesCredit', 1)", Company);
             string folder = Path.Combine(Path.GetTempPath(), "consign-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             File.WriteAllLines(Path.Combine(folder, "sales.csv"), new[] { "ISBN,Quantity,Price", "9780306406157,3,9.99", "9780306406157,-1,9.99", "9990000000000,2,5" });
@@ -290,7 +296,7 @@ namespace NortaLor.Tests
             }, () => Harness.Call(main, "btnConsImport_Click", main, EventArgs.Empty)));
             Assert.Equal(8, Qty("BK1", "CONS"));
             Assert.Equal(3, Value("SELECT [Qty] FROM [Invoice_Details] WHERE [CompanyRecNo] = @p0 AND [DocType] = 0 AND [Inv_No] = 1", Company));
-            Assert.Equal(1, Value("SELECT [Qty] FROM [Invoice_Details] WHERE [CompanyRecNo] = @p0 AND [DocType] = 2 AND [Inv_No] = 1", Company));
+            Assert.Equal(1, Value("SELECT [Qty] FROM [Invoice_Details] WHERE [CompanyRecNo] = @p0 AND [DocType] = 2 AND [Inv_No] = 2", Company));
             Assert.Equal(29.97m, Value("SELECT [FX_Total] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [DocType] = 1 AND [Type] = 1 AND [Account] = 'CON1'", Company));
             Assert.Equal(9.99m, Value("SELECT [FX_Total] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [DocType] = 2 AND [Type] = 1 AND [Account] = 'CON1'", Company));
             // The imported file is renamed in the background, out of the list of files to import.

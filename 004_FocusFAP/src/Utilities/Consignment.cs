@@ -138,7 +138,7 @@ namespace Utilities
             }
             ProcessStart?.Invoke(this, new Tupple("", "Posting consignment sales..."));
             List<QueryHandler> qhs = new List<QueryHandler>();
-            long creditNo = returned.Count == 0 ? 0 : SharedRoutines.getNextReference(ReferenceTypes.Credit_Note, true);
+            long creditNo = returned.Count == 0 ? 0 : SharedRoutines.getNextReference(ReferenceTypes.SalesCredit, true);
             long invoiceNo = sold.Count == 0 ? 0 : SharedRoutines.getNextReference(ReferenceTypes.INVOICES, true);
             DateTime date = ACCOUNT.TransactionDate;
             if (returned.Count > 0) { FillDocument(qhs, CreditDoc, creditNo, returned, txtCode, cboLocation, booleanValue, cboTaxCode, date); }

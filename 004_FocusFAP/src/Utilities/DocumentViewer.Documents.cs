@@ -23,7 +23,7 @@ namespace Utilities
         /// ("" when none): royalty statements OtherPrefers' STMT_Doc or MultiTitleRoyDoc, customer statements
         /// Sales_Prefers.STMT_Doc, sales receipts Sales_Prefers.ReceiptDoc, supplier statements Purch_Prefers.STMT_Doc, remittance
         /// cheques Purch_Prefers.Cheq_Doc, purchase orders Purch_Prefers.POP_Doc, sales documents the sales order preferences'
-        /// file of their kind (SOP_Prefers).
+        /// file of their kind (SOP_Prefers; consignment notes the invoices' INV_Doc).
         /// </summary>
         public string ReportSource
         {
@@ -59,7 +59,8 @@ namespace Utilities
                     case DocumentTypes.Invoice:
                     case DocumentTypes.INVOICE:
                     case DocumentTypes.FAP_INVOICE:
-                    case DocumentTypes.DLTypeInvoice: return "INV_Doc";
+                    case DocumentTypes.DLTypeInvoice:
+                    case DocumentTypes.AuthConsignment: return "INV_Doc";
                     case DocumentTypes.CRNOTE:
                     case DocumentTypes.DLTypeCreditNote: return "CRE_Doc";
                     case DocumentTypes.ProformaInvoice: return "PRO_Doc";
@@ -75,12 +76,13 @@ namespace Utilities
         /// <summary>The Invoice_Head type of the documents when their document type does not give it (picking notes, 8).</summary>
         internal int SalesHeadType { get; set; }
 
-        /// <summary>The Invoice_Head type of a sales document type (1 invoice, 2 credit note, 3 proforma, 5 acknowledgement, 7 delivery note); 0 for other documents.</summary>
+        /// <summary>The Invoice_Head type of a sales document type (1 invoice, 2 credit note, 3 proforma, 4 consignment, 5 acknowledgement, 7 delivery note); 0 for other documents.</summary>
         private int SalesDocumentHeadType
         {
             get
             {
                 if (SalesHeadType > 0) { return SalesHeadType; }
+                if (DocumentType == DocumentTypes.AuthConsignment) { return 4; }
                 switch (SalesDocumentField)
                 {
                     case "INV_Doc": return 1;

@@ -174,6 +174,9 @@ namespace Utilities
         {
             try
             {
+                // Windows' names ignore case: a new name in the file's folder, its case aside, is put in that folder.
+                string folder = Path.GetDirectoryName(fileName);
+                if (string.Equals(Path.GetDirectoryName(newFileName), folder, StringComparison.OrdinalIgnoreCase)) { newFileName = Path.Combine(folder, Path.GetFileName(newFileName)); }
                 if (!string.Equals(fileName, newFileName, StringComparison.Ordinal)) { File.Move(fileName, newFileName); }
                 return true;
             }
