@@ -224,16 +224,27 @@ namespace NortaLor.Tests
             PostLedger("Sales_Trans", "P001", asAt);
             Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [AcctType], [BizRelate]) VALUES (@p0, 'P002', 'Other Ltd', 'SL', 0)", Co);
             Sql("INSERT INTO [DealerAccts] ([CompanyRecNo], [Code], [Name], [AcctType]) VALUES (@p0, 'P002', 'Other Ltd', 'SL')", Co);
+            long log = Harness.LogLength();
             Call(main, "btnSL_Profile_Click", null, EventArgs.Empty);
             Assert.Contains("Sales Profile", Harness.Windows(main));
             Control profile = Screen("DealerProfile");
             profile.GetType().GetProperty("AccountCode").SetValue(profile, "P001");
+            // The side panel's label shows its markup as text; no filter was chosen, so none is applied.
+            Assert.Equal(Environment.NewLine + "\u00a0\u00a0\u00a0Account Code:", Field<Control>(Field<DevComponents.DotNetBar.LabelItem>(profile, "labelItem1"), "View").Text);
+            Assert.DoesNotContain("recordFinder1", Harness.LoggedSince(log));
 
             Assert.Equal("130.00", Field<DevComponents.DotNetBar.LabelItem>(profile, "lblBal_SL").Text.Trim());
             // Every document (the profile opens on those not yet settled).
             Field<DevComponents.DotNetBar.CheckBoxItem>(profile, "chkOSonly").Checked = false;
             DataTable rows = Field<GridReport>(profile, "grdTrans").DataSource.Tables[0];
             Assert.Equal(new[] { "R01", "1002", "1001" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["Reference"]));
+            // A filter chosen in the filter box applies.
+            Library.RecordFinder filter = Field<Library.RecordFinder>(profile, "txtFilter");
+            filter.Value = "t.[DocType] = 3";
+            filter.RaiseItemSelectionEvent();
+            Assert.Equal(new[] { "R01" }, Field<GridReport>(profile, "grdTrans").DataSource.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["Reference"]));
+            filter.Value = "";
+            filter.RaiseItemSelectionEvent();
             Assert.Equal(70m, rows.Rows.Cast<DataRow>().Single(r => (string)r["Reference"] == "1001")["Outstanding"]);
             // Only the documents not yet settled.
             Field<DevComponents.DotNetBar.CheckBoxItem>(profile, "chkOSonly").Checked = true;

@@ -97,7 +97,9 @@ namespace NortaLor.Tests
             Assert.Contains("Customer Relations Management", Harness.Windows(main));
             CRM_Listing contacts = (CRM_Listing)Node(crm, "CONT");
             contacts.AddNewRecord();
-            string ann = SaveContact(OpenObject(), "Ann", "Reader", "ann@example.com", "Book fair");
+            // With messages shown: saving tips "Finished saving..." on a box of the page not shown, which gets none.
+            string ann = null;
+            Assert.Empty(Harness.Answering("OK", () => ann = SaveContact(OpenObject(), "Ann", "Reader", "ann@example.com", "Book fair")));
             contacts.AddNewRecord();
             string bob = SaveContact(OpenObject(), "Bob", "Buyer", "bob@example.com", "Web site");
             Assert.Equal(new[] { "Ann Reader", "Bob Buyer" }, Harness.Rows("SELECT [FullName] FROM [CRM_Contacts] WHERE [CompanyRecNo] = @p0 ORDER BY [FullName]", Company)

@@ -154,10 +154,14 @@ namespace NortaLor.Tests
             ImportExportCSV screen = Harness.Screen<ImportExportCSV>(main);
             Harness.WhileModal("Set up new Import routine.", form =>
             {
-                ImportExport_Type type = Harness.Field<ImportExport_Type>(Find<ImportExport_New>(form), "importExport_Type1");
-                // As choosing "Custom..." does.
-                type.RoutineName = "Custom...";
-                type.TransferType = CSVTransferType.IMPORT;
+                ImportExport_New setup = Find<ImportExport_New>(form);
+                ImportExport_Type type = Harness.Field<ImportExport_Type>(setup, "importExport_Type1");
+                // "New import ..." > "Stock blurbs" makes a blurbs routine, "Custom..." a custom one.
+                var routines = Harness.Field<Infragistics.Win.UltraWinTree.UltraTree>(setup, "tvCSV").Nodes[0].Nodes[0].Nodes;
+                routines[1].Selected = true;
+                Assert.Equal(CSVTransferType.BLURB, type.TransferType);
+                routines[0].Selected = true;
+                Assert.Equal(CSVTransferType.IMPORT, type.TransferType);
                 ImportExport_Editor editor = Harness.Field<ImportExport_Editor>(type, "importExport_Editor1");
                 TreeRecorder tables = Harness.Field<TreeRecorder>(editor, "mrTables");
                 tables.AddRow("Dealers", customers, "true", "");
@@ -350,11 +354,24 @@ namespace NortaLor.Tests
             Harness.Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company]) VALUES (@p0, 'C1', 'Alpha'), (@p0, 'C2', 'Beta')", Company);
             // The preferences' address fields, as Prefer_Others_Gen holds them: a new field, labelled, saved.
             CustomFields fields = new CustomFields { CustomFieldType = CustomFieldTypes.ADDRESS_FIELDS };
+            Form shown = new Form();
+            shown.Controls.Add(fields);
+            shown.Show();
             string field = "Address" + ((int)Harness.Call(fields, "get_LastAddressIndex") + 1);
             try
             {
                 Harness.Answering("Yes", () => Harness.Call(fields, "btnNew_Click", null, EventArgs.Empty));
-                Harness.Field<TreeRecorder>(fields, "treeRecorder1").AddRow(field, "Web site", "");
+                // Picked from the drop-down of a new line, and labelled.
+                TreeRecorder lines = Harness.Field<TreeRecorder>(fields, "treeRecorder1");
+                DataGridView grid = Harness.Field<DataGridView>(lines, "Grid");
+                lines.AddRow(new string[0]);
+                grid.CurrentCell = grid[0, 0];
+                // Mono ends the first edit of an empty drop-down cell at once: the user opens it again.
+                for (int i = 0; i < 2 && !grid.IsCurrentCellInEditMode; i++) { grid.BeginEdit(true); }
+                ComboBox list = (ComboBox)grid.EditingControl;
+                list.SelectedIndex = list.Items.Cast<Tupple>().ToList().FindIndex(t => t.Text == field);
+                grid.EndEdit();
+                lines.setRowValue(0, 1, "Web site");
                 List<QueryHandler> saves = new List<QueryHandler>();
                 Harness.Call(fields, "FillInsertHandlers", saves);
                 Assert.True(new DatabaseHandlers().ExecuteTransaction(saves));
@@ -371,6 +388,7 @@ namespace NortaLor.Tests
             }
             finally
             {
+                shown.Dispose();
                 Harness.Sql("ALTER TABLE [Dealers] DROP COLUMN IF EXISTS [" + field + "]");
             }
         }

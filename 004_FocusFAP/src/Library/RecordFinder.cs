@@ -59,10 +59,13 @@ namespace Library
         public event EventHandler ValueModified;
         #endregion
 
-        /// <summary>The chosen (or typed) code (object, like the editor value it stands for; read back as text).</summary>
+        /// <summary>
+        /// The chosen (or typed) code (object, like the editor value it stands for; read back as text). A filter box's value
+        /// is only the filter chosen or set: with none, its text (the designer's name) is no filter.
+        /// </summary>
         public object Value
         {
-            get { return base.Text.Trim(); }
+            get { return FinderType == FinderPadType.Filter && IsModified ? "" : base.Text.Trim(); }
             set { SetText(value == null ? "" : value.ToString()); IsModified = false; }
         }
 

@@ -180,6 +180,8 @@ namespace Utilities
                 LogError(PlainText(string.IsNullOrEmpty(title) ? text : title + ": " + text));
                 return;
             }
+            // A control on no form (a page not shown) gets no tip, as on Windows, where a tip shows only on the active window.
+            if (control.FindForm() == null) { return; }
             ToolTip tip = new ToolTip { ToolTipTitle = PlainText(title), IsBalloon = true };
             tip.Show(PlainText(text), control, control.Width / 2, control.Height / 2, 4000);
             Timer timer = new Timer { Interval = 4500 };

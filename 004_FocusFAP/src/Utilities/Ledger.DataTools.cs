@@ -29,9 +29,10 @@ namespace Utilities
             return ds;
         }
 
+        /// <summary>The address fields saved for the company; a field saved by its number in the preferences' drop-down (6) is its column (Address6).</summary>
         private static DataSet AddressTypes(int company)
         {
-            return SharedRoutines.MainSet("SELECT [Address_Field], [Address_Label], [LookupType] FROM [DealerAddrTypes] WHERE [CompanyRecNo] = @p0 " +
+            return SharedRoutines.MainSet("SELECT IF([Address_Field] REGEXP '^[0-9]+$', CONCAT('Address', [Address_Field]), [Address_Field]) AS [Address_Field], [Address_Label], [LookupType] FROM [DealerAddrTypes] WHERE [CompanyRecNo] = @p0 " +
                 "AND IFNULL([Address_Field], '') <> '' ORDER BY [Address_Field]", company);
         }
 

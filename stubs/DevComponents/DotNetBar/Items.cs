@@ -1,4 +1,4 @@
-// Stand-in for the DevComponents DotNetBar suite, which can't be had here: labels, containers and the items that wrap an editing control.
+// Stand-in for the DevComponents DotNetBar suite, which can't be had here: labels (their text markup shown as text), containers and the items that wrap an editing control.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -31,7 +31,7 @@ namespace DevComponents.DotNetBar
 
         protected override Control CreateView()
         {
-            Label l = new Label { AutoSize = true, Margin = new Padding(3, 6, 3, 3) };
+            Label l = new Label { AutoSize = true, Margin = new Padding(3, 6, 3, 3), UseMnemonic = false };
             l.Click += delegate { RaiseClick(); };
             return l;
         }
@@ -40,11 +40,22 @@ namespace DevComponents.DotNetBar
         {
             base.UpdateView();
             Label l = (Label)View;
+            l.Text = TextMarkup.PlainText(Text, Environment.NewLine);
             l.Image = Image;
             l.Padding = new Padding(PaddingLeft, PaddingTop, 0, PaddingBottom);
             if (!ForeColor.IsEmpty) l.ForeColor = ForeColor;
             if (!BackColor.IsEmpty) l.BackColor = BackColor;
             if (Font != null) l.Font = Font;
+        }
+    }
+
+    /// <summary>The suite's text markup as plain text: a break as the line break given, entities as characters, no tags.</summary>
+    internal static class TextMarkup
+    {
+        internal static string PlainText(string markup, string lineBreak)
+        {
+            string text = System.Text.RegularExpressions.Regex.Replace(markup ?? "", "<br\\s*/?>", lineBreak, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            return System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(text, "<[^>]+>", string.Empty));
         }
     }
 

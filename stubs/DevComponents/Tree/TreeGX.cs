@@ -128,8 +128,7 @@ namespace DevComponents.Tree
             set
             {
                 text = value ?? string.Empty;
-                string plain = Regex.Replace(text, "<br\\s*/?>", " ", RegexOptions.IgnoreCase);
-                TreeNode.Text = Regex.Replace(plain, "<[^>]+>", string.Empty);
+                TreeNode.Text = TextMarkup.PlainText(text, " ");
             }
         }
 
