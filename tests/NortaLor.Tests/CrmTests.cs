@@ -97,9 +97,12 @@ namespace NortaLor.Tests
             Assert.Contains("Customer Relations Management", Harness.Windows(main));
             CRM_Listing contacts = (CRM_Listing)Node(crm, "CONT");
             contacts.AddNewRecord();
-            // With messages shown: saving tips "Finished saving..." on a box of the page not shown, which gets none.
+            // With messages shown: a contact with no name is refused; once named, saving tips "Finished saving..." on a box
+            // of the page not shown, which gets none.
+            CRM_Object first = OpenObject();
+            Assert.Contains("Please enter the full name.", Harness.Answering("OK", () => Harness.Click(first, "btnSaveAppt")));
             string ann = null;
-            Assert.Empty(Harness.Answering("OK", () => ann = SaveContact(OpenObject(), "Ann", "Reader", "ann@example.com", "Book fair")));
+            Assert.Empty(Harness.Answering("OK", () => ann = SaveContact(first, "Ann", "Reader", "ann@example.com", "Book fair")));
             contacts.AddNewRecord();
             string bob = SaveContact(OpenObject(), "Bob", "Buyer", "bob@example.com", "Web site");
             Assert.Equal(new[] { "Ann Reader", "Bob Buyer" }, Harness.Rows("SELECT [FullName] FROM [CRM_Contacts] WHERE [CompanyRecNo] = @p0 ORDER BY [FullName]", Company)

@@ -234,10 +234,12 @@ namespace NortaLor.Tests
             {
                 Control merger = Descendants(f).First(c => c.GetType().Name == "MailMergerWord");
                 // The letter, subject and campaign given, Next lists the accounts to write to.
+                Button next = Harness.Field<Button>(Harness.Field<WizardEx>(merger, "wizardEx1"), "_next");
                 Harness.Field<EntryPack>(merger, "txtTemplate").Value = "chase.htm";
+                Assert.Contains("Please enter subject line.", Harness.Answering("OK", next.PerformClick));
                 Harness.Field<EntryPack>(merger, "txtSubject").Value = "Advance due";
                 Harness.Field<EntryPack>(merger, "cboCampaign").Value = "CHASE";
-                Harness.Field<Button>(Harness.Field<WizardEx>(merger, "wizardEx1"), "_next").PerformClick();
+                next.PerformClick();
                 Assert.Equal(new[] { "LIC2" }, Harness.Field<Infragistics.Win.UltraWinListView.UltraListView>(merger, "grdAccts").Items.Select(i => i.Text));
             }, () => Link("Due_0"));
             string logged = Harness.LoggedSince(log);
