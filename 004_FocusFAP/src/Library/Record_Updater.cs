@@ -53,7 +53,7 @@ namespace Library
             {
                 _grid.EndEdit();
                 if (_data == null || _data.Tables.Count == 0) { return _data; }
-                ((CurrencyManager)_grid.BindingContext[_grid.DataSource]).EndCurrentEdit();
+                (_grid.BindingContext?[_grid.DataSource] as CurrencyManager)?.EndCurrentEdit();
                 DataSet data = _data.Copy();
                 foreach (DataRow row in data.Tables[0].Rows.Cast<DataRow>().Where(Blank).ToArray()) { data.Tables[0].Rows.Remove(row); }
                 return data;
