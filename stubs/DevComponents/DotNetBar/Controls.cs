@@ -106,6 +106,13 @@ namespace DevComponents.DotNetBar
 
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public eImagePosition ImagePosition { get; set; }
+
+        /// <summary>Shown as the suite shows its text markup.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { base.Text = TextMarkup.PlainText(value, Environment.NewLine); }
+        }
         public eDotNetBarStyle Style { get; set; }
         public bool WordWrap { get; set; }
 
@@ -292,6 +299,13 @@ namespace DevComponents.DotNetBar.Controls
     public class ReflectionLabel : Label
     {
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+
+        /// <summary>Shown as the suite shows its text markup.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { base.Text = TextMarkup.PlainText(value, Environment.NewLine); }
+        }
     }
 
     /// <summary>A list view with the suite's border.</summary>
