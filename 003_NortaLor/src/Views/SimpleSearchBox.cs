@@ -5,7 +5,6 @@ namespace NortaLor.Views
 {
     /// <summary>
     /// The title search box of the e-library chapter editor.
-    /// Its working content comes with its module's issue.
     /// </summary>
     public class SimpleSearchBox : UserControl
     {

@@ -12,9 +12,13 @@ namespace Focus.FAP.CRM.Courses.Model
         public M_AutoFillResult(string row, string row2, string row3)
         {
             Code = row;
+            Title = row2;
         }
 
         /// <summary>The code (id) of the record found.</summary>
         public string Code { get; private set; }
+
+        /// <summary>The title the search box lists.</summary>
+        public string Title { get; private set; }
     }
 }

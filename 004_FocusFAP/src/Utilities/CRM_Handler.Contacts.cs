@@ -149,6 +149,13 @@ namespace Utilities
                 "AND (@p2 OR [ContactType] = @p3) AND NOT IFNULL([Inactive], 0) ORDER BY [FullName]", Company, companyCode ?? "", anyType, (int)user);
         }
 
+        /// <summary>The e-mail addresses and full names of the company's active contacts that have an address, for picking recipients.</summary>
+        public DataSet getContactEmails()
+        {
+            return Rows("SELECT [EmailAddress], [FullName] FROM [CRM_Contacts] WHERE [CompanyRecNo] = @p0 AND IFNULL([EmailAddress], '') <> '' " +
+                "AND NOT IFNULL([Inactive], 0) ORDER BY [FullName]", Company);
+        }
+
         /// <summary>The kinds of contacts (number, name).</summary>
         public DataSet getContactTypes()
         {
