@@ -98,5 +98,55 @@ namespace NortaLor.Tests
             Harness.Click(editor, "btnSaveAppt");
             Assert.Equal("press@example.com;ann@example.com;bob@example.com", Harness.Value("SELECT [Attendees] FROM [CRM_Events] WHERE [EventID] = @p0", editor.Record_ID));
         }
+
+        [Fact]
+        public void TwoActionsAreAddedToTheOpportunitiesWorkflow()
+        {
+            CRM_Workflow flow = (CRM_Workflow)Node("FLO_OPP");
+            Func<Action<WF_TransitionMgr>, string[]> manage = act =>
+            {
+                string[] listed = null;
+                Harness.WhileDialog<WF_TransitionMgr>(mgr =>
+                {
+                    act(mgr);
+                    ListBox list = Harness.Field<ListBox>(mgr, "lstObjects");
+                    listed = list.Items.Cast<object>().Select(list.GetItemText).ToArray();
+                }, () => Harness.Field<DevComponents.DotNetBar.ButtonItem>(flow, "btnActions").RaiseClick());
+                return listed;
+            };
+            Action<WF_TransitionMgr, CRM_TransitionActionTypes, string, Action<CRM_TransitionEditor>> add = (mgr, type, title, fill) => Harness.WhileDialog<CRM_TransitionEditor>(editor =>
+            {
+                Harness.Field<EntryPack>(editor, "cboActionTypes").Value = ((int)type).ToString();
+                Harness.Field<EntryPack>(editor, "txtCaption").Value = title;
+                Control wizard = Harness.Field<Control>(editor, "wizardEx1");
+                Harness.Click(wizard, "_next");
+                Harness.Click(wizard, "_next");
+                fill(editor);
+                Harness.Click(wizard, "_next");
+                Harness.Click(wizard, "_finish");
+            }, () => Harness.Click(mgr, "btnNew"));
+            Assert.Equal(new[] { "Post the invoice", "Tell the customer" }, manage(mgr =>
+            {
+                // An e-mail with no recipient is refused; its recipient is then picked among the contacts.
+                add(mgr, CRM_TransitionActionTypes.Email, "Tell the customer", editor =>
+                {
+                    Assert.Contains("Unspecified email recipient.", Harness.Answering("OK", () => Harness.Click(Harness.Field<Control>(editor, "wizardEx1"), "_next")));
+                    Harness.WhileDialog<CRM_ContactSearch>(search =>
+                    {
+                        Harness.Field<CheckedListBox>(search, "lstContacts").SetItemChecked(0, true);
+                        Harness.Click(Harness.Field<Control>(search, "okCloseUI1"), "_ok");
+                    }, () => Harness.Click(Harness.Field<Control>(editor, "transitionRecipients1"), "btnTO"));
+                    Harness.Field<EntryPack>(editor, "txtSubject1").Value = "Your course books";
+                    Harness.Field<EntryPack>(editor, "txtEmailBody").Value = "We are reviewing your order.";
+                });
+                add(mgr, CRM_TransitionActionTypes.POST, "Post the invoice", editor => Harness.Field<CheckBox>(editor, "chkPost").Checked = true);
+            }));
+            DataRow[] rows = Harness.Rows("SELECT [Title], [Type], [Settings] FROM [CRM_TransitionActions] WHERE [CompanyRecNo] = @p0 AND [FlowType] = @p1 ORDER BY [Title]",
+                Company, (int)CRM_WorkflowTypes.Opportunity).Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(new object[] { "Post the invoice", (int)CRM_TransitionActionTypes.POST, "Tell the customer", (int)CRM_TransitionActionTypes.Email },
+                rows.SelectMany(r => new[] { r[0], r[1] }));
+            Assert.Contains("ann@example.com", (string)rows[1]["Settings"]);
+            Assert.Equal(new[] { "Post the invoice", "Tell the customer" }, manage(mgr => { }));
+        }
     }
 }

@@ -55,5 +55,18 @@ namespace NortaLor.Implementations
         {
             return _crm.getTransitionConditions(_workflowType);
         }
+
+        /// <summary>An action or condition in the CRM's transition editor (which picks a new action's kind itself).</summary>
+        public bool EditTransitionObject(DataRow row)
+        {
+            bool saved = false;
+            CRM_TransitionEditor editor = new CRM_TransitionEditor { WorkFlowType = (CRM_WorkflowTypes)_workflowType,
+                TransitionPart = WF_TransitionMgr.IsCondition(TransitionPart) ? WF_TransitionParts.Condition : WF_TransitionParts.Action };
+            if (row != null)
+                editor.TransitionID = row["ID"].ToString();
+            editor.RecordSaved += delegate { saved = true; };
+            SharedDialogs.displayPopupModal("Workflow transition...", editor, null, new System.Drawing.Size(620, 450), false, true);
+            return saved;
+        }
     }
 }

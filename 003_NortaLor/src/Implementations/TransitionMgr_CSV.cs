@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using DraraNo;
 using NortaLor.Interfaces;
 using Utilities;
 
@@ -35,6 +36,21 @@ namespace NortaLor.Implementations
         public DataSet getTransitionConditions()
         {
             return CSV_Transfer.getWorkflowObjects(WF_TransitionParts.Transition_Condition, "");
+        }
+
+        /// <summary>An action (a step of the kind its ObjectTypeId names) or a condition, in the property grid editor.</summary>
+        public bool EditTransitionObject(DataRow row)
+        {
+            bool condition = WF_TransitionMgr.IsCondition(TransitionPart);
+            Func<int, WF_ObjectBase_CSV> resolve = i => condition ? (i <= 1 ? new CSV_Condition() : null) : WF_ObjectBase_CSV.ResolveObject(i);
+            WF_ObjectBase_CSV current = row == null ? null : resolve(Convert.ToInt32(row["ObjectTypeId"]));
+            if (current != null)
+            {
+                current._ObjectId = row["ObjectID"].ToString();
+                current._Title = row["Title"].ToString();
+                current.SetValue(row["Settings"].ToString());
+            }
+            return WF_TransitionMgr.EditObject(current, resolve, o => ((WF_ObjectBase_CSV)o).ValidateEntries() && ((WF_ObjectBase_CSV)o).SaveEntries());
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using DraraNo;
 using NortaLor.Interfaces;
 using Utilities;
 
@@ -41,6 +42,21 @@ namespace NortaLor.Implementations
         public DataSet getTransitionConditions()
         {
             return _prod.getTransitionActionObjects("", true);
+        }
+
+        /// <summary>An action (a step of the kind its Type names) or a condition, in the property grid editor.</summary>
+        public bool EditTransitionObject(DataRow row)
+        {
+            bool condition = WF_TransitionMgr.IsCondition(TransitionPart);
+            Func<int, WF_ObjectBase_PROD> resolve = i => condition ? (i <= 1 ? new PROD_Condition() : null) : WF_ObjectBase_PROD.ResolveObject(i);
+            WF_ObjectBase_PROD current = row == null ? null : resolve(Convert.ToInt32(row["Type"]));
+            if (current != null)
+            {
+                current._ObjectId = row["ObjectID"].ToString();
+                current._Title = row["Title"].ToString();
+                current.SetValue(row["Settings"].ToString());
+            }
+            return WF_TransitionMgr.EditObject(current, resolve, o => ((WF_ObjectBase_PROD)o).ValidateEntries() && ((WF_ObjectBase_PROD)o).SaveEntries());
         }
     }
 }

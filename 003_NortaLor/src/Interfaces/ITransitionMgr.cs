@@ -22,5 +22,8 @@ namespace NortaLor.Interfaces
         DataSet getTransitionActions(string criteria);
 
         DataSet getTransitionConditions();
+
+        /// <summary>Opens the editor of an action or condition (the part edited): the row listed, null for a new one; true once saved.</summary>
+        bool EditTransitionObject(DataRow row);
     }
 }
