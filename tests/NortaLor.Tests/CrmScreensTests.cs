@@ -148,5 +148,46 @@ namespace NortaLor.Tests
             Assert.Contains("ann@example.com", (string)rows[1]["Settings"]);
             Assert.Equal(new[] { "Post the invoice", "Tell the customer" }, manage(mgr => { }));
         }
+
+        [Fact]
+        public void ATransactionsFileJoinsTheContactsHistories()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "transactions " + Company + ".csv");
+            System.IO.File.WriteAllLines(file, new[] { "ContactID,ActionDate,Action", "ANN,2026-03-01,\"Invoice 101, 45.00\"", "BOB,2026-03-02,Invoice 102", "ZED,2026-03-03,Invoice 103" });
+            CRM_Listing batches = (CRM_Listing)Node("TRAN");
+            string[] shown = null;
+            Harness.WhileDialog<CRM_TransImport>(import =>
+            {
+                Harness.Field<TextBox>(import, "txtFile").Text = file;
+                shown = Harness.Answering("OK", () => Harness.Click(Harness.Field<Control>(import, "okCloseUI1"), "_ok"));
+            }, () => Harness.Click(batches, "btnNew"));
+            // ZED is no contact: his line is refused.
+            string result = "transactions " + Company + ".csv: 2 transaction(s) imported.\r\nLine 4: no contact 'ZED'.";
+            Assert.Contains(result, string.Join(" ", shown));
+            Harness.Click(batches, "btnRefresh");
+            Assert.Equal(result, Harness.Field<GridReport>(batches, "gridReport1").GetCellValue(0, "FileDataErrors"));
+            Assert.Equal("ANN 2026-03-01 Invoice 101, 45.00|BOB 2026-03-02 Invoice 102", string.Join("|", Harness.Rows("SELECT CONCAT([ObjectID], ' ', DATE([ActionDate]), ' ', [Action]) " +
+                "FROM [CRM_History] WHERE [CompanyRecNo] = @p0 AND [Type] = 'Transaction' ORDER BY [ObjectID]", Company).Rows.Cast<DataRow>().Select(r => r[0])));
+        }
+
+        [Fact]
+        public void TheCourseAdministrationListsTheCoursesAndTheirDelegates()
+        {
+            Harness.Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [BKTitle]) VALUES (@p0, 'C1', 'Editing course'), (@p0, 'C2', 'Proofreading course')", Company);
+            Harness.Sql("INSERT INTO [CRM_Opportunity] ([CompanyRecNo], [OpportunityID], [Subject], [StockCode], [TotalDelegates]) VALUES " +
+                "(@p0, 'O1', 'Ann team', 'C1', 3), (@p0, 'O2', 'Bob team', 'C1', 1), (@p0, 'O3', 'Cy team', 'C2', 2), (@p0, 'O4', 'No course', '', 1)", Company);
+            Harness.Sql("INSERT INTO [CRM_Opportunity_Delegates] ([CompanyRecNo], [DelegateID], [OpportunityID], [Name], [SortNo], [Attendance_Status], [Attendance_Ack_Date]) VALUES " +
+                "(@p0, 'D1', 'O1', 'Ann', 1, 1, NOW()), (@p0, 'D2', 'O1', 'Dan', 2, 0, NULL), (@p0, 'D3', 'O2', 'Bob', 1, 0, NOW())", Company);
+            Control page = Node("CA");
+            GridReport courses = Harness.Field<GridReport>(page, "grdCourses");
+            // Bookings, places, delegates named, attended; the opportunity with no course is left out.
+            Func<object, string> text = v => v is string ? (string)v : Convert.ToDecimal(v).ToString("0");
+            Assert.Equal(new[] { "C1 Editing course 2 4 3 1", "C2 Proofreading course 1 2 0 0" }, Enumerable.Range(0, courses.RowCount).Select(i =>
+                string.Join(" ", new[] { "ID", "Title", "Bookings", "Places", "Delegates", "Attended" }.Select(c => text(courses.GetCellValue(i, c))))));
+            courses.SelectedIndex = 0;
+            Application.DoEvents();
+            GridReport delegates = Harness.Field<GridReport>(page, "grdDelegates");
+            Assert.Equal(new object[] { "Ann", "Dan", "Bob" }, Enumerable.Range(0, delegates.RowCount).Select(i => delegates.GetCellValue(i, "Name")));
+        }
     }
 }

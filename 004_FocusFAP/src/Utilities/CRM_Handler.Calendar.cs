@@ -190,6 +190,21 @@ namespace Utilities
         #region Delegate attendance
 
         /// <summary>
+        /// The courses the opportunities book (their stock codes as ID, with their titles): the bookings, the places they
+        /// book, the delegates they name and those marked as attended.
+        /// </summary>
+        public DataSet getCourses()
+        {
+            return Rows("SELECT o.[StockCode] AS [ID], IFNULL(MAX(s.[BKTitle]), '') AS [Title], COUNT(*) AS [Bookings], SUM(o.[TotalDelegates]) AS [Places], " +
+                "IFNULL(MAX(g.[Named]), 0) AS [Delegates], IFNULL(MAX(g.[Attended]), 0) AS [Attended] FROM [CRM_Opportunity] o " +
+                "LEFT JOIN [Stock_Rec] s ON s.[CompanyRecNo] = o.[CompanyRecNo] AND s.[Code] = o.[StockCode] " +
+                "LEFT JOIN (SELECT x.[StockCode], COUNT(*) AS [Named], SUM(d.[Attendance_Ack_Date] IS NOT NULL AND d.[Attendance_Status] <> 0) AS [Attended] " +
+                "FROM [CRM_Opportunity_Delegates] d JOIN [CRM_Opportunity] x ON x.[CompanyRecNo] = d.[CompanyRecNo] AND x.[OpportunityID] = d.[OpportunityID] " +
+                "WHERE d.[CompanyRecNo] = @p0 GROUP BY x.[StockCode]) g ON g.[StockCode] = o.[StockCode] " +
+                "WHERE o.[CompanyRecNo] = @p0 AND IFNULL(o.[StockCode], '') <> '' GROUP BY o.[StockCode] ORDER BY o.[StockCode]", Company);
+        }
+
+        /// <summary>
         /// The attendance sheet of a course (the delegates of the opportunities for the stock code): whether the line was
         /// already acknowledged ("1"), whether the delegate attended (empty until marked), the reason of an absence, the
         /// delegate, the opportunity and the delegate's id (ID).

@@ -248,6 +248,36 @@ namespace Utilities
                 Company, Guid.NewGuid().ToString(), @value ?? "", DatabaseHandlers.USERID, DateTime.Now, Convert.ToInt32(toCRMobjectType), strID ?? "", curRow ?? "");
         }
 
+        /// <summary>
+        /// Imports a file of the contacts' transactions (comma-separated, its first line naming the fields ContactID, ActionDate
+        /// and Action) as a batch: each line of a known contact with a date joins the contact's history as a transaction, by
+        /// the user; the batch (CRM_Trans_Batch) says how many were imported and lists the lines refused. Gives that text.
+        /// </summary>
+        public string ImportTransactions(string file)
+        {
+            string[] lines = SharedRoutines.FileLines(file);
+            string[] names = lines.Length == 0 ? new string[0] : SharedRoutines.CsvFields(lines[0]);
+            System.Text.StringBuilder errors = new System.Text.StringBuilder();
+            int imported = 0;
+            for (int i = 1; i < lines.Length; i++)
+            {
+                string[] values = SharedRoutines.CsvFields(lines[i]);
+                Func<string, string> field = name => Array.IndexOf(names, name) < 0 || Array.IndexOf(names, name) >= values.Length ? "" : values[Array.IndexOf(names, name)];
+                DateTime date = DateTime.MinValue;
+                string error = lines[i].Trim() == "" ? "" : values.Length != names.Length ? "its number of values is not that of the first line"
+                    : !Any("SELECT 1 FROM [CRM_Contacts] WHERE [CompanyRecNo] = @p0 AND [ContactID] = @p1", Company, field("ContactID")) ? "no contact '" + field("ContactID") + "'"
+                    : !DateTime.TryParse(field("ActionDate"), out date) ? "no date" : null;
+                if (error == null && Execute("INSERT INTO [CRM_History] ([CompanyRecNo], [ActionID], [Action], [Type], [ActionBy], [ActionDate], [ObjectType], [ObjectID]) " +
+                    "VALUES (@p0, @p1, @p2, 'Transaction', @p3, @p4, @p5, @p6)", Company, Guid.NewGuid().ToString(), field("Action"), DatabaseHandlers.USERID, date, (int)CRM_ObjectTypes.Contact, field("ContactID")))
+                    imported++;
+                else if (error != "")
+                    errors.AppendFormat("\r\nLine {0}: {1}.", i + 1, error);
+            }
+            string result = string.Format("{0}: {1} transaction(s) imported.", System.IO.Path.GetFileName(file), imported) + errors;
+            Execute("INSERT INTO [CRM_Trans_Batch] ([CompanyRecNo], [Batch_ID], [FileDataErrors]) VALUES (@p0, @p1, @p2)", Company, Guid.NewGuid().ToString(), result);
+            return result;
+        }
+
         public bool HistoryExists(object recordID)
         {
             return Any("SELECT 1 FROM [CRM_History] WHERE [CompanyRecNo] = @p0 AND [ActionID] = @p1", Company, Text(recordID));
