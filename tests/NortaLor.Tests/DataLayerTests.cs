@@ -123,6 +123,7 @@ namespace NortaLor.Tests
             Assert.Equal("SELECT a FROM t WHERE b IN (SELECT b FROM u LIMIT 1) AND c = IFNULL(d, NOW())",
                 SqlCommandRunner.Rewrite("SELECT a FROM t WHERE b IN (SELECT TOP 1 b FROM u) AND c = ISNULL(d, GETDATE())"));
             Assert.Equal("SELECT 'a' + 1", SqlCommandRunner.Rewrite("SELECT 'a' + 1"));
+            Assert.Equal("SELECT 'From: ' + CAST(StartDateTime AS CHAR(19))", SqlCommandRunner.Rewrite("SELECT 'From: ' + CONVERT(VARCHAR(19),StartDateTime)"));
             // T-SQL's UPDATE ... FROM as MariaDB's multi-table update; a FROM in a sub-query or in quotes is left alone.
             Assert.Equal("UPDATE Invoice_Head IH SET Cost_Centre = 'from' where Inv_No IN (Select Doc_Ref from Sales_Trans)",
                 SqlCommandRunner.Rewrite("Update IH SET Cost_Centre = 'from' from Invoice_Head IH where Inv_No IN (Select Doc_Ref from Sales_Trans)"));

@@ -1,6 +1,7 @@
 // This file exists because MariaDB (in MSSQL mode) stands in for SQL Server here: every command the data layer runs passes
 // through Execute* below, where the T-SQL forms MariaDB lacks are rewritten (TOP n -> LIMIT n, ISNULL( -> IFNULL(,
-// GETDATE() -> NOW(), dbo./[dbo]. prefixes dropped, "IF EXISTS (SELECT name FROM sys.indexes WHERE name = N'x') DROP INDEX"
+// GETDATE() -> NOW(), CONVERT(VARCHAR(n), x) -> CAST(x AS CHAR(n)), dbo./[dbo]. prefixes dropped,
+// "IF EXISTS (SELECT name FROM sys.indexes WHERE name = N'x') DROP INDEX"
 // -> "DROP INDEX IF EXISTS"; a list split into rows through XML and CROSS APPLY ... nodes() -> JSON_TABLE; OUTER APPLY
 // (SELECT TOP(1) column ...) -> a LEFT JOIN on the sub-query's value, as MariaDB has no APPLY; UPDATE x SET ... FROM tables
 // WHERE ... -> UPDATE tables SET ... WHERE ..., MariaDB's multi-table update). SQL written for MariaDB
@@ -39,6 +40,7 @@ namespace Database
             text = RewriteUpdateFrom(text);
             text = Regex.Replace(text, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
             text = Regex.Replace(text, @"\bGETDATE\s*\(\s*\)", "NOW()", RegexOptions.IgnoreCase);
+            text = Regex.Replace(text, @"\bCONVERT\s*\(\s*N?VARCHAR\s*\(\s*(\d+)\s*\)\s*,\s*([^()]+?)\s*\)", "CAST($2 AS CHAR($1))", RegexOptions.IgnoreCase);
             text = Regex.Replace(text, @"\bIF\s+EXISTS\s*\(\s*SELECT\s+name\s+FROM\s+sys\.indexes\s+WHERE\s+name\s*=\s*N?'(?:[^']|'')*'\s*\)\s*DROP\s+INDEX\s+",
                 "DROP INDEX IF EXISTS ", RegexOptions.IgnoreCase);
             // TOP n after SELECT becomes LIMIT n at the end of that select: before the bracket closing a sub-query, else at the end.
