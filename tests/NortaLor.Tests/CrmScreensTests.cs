@@ -42,13 +42,6 @@ namespace NortaLor.Tests
             return Harness.Field<Panel>(crm, "pnlBack").Controls[0];
         }
 
-        /// <summary>The record editor of the open CRM popup.</summary>
-        private static CRM_Object OpenObject()
-        {
-            Application.DoEvents();
-            return Application.OpenForms.Cast<Form>().Where(f => f.Visible).SelectMany(f => f.Controls.Cast<Control>()).OfType<CRM_Object>().Last();
-        }
-
         [Fact]
         public void TheContactsSearchBoxFindsAndOpensAContact()
         {
@@ -61,7 +54,7 @@ namespace NortaLor.Tests
             found.SelectedIndex = 0;
             Harness.Call(found, "OnKeyDown", new KeyEventArgs(Keys.Return));
             for (int i = 0; i < 20 && !Application.OpenForms.Cast<Form>().Any(f => f.Visible && f.Controls.OfType<CRM_Object>().Any()); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
-            Assert.Equal("ANN", OpenObject().Record_ID);
+            Assert.Equal("ANN", CrmTests.OpenObject().Record_ID);
         }
 
         [Fact]
@@ -69,7 +62,7 @@ namespace NortaLor.Tests
         {
             CRM_Listing events = (CRM_Listing)Node("EVEN");
             events.AddNewRecord();
-            CRM_Object editor = OpenObject();
+            CRM_Object editor = CrmTests.OpenObject();
             Control ui = Harness.Field<Control>(editor, "_ctrlUI");
             Harness.Field<DevComponents.DotNetBar.ButtonItem>(editor, "btnInvite").Checked = true;
             Harness.Call(editor, "btnInvite_Click", null, EventArgs.Empty);

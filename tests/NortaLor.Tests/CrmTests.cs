@@ -49,7 +49,7 @@ namespace NortaLor.Tests
         }
 
         /// <summary>The record editor of the open (non-modal) CRM popup.</summary>
-        private static CRM_Object OpenObject()
+        internal static CRM_Object OpenObject()
         {
             Application.DoEvents();
             return Application.OpenForms.Cast<Form>().Where(f => f.Visible).SelectMany(f => f.Controls.Cast<Control>()).OfType<CRM_Object>().Last();

@@ -195,7 +195,7 @@ namespace Utilities
         /// </summary>
         public DataSet getCourses()
         {
-            return Rows("SELECT o.[StockCode] AS [ID], IFNULL(MAX(s.[BKTitle]), '') AS [Title], COUNT(*) AS [Bookings], SUM(o.[TotalDelegates]) AS [Places], " +
+            return Rows("SELECT o.[StockCode] AS [ID], IFNULL(MAX(s.[BKTitle]), '') AS [Title], COUNT(*) AS [Bookings], CAST(SUM(o.[TotalDelegates]) AS SIGNED) AS [Places], " +
                 "IFNULL(MAX(g.[Named]), 0) AS [Delegates], IFNULL(MAX(g.[Attended]), 0) AS [Attended] FROM [CRM_Opportunity] o " +
                 "LEFT JOIN [Stock_Rec] s ON s.[CompanyRecNo] = o.[CompanyRecNo] AND s.[Code] = o.[StockCode] " +
                 "LEFT JOIN (SELECT x.[StockCode], COUNT(*) AS [Named], SUM(d.[Attendance_Ack_Date] IS NOT NULL AND d.[Attendance_Status] <> 0) AS [Attended] " +
