@@ -325,6 +325,7 @@ namespace NortaLor.Tests
 
             // Statements for the accounts with amounts 60 days old: only A002.
             Field<DevComponents.DotNetBar.CheckBoxItem>(aged, "chkStmts").Checked = true;
+            Field<DevComponents.DotNetBar.CheckBoxItem>(aged, "chkEmail2").Checked = false;
             Field<EntryPack>(aged, "cboFilter").Value = "2";
             Harness.WhileModal("Select aged accounts to use...", f => Call(f.Controls[0], "btnOk_Click", null, EventArgs.Empty), () => Call(aged, "btnExec_Click", null, EventArgs.Empty));
             DataTable made = Harness.Rows("SELECT [Account], [Balance_FX], [Aged_60] FROM [Statements] WHERE [CompanyRecNo] = @p0", Co);
