@@ -164,6 +164,8 @@ namespace NortaLor
                         // The description is overwritten as soon as a table comes back, even if it
                         // has no rows.
                         jPanel.JournalDescription = "Journal Reversal(s)";
+                        // The blank line the window leaves for typing gives way to the loaded lines.
+                        mrTransactions.DeleteRows("Nominal Code", "");
                         foreach (DataRow dr in records.Tables[0].Rows)
                         {
                             // Reversal swaps the sides: the original credit goes into the Debit

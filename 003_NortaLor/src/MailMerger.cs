@@ -672,7 +672,8 @@ namespace NortaLor
                     string email = mailTable.ToLowerInvariant().IndexOf("inner join") > 0 ?
                         "Dealers_" + cboEmail.Text :
                         cboEmail.Text;
-                    src = "Select " + src + " from " + mailTable + " where isnull(" + email + ", '') <> '' ";
+                    // A source with no e-mail field (not of Dealers) keeps all its rows.
+                    src = "Select " + src + " from " + mailTable + (cboEmail.Text.Trim() == "" ? "" : " where isnull(" + email + ", '') <> '' ");
                     if (mailCriteria.Trim() != "")
                     {
                         if (src.IndexOf(" where ") < 0)

@@ -312,6 +312,7 @@ namespace NortaLor.Tests
                 {
                     utilities.Nodes[(int)u].Checked = true;
                 }
+                Assert.Equal("Ok (4)", Harness.Field<Control>(Find<Infragistics.Win.Misc.UltraButton>(form).Parent.Parent, "btnOk").Text);
                 shown = Harness.Answering("Yes", () => Harness.Call(Find<Infragistics.Win.Misc.UltraButton>(form).Parent.Parent, "btnOk_Click", null, EventArgs.Empty));
             }, () => Harness.Call(main, "btnDataUtility_Click", null, EventArgs.Empty));
             Assert.Equal(new[] { "7 C1 15.0000", "8 C1 4.0000", "9 C2 6.0000" }, Harness.Rows("SELECT CONCAT([DOC_Ref], ' ', [Account], ' ', [FX_Total]) FROM [Sales_Trans] " +
@@ -319,6 +320,7 @@ namespace NortaLor.Tests
             Assert.Equal(2, Convert.ToInt32(Harness.Value("SELECT COUNT(*) FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Transaction_ID] = 'SLI-9'", Company)));
             Assert.Equal(new[] { "5 0.0000 1", "6 0.0000 0" }, Harness.Rows("SELECT CONCAT([Journ_No], ' ', SUM([DB_Amount] - [CR_Amount]), ' ', MAX([Reversed])) FROM [Nom_Trans] " +
                 "WHERE [CompanyRecNo] = @p0 GROUP BY [Journ_No] ORDER BY [Journ_No]", Company).Rows.Cast<DataRow>().Select(r => r[0]));
+            Assert.Contains("About to run 4 selected utility(ies).", shown[0]);
             Assert.Contains("none.csv' was not found.", shown[1]);
             Assert.Contains("Sorry, no work was done in one or more routines.", shown[2]);
         }

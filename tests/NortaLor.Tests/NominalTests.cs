@@ -92,16 +92,16 @@ namespace NortaLor.Tests
             Assert.Equal("JN", rows.Rows[0]["Source"]);
             Assert.Equal(new[] { "" }, Enumerable.Range(0, lines.RowCount).Select(r => lines.getRowValue(r, 0).ToString()));
 
-            // The reversal of journal 1, picked in the panel's finder and ticked, loads its lines with the sides swapped (the
-            // blank line the screen leaves after a save is removed before saving).
+            // The reversal of journal 1, picked in the panel's finder and ticked, loads its lines with the sides swapped in place
+            // of the blank line the screen leaves after a save.
             Control panel = Harness.Field<Control>(post, "jPanel");
             RecordFinder finder = Harness.Field<RecordFinder>(panel, "txtJournNo");
             finder.Text = "1";
             finder.RaiseItemSelectionEvent();
             Harness.Field<DevComponents.DotNetBar.ExplorerBarGroupItem>(panel, "ebgRevJN").SubItems.Cast<object>().OfType<DevComponents.DotNetBar.CheckBoxItem>().Single().Checked = true;
             Assert.Equal("Journal Reversal(s)", ((JournalPanel)panel).JournalDescription);
-            Assert.Equal(new object[] { "7000", "", "Stationery", "INV1 [Journal: 1]", "0.0000", "100.0000" }, Enumerable.Range(0, 6).Select(c => lines.getRowValue(lines.RowCount - 2, c)));
-            lines.RemoveLineAt(0);
+            Assert.Equal(2, lines.RowCount);
+            Assert.Equal(new object[] { "7000", "", "Stationery", "INV1 [Journal: 1]", "0.0000", "100.0000" }, Enumerable.Range(0, 6).Select(c => lines.getRowValue(0, c)));
             ((RecordBrowser)post).SaveRecord();
             Assert.Equal(new object[] { 0m, 100m, 100m, 0m }, Journal(2).Rows.Cast<DataRow>().SelectMany(r => new[] { r["DB_Amount"], r["CR_Amount"] }));
 

@@ -115,6 +115,37 @@ namespace NortaLor.Tests
             Link(screen, "stk", "PRJ00001");
             Assert.Equal(2, Harness.Field<UltraTabControl>(screen, "tabCTRL").Tabs.Count);
             Assert.Equal(2L, Convert.ToInt64(Value("SELECT COUNT(*) FROM RecentCodes WHERE CompanyRecNo = @p0 AND WinTitle = 'Productions'", Company)));
+            // A user of a level without the right to production proposals (as Security stores it) is refused a new project.
+            Harness.Sql("INSERT INTO Pwd_Levels (Level_No, CompanyRecNo, Title, IsAdmin, CanUseProductionProposal) VALUES (@p0 * 10, @p0, 'Editor', 0, 0)", Company);
+            Harness.Sql("UPDATE User_Pass SET Level_NO = @p0 * 10 WHERE CompanyRecNo = @p0", Company);
+            Assert.Equal(new[] { "Sorry, your production rights were disabled." }, Harness.Answering("OK", () => Link(screen, "new")));
+            Assert.Equal(2L, Convert.ToInt64(Value("SELECT COUNT(*) FROM Project_Rec WHERE CompanyRecNo = @p0", Company)));
+            Harness.Sql("UPDATE Pwd_Levels SET CanUseProductionProposal = 1 WHERE Level_No = @p0 * 10", Company);
+            Assert.Equal("PRJ00003", Code(NewProject(screen, "Third Light")));
+        }
+
+        [Fact]
+        public void ANewProjectsFirstTargetDateIsSavedAndItsISBNOpensTheProduct()
+        {
+            ProductionsNEW screen = OpenProduction();
+            ProductionStock stock = NewProject(screen, "The Sea Road");
+            Section(Profile(stock), "DATE");
+            long log = Harness.LogLength();
+            DateTimePicker target = Descendants(Harness.Field<Control>(Harness.Field<Control>(Profile(stock), "productionDates1"), "cboPub_Target")).OfType<DateTimePicker>().First();
+            target.Checked = true;
+            target.Value = new DateTime(2027, 12, 1);
+            Assert.True((bool)Harness.Call(screen, "SaveAllRecords"));
+            Assert.Equal(new DateTime(2027, 12, 1), Value("SELECT Pub_Date FROM Project_Rec WHERE CompanyRecNo = @p0 AND Code = 'PRJ00001'", Company));
+            Assert.DoesNotContain("Exception", Harness.LoggedSince(log));
+
+            // The project's ISBN box lists its product forms; choosing one opens the product.
+            ProjectRows("WIN", "Winter Light", new DateTime(2027, 10, 1));
+            ComboBox isbns = Descendants(Harness.Field<Control>(OpenProject(screen, "WIN"), "txtISBNs")).OfType<ComboBox>().First();
+            isbns.SelectedIndex = isbns.Items.Cast<EventClasses.Tupple>().ToList().FindIndex(t => t.Text.StartsWith("9780000000011"));
+            Harness.Call(isbns, "OnSelectionChangeCommitted", EventArgs.Empty);
+            Assert.Contains("Product Window", Harness.Windows(main));
+            Control product = main.MdiChildren.Where(f => !f.IsDisposed).SelectMany(f => f.Controls.Cast<Control>()).Last(c => c.GetType().Name == "Stock_Main");
+            Assert.Equal("Winter Light", Harness.Field<Library.EntryPack>(product, "txtTitle").Text);
         }
 
         /// <summary>The schedule type "Editorial" linked to the handover date, with a standard template of three tasks.</summary>
@@ -290,6 +321,8 @@ namespace NortaLor.Tests
             Printing();
             ProjectRows("SEA", "The Sea Road", new DateTime(2027, 9, 1));
             TwoForms("SEA");
+            string letter = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "customs-letter-" + Company + ".htm");
+            System.IO.File.WriteAllText(letter, "<p>Customs: «NumCopies» copies of «StockCode» to «DeliverTo».</p>");
             Harness.Sql("UPDATE Prod_Profile SET Vendor = 'PRN1', BindType = 'Perfect', PaperType = 'Bookwove' WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company);
             Harness.Sql("INSERT INTO Prod_Costs (CompanyRecNo, Category, ProdForm_Code, Profile_ID, CostCode, CostAmt) SELECT @p0, 0, 'SEA-HB', Profile_ID, 'PRINT', 2000 " +
                 "FROM Prod_Profile WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company);
@@ -306,6 +339,8 @@ namespace NortaLor.Tests
                 tree.setNodeText("txdate", "2027-06-01");
                 tree.setNodeText("coverdate", "2027-05-15");
                 tree.setNodeText("coverpages", "4");
+                tree.setNodeText("usecustomfile", "true");
+                tree.setNodeText("customfile", letter);
                 Harness.Answering("Yes", () => Harness.Click(instruction, "btnOk"));
             }, () => Harness.Call(profile, "PrintInstruction_Click", null, EventArgs.Empty));
             DataRow order = Harness.Rows("SELECT * FROM Purch_Ord_Header WHERE CompanyRecNo = @p0", Company).Rows[0];
@@ -314,6 +349,17 @@ namespace NortaLor.Tests
                 Company, order["Ord_Ref"]).Rows[0].ItemArray);
             Assert.Equal(new object[] { "SEA-HB", "MAIN", 300 }, Harness.Rows("SELECT StockCode, DeliverTo, NumCopies FROM Prod_Customs WHERE CompanyRecNo = @p0", Company).Rows[0].ItemArray);
             Assert.Equal(order["Ord_Ref"], Value("SELECT OrderRef FROM Prod_Profile WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company));
+            // The instruction's customs letter, from the template kept as the default with it.
+            long log = Harness.LogLength();
+            var instructions = Harness.Field<DevComponents.DotNetBar.ButtonItem>(profile, "btnInstruction");
+            Harness.Call(profile, "btnInstruction_PopupOpen", instructions, null);
+            var customs = instructions.SubItems.Cast<DevComponents.DotNetBar.BaseItem>().First().SubItems.Cast<DevComponents.DotNetBar.BaseItem>().First(b => b.Text == "Customs Letter");
+            string merged = System.IO.Path.Combine(SharedRoutines.MailMergePath, "0001_" + Company + ".htm");
+            System.IO.File.Delete(merged);
+            customs.RaiseClick();
+            for (int i = 0; i < 50 && !System.IO.File.Exists(merged); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            Assert.Equal("<p>Customs: 300 copies of SEA-HB to MAIN.</p>", System.IO.File.ReadAllText(merged));
+            Assert.Equal("", Harness.LoggedSince(log));
             // The production order goes to the main window as the printer's order for the project (POP_Order, purchase
             // orders' own screen, takes it from there); its lines are the project's product forms as POP_Order reads them.
             EventClasses.Tupple asked = null;

@@ -235,7 +235,13 @@ namespace NortaLor.Tests
                 Assert.Equal(2, rows.RowCount);
                 rows.setRowValue(0, 0, 6);
                 Harness.Call(FirstUnit(prompt), "mrLines_LineValueChanged", rows, new RecLine_Event(0, 0, 6, null, "6"));
-                Harness.Answering("Yes", () => rows.RemoveLineAt(1));
+                // Delete on the second line asks first: kept when declined, cancelled when agreed.
+                DataGridView grid = Harness.Field<DataGridView>(rows, "Grid");
+                grid.CurrentCell = grid[0, 1];
+                Harness.Answering("No", () => Harness.Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete)));
+                Assert.Equal(2, rows.RowCount);
+                Harness.Answering("Yes", () => Harness.Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete)));
+                Assert.Equal(1, rows.RowCount);
             });
             DataRow[] lines = Lines(order);
             Assert.Single(lines);

@@ -634,8 +634,15 @@ namespace NortaLor.Tests
             Assert.Equal("First Title", lines.getRowValue(0, 2));
             Type(lines, 0, 3, "100");
             Type(lines, 0, 5, "Z");
+            // Down on the last line adds one at the location just picked.
+            DataGridView grid = Harness.Field<DataGridView>(lines, "Grid");
+            Harness.Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Down));
+            Type(lines, 1, 1, "BK2");
+            Type(lines, 1, 3, "40");
+            Type(lines, 1, 5, "Z");
             Save(received);
-            Assert.Equal(100, Qty("BK1", "MAIN"));
+            Assert.Equal(new[] { "BK1 MAIN 100", "BK2 MAIN 40" }, Harness.Rows("SELECT CONCAT([Stock_Code], ' ', [Location], ' ', [Qty]) FROM [Locn_Qty] WHERE [CompanyRecNo] = @p0 ORDER BY [Stock_Code]", Company)
+                .Rows.Cast<DataRow>().Select(r => r[0]));
             Assert.Equal(0, lines.RowCount);
 
             Control issue = Open("btnIssueSTK_Click", "StockTransact");
@@ -650,7 +657,7 @@ namespace NortaLor.Tests
             Save(issue);
             Assert.Equal(90, Qty("BK1", "MAIN"));
             Assert.Contains("Insufficient stock of 'BK1' at location 'MAIN': 90 held, 500 wanted.", Harness.LoggedSince(log));
-            Assert.Equal(new object[] { 100, -10 }, Harness.Rows("SELECT [Qty] FROM [Stock_Trans] WHERE [CompanyRecNo] = @p0 ORDER BY [RecNo]", Company).Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
+            Assert.Equal(new object[] { 100, 40, -10 }, Harness.Rows("SELECT [Qty] FROM [Stock_Trans] WHERE [CompanyRecNo] = @p0 ORDER BY [RecNo]", Company).Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
             Assert.Equal(90m, Value("SELECT [ActualStock] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company));
         }
     }

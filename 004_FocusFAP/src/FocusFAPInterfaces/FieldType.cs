@@ -145,8 +145,8 @@ namespace FocusFAPInterfaces
         DATETIME = DateTime,
         eDateTime = DateTime,
         FIELD_CUSTOMDATASTORED = Raw,
-        RawDate = Raw,
-        RawString = Raw,
+        RawDate = Date,
+        RawString = Text,
         SubQuery = Raw,
         _Field = Raw,
         BINARY = Binary

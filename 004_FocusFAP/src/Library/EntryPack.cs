@@ -464,7 +464,7 @@ namespace Library
                 case EntryKind.DropDown:
                     var c = new ComboBox { DropDownStyle = ComboStyle(), Sorted = _autoSort };
                     c.SelectedIndexChanged += (s, e) => { Edited(s, e); if (!_loading) SelectionChanged?.Invoke(this, EventArgs.Empty); };
-                    c.SelectionChangeCommitted += (s, e) => SelectionChangeCommitted?.Invoke(this, EventArgs.Empty);
+                    c.SelectionChangeCommitted += (s, e) => { SelectionChangeCommitted?.Invoke(this, EventArgs.Empty); if (c.SelectedItem is Tupple t) RecordClicked?.Invoke(this, t); };
                     c.TextChanged += Edited;
                     c.DropDown += (s, e) =>
                     {

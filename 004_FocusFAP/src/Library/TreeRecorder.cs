@@ -866,14 +866,7 @@ namespace Library
         {
             if (_loading || e.RowIndex < 0 || e.ColumnIndex >= _headers.Length) return;
             var cell = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
-            var combo = cell as DataGridViewComboBoxCell;
-            var items = combo == null ? null : (combo.DataSource ?? ((DataGridViewComboBoxColumn)combo.OwningColumn).DataSource) as List<Tupple>;
-            if (items != null && combo.Value != null && !items.Any(t => Convert.ToString(t.Key) == Convert.ToString(combo.Value)))
-            {
-                // The choice came back as the item's text: the line keeps the item's code.
-                var chosen = items.FirstOrDefault(t => t.Text == Convert.ToString(combo.Value));
-                if (chosen != null) { _loading = true; combo.Value = chosen.Key; _loading = false; }
-            }
+            KeepItemCode(cell);
             object edited = cell.Value;
             var check = new RecLine_CancelEvent(e.RowIndex, e.ColumnIndex, edited ?? "", getRowKey(e.RowIndex), Convert.ToString(edited ?? ""))
                 { FieldName = FieldOf(_headers[e.ColumnIndex]), Field_Type = _headers[e.ColumnIndex].DataFieldType };
@@ -889,9 +882,20 @@ namespace Library
             ComputeFooterValues();
         }
 
+        /// <summary>A drop-down choice that came back as the item's text: the cell keeps the item's code.</summary>
+        private void KeepItemCode(DataGridViewCell cell)
+        {
+            var combo = cell as DataGridViewComboBoxCell;
+            var items = combo == null ? null : (combo.DataSource ?? ((DataGridViewComboBoxColumn)combo.OwningColumn).DataSource) as List<Tupple>;
+            if (items == null || combo.Value == null || items.Any(t => Convert.ToString(t.Key) == Convert.ToString(combo.Value))) return;
+            var chosen = items.FirstOrDefault(t => t.Text == Convert.ToString(combo.Value));
+            if (chosen != null) { _loading = true; combo.Value = chosen.Key; _loading = false; }
+        }
+
         private void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (_loading || e.RowIndex < 0 || e.ColumnIndex >= _headers.Length) return;
+            KeepItemCode(Grid.Rows[e.RowIndex].Cells[e.ColumnIndex]);
             var ev = LineEvent(e.RowIndex, e.ColumnIndex);
             LineValueChanged?.Invoke(this, ev);
             if (Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn || Grid.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewComboBoxCell || _headers[e.ColumnIndex].DropdownValues.Count > 0)
@@ -938,6 +942,7 @@ namespace Library
                 UserAddsLine();
                 e.Handled = true;
             }
+            else if (e.KeyCode == Keys.Delete && EnableRowDelete && Grid.CurrentCell != null) { DeleteRows(); e.Handled = true; }
             else if (e.KeyCode == Keys.F4 && Grid.CurrentCell != null) { LookupCell(Grid.CurrentCell.RowIndex, Grid.CurrentCell.ColumnIndex); e.Handled = true; }
             else if (e.KeyCode == Keys.Enter && UseLineEditor && Grid.CurrentCell != null)
             {

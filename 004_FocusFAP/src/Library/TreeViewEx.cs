@@ -281,7 +281,7 @@ namespace Library
             e.SourceFilter = filter;
         }
 
-        public int CheckedCount => All(Roots).Count(n => Entry(n).Kind == EntryKind.CheckBox && n.Checked);
+        public int CheckedCount => Roots.Cast<TreeNode>().Count(n => Entry(n).Kind == EntryKind.CheckBox && n.Checked);
 
         /// <summary>
         /// One item a top-level entry, in order: for a ticked check box the values of the entries below it (labels left

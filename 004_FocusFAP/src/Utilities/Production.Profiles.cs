@@ -340,10 +340,10 @@ namespace Utilities
             return true;
         }
 
-        /// <summary>The customs letter lines of an order (Prod_Customs), for the mail merge.</summary>
+        /// <summary>The customs letter lines of an order (Prod_Customs), for the mail merge: the order's reference first, which the merger picks its lines by.</summary>
         public DataSet getCustomsDocuments(long purchOrder)
         {
-            return AsDataSet(Rows("SELECT * FROM [Prod_Customs] WHERE [CompanyRecNo] = @p0 AND [PO_OrdRef] = @p1 ORDER BY [RecNo]", Company, purchOrder));
+            return AsDataSet(Rows("SELECT [PO_OrdRef], [RecNo], [ProfileID], [ProjectCode], [StockCode], [StockTitle], [ISBN], [Printer_Code], [Printer_Name], [DeliverTo], [NumCopies], [UnitPrice], [TotalValue], [InputDate] FROM [Prod_Customs] WHERE [CompanyRecNo] = @p0 AND [PO_OrdRef] = @p1 ORDER BY [RecNo]", Company, purchOrder));
         }
 
         /// <summary>Adds a customs letter line: the copies of a product form delivered to a place under the order.</summary>

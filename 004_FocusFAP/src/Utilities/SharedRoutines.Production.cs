@@ -44,7 +44,7 @@ namespace Utilities
         }
 
         /// <summary>Whether the user may create and open production projects.</summary>
-        public static bool CanUseProductionProposal { get { return ProductionRight("Prod_Proposal", true); } }
+        public static bool CanUseProductionProposal { get { return ProductionRight("CanUseProductionProposal", true); } }
 
         public static bool CanUseProductionTemplate { get { return ProductionRight("Prod_Template", true); } }
 

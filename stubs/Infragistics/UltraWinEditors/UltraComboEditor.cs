@@ -100,6 +100,13 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
+        /// <summary>A text that is no item's display text but an item's data value (as a designer sets it) chooses that item.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { int i = DataSource == null && value != null && FindStringExact(value) < 0 ? Items.IndexOfValue(value) : -1; if (i >= 0) SelectedIndex = i; else base.Text = value; }
+        }
+
         public event EventHandler ValueChanged;
         public event EventHandler SelectionChanged;
         public event CancelEventHandler BeforeDropDown;
