@@ -118,6 +118,7 @@ namespace NortaLor.Tests
             // A user of a level without the right to production proposals (as Security stores it) is refused a new project.
             Harness.Sql("INSERT INTO Pwd_Levels (Level_No, CompanyRecNo, Title, IsAdmin, CanUseProductionProposal) VALUES (@p0 * 10, @p0, 'Editor', 0, 0)", Company);
             Harness.Sql("UPDATE User_Pass SET Level_NO = @p0 * 10 WHERE CompanyRecNo = @p0", Company);
+            Assert.False(SharedRoutines.CanUseProductionProposal); // (else the new project's prompt waits for a name)
             Assert.Equal(new[] { "Sorry, your production rights were disabled." }, Harness.Answering("OK", () => Link(screen, "new")));
             Assert.Equal(2L, Convert.ToInt64(Value("SELECT COUNT(*) FROM Project_Rec WHERE CompanyRecNo = @p0", Company)));
             Harness.Sql("UPDATE Pwd_Levels SET CanUseProductionProposal = 1 WHERE Level_No = @p0 * 10", Company);
