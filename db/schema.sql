@@ -3462,9 +3462,7 @@ ALTER TABLE [Project_Rec] ADD COLUMN IF NOT EXISTS [Under_Dev_Ok] BOOLEAN NULL D
   ADD COLUMN IF NOT EXISTS [Review_Ok] BOOLEAN NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS [Review_Date] DATETIME NULL;
 -- The user's own account (a Dealers code) for production tasks, and the production rights of password levels.
 ALTER TABLE [User_Pass] ADD COLUMN IF NOT EXISTS [AccountCode] VARCHAR(255) NULL DEFAULT '';
-ALTER TABLE [Pwd_Levels] ADD COLUMN IF NOT EXISTS [Prod_Proposal] BOOLEAN NULL DEFAULT 1, ADD COLUMN IF NOT EXISTS [Prod_Template] BOOLEAN NULL DEFAULT 1,
-  ADD COLUMN IF NOT EXISTS [Prod_Vendors] BOOLEAN NULL DEFAULT 1, ADD COLUMN IF NOT EXISTS [Prod_Workflow] BOOLEAN NULL DEFAULT 1,
-  ADD COLUMN IF NOT EXISTS [Prod_WIPOnly] BOOLEAN NULL DEFAULT 0;
+ALTER TABLE [Pwd_Levels] ADD COLUMN IF NOT EXISTS [Prod_WIPOnly] BOOLEAN NULL DEFAULT 0;
 -- Restrictions of a password level on a production section (ProductionSections' number), optionally one schedule type.
 CREATE TABLE IF NOT EXISTS [Prod_Rights] (
   [CompanyRecNo] INT NULL DEFAULT 0,

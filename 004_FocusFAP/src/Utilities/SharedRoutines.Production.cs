@@ -46,11 +46,11 @@ namespace Utilities
         /// <summary>Whether the user may create and open production projects.</summary>
         public static bool CanUseProductionProposal { get { return ProductionRight("CanUseProductionProposal", true); } }
 
-        public static bool CanUseProductionTemplate { get { return ProductionRight("Prod_Template", true); } }
+        public static bool CanUseProductionTemplate { get { return ProductionRight("CanUseProductionTemplate", true); } }
 
-        public static bool CanUseProductionVendors { get { return ProductionRight("Prod_Vendors", true); } }
+        public static bool CanUseProductionVendors { get { return ProductionRight("CanUseProductionVendors", true); } }
 
-        public static bool CanUpdateProdWorkflow { get { return ProductionRight("Prod_Workflow", true); } }
+        public static bool CanUpdateProdWorkflow { get { return ProductionRight("CanUpdateProdWorkflow", true); } }
 
         /// <summary>Whether the user sees only projects in development (not published, dormant or rejected).</summary>
         public static bool IsProductionWIPRestricted { get { return ProductionRight("Prod_WIPOnly", false); } }
