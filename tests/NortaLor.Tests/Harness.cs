@@ -231,6 +231,12 @@ namespace NortaLor.Tests
             return shown == null || (bool)shown.GetValue(f);
         }
 
+        /// <summary>Makes the scheduling screen's job as SchedulerSettings.SaveNewJob does once the licence lets it (it refuses here); its id.</summary>
+        internal static int SaveNewJob(SchedulerSettings settings, string contents)
+        {
+            return (int)new Scheduler().AddNewJob(settings.JobTitle, settings.ScheduleFrequency, settings.ScheduleTime, false, settings.EmailAddresses, contents, false);
+        }
+
         /// <summary>
         /// Runs the action as a user who answers each of the program's questions with <paramref name="button"/> (Yes, No,
         /// OK, Cancel) and acknowledges each message; returns the texts of the questions and messages in the order shown.

@@ -152,8 +152,7 @@ namespace NortaLor.Tests
                 Harness.Click(f.Controls[0], "btnSchedule");
                 title.Text = "Nightly allocation";
                 Harness.Click(f.Controls[0], "btnSchedule");
-                // What SaveNewJob does once the licence lets it.
-                Assert.True(new Scheduler().AddNewJob(settings.JobTitle, settings.ScheduleFrequency, settings.ScheduleTime, false, "", (string)typeof(DIST_OrdersSchedule).GetField("JobSettings", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null), false) > 0);
+                Assert.True(Harness.SaveNewJob(settings, (string)typeof(DIST_OrdersSchedule).GetField("JobSettings", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)) > 0);
             }, () => Harness.Call(console, "tvStages_NodeLinkClicked", null, new EventClasses.Tupple("job", "Schedule a Job")));
             Assert.Contains("You must enter the job title.", Harness.LoggedSince(log));
             Assert.Contains("you do not have the license to schedule this process", Harness.LoggedSince(log));

@@ -38,12 +38,6 @@ namespace NortaLor.Tests
             Harness.CloseMain(main);
         }
 
-        /// <summary>Saves the job as SchedulerSettings.SaveNewJob does once the licence lets it (it refuses here); its id.</summary>
-        private static string Schedule(SchedulerSettings settings, string contents)
-        {
-            return new Scheduler().AddNewJob(settings.JobTitle, settings.ScheduleFrequency, settings.ScheduleTime, false, "", contents, false).ToString();
-        }
-
         /// <summary>Runs the job from the Scheduled Jobs screen (its row, Run, Yes) and gives its result once it has run.</summary>
         private string RunFromJobsScreen(string id)
         {
@@ -145,7 +139,7 @@ namespace NortaLor.Tests
             ((RecordBrowser)aged).SaveRecord();
             Assert.Contains("you do not have the license to schedule this process", Harness.LoggedSince(log));
             string contents = (string)Harness.Call(aged, "get_JobSettings");
-            string id = Schedule(Harness.Field<SchedulerSettings>(aged, "schedulerSettings1"), contents);
+            string id = Harness.SaveNewJob(Harness.Field<SchedulerSettings>(aged, "schedulerSettings1"), contents).ToString();
 
             long since = DateTime.UtcNow.Ticks;
             Assert.Equal(string.Format("2 account(s) aged as at {0:d}. Statements of batch 1 were made and e-mailed.", asAt), RunFromJobsScreen(id));
@@ -154,7 +148,7 @@ namespace NortaLor.Tests
             Assert.Equal(2, Mails(since).Count(m => m.Contains("Statement from")));
 
             // Nothing in the bands chosen: said in its result and the error log, nothing made.
-            string none = Schedule(Harness.Field<SchedulerSettings>(aged, "schedulerSettings1"), contents.Replace("due_30=\"True\"", "due_30=\"False\""));
+            string none = Harness.SaveNewJob(Harness.Field<SchedulerSettings>(aged, "schedulerSettings1"), contents.Replace("due_30=\"True\"", "due_30=\"False\"")).ToString();
             log = Harness.LogLength();
             Assert.StartsWith("Failed: No account of the aged analysis", RunFromJobsScreen(none));
             Assert.Contains("No account of the aged analysis", Harness.LoggedSince(log));
@@ -188,7 +182,7 @@ namespace NortaLor.Tests
             Harness.Click(release, "btnRelease");
             Assert.Contains("you do not have the license to schedule this process", Harness.LoggedSince(log));
             string contents = (string)Harness.Call(release, "get_JobSettings");
-            string id = Schedule(Harness.Field<SchedulerSettings>(release, "schedulerSettings1"), contents);
+            string id = Harness.SaveNewJob(Harness.Field<SchedulerSettings>(release, "schedulerSettings1"), contents).ToString();
 
             string database = Database.DatabaseHandlers.DatabaseName;
             Database.DatabaseHandlers.DatabaseName = "";
@@ -227,7 +221,7 @@ namespace NortaLor.Tests
             long log = Harness.LogLength();
             Harness.Call(job, "btnSchedNow_Click", null, EventArgs.Empty);
             Assert.Contains("you do not have the license to schedule this process", Harness.LoggedSince(log));
-            string id = Schedule(Harness.Field<SchedulerSettings>(job, "schedulerSettings1"), (string)Harness.Call(job, "get_JobSettings"));
+            string id = Harness.SaveNewJob(Harness.Field<SchedulerSettings>(job, "schedulerSettings1"), (string)Harness.Call(job, "get_JobSettings")).ToString();
 
             long since = DateTime.UtcNow.Ticks;
             log = Harness.LogLength();
@@ -266,7 +260,7 @@ namespace NortaLor.Tests
                 long log = Harness.LogLength();
                 Harness.Call(editor, "wizardEx1_FinishButtonClick", null, EventArgs.Empty);
                 Assert.Contains("you do not have the license to schedule this process", Harness.LoggedSince(log));
-                id = Schedule(Harness.Field<SchedulerSettings>(editor, "schedulerSettings1"), (string)Harness.Call(editor, "get_Value"));
+                id = Harness.SaveNewJob(Harness.Field<SchedulerSettings>(editor, "schedulerSettings1"), (string)Harness.Call(editor, "get_Value")).ToString();
             }, () => Harness.Call(cases, "mnuActions_Click", null, EventArgs.Empty));
 
             long since = DateTime.UtcNow.Ticks;

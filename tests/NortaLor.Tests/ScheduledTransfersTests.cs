@@ -45,9 +45,7 @@ namespace NortaLor.Tests
             long log = Harness.LogLength();
             Harness.Click(screen, "btnOk");
             Assert.Contains("you do not have the license to schedule this process", Harness.LoggedSince(log));
-            SchedulerSettings settings = Harness.Field<SchedulerSettings>(screen, "schedulerSettings1");
-            return (int)new Scheduler().AddNewJob(settings.JobTitle, settings.ScheduleFrequency, settings.ScheduleTime, false, settings.EmailAddresses,
-                (string)Harness.Call(screen, "get_JobSettings"), false);
+            return Harness.SaveNewJob(Harness.Field<SchedulerSettings>(screen, "schedulerSettings1"), (string)Harness.Call(screen, "get_JobSettings"));
         }
 
         private static string Result(int id)
