@@ -42,14 +42,19 @@ namespace NortaLor.Tests
             return Harness.Field<Panel>(crm, "pnlBack").Controls[0];
         }
 
+        /// <summary>The listing's "Simple look-up" with the text typed: the list of the records found.</summary>
+        private static ListBox LookUp(CRM_Listing listing, string text)
+        {
+            Harness.Field<DevComponents.DotNetBar.Controls.CheckBoxX>(listing, "optLookup").Checked = true;
+            Control box = Harness.Field<Control>(listing, "simpleSearchBox1");
+            Harness.Field<TextBox>(box, "txtSearch").Text = text;
+            return Harness.Field<ListBox>(box, "lstResults");
+        }
+
         [Fact]
         public void TheContactsSearchBoxFindsAndOpensAContact()
         {
-            CRM_Listing contacts = (CRM_Listing)Node("CONT");
-            Harness.Field<DevComponents.DotNetBar.Controls.CheckBoxX>(contacts, "optLookup").Checked = true;
-            Control box = Harness.Field<Control>(contacts, "simpleSearchBox1");
-            Harness.Field<TextBox>(box, "txtSearch").Text = "rea";
-            ListBox found = Harness.Field<ListBox>(box, "lstResults");
+            ListBox found = LookUp((CRM_Listing)Node("CONT"), "rea");
             Assert.Equal(new[] { "Ann Reader" }, found.Items.Cast<object>().Select(found.GetItemText));
             found.SelectedIndex = 0;
             Harness.Call(found, "OnKeyDown", new KeyEventArgs(Keys.Return));
@@ -159,6 +164,9 @@ namespace NortaLor.Tests
             Assert.Contains(result, string.Join(" ", shown));
             Harness.Click(batches, "btnRefresh");
             Assert.Equal(result, Harness.Field<GridReport>(batches, "gridReport1").GetCellValue(0, "FileDataErrors"));
+            // The look-up by the file's name lists the batch by its first 49 characters.
+            ListBox found = LookUp(batches, "transactions " + Company);
+            Assert.Equal(new[] { result.Substring(0, 49) }, found.Items.Cast<object>().Select(found.GetItemText));
             Assert.Equal("ANN 2026-03-01 Invoice 101, 45.00|BOB 2026-03-02 Invoice 102", string.Join("|", Harness.Rows("SELECT CONCAT([ObjectID], ' ', DATE([ActionDate]), ' ', [Action]) " +
                 "FROM [CRM_History] WHERE [CompanyRecNo] = @p0 AND [Type] = 'Transaction' ORDER BY [ObjectID]", Company).Rows.Cast<DataRow>().Select(r => r[0])));
         }

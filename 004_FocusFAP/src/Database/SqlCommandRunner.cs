@@ -1,6 +1,7 @@
 // This file exists because MariaDB (in MSSQL mode) stands in for SQL Server here: every command the data layer runs passes
 // through Execute* below, where the T-SQL forms MariaDB lacks are rewritten (TOP n -> LIMIT n, ISNULL( -> IFNULL(,
-// GETDATE() -> NOW(), CONVERT(VARCHAR(n), x) -> CAST(x AS CHAR(n)), dbo./[dbo]. prefixes dropped,
+// GETDATE() -> NOW(), CONVERT(VARCHAR(n), x) -> CAST(x AS CHAR(n)), SUBSTRING(x, s, n) with a start s below 1 ->
+// SUBSTRING(x, 1, s + n - 1), the characters SQL Server gives, dbo./[dbo]. prefixes dropped,
 // "IF EXISTS (SELECT name FROM sys.indexes WHERE name = N'x') DROP INDEX"
 // -> "DROP INDEX IF EXISTS"; a list split into rows through XML and CROSS APPLY ... nodes() -> JSON_TABLE; OUTER APPLY
 // (SELECT TOP(1) column ...) -> a LEFT JOIN on the sub-query's value, as MariaDB has no APPLY; UPDATE x SET ... FROM tables
@@ -41,6 +42,8 @@ namespace Database
             text = Regex.Replace(text, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
             text = Regex.Replace(text, @"\bGETDATE\s*\(\s*\)", "NOW()", RegexOptions.IgnoreCase);
             text = Regex.Replace(text, @"\bCONVERT\s*\(\s*N?VARCHAR\s*\(\s*(\d+)\s*\)\s*,\s*([^()]+?)\s*\)", "CAST($2 AS CHAR($1))", RegexOptions.IgnoreCase);
+            text = Regex.Replace(text, @"\bSUBSTRING\s*\(\s*([^()]+?)\s*,\s*(0|-\d+)\s*,\s*(\d+)\s*\)", m => string.Format("SUBSTRING({0}, 1, {1})",
+                m.Groups[1].Value, Math.Max(0, int.Parse(m.Groups[2].Value) + int.Parse(m.Groups[3].Value) - 1)), RegexOptions.IgnoreCase);
             text = Regex.Replace(text, @"\bIF\s+EXISTS\s*\(\s*SELECT\s+name\s+FROM\s+sys\.indexes\s+WHERE\s+name\s*=\s*N?'(?:[^']|'')*'\s*\)\s*DROP\s+INDEX\s+",
                 "DROP INDEX IF EXISTS ", RegexOptions.IgnoreCase);
             // TOP n after SELECT becomes LIMIT n at the end of that select: before the bracket closing a sub-query, else at the end.
