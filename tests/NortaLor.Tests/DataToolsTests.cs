@@ -479,31 +479,58 @@ namespace NortaLor.Tests
         }
 
         [Fact]
-        public void AWorkflowRunsItsActionWhenItsConditionHolds()
+        public void AWorkflowRunsItsActionsWhenTheirConditionHolds()
         {
-            Harness.Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [Memo]) VALUES (@p0, 'B1', 'old')", Company);
-            string file = WriteFile("wf.csv", "Code,Memo\r\nB1,from the workflow\r\n");
+            Harness.Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [Memo], [Sell_Price0]) VALUES (@p0, 'B1', 'old', 1), (@p0, 'B2', 'old', 2)", Company);
+            string file = WriteFile("wf.csv", "Code,Price\r\nB1,7.5\r\nB2,8.25\r\n");
             CSV_Transfer transfer = new CSV_Transfer();
-            string process = transfer.LoadExternalFile(Routine("Memo", 0, "Stock_Rec", file, "<FIELD name='Code' csv='Code' index='true' /><FIELD name='Memo' csv='Memo' index='' />"),
+            string process = transfer.LoadExternalFile(Routine("Prices", 0, "Stock_Rec", file, "<FIELD name='Code' csv='Code' index='true' /><FIELD name='Sell_Price0' csv='Price' index='' />"),
                 CSVProcessModes.Workflow);
-            // The action and condition as their property editors save them.
-            DraraNo.CSV_RunImportExport action = new DraraNo.CSV_RunImportExport { ImportExportProcess = process };
             DraraNo.CSV_Condition condition = new DraraNo.CSV_Condition { NameOfTable = "Stock_Rec", TableFilter = "[Code] = 'B1'" };
-            Assert.True(action.SaveEntries() && condition.SaveEntries());
+            Assert.True(condition.SaveEntries());
             Assert.True(transfer.AddWorklow("W1", "Nightly"));
-            Assert.True(transfer.SaveWorkLayout("<Stages><Stage Id='S1' Title='Start'/><Stage Id='S2' Title='Done'/></Stages>", "<Transitions><Transition Id='T1' From='S1' To='S2'>" +
-                "<Action ActionID='" + action._ObjectId + "' ConditionID='" + condition._ObjectId + "'/></Transition></Transitions>", "W1"));
+            Assert.True(transfer.SaveWorkLayout("<Stages><Stage Id='S1' Title='Start'/><Stage Id='S2' Title='Done'/></Stages>", "<Transitions><Transition Id='T1' From='S1' To='S2'/></Transitions>", "W1"));
 
             ClickAnswering("OK", main, "btnImpExpCSV_Click");
             ImportExportCSV screen = Harness.Screen<ImportExportCSV>(main);
             Harness.Call(screen, "btnWorkflow_Click", null, EventArgs.Empty);
             ImportExport_Workflow workflow = Harness.Field<ImportExport_Workflow>(screen, "importExport_Workflow1");
             Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(workflow, "cboAdd").SelectedIndex = 0;
+            // A query and the price routine made in "Managing actions..." (a query left blank is refused).
+            Action<WF_TransitionMgr, int, Action<object>> add = (mgr, kind, fill) => Harness.WhileDialog<PropertyGrid>(grid =>
+            {
+                Harness.Descendants(grid.Parent).OfType<ComboBox>().Single().SelectedIndex = kind;
+                fill(grid.SelectedObject);
+                Harness.Click(Harness.Descendants(grid.Parent).OfType<OkCloseUI>().Single(), "_ok");
+            }, () => Harness.Click(mgr, "btnNew"));
+            Harness.WhileDialog<WF_TransitionMgr>(mgr =>
+            {
+                Assert.Contains("No specified SqlQuery.", Harness.Answering("OK", () => add(mgr, 1, a => { })));
+                add(mgr, 1, a => ((DraraNo.CSV_ExecuteSqlQuery)a).SqlQuery = "UPDATE [Stock_Rec] SET [Memo] = 'from the workflow' WHERE [CompanyRecNo] = " + Company + " AND [Code] = 'B1'");
+                add(mgr, 0, a => ((DraraNo.CSV_RunImportExport)a).ImportExportProcess = process);
+            }, () => Harness.Field<DevComponents.DotNetBar.ButtonItem>(workflow, "btnActions").RaiseClick());
+            // Both chosen for the transition S1 -> S2, the routine on the condition.
+            string[] actions = Harness.Rows("SELECT [ObjectID] FROM [CSV_WorkflowObjects] WHERE [CompanyRecNo] = @p0 AND [ObjectTypeId] > 0 ORDER BY [ObjectTypeId] DESC", Company)
+                .Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray();
+            Harness.WhileDialog<WF_WorkActions>(chosen =>
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    Harness.Field<EntryPack>(chosen, "epActions").Value = actions[i];
+                    Harness.Field<EntryPack>(chosen, "cboCond").Value = i == 0 ? "" : condition._ObjectId;
+                    Harness.Click(chosen, "btnAdd");
+                }
+                Harness.Click(Harness.Field<Control>(chosen, "okCloseUI1"), "_ok");
+            }, () => Harness.Field<WrappedLibraryWPF.Workflow_Layout>(workflow, "workLayout").RequestTransitionActions("T1"));
+
+            long log = Harness.LogLength();
             ClickAnswering("Yes", screen, "btnStart_Click");
             CSV_Transfer running = Harness.Field<CSV_Transfer>(workflow, "csvMain");
             Until(() => !running.IsWorkflowRunning);
-            Assert.Equal("from the workflow", Harness.Value("SELECT [Memo] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0", Company));
+            Assert.Equal(new object[] { "B1 from the workflow 7.5000", "B2 old 8.2500" }, Harness.Rows("SELECT CONCAT([Code], ' ', [Memo], ' ', [Sell_Price0]) FROM [Stock_Rec] " +
+                "WHERE [CompanyRecNo] = @p0 ORDER BY [Code]", Company).Rows.Cast<DataRow>().Select(r => r[0]));
             Assert.Equal("Finished", Harness.Value("SELECT [Status] FROM [CSV_Process] WHERE [ID] = @p0", process));
+            Assert.Equal("", Harness.LoggedSince(log));
         }
     }
 }

@@ -731,7 +731,7 @@ namespace Utilities
         /// transition out of a stage is taken when its conditions hold (a record of the condition's table meets its
         /// criteria), and its actions are run by <paramref name="runItem"/> (type id, settings, details, token,
         /// transition id); a stage succeeds when every transition taken out of it did, and the stages they lead to follow.
-        /// Transitions are &lt;Transition Id From To&gt;&lt;Action ActionID ConditionID /&gt;..&lt;/Transition&gt;.
+        /// Transitions are &lt;Transition Id From To&gt;&lt;action id condition description /&gt;..&lt;/Transition&gt;, as the workflow layout keeps them.
         /// </summary>
         public void RunWorkflow(string selectedId, Func<int, string, StringBuilder, CancellationToken, string, bool> runItem)
         {
@@ -780,10 +780,10 @@ namespace Utilities
                     string transitionId = transition.GetAttribute("Id");
                     StringBuilder details = new StringBuilder();
                     bool taken = false, result = true;
-                    foreach (XmlElement action in transition.SelectNodes("Action"))
+                    foreach (XmlElement action in transition.SelectNodes("action"))
                     {
-                        if (!ConditionHolds(action.GetAttribute("ConditionID"))) { continue; }
-                        DataRow item = WorkflowObject(action.GetAttribute("ActionID"));
+                        if (!ConditionHolds(action.GetAttribute("condition"))) { continue; }
+                        DataRow item = WorkflowObject(action.GetAttribute("id"));
                         if (item == null) { continue; }
                         taken = true;
                         result &= runItem(SharedRoutines.ToInteger(item["ObjectTypeId"]), Convert.ToString(item["Settings"]), details, cancel, transitionId);
@@ -793,7 +793,7 @@ namespace Utilities
                     if (!taken) { continue; }
                     success &= result;
                     if (result) { next.Enqueue(transition.GetAttribute("To")); }
-                    if (details.Length > 0) { ErrorLogger.LogError(details.ToString().Trim()); }
+                    if (!result && details.Length > 0) { ErrorLogger.LogError(details.ToString().Trim()); }
                 }
                 StageResultEvaluated?.Invoke(this, new WorkflowResultEvent { StageId = stage, Success = success });
             }
