@@ -535,7 +535,7 @@ namespace NortaLor
                                     Replace("<u>", "").Replace("</u>", ""),
                     DocType,
                     cboSpool.Value,
-                    printerBox1.PrinterSetting.ToString(),
+                    printerBox1.Text,
                     cboDate.DateValue,
                     (chkDue.BooleanValue) ? cboDue.DateValue.ToString() : "",
                     chkSubscr.BooleanValue,

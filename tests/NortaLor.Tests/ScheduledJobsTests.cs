@@ -171,17 +171,26 @@ namespace NortaLor.Tests
                     "VALUES (@p0, @p1, @p2, 'BK1', 'First Title', 2, 'MAIN', 10, 'Z', 'Active', 0)", Company, order.Item1, order.Item2);
             }
 
-            // Orders 301 and 302, scheduled from the invoice release window.
-            Harness.Call(main, "btnRelInv_Click", main, EventArgs.Empty);
-            Application.DoEvents();
+            // Orders 301 and 302 ticked in SOP Maintenance, Process Invoices, scheduled in the release window it opens; its
+            // printer box lists no printer, as on a machine with none installed.
+            long log = Harness.LogLength();
+            Harness.Call(main, "btnSOP_Click", main, EventArgs.Empty);
+            Control maintenance = main.MdiChildren.SelectMany(f => f.Controls.Cast<Control>()).First(c => c.GetType().Name == "SOP_Maintenance");
+            ((RecordBrowser)maintenance).ReLoadRecord();
+            foreach (DataGridViewRow row in Harness.Field<DataGridView>(Harness.Field<GridReport>(maintenance, "grdOrders"), "_grid").Rows) row.Selected = Convert.ToString(row.Cells[0].Value) != "303";
+            Harness.Click(maintenance, "btnProcessInv");
             Form popup = Application.OpenForms.Cast<Form>().Last(f => f.Text == "Releasing Invoice..." && f.Visible);
             Control release = Harness.Descendants(popup).First(c => c.GetType().Name == "SOP_Release");
-            release.GetType().GetProperty("SelectedOrders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(release, "301;302;");
+            Harness.Field<ComboBox>(Harness.Field<PrinterBox>(release, "printerBox1"), "_printers").Items.Clear();
             Harness.Click(release, "btnSched");
-            long log = Harness.LogLength();
-            Harness.Click(release, "btnRelease");
-            Assert.Contains("you do not have the license to schedule this process", Harness.LoggedSince(log));
+            // The job's title emptied: the screen asks for one; with it, the job is refused only for the licence.
+            EntryPack title = Harness.Field<EntryPack>(Harness.Field<SchedulerSettings>(release, "schedulerSettings1"), "txtJobTitle");
+            title.Value = "";
+            Assert.Contains(Harness.Answering("OK", () => Harness.Click(release, "btnRelease")), m => m.Contains("You must enter the job title."));
+            title.Value = "Release 301 and 302";
+            Assert.Equal(new[] { "Sorry, you do not have the license to schedule this process." }, Harness.Answering("OK", () => Harness.Click(release, "btnRelease")));
             string contents = (string)Harness.Call(release, "get_JobSettings");
+            Assert.Contains(" printer=\"\" ", contents);
             string id = Harness.SaveNewJob(Harness.Field<SchedulerSettings>(release, "schedulerSettings1"), contents).ToString();
 
             string database = Database.DatabaseHandlers.DatabaseName;
@@ -193,6 +202,8 @@ namespace NortaLor.Tests
                 .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
             Assert.Equal(new[] { "A1 20.00", "B2 20.00" }, Harness.Rows("SELECT [Account], [FX_Total] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Type] = 1 ORDER BY [Account]", Company)
                 .Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDecimal(r[1]).ToString("0.00")));
+
+            Assert.Equal("", Harness.LoggedSince(log));
 
             // Run again, its orders are released already: nothing selected is said, not thrown.
             log = Harness.LogLength();
