@@ -136,13 +136,13 @@ namespace NortaLor.Tests
         public void TheConsolesScheduledJobAllocatesStockToTheOrdersWaitingForIt()
         {
             Harness.Sql("INSERT INTO Locn_Qty (CompanyRecNo, Stock_Code, Location, Qty, Reserved_Qty) VALUES (@p0, 'BK1', 'MAIN', 0, 0)", Company);
-            Harness.Sql("INSERT INTO Sales_Ord_Head (CompanyRecNo, Ord_Ref, Cust_Code, DocType, Status, Recvd_Date, ReqBY_Date) VALUES (@p0, 201, 'CUST1', 0, 'Active', CURDATE(), CURDATE())", Company);
-            Harness.Sql("INSERT INTO Sales_Ord_Detail (CompanyRecNo, Ord_Ref, Cust_Code, Stock_Code, Quantity, Location, Status, DocType_Det) VALUES (@p0, 201, 'CUST1', 'BK1', 5, 'MAIN', 'Active', 0)", Company);
+            Harness.Sql("INSERT INTO Sales_Ord_Head (CompanyRecNo, Ord_Ref, Cust_Code, DocType, Status, Recvd_Date, ReqBY_Date) VALUES (@p0, 201, 'CUST1', 0, 'Active', CURDATE(), CURDATE()), (@p0, 202, 'CUST1', 0, 'Active', CURDATE(), CURDATE())", Company);
+            Harness.Sql("INSERT INTO Sales_Ord_Detail (CompanyRecNo, Ord_Ref, Cust_Code, Stock_Code, Quantity, Location, Status, DocType_Det) VALUES (@p0, 201, 'CUST1', 'BK1', 5, 'MAIN', 'Active', 0), (@p0, 202, 'CUST1', 'BK1', 3, 'MAIN', 'Active', 0)", Company);
             Harness.Call(main, "btnDIST_Orders_Click", main, EventArgs.Empty);
             Control console = Harness.Screen<DIST_OrdersConsole>(main);
             Harness.Answering("No", () => Harness.Call(console, "tvStages_NodeLinkClicked", null, new EventClasses.Tupple("F_STK", "F_STK")));
-            Func<object> stage = () => Harness.Value("SELECT MIN(Stage) FROM D_OrderStages WHERE CompanyRecNo = @p0 AND Ord_Ref = 201", Company);
-            Assert.Equal((int)ORDER_STAGES.WaitingStock, Convert.ToInt32(stage()));
+            Func<object> stage = () => Harness.Value("SELECT GROUP_CONCAT(DISTINCT Stage) FROM D_OrderStages WHERE CompanyRecNo = @p0 AND Ord_Ref IN (201, 202)", Company);
+            Assert.Equal(((int)ORDER_STAGES.WaitingStock).ToString(), stage());
             long log = Harness.LogLength();
             Harness.WhileModal("Distribution orders schedule...", f =>
             {
@@ -156,13 +156,15 @@ namespace NortaLor.Tests
             }, () => Harness.Call(console, "tvStages_NodeLinkClicked", null, new EventClasses.Tupple("job", "Schedule a Job")));
             Assert.Contains("You must enter the job title.", Harness.LoggedSince(log));
             Assert.Contains("you do not have the license to schedule this process", Harness.LoggedSince(log));
-            // Stock arrives; the job, run, allocates it and the order becomes releasable.
-            Harness.Sql("UPDATE Locn_Qty SET Qty = 10 WHERE CompanyRecNo = @p0", Company);
+            // Run with no stock, the job moves nothing; stock arrives, the job allocates it and both orders become releasable.
             object id = Harness.Value("SELECT RecNo FROM Sched_Jobs WHERE CompanyRecNo = @p0 AND ScheduleName = 'Nightly allocation'", Company);
             new JobExecutioner(id, "").StartJob();
-            Assert.Equal("Stock allocated to the staged orders.", Harness.Value("SELECT LastResult FROM Sched_Jobs WHERE RecNo = @p0", id));
-            Assert.Equal((int)ORDER_STAGES.Releasable, Convert.ToInt32(stage()));
-            Assert.Equal(5m, Convert.ToDecimal(Harness.Value("SELECT Reserved_Qty FROM Locn_Qty WHERE CompanyRecNo = @p0", Company)));
+            Assert.Equal("No staged order was moved to releasable.", Harness.Value("SELECT LastResult FROM Sched_Jobs WHERE RecNo = @p0", id));
+            Harness.Sql("UPDATE Locn_Qty SET Qty = 10 WHERE CompanyRecNo = @p0", Company);
+            new JobExecutioner(id, "").StartJob();
+            Assert.Equal("2 staged order(s) moved to releasable.", Harness.Value("SELECT LastResult FROM Sched_Jobs WHERE RecNo = @p0", id));
+            Assert.Equal(((int)ORDER_STAGES.Releasable).ToString(), stage());
+            Assert.Equal(8m, Convert.ToDecimal(Harness.Value("SELECT Reserved_Qty FROM Locn_Qty WHERE CompanyRecNo = @p0", Company)));
         }
     }
 }

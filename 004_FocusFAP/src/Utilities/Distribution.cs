@@ -425,17 +425,17 @@ namespace Utilities
         private static readonly ORDER_STAGES[] RuleStages = { ORDER_STAGES.Releasable, ORDER_STAGES.WaitingDate, ORDER_STAGES.WaitingStock,
             ORDER_STAGES.ManualHold, ORDER_STAGES.SystemHold, ORDER_STAGES.Proforma };
 
-        private void ApplyRules(long ordRef)
+        private bool ApplyRules(long ordRef)
         {
             DataTable head = SharedRoutines.MainRows("SELECT h.[DocType], h.[Status], h.[ReqBY_Date], h.[Recvd_Date], IFNULL(a.[Suspended], 0) AS [OnStop] FROM [Sales_Ord_Head] h " +
                 "LEFT JOIN [Dealers] a ON a.[Code] = h.[Cust_Code] AND a.[CompanyRecNo] = h.[CompanyRecNo] WHERE h.[CompanyRecNo] = @p0 AND h.[Ord_Ref] = @p1 LIMIT 1", Company, ordRef);
-            if (head.Rows.Count == 0) return;
+            if (head.Rows.Count == 0) return false;
             DataRow h = head.Rows[0];
             DataTable lines = SharedRoutines.MainRows("SELECT d.[RecNo], s.[Stage], d.[Quantity], " + FreeQuantity + " AS [Free] FROM [Sales_Ord_Detail] d " +
                 "LEFT JOIN [D_OrderStages] s ON s.[RecNo] = d.[RecNo] AND s.[CompanyRecNo] = d.[CompanyRecNo] " +
                 "LEFT JOIN [Locn_Qty] l ON l.[Stock_Code] = d.[Stock_Code] AND l.[Location] = d.[Location] AND l.[CompanyRecNo] = d.[CompanyRecNo] " +
                 "WHERE d.[CompanyRecNo] = @p0 AND d.[Ord_Ref] = @p1 AND IFNULL(d.[Status], '') NOT IN ('Done', 'Aborted', 'Abort')", Company, ordRef);
-            if (lines.Rows.Count == 0) return;
+            if (lines.Rows.Count == 0) return false;
             int docType = SharedRoutines.ToInteger(h["DocType"]);
             decimal qty = lines.Rows.Cast<DataRow>().Sum(r => SharedRoutines.ToDecimal(r["Quantity"]));
             decimal fulfilled = qty <= 0 ? 100 : 100 * lines.Rows.Cast<DataRow>().Sum(r => SharedRoutines.ToDecimal(r["Free"])) / qty;
@@ -465,7 +465,7 @@ namespace Utilities
             List<long> movable = lines.Rows.Cast<DataRow>()
                 .Where(r => r["Stage"] == DBNull.Value || (RuleStages.Contains((ORDER_STAGES)SharedRoutines.ToInteger(r["Stage"])) && SharedRoutines.ToInteger(r["Stage"]) != (int)stage))
                 .Select(r => SharedRoutines.ToLong(r["RecNo"])).ToList();
-            SetStage(movable, stage, string.Format("rules ({0:0}% fulfilled, {1} days)", fulfilled, days));
+            return SetStage(movable, stage, string.Format("rules ({0:0}% fulfilled, {1} days)", fulfilled, days)) && stage == ORDER_STAGES.Releasable;
         }
 
         /// <summary>The stage a rule names (Awaiting_Stock, Awaiting_Date or a stage's name).</summary>
@@ -482,15 +482,16 @@ namespace Utilities
         /// <summary>
         /// Allocates stock to the orders waiting for it or for their date or held by the system (those matching the
         /// condition on their heads, all with ""), oldest first: each open line the location's free stock covers is
-        /// reserved; then the stage rules put the orders where they now belong.
+        /// reserved; then the stage rules put the orders where they now belong. Gives the number of orders moved to releasable.
         /// </summary>
-        public void PerformRules(string filter)
+        public int PerformRules(string filter)
         {
             List<object> args = new List<object> { Company, (int)ORDER_STAGES.WaitingStock, (int)ORDER_STAGES.WaitingDate, (int)ORDER_STAGES.SystemHold };
             string where = string.IsNullOrWhiteSpace(filter) ? "" : " AND h.[Ord_Ref] IN (SELECT [Ord_Ref] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND (" + filter + "))";
             List<long> orders = SharedRoutines.MainRows("SELECT DISTINCT h.[Ord_Ref], h.[Recvd_Date] FROM [D_OrderStages] s JOIN [Sales_Ord_Head] h ON h.[Ord_Ref] = s.[Ord_Ref] AND h.[CompanyRecNo] = s.[CompanyRecNo] " +
                 "WHERE s.[CompanyRecNo] = @p0 AND s.[Stage] IN (@p1, @p2, @p3)" + where + " ORDER BY h.[Recvd_Date], h.[Ord_Ref]", args.ToArray())
                 .Rows.Cast<DataRow>().Select(r => SharedRoutines.ToLong(r[0])).ToList();
+            int releasable = 0;
             for (int i = 0; i < orders.Count; i++)
             {
                 RaiseProgress(i, orders.Count, string.Format("Allocating stock to order {0}...", orders[i]));
@@ -503,9 +504,10 @@ namespace Utilities
                         "AND IFNULL([Qty], 0) - IFNULL([Reserved_Qty], 0) >= @p0", line["Quantity"], Company, line["Stock_Code"], line["Location"]) > 0)
                         SharedRoutines.MainExecute("UPDATE [Sales_Ord_Detail] SET [Reserved] = 1 WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1", Company, line["RecNo"]);
                 }
-                ApplyRules(orders[i]);
+                if (ApplyRules(orders[i])) releasable++;
             }
             RaiseProgress(orders.Count, orders.Count, "");
+            return releasable;
         }
 
         /// <summary>Runs PerformRules("") on a thread of its own (its progress raised as it goes); gives the thread.</summary>

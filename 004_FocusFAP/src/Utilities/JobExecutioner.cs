@@ -140,8 +140,8 @@ namespace Utilities
             switch (kind.ToUpperInvariant())
             {
                 case "DISTRIBUTION":
-                    new Distribution().PerformRules("");
-                    return "Stock allocated to the staged orders.";
+                    int releasable = new Distribution().PerformRules("");
+                    return releasable == 0 ? "No staged order was moved to releasable." : string.Format("{0} staged order(s) moved to releasable.", releasable);
                 case "REPORTING":
                     return SendReport(doc.DocumentElement, useSystemDate, title);
                 case "MAILMERGER":
