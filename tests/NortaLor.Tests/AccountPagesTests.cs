@@ -130,24 +130,27 @@ namespace NortaLor.Tests
         public void ProductWindowShowsTheEditionsAndLettersAndOpensAnEdition()
         {
             Harness.Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [BKTitle], [CoverType], [ProdFormLink]) VALUES (@p0, 'ED1', 'Atlas', 1, ''), " +
-                "(@p0, 'ED2', 'Atlas, paperback', 2, 'ED1'), (@p0, 'ED3', 'Atlas, school', 2, 'ED1')", Co);
+                "(@p0, 'ED2', 'Atlas, paperback', 2, 'ED1'), (@p0, 'ED3', 'Atlas, school', 2, 'ED1'), (@p0, 'ED4', 'Atlas, audio', 1, '')", Co);
+            // ED4 is a form of ED1 only by the data tools' form map.
+            Harness.Sql("INSERT INTO [Stock_Forms] ([CompanyRecNo], [MainStock], [RelateStock]) VALUES (@p0, 'ED1', 'ED4')", Co);
             Harness.Sql("INSERT INTO [Review_Head] ([CompanyRecNo], [StockCode], [JournCode], [CampaignCode], [Revw_Date]) VALUES " +
                 "(@p0, 'ED2', 'TLS', 'SPRING', '2026-03-01'), (@p0, 'ED2', 'LRB', 'SPRING', '2026-04-01'), (@p0, 'ED1', 'NYRB', '', '2026-04-02')", Co);
             Control stock = OpenProduct("ED2");
             GridReport links = Harness.Field<GridReport>(Section<Control>(stock, "LNK", "stockLinks"), "grdLinks");
             // The parent edition first, then its forms.
-            Assert.Equal(new[] { "ED1", "ED2", "ED3" }, Column(links, 0));
-            Assert.Equal(new[] { "Hardback", "Paperback", "Paperback" }, Column(links, 1));
+            Assert.Equal(new[] { "ED1", "ED2", "ED3", "ED4" }, Column(links, 0));
+            Assert.Equal(new[] { "Hardback", "Paperback", "Paperback", "Hardback" }, Column(links, 1));
             GridReport letters = Harness.Field<GridReport>(Section<Control>(stock, "RVW", "stock_Letters1"), "grdLetters");
             Assert.Equal(new[] { "LRB", "TLS" }, Column(letters, 1));
 
-            // A double-click on an edition opens it in a window of its own.
-            links.SelectedIndex = 2;
-            Harness.Call(links.Grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 2));
+            // A double-click on an edition opens it in a window of its own, whose links are its title's editions.
+            links.SelectedIndex = 3;
+            Harness.Call(links.Grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 3));
             Application.DoEvents();
             Assert.Equal(2, Harness.Windows(main).Count(w => w == "Product Window"));
             Control opened = main.MdiChildren.Where(f => !f.IsDisposed).SelectMany(f => f.Controls.Cast<Control>()).Last(c => c.GetType().Name == "Stock_Main");
-            Assert.Equal("ED3", Harness.Field<RecordFinder>(opened, "txtCode").Value);
+            Assert.Equal("ED4", Harness.Field<RecordFinder>(opened, "txtCode").Value);
+            Assert.Equal(new[] { "ED1", "ED2", "ED3", "ED4" }, Column(Harness.Field<GridReport>(Section<Control>(opened, "LNK", "stockLinks"), "grdLinks"), 0));
         }
 
         [Fact]

@@ -8,8 +8,9 @@ using Utilities;
 namespace NortaLor.Views
 {
     /// <summary>
-    /// The links page of the product window: the product's editions, from its parent edition (the product it is a
-    /// form of, else itself) and each product form made from it; a double-click on one opens it (StockLinkClicked).
+    /// The links page of the product window: the product's editions, from its parent edition (the title it is a form
+    /// of by its parent link or the form map, else itself) and each product form made from it; a double-click on one
+    /// opens it (StockLinkClicked).
     /// </summary>
     public class Stock_Links : UserControl
     {
@@ -35,7 +36,7 @@ namespace NortaLor.Views
         internal void StartupStockLink(string stockCode)
         {
             _stockCode = stockCode ?? "";
-            string parent = ControlLedger.getProductForm_Parent(_stockCode);
+            string parent = ControlLedger.getRelatedForms_Parent(_stockCode);
             if (parent == "")
                 parent = _stockCode;
             if (parent.Trim() == "")
