@@ -331,7 +331,7 @@ namespace NortaLor.Tests
         /// <summary>The pages the local print server has logged, waiting (up to 20 s) for more than <paramref name="before"/> when given.</summary>
         internal static int PrintedPages(int before = -1)
         {
-            string pages = Path.Combine(Environment.GetEnvironmentVariable("NORTALOR_DB_DIR") ?? "/tmp/nortalor-db", "cups", "log", "page_log");
+            string pages = PageLog;
             System.Diagnostics.Stopwatch wait = System.Diagnostics.Stopwatch.StartNew();
             int count = File.Exists(pages) ? File.ReadAllLines(pages).Length : 0;
             while (count <= before && wait.Elapsed.TotalSeconds < 20)
@@ -340,6 +340,18 @@ namespace NortaLor.Tests
                 count = File.Exists(pages) ? File.ReadAllLines(pages).Length : 0;
             }
             return count;
+        }
+
+        /// <summary>The printers (each once) of the pages logged after the first <paramref name="before"/>, once there are more.</summary>
+        internal static string[] PrintersSince(int before)
+        {
+            PrintedPages(before);
+            return File.ReadAllLines(PageLog).Skip(before).Select(l => l.Split(' ')[0]).Distinct().ToArray();
+        }
+
+        private static string PageLog
+        {
+            get { return Path.Combine(Environment.GetEnvironmentVariable("NORTALOR_DB_DIR") ?? "/tmp/nortalor-db", "cups", "log", "page_log"); }
         }
 
         #region Error log

@@ -158,9 +158,11 @@ namespace NortaLor.Tests
         [Fact]
         public void AScheduledReleaseInvoicesTheOrdersItsCriteriaSelectWhenTheLauncherRunsIt()
         {
+            string report = Path.Combine(Path.GetTempPath(), "Invoice3001.rpt");
+            File.WriteAllText(report, "<Report><Table Name=\"Invoice_Head\" Location=\"Invoice_Head\"/></Report>");
             Harness.Sql("INSERT INTO [CurrencyNotes] ([CompanyRecNo], [ccode], [native], [rates]) VALUES (@p0, 'GBP', 1, 1)", Company);
             Harness.Sql("INSERT INTO [Taxes] ([CompanyRecNo], [Code], [Title], [Rate]) VALUES (@p0, 'Z', 'Zero', 0)", Company);
-            Harness.Sql("INSERT INTO [SOP_Prefers] ([CompanyRecNo], [SpoolType]) VALUES (@p0, 1)", Company);
+            Harness.Sql("INSERT INTO [SOP_Prefers] ([CompanyRecNo], [SpoolType], [INV_Doc]) VALUES (@p0, 1, @p1)", Company, report);
             Harness.Sql("INSERT INTO [Stock_Rec] ([CompanyRecNo], [Code], [BKTitle], [Tax]) VALUES (@p0, 'BK1', 'First Title', 'Z')", Company);
             Harness.Sql("INSERT INTO [Locn_Qty] ([CompanyRecNo], [Stock_Code], [Location], [Qty], [Reserved_Qty]) VALUES (@p0, 'BK1', 'MAIN', 10, 0)", Company);
             foreach (var order in new[] { Tuple.Create(301, "A1"), Tuple.Create(302, "B2"), Tuple.Create(303, "A1") })
@@ -171,38 +173,53 @@ namespace NortaLor.Tests
                     "VALUES (@p0, @p1, @p2, 'BK1', 'First Title', 2, 'MAIN', 10, 'Z', 'Active', 0)", Company, order.Item1, order.Item2);
             }
 
-            // Orders 301 and 302 ticked in SOP Maintenance, Process Invoices, scheduled in the release window it opens; its
-            // printer box lists no printer, as on a machine with none installed.
-            long log = Harness.LogLength();
-            Harness.Call(main, "btnSOP_Click", main, EventArgs.Empty);
-            Control maintenance = main.MdiChildren.SelectMany(f => f.Controls.Cast<Control>()).First(c => c.GetType().Name == "SOP_Maintenance");
-            ((RecordBrowser)maintenance).ReLoadRecord();
-            foreach (DataGridViewRow row in Harness.Field<DataGridView>(Harness.Field<GridReport>(maintenance, "grdOrders"), "_grid").Rows) row.Selected = Convert.ToString(row.Cells[0].Value) != "303";
-            Harness.Click(maintenance, "btnProcessInv");
-            Form popup = Application.OpenForms.Cast<Form>().Last(f => f.Text == "Releasing Invoice..." && f.Visible);
-            Control release = Harness.Descendants(popup).First(c => c.GetType().Name == "SOP_Release");
-            Harness.Field<ComboBox>(Harness.Field<PrinterBox>(release, "printerBox1"), "_printers").Items.Clear();
-            Harness.Click(release, "btnSched");
-            // The job's title emptied: the screen asks for one; with it, the job is refused only for the licence.
-            EntryPack title = Harness.Field<EntryPack>(Harness.Field<SchedulerSettings>(release, "schedulerSettings1"), "txtJobTitle");
-            title.Value = "";
-            Assert.Contains(Harness.Answering("OK", () => Harness.Click(release, "btnRelease")), m => m.Contains("You must enter the job title."));
-            title.Value = "Release 301 and 302";
-            Assert.Equal(new[] { "Sorry, you do not have the license to schedule this process." }, Harness.Answering("OK", () => Harness.Click(release, "btnRelease")));
-            string contents = (string)Harness.Call(release, "get_JobSettings");
-            Assert.Contains(" printer=\"\" ", contents);
-            string id = Harness.SaveNewJob(Harness.Field<SchedulerSettings>(release, "schedulerSettings1"), contents).ToString();
+            // The orders ticked in SOP Maintenance, Process Invoices, Schedule in the release window it opens, the invoices
+            // printed (spool "0") on the printer chosen, which the job names; the job as the screen makes it once the
+            // licence lets it.
+            Func<string, Action<ComboBox>, string, string> schedule = (orders, choose, printer) =>
+            {
+                Harness.Call(main, "btnSOP_Click", main, EventArgs.Empty);
+                Control maintenance = main.MdiChildren.SelectMany(f => f.Controls.Cast<Control>()).First(c => c.GetType().Name == "SOP_Maintenance");
+                ((RecordBrowser)maintenance).ReLoadRecord();
+                foreach (DataGridViewRow row in Harness.Field<DataGridView>(Harness.Field<GridReport>(maintenance, "grdOrders"), "_grid").Rows) row.Selected = orders.Split(' ').Contains(Convert.ToString(row.Cells[0].Value));
+                Harness.Click(maintenance, "btnProcessInv");
+                Form popup = Application.OpenForms.Cast<Form>().Last(f => f.Text == "Releasing Invoice..." && f.Visible);
+                Control release = Harness.Descendants(popup).First(c => c.GetType().Name == "SOP_Release");
+                Harness.Click(release, "btnSched");
+                Harness.Field<EntryPack>(release, "cboSpool").Value = "0";
+                choose(Harness.Field<ComboBox>(Harness.Field<PrinterBox>(release, "printerBox1"), "_printers"));
+                // The job's title emptied: the screen asks for one; with it, the job is refused only for the licence.
+                EntryPack title = Harness.Field<EntryPack>(Harness.Field<SchedulerSettings>(release, "schedulerSettings1"), "txtJobTitle");
+                title.Value = "";
+                Assert.Contains(Harness.Answering("OK", () => Harness.Click(release, "btnRelease")), m => m.Contains("You must enter the job title."));
+                title.Value = "Release " + orders;
+                Assert.Equal(new[] { "Sorry, you do not have the license to schedule this process." }, Harness.Answering("OK", () => Harness.Click(release, "btnRelease")));
+                string contents = (string)Harness.Call(release, "get_JobSettings");
+                Assert.Contains(" spool=\"0\" printer=\"" + printer + "\" ", contents);
+                popup.Close();
+                return Harness.SaveNewJob(Harness.Field<SchedulerSettings>(release, "schedulerSettings1"), contents).ToString();
+            };
 
+            // 301 and 302 on the second printer, run by the launcher: printed there, not on the default one.
+            long log = Harness.LogLength();
+            string id = schedule("301 302", printers => printers.SelectedItem = "Second", "Second");
+            int printed = Harness.PrintedPages();
             string database = Database.DatabaseHandlers.DatabaseName;
             Database.DatabaseHandlers.DatabaseName = "";
             try { Assert.Equal("", ProgramRunner.Run("Launcher", "Launcher.Program", id)); }
             finally { Database.DatabaseHandlers.DatabaseName = database; }
             Assert.Equal("2 document(s) released.", Result(id));
+            Assert.Equal(new[] { "Second" }, Harness.PrintersSince(printed));
             Assert.Equal(new[] { "301 Done", "302 Done", "303 Active" }, Harness.Rows("SELECT [Ord_Ref], [Status] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 ORDER BY [Ord_Ref]", Company)
                 .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
             Assert.Equal(new[] { "A1 20.00", "B2 20.00" }, Harness.Rows("SELECT [Account], [FX_Total] FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Type] = 1 ORDER BY [Account]", Company)
                 .Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDecimal(r[1]).ToString("0.00")));
 
+            // 303 with no printer in the box, as on a machine with none installed: printed on the default one.
+            string none = schedule("303", printers => printers.Items.Clear(), "");
+            printed = Harness.PrintedPages();
+            Assert.Equal("1 document(s) released.", RunFromJobsScreen(none));
+            Assert.Equal(new[] { "NortaLor" }, Harness.PrintersSince(printed));
             Assert.Equal("", Harness.LoggedSince(log));
 
             // Run again, its orders are released already: nothing selected is said, not thrown.

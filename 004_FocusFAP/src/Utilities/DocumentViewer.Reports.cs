@@ -70,7 +70,7 @@ namespace Utilities
             Export("xls", saveFileName, reportFormula);
         }
 
-        /// <summary>Prints the report on the printer given (the default printer when none).</summary>
+        /// <summary>Prints the report on the printer given, by its settings or its name (the default printer when none).</summary>
         public void Print(object printerUsed, string reportFormula)
         {
             string file = Path.Combine(Path.GetTempPath(), "nortalor-report-" + Guid.NewGuid().ToString("N") + ".txt");
@@ -80,6 +80,7 @@ namespace Utilities
             using (Font font = new Font(FontFamily.GenericMonospace, 9))
             {
                 if (printerUsed is PrinterSettings) { document.PrinterSettings = (PrinterSettings)printerUsed; }
+                else if (!string.IsNullOrEmpty(printerUsed as string)) { document.PrinterSettings.PrinterName = (string)printerUsed; }
                 document.DocumentName = Path.GetFileNameWithoutExtension(ReportSource);
                 document.PrintPage += (s, e) =>
                 {

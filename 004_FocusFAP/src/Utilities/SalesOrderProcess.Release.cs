@@ -430,7 +430,7 @@ namespace Utilities
         #region Documents
 
         /// <summary>
-        /// Prints the documents of the kind (on the printer of the settings given), or writes them to the sales spool
+        /// Prints the documents of the kind (on the printer given, by settings or name), or writes them to the sales spool
         /// folder as a PDF file; nothing when the company has set no report file for the kind; false, with the reason
         /// logged, when the report file can not be run.
         /// </summary>
