@@ -684,7 +684,7 @@ namespace NortaLor
                         src += "(" + mailCriteria + ")";
                     }
 
-                    if (cboCampaign2.Text.Trim() != "")
+                    if (cboCampaign2.Enabled && cboCampaign2.Text.Trim() != "")
                     {
                         if (src.IndexOf(" where ") < 0)
                             src += " where ";
@@ -1354,7 +1354,7 @@ namespace NortaLor
 
             // Looks up the account codes owning the chosen addresses. They are used both for the
             // marketing reason record and for logging the campaign.
-            var ds = db.GetRecordset("Select Code from Dealers where " + emailField + " IN ('" + String.Join("', '", emails.Select(x => x.Replace("'", "''"))) + "')");
+            var ds = db.GetRecordset("Select Code from Dealers where Email IN ('" + String.Join("', '", emails.Select(x => x.Replace("'", "''"))) + "')");
             if (SharedDialogs.TrackMarketReason(ds, "Mail-merge window: Mail Directly"))
             {
                 SharedDialogs.ShowEmailForm(

@@ -239,6 +239,7 @@ namespace NortaLor.Tests
                 Assert.Contains("Please enter subject line.", Harness.Answering("OK", next.PerformClick));
                 Harness.Field<EntryPack>(merger, "txtSubject").Value = "Advance due";
                 Harness.Field<EntryPack>(merger, "cboCampaign").Value = "CHASE";
+                Harness.Field<EntryPack>(merger, "cboCampaign2").Value = "CHASE";
                 next.PerformClick();
                 Assert.Equal(new[] { "LIC2" }, Harness.Field<Infragistics.Win.UltraWinListView.UltraListView>(merger, "grdAccts").Items.Select(i => i.Text));
             }, () => Link("Due_0"));

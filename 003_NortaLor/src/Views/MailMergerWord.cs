@@ -381,7 +381,7 @@ namespace NortaLor.Views
 
                         // Quotes are doubled for the SQL literal. Accounts already linked to this
                         // campaign in Marketing are left out.
-                        sqlstmt = sqlstmt + " Code NOT IN (Select Account from Marketing where Marketing.CompanyRecNo = " + table + ".CompanyRecNo and Marketing.Campaign = '" + cboCampaign2.Text.Replace("'", "''") + "')";
+                        sqlstmt = sqlstmt + " Code NOT IN (Select Account from Marketing where Marketing.CompanyRecNo = " + (table.ToLowerInvariant().IndexOf("inner join") > 0 ? "Dealers" : table) + ".CompanyRecNo and Marketing.Campaign = '" + cboCampaign2.Text.Replace("'", "''") + "')";
                     }
 
                     sqlstmt = sqlstmt + " Order By " + EmailField;
