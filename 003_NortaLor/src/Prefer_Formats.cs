@@ -107,7 +107,7 @@ namespace NortaLor
             // then, so this guard keeps the SL and PL handlers from calling each other back and
             // forth.
             if (SL_Format.FormatType != PL_Format.FormatType)
-                SL_Format.FormatType = PL_Format.FormatType;
+                PL_Format.FormatType = SL_Format.FormatType;
 
             // The purchase ledger always follows the sales ledger style and can only be edited
             // when that style is not SYSTEM.

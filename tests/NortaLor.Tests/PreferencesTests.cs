@@ -157,6 +157,11 @@ namespace NortaLor.Tests
             TypeLine(codes, "FR", "France", "Z2");
 
             Field<EntryPack>(Page(prefs, 4), "cboDate").Value = new DateTime(2025, 4, 1).ToString();
+            // User-specified sales ledger codes: the purchase ledger follows their style, and choosing another one there
+            // leaves the sales ledger's as it is.
+            Control formats = Page(prefs, 3);
+            Field<ButtonItem>(Field<Prefer_Format_Unit>(formats, "SL_Format"), "btnCus").RaiseClick();
+            Field<ButtonItem>(Field<Prefer_Format_Unit>(formats, "PL_Format"), "btnSys").RaiseClick();
             Save();
 
             DataRow row = Harness.Rows("SELECT * FROM [OpnCompany] WHERE [CompanyCode] = @p0", Company).Rows[0];
@@ -165,6 +170,7 @@ namespace NortaLor.Tests
             Assert.Equal("S", Harness.Value("SELECT [Tax] FROM [DealerDefaults] WHERE [CompanyRecNo] = @p0 AND [ForSales] <> 0", Company));
             Assert.Equal("FR:France GB:United Kingdom", string.Join(" ", Harness.Rows("SELECT CONCAT([Code], ':', [Country]) FROM [Zones] WHERE [CompanyRecNo] = @p0 ORDER BY [Code]", Company).Rows.Cast<DataRow>().Select(r => r[0])));
             Assert.Equal(2, Harness.Rows("SELECT 1 FROM [MiscCodes] WHERE [CompanyRecNo] = @p0 AND [Type] = 27", Company).Rows.Count);
+            Assert.Equal("1 1", Harness.Value("SELECT CONCAT([SL_CodeStyle], ' ', [PL_CodeStyle]) FROM [CodeFormats] WHERE [CompanyRecNo] = @p0", Company));
             Assert.Equal("2025-4-12", Harness.Value("SELECT CONCAT([Start_Year], '-', [Start_Mth], '-', [TotPeriods]) FROM [Fin_Period] WHERE [CompanyRecNo] = @p0", Company));
 
             // Closed and opened again, Preferences shows what was kept.
