@@ -133,7 +133,7 @@ namespace NortaLor
 
         /// <summary>
         /// Fetches the data for the report code and always raises BuildEnded afterwards, whether
-        /// the fetch succeeded, threw, or the code was unrecognised.
+        /// the fetch succeeded, threw (the error is logged and shown), or the code was unrecognised.
         /// </summary>
         internal void RunReport()
         {
@@ -180,7 +180,10 @@ namespace NortaLor
                         break;
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Commons.CommonRoutines.HandleError(ex);
+            }
 
             // If prod also raises its own BuildEnded during the fetch, that is forwarded as well,
             // so listeners may see more than one BuildEnded per run.
