@@ -10,7 +10,7 @@ namespace NortaLor
     // and the calendar (scheduledTasks1); projects, vendors, templates and report grids open as
     // closable tabs of tabCTRL. Node keys are the ones the handlers test, set or read. The dock
     // manager docks nothing, so Productions_Load finds no pane to show. Handlers the constructor
-    // and the Setup*View methods attach are not attached here; Dispose is in Productions.NEW.cs.
+    // and the Setup*View methods attach are not attached here; Dispose is in ProductionsNEW.RecordBrowser.cs.
     partial class ProductionsNEW
     {
         private System.ComponentModel.IContainer components = null;
