@@ -182,8 +182,7 @@ namespace Database
 
         public static object ExecuteScalar(MySqlCommand command)
         {
-            object value = Prepare(command).ExecuteScalar();
-            return value;
+            return Prepare(command).ExecuteScalar();
         }
 
         public static DataSet Fill(MySqlCommand command)

@@ -154,8 +154,7 @@ namespace Utilities
         /// <summary>The actions a transition may run (value, name): the action's page in the transition editor and its name.</summary>
         public DataSet getTransitionActionTypes(object _flowType)
         {
-            DataSet ds = EnumRows(typeof(CRM_TransitionActionTypes), -1);
-            return ds;
+            return EnumRows(typeof(CRM_TransitionActionTypes), -1);
         }
 
         /// <summary>Who an e-mail action may go to (number, name), besides the addresses typed.</summary>
