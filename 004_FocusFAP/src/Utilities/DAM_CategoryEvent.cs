@@ -7,10 +7,10 @@ namespace Utilities
     /// <summary>Event data: DAM CategoryEvent.</summary>
     public class DAM_CategoryEvent : EventArgs
     {
-        public DAM_CategoryEvent(string folderID, string folderID2)
+        public DAM_CategoryEvent(string selectedFolderID, string parentFolderID)
         {
-            SelectedFolderID = folderID;
-            ParentFolderID = folderID2;
+            SelectedFolderID = selectedFolderID;
+            ParentFolderID = parentFolderID;
         }
 
         public DAM_CategoryEvent(string parentFolderID, string selectedFolderID, string selectedFolderName)

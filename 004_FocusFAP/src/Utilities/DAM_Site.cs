@@ -102,14 +102,14 @@ namespace Utilities
         /// Renames the category, and the name paths its assets are filed under; the category's folder of the mirror
         /// moves to <paramref name="path"/> (its new name path). False (logged) when it fails.
         /// </summary>
-        public bool UpdateCategoryTitle(string treeNode, string treeNode2, string path)
+        public bool UpdateCategoryTitle(string categoryID, string title, string path)
         {
             try
             {
-                string oldPath = _dam.getCategoryNamePath(treeNode);
-                SharedRoutines.MainExecute("UPDATE [DAM_Categories] SET [Item_Name] = @p2 WHERE [CompanyRecNo] = @p0 AND [Item_ID] = @p1", CompanyCode, treeNode, (treeNode2 ?? "").Trim());
+                string oldPath = _dam.getCategoryNamePath(categoryID);
+                SharedRoutines.MainExecute("UPDATE [DAM_Categories] SET [Item_Name] = @p2 WHERE [CompanyRecNo] = @p0 AND [Item_ID] = @p1", CompanyCode, categoryID, (title ?? "").Trim());
                 foreach (DataRow link in SharedRoutines.MainRows("SELECT DISTINCT [Category_Path] FROM [DAM_CategoryAssets] WHERE [CompanyRecNo] = @p0 " +
-                    "AND CONCAT('/', [Category_Path], '/') LIKE CONCAT('%/', @p1, '/%')", CompanyCode, treeNode).Rows)
+                    "AND CONCAT('/', [Category_Path], '/') LIKE CONCAT('%/', @p1, '/%')", CompanyCode, categoryID).Rows)
                 {
                     string ids = link[0].ToString();
                     string names = string.Join("/", ids.Split('/').Select(id => _dam.getCategoryName(id)));

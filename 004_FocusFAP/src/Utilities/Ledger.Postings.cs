@@ -755,19 +755,19 @@ namespace Utilities
         }
 
         /// <summary>The insert of an item a cheque pays (CHQ_Details): its kind, amount, reference, date, the payee's reference and description.</summary>
-        public QueryHandler GetInsertChequeDetailHandler(string subItems, object itm, string subItems2, object subItems3, string subItems4, string subItems5, long headRec, string link_ID, object aux_ChequeNumber, object accountCode)
+        public QueryHandler GetInsertChequeDetailHandler(string type, object amount, string reference, object date, string yourRef, string description, long headRec, string link_ID, object aux_ChequeNumber, object accountCode)
         {
             QueryHandler qh = new QueryHandler("CHQ_Details", QueryType.Insert);
             qh.AddParameter("CompanyRecNo", Company, FieldType.Integer);
             qh.AddParameter("Head_RecNo", headRec, FieldType.Integer);
             qh.AddParameter("Link_ID", link_ID ?? "", FieldType.Text);
             qh.AddParameter("Account", Text(accountCode), FieldType.Text);
-            qh.AddParameter("Type", subItems ?? "", FieldType.Text);
-            qh.AddParameter("Amount", SharedRoutines.ToDecimal(itm), FieldType.Numeric);
-            qh.AddParameter("Reference", subItems2 ?? "", FieldType.Text);
-            qh.AddParameter("Date", SharedRoutines.ToDateTime(subItems3).Date, FieldType.Date);
-            qh.AddParameter("YourRef", subItems4 ?? "", FieldType.Text);
-            qh.AddParameter("Description", subItems5 ?? "", FieldType.Text);
+            qh.AddParameter("Type", type ?? "", FieldType.Text);
+            qh.AddParameter("Amount", SharedRoutines.ToDecimal(amount), FieldType.Numeric);
+            qh.AddParameter("Reference", reference ?? "", FieldType.Text);
+            qh.AddParameter("Date", SharedRoutines.ToDateTime(date).Date, FieldType.Date);
+            qh.AddParameter("YourRef", yourRef ?? "", FieldType.Text);
+            qh.AddParameter("Description", description ?? "", FieldType.Text);
             qh.AddParameter("Cheque_No", Text(aux_ChequeNumber), FieldType.Text);
             return qh;
         }

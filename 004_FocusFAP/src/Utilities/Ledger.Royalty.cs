@@ -31,12 +31,12 @@ namespace Utilities
         #region Agents
 
         /// <summary>Adds an agent (a sales rep's code and name) to the codes.</summary>
-        public void InsertNewAgent(object result, string result2)
+        public void InsertNewAgent(object repCode, string repName)
         {
             QueryHandler q = new QueryHandler("REP_COMMISSION", QueryType.Insert);
             q.AddParameter("CompanyRecNo", DatabaseHandlers.CompanyCode, FieldType.Integer);
-            q.AddParameter("Rep_Code", result, FieldType.Text);
-            q.AddParameter("Rep_Name", result2, FieldType.Text);
+            q.AddParameter("Rep_Code", repCode, FieldType.Text);
+            q.AddParameter("Rep_Name", repName, FieldType.Text);
             new DatabaseHandlers().ExecuteQuery(q);
         }
 

@@ -53,10 +53,10 @@ namespace Utilities
         }
 
         /// <summary>Every account with a balance at the period, as a debit or a credit, then the totals (equal when the ledger balances).</summary>
-        public DataSet getTrialBalance(double p3, object yr2, string dept)
+        public DataSet getTrialBalance(double period, object year, string dept)
         {
             DataTable t = DebitCreditTable("TrialBalance");
-            foreach (DataRow r in Balances((int)p3, ReportYear(yr2), dept).Rows.Cast<DataRow>().OrderBy(r => Text(r["AcctCode"]), StringComparer.Ordinal))
+            foreach (DataRow r in Balances((int)period, ReportYear(year), dept).Rows.Cast<DataRow>().OrderBy(r => Text(r["AcctCode"]), StringComparer.Ordinal))
             {
                 decimal balance = SharedRoutines.ToDecimal(r["Balance"]);
                 if (balance != 0)
@@ -72,15 +72,15 @@ namespace Utilities
         /// The profit and loss items by top class: the period's and the year's result to the period (credits less
         /// debits, so income is positive and costs negative), then the net profit (or loss).
         /// </summary>
-        public DataSet getProfitnLossData(double p6, object yr4, string dept3)
+        public DataSet getProfitnLossData(double period, object year, string dept)
         {
             DataTable t = new DataTable("ProfitAndLoss");
             t.Columns.Add("Section", typeof(string));
             t.Columns.Add("Code", typeof(string));
             t.Columns.Add("Name", typeof(string));
-            t.Columns.Add("Period " + (int)p6, typeof(decimal));
+            t.Columns.Add("Period " + (int)period, typeof(decimal));
             t.Columns.Add("Year To Date", typeof(decimal));
-            foreach (DataRow r in Balances((int)p6, ReportYear(yr4), dept3).Rows.Cast<DataRow>().Where(r => SharedRoutines.ToBoolean(r["PL"])))
+            foreach (DataRow r in Balances((int)period, ReportYear(year), dept).Rows.Cast<DataRow>().Where(r => SharedRoutines.ToBoolean(r["PL"])))
             {
                 t.Rows.Add(Text(r["Section"]), Text(r["AcctCode"]), Text(r["AcctName"]), SharedRoutines.ToDecimal(r["PeriodResult"]), SharedRoutines.ToDecimal(r["YearResult"]));
             }
@@ -92,13 +92,13 @@ namespace Utilities
         /// The balance sheet items by top class at the period (assets as debits; liabilities and capital as credits),
         /// the year's profit (a credit) or loss, and the totals, which agree when the ledger balances.
         /// </summary>
-        public DataSet getBalanceSheetData(double p5, object yr3, string dept2)
+        public DataSet getBalanceSheetData(double period, object year, string dept)
         {
             DataTable t = DebitCreditTable("BalanceSheet");
             t.Columns.Add("Section", typeof(string)).SetOrdinal(0);
             // The profit and loss items' balance, debits less credits: a profit is a credit.
             decimal result = 0;
-            foreach (DataRow r in Balances((int)p5, ReportYear(yr3), dept2).Rows)
+            foreach (DataRow r in Balances((int)period, ReportYear(year), dept).Rows)
             {
                 if (SharedRoutines.ToBoolean(r["PL"]))
                 {

@@ -66,9 +66,9 @@ namespace Utilities
         }
 
         /// <summary>Keeps how many copies the reviewer gets.</summary>
-        public bool UpdateReviewQuantity(string row, object row2)
+        public bool UpdateReviewQuantity(string accountCode, object copies)
         {
-            return SharedRoutines.MainExecute("UPDATE [Dealers] SET [Revw_Qty] = @p2 WHERE [CompanyRecNo] = @p0 AND [Code] = @p1", Company, row ?? "", SharedRoutines.ToInteger(row2)) > 0;
+            return SharedRoutines.MainExecute("UPDATE [Dealers] SET [Revw_Qty] = @p2 WHERE [CompanyRecNo] = @p0 AND [Code] = @p1", Company, accountCode ?? "", SharedRoutines.ToInteger(copies)) > 0;
         }
 
         /// <summary>

@@ -229,7 +229,7 @@ namespace Utilities
                 "ORDER BY [Rights], [Language], [Exclusive]", Company, stkCode ?? "");
         }
 
-        public bool InsertRightsAllowed(string stockCode, string innerText, string innerText2, string innerText3, string innerText4, string innerText5)
+        public bool InsertRightsAllowed(string stockCode, string rights, string language, string exclusive, string nonexclusive, string excluding)
         {
             if (!ValidateRightsAllowedStock(stockCode))
             {
@@ -237,7 +237,7 @@ namespace Utilities
                 return false;
             }
             return SharedRoutines.MainExecute("INSERT INTO [Rights_Allowed] ([CompanyRecNo], [StockCode], [Rights], [Language], [Exclusive], [Non_Exclusive], [Excluding]) " +
-                "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)", Company, stockCode, innerText ?? "", innerText2 ?? "", innerText3 ?? "", innerText4 ?? "", innerText5 ?? "") == 1;
+                "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)", Company, stockCode, rights ?? "", language ?? "", exclusive ?? "", nonexclusive ?? "", excluding ?? "") == 1;
         }
 
         public bool DeleteRightsAllowed(long recordId)
@@ -730,17 +730,17 @@ namespace Utilities
         }
 
         /// <summary>The account holding a live option on the rights of the title ("" when none).</summary>
-        public string getOptionsAcct(string str, string row, string row2, string row3)
+        public string getOptionsAcct(string stkCode, string rightsCode, string language, string exclusive)
         {
             return Text(SharedRoutines.MainValue("SELECT t.[Acct_Code] FROM [Rights_Titles] t WHERE t.[CompanyRecNo] = @p0 AND t.[StockCode] = @p1 AND t.[RightsCode] = @p2 AND t.[Language] = @p3 " +
-                "AND t.[Exclusive_Tertry] = @p4 AND " + LiveOption("t") + " LIMIT 1", Company, str ?? "", row ?? "", row2 ?? "", row3 ?? ""));
+                "AND t.[Exclusive_Tertry] = @p4 AND " + LiveOption("t") + " LIMIT 1", Company, stkCode ?? "", rightsCode ?? "", language ?? "", exclusive ?? ""));
         }
 
         /// <summary>The reference of the live option on the rights of the title ("" when none).</summary>
-        public string getOptionsRefNo(object tagString, string node, string node2, string node3)
+        public string getOptionsRefNo(object stkCode, string rightsCode, string language, string exclusive)
         {
             return Text(SharedRoutines.MainValue("SELECT t.[Request_Ref] FROM [Rights_Titles] t WHERE t.[CompanyRecNo] = @p0 AND t.[StockCode] = @p1 AND t.[RightsCode] = @p2 AND t.[Language] = @p3 " +
-                "AND t.[Exclusive_Tertry] = @p4 AND " + LiveOption("t") + " LIMIT 1", Company, Text(tagString), node ?? "", node2 ?? "", node3 ?? ""));
+                "AND t.[Exclusive_Tertry] = @p4 AND " + LiveOption("t") + " LIMIT 1", Company, Text(stkCode), rightsCode ?? "", language ?? "", exclusive ?? ""));
         }
 
         /// <summary>The rates of the title's authors on the income of the rights (theirs, or for any rights, territory or language).</summary>
@@ -940,15 +940,15 @@ namespace Utilities
         }
 
         /// <summary>The insert of one title's electronic sales of a licensee's statement.</summary>
-        public QueryHandler geteSalesHandler(string txtStmtNo, object dateValue, string dr, object dr2, object dr3)
+        public QueryHandler geteSalesHandler(string txtStmtNo, object dateValue, string isbn, object quantity, object amount)
         {
             QueryHandler q = new QueryHandler("Rights_eSales", QueryType.Insert);
             q.AddParameter("CompanyRecNo", Company, FieldType.Integer);
             q.AddParameter("Statement_No", txtStmtNo ?? "", FieldType.Text);
             q.AddParameter("Trans_Date", dateValue, FieldType.Date);
-            q.AddParameter("ISBN", dr ?? "", FieldType.Text);
-            q.AddParameter("Quantity", dr2, FieldType.Integer);
-            q.AddParameter("Amount", dr3, FieldType.Numeric);
+            q.AddParameter("ISBN", isbn ?? "", FieldType.Text);
+            q.AddParameter("Quantity", quantity, FieldType.Integer);
+            q.AddParameter("Amount", amount, FieldType.Numeric);
             return q;
         }
 
