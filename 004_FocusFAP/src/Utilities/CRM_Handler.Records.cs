@@ -166,39 +166,39 @@ namespace Utilities
             return Rows(string.Format("SELECT [{0}] AS [ID] FROM [{1}] WHERE [CompanyRecNo] = @p0", source[1], source[0]), Company);
         }
 
-        public bool UpdateLeadsRecord(string strID, string curRow, string curRow2, string curRow3, string curRow4, string curRow5, string curRow6, string curRow7, string curRow8)
+        public bool UpdateLeadsRecord(string strID, string referredBy, string status, string source, string rating, string industry, string decisionTimeframe, string numOfEmployees, string revenueEstimate)
         {
             return UpdateRecord("CRM_Contacts", "ContactID", strID, new[] { "ReferredBy", "Status", "Source", "Rating", "Industry", "DecisionTimeframe", "NumOfEmployees", "RevenueEstimate" },
-                curRow, curRow2, curRow3, curRow4, curRow5, curRow6, curRow7, curRow8);
+                referredBy, status, source, rating, industry, decisionTimeframe, numOfEmployees, revenueEstimate);
         }
 
-        public bool UpdateEventRecord(string strID, string curRow, string curRow2, string curRow3, string curRow4)
+        public bool UpdateEventRecord(string strID, string subject, string status, string location, string purpose)
         {
-            return UpdateRecord("CRM_Events", "EventID", strID, new[] { "Subject", "Status", "Location", "Purpose" }, curRow, curRow2, curRow3, curRow4);
+            return UpdateRecord("CRM_Events", "EventID", strID, new[] { "Subject", "Status", "Location", "Purpose" }, subject, status, location, purpose);
         }
 
-        public bool UpdateCampaignRecord(string strID, string curRow, string curRow2, object curRow3, object curRow4, object curRow5, object curRow6)
+        public bool UpdateCampaignRecord(string strID, string subject, string status, object distributions, object responseActuals, object costActuals, object revenueActuals)
         {
             return UpdateRecord("CRM_Campaigns", "CampaignID", strID, new[] { "Subject", "Status", "Distributions", "Response_Actuals", "Cost_Actuals", "Revenue_Actuals" },
-                curRow, curRow2, curRow3, curRow4, curRow5, curRow6);
+                subject, status, distributions, responseActuals, costActuals, revenueActuals);
         }
 
-        public bool UpdateTaskRecord(string strID, string curRow, string curRow2, string curRow3, string curRow4)
+        public bool UpdateTaskRecord(string strID, string subject, string status, string taskType, string priority)
         {
-            return UpdateRecord("CRM_Tasks", "TaskID", strID, new[] { "Subject", "Status", "TaskType", "Priority" }, curRow, curRow2, curRow3, curRow4);
+            return UpdateRecord("CRM_Tasks", "TaskID", strID, new[] { "Subject", "Status", "TaskType", "Priority" }, subject, status, taskType, priority);
         }
 
-        public bool UpdateOpportunityRecord(string strID, string curRow, string curRow2, string curRow3, string curRow4, string curRow5, string curRow6, string curRow7, string curRow8, string curRow9, object curRow10, object toDateTime, object toDateTime2)
+        public bool UpdateOpportunityRecord(string strID, string subject, string status, string opportunityType, string rating, string probability, string keyRequirement, string positiveFactors, string negativeFactors, string customerRef, object revenueBudget, object earlyCloseDate, object lateCloseDate)
         {
             return UpdateRecord("CRM_Opportunity", "OpportunityID", strID, new[] { "Subject", "Status", "OpportunityType", "Rating", "Probability", "KeyRequirement",
                 "PositiveFactors", "NegativeFactors", "CustomerRef", "RevenueBudget", "EarlyCloseDate", "LateCloseDate" },
-                curRow, curRow2, curRow3, curRow4, curRow5, curRow6, curRow7, curRow8, curRow9, curRow10, DateOrNull(toDateTime), DateOrNull(toDateTime2));
+                subject, status, opportunityType, rating, probability, keyRequirement, positiveFactors, negativeFactors, customerRef, revenueBudget, DateOrNull(earlyCloseDate), DateOrNull(lateCloseDate));
         }
 
-        public bool UpdateSupportRecord(string strID, string curRow, string curRow2, string curRow3, string curRow4, string curRow5, string curRow6, string curRow7)
+        public bool UpdateSupportRecord(string strID, string subject, string status, string problemType, string problemSeverity, string product, string foundIn, string fixedIn)
         {
             return UpdateRecord("CRM_SuportCases", "CaseRecordID", strID, new[] { "Subject", "Status", "ProblemType", "ProblemSeverity", "Product", "FoundIn", "FixedIn" },
-                curRow, curRow2, curRow3, curRow4, curRow5, curRow6, curRow7);
+                subject, status, problemType, problemSeverity, product, foundIn, fixedIn);
         }
 
         private static object DateOrNull(object date)
@@ -241,11 +241,11 @@ namespace Utilities
         #region History
 
         /// <summary>Adds to the record's history what the system did to it, by the user, now.</summary>
-        public bool AddSystemAction(string strID, object toCRMobjectType, string curRow, string @value)
+        public bool AddSystemAction(string strID, object objectType, string objectTitle, string action)
         {
             return Execute("INSERT INTO [CRM_History] ([CompanyRecNo], [ActionID], [Action], [Type], [ActionBy], [ActionDate], [ObjectType], [ObjectID], [ObjectTitle]) " +
                 "VALUES (@p0, @p1, @p2, 'System', @p3, @p4, @p5, @p6, @p7)",
-                Company, Guid.NewGuid().ToString(), @value ?? "", DatabaseHandlers.USERID, DateTime.Now, Convert.ToInt32(toCRMobjectType), strID ?? "", curRow ?? "");
+                Company, Guid.NewGuid().ToString(), action ?? "", DatabaseHandlers.USERID, DateTime.Now, Convert.ToInt32(objectType), strID ?? "", objectTitle ?? "");
         }
 
         /// <summary>

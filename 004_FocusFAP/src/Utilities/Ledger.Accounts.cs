@@ -512,9 +512,9 @@ namespace Utilities
         }
 
         /// <summary>The insert of a person of the profile (null when every entry is blank).</summary>
-        public QueryHandler InsertDealerRightsProfilePeople(object accountCode, string i, string i2, string i3, string i4, string i5, string i6, string i7)
+        public QueryHandler InsertDealerRightsProfilePeople(object accountCode, string title, string firstName, string lastName, string position, string email, string phone, string fax)
         {
-            string[] values = { i, i2, i3, i4, i5, i6, i7 };
+            string[] values = { title, firstName, lastName, position, email, phone, fax };
             if (values.All(string.IsNullOrWhiteSpace)) { return null; }
             QueryHandler q = new QueryHandler("Rights_Peoples", QueryType.Insert);
             q.AddParameter("CompanyRecNo", Company, FieldType.Integer);

@@ -70,14 +70,14 @@ namespace Utilities
         /// Creates the project titled <paramref name="data1"/> (its code the next free "PRJ" number), in development, with
         /// a first profile that is its active one; returns the new code ("" when it could not be made).
         /// </summary>
-        public string CreateNewProject(string data1)
+        public string CreateNewProject(string title)
         {
-            if (string.IsNullOrWhiteSpace(data1)) { return ""; }
+            if (string.IsNullOrWhiteSpace(title)) { return ""; }
             int next = Rows("SELECT [Code] FROM [Project_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] LIKE 'PRJ%'", Company).Rows.Cast<DataRow>()
                 .Select(r => SharedRoutines.ToInteger(Text(r[0]).Substring(3))).DefaultIfEmpty(0).Max() + 1;
             string code = "PRJ" + next.ToString("00000");
             Execute("INSERT INTO [Project_Rec] ([CompanyRecNo], [Code], [BKTitle], [Under_Dev_Ok], [Published], [IsDormant], [IsRejected], " +
-                "[DateCreated], [CreatedBy], [TimeUpdated]) VALUES (@p0, @p1, @p2, 1, 0, 0, 0, NOW(), @p3, @p4)", Company, code, data1.Trim(), DatabaseHandlers.USERID,
+                "[DateCreated], [CreatedBy], [TimeUpdated]) VALUES (@p0, @p1, @p2, 1, 0, 0, 0, NOW(), @p3, @p4)", Company, code, title.Trim(), DatabaseHandlers.USERID,
                 DateTime.Now.ToLongTimeString());
             long profile = CreateNewProfile(code);
             if (profile > 0) { SetAsActiveProfile(code, profile); }
@@ -85,13 +85,13 @@ namespace Utilities
         }
 
         /// <summary>
-        /// Whether the project exists; with <paramref name="value2"/> true (work in progress only) it must also be in
+        /// Whether the project exists; with <paramref name="workInProgressOnly"/> true (work in progress only) it must also be in
         /// development and not published, dormant or rejected.
         /// </summary>
-        public bool ProjectCodeExists(object _ParentStockCode, object value2 = default)
+        public bool ProjectCodeExists(object _ParentStockCode, object workInProgressOnly = default)
         {
             string sql = "SELECT 1 FROM [Project_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1";
-            if (SharedRoutines.ToBoolean(value2))
+            if (SharedRoutines.ToBoolean(workInProgressOnly))
             {
                 sql += " AND [Under_Dev_Ok] <> 0 AND IFNULL([Published], 0) = 0 AND IFNULL([IsDormant], 0) = 0 AND IFNULL([IsRejected], 0) = 0";
             }

@@ -417,24 +417,24 @@ namespace Utilities
         /// Gives the project's product form the standard template's tasks of each schedule type set to create them
         /// (Prod_LeadDays.AutoContract) that it has no tasks of yet, dated from the profile; returns how many were added.
         /// </summary>
-        public object AddDefaultTasksToSchedules(string projectCode, object projectCode2, object profileId)
+        public object AddDefaultTasksToSchedules(string projectCode, object formStockCode, object profileId)
         {
             int added = 0;
             foreach (DataRow sched in Rows("SELECT [SchedType] FROM [Prod_LeadDays] WHERE [CompanyRecNo] = @p0 AND [AutoContract] <> 0", Company).Rows)
             {
                 string type = Text(sched[0]);
                 object[] values;
-                string where = TaskKey(projectCode, type, "", projectCode2, out values);
+                string where = TaskKey(projectCode, type, "", formStockCode, out values);
                 if (Rows("SELECT 1 FROM [Prod_Tasks] WHERE " + where + " LIMIT 1", values).Rows.Count > 0) { continue; }
-                DataSet ds = getProductionTasks("", type, "", projectCode2);
+                DataSet ds = getProductionTasks("", type, "", formStockCode);
                 if (ds.Tables[0].Rows.Count == 0) { continue; }
                 DateTime target = DateTime.Today;
-                ResetDatasetForStarterFormSchedule(ds, projectCode, type, "", true, ref target, projectCode2);
+                ResetDatasetForStarterFormSchedule(ds, projectCode, type, "", true, ref target, formStockCode);
                 foreach (DataRow r in ds.Tables[0].Rows)
                 {
                     InsertScheduleTask(projectCode, type, "", Text(r["TaskID"]), Text(r["Task"]), SharedRoutines.ToDateTime(r["Estimate"]), SharedRoutines.ToDateTime(r["WorkStart"]),
                         SharedRoutines.ToDouble(r["Duration"]), 0, Text(r["Personnel"]), DateTime.MinValue, SharedRoutines.ToDateTime(r["ExpectedFinish"]),
-                        SharedRoutines.ToBoolean(r["LockDates"]), Text(r["Successor"]), projectCode2);
+                        SharedRoutines.ToBoolean(r["LockDates"]), Text(r["Successor"]), formStockCode);
                     added++;
                 }
             }

@@ -267,18 +267,18 @@ namespace Utilities
         #region Back-to-back orders
 
         /// <summary>
-        /// Adds to queryHandlers the mark on the sales order line (order <paramref name="toLong"/>, line
-        /// <paramref name="toLong2"/>) that a back-to-back purchase order is raised for it: the order being saved (the
+        /// Adds to queryHandlers the mark on the sales order line (order <paramref name="orderRef"/>, line
+        /// <paramref name="orderLine"/>) that a back-to-back purchase order is raised for it: the order being saved (the
         /// last number given of the purchase orders), and the location it is delivered to.
         /// </summary>
-        public object Fill_B2B_SOD_UpdateHandler(object queryHandlers, string stockCode, object cboLocn, object toLong, object toLong2)
+        public object Fill_B2B_SOD_UpdateHandler(object queryHandlers, string stockCode, object cboLocn, object orderRef, object orderLine)
         {
             QueryHandler q = new QueryHandler("Sales_Ord_Detail", QueryType.Update);
             q.AddParameter("B2B_PORef", SharedRoutines.getNextReference(ReferenceTypes.PURCHASE_ORDERS, false) - 1, FieldType.Int);
             q.AddParameter("B2B_Location", Convert.ToString(cboLocn) ?? "", FieldType.Text);
             q.AddWhereClause(Relation.None, "CompanyRecNo", Condition.Equal, OrderCompany, FieldType.Int);
-            q.AddWhereClause(Relation.And, "Ord_Ref", Condition.Equal, SharedRoutines.ToLong(toLong), FieldType.Int);
-            q.AddWhereClause(Relation.And, "RecNo", Condition.Equal, SharedRoutines.ToLong(toLong2), FieldType.Int);
+            q.AddWhereClause(Relation.And, "Ord_Ref", Condition.Equal, SharedRoutines.ToLong(orderRef), FieldType.Int);
+            q.AddWhereClause(Relation.And, "RecNo", Condition.Equal, SharedRoutines.ToLong(orderLine), FieldType.Int);
             q.AddWhereClause(Relation.And, "Stock_Code", Condition.Equal, stockCode ?? "", FieldType.Text);
             ((List<QueryHandler>)queryHandlers).Add(q);
             return q;

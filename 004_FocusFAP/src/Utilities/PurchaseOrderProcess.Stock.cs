@@ -19,25 +19,25 @@ namespace Utilities
         }
 
         /// <summary>The lines of the order (VendorCode, StockCode, BKTitle, Quantity, Recvd_Qty, UnitPrice, Location, RecNo) that are not fully received.</summary>
-        public DataSet getOrderDetails_Active(long toLong)
+        public DataSet getOrderDetails_Active(long orderRef)
         {
             DataSet ds = new DataSet();
             ds.Tables.Add(SharedRoutines.MainRows("SELECT [VendorCode], [StockCode], [BKTitle], [Quantity], [Recvd_Qty], [UnitPrice], [Location], [RecNo], [Ord_Ref] FROM [Purch_Ord_Detail] " +
-                "WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1 AND IFNULL([Quantity], 0) > IFNULL([Recvd_Qty], 0) ORDER BY [RecNo]", PopCompany, toLong));
+                "WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1 AND IFNULL([Quantity], 0) > IFNULL([Recvd_Qty], 0) ORDER BY [RecNo]", PopCompany, orderRef));
             return ds;
         }
 
         /// <summary>The order the order line belongs to (0 when there is no such line).</summary>
-        public long GetOrderRefNo(long toLong)
+        public long GetOrderRefNo(long orderLine)
         {
-            return SharedRoutines.ToLong(SharedRoutines.MainValue("SELECT [Ord_Ref] FROM [Purch_Ord_Detail] WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1", PopCompany, toLong));
+            return SharedRoutines.ToLong(SharedRoutines.MainValue("SELECT [Ord_Ref] FROM [Purch_Ord_Detail] WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1", PopCompany, orderLine));
         }
 
         /// <summary>
         /// Adds to qhs the goods received against an order line: a Purchases movement of the quantity into the location
         /// (with the order and the goods-in note number), the location's physical figure and the record's total.
         /// </summary>
-        public void FillDeliveredPOTransactionUpdates(List<QueryHandler> qhs, string invNo, object transactionDate, string stkCode, object accountCode, long toLong, double qty, decimal price, string stkLocation, long toLong2)
+        public void FillDeliveredPOTransactionUpdates(List<QueryHandler> qhs, string invNo, object transactionDate, string stkCode, object accountCode, long orderRef, double qty, decimal price, string stkLocation, long orderLine)
         {
             int quantity = (int)Math.Round(qty);
             QueryHandler trans = new QueryHandler("Stock_Trans", QueryType.Insert);
@@ -52,10 +52,10 @@ namespace Utilities
             trans.AddParameter("Price", price, FieldType.Numeric);
             trans.AddParameter("Gross", price * quantity, FieldType.Numeric);
             trans.AddParameter("Account", Convert.ToString(accountCode, CultureInfo.InvariantCulture) ?? "");
-            trans.AddParameter("Reference", "PO " + toLong.ToString(CultureInfo.InvariantCulture));
-            trans.AddParameter("Details", "Delivered on purchase order " + toLong.ToString(CultureInfo.InvariantCulture));
+            trans.AddParameter("Reference", "PO " + orderRef.ToString(CultureInfo.InvariantCulture));
+            trans.AddParameter("Details", "Delivered on purchase order " + orderRef.ToString(CultureInfo.InvariantCulture));
             trans.AddParameter("Doc_No", invNo ?? "");
-            trans.AddParameter("Ord_Ref", toLong, FieldType.Integer);
+            trans.AddParameter("Ord_Ref", orderRef, FieldType.Integer);
             trans.AddParameter("Period", stock.Period, FieldType.Integer);
             trans.AddParameter("Year", stock.Year, FieldType.Integer);
             trans.AddParameter("UserID", DatabaseHandlers.USERID);
@@ -79,14 +79,14 @@ namespace Utilities
         }
 
         /// <summary>Adds to qhs the order line's delivery: the quantity is added to what the line has received, with the date and goods-in note.</summary>
-        public void FillPOPDeliveryUpdate(List<QueryHandler> qhs, long toLong, double qty, int recvdQty, object transactionDate, long invNo)
+        public void FillPOPDeliveryUpdate(List<QueryHandler> qhs, long orderLine, double qty, int recvdQty, object transactionDate, long invNo)
         {
             QueryHandler qh = new QueryHandler("Purch_Ord_Detail", QueryType.Update);
             qh.AddParameter("Recvd_Qty", "IFNULL([Recvd_Qty], 0) + (" + ((int)Math.Round(qty)).ToString(CultureInfo.InvariantCulture) + ")", FieldType.Raw);
             qh.AddParameter("Recvd_Date", SharedRoutines.ToDateTime(transactionDate), FieldType.DateTime);
             qh.AddParameter("GRN_No", invNo, FieldType.Integer);
             qh.AddWhereClause(Relation.None, "CompanyRecNo", Condition.Equals, PopCompany, FieldType.Integer);
-            qh.AddWhereClause(Relation.And, "RecNo", Condition.Equals, toLong, FieldType.Integer);
+            qh.AddWhereClause(Relation.And, "RecNo", Condition.Equals, orderLine, FieldType.Integer);
             qhs.Add(qh);
         }
 

@@ -15,24 +15,24 @@ namespace Utilities
     public partial class SalesOrderProcess
     {
         /// <summary>Aborts the order line; its stock reservation is released too unless it is to be kept.</summary>
-        public bool AbortOrderLine(long toLong, bool @value)
+        public bool AbortOrderLine(long recNo, bool keepReservation)
         {
-            DataTable line = SharedRoutines.MainRows("SELECT [Location], [Stock_Code], [Quantity], [Reserved] FROM [Sales_Ord_Detail] WHERE [RecNo] = @p0 AND [CompanyRecNo] = @p1", toLong, SopCompany);
+            DataTable line = SharedRoutines.MainRows("SELECT [Location], [Stock_Code], [Quantity], [Reserved] FROM [Sales_Ord_Detail] WHERE [RecNo] = @p0 AND [CompanyRecNo] = @p1", recNo, SopCompany);
             if (line.Rows.Count == 0) { return false; }
-            if (!@value && SharedRoutines.ToBoolean(line.Rows[0]["Reserved"]))
+            if (!keepReservation && SharedRoutines.ToBoolean(line.Rows[0]["Reserved"]))
             {
                 ReleaseReserved(Convert.ToString(line.Rows[0]["Location"]), Convert.ToString(line.Rows[0]["Stock_Code"]), SharedRoutines.ToInteger(line.Rows[0]["Quantity"]));
             }
-            return SharedRoutines.MainExecute("UPDATE [Sales_Ord_Detail] SET [Status] = 'Aborted'" + (@value ? "" : ", [Reserved] = 0") +
-                " WHERE [RecNo] = @p0 AND [CompanyRecNo] = @p1", toLong, SopCompany) > 0;
+            return SharedRoutines.MainExecute("UPDATE [Sales_Ord_Detail] SET [Status] = 'Aborted'" + (keepReservation ? "" : ", [Reserved] = 0") +
+                " WHERE [RecNo] = @p0 AND [CompanyRecNo] = @p1", recNo, SopCompany) > 0;
         }
 
         /// <summary>Releases the quantity of the stock reserved at the location (Locn_Qty.Reserved_Qty) for an order.</summary>
-        public bool UnReserveQty(string r, string r2, object r3, string r4, double @value, object toLong)
+        public bool UnReserveQty(string location, string stockCode, object qty, string accountCode, double sellPrice, object orderReference)
         {
             try
             {
-                ReleaseReserved(r, r2, SharedRoutines.ToInteger(r3));
+                ReleaseReserved(location, stockCode, SharedRoutines.ToInteger(qty));
                 return true;
             }
             catch (Exception ex)
@@ -50,9 +50,9 @@ namespace Utilities
         }
 
         /// <summary>Marks the order line reserved or not.</summary>
-        public bool UpdateOrderDetailReserved(long toLong, bool @value)
+        public bool UpdateOrderDetailReserved(long recNo, bool reserved)
         {
-            return SharedRoutines.MainExecute("UPDATE [Sales_Ord_Detail] SET [Reserved] = @p0 WHERE [RecNo] = @p1 AND [CompanyRecNo] = @p2", @value, toLong, SopCompany) > 0;
+            return SharedRoutines.MainExecute("UPDATE [Sales_Ord_Detail] SET [Reserved] = @p0 WHERE [RecNo] = @p1 AND [CompanyRecNo] = @p2", reserved, recNo, SopCompany) > 0;
         }
 
         /// <summary>The Invoice_Head type of a document type (invoice 1, credit note 2, statement 5).</summary>

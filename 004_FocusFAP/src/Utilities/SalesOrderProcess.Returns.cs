@@ -82,39 +82,39 @@ namespace Utilities
         /// discount, price, quantity invoiced, customer reference, tax code, postage, location and invoice date; its
         /// goods and tax go into the totals.
         /// </summary>
-        public void FillReturnsDetailHandler(object qhs, object i, long retn_Code, string i2, string i3, object i4, object i5, object i6, object i7, string i8, string i9, string i10, object i11, object i12, object i13, string i14, string i15, object i16, string i17, object i18, object totals)
+        public void FillReturnsDetailHandler(object qhs, object orderLineID, long retn_Code, string reasonCode, string returnRef, object qtyReturned, object qtyAuthorised, object qtyToCredit, object updateStock, string title, string custCode, string stockCode, object discountRate, object unitPrice, object invoicedQty, string custRef, string taxCode, object postage, string location, object invoiceDate, object totals)
         {
-            int authorised = SharedRoutines.ToInteger(i5);
-            decimal price = SharedRoutines.ToDecimal(i12);
-            double discount = SharedRoutines.ToDouble(i11);
+            int authorised = SharedRoutines.ToInteger(qtyAuthorised);
+            decimal price = SharedRoutines.ToDecimal(unitPrice);
+            double discount = SharedRoutines.ToDouble(discountRate);
             QueryHandler qh = new QueryHandler("Retns_Ord_Detail", QueryType.Insert);
             qh.AddParameter("CompanyRecNo", SopCompany, FieldType.Integer);
             qh.AddParameter("Retn_Code", retn_Code.ToString());
-            qh.AddParameter("Order_ID", SharedRoutines.ToLong(i), FieldType.Integer);
-            qh.AddParameter("Reason_Code", i2 ?? "");
-            qh.AddParameter("Retn_Ref", i3 ?? "");
-            qh.AddParameter("Qty_Returned", SharedRoutines.ToInteger(i4), FieldType.Integer);
+            qh.AddParameter("Order_ID", SharedRoutines.ToLong(orderLineID), FieldType.Integer);
+            qh.AddParameter("Reason_Code", reasonCode ?? "");
+            qh.AddParameter("Retn_Ref", returnRef ?? "");
+            qh.AddParameter("Qty_Returned", SharedRoutines.ToInteger(qtyReturned), FieldType.Integer);
             qh.AddParameter("Qty_Authorised", authorised, FieldType.Integer);
-            qh.AddParameter("Qty_Remainder", SharedRoutines.ToInteger(i6), FieldType.Integer);
-            qh.AddParameter("UpdateSTK", SharedRoutines.ToBoolean(i7), FieldType.Boolean);
-            qh.AddParameter("Description", i8 ?? "");
-            qh.AddParameter("Cust_Code", i9 ?? "");
-            qh.AddParameter("Stock_Code", i10 ?? "");
+            qh.AddParameter("Qty_Remainder", SharedRoutines.ToInteger(qtyToCredit), FieldType.Integer);
+            qh.AddParameter("UpdateSTK", SharedRoutines.ToBoolean(updateStock), FieldType.Boolean);
+            qh.AddParameter("Description", title ?? "");
+            qh.AddParameter("Cust_Code", custCode ?? "");
+            qh.AddParameter("Stock_Code", stockCode ?? "");
             qh.AddParameter("Disc_Rate", discount, FieldType.Numeric);
             qh.AddParameter("Price_Amt", price, FieldType.Numeric);
-            qh.AddParameter("Invoiced_Qty", SharedRoutines.ToInteger(i13), FieldType.Integer);
-            qh.AddParameter("Cust_Ref", i14 ?? "");
-            qh.AddParameter("TaxCode", i15 ?? "");
-            qh.AddParameter("PostChg", SharedRoutines.ToDecimal(i16), FieldType.Numeric);
-            qh.AddParameter("Location", i17 ?? "");
-            qh.AddParameter("Invoice_Date", SharedRoutines.ToDateTime(i18), FieldType.DateTime);
+            qh.AddParameter("Invoiced_Qty", SharedRoutines.ToInteger(invoicedQty), FieldType.Integer);
+            qh.AddParameter("Cust_Ref", custRef ?? "");
+            qh.AddParameter("TaxCode", taxCode ?? "");
+            qh.AddParameter("PostChg", SharedRoutines.ToDecimal(postage), FieldType.Numeric);
+            qh.AddParameter("Location", location ?? "");
+            qh.AddParameter("Invoice_Date", SharedRoutines.ToDateTime(invoiceDate), FieldType.DateTime);
             ((List<QueryHandler>)qhs).Add(qh);
             _authorisedReturns[retn_Code] = (_authorisedReturns.ContainsKey(retn_Code) ? _authorisedReturns[retn_Code] : 0) + authorised;
             Document_Totals sums = totals as Document_Totals;
             if (sums != null)
             {
-                sums.Goods += SharedRoutines.CalculateGross(authorised, price, discount) + SharedRoutines.ToDecimal(i16);
-                sums.VAT += SharedRoutines.CalculateTax(i15, authorised, price, discount, i10, i9, false);
+                sums.Goods += SharedRoutines.CalculateGross(authorised, price, discount) + SharedRoutines.ToDecimal(postage);
+                sums.VAT += SharedRoutines.CalculateTax(taxCode, authorised, price, discount, stockCode, custCode, false);
                 sums.Lines++;
             }
         }
@@ -154,19 +154,19 @@ namespace Utilities
         }
 
         /// <summary>Sets the quantity of the returns letter's line to credit.</summary>
-        public bool UpdateReturnsDetail(string subItems, object item)
+        public bool UpdateReturnsDetail(string recNo, object quantity)
         {
-            return SharedRoutines.MainExecute("UPDATE [Retns_Ord_Detail] SET [Qty_Remainder] = @p2 WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1", SopCompany, SharedRoutines.ToLong(subItems),
-                SharedRoutines.ToInteger(item)) > 0;
+            return SharedRoutines.MainExecute("UPDATE [Retns_Ord_Detail] SET [Qty_Remainder] = @p2 WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1", SopCompany, SharedRoutines.ToLong(recNo),
+                SharedRoutines.ToInteger(quantity)) > 0;
         }
 
         /// <summary>Adds to lst the update keeping on the returns letter the credit note order raised from it.</summary>
-        public void UpdateReturnsHeader(object lst, string subItems, long sopNumber)
+        public void UpdateReturnsHeader(object lst, string returnsCode, long sopNumber)
         {
             QueryHandler qh = new QueryHandler("Retns_Ord_Head", QueryType.Update);
             qh.AddParameter("Ord_Ref", sopNumber, FieldType.Integer);
             qh.AddWhereClause(Relation.None, "CompanyRecNo", Condition.Equals, SopCompany, FieldType.Integer);
-            qh.AddWhereClause(Relation.And, "Retn_Code", Condition.Equals, subItems ?? "");
+            qh.AddWhereClause(Relation.And, "Retn_Code", Condition.Equals, returnsCode ?? "");
             ((List<QueryHandler>)lst).Add(qh);
         }
 
