@@ -9,10 +9,10 @@ namespace Focus.FAP.CRM.Courses.Model
     public class M_AutoFillResult
     {
         /// <summary>A record the search box found: its code, title and details.</summary>
-        public M_AutoFillResult(string row, string row2, string row3)
+        public M_AutoFillResult(string code, string title, string details)
         {
-            Code = row;
-            Title = row2;
+            Code = code;
+            Title = title;
         }
 
         /// <summary>The code (id) of the record found.</summary>

@@ -9,14 +9,14 @@ namespace Utilities
     /// </summary>
     public class FAP_LayoutFieldArgs : EventArgs
     {
-        public FAP_LayoutFieldArgs(string databaseFieldName, object txtLabel, object integerValue, object integerValue2, object integerValue3, string uSERID)
+        public FAP_LayoutFieldArgs(string databaseFieldName, object fieldLabel, object entryType, object dropdownType, object whoCanUpdateEntry, string fieldOwner)
         {
             FieldName = databaseFieldName ?? "";
-            FieldLabel = Convert.ToString(txtLabel) ?? "";
-            EntryType = SharedRoutines.ToInteger(integerValue);
-            DropdownType = SharedRoutines.ToInteger(integerValue2);
-            WhoCanUpdateEntry = SharedRoutines.ToInteger(integerValue3);
-            FieldOwner = uSERID ?? "";
+            FieldLabel = Convert.ToString(fieldLabel) ?? "";
+            EntryType = SharedRoutines.ToInteger(entryType);
+            DropdownType = SharedRoutines.ToInteger(dropdownType);
+            WhoCanUpdateEntry = SharedRoutines.ToInteger(whoCanUpdateEntry);
+            FieldOwner = fieldOwner ?? "";
         }
 
         public int DropdownType { get; private set; }

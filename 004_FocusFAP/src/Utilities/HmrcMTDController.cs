@@ -12,16 +12,16 @@ namespace Utilities
     /// </summary>
     public class HmrcMTDController
     {
-        public HmrcMTDController(string forSales, DataSet getVATReturnsData, DateTime dt1, DateTime dt2, bool isTest, string vrn, string p, string s, string hmrcDeviceId)
+        public HmrcMTDController(string title, DataSet returnData, DateTime periodFrom, DateTime periodTo, bool isTest, string vrn, string clientId, string clientSecret, string hmrcDeviceId)
         {
-            Title = forSales ?? "";
-            ReturnData = getVATReturnsData;
-            PeriodFrom = dt1.Date;
-            PeriodTo = dt2.Date;
+            Title = title ?? "";
+            ReturnData = returnData;
+            PeriodFrom = periodFrom.Date;
+            PeriodTo = periodTo.Date;
             IsTest = isTest;
             VRN = vrn ?? "";
-            ClientId = p ?? "";
-            ClientSecret = s ?? "";
+            ClientId = clientId ?? "";
+            ClientSecret = clientSecret ?? "";
             DeviceId = hmrcDeviceId ?? "";
         }
 

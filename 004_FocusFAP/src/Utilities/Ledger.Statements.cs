@@ -89,18 +89,18 @@ namespace Utilities
         /// condition on Dealers): with every document to the date when asked, else only those outstanding; only for
         /// accounts with a balance when asked. Reports each account to the progress. Gives the batch number (0: none made).
         /// </summary>
-        public int CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, Action<int?, string> @value)
+        public int CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, Action<int?, string> progress)
         {
-            return CreateStatements(dateValue, booleanValue, booleanValue2, filt, false, null, false, @value);
+            return CreateStatements(dateValue, booleanValue, booleanValue2, filt, false, null, false, progress);
         }
 
         /// <summary>
         /// As above, for the accounts chosen (a table of their codes, when given), e-mailing the statements made when
         /// asked, and raising the release events as it goes when asked.
         /// </summary>
-        public int CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, bool @value, DataSet value6, bool value7)
+        public int CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, bool email, DataSet chosen, bool raiseEvents)
         {
-            return CreateStatements(dateValue, booleanValue, booleanValue2, filt, @value, value6, value7, null);
+            return CreateStatements(dateValue, booleanValue, booleanValue2, filt, email, chosen, raiseEvents, null);
         }
 
         private int CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, bool email, DataSet chosen, bool raiseEvents, Action<int?, string> progress)

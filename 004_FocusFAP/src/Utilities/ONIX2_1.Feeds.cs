@@ -58,10 +58,10 @@ namespace Utilities
         }
 
         /// <summary>The file of a release's elements (the rules' tag menus read it), written in the program's ONIX folder when missing.</summary>
-        public static string getOnixConfigFile(ONIX_Sections product, OnixScreenType r21)
+        public static string getOnixConfigFile(ONIX_Sections product, OnixScreenType release)
         {
-            string file = Path.Combine(CommonRoutines.getDirectory("ONIX Config", true), Release(r21) == OnixScreenType.R21 ? "Onix21_Product.xml" : "Onix30_Product.xml");
-            if (!File.Exists(file)) { File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + Template(r21)); }
+            string file = Path.Combine(CommonRoutines.getDirectory("ONIX Config", true), Release(release) == OnixScreenType.R21 ? "Onix21_Product.xml" : "Onix30_Product.xml");
+            if (!File.Exists(file)) { File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + Template(release)); }
             return file;
         }
 

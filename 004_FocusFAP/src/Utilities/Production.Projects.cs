@@ -360,9 +360,9 @@ namespace Utilities
         }
 
         /// <summary>Whether the user may change the section's entries (not only see them).</summary>
-        public bool HasFullControlRight(object tmpSection)
+        public bool HasFullControlRight(object section)
         {
-            DataRow row = RightsRow(tmpSection, "");
+            DataRow row = RightsRow(section, "");
             return row == null || !(SharedRoutines.ToBoolean(row["NoAccess"]) || SharedRoutines.ToBoolean(row["ReadOnly"]));
         }
 

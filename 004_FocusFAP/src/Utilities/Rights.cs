@@ -877,9 +877,9 @@ namespace Utilities
         }
 
         /// <summary>The insert of a royalty in reported by the licensee on a contract (none when neither quantity nor amount).</summary>
-        public QueryHandler getRoyaltyINHandler(object txtCode, object objContractNum, long iValue, double iValue2, object dateValue, string txtStmtNo, object txtNarration, string pubID, string resID, string langID, string exclusive)
+        public QueryHandler getRoyaltyINHandler(object txtCode, object objContractNum, long quantity, double amount, object dateValue, string txtStmtNo, object txtNarration, string pubID, string resID, string langID, string exclusive)
         {
-            if (iValue == 0 && iValue2 == 0) { return null; }
+            if (quantity == 0 && amount == 0) { return null; }
             QueryHandler q = new QueryHandler("Rights_Trans", QueryType.Insert);
             q.AddParameter("CompanyRecNo", Company, FieldType.Integer);
             q.AddParameter("Acct_Code", Text(txtCode), FieldType.Text);
@@ -891,8 +891,8 @@ namespace Utilities
             q.AddParameter("RightsCode", resID ?? "", FieldType.Text);
             q.AddParameter("Language", langID ?? "", FieldType.Text);
             q.AddParameter("Exclusive", exclusive ?? "", FieldType.Text);
-            q.AddParameter("Quantity", iValue, FieldType.Integer);
-            q.AddParameter("Amount", iValue2, FieldType.Numeric);
+            q.AddParameter("Quantity", quantity, FieldType.Integer);
+            q.AddParameter("Amount", amount, FieldType.Numeric);
             return q;
         }
 

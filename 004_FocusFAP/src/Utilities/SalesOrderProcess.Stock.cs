@@ -186,10 +186,10 @@ namespace Utilities
         /// The titles to pick from (those of the campaign chosen, or all; obsolete ones left out): a quantity to insert (0),
         /// Code, Title, ISBN and the physical and reserved quantities at the location chosen and at the source location.
         /// </summary>
-        public DataSet getAutoInsertData(object selectedItem, string froLocation, object selectedItem2, string supplierAcct)
+        public DataSet getAutoInsertData(object campaignItem, string sourceLocation, object location, string supplierAcct)
         {
-            EventClasses.Tupple campaign = selectedItem as EventClasses.Tupple;
-            string campaignCode = campaign != null ? SopText(campaign.Key) : SopText(selectedItem);
+            EventClasses.Tupple campaign = campaignItem as EventClasses.Tupple;
+            string campaignCode = campaign != null ? SopText(campaign.Key) : SopText(campaignItem);
             DataSet ds = new DataSet();
             ds.Tables.Add(SharedRoutines.MainRows("SELECT 0 AS [Qty], s.[Code], s.[BKTitle] AS [Title], s.[ISBN], " +
                 "IFNULL((SELECT SUM(l.[Qty]) FROM [Locn_Qty] l WHERE l.[CompanyRecNo] = s.[CompanyRecNo] AND l.[Stock_Code] = s.[Code] AND l.[Location] = @p1), 0) AS [In Stock], " +
@@ -197,7 +197,7 @@ namespace Utilities
                 "IFNULL((SELECT SUM(l.[Qty]) FROM [Locn_Qty] l WHERE l.[CompanyRecNo] = s.[CompanyRecNo] AND l.[Stock_Code] = s.[Code] AND l.[Location] = @p2), 0) AS [At Source] " +
                 "FROM [Stock_Rec] s WHERE s.[CompanyRecNo] = @p0 AND IFNULL(s.[Obsolete], 0) = 0 " +
                 "AND (@p3 = '' OR s.[Code] IN (SELECT c.[Stock] FROM [Camp_Stock] c WHERE c.[CompanyRecNo] = s.[CompanyRecNo] AND c.[Campaign] = @p3)) ORDER BY s.[Code]",
-                SopCompany, SopText(selectedItem2), SopText(froLocation), campaignCode));
+                SopCompany, SopText(location), SopText(sourceLocation), campaignCode));
             return ds;
         }
 

@@ -77,10 +77,10 @@ namespace Utilities
         /// Shows the memo of a record in a small window of its own beside the screen (nothing for a blank memo); logged
         /// instead when nobody attends.
         /// </summary>
-        public static void DisplayMemo(object dataRow, object dataRow2, object dataRow3, object dataRow4 = default)
+        public static void DisplayMemo(object caption, object memoText, object icon, object dataRow4 = default)
         {
-            string title = Text(dataRow);
-            string memo = Text(dataRow2);
+            string title = Text(caption);
+            string memo = Text(memoText);
             if (memo.Trim() == "") { return; }
             if (CommonRoutines.Scheduler_ON)
             {
@@ -88,7 +88,7 @@ namespace Utilities
                 return;
             }
             Form f = new Form { Text = title, Size = new Size(360, 220), StartPosition = FormStartPosition.CenterScreen, ShowInTaskbar = false, TopMost = true, MinimizeBox = false, MaximizeBox = false };
-            if (dataRow3 is Icon) { f.Icon = (Icon)dataRow3; }
+            if (icon is Icon) { f.Icon = (Icon)icon; }
             f.Controls.Add(new TextBox { Text = memo, Multiline = true, ReadOnly = true, Dock = DockStyle.Fill, ScrollBars = ScrollBars.Vertical });
             f.Show();
         }
