@@ -106,22 +106,22 @@ namespace Utilities
         /// Adds to queries the insert of one job transaction: its kind, date, document, the title charged, quantity and
         /// amount, the cost code (Nominal), account, details, period, year and source.
         /// </summary>
-        public void FillJobTransInsertHandler(List<QueryHandler> queries, JobTransTypes dIRECT, object transactionDate, object transactionReference, string i, object i2, object i3, string i4, string @value, string i5, object period, object year, string @value2)
+        public void FillJobTransInsertHandler(List<QueryHandler> queries, JobTransTypes transType, object transactionDate, object transactionReference, string stockCode, object qty, object amount, string costCode, string account, string details, object period, object year, string source)
         {
             QueryHandler qh = new QueryHandler("Job_Trans", QueryType.Insert);
             qh.AddParameter("CompanyRecNo", JobCompany, FieldType.Integer);
-            qh.AddParameter("Type", (int)dIRECT, FieldType.Integer);
+            qh.AddParameter("Type", (int)transType, FieldType.Integer);
             qh.AddParameter("Date", SharedRoutines.ToDateTime(transactionDate), FieldType.DateTime);
             qh.AddParameter("Doc_No", JobText(transactionReference));
-            qh.AddParameter("Stock_Code", JobText(i));
-            qh.AddParameter("Qty", SharedRoutines.ToInteger(i2), FieldType.Integer);
-            qh.AddParameter("Amount", SharedRoutines.ToDecimal(i3), FieldType.Numeric);
-            qh.AddParameter("Nominal", JobText(i4));
-            qh.AddParameter("Account", JobText(@value));
-            qh.AddParameter("Details", JobText(i5));
+            qh.AddParameter("Stock_Code", JobText(stockCode));
+            qh.AddParameter("Qty", SharedRoutines.ToInteger(qty), FieldType.Integer);
+            qh.AddParameter("Amount", SharedRoutines.ToDecimal(amount), FieldType.Numeric);
+            qh.AddParameter("Nominal", JobText(costCode));
+            qh.AddParameter("Account", JobText(account));
+            qh.AddParameter("Details", JobText(details));
             qh.AddParameter("Period", SharedRoutines.ToInteger(period), FieldType.Integer);
             qh.AddParameter("Year", SharedRoutines.ToInteger(year), FieldType.Integer);
-            qh.AddParameter("Source", JobText(@value2));
+            qh.AddParameter("Source", JobText(source));
             qh.AddParameter("UserID", DatabaseHandlers.USERID);
             queries.Add(qh);
         }

@@ -9,22 +9,22 @@ namespace Utilities
     public partial class JobCosting
     {
         /// <summary>Adds to the queries a job cost: its kind, date, reference, stock code, quantity, amount (local), cost code, account, details, period, year and source.</summary>
-        public void FillJobTransInsertHandler(object queries, object dIRECT, object transactionDate, object transactionReference, string i, object i2, object i3, string i4, string @value, string i5, object period, object year, string @value2)
+        public void FillJobTransInsertHandler(object queries, object transType, object transactionDate, object transactionReference, string stockCode, object qty, object amount, string costCode, string account, string details, object period, object year, string source)
         {
             QueryHandler qh = new QueryHandler("Job_Trans", QueryType.Insert);
             qh.AddParameter("CompanyRecNo", DatabaseHandlers.CompanyCode, FieldType.Integer);
-            qh.AddParameter("Type", SharedRoutines.ToInteger(dIRECT), FieldType.Integer);
+            qh.AddParameter("Type", SharedRoutines.ToInteger(transType), FieldType.Integer);
             qh.AddParameter("Date", SharedRoutines.ToDateTime(transactionDate).Date, FieldType.Date);
             qh.AddParameter("Reference", System.Convert.ToString(transactionReference) ?? "", FieldType.Text);
-            qh.AddParameter("Stock_Code", i ?? "", FieldType.Text);
-            qh.AddParameter("Qty", SharedRoutines.ToInteger(i2), FieldType.Integer);
-            qh.AddParameter("Amount", SharedRoutines.ToDecimal(i3), FieldType.Numeric);
-            qh.AddParameter("CostCode", i4 ?? "", FieldType.Text);
-            qh.AddParameter("Account", @value ?? "", FieldType.Text);
-            qh.AddParameter("Details", i5 ?? "", FieldType.Text);
+            qh.AddParameter("Stock_Code", stockCode ?? "", FieldType.Text);
+            qh.AddParameter("Qty", SharedRoutines.ToInteger(qty), FieldType.Integer);
+            qh.AddParameter("Amount", SharedRoutines.ToDecimal(amount), FieldType.Numeric);
+            qh.AddParameter("CostCode", costCode ?? "", FieldType.Text);
+            qh.AddParameter("Account", account ?? "", FieldType.Text);
+            qh.AddParameter("Details", details ?? "", FieldType.Text);
             qh.AddParameter("Period", SharedRoutines.ToInteger(period), FieldType.Integer);
             qh.AddParameter("Year", SharedRoutines.ToInteger(year), FieldType.Integer);
-            qh.AddParameter("Source", @value2 ?? "", FieldType.Text);
+            qh.AddParameter("Source", source ?? "", FieldType.Text);
             ((List<QueryHandler>)queries).Add(qh);
         }
     }

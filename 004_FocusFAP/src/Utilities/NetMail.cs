@@ -30,16 +30,16 @@ namespace Utilities
         }
 
         /// <summary>Sends a plain-text message to the addresses (each list separated by ';' or ','); throws when the server refuses it.</summary>
-        public void Send(object txtSenderAddr, string @value, string @value2, string @value3, string productName)
+        public void Send(object to, string cc, string bcc, string subject, string body)
         {
             using (MailMessage message = new MailMessage())
             {
                 message.From = new MailAddress(sender);
-                AddAddresses(message.To, Convert.ToString(txtSenderAddr));
-                AddAddresses(message.CC, @value);
-                AddAddresses(message.Bcc, @value2);
-                message.Subject = @value3 ?? "";
-                message.Body = productName ?? "";
+                AddAddresses(message.To, Convert.ToString(to));
+                AddAddresses(message.CC, cc);
+                AddAddresses(message.Bcc, bcc);
+                message.Subject = subject ?? "";
+                message.Body = body ?? "";
                 using (SmtpClient client = new SmtpClient(server, port > 0 ? port : 25))
                 {
                     client.EnableSsl = security != NetMailSecurity.None;

@@ -220,18 +220,18 @@ namespace Utilities
         }
 
         /// <summary>Adds the day worked on the task to the time sheet, charged at the cost code's unit rate.</summary>
-        public void FillTimeSheetHandlers(object qhs, object xdt, string tid, string tsk, string lvl, string stk, string sup, string pnl)
+        public void FillTimeSheetHandlers(object qhs, object date, string taskID, string task, string schedType, string stockCode, string personnel, string costCode)
         {
             QueryHandler q = new QueryHandler("Prod_TimeSheet", FocusFAPInterfaces.QueryType.Insert);
             q.AddParameter("CompanyRecNo", Company, FocusFAPInterfaces.FieldType.Int);
-            q.AddParameter("TaskID", tid ?? "", FocusFAPInterfaces.FieldType.Text);
-            q.AddParameter("Task", tsk ?? "", FocusFAPInterfaces.FieldType.Text);
-            q.AddParameter("SchedType", lvl ?? "", FocusFAPInterfaces.FieldType.Text);
-            q.AddParameter("StockCode", stk ?? "", FocusFAPInterfaces.FieldType.Text);
-            q.AddParameter("Personnel", sup ?? "", FocusFAPInterfaces.FieldType.Text);
-            q.AddParameter("CostCode", pnl ?? "", FocusFAPInterfaces.FieldType.Text);
-            q.AddParameter("Date", SharedRoutines.ToDateTime(xdt).Date, FocusFAPInterfaces.FieldType.Date);
-            q.AddParameter("Amount", SharedRoutines.ToDouble(Value("SELECT [Unit_Rate] FROM [Job_Costs] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1", Company, pnl ?? "")),
+            q.AddParameter("TaskID", taskID ?? "", FocusFAPInterfaces.FieldType.Text);
+            q.AddParameter("Task", task ?? "", FocusFAPInterfaces.FieldType.Text);
+            q.AddParameter("SchedType", schedType ?? "", FocusFAPInterfaces.FieldType.Text);
+            q.AddParameter("StockCode", stockCode ?? "", FocusFAPInterfaces.FieldType.Text);
+            q.AddParameter("Personnel", personnel ?? "", FocusFAPInterfaces.FieldType.Text);
+            q.AddParameter("CostCode", costCode ?? "", FocusFAPInterfaces.FieldType.Text);
+            q.AddParameter("Date", SharedRoutines.ToDateTime(date).Date, FocusFAPInterfaces.FieldType.Date);
+            q.AddParameter("Amount", SharedRoutines.ToDouble(Value("SELECT [Unit_Rate] FROM [Job_Costs] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1", Company, costCode ?? "")),
                 FocusFAPInterfaces.FieldType.Numeric);
             q.AddParameter("UserID", DatabaseHandlers.USERID, FocusFAPInterfaces.FieldType.Text);
             ((List<QueryHandler>)qhs).Add(q);

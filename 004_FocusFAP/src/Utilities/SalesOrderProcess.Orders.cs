@@ -601,14 +601,14 @@ namespace Utilities
         /// whether it updates stock, is reserved or a component, currency, status, the return it credits and its
         /// withholding tax rate.
         /// </summary>
-        public void InsertOrderDetail(object lst, string sopNumber, double orderNumber, string dealer, string subItems, string subItems2, object item, string subItems3, object subItems4, object subItems5, object subItems6, object subItems7, object subItems8, string @value, string subItems9, string subItems10, string @value2, string @value3, object subItems11, bool @value4, bool @value5, string curcode, string @value6, object subItems12, bool @value7, double d)
+        public void InsertOrderDetail(object lst, string sopNumber, double docType, string accountCode, string location, string stockCode, object quantity, string reference, object title, object price, object discount, object postage, object nominal, string campaign, string taxCode, string reason, string territory, string language, object updateStock, bool reserved, bool isComponent, string currency, string status, object returnNo, bool @value7, double withholdingTax)
         {
             QueryHandler qh = new QueryHandler("Sales_Ord_Detail", QueryType.Insert);
             qh.AddParameter("CompanyRecNo", SopCompany, FieldType.Integer);
             qh.AddParameter("Ord_Ref", SharedRoutines.ToLong(sopNumber), FieldType.Integer);
-            qh.AddParameter("Retn_No", SharedRoutines.ToLong(subItems12), FieldType.Integer);
-            OrderLineValues(qh, orderNumber, dealer, subItems, subItems2, item, subItems3, subItems4, subItems5, subItems6, subItems7, subItems8, @value, subItems9, subItems10,
-                @value2, @value3, subItems11, @value4, @value5, curcode, @value6, d);
+            qh.AddParameter("Retn_No", SharedRoutines.ToLong(returnNo), FieldType.Integer);
+            OrderLineValues(qh, docType, accountCode, location, stockCode, quantity, reference, title, price, discount, postage, nominal, campaign, taxCode, reason,
+                territory, language, updateStock, reserved, isComponent, currency, status, withholdingTax);
             ((List<QueryHandler>)lst).Add(qh);
         }
 

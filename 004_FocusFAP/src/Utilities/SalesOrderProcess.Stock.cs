@@ -53,13 +53,13 @@ namespace Utilities
         /// Adds to qhs one line of the document (Invoice_Details): its title, reference, quantity, price, discount, tax code
         /// and tax worked out from them, location and currency, and adds the line's goods and tax to the totals.
         /// </summary>
-        public void SaveInvoiceDetail(List<QueryHandler> qhs, InvoicingType authorConsignment, double @value, long invNo, double @value2, bool @value3, string foreignCur, double forexRate, string stkCode, string title, string ref_no, double qty, decimal price, double discRate, double @value4, double @value5, double @value6, string tax, string toLocation, bool @value7, string @value8, string @value9, bool @value10, bool @value11, string @value12, string @value13, string @value14, long refNo, Document_Totals docTot, object rESERVING = default)
+        public void SaveInvoiceDetail(List<QueryHandler> qhs, InvoicingType authorConsignment, double docType, long invNo, double @value2, bool @value3, string foreignCur, double forexRate, string stkCode, string title, string ref_no, double qty, decimal price, double discRate, double @value4, double @value5, double @value6, string tax, string toLocation, bool @value7, string @value8, string @value9, bool @value10, bool @value11, string @value12, string @value13, string @value14, long refNo, Document_Totals docTot, object rESERVING = default)
         {
             decimal net = SharedRoutines.CalculateGross(qty, price, discRate);
             decimal vat = SharedRoutines.CalculateTax(tax, qty, price, discRate, stkCode, "", false);
             QueryHandler qh = new QueryHandler("Invoice_Details", QueryType.Insert);
             qh.AddParameter("CompanyRecNo", SopCompany, FieldType.Integer);
-            qh.AddParameter("DocType", (int)@value, FieldType.Integer);
+            qh.AddParameter("DocType", (int)docType, FieldType.Integer);
             qh.AddParameter("Inv_No", invNo, FieldType.Integer);
             qh.AddParameter("Line_No", docTot == null ? 0 : docTot.Lines + 1, FieldType.Integer);
             qh.AddParameter("Stock_Code", stkCode ?? "");
@@ -88,23 +88,23 @@ namespace Utilities
         /// Adds to qhs the head of the document (Invoice_Head) with its number, type, date, account and address, shipper,
         /// report layout, location, currency, sale type, the sales order (or transfer) reference and the lines' totals.
         /// </summary>
-        public void SaveInvoiceHead(List<QueryHandler> qhs, Document_Totals docTot, InvoicingType authorConsignment, double @value, long invNo, object transDate, double @value2, string foreignCur, double forexRate, string acctCode, string @value3, string @value4, object shipperCode, object acctCode2, object getCONLayout, bool @value5, string stkLocn, string @value6, string @value7, bool @value8, double @value9, long refNo, object acctCode3, bool @value10)
+        public void SaveInvoiceHead(List<QueryHandler> qhs, Document_Totals docTot, InvoicingType authorConsignment, double docType, long invNo, object transDate, double @value2, string foreignCur, double forexRate, string acctCode, string @value3, string @value4, object shipperCode, object address, object layout, bool @value5, string stkLocn, string @value6, string @value7, bool @value8, double @value9, long refNo, object saleType, bool @value10)
         {
             Document_Totals totals = docTot ?? new Document_Totals();
             QueryHandler qh = new QueryHandler("Invoice_Head", QueryType.Insert);
             qh.AddParameter("CompanyRecNo", SopCompany, FieldType.Integer);
-            qh.AddParameter("DocType", (int)@value, FieldType.Integer);
+            qh.AddParameter("DocType", (int)docType, FieldType.Integer);
             qh.AddParameter("Inv_No", invNo, FieldType.Integer);
             qh.AddParameter("Inv_Date", SharedRoutines.ToDateTime(transDate), FieldType.DateTime);
             qh.AddParameter("Acct_Code", acctCode ?? "");
-            qh.AddParameter("Inv_Addr", SopText(acctCode2));
-            qh.AddParameter("Delv_Addr", SopText(acctCode2));
+            qh.AddParameter("Inv_Addr", SopText(address));
+            qh.AddParameter("Delv_Addr", SopText(address));
             qh.AddParameter("Shipper", SopText(shipperCode));
-            qh.AddParameter("Layout", SopText(getCONLayout));
+            qh.AddParameter("Layout", SopText(layout));
             qh.AddParameter("Location", stkLocn ?? "");
             qh.AddParameter("FX_Code", foreignCur ?? "");
             qh.AddParameter("FX_Rate", forexRate, FieldType.Numeric);
-            qh.AddParameter("SaleType", SopText(acctCode3));
+            qh.AddParameter("SaleType", SopText(saleType));
             qh.AddParameter("Ord_Ref", refNo, FieldType.Integer);
             qh.AddParameter("Goods", totals.Goods, FieldType.Numeric);
             qh.AddParameter("VAT", totals.VAT, FieldType.Numeric);
