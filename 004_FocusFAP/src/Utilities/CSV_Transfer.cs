@@ -270,13 +270,13 @@ namespace Utilities
         }
 
         /// <summary>Replaces the process's routine with the one edited (its title and type follow it); false when it is not a routine.</summary>
-        public bool SetProcessContent(object @value, string @value2)
+        public bool SetProcessContent(object processID, string content)
         {
             try
             {
-                XmlElement root = Routine(@value2);
+                XmlElement root = Routine(content);
                 return SharedRoutines.MainExecute("UPDATE [CSV_Process] SET [Content] = @p1, [Title] = @p2, [TransferType] = @p3, [Transfer] = @p4 WHERE [ID] = @p0",
-                    Convert.ToString(@value), @value2, root.GetAttribute("title"), CCSVTransferType(root.GetAttribute("type")).ToString(), (int)ModeOf(root)) > 0;
+                    Convert.ToString(processID), content, root.GetAttribute("title"), CCSVTransferType(root.GetAttribute("type")).ToString(), (int)ModeOf(root)) > 0;
             }
             catch (Exception ex)
             {

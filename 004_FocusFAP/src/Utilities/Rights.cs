@@ -162,11 +162,11 @@ namespace Utilities
         }
 
         /// <summary>Adds a type of rights unless it exists.</summary>
-        public bool InsertRightsType(string @value, string @value2, string @value3)
+        public bool InsertRightsType(string code, string description, string category)
         {
-            if (SharedRoutines.MainValue("SELECT 1 FROM [RightsReg] WHERE [CompanyRecNo] = @p0 AND [RCode] = @p1", Company, @value ?? "") != null) { return true; }
+            if (SharedRoutines.MainValue("SELECT 1 FROM [RightsReg] WHERE [CompanyRecNo] = @p0 AND [RCode] = @p1", Company, code ?? "") != null) { return true; }
             return SharedRoutines.MainExecute("INSERT INTO [RightsReg] ([CompanyRecNo], [RCode], [Description], [Category]) VALUES (@p0, @p1, @p2, @p3)",
-                Company, @value ?? "", @value2 ?? "", @value3 ?? "") == 1;
+                Company, code ?? "", description ?? "", category ?? "") == 1;
         }
 
         /// <summary>The territories (code, title).</summary>

@@ -22,10 +22,10 @@ namespace Utilities
         }
 
         /// <summary>A copy of the image drawn at width x height (null for no image).</summary>
-        public static Image ResizeImage(Image img, int @value, int @value2)
+        public static Image ResizeImage(Image img, int width, int height)
         {
             if (img == null) return null;
-            var result = new Bitmap(Math.Max(1, @value), Math.Max(1, @value2));
+            var result = new Bitmap(Math.Max(1, width), Math.Max(1, height));
             using (Graphics g = Graphics.FromImage(result))
             {
                 g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;

@@ -104,22 +104,22 @@ namespace Utilities
         }
 
         /// <summary>Draws the outline of a rounded rectangle with the pen.</summary>
-        public static void DrawRoundedRectangle(Graphics graphics, Pen black, double @value, double @value2, int width, int height, double @value3)
+        public static void DrawRoundedRectangle(Graphics graphics, Pen pen, double x, double y, int width, int height, double diameter)
         {
-            using (GraphicsPath path = RoundedRectangle(@value, @value2, width, height, @value3))
+            using (GraphicsPath path = RoundedRectangle(x, y, width, height, diameter))
             {
                 graphics.SmoothingMode = SmoothingMode.AntiAlias;
-                graphics.DrawPath(black, path);
+                graphics.DrawPath(pen, path);
             }
         }
 
         /// <summary>Fills a rounded rectangle with the brush.</summary>
-        public static void FillRoundedRectangle(Graphics graphics, Brush backKolor, double @value, double @value2, int width, int height, double @value3)
+        public static void FillRoundedRectangle(Graphics graphics, Brush brush, double x, double y, int width, int height, double diameter)
         {
-            using (GraphicsPath path = RoundedRectangle(@value, @value2, width, height, @value3))
+            using (GraphicsPath path = RoundedRectangle(x, y, width, height, diameter))
             {
                 graphics.SmoothingMode = SmoothingMode.AntiAlias;
-                graphics.FillPath(backKolor, path);
+                graphics.FillPath(brush, path);
             }
         }
 
