@@ -307,7 +307,6 @@ namespace Utilities
 
         private bool SaveHistoryAction(string id, bool isNew, object details, object by, object date, object parentID, object parentType, object parentTitle, object type, object files)
         {
-            string esc = id.Replace("'", "''");
             var q = new List<QueryHandler>();
             QueryHandler h = new QueryHandler("CRM_History", isNew ? FocusFAPInterfaces.QueryType.Insert : FocusFAPInterfaces.QueryType.Update);
             if (isNew)
