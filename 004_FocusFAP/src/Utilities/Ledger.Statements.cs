@@ -46,11 +46,11 @@ namespace Utilities
         /// date and its age bands: aged backward from the date of each document, or forward by when it falls due
         /// (not yet due is current). Only accounts with a balance when asked; grouped by geographical area or country.
         /// </summary>
-        public DataSet getAgedAnalysis(object dateValue, object @value, object selectedIndex, object selectedIndex2, object acctFilter)
+        public DataSet getAgedAnalysis(object dateValue, object balancesOnly, object grouping, object direction, object acctFilter)
         {
             DateTime asAt = SharedRoutines.ToDateTime(dateValue).Date;
-            AGEING_GROUP group = (AGEING_GROUP)Convert.ToInt32(selectedIndex, CultureInfo.InvariantCulture);
-            bool byDueDate = (AGEING_DIRECTION)Convert.ToInt32(selectedIndex2, CultureInfo.InvariantCulture) == AGEING_DIRECTION.Forward;
+            AGEING_GROUP group = (AGEING_GROUP)Convert.ToInt32(grouping, CultureInfo.InvariantCulture);
+            bool byDueDate = (AGEING_DIRECTION)Convert.ToInt32(direction, CultureInfo.InvariantCulture) == AGEING_DIRECTION.Forward;
             string filter = Text(acctFilter).Trim();
             string groupColumn = group == AGEING_GROUP.GeographicalAreas ? "IFNULL(MAX(z.[Area]), '') AS [Area], " : group == AGEING_GROUP.Countries ? "d.[Country], " : "";
             DataTable t = Rows("SELECT " + groupColumn + "d.[Code], d.[Company], d.[Email], d.[CurrencyCode] AS [Currency], " + BandSums("@p2", byDueDate) + " " +
@@ -59,7 +59,7 @@ namespace Utilities
                 "WHERE d.[CompanyRecNo] = @p0 AND (d.[AcctType] = @p1 OR d.[AcctType] = 'CT') AND d.[BizRelate] < 2 " +
                 (filter == "" ? "" : "AND d.[Code] IN (SELECT [Code] FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND (" + filter + ")) ") +
                 "GROUP BY d.[Code], d.[Company], d.[Email], d.[CurrencyCode]" + (group == AGEING_GROUP.Countries ? ", d.[Country]" : "") +
-                (SharedRoutines.ToBoolean(@value) ? " HAVING [Balance] <> 0" : "") +
+                (SharedRoutines.ToBoolean(balancesOnly) ? " HAVING [Balance] <> 0" : "") +
                 " ORDER BY " + (group == AGEING_GROUP.GeographicalAreas ? "[Area], " : group == AGEING_GROUP.Countries ? "d.[Country], " : "") + "d.[Code]",
                 Company, LedgerCode, asAt);
             t.TableName = "Aged";

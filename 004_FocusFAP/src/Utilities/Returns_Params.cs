@@ -34,23 +34,23 @@ namespace Utilities
         }
 
         /// <summary>A line returned ad hoc (not from an invoiced order line) with the values entered.</summary>
-        public Returns_Params(double @value, string acctCode, string stkLocn, string stkCode, string reason, double qty, string _DESCR_INDEX, string _CREF_INDEX, string _TAXC_INDEX, object _PRICE_INDEX, object _DISC_INDEX, object _POST_INDEX, object _DATE_INDEX, double qty2, object _UPDATE_INDEX)
+        public Returns_Params(double orderID, string acctCode, string stkLocn, string stkCode, string reason, double qty, string description, string customerReference, string taxCode, object unitPrice, object discountRate, object postage, object invoiceDate, double invoicedQty, object updateStock)
         {
-            OrderID = (long)@value;
+            OrderID = (long)orderID;
             CustomerCode = acctCode ?? "";
             Location = stkLocn ?? "";
             StockCode = stkCode ?? "";
             ReasonCode = reason ?? "";
             Quantity = (int)qty;
-            Description = _DESCR_INDEX ?? "";
-            CustomerReference = _CREF_INDEX ?? "";
-            TaxCode = _TAXC_INDEX ?? "";
-            UnitPrice = SharedRoutines.ToDecimal(_PRICE_INDEX);
-            DiscountRate = SharedRoutines.ToDouble(_DISC_INDEX);
-            Postage = SharedRoutines.ToDecimal(_POST_INDEX);
-            InvoiceDate = SharedRoutines.ToDateTime(_DATE_INDEX);
-            InvoicedQty = (int)qty2;
-            UpdateStock = SharedRoutines.ToBoolean(_UPDATE_INDEX);
+            Description = description ?? "";
+            CustomerReference = customerReference ?? "";
+            TaxCode = taxCode ?? "";
+            UnitPrice = SharedRoutines.ToDecimal(unitPrice);
+            DiscountRate = SharedRoutines.ToDouble(discountRate);
+            Postage = SharedRoutines.ToDecimal(postage);
+            InvoiceDate = SharedRoutines.ToDateTime(invoiceDate);
+            InvoicedQty = (int)invoicedQty;
+            UpdateStock = SharedRoutines.ToBoolean(updateStock);
         }
 
         public string CustomerCode { get; private set; } = "";

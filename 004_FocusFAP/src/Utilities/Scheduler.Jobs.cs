@@ -16,15 +16,15 @@ namespace Utilities
         #region Job records
 
         /// <summary>Adds a job made by the signed-in user; its record number, or 0 (error logged) when it could not be saved.</summary>
-        public double AddNewJob(string jobTitle, string cboDate, object cboTime, object booleanValue, string emailAddresses, string newJob, object booleanValue2)
+        public double AddNewJob(string jobTitle, string frequency, object scheduleTime, object deleteAfter, string emailAddresses, string newJob, object useSystemDate)
         {
             try
             {
                 object id = SharedRoutines.MainValue("INSERT INTO [Sched_Jobs] ([CompanyRecNo], [ScheduleName], [Frequency], [ScheduleTime], [DeleteAfter], [Emails], " +
                     "[UseSystemDate], [Contents], [CreatedBy], [CreatedDate], [IsSuspended], [IsRunning], [Completed]) " +
                     "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, NOW(), 0, 0, 0); SELECT LAST_INSERT_ID();",
-                    DatabaseHandlers.CompanyCode, jobTitle ?? "", cboDate ?? "", Convert.ToString(cboTime) ?? "", SharedRoutines.ToBoolean(booleanValue),
-                    emailAddresses ?? "", SharedRoutines.ToBoolean(booleanValue2), newJob ?? "", DatabaseHandlers.USERID ?? "");
+                    DatabaseHandlers.CompanyCode, jobTitle ?? "", frequency ?? "", Convert.ToString(scheduleTime) ?? "", SharedRoutines.ToBoolean(deleteAfter),
+                    emailAddresses ?? "", SharedRoutines.ToBoolean(useSystemDate), newJob ?? "", DatabaseHandlers.USERID ?? "");
                 return SharedRoutines.ToDouble(id);
             }
             catch (Exception ex)
@@ -35,14 +35,14 @@ namespace Utilities
         }
 
         /// <summary>Changes the job's title, timing, e-mails and contents; false (error logged) when it could not be saved.</summary>
-        public bool UpdateJob(object _jobID, object jobTitle, object cboDate, object cboTime, object booleanValue, object emailAddresses, object booleanValue2, string jobContent)
+        public bool UpdateJob(object _jobID, object jobTitle, object frequency, object scheduleTime, object deleteAfter, object emailAddresses, object useSystemDate, string jobContent)
         {
             try
             {
                 return SharedRoutines.MainExecute("UPDATE [Sched_Jobs] SET [ScheduleName] = @p1, [Frequency] = @p2, [ScheduleTime] = @p3, [DeleteAfter] = @p4, " +
                     "[Emails] = @p5, [UseSystemDate] = @p6, [Contents] = @p7 WHERE [RecNo] = @p0",
-                    SharedRoutines.ToInteger(_jobID), Convert.ToString(jobTitle) ?? "", Convert.ToString(cboDate) ?? "", Convert.ToString(cboTime) ?? "",
-                    SharedRoutines.ToBoolean(booleanValue), Convert.ToString(emailAddresses) ?? "", SharedRoutines.ToBoolean(booleanValue2), jobContent ?? "") > 0;
+                    SharedRoutines.ToInteger(_jobID), Convert.ToString(jobTitle) ?? "", Convert.ToString(frequency) ?? "", Convert.ToString(scheduleTime) ?? "",
+                    SharedRoutines.ToBoolean(deleteAfter), Convert.ToString(emailAddresses) ?? "", SharedRoutines.ToBoolean(useSystemDate), jobContent ?? "") > 0;
             }
             catch (Exception ex)
             {

@@ -81,10 +81,10 @@ namespace Utilities
         }
 
         /// <summary>Adds a dashboard of the user's, others allowed to see it and to change it as asked.</summary>
-        public bool InsertDashboard(string _dashBoardID, object txtName, object booleanValue, object booleanValue2, object defaultDashboardLayout)
+        public bool InsertDashboard(string _dashBoardID, object txtName, object allowAccess, object allowUpdate, object defaultDashboardLayout)
         {
             return SharedRoutines.MainExecute("INSERT INTO [Dashboards] ([CompanyRecNo], [Module], [CodeName], [Name], [Owner], [AllowAccess], [AllowUpdate], [Layout]) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
-                SubsCompany, DashboardModule, _dashBoardID ?? "", DashText(txtName), DatabaseHandlers.USERID ?? "", SharedRoutines.ToBoolean(booleanValue), SharedRoutines.ToBoolean(booleanValue2),
+                SubsCompany, DashboardModule, _dashBoardID ?? "", DashText(txtName), DatabaseHandlers.USERID ?? "", SharedRoutines.ToBoolean(allowAccess), SharedRoutines.ToBoolean(allowUpdate),
                 DashText(defaultDashboardLayout)) > 0;
         }
 
