@@ -48,32 +48,32 @@ namespace Utilities
 
         /// <summary>
         /// Fills a combo (a combo box, a DotNetBar combo item, an EntryPack or an Infragistics combo) with the rows (or a list of Tupples): the
-        /// first column the value, the second (else the first) the text; with <paramref name="value2"/> the text is the
-        /// rows' Title column where they have one. <paramref name="value"/> (unless false) puts a blank item first (callers
-        /// that want none pass false, others remove it); <paramref name="value3"/> selects the first item.
+        /// first column the value, the second (else the first) the text; with <paramref name="titleAsText"/> the text is the
+        /// rows' Title column where they have one. <paramref name="blankFirst"/> (unless false) puts a blank item first (callers
+        /// that want none pass false, others remove it); <paramref name="selectFirst"/> selects the first item.
         /// </summary>
-        public static void PopulateCombo(object getDashboardNames, object cboNames, bool @value = true, bool @value2 = default, bool @value3 = default)
+        public static void PopulateCombo(object rows, object target, bool blankFirst = true, bool titleAsText = default, bool selectFirst = default)
         {
-            DataTable table = getDashboardNames as DataTable ?? (getDashboardNames as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault();
+            DataTable table = rows as DataTable ?? (rows as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault();
             var items = new System.Collections.Generic.List<Infragistics.Win.ValueListItem>();
-            if (@value) { items.Add(new Infragistics.Win.ValueListItem(null, "")); }
+            if (blankFirst) { items.Add(new Infragistics.Win.ValueListItem(null, "")); }
             if (table != null)
             {
-                int text = @value2 && table.Columns.Contains("Title") ? table.Columns.IndexOf("Title") : table.Columns.Count > 1 ? 1 : 0;
+                int text = titleAsText && table.Columns.Contains("Title") ? table.Columns.IndexOf("Title") : table.Columns.Count > 1 ? 1 : 0;
                 foreach (DataRow row in table.Rows)
                 {
                     items.Add(new Infragistics.Win.ValueListItem(row[0] == DBNull.Value ? null : row[0], Text(row[text])));
                 }
             }
-            object combo = cboNames is DevComponents.DotNetBar.ComboBoxItem ? ((DevComponents.DotNetBar.ComboBoxItem)cboNames).ComboBoxEx : cboNames;
-            System.Collections.Generic.IEnumerable<EventClasses.Tupple> tupples = getDashboardNames as System.Collections.Generic.IEnumerable<EventClasses.Tupple>;
+            object combo = target is DevComponents.DotNetBar.ComboBoxItem ? ((DevComponents.DotNetBar.ComboBoxItem)target).ComboBoxEx : target;
+            System.Collections.Generic.IEnumerable<EventClasses.Tupple> tupples = rows as System.Collections.Generic.IEnumerable<EventClasses.Tupple>;
             if (tupples != null && combo is ComboBox)
             {
                 // A list of Tupples goes in as it is, as its callers read the selected item back as a Tupple.
                 ComboBox list = (ComboBox)combo;
                 list.Items.Clear();
                 list.Items.AddRange(tupples.Cast<object>().ToArray());
-                if (@value3 && list.Items.Count > 0) { list.SelectedIndex = 0; }
+                if (selectFirst && list.Items.Count > 0) { list.SelectedIndex = 0; }
                 return;
             }
             if (combo is Infragistics.Win.UltraWinEditors.UltraComboEditor)
@@ -81,30 +81,30 @@ namespace Utilities
                 Infragistics.Win.UltraWinEditors.UltraComboEditor editor = (Infragistics.Win.UltraWinEditors.UltraComboEditor)combo;
                 editor.Items.Clear();
                 foreach (Infragistics.Win.ValueListItem item in items) { editor.Items.Add(item.DataValue, item.DisplayText); }
-                if (@value3 && editor.Items.Count > 0) { editor.SelectedIndex = 0; }
+                if (selectFirst && editor.Items.Count > 0) { editor.SelectedIndex = 0; }
             }
             else if (combo is ComboBox)
             {
                 ComboBox box = (ComboBox)combo;
                 box.Items.Clear();
                 // A DotNetBar combo item's callers read its selected item back as a Tupple.
-                box.Items.AddRange(cboNames is DevComponents.DotNetBar.ComboBoxItem ? items.Select(i => (object)new EventClasses.Tupple(i.DataValue, i.DisplayText)).ToArray() : items.Cast<object>().ToArray());
-                if (@value3 && box.Items.Count > 0) { box.SelectedIndex = 0; }
+                box.Items.AddRange(target is DevComponents.DotNetBar.ComboBoxItem ? items.Select(i => (object)new EventClasses.Tupple(i.DataValue, i.DisplayText)).ToArray() : items.Cast<object>().ToArray());
+                if (selectFirst && box.Items.Count > 0) { box.SelectedIndex = 0; }
             }
             else if (combo is Library.EntryPack)
             {
                 Library.EntryPack entry = (Library.EntryPack)combo;
                 entry.ClearItems();
                 foreach (Infragistics.Win.ValueListItem item in items) { entry.AddItem(item.DataValue, item.DisplayText); }
-                if (@value3 && items.Count > 0) { entry.SelectedIndex = 0; }
+                if (selectFirst && items.Count > 0) { entry.SelectedIndex = 0; }
             }
         }
 
         /// <summary>Replaces the items of a value list with the rows (first column the value, second the text).</summary>
-        public static void PopulateValueList(object fieldPrefix, object dropdownValues)
+        public static void PopulateValueList(object rows, object valueList)
         {
-            Infragistics.Win.ValueListItemsCollection list = dropdownValues as Infragistics.Win.ValueListItemsCollection;
-            DataTable table = fieldPrefix as DataTable ?? (fieldPrefix as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault();
+            Infragistics.Win.ValueListItemsCollection list = valueList as Infragistics.Win.ValueListItemsCollection;
+            DataTable table = rows as DataTable ?? (rows as DataSet)?.Tables.Cast<DataTable>().FirstOrDefault();
             if (list == null) { return; }
             list.Clear();
             if (table == null) { return; }
