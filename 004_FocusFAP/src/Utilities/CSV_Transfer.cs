@@ -679,15 +679,15 @@ namespace Utilities
         }
 
         /// <summary>Saves a transition action (an import/export process or a query to run) of the workflows.</summary>
-        public bool SaveTransitionAction(object _ObjectId, object _Title, object _ObjectTypeId, object getValue)
+        public bool SaveTransitionAction(object _ObjectId, object _Title, object _ObjectTypeId, object settings)
         {
-            return SaveWorkflowObject(WF_TransitionParts.Transition_Action, _ObjectId, _Title, _ObjectTypeId, getValue);
+            return SaveWorkflowObject(WF_TransitionParts.Transition_Action, _ObjectId, _Title, _ObjectTypeId, settings);
         }
 
         /// <summary>Saves a transition condition (a table and the criteria some record of it must meet) of the workflows.</summary>
-        public bool SaveTransitionCondition(object _ObjectId, object _Title, object _ObjectTypeId, object getValue)
+        public bool SaveTransitionCondition(object _ObjectId, object _Title, object _ObjectTypeId, object settings)
         {
-            return SaveWorkflowObject(WF_TransitionParts.Transition_Condition, _ObjectId, _Title, _ObjectTypeId, getValue);
+            return SaveWorkflowObject(WF_TransitionParts.Transition_Condition, _ObjectId, _Title, _ObjectTypeId, settings);
         }
 
         private static bool SaveWorkflowObject(WF_TransitionParts part, object id, object title, object typeId, object settings)

@@ -533,9 +533,9 @@ namespace Utilities
         /// (no ISBN or a wrong check digit, no title, price, publisher or publication date, and the recipient tester's
         /// reports); a title with none is marked validated. Code, Title, ISBN and Problems of each title not valid.
         /// </summary>
-        public DataSet getOnixValidityReport(string criteria, object getReleaseType)
+        public DataSet getOnixValidityReport(string criteria, object releaseType)
         {
-            OnixScreenType release = Release(getReleaseType);
+            OnixScreenType release = Release(releaseType);
             DataTable report = new DataTable("Validity");
             report.Columns.Add("Code");
             report.Columns.Add("Title");

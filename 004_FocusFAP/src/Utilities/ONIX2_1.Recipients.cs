@@ -47,15 +47,15 @@ namespace Utilities
         }
 
         /// <summary>Makes the account a recipient (files by FTP, long reference names) with the release's default rules.</summary>
-        public bool AddRecipient(string code, object getReleaseType)
+        public bool AddRecipient(string code, object releaseType)
         {
             if (RecipientExists(code)) { return true; }
             if (SharedRoutines.MainExecute("INSERT INTO [ONIX_Recipients] ([CompanyRecNo], [AcctCode], [OnixType], [FileSuffix], [TagStyle], [ISO_Set_Name]) VALUES (@p0, @p1, @p2, 'xml', 1, 'UTF-8')",
-                OnixCompany, code, (int)Release(getReleaseType)) == 0)
+                OnixCompany, code, (int)Release(releaseType)) == 0)
             {
                 return false;
             }
-            AddDefaultRules(code, getReleaseType);
+            AddDefaultRules(code, releaseType);
             return true;
         }
 
@@ -124,17 +124,17 @@ namespace Utilities
         #region Rules
 
         /// <summary>The recipient's rules of the release, in their order (the first column a row key).</summary>
-        public object get_OnixRecipient_Rules(object accountCode, object getReleaseType)
+        public object get_OnixRecipient_Rules(object accountCode, object releaseType)
         {
             return SharedRoutines.CompanyRows("SELECT [RecNo], [Apply], [Description], [Action], [Replace], [SearchTag], [SearchValue], [Subject], [StockFilter], [RuleID], [NotEqualTo] " +
                 "FROM [Onix_Recipient_Rules] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = @p1 AND [OnixType] = @p2 ORDER BY [RuleID], [RecNo]", Convert.ToString(accountCode) ?? "",
-                (int)Release(getReleaseType));
+                (int)Release(releaseType));
         }
 
-        public bool RecipientRulesExists(object accountCode, object getReleaseType)
+        public bool RecipientRulesExists(object accountCode, object releaseType)
         {
             return SharedRoutines.MainValue("SELECT 1 FROM [Onix_Recipient_Rules] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = @p1 AND [OnixType] = @p2 LIMIT 1", OnixCompany,
-                Convert.ToString(accountCode) ?? "", (int)Release(getReleaseType)) != null;
+                Convert.ToString(accountCode) ?? "", (int)Release(releaseType)) != null;
         }
 
         /// <summary>

@@ -112,9 +112,9 @@ namespace Utilities
         }
 
         /// <summary>Fills a grid column's drop-down with the code list's codes and titles.</summary>
-        public void PopulateValueList(object getONIXCodeList, object dropdownValues)
+        public void PopulateValueList(object codeList, object valueList)
         {
-            SharedRoutines.PopulateValueList(getONIXCodeList, dropdownValues);
+            SharedRoutines.PopulateValueList(codeList, valueList);
         }
 
         #endregion

@@ -179,15 +179,15 @@ namespace Utilities
         }
 
         /// <summary>Stores (adds or replaces) a workflow action's title, kind and settings.</summary>
-        public bool SaveTransitionAction(object _ObjectId, object _Title, object _ObjectTypeId, object getValue)
+        public bool SaveTransitionAction(object _ObjectId, object _Title, object _ObjectTypeId, object settings)
         {
-            return SaveActionObject(_ObjectId, _Title, _ObjectTypeId, getValue, false);
+            return SaveActionObject(_ObjectId, _Title, _ObjectTypeId, settings, false);
         }
 
         /// <summary>Stores (adds or replaces) a workflow condition's title, kind and settings.</summary>
-        public bool SaveTransitionCondition(object _ObjectId, object _Title, object _ObjectTypeId, object getValue)
+        public bool SaveTransitionCondition(object _ObjectId, object _Title, object _ObjectTypeId, object settings)
         {
-            return SaveActionObject(_ObjectId, _Title, _ObjectTypeId, getValue, true);
+            return SaveActionObject(_ObjectId, _Title, _ObjectTypeId, settings, true);
         }
 
         private static bool SaveActionObject(object id, object title, object typeId, object settings, bool isCondition)

@@ -233,10 +233,10 @@ namespace Utilities
         }
 
         /// <summary>Logs a change to a monitored table: the record's code, the table and the statement.</summary>
-        public static bool UpdateMonitorLog(object getSourceValue, string @value, string @value2)
+        public static bool UpdateMonitorLog(object recordCode, string table, string statement)
         {
             return MainExecute("INSERT INTO [MonitorLog] ([CompanyRecNo], [LogTable], [LogAcct], [UserID], [LogDate], [SQLText]) VALUES (@p0, @p1, @p2, @p3, NOW(), @p4)",
-                Company, @value ?? "", Text(getSourceValue), DatabaseHandlers.USERID, @value2 ?? "") > 0;
+                Company, table ?? "", Text(recordCode), DatabaseHandlers.USERID, statement ?? "") > 0;
         }
 
         #endregion
