@@ -275,7 +275,7 @@ namespace NortaLor
             // conditions under which the warning in cboWorkflow_ValueChanged was shown.
             if (((this._cType == CRM_ContactTypes.Customer) && !string.IsNullOrEmpty(this._previousWorkStage)) && ((this.cboWorkflow.Value.Trim() != "") && (this.cboWorkflow.Value != this._previousWorkStage)))
             {
-                bool flag1 = this._crm.ExecuteTransitionActions(recordID, CRM_ObjectTypes.Campaign, this._previousWorkStage, this.cboWorkflow.Value);
+                this._crm.ExecuteTransitionActions(recordID, CRM_ObjectTypes.Campaign, this._previousWorkStage, this.cboWorkflow.Value);
             }
         }
 
@@ -356,24 +356,24 @@ namespace NortaLor
                 // appended directly.
                 StringBuilder builder1 = new StringBuilder(string.Format("<Classifications contacttype=\"{0}\" ", (int)this.ContactType));
                 builder1.Append(string.Format("AccountExecutive=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboAcctExec.Value)));
-                StringBuilder builder2 = builder1.Append(string.Format("ContactSubType=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboType.Value)));
-                StringBuilder builder3 = builder1.Append(string.Format("Status=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboStatus.Value)));
-                StringBuilder builder4 = builder1.Append(string.Format("Rating=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboRating.Value)));
-                StringBuilder builder5 = builder1.Append(string.Format("Source=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboSource.Value)));
+                builder1.Append(string.Format("ContactSubType=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboType.Value)));
+                builder1.Append(string.Format("Status=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboStatus.Value)));
+                builder1.Append(string.Format("Rating=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboRating.Value)));
+                builder1.Append(string.Format("Source=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboSource.Value)));
                 builder1.Append(string.Format("Industry=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboIndustry.Value)));
-                StringBuilder builder6 = builder1.Append(string.Format("NumOfEmployees=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboEmployees.Value)));
-                StringBuilder builder7 = builder1.Append(string.Format("RevenueEstimate=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboEstimate.Value)));
-                StringBuilder builder8 = builder1.Append(string.Format("ReferredBy=\"{0}\" ", SharedRoutines.HTMLEncode(this.txtReferredBy.Value)));
-                StringBuilder builder9 = builder1.Append(string.Format("LegalStatus=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboLegalStatus.Value)));
-                StringBuilder builder10 = builder1.Append(string.Format("Position=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboPositions.Value)));
-                StringBuilder builder11 = builder1.Append(string.Format("Location=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboLocation.Value)));
+                builder1.Append(string.Format("NumOfEmployees=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboEmployees.Value)));
+                builder1.Append(string.Format("RevenueEstimate=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboEstimate.Value)));
+                builder1.Append(string.Format("ReferredBy=\"{0}\" ", SharedRoutines.HTMLEncode(this.txtReferredBy.Value)));
+                builder1.Append(string.Format("LegalStatus=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboLegalStatus.Value)));
+                builder1.Append(string.Format("Position=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboPositions.Value)));
+                builder1.Append(string.Format("Location=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboLocation.Value)));
                 builder1.Append(string.Format("Department=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboDepartment.Value)));
-                StringBuilder builder12 = builder1.Append(string.Format("Supervisor=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboSupervisor.Value)));
-                StringBuilder builder13 = builder1.Append(string.Format("ContactOwner=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboOwner.Value)));
-                StringBuilder builder14 = builder1.Append(string.Format("WaveActivity=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboWave.Value)));
-                StringBuilder builder15 = builder1.Append(string.Format("DecisionTimeframe=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboTimeframe.Value)));
-                StringBuilder builder16 = builder1.Append(string.Format("WorkflowStage=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboWorkflow.Value)));
-                StringBuilder builder17 = builder1.Append(string.Format("Groups=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboGroup.Value)));
+                builder1.Append(string.Format("Supervisor=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboSupervisor.Value)));
+                builder1.Append(string.Format("ContactOwner=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboOwner.Value)));
+                builder1.Append(string.Format("WaveActivity=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboWave.Value)));
+                builder1.Append(string.Format("DecisionTimeframe=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboTimeframe.Value)));
+                builder1.Append(string.Format("WorkflowStage=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboWorkflow.Value)));
+                builder1.Append(string.Format("Groups=\"{0}\" ", SharedRoutines.HTMLEncode(this.cboGroup.Value)));
                 builder1.Append(" />");
                 return builder1.ToString();
             }

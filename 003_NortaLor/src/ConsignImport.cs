@@ -153,8 +153,7 @@ namespace NortaLor
                     .Select(dr =>
                     {
                         var productCode = cons.STOCK.getStockCodewISBN(dr[0].ToString());
-                        var nominalCode = cons.SOP.getNominalCode(txtCode.Value, productCode);
-                        return nominalCode;
+                        return cons.SOP.getNominalCode(txtCode.Value, productCode);
                     }))
                 .Distinct()
                 .ToArray();

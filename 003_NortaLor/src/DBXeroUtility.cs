@@ -1089,7 +1089,7 @@ namespace NortaLor
                     {
                         if (customerCodes.Any())
                         {
-                            StringBuilder sb1 = sb.AppendLine("Customer Codes: " + string.Join(", ", customerCodes));
+                            sb.AppendLine("Customer Codes: " + string.Join(", ", customerCodes));
                         }
                     }
 
@@ -1098,7 +1098,7 @@ namespace NortaLor
                     {
                         if (currencyCodes.Any())
                         {
-                            StringBuilder sb2 = sb.AppendLine("Currency Codes: " + string.Join(", ", currencyCodes));
+                            sb.AppendLine("Currency Codes: " + string.Join(", ", currencyCodes));
                         }
                     }
 
@@ -1116,7 +1116,7 @@ namespace NortaLor
                     {
                         if (nominalCodes.Any())
                         {
-                            StringBuilder sb4 = sb.AppendLine("Nominal Codes: " + string.Join(", ", nominalCodes));
+                            sb.AppendLine("Nominal Codes: " + string.Join(", ", nominalCodes));
                         }
                     }
 

@@ -520,8 +520,7 @@ namespace NortaLor
             WaterMark wm = new WaterMark(_WatermarkText, "Verdana", 70, FontStyle.Regular, Color.White, 100);
             // If the cast or the watermark fails, the caller's empty catch leaves the image
             // without a watermark.
-            Image newImg = wm.Apply((Bitmap)img);
-            return newImg;
+            return wm.Apply((Bitmap)img);
         }
 
 

@@ -728,22 +728,22 @@ namespace NortaLor
                 case Utilities.CSVTransferType.BLURB:
                     mrTables.UseLineEditor = true;
 
-                    int row0 = mrTables.AddRow(new string[] { "STOCK_REC", csvFiles });
+                    mrTables.AddRow(new string[] { "STOCK_REC", csvFiles });
 
                     mrTables.setLookupValues(3, "Stock_Rec");
                     break;
 
                 case Utilities.CSVTransferType.IOM:
-                    int row3 = mrTables.AddRow(new string[] { "CUSTOMERS", csvFiles });
+                    mrTables.AddRow(new string[] { "CUSTOMERS", csvFiles });
                     mrTables.AddRow(new string[] { "SALES LINES", csvFiles });
                     break;
 
                 case Utilities.CSVTransferType.AUTOMATION:
-                    int row5 = mrTables.AddRow(new string[] { "CUSTOMERS", csvFiles });
+                    mrTables.AddRow(new string[] { "CUSTOMERS", csvFiles });
                     break;
 
                 case Utilities.CSVTransferType.AUTODOCS:
-                    int row6 = mrTables.AddRow(new string[] { "CUSTOMERS", csvFiles });
+                    mrTables.AddRow(new string[] { "CUSTOMERS", csvFiles });
                     break;
 
                 case Utilities.CSVTransferType.IMPORT:
@@ -764,40 +764,40 @@ namespace NortaLor
                     break;
 
                 case Utilities.CSVTransferType.CUSTOMERSSALES:
-                    int row8 = mrTables.AddRow(new string[] { "CUSTOMERS & SALES", csvFiles });
+                    mrTables.AddRow(new string[] { "CUSTOMERS & SALES", csvFiles });
                     break;
 
                 case Utilities.CSVTransferType.REALWORLD:
-                    int row9 = mrTables.AddRow(new string[] { "CUSTOMERS", csvFiles });
-                    int row10 = mrTables.AddRow(new string[] { "SALES TRANS", csvFiles });
+                    mrTables.AddRow(new string[] { "CUSTOMERS", csvFiles });
+                    mrTables.AddRow(new string[] { "SALES TRANS", csvFiles });
                     break;
                     
                 case Utilities.CSVTransferType.SALES:
-                    int row12 = mrTables.AddRow(new string[] { "SALES TRANS", csvFiles });
+                    mrTables.AddRow(new string[] { "SALES TRANS", csvFiles });
                     break;
 
                 case Utilities.CSVTransferType.BACKUP:
-                    int row15a = mrTables.AddRow(new string[] { "AUDIT_HEADER", csvFiles });
-                    int row15a1 = mrTables.AddRow(new string[] { "AUDIT_JOURNAL", csvFiles });
-                    int row15a2 = mrTables.AddRow(new string[] { "BANK", csvFiles });
+                    mrTables.AddRow(new string[] { "AUDIT_HEADER", csvFiles });
+                    mrTables.AddRow(new string[] { "AUDIT_JOURNAL", csvFiles });
+                    mrTables.AddRow(new string[] { "BANK", csvFiles });
                     mrTables.AddRow(new string[] { "CURRENCY", csvFiles });
                     mrTables.AddRow(new string[] { "INVOICE", csvFiles });
                     mrTables.AddRow(new string[] { "INVOICE_ITEM", csvFiles });
-                    int row15a4 = mrTables.AddRow(new string[] { "NOMINAL_LEDGER", csvFiles });  
+                    mrTables.AddRow(new string[] { "NOMINAL_LEDGER", csvFiles });  
                     mrTables.AddRow(new string[] { "PURCHASE_ORDER", csvFiles });
-                    int row15a5 = mrTables.AddRow(new string[] { "POP_ITEM", csvFiles }); 
-                    int row15a6 = mrTables.AddRow(new string[] { "PURCHASE_LEDGER", csvFiles });
+                    mrTables.AddRow(new string[] { "POP_ITEM", csvFiles }); 
+                    mrTables.AddRow(new string[] { "PURCHASE_LEDGER", csvFiles });
                     mrTables.AddRow(new string[] { "SALES_DEL_ADDRESS", csvFiles });
-                    int row15a7 = mrTables.AddRow(new string[] { "SALES_LEDGER", csvFiles });
-                    int row15a8 = mrTables.AddRow(new string[] { "SALES_ORDERS", csvFiles }); 
-                    int row15a3 = mrTables.AddRow(new string[] { "SOP_ITEM", csvFiles }); 
-                    int row15a9 = mrTables.AddRow(new string[] { "STOCK", csvFiles });  
-                    int row15a10 = mrTables.AddRow(new string[] { "STOCK_COMP", csvFiles });  
-                    int row15a11 = mrTables.AddRow(new string[] { "STOCK_TRANS", csvFiles });  
+                    mrTables.AddRow(new string[] { "SALES_LEDGER", csvFiles });
+                    mrTables.AddRow(new string[] { "SALES_ORDERS", csvFiles }); 
+                    mrTables.AddRow(new string[] { "SOP_ITEM", csvFiles }); 
+                    mrTables.AddRow(new string[] { "STOCK", csvFiles });  
+                    mrTables.AddRow(new string[] { "STOCK_COMP", csvFiles });  
+                    mrTables.AddRow(new string[] { "STOCK_TRANS", csvFiles });  
                     mrTables.AddRow(new string[] { "VAT_CODES", csvFiles });
                     break;
                 case Utilities.CSVTransferType.OASIS:
-                    int row17 = mrTables.AddRow(new string[] { "SALES TRANS", csvFiles });
+                    mrTables.AddRow(new string[] { "SALES TRANS", csvFiles });
                     break;
 
                 case Utilities.CSVTransferType.DTF:
@@ -963,7 +963,7 @@ namespace NortaLor
 
                 string criteria = (nodeCriteria == null || nodeCriteria.ChildNodes.Count == 0) ? "" : nodeCriteria.ChildNodes[0].Value;
 
-                int rowIndex = mrTables.AddRow(new string[]{
+                mrTables.AddRow(new string[]{
                         XtableNode.Attributes["name"].Value,
                         XtableNode.Attributes["csv"].Value,
                         XtableNode.Attributes["add"].Value,

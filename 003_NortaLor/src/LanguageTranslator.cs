@@ -37,37 +37,37 @@ namespace NortaLor
                 System.Data.DataSet ds = new System.Data.DataSet();
                 ds.Tables.Add();
                 ds.Tables[0].Columns.AddRange(new System.Data.DataColumn[] { new System.Data.DataColumn("Code"), new System.Data.DataColumn("Title") });
-                System.Data.DataRow row = ds.Tables[0].Rows.Add(new object[] { "ar", "Arabic" });
+                ds.Tables[0].Rows.Add(new object[] { "ar", "Arabic" });
                 ds.Tables[0].Rows.Add(new object[] { "bg", "Bulgarian" });
                 ds.Tables[0].Rows.Add(new object[] { "zh-chs", "Chinese (Simplified)" });
-                System.Data.DataRow rowSelected = ds.Tables[0].Rows.Add(new object[] { "zh-cht", "Chinese (Traditional)" });
-                System.Data.DataRow ds_row = ds.Tables[0].Rows.Add(new object[] { "cs", "Czech" });
-                System.Data.DataRow row1 = ds.Tables[0].Rows.Add(new object[] { "da", "Danish" });
+                ds.Tables[0].Rows.Add(new object[] { "zh-cht", "Chinese (Traditional)" });
+                ds.Tables[0].Rows.Add(new object[] { "cs", "Czech" });
+                ds.Tables[0].Rows.Add(new object[] { "da", "Danish" });
                 ds.Tables[0].Rows.Add(new object[] { "nl", "Dutch" });
                 ds.Tables[0].Rows.Add(new object[] { "en", "English" });
-                System.Data.DataRow row2 = ds.Tables[0].Rows.Add(new object[] { "et", "Estonian" });
-                System.Data.DataRow row3 = ds.Tables[0].Rows.Add(new object[] { "fi", "Finnish" });
+                ds.Tables[0].Rows.Add(new object[] { "et", "Estonian" });
+                ds.Tables[0].Rows.Add(new object[] { "fi", "Finnish" });
                 ds.Tables[0].Rows.Add(new object[] { "fr", "French" });
-                System.Data.DataRow row4 = ds.Tables[0].Rows.Add(new object[] { "de", "German" });
+                ds.Tables[0].Rows.Add(new object[] { "de", "German" });
                 ds.Tables[0].Rows.Add(new object[] { "el", "Greek" });
                 ds.Tables[0].Rows.Add(new object[] { "he", "Hebrew" });
-                System.Data.DataRow row5 = ds.Tables[0].Rows.Add(new object[] { "hu", "Hungarian" });
-                System.Data.DataRow row6 = ds.Tables[0].Rows.Add(new object[] { "it", "Italian" });
+                ds.Tables[0].Rows.Add(new object[] { "hu", "Hungarian" });
+                ds.Tables[0].Rows.Add(new object[] { "it", "Italian" });
                 ds.Tables[0].Rows.Add(new object[] { "ja", "Japanese" });
-                System.Data.DataRow row7 = ds.Tables[0].Rows.Add(new object[] { "ko", "Korean" });
-                System.Data.DataRow row8 = ds.Tables[0].Rows.Add(new object[] { "lv", "Lithuanian" });
-                System.Data.DataRow row9 = ds.Tables[0].Rows.Add(new object[] { "no", "Norwegian" });
-                System.Data.DataRow row10 = ds.Tables[0].Rows.Add(new object[] { "pl", "Polish" });
+                ds.Tables[0].Rows.Add(new object[] { "ko", "Korean" });
+                ds.Tables[0].Rows.Add(new object[] { "lv", "Lithuanian" });
+                ds.Tables[0].Rows.Add(new object[] { "no", "Norwegian" });
+                ds.Tables[0].Rows.Add(new object[] { "pl", "Polish" });
                 ds.Tables[0].Rows.Add(new object[] { "pt", "Portuguese" });
                 ds.Tables[0].Rows.Add(new object[] { "ro", "Romanian" });
-                System.Data.DataRow row11 = ds.Tables[0].Rows.Add(new object[] { "ru", "Russian" });
-                System.Data.DataRow row12 = ds.Tables[0].Rows.Add(new object[] { "sk", "Slovak" });
-                System.Data.DataRow row13 = ds.Tables[0].Rows.Add(new object[] { "sl", "Slovenian" });
+                ds.Tables[0].Rows.Add(new object[] { "ru", "Russian" });
+                ds.Tables[0].Rows.Add(new object[] { "sk", "Slovak" });
+                ds.Tables[0].Rows.Add(new object[] { "sl", "Slovenian" });
                 ds.Tables[0].Rows.Add(new object[] { "es", "Spanish" });
-                System.Data.DataRow row14 = ds.Tables[0].Rows.Add(new object[] { "sv", "Swedish" });
-                System.Data.DataRow row15 = ds.Tables[0].Rows.Add(new object[] { "th", "Thai" });
-                System.Data.DataRow row16 = ds.Tables[0].Rows.Add(new object[] { "tr", "Turkish" });
-                System.Data.DataRow row17 = ds.Tables[0].Rows.Add(new object[] { "uk-UA", "Ukrainian" });
+                ds.Tables[0].Rows.Add(new object[] { "sv", "Swedish" });
+                ds.Tables[0].Rows.Add(new object[] { "th", "Thai" });
+                ds.Tables[0].Rows.Add(new object[] { "tr", "Turkish" });
+                ds.Tables[0].Rows.Add(new object[] { "uk-UA", "Ukrainian" });
                 return ds;
             }
         }
@@ -81,8 +81,7 @@ namespace NortaLor
 
             string accessToken = new Utilities.AzureDataMarket(clientID, clientsecret).GetAccessToken().access_token;
             Utilities.AdmAccessToken tok = new Utilities.AzureDataMarket(clientID, clientsecret).GetAccessToken();
-            string headerValue = "Bearer " + tok.access_token;
-            return headerValue;
+            return "Bearer " + tok.access_token;
         }
         static string getTranslation(string headerValue, string textToTranslate, string fromLanguage, string toLanguage)
         {

@@ -313,7 +313,7 @@ namespace NortaLor
         public void Focus()
         {
             // txtEdition is hidden for non-publishing companies, and then it cannot take focus.
-            bool flag1 = this.txtEdition.Focus();
+            this.txtEdition.Focus();
         }
 
         public bool CostCodeEnabled

@@ -389,7 +389,7 @@ namespace NortaLor
                 style1.CornerType = eCornerType.Square;
                 style1.TextColor = SystemColors.ControlText;
                 tree1.NodeStyle = style1;
-                int num1 = tree1.Styles.Add(style1);
+tree1.Styles.Add(style1);
                 tree1.AccessibleRole = AccessibleRole.Outline;
                 tree1.AllowDrop = true;
                 tree1.BackColor = SystemColors.Window;
@@ -418,7 +418,7 @@ namespace NortaLor
                     // This empty child gives the root an expand button so BeforeExpand runs.
                     // BeforeExpand clears it before loading, and the ExpandAll below triggers that
                     // load straight away.
-                    int num4 = node1.Nodes.Add(new Node());
+node1.Nodes.Add(new Node());
                 }
                 if (this._explorerType == TitleExplorer_Types.RIGHTS)
                 {
@@ -467,7 +467,7 @@ namespace NortaLor
                 column.Width.Absolute = 100;
                 // The ID column is hidden but still filled, because opening a row reads it.
                 column.Visible = strArray[i] != "ID";
-                int num2 = Header.Add(column);
+Header.Add(column);
             }
         }
 

@@ -78,19 +78,19 @@ namespace NortaLor
                  {
                      int index = mrRows.AddRow(new string[] {"Inbox", eDataController.getMessageCount(_eSection.SectionName, e_Folders.Inbox).ToString() }, e_Folders.Inbox);
                      
-                     int index1 =  mrRows.AddRow(new string[] { "Junk Items", eDataController.getMessageCount(_eSection.SectionName, e_Folders.JunkMail).ToString() }, e_Folders.JunkMail);
+                     mrRows.AddRow(new string[] { "Junk Items", eDataController.getMessageCount(_eSection.SectionName, e_Folders.JunkMail).ToString() }, e_Folders.JunkMail);
                  }
                 
                  if (_eSection.OutBoxEnabled)
                  {
                      int index = mrRows.AddRow(new string[] { "Outbox", eDataController.getMessageCount(_eSection.SectionName, e_Folders.Outbox).ToString() }, e_Folders.Outbox);
                     
-                     int index1 = mrRows.AddRow(new string[] { "Sent Items", eDataController.getMessageCount(_eSection.SectionName, e_Folders.SentItems).ToString() }, e_Folders.SentItems);
+                     mrRows.AddRow(new string[] { "Sent Items", eDataController.getMessageCount(_eSection.SectionName, e_Folders.SentItems).ToString() }, e_Folders.SentItems);
                     
 
                  }
 
-                 int index2 = mrRows.AddRow(new string[] { "Deleted Items", eDataController.getMessageCount(_eSection.SectionName, e_Folders.DeletedItems).ToString() }, e_Folders.DeletedItems);
+                 mrRows.AddRow(new string[] { "Deleted Items", eDataController.getMessageCount(_eSection.SectionName, e_Folders.DeletedItems).ToString() }, e_Folders.DeletedItems);
 
                  DataSet userFolders = eDataController.getUserFolders(_eSection.SectionName);
 
