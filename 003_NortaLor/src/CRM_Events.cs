@@ -307,14 +307,14 @@ namespace NortaLor
 
 
                 case _WAVE_START_INDEX:
-                    DateTime dt = ((object)mrWaves.getRowValue(e.RowIndex, 2)).ToString().ToDateTime();
+                    DateTime dt = mrWaves.getRowValue(e.RowIndex, 2).ToString().ToDateTime();
                     if (e.ColumnText.ToDateTime() > dt)
                         mrWaves.setRowValue(e.RowIndex, 2, e.ColumnText);
                     break;
 
 
                 case _WAVE_END_INDEX:
-                    dt = ((object)mrWaves.getRowValue(e.RowIndex, 1)).ToString().ToDateTime();
+                    dt = mrWaves.getRowValue(e.RowIndex, 1).ToString().ToDateTime();
                     if (e.ColumnText.ToDateTime() < dt)
                         mrWaves.setRowValue(e.RowIndex, 1, e.ColumnText);
                     break;
@@ -421,14 +421,14 @@ namespace NortaLor
             Cursor = Cursors.WaitCursor;
 
             CRM_WaveActivity f = new CRM_WaveActivity();
-            f.Wave_Name = ((object)mrWaves.getRowValue(e.RowIndex, 0)).ToString();
-            f.Wave_Budget = ((object)mrWaves.getRowValue(e.RowIndex, 4)).ToString().ToDouble();
-            f.Wave_Cost = ((object)mrWaves.getRowValue(e.RowIndex, 5)).ToString().ToDouble();
-            f.Wave_Details = ((object)mrWaves.getRowValue(e.RowIndex, 3)).ToString();
-            f.Wave_End = ((object)mrWaves.getRowValue(e.RowIndex, 2)).ToString().ToDateTime();
-            f.Wave_Start = ((object)mrWaves.getRowValue(e.RowIndex, 1)).ToString().ToDateTime();
-            f.Wave_Group = ((object)mrWaves.getRowValue(e.RowIndex, 7)).ToString();
-            f.Wave_Type = ((object)mrWaves.getRowValue(e.RowIndex, 6)).ToString();
+            f.Wave_Name = mrWaves.getRowValue(e.RowIndex, 0).ToString();
+            f.Wave_Budget = mrWaves.getRowValue(e.RowIndex, 4).ToString().ToDouble();
+            f.Wave_Cost = mrWaves.getRowValue(e.RowIndex, 5).ToString().ToDouble();
+            f.Wave_Details = mrWaves.getRowValue(e.RowIndex, 3).ToString();
+            f.Wave_End = mrWaves.getRowValue(e.RowIndex, 2).ToString().ToDateTime();
+            f.Wave_Start = mrWaves.getRowValue(e.RowIndex, 1).ToString().ToDateTime();
+            f.Wave_Group = mrWaves.getRowValue(e.RowIndex, 7).ToString();
+            f.Wave_Type = mrWaves.getRowValue(e.RowIndex, 6).ToString();
             f.Tag = e.RowIndex;
             f.OkButtonClicked += d_OkButtonClicked;
 

@@ -924,20 +924,20 @@ namespace NortaLor
                     foreach (var item in orderItems)
                     {
                         ButtonItem b1 = new ButtonItem();
-                        b1.Text = item.Item2 as string;
+                        b1.Text = item.Item2;
                         // Item1 is kept on both the parent and the child items, because the click
                         // handlers read it from the item that was clicked.
-                        b1.Tag = item.Item1 as object;
+                        b1.Tag = item.Item1;
 
                         ButtonItem b2 = new ButtonItem();
                         b2.Text = "View Document";
-                        b2.Tag = item.Item1 as object;
+                        b2.Tag = item.Item1;
                         b2.Click += BtnViewInstruction_Click;
                         int pos2 = b1.SubItems.Add(b2);
 
                         b2 = new ButtonItem();
                         b2.Text = "Delete Document";
-                        b2.Tag = item.Item1 as object;
+                        b2.Tag = item.Item1;
                         b2.Click += BtnDeleteInstruction_Click;
                         pos2 = b1.SubItems.Add(b2);
 
@@ -945,7 +945,7 @@ namespace NortaLor
                         {
                             b2 = new ButtonItem();
                             b2.Text = "Customs Letter";
-                            b2.Tag = item.Item1 as object;
+                            b2.Tag = item.Item1;
                             b2.Click += BtnCustomsLetter_Click;
                             int pos3 = b1.SubItems.Add(b2);
                         }
@@ -1084,7 +1084,7 @@ namespace NortaLor
         {
             // Records the created instruction against the profile and refreshes the vendor shown
             // in the specification.
-            bool res = _prod.UpdateProfileOrderRef(SelectedProfileID, (object)e.Code);
+            bool res = _prod.UpdateProfileOrderRef(SelectedProfileID, e.Code);
             if (productionSpec1 != null) productionSpec1.VendorCode = this._prod.getProfileVendor(this.LastProfileID);
         }
 

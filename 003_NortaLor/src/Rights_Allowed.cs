@@ -85,8 +85,8 @@ namespace NortaLor {
         }
         void gridEditor1_EditorValueChanged(object sender, RecLine_Event e) {
             // Each edited cell is written back straight away, keyed on the row's RecNo.
-            object key = (object)this.gridEditor1.GetCellValue(e.RowIndex, "RecNo");
-			bool pass = this.rgt.DATABASE.Update_DBField("RecNo", (object)key, e.TableName, e.FieldName, e.ColumnValue, e.Field_Type);
+            object key = this.gridEditor1.GetCellValue(e.RowIndex, "RecNo");
+			bool pass = this.rgt.DATABASE.Update_DBField("RecNo", key, e.TableName, e.FieldName, e.ColumnValue, e.Field_Type);
 
         }
         void gridEditor1_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e) {

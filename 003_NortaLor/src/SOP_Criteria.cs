@@ -56,7 +56,7 @@ namespace NortaLor
             if (eventHandler1 == null)
                 return;
 
-            eventHandler1((object)this, EventArgs.Empty);
+            eventHandler1(this, EventArgs.Empty);
         }
 
         private void SOP_Criteria_Load(object sender, EventArgs e)
@@ -544,7 +544,7 @@ namespace NortaLor
             {
                 // Any exception raised here, including the one thrown when no handler is attached,
                 // is discarded.
-                ExecuteQuery((object)this, EventArgs.Empty);
+                ExecuteQuery(this, EventArgs.Empty);
             }
             catch (System.Exception)
             {

@@ -562,9 +562,9 @@ namespace NortaLor
 					ErrorLogger.Prompt(string.Format("Please enter an existing code to duplicate because <br/> this code '{0}' does not exist.", ((String)txtCode.Value).ToString()));
 					return false;
 				}
-				else if(ControlLedger.CodeExists(((String)txtDupe.Text).ToString()))
+				else if(ControlLedger.CodeExists(txtDupe.Text.ToString()))
 				{
-					ErrorLogger.Prompt(string.Format("Please enter a non-existing (new) code because <br/> this code '{0}' already exists.", ((String)txtDupe.Text).ToString()));
+					ErrorLogger.Prompt(string.Format("Please enter a non-existing (new) code because <br/> this code '{0}' already exists.", txtDupe.Text.ToString()));
 					return false;
 				}
 				else
@@ -584,7 +584,7 @@ namespace NortaLor
 				if(ControlLedger.DuplicateStock(((String)txtCode.Value).ToString(), txtDupe.Text))
 				{
 					// Raising the selection event loads the new duplicate into the form.
-					this.txtCode.Value = ((String)txtDupe.Text).ToString();
+					this.txtCode.Value = txtDupe.Text.ToString();
 					txtCode.RaiseItemSelectionEvent();
 
 					txtDupe.Text = "";

@@ -110,7 +110,7 @@ namespace NortaLor
             {
                 // ScheduleType already equals this item, so the selection handler skips loading.
                 // The codes are therefore pushed to the chart directly below.
-                this.cboSub.SelectedItem = (object)this.ScheduleType;
+                this.cboSub.SelectedItem = this.ScheduleType;
                 this.productionSchedules1.ProjectCode = this.ProjectCode;
                 this.productionSchedules1.FormStockCode = this.FormStockCode;
                 this.productionSchedules1.ScheduleType = this.ScheduleType;
@@ -201,7 +201,7 @@ namespace NortaLor
 
         private void cboSub_SelectedIndexChanged(object sender, EventArgs e)
         {
-            using (Focus.FAP.Library.Library.WaitCursor_WinForm waitCursor = new Focus.FAP.Library.Library.WaitCursor_WinForm((Form)this))
+            using (Focus.FAP.Library.Library.WaitCursor_WinForm waitCursor = new Focus.FAP.Library.Library.WaitCursor_WinForm(this))
             {
                 try
                 {
