@@ -298,7 +298,7 @@ namespace NortaLor
             switch (e.ColumnIndex)
             {
                 // A blank wave name becomes "Campaign Wave".
-                case 0:
+                case _WAVE_NAME_INDEX:
                     if (e.ColumnText.Trim() == "")
                     {
                         e.ColumnValue = "Campaign Wave";
@@ -307,16 +307,16 @@ namespace NortaLor
 
 
                 case _WAVE_START_INDEX:
-                    DateTime dt = mrWaves.getRowValue(e.RowIndex, 2).ToString().ToDateTime();
+                    DateTime dt = mrWaves.getRowValue(e.RowIndex, _WAVE_END_INDEX).ToString().ToDateTime();
                     if (e.ColumnText.ToDateTime() > dt)
-                        mrWaves.setRowValue(e.RowIndex, 2, e.ColumnText);
+                        mrWaves.setRowValue(e.RowIndex, _WAVE_END_INDEX, e.ColumnText);
                     break;
 
 
                 case _WAVE_END_INDEX:
-                    dt = mrWaves.getRowValue(e.RowIndex, 1).ToString().ToDateTime();
+                    dt = mrWaves.getRowValue(e.RowIndex, _WAVE_START_INDEX).ToString().ToDateTime();
                     if (e.ColumnText.ToDateTime() < dt)
-                        mrWaves.setRowValue(e.RowIndex, 1, e.ColumnText);
+                        mrWaves.setRowValue(e.RowIndex, _WAVE_START_INDEX, e.ColumnText);
                     break;
             }
         }

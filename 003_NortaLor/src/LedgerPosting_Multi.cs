@@ -87,14 +87,14 @@ namespace NortaLor
 					// get the row's unique key
 					string idx = treeRecorder1.getRowValue(cnt, _SINGLEPOST_INDEX).ToString();
 					// pass this line further to each control that it developed
-					_manager.AddTransaction(idx, new string[]{ treeRecorder1.getRowValue(cnt, 5).ToString(),
-															treeRecorder1.getRowValue(cnt, 6).ToString(),
-															treeRecorder1.getRowValue(cnt, 7).ToString(),
-															treeRecorder1.getRowValue(cnt, 8).ToString(),
-															treeRecorder1.getRowValue(cnt, 9).ToString(),
-															treeRecorder1.getRowValue(cnt, 10).ToString(),
-															treeRecorder1.getRowValue(cnt, 11).ToString(),
-															treeRecorder1.getRowValue(cnt, 12).ToString()});
+					_manager.AddTransaction(idx, new string[]{ treeRecorder1.getRowValue(cnt, _NOMINAL_INDEX).ToString(),
+															treeRecorder1.getRowValue(cnt, _STOCK_INDEX).ToString(),
+															treeRecorder1.getRowValue(cnt, _QTY_INDEX).ToString(),
+															treeRecorder1.getRowValue(cnt, _COSTCODE_INDEX).ToString(),
+															treeRecorder1.getRowValue(cnt, _DETAILS_INDEX).ToString(),
+															treeRecorder1.getRowValue(cnt, _GROSS_INDEX).ToString(),
+															treeRecorder1.getRowValue(cnt, _TAX_INDEX).ToString(),
+															treeRecorder1.getRowValue(cnt, _VAT_INDEX).ToString()});
 				}
 				// The flag is cleared only after a full reload. On failure it stays set, so the
 				// next tab switch tries again.
@@ -272,7 +272,7 @@ namespace NortaLor
 				// '^', for example "A100^EUR^<date>^R7". Rows with equal keys are grouped into one
 				// posting and one tab, so changing any of these four columns can move a row to
 				// another group.
-				newPostID = $"{this.treeRecorder1.getRowValue(rowIndex, _ACCTCODE_INDEX)}^{this.treeRecorder1.getRowValue(rowIndex, _CURRENCY_INDEX)}^{SharedRoutines.ToDateTime(this.treeRecorder1.getRowValue(rowIndex, _DATE_INDEX)).ToString("dd MMM yyyy")}^{this.treeRecorder1.getRowValue(rowIndex, 4)}";
+				newPostID = $"{this.treeRecorder1.getRowValue(rowIndex, _ACCTCODE_INDEX)}^{this.treeRecorder1.getRowValue(rowIndex, _CURRENCY_INDEX)}^{SharedRoutines.ToDateTime(this.treeRecorder1.getRowValue(rowIndex, _DATE_INDEX)).ToString("dd MMM yyyy")}^{this.treeRecorder1.getRowValue(rowIndex, _REFERENCE_INDEX)}";
 				// A row with no key yet is treated as if it already had its new key.
 				if (oldPostId == null || oldPostId.Trim() == "") oldPostId = newPostID;
 				// at this stage we ae going to look at the frequency count for our old and new post IDs

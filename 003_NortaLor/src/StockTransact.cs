@@ -159,7 +159,7 @@ namespace NortaLor
 
         void mrTransactions_DropDownSelected(object sender, EventClasses.RecLine_Event e)
         {
-            if (e.ColumnIndex == 0)
+            if (e.ColumnIndex == _LOCATION_INDEX)
             {
                 // Column 0 is the location column. The location just picked becomes the default
                 // for lines added after it, so a batch for one location only needs choosing once.
