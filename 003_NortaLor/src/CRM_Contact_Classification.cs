@@ -90,12 +90,12 @@ namespace NortaLor
             // record that has never been loaded has no stored stage, so it never gets the warning.
             if (!string.IsNullOrEmpty(this._previousWorkStage) && (this.cboWorkflow.Value.Trim() != "") && (this.cboWorkflow.Value != this._previousWorkStage))
             {
-                string text1 = this._crm.getTransitionActionTitles(this._previousWorkStage, this.cboWorkflow.Value);
-                if (!string.IsNullOrEmpty(text1))
+                string actionTitles = this._crm.getTransitionActionTitles(this._previousWorkStage, this.cboWorkflow.Value);
+                if (!string.IsNullOrEmpty(actionTitles))
                 {
                     // The action titles come back separated by CRLF. Those breaks become <br/> so
                     // each title shows on its own line in the marked-up prompt.
-                    ErrorLogger.Prompt(string.Format("<b><u>The action(s) below will be executed when you save:</u></b><br/><br/>{0}", text1.Replace("\r\n", "<br/>")));
+                    ErrorLogger.Prompt(string.Format("<b><u>The action(s) below will be executed when you save:</u></b><br/><br/>{0}", actionTitles.Replace("\r\n", "<br/>")));
                 }
             }
         }
@@ -413,9 +413,9 @@ namespace NortaLor
                     this.cboWorkflow.Value = element1.Attributes["WorkflowStage"].Value;
                     this.cboGroup.Value = element1.Attributes["Groups"].Value;
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                    CommonRoutines.HandleError(exception1, false);
+                    CommonRoutines.HandleError(ex, false);
                 }
             }
         }

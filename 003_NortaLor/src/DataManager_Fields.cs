@@ -396,14 +396,14 @@ namespace NortaLor
 				mrFields.ClearRows();
 				if (!string.IsNullOrEmpty(value))
 				{
-					foreach (string s0 in value.Split(';'))
+					foreach (string entry in value.Split(';'))
 					{
-						if (s0.Trim() != "")
+						if (entry.Trim() != "")
 						{
 							// "Name as [N]" splits into {"Name","N"}, and a bare "Id" into {"Id"}.
 							// The text round-trips only while names and aliases contain no ';' or
 							// ']'.
-							string[] pair = s0.Split(new string[] { " as [", "]" }, StringSplitOptions.RemoveEmptyEntries);
+							string[] pair = entry.Split(new string[] { " as [", "]" }, StringSplitOptions.RemoveEmptyEntries);
 							int i = mrFields.AddRow(pair);
 						}
 					}

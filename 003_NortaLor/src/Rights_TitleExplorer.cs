@@ -183,12 +183,12 @@ namespace NortaLor
                         e.Node.Nodes.Clear();
                         Node node = e.Node;
                         node.NodesColumnsHeaderVisible = true;
-                        string[] strArray = node.DataKeyString.Split(new char[] { '_' });
-                        if (strArray.Length == 2)
+                        string[] keyParts = node.DataKeyString.Split(new char[] { '_' });
+                        if (keyParts.Length == 2)
                         {
-                            string str = strArray[1];
-                            e.Node.Tag = str;
-                            string key = strArray[0];
+                            string stockCode = keyParts[1];
+                            e.Node.Tag = stockCode;
+                            string key = keyParts[0];
                             DateTime futureDate = new DateTime(1900, 1, 1);
 
 
@@ -196,13 +196,13 @@ namespace NortaLor
                             {
                                 case "AV":
                                     {
-                                        DataSet availableRights = this.rgt.getAvailableRights(str);
+                                        DataSet availableRights = this.rgt.getAvailableRights(stockCode);
                                         if (availableRights != null && availableRights.Tables.Count > 0)
                                         {
                                             foreach (DataRow  row in availableRights.Tables[0].Rows)
                                             {
                                                 string strOption = "";
-                                                string optionsAcct = this.rgt.getOptionsAcct(str, row["RightsCode"].ToString(), row["Language"].ToString(), row["Territory"].ToString());
+                                                string optionsAcct = this.rgt.getOptionsAcct(stockCode, row["RightsCode"].ToString(), row["Language"].ToString(), row["Territory"].ToString());
                                                 if (optionsAcct != null)
                                                 {
                                                     if (optionsAcct.Trim() != "")
@@ -221,31 +221,31 @@ namespace NortaLor
                                     }
 
                                 case "AR":
-                                    this.FillRightsNodes(node, str, "Contract_Ref Is Not Null and Contract_Ref <> '' and IsConfirmed <> 0");
+                                    this.FillRightsNodes(node, stockCode, "Contract_Ref Is Not Null and Contract_Ref <> '' and IsConfirmed <> 0");
                                     break;
 
                                 case "AC":
-                                    this.FillRightsNodes(node, str, "Request_Ref NOT IN (Select Ref_No from Rights_Materials where IsSent <> 0 and Qty <> 0)");
+                                    this.FillRightsNodes(node, stockCode, "Request_Ref NOT IN (Select Ref_No from Rights_Materials where IsSent <> 0 and Qty <> 0)");
                                     break;
 
                                 case "CO":
-                                    this.FillRightsNodes(node, str, "Request_Ref IN (Select Ref_No from Rights_Materials where IsSent <> 0 and Qty <> 0)");
+                                    this.FillRightsNodes(node, stockCode, "Request_Ref IN (Select Ref_No from Rights_Materials where IsSent <> 0 and Qty <> 0)");
                                     break;
 
                                 case "AO":
-                                    this.FillRightsNodes(node, str, "SUBM_Type = 'Option' and IsConfirmed = 0 and Option_ExpireDate >= '" + SharedRoutines.ToDateTimeSQL(DateTime.Today) + "'");
+                                    this.FillRightsNodes(node, stockCode, "SUBM_Type = 'Option' and IsConfirmed = 0 and Option_ExpireDate >= '" + SharedRoutines.ToDateTimeSQL(DateTime.Today) + "'");
                                     break;
 
                                 case "CP":
-                                    this.FillRightsNodes(node, str, "Rights_Titles.IsConfirmed <> 0 and Rights_Titles.SUBM_DMade_Flag <> 0 and (Rights_Titles.CounterSigned = 0 or Rights_Titles.SignedBy = 0) ");
+                                    this.FillRightsNodes(node, stockCode, "Rights_Titles.IsConfirmed <> 0 and Rights_Titles.SUBM_DMade_Flag <> 0 and (Rights_Titles.CounterSigned = 0 or Rights_Titles.SignedBy = 0) ");
                                     break;
 
                                 case "CT":
-                                    this.FillRightsNodes(node, str, "Rights_Titles.IsConfirmed <> 0 and Rights_Titles.SUBM_DMade_Flag <> 0 and Rights_Titles.SignedBy <> 0 and Rights_Titles.CounterSigned <> 0 ");
+                                    this.FillRightsNodes(node, stockCode, "Rights_Titles.IsConfirmed <> 0 and Rights_Titles.SUBM_DMade_Flag <> 0 and Rights_Titles.SignedBy <> 0 and Rights_Titles.CounterSigned <> 0 ");
                                     break;
 
                                 case "IN":
-                                    this.FillRightsNodes(node, str, "Rights_Titles.IsConfirmed = 0 and Rights_Titles.SUBM_DMade_Flag = 0 and Rights_Titles.SignedBy = 0 and Rights_Titles.CounterSigned = 0");
+                                    this.FillRightsNodes(node, stockCode, "Rights_Titles.IsConfirmed = 0 and Rights_Titles.SUBM_DMade_Flag = 0 and Rights_Titles.SignedBy = 0 and Rights_Titles.CounterSigned = 0");
                                     break;
                             }
                             // An empty branch gets one disabled, unselectable placeholder row with
@@ -253,7 +253,7 @@ namespace NortaLor
                             // placeholder.
                             if (e.Node.Nodes.Count == 0)
                             {
-                                if (strArray[0] != "RO")
+                                if (keyParts[0] != "RO")
                                 {
                                     node.NodesColumnsHeaderVisible = false;
                                     Node node2 = new Node
@@ -371,8 +371,8 @@ namespace NortaLor
 
         private void SetupUI()
         {
-            string[] strArray = new string[] { "AV", "AC", "CO", "AO", "CP", "CT", "RO", "IN" };
-            string[] strArray2 = new string[] { "AVAILABLE RIGHTS : LANGUAGE : TERRITORY", "AWAITING READING COPY", "READING COPY OUT", "OPTIONS", "CONTRACT-IN-PROGRESS", "FULLY CONTRACTED", "ROYALTY", "INTERESTS" };
+            string[] nodeCodes = new string[] { "AV", "AC", "CO", "AO", "CP", "CT", "RO", "IN" };
+            string[] nodeTitles = new string[] { "AVAILABLE RIGHTS : LANGUAGE : TERRITORY", "AWAITING READING COPY", "READING COPY OUT", "OPTIONS", "CONTRACT-IN-PROGRESS", "FULLY CONTRACTED", "ROYALTY", "INTERESTS" };
             this.ClearUI();
             if (this._explorerType == TitleExplorer_Types.ROYALTY)
             {
@@ -403,13 +403,13 @@ tree1.Styles.Add(style1);
                 // in both arrays at the same position.
                 int index = (int)this._explorerType;
                 Node node1 = new Node();
-                node1.Text = strArray2[index];
+                node1.Text = nodeTitles[index];
                 // The key is built as "<code>_<stock code>" and split on '_' when the node
                 // expands. Only exactly two parts are loaded, so a stock code containing '_' gives
                 // an empty branch, without even the "<no data found>" row.
-                node1.DataKey = $"{strArray[index]}_{this._stockCode}";
+                node1.DataKey = $"{nodeCodes[index]}_{this._stockCode}";
                 tree1.Nodes.Add(node1);
-                if (strArray[index] != "RO")
+                if (nodeCodes[index] != "RO")
                 {
                     // Index 0 gets only Rights, Language, Territory and Status. FillNodeCells adds
                     // cells only up to the column count, so rows there carry no expiry, customer
@@ -460,13 +460,13 @@ node1.Nodes.Add(new Node());
 
         private void FillNodeColumns(ColumnHeaderCollection Header, int maxCols)
         {
-            string[] strArray = new string[] { "Rights", "Language", "Territory", "Status", "Expiry Date", "Customer Name", "ID" };
-            for (int i = 0; (i < strArray.Length) && (i < maxCols); i++)
+            string[] columnCaptions = new string[] { "Rights", "Language", "Territory", "Status", "Expiry Date", "Customer Name", "ID" };
+            for (int i = 0; (i < columnCaptions.Length) && (i < maxCols); i++)
             {
-                DevComponents.AdvTree.ColumnHeader column = new DevComponents.AdvTree.ColumnHeader(strArray[i]);
+                DevComponents.AdvTree.ColumnHeader column = new DevComponents.AdvTree.ColumnHeader(columnCaptions[i]);
                 column.Width.Absolute = 100;
                 // The ID column is hidden but still filled, because opening a row reads it.
-                column.Visible = strArray[i] != "ID";
+                column.Visible = columnCaptions[i] != "ID";
 Header.Add(column);
             }
         }
@@ -478,9 +478,9 @@ Header.Add(column);
                 // The value order must match the headers in FillNodeColumns. Index 0 becomes the
                 // node text, so cells start at index 1, which is also why Cells[1] is the language
                 // elsewhere.
-                string[] strArray = new string[] { rightsCode, langCode, territory, status, expiryDate.ToString("ddd dd MMM yyyy"), acctName, reqID };
+                string[] cellTexts = new string[] { rightsCode, langCode, territory, status, expiryDate.ToString("ddd dd MMM yyyy"), acctName, reqID };
                 Node node1 = new Node();
-                node1.Text = strArray[0];
+                node1.Text = cellTexts[0];
                 // The colour is applied as text colour. White means the default style, which is
                 // how the AV rows are passed.
                 if (backColor!= Color.White)
@@ -490,7 +490,7 @@ Header.Add(column);
                 for (int i = 1; i < parNode.NodesColumns.Count; i++)
                 {
                     Cell cell1 = new Cell();
-                    cell1.Text = strArray[i];
+                    cell1.Text = cellTexts[i];
                     node1.Cells.Add(cell1);
                     parNode.NodesColumns[i].Width.AutoSize = true;
                 }

@@ -243,16 +243,16 @@ namespace NortaLor
             this.gridEditor1.setDropdownValues(0, this.sop.getLocations());
             // With a restricted location, the location column is locked to it. Otherwise the
             // default location is used and stays editable.
-            string text2 = SharedRoutines.RestrictLocation;
-            if (text2.Trim() == "")
+            string location = SharedRoutines.RestrictLocation;
+            if (location.Trim() == "")
             {
-                text2 = SharedRoutines.DefaultLocation;
+                location = SharedRoutines.DefaultLocation;
             }
             else
             {
                 this.gridEditor1.disableCell(0);
             }
-            this.gridEditor1.SetColumnDefaultValue(0, text2);
+            this.gridEditor1.SetColumnDefaultValue(0, location);
             this.gridEditor1.ClearRows();
             // Columns 11 to 14 are the tax, reason, territory and language columns (see the index
             // constants).

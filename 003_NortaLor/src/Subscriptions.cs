@@ -423,14 +423,14 @@ namespace NortaLor
 			default:
 				return;
 			}
-			string[] array2 = new string[]
+			string[] docNumbers = new string[]
 			{
 				this.gridReport1.SelectedRow.Cells["Doc_No"].Value.ToString()
 			};
-			if (array2.Length != 0 && SharedRoutines.ToInteger(array2[0]) > 0)
+			if (docNumbers.Length != 0 && SharedRoutines.ToInteger(docNumbers[0]) > 0)
 			{
 				DocumentTypes dt = (DocumentTypes)this.gridReport1.SelectedRow.Cells["DocType_Det"].Value.ToInteger();
-				SharedDialogs.PreviewDocuments(array2, dt);
+				SharedDialogs.PreviewDocuments(docNumbers, dt);
 				return;
 			}
 			this.RaiseEditOrder();

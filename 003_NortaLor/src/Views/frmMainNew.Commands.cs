@@ -224,11 +224,11 @@ namespace NortaLor.Views
         {
             if (winType == LoaderWindowType.Stock)
             {
-                // Missing arguments become empty strings. For example, args {"A"} gives s1 "A" and
-                // s2 "".
-                string s1 = ((args != null) && (args.Length > 0)) ? args[0].ToString() : "";
-                string s2 = ((args != null) && (args.Length > 1)) ? args[1].ToString() : "";
-                LoadStockWindow(s1, s2);
+                // Missing arguments become empty strings. For example, args {"A"} gives stkCode "A" and
+                // title "".
+                string stkCode = ((args != null) && (args.Length > 0)) ? args[0].ToString() : "";
+                string title = ((args != null) && (args.Length > 1)) ? args[1].ToString() : "";
+                LoadStockWindow(stkCode, title);
             }
         }
 

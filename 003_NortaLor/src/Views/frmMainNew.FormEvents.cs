@@ -600,8 +600,8 @@ namespace NortaLor.Views
                 case "new":
                     // Record commands expect an active MDI child whose last control is a
                     // RecordBrowser. The same lookup is repeated in each case below.
-                    int num2 = this.ActiveMdiChild.Controls.Count - 1;
-                    ((RecordBrowser)this.ActiveMdiChild.Controls[num2]).NewRecord();
+                    int newBrowserIndex = this.ActiveMdiChild.Controls.Count - 1;
+                    ((RecordBrowser)this.ActiveMdiChild.Controls[newBrowserIndex]).NewRecord();
                     break;
 
                 case "save":
@@ -615,8 +615,8 @@ namespace NortaLor.Views
                             ((OfficeForm)this.ActiveControl).ActiveControl = null;
                         }
                     }
-                    int num3 = this.ActiveMdiChild.Controls.Count - 1;
-                    RecordBrowser rb_save = (RecordBrowser)this.ActiveMdiChild.Controls[num3];
+                    int saveBrowserIndex = this.ActiveMdiChild.Controls.Count - 1;
+                    RecordBrowser rb_save = (RecordBrowser)this.ActiveMdiChild.Controls[saveBrowserIndex];
                     // The browser is located before the prompt, and declining leaves the record
                     // unsaved.
                     if (!ErrorLogger.ConfirmTrue("About to save your entries... Proceed?")) { break; }
@@ -624,63 +624,63 @@ namespace NortaLor.Views
                     break;
 
                 case "refresh":
-                    int num4 = this.ActiveMdiChild.Controls.Count - 1;
-                    ((RecordBrowser)this.ActiveMdiChild.Controls[num4]).ReLoadRecord();
+                    int refreshBrowserIndex = this.ActiveMdiChild.Controls.Count - 1;
+                    ((RecordBrowser)this.ActiveMdiChild.Controls[refreshBrowserIndex]).ReLoadRecord();
                     break;
 
                 case "delete":
-                    int num5 = this.ActiveMdiChild.Controls.Count - 1;
-                    ((RecordBrowser)this.ActiveMdiChild.Controls[num5]).DeleteRecord();
+                    int deleteBrowserIndex = this.ActiveMdiChild.Controls.Count - 1;
+                    ((RecordBrowser)this.ActiveMdiChild.Controls[deleteBrowserIndex]).DeleteRecord();
                     break;
 
                 case "gofirst":
-                    int num9 = this.ActiveMdiChild.Controls.Count - 1;
-                    ((RecordBrowser)this.ActiveMdiChild.Controls[num9]).FirstRecord();
+                    int goFirstBrowserIndex = this.ActiveMdiChild.Controls.Count - 1;
+                    ((RecordBrowser)this.ActiveMdiChild.Controls[goFirstBrowserIndex]).FirstRecord();
                     break;
 
                 case "goback":
-                    int num8 = this.ActiveMdiChild.Controls.Count - 1;
-                    ((RecordBrowser)this.ActiveMdiChild.Controls[num8]).PreviousRecord();
+                    int goBackBrowserIndex = this.ActiveMdiChild.Controls.Count - 1;
+                    ((RecordBrowser)this.ActiveMdiChild.Controls[goBackBrowserIndex]).PreviousRecord();
                     break;
 
                 case "gonext":
-                    int num10 = this.ActiveMdiChild.Controls.Count - 1;
-                    ((RecordBrowser)this.ActiveMdiChild.Controls[num10]).NextRecord();
+                    int goNextBrowserIndex = this.ActiveMdiChild.Controls.Count - 1;
+                    ((RecordBrowser)this.ActiveMdiChild.Controls[goNextBrowserIndex]).NextRecord();
                     break;
 
                 case "golast":
-                    int num11 = this.ActiveMdiChild.Controls.Count - 1;
-                    ((RecordBrowser)this.ActiveMdiChild.Controls[num11]).LastRecord();
+                    int goLastBrowserIndex = this.ActiveMdiChild.Controls.Count - 1;
+                    ((RecordBrowser)this.ActiveMdiChild.Controls[goLastBrowserIndex]).LastRecord();
                     break;
 
                 case "print":
-                    int num12 = this.ActiveMdiChild.Controls.Count - 1;
-                    ((RecordBrowser)this.ActiveMdiChild.Controls[num12]).Print_DataList();
+                    int printBrowserIndex = this.ActiveMdiChild.Controls.Count - 1;
+                    ((RecordBrowser)this.ActiveMdiChild.Controls[printBrowserIndex]).Print_DataList();
                     break;
 
                 case "preview":
-                    int num13 = this.ActiveMdiChild.Controls.Count - 1;
-                    ((RecordBrowser)this.ActiveMdiChild.Controls[num13]).Preview_DataList();
+                    int previewBrowserIndex = this.ActiveMdiChild.Controls.Count - 1;
+                    ((RecordBrowser)this.ActiveMdiChild.Controls[previewBrowserIndex]).Preview_DataList();
                     break;
 
                 case "pdf":
-                    int num14 = this.ActiveMdiChild.Controls.Count - 1;
-                    ((RecordBrowser)this.ActiveMdiChild.Controls[num14]).PDF_DataList();
+                    int pdfBrowserIndex = this.ActiveMdiChild.Controls.Count - 1;
+                    ((RecordBrowser)this.ActiveMdiChild.Controls[pdfBrowserIndex]).PDF_DataList();
                     break;
 
                 case "excel":
-                    int num15 = this.ActiveMdiChild.Controls.Count - 1;
-                    ((RecordBrowser)this.ActiveMdiChild.Controls[num15]).Excel_DataList();
+                    int excelBrowserIndex = this.ActiveMdiChild.Controls.Count - 1;
+                    ((RecordBrowser)this.ActiveMdiChild.Controls[excelBrowserIndex]).Excel_DataList();
                     break;
 
                 case "csv":
-                    int num16 = this.ActiveMdiChild.Controls.Count - 1;
-                    ((RecordBrowser)this.ActiveMdiChild.Controls[num16]).CSV_DataList();
+                    int csvBrowserIndex = this.ActiveMdiChild.Controls.Count - 1;
+                    ((RecordBrowser)this.ActiveMdiChild.Controls[csvBrowserIndex]).CSV_DataList();
                     break;
 
                 case "share":
-                    int num17 = this.ActiveMdiChild.Controls.Count - 1;
-                    ((RecordBrowser)this.ActiveMdiChild.Controls[num17]).Share_DataList();
+                    int shareBrowserIndex = this.ActiveMdiChild.Controls.Count - 1;
+                    ((RecordBrowser)this.ActiveMdiChild.Controls[shareBrowserIndex]).Share_DataList();
                     break;
 
                 case "btnRealign":
