@@ -66,26 +66,26 @@ namespace NortaLor
 				// If another thread changed the handler list between the read and the exchange,
 				// CompareExchange returns the newer list and the loop retries with it.
 				EventHandler<Tupple> eventHandler = this.afterSelection;
-				EventHandler<Tupple> eventHandler2;
+				EventHandler<Tupple> original;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler<Tupple> value2 = (EventHandler<EventClasses.Tupple>)System.Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler<Tupple>>(ref this.afterSelection, value2, eventHandler2);
+					original = eventHandler;
+					EventHandler<Tupple> updated = (EventHandler<EventClasses.Tupple>)System.Delegate.Combine(original, value);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler<Tupple>>(ref this.afterSelection, updated, original);
 				}
-				while (eventHandler != eventHandler2);
+				while (eventHandler != original);
 			}
 			remove
 			{
 				EventHandler<Tupple> eventHandler = this.afterSelection;
-				EventHandler<Tupple> eventHandler2;
+				EventHandler<Tupple> original;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler<Tupple> value2 = (EventHandler<EventClasses.Tupple>)System.Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler<Tupple>>(ref this.afterSelection, value2, eventHandler2);
+					original = eventHandler;
+					EventHandler<Tupple> updated = (EventHandler<EventClasses.Tupple>)System.Delegate.Remove(original, value);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler<Tupple>>(ref this.afterSelection, updated, original);
 				}
-				while (eventHandler != eventHandler2);
+				while (eventHandler != original);
 			}
 		}
 

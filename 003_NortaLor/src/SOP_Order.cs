@@ -84,28 +84,28 @@ namespace NortaLor
                 // the CompareExchange, the loop retries with the newer list, so no concurrent
                 // subscription is lost.
                 EventHandler<EventClasses.Tupple> eventHandler = this.accountAccessedHandler;
-                EventHandler<EventClasses.Tupple> eventHandler2;
+                EventHandler<EventClasses.Tupple> original;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler<EventClasses.Tupple> value2 = (EventHandler<EventClasses.Tupple>)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler<EventClasses.Tupple>>(ref this.accountAccessedHandler, value2, eventHandler2);
+                    original = eventHandler;
+                    EventHandler<EventClasses.Tupple> updated = (EventHandler<EventClasses.Tupple>)Delegate.Combine(original, value);
+                    eventHandler = Interlocked.CompareExchange<EventHandler<EventClasses.Tupple>>(ref this.accountAccessedHandler, updated, original);
                 }
-                while (eventHandler != eventHandler2);
+                while (eventHandler != original);
             }
             remove
             {
                 // Same retry loop as the add accessor, so a concurrent add or remove is not
                 // overwritten.
                 EventHandler<EventClasses.Tupple> eventHandler = this.accountAccessedHandler;
-                EventHandler<EventClasses.Tupple> eventHandler2;
+                EventHandler<EventClasses.Tupple> original;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler<EventClasses.Tupple> value2 = (EventHandler<EventClasses.Tupple>)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler<EventClasses.Tupple>>(ref this.accountAccessedHandler, value2, eventHandler2);
+                    original = eventHandler;
+                    EventHandler<EventClasses.Tupple> updated = (EventHandler<EventClasses.Tupple>)Delegate.Remove(original, value);
+                    eventHandler = Interlocked.CompareExchange<EventHandler<EventClasses.Tupple>>(ref this.accountAccessedHandler, updated, original);
                 }
-                while (eventHandler != eventHandler2);
+                while (eventHandler != original);
             }
         }
         private event EventHandler afterSavingOrderHandler;
@@ -115,28 +115,28 @@ namespace NortaLor
             {
                 // Same retry loop as AccountAccessed, so no concurrent subscription is lost.
                 EventHandler eventHandler = this.afterSavingOrderHandler;
-                EventHandler eventHandler2;
+                EventHandler original;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.afterSavingOrderHandler, value2, eventHandler2);
+                    original = eventHandler;
+                    EventHandler updated = (EventHandler)Delegate.Combine(original, value);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.afterSavingOrderHandler, updated, original);
                 }
-                while (eventHandler != eventHandler2);
+                while (eventHandler != original);
             }
             remove
             {
                 // Same retry loop as the add accessor, so a concurrent add or remove is not
                 // overwritten.
                 EventHandler eventHandler = this.afterSavingOrderHandler;
-                EventHandler eventHandler2;
+                EventHandler original;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.afterSavingOrderHandler, value2, eventHandler2);
+                    original = eventHandler;
+                    EventHandler updated = (EventHandler)Delegate.Remove(original, value);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.afterSavingOrderHandler, updated, original);
                 }
-                while (eventHandler != eventHandler2);
+                while (eventHandler != original);
             }
         }
         private event EventHandler additionalHandler;

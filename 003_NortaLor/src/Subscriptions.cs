@@ -138,26 +138,26 @@ namespace NortaLor
 				// value read. If another thread changed it in between, the loop retries with the
 				// new value, so no subscription is lost.
 				EventHandler<Tupple> eventHandler = MailMergeRequestedEvent;
-				EventHandler<Tupple> eventHandler2;
+				EventHandler<Tupple> original;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler<Tupple> value2 = (EventHandler<Tupple>)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref MailMergeRequestedEvent, value2, eventHandler2);
+					original = eventHandler;
+					EventHandler<Tupple> updated = (EventHandler<Tupple>)Delegate.Combine(original, value);
+					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref MailMergeRequestedEvent, updated, original);
 				}
-				while (eventHandler != eventHandler2);
+				while (eventHandler != original);
 			}
 			remove
 			{
 				EventHandler<Tupple> eventHandler = MailMergeRequestedEvent;
-				EventHandler<Tupple> eventHandler2;
+				EventHandler<Tupple> original;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler<Tupple> value2 = (EventHandler<Tupple>)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref MailMergeRequestedEvent, value2, eventHandler2);
+					original = eventHandler;
+					EventHandler<Tupple> updated = (EventHandler<Tupple>)Delegate.Remove(original, value);
+					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref MailMergeRequestedEvent, updated, original);
 				}
-				while (eventHandler != eventHandler2);
+				while (eventHandler != original);
 			}
 		}
 		internal event EventHandler<Tupple> OpenAccountRequested
@@ -165,26 +165,26 @@ namespace NortaLor
 			add
 			{
 				EventHandler<Tupple> eventHandler = OpenAccountRequestedEvent;
-				EventHandler<Tupple> eventHandler2;
+				EventHandler<Tupple> original;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler<Tupple> value2 = (EventHandler<Tupple>)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref OpenAccountRequestedEvent, value2, eventHandler2);
+					original = eventHandler;
+					EventHandler<Tupple> updated = (EventHandler<Tupple>)Delegate.Combine(original, value);
+					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref OpenAccountRequestedEvent, updated, original);
 				}
-				while (eventHandler != eventHandler2);
+				while (eventHandler != original);
 			}
 			remove
 			{
 				EventHandler<Tupple> eventHandler = OpenAccountRequestedEvent;
-				EventHandler<Tupple> eventHandler2;
+				EventHandler<Tupple> original;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler<Tupple> value2 = (EventHandler<Tupple>)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref OpenAccountRequestedEvent, value2, eventHandler2);
+					original = eventHandler;
+					EventHandler<Tupple> updated = (EventHandler<Tupple>)Delegate.Remove(original, value);
+					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref OpenAccountRequestedEvent, updated, original);
 				}
-				while (eventHandler != eventHandler2);
+				while (eventHandler != original);
 			}
 		}
 		internal event EventHandler<Tupple> OpenStockRequested
@@ -192,26 +192,26 @@ namespace NortaLor
 			add
 			{
 				EventHandler<Tupple> eventHandler = OpenStockRequestedEvent;
-				EventHandler<Tupple> eventHandler2;
+				EventHandler<Tupple> original;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler<Tupple> value2 = (EventHandler<Tupple>)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref OpenStockRequestedEvent, value2, eventHandler2);
+					original = eventHandler;
+					EventHandler<Tupple> updated = (EventHandler<Tupple>)Delegate.Combine(original, value);
+					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref OpenStockRequestedEvent, updated, original);
 				}
-				while (eventHandler != eventHandler2);
+				while (eventHandler != original);
 			}
 			remove
 			{
 				EventHandler<Tupple> eventHandler = OpenStockRequestedEvent;
-				EventHandler<Tupple> eventHandler2;
+				EventHandler<Tupple> original;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler<Tupple> value2 = (EventHandler<Tupple>)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref OpenStockRequestedEvent, value2, eventHandler2);
+					original = eventHandler;
+					EventHandler<Tupple> updated = (EventHandler<Tupple>)Delegate.Remove(original, value);
+					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref OpenStockRequestedEvent, updated, original);
 				}
-				while (eventHandler != eventHandler2);
+				while (eventHandler != original);
 			}
 		}
 		private void dashboard1_GadgetActionClicked(object sender, DashboardEvent e)
@@ -440,26 +440,26 @@ namespace NortaLor
 			add
 			{
 				EventHandler<ArrayEventArgs> eventHandler = this.EditOrderEvent;
-				EventHandler<ArrayEventArgs> eventHandler2;
+				EventHandler<ArrayEventArgs> original;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler<ArrayEventArgs> value2 = (EventHandler<ArrayEventArgs>)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler<ArrayEventArgs>>(ref this.EditOrderEvent, value2, eventHandler2);
+					original = eventHandler;
+					EventHandler<ArrayEventArgs> updated = (EventHandler<ArrayEventArgs>)Delegate.Combine(original, value);
+					eventHandler = Interlocked.CompareExchange<EventHandler<ArrayEventArgs>>(ref this.EditOrderEvent, updated, original);
 				}
-				while (eventHandler != eventHandler2);
+				while (eventHandler != original);
 			}
 			remove
 			{
 				EventHandler<ArrayEventArgs> eventHandler = this.EditOrderEvent;
-				EventHandler<ArrayEventArgs> eventHandler2;
+				EventHandler<ArrayEventArgs> original;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler<ArrayEventArgs> value2 = (EventHandler<ArrayEventArgs>)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler<ArrayEventArgs>>(ref this.EditOrderEvent, value2, eventHandler2);
+					original = eventHandler;
+					EventHandler<ArrayEventArgs> updated = (EventHandler<ArrayEventArgs>)Delegate.Remove(original, value);
+					eventHandler = Interlocked.CompareExchange<EventHandler<ArrayEventArgs>>(ref this.EditOrderEvent, updated, original);
 				}
-				while (eventHandler != eventHandler2);
+				while (eventHandler != original);
 			}
 		}
 		private void RaiseEditOrder()
@@ -499,26 +499,26 @@ namespace NortaLor
 			add
 			{
 				EventHandler<Tupple> eventHandler = this.AccountAccessedEvent;
-				EventHandler<Tupple> eventHandler2;
+				EventHandler<Tupple> original;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler<Tupple> value2 = (EventHandler<Tupple>)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref this.AccountAccessedEvent, value2, eventHandler2);
+					original = eventHandler;
+					EventHandler<Tupple> updated = (EventHandler<Tupple>)Delegate.Combine(original, value);
+					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref this.AccountAccessedEvent, updated, original);
 				}
-				while (eventHandler != eventHandler2);
+				while (eventHandler != original);
 			}
 			remove
 			{
 				EventHandler<Tupple> eventHandler = this.AccountAccessedEvent;
-				EventHandler<Tupple> eventHandler2;
+				EventHandler<Tupple> original;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler<Tupple> value2 = (EventHandler<Tupple>)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref this.AccountAccessedEvent, value2, eventHandler2);
+					original = eventHandler;
+					EventHandler<Tupple> updated = (EventHandler<Tupple>)Delegate.Remove(original, value);
+					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref this.AccountAccessedEvent, updated, original);
 				}
-				while (eventHandler != eventHandler2);
+				while (eventHandler != original);
 			}
 		}
 		public void NewRecord()
@@ -822,26 +822,26 @@ namespace NortaLor
 			add
 			{
 				EventHandler<Tupple> eventHandler = this.CreateNewOrderEvent;
-				EventHandler<Tupple> eventHandler2;
+				EventHandler<Tupple> original;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler<Tupple> value2 = (EventHandler<Tupple>)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref this.CreateNewOrderEvent, value2, eventHandler2);
+					original = eventHandler;
+					EventHandler<Tupple> updated = (EventHandler<Tupple>)Delegate.Combine(original, value);
+					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref this.CreateNewOrderEvent, updated, original);
 				}
-				while (eventHandler != eventHandler2);
+				while (eventHandler != original);
 			}
 			remove
 			{
 				EventHandler<Tupple> eventHandler = this.CreateNewOrderEvent;
-				EventHandler<Tupple> eventHandler2;
+				EventHandler<Tupple> original;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler<Tupple> value2 = (EventHandler<Tupple>)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref this.CreateNewOrderEvent, value2, eventHandler2);
+					original = eventHandler;
+					EventHandler<Tupple> updated = (EventHandler<Tupple>)Delegate.Remove(original, value);
+					eventHandler = Interlocked.CompareExchange<EventHandler<Tupple>>(ref this.CreateNewOrderEvent, updated, original);
 				}
-				while (eventHandler != eventHandler2);
+				while (eventHandler != original);
 			}
 		}
 		private void btnOrderNew_Click(object sender, EventArgs e)
@@ -873,26 +873,26 @@ namespace NortaLor
 			add
 			{
 				EventHandler eventHandler = this.PropertyValueChangedEvent;
-				EventHandler eventHandler2;
+				EventHandler original;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.PropertyValueChangedEvent, value2, eventHandler2);
+					original = eventHandler;
+					EventHandler updated = (EventHandler)Delegate.Combine(original, value);
+					eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.PropertyValueChangedEvent, updated, original);
 				}
-				while (eventHandler != eventHandler2);
+				while (eventHandler != original);
 			}
 			remove
 			{
 				EventHandler eventHandler = this.PropertyValueChangedEvent;
-				EventHandler eventHandler2;
+				EventHandler original;
 				do
 				{
-					eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.PropertyValueChangedEvent, value2, eventHandler2);
+					original = eventHandler;
+					EventHandler updated = (EventHandler)Delegate.Remove(original, value);
+					eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.PropertyValueChangedEvent, updated, original);
 				}
-				while (eventHandler != eventHandler2);
+				while (eventHandler != original);
 			}
 		}
 		public bool PrintingEnabled
