@@ -10,7 +10,7 @@ using Xunit;
 namespace NortaLor.Tests
 {
     /// <summary>
-    /// The nominal ledger and cash book (issue 14) behind the licence check: journals, nominal records and charts,
+    /// The nominal ledger and cash book behind the licence check: journals, nominal records and charts,
     /// prepayments and provisions, the cash book, the system reports and Xero, on company 1401 with two banks
     /// (1200, 1210), sales 4000, expenses 7000, prepayments 1100 and provisions 2100, GBP the home currency.
     /// </summary>

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace NortaLor.Tests
 {
-    /// <summary>The production title's memos and documents pages, the personal tasks tab and the fulfilment console's job popup (issue 31).</summary>
+    /// <summary>The production title's memos and documents pages, the personal tasks tab and the fulfilment console's job popup.</summary>
     public class ProductionPagesTests : IDisposable
     {
         private const int Company = 3102;

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace NortaLor.Tests
 {
-    /// <summary>Editorial and production (issue 20): projects, schedules, profiles, costs, print runs and the workflow.</summary>
+    /// <summary>Editorial and production: projects, schedules, profiles, costs, print runs and the workflow.</summary>
     public class ProductionTests : IDisposable
     {
         private const int Company = 2001;

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace NortaLor.Tests
 {
-    /// <summary>Purchase orders (issue 17): new orders, maintenance (receive, invoice, revise, cancel), back-to-back ordering.</summary>
+    /// <summary>Purchase orders: new orders, maintenance (receive, invoice, revise, cancel), back-to-back ordering.</summary>
     public class PurchaseOrderTests : IDisposable
     {
         private const int Company = 1701;
