@@ -33,9 +33,8 @@ namespace Launcher
                 {
                     ConnectDatabase(args);
                     CommandRunner runner = new CommandRunner();
-                    // Width comes from args[4]... no: width is args[3], height args[4], path
-                    // args[5]. Too few arguments throw IndexOutOfRangeException, which the catch
-                    // below handles.
+                    // Width is args[3], height args[4] and path args[5]. Too few arguments throw
+                    // IndexOutOfRangeException, which the catch below handles.
                     runner.CreateThumbnails(
                         Utilities.SharedRoutines.ToInteger(args[3]), Utilities.SharedRoutines.ToInteger(args[4]), args[5]);
                 }
