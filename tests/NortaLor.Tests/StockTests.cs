@@ -172,8 +172,7 @@ namespace NortaLor.Tests
             }
         }
 
-        /// <summary>Runs the wizard of the electronic stock-take popup on the folder's files, answering yes.</summary>
-        /// <summary>Posts every file of the folder (of the one the wizard offers when none is given).</summary>
+        /// <summary>Runs the wizard of the electronic stock-take popup on every file of the folder (of the one the wizard offers when none is given), answering yes.</summary>
         private string[] RunStockTakeFiles(string handler, string title, string folder = null)
         {
             return Harness.Answering("Yes", () => Harness.WhileModal(title, f =>
