@@ -43,7 +43,7 @@ namespace Launcher
             // reach HandleError.
             controller.ProcessAlert += new EventHandler<EventClasses.Tupple>(OnProcessAlert);
             // Send(null) runs on the same controller before ConsumeFile; keep this order.
-            controller.Send((string)null);
+            controller.Send(null);
             controller.ConsumeFile(
                 fileName, default(Utilities.EDISectionTypes), false);
         }
@@ -58,7 +58,7 @@ namespace Launcher
         {
             EDI_Controller controller = new Utilities.EDI_Controller();
             controller.ProcessAlert += new EventHandler<EventClasses.Tupple>(OnProcessAlert);
-            controller.ProcessInboxFiles((string)null);
+            controller.ProcessInboxFiles(null);
             // Read only after ProcessInboxFiles has finished. The caller prints it only when it is
             // non-empty.
             return controller.ConsoleErrors;
@@ -68,7 +68,7 @@ namespace Launcher
         {
             EDI_Controller controller = new Utilities.EDI_Controller();
             controller.ProcessAlert += new EventHandler<EventClasses.Tupple>(OnProcessAlert);
-            controller.CreateOutboxFiles((string)null);
+            controller.CreateOutboxFiles(null);
         }
 
         internal void CreateThumbnails(
