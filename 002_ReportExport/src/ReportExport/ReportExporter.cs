@@ -82,8 +82,7 @@ namespace ReportExport
                 }
                 // The format is cast through its integer value, so the request's enum numbering
                 // must line up with ExportFormatType.
-                var exportFormat = (Int32)reportArgs.ExportFormat;
-                report.ExportToDisk((C::ExportFormatType)exportFormat, reportArgs.ExportFilePath);
+                report.ExportToDisk((C::ExportFormatType)(Int32)reportArgs.ExportFormat, reportArgs.ExportFilePath);
                 // On success the export path is the only output.
                 Console.Write(reportArgs.ExportFilePath);
             }
