@@ -3,7 +3,7 @@ using Utilities;
 
 namespace EventClasses
 {
-    /// <summary>The ForcedShutDown routines the screens call.</summary>
+    /// <summary>The message the open windows receive when the session is shut down by force.</summary>
     public class ForcedShutDown
     {
         public ForcedShutDown(string @value)

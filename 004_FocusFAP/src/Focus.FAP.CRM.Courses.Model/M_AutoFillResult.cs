@@ -5,7 +5,7 @@ using Utilities;
 
 namespace Focus.FAP.CRM.Courses.Model
 {
-    /// <summary>The M AutoFillResult routines the screens call.</summary>
+    /// <summary>A record a search box found: its code and title.</summary>
     public class M_AutoFillResult
     {
         /// <summary>A record the search box found: its code, title and details.</summary>

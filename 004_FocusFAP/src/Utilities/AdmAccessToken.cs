@@ -4,7 +4,7 @@ using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The AdmAccessToken routines the screens call.</summary>
+    /// <summary>The translator service's access token, as AzureDataMarket gives it.</summary>
     public class AdmAccessToken
     {
         public AdmAccessToken()

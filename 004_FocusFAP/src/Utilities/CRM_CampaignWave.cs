@@ -3,7 +3,7 @@ using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The CRM CampaignWave routines the screens call.</summary>
+    /// <summary>One wave of a CRM campaign: its id, name, type, group, dates, budget, cost and details.</summary>
     public class CRM_CampaignWave
     {
         public CRM_CampaignWave()

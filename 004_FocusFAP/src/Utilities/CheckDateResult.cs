@@ -4,7 +4,7 @@ using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The CheckDateResult routines the screens call.</summary>
+    /// <summary>The result of a ledger's check of a transaction date.</summary>
     public partial class CheckDateResult
     {
         public CheckDateResult()

@@ -4,7 +4,7 @@ using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The CurrencyValue routines the screens call.</summary>
+    /// <summary>An amount in a currency, in that currency and in the company's own.</summary>
     public class CurrencyValue
     {
         /// <summary>An amount in a currency: the currency code, the amount in local (base) currency and in the currency itself.</summary>

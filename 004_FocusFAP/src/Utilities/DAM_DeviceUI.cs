@@ -3,7 +3,7 @@ using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The DAM DeviceUI routines the screens call.</summary>
+    /// <summary>Marks a control as the panel of a digital-asset device (such as the scanner's).</summary>
     public interface DAM_DeviceUI
     {
     }

@@ -5,7 +5,7 @@ using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The Database Chat routines the screens call.</summary>
+    /// <summary>A chat window's forum (id and title), window state and events.</summary>
     public class Database_Chat
     {
         public Database_Chat()

@@ -3,7 +3,7 @@ using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>The EWI Feeds Options routines the screens call.</summary>
+    /// <summary>The export options of one EWI feed: today only, record criteria, file name prefix and ordinal date.</summary>
     public class EWI_Feeds_Options
     {
         public EWI_Feeds_Options()
