@@ -4,7 +4,7 @@ using Utilities;
 
 namespace Commons
 {
-    /// <summary>What the screens use of a DropFileTarget.</summary>
+    /// <summary>What DragDropManager asks of the window whose drops it handles: to take the files dropped on it.</summary>
     public interface IDropFileTarget
     {
         /// <summary>Handles the files dropped on the form (their paths).</summary>

@@ -4,7 +4,7 @@ using Utilities;
 
 namespace Focus.FAP.CRM.Courses.Interfaces
 {
-    /// <summary>What the screens use of a CrmHost.</summary>
+    /// <summary>What a CRM record editor asks of the screen it is opened from: the new record's company, responsible and shared users; the screen is told when the record is saved or deleted.</summary>
     public interface ICrmHost
     {
         string GetCompanyValue();

@@ -4,7 +4,7 @@ using Utilities;
 
 namespace Focus.FAP.Utilities.Interfaces
 {
-    /// <summary>What the screens use of a GDPRDeletionHost.</summary>
+    /// <summary>The screen that hosts the GDPR deletion panel (GDPRDeletion.Host).</summary>
     public interface IGDPRDeletionHost
     {
     }

@@ -5,7 +5,7 @@ using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>What the screens use of a CRM Object.</summary>
+    /// <summary>What the CRM record window (CRM_Object) asks of the editor it hosts for a kind of record (such as CRM_Events or CRM_Contact).</summary>
     public interface ICRM_Object
     {
         void AfterTransitionExecuted(bool succeeded);

@@ -3,7 +3,7 @@ using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>What the screens use of a TriggerHost.</summary>
+    /// <summary>What a workflow action's triggers ask of the screen running them (the production tracker).</summary>
     public interface ITriggerHost
     {
         bool HandleContractDateTrigger();
