@@ -751,7 +751,6 @@ namespace Library
 
         public void disableCell(int column, int row) { EnableCell(column, row, false); }
 
-        /// <summary>Makes a whole column editable again, or read-only.</summary>
         /// <summary>Makes one cell of a line editable (row first).</summary>
         public void EnableCell(int row, int column) { EnableCell(column, row, true); }
 

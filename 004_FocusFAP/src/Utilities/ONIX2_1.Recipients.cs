@@ -73,7 +73,7 @@ namespace Utilities
                 Convert.ToString(txtEmailBody) ?? "", file_OrdinalDated) > 0;
         }
 
-        /// <summary>The recipient's tag style: 0 short tags, 1 long reference names.</summary>
+        /// <summary>Sets the recipient's tag style: 0 short tags, 1 long reference names.</summary>
         public bool UpdateRecipientTagStyle(object accountCode, object integerValue)
         {
             return SharedRoutines.MainExecute("UPDATE [ONIX_Recipients] SET [TagStyle] = @p2 WHERE [CompanyRecNo] = @p0 AND [AcctCode] = @p1", OnixCompany, Convert.ToString(accountCode) ?? "",

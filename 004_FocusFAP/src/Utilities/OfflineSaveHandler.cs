@@ -3,7 +3,7 @@ using FocusFAPInterfaces;
 
 namespace Utilities
 {
-    /// <summary>Saves an asset whose file can't be stored in the database by keeping the file offline (the DAM Preview folder).</summary>
+    /// <summary>A save handler with nothing in it: the asset panels pass it to SaveToDatabase, whose save does not use it.</summary>
     public class OfflineSaveHandler : IPropertySaveHandler
     {
         public OfflineSaveHandler()

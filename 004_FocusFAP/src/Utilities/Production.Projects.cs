@@ -67,7 +67,7 @@ namespace Utilities
         #region Projects
 
         /// <summary>
-        /// Creates the project titled <paramref name="data1"/> (its code the next free "PRJ" number), in development, with
+        /// Creates the project titled <paramref name="title"/> (its code the next free "PRJ" number), in development, with
         /// a first profile that is its active one; returns the new code ("" when it could not be made).
         /// </summary>
         public string CreateNewProject(string title)

@@ -250,7 +250,7 @@ namespace Utilities
             return AsDataSet(MainRows("SELECT [RecNo], [Cost], [Charge] FROM [Courier_Codes] WHERE [Code] = @p0 AND [CompanyRecNo] = @p1", carrierCode ?? "", Company));
         }
 
-        /// <summary>Whether the courier's costs are by country (true) or single (false), or its single cost (a number).</summary>
+        /// <summary>Sets whether the courier's costs are by country (true) or single (false), or its single cost (a number).</summary>
         public static bool UpdateCourierRecord(string carrierCode, object columnText)
         {
             string field = columnText is bool ? "CountryBrkDn" : "Cost";

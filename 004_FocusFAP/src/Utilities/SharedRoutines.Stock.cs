@@ -19,7 +19,7 @@ namespace Utilities
     {
         #region The user's stock rights (Pwd_Levels of the user's level; an administrator's level holds none of the restrictions)
 
-        /// <summary>The field of the signed-in user's password level (null when the user or level is unknown).</summary>
+        /// <summary>The row of the signed-in user's password level (null when the user or level is unknown).</summary>
         private static DataRow StockLevel()
         {
             DataTable t = MainRows("SELECT l.* FROM [User_Pass] u JOIN [Pwd_Levels] l ON l.[Level_No] = u.[Level_NO] WHERE u.[CompanyRecNo] = @p0 AND u.[UserID] = @p1 LIMIT 1",
