@@ -5,14 +5,14 @@ using Utilities;
 
 namespace Focus.FAP.CRM.Courses.Model
 {
-    /// <summary>The M AutoFillResult routines the screens call.</summary>
+    /// <summary>A record a search box found: its code and title.</summary>
     public class M_AutoFillResult
     {
         /// <summary>A record the search box found: its code, title and details.</summary>
-        public M_AutoFillResult(string row, string row2, string row3)
+        public M_AutoFillResult(string code, string title, string details)
         {
-            Code = row;
-            Title = row2;
+            Code = code;
+            Title = title;
         }
 
         /// <summary>The code (id) of the record found.</summary>

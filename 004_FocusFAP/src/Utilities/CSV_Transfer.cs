@@ -270,13 +270,13 @@ namespace Utilities
         }
 
         /// <summary>Replaces the process's routine with the one edited (its title and type follow it); false when it is not a routine.</summary>
-        public bool SetProcessContent(object @value, string @value2)
+        public bool SetProcessContent(object processID, string content)
         {
             try
             {
-                XmlElement root = Routine(@value2);
+                XmlElement root = Routine(content);
                 return SharedRoutines.MainExecute("UPDATE [CSV_Process] SET [Content] = @p1, [Title] = @p2, [TransferType] = @p3, [Transfer] = @p4 WHERE [ID] = @p0",
-                    Convert.ToString(@value), @value2, root.GetAttribute("title"), CCSVTransferType(root.GetAttribute("type")).ToString(), (int)ModeOf(root)) > 0;
+                    Convert.ToString(processID), content, root.GetAttribute("title"), CCSVTransferType(root.GetAttribute("type")).ToString(), (int)ModeOf(root)) > 0;
             }
             catch (Exception ex)
             {
@@ -679,15 +679,15 @@ namespace Utilities
         }
 
         /// <summary>Saves a transition action (an import/export process or a query to run) of the workflows.</summary>
-        public bool SaveTransitionAction(object _ObjectId, object _Title, object _ObjectTypeId, object getValue)
+        public bool SaveTransitionAction(object _ObjectId, object _Title, object _ObjectTypeId, object settings)
         {
-            return SaveWorkflowObject(WF_TransitionParts.Transition_Action, _ObjectId, _Title, _ObjectTypeId, getValue);
+            return SaveWorkflowObject(WF_TransitionParts.Transition_Action, _ObjectId, _Title, _ObjectTypeId, settings);
         }
 
         /// <summary>Saves a transition condition (a table and the criteria some record of it must meet) of the workflows.</summary>
-        public bool SaveTransitionCondition(object _ObjectId, object _Title, object _ObjectTypeId, object getValue)
+        public bool SaveTransitionCondition(object _ObjectId, object _Title, object _ObjectTypeId, object settings)
         {
-            return SaveWorkflowObject(WF_TransitionParts.Transition_Condition, _ObjectId, _Title, _ObjectTypeId, getValue);
+            return SaveWorkflowObject(WF_TransitionParts.Transition_Condition, _ObjectId, _Title, _ObjectTypeId, settings);
         }
 
         private static bool SaveWorkflowObject(WF_TransitionParts part, object id, object title, object typeId, object settings)

@@ -46,11 +46,11 @@ namespace Utilities
         /// date and its age bands: aged backward from the date of each document, or forward by when it falls due
         /// (not yet due is current). Only accounts with a balance when asked; grouped by geographical area or country.
         /// </summary>
-        public DataSet getAgedAnalysis(object dateValue, object @value, object selectedIndex, object selectedIndex2, object acctFilter)
+        public DataSet getAgedAnalysis(object dateValue, object balancesOnly, object grouping, object direction, object acctFilter)
         {
             DateTime asAt = SharedRoutines.ToDateTime(dateValue).Date;
-            AGEING_GROUP group = (AGEING_GROUP)Convert.ToInt32(selectedIndex, CultureInfo.InvariantCulture);
-            bool byDueDate = (AGEING_DIRECTION)Convert.ToInt32(selectedIndex2, CultureInfo.InvariantCulture) == AGEING_DIRECTION.Forward;
+            AGEING_GROUP group = (AGEING_GROUP)Convert.ToInt32(grouping, CultureInfo.InvariantCulture);
+            bool byDueDate = (AGEING_DIRECTION)Convert.ToInt32(direction, CultureInfo.InvariantCulture) == AGEING_DIRECTION.Forward;
             string filter = Text(acctFilter).Trim();
             string groupColumn = group == AGEING_GROUP.GeographicalAreas ? "IFNULL(MAX(z.[Area]), '') AS [Area], " : group == AGEING_GROUP.Countries ? "d.[Country], " : "";
             DataTable t = Rows("SELECT " + groupColumn + "d.[Code], d.[Company], d.[Email], d.[CurrencyCode] AS [Currency], " + BandSums("@p2", byDueDate) + " " +
@@ -59,7 +59,7 @@ namespace Utilities
                 "WHERE d.[CompanyRecNo] = @p0 AND (d.[AcctType] = @p1 OR d.[AcctType] = 'CT') AND d.[BizRelate] < 2 " +
                 (filter == "" ? "" : "AND d.[Code] IN (SELECT [Code] FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND (" + filter + ")) ") +
                 "GROUP BY d.[Code], d.[Company], d.[Email], d.[CurrencyCode]" + (group == AGEING_GROUP.Countries ? ", d.[Country]" : "") +
-                (SharedRoutines.ToBoolean(@value) ? " HAVING [Balance] <> 0" : "") +
+                (SharedRoutines.ToBoolean(balancesOnly) ? " HAVING [Balance] <> 0" : "") +
                 " ORDER BY " + (group == AGEING_GROUP.GeographicalAreas ? "[Area], " : group == AGEING_GROUP.Countries ? "d.[Country], " : "") + "d.[Code]",
                 Company, LedgerCode, asAt);
             t.TableName = "Aged";
@@ -89,18 +89,18 @@ namespace Utilities
         /// condition on Dealers): with every document to the date when asked, else only those outstanding; only for
         /// accounts with a balance when asked. Reports each account to the progress. Gives the batch number (0: none made).
         /// </summary>
-        public int CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, Action<int?, string> @value)
+        public int CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, Action<int?, string> progress)
         {
-            return CreateStatements(dateValue, booleanValue, booleanValue2, filt, false, null, false, @value);
+            return CreateStatements(dateValue, booleanValue, booleanValue2, filt, false, null, false, progress);
         }
 
         /// <summary>
         /// As above, for the accounts chosen (a table of their codes, when given), e-mailing the statements made when
         /// asked, and raising the release events as it goes when asked.
         /// </summary>
-        public int CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, bool @value, DataSet value6, bool value7)
+        public int CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, bool email, DataSet chosen, bool raiseEvents)
         {
-            return CreateStatements(dateValue, booleanValue, booleanValue2, filt, @value, value6, value7, null);
+            return CreateStatements(dateValue, booleanValue, booleanValue2, filt, email, chosen, raiseEvents, null);
         }
 
         private int CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, bool email, DataSet chosen, bool raiseEvents, Action<int?, string> progress)

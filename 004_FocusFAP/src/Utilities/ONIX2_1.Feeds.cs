@@ -58,10 +58,10 @@ namespace Utilities
         }
 
         /// <summary>The file of a release's elements (the rules' tag menus read it), written in the program's ONIX folder when missing.</summary>
-        public static string getOnixConfigFile(ONIX_Sections product, OnixScreenType r21)
+        public static string getOnixConfigFile(ONIX_Sections product, OnixScreenType release)
         {
-            string file = Path.Combine(CommonRoutines.getDirectory("ONIX Config", true), Release(r21) == OnixScreenType.R21 ? "Onix21_Product.xml" : "Onix30_Product.xml");
-            if (!File.Exists(file)) { File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + Template(r21)); }
+            string file = Path.Combine(CommonRoutines.getDirectory("ONIX Config", true), Release(release) == OnixScreenType.R21 ? "Onix21_Product.xml" : "Onix30_Product.xml");
+            if (!File.Exists(file)) { File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + Template(release)); }
             return file;
         }
 
@@ -533,9 +533,9 @@ namespace Utilities
         /// (no ISBN or a wrong check digit, no title, price, publisher or publication date, and the recipient tester's
         /// reports); a title with none is marked validated. Code, Title, ISBN and Problems of each title not valid.
         /// </summary>
-        public DataSet getOnixValidityReport(string criteria, object getReleaseType)
+        public DataSet getOnixValidityReport(string criteria, object releaseType)
         {
-            OnixScreenType release = Release(getReleaseType);
+            OnixScreenType release = Release(releaseType);
             DataTable report = new DataTable("Validity");
             report.Columns.Add("Code");
             report.Columns.Add("Title");
