@@ -18,6 +18,7 @@ namespace NortaLor
     public partial class Allocation : UserControl, Library.RecordBrowser
     {
         private bool IsForSales = true;
+        private bool _suppressDestinationSave;
         private bool IsForCheques;
         bool CanReverse = true;
 
@@ -73,7 +74,9 @@ namespace NortaLor
             reportDestination1.ValueChanged += ReportDestination1_ValueChanged;
             // Raising this once sets DocumentDestination before Load, which then restores the
             // saved destination.
+            _suppressDestinationSave = true;
             reportDestination1.RaiseValueChanged();
+            _suppressDestinationSave = false;
         }
         internal IList<Tuple<long, decimal, decimal>> GetAllocations()
         {
@@ -96,12 +99,15 @@ namespace NortaLor
 
         private void ReportDestination1_ValueChanged(object sender, EventClasses.DocDestinationEventArgs e)
         {
-            // Each change is saved at once. The auto-send flag is updated only for PDF and
-            // otherwise keeps its last value.
-            Properties.Settings.Default.ChequeDestination = (int)e.Destination;
-            if (e.Destination == EventClasses.DocDestination.PDF)
-                Properties.Settings.Default.ChequeAutoSend = e.Parameter.ToBoolean();
-            Properties.Settings.Default.Save();
+            // Each change made after construction is saved at once. The auto-send flag is updated
+            // only for PDF and otherwise keeps its last value.
+            if (!_suppressDestinationSave)
+            {
+                Properties.Settings.Default.ChequeDestination = (int)e.Destination;
+                if (e.Destination == EventClasses.DocDestination.PDF)
+                    Properties.Settings.Default.ChequeAutoSend = e.Parameter.ToBoolean();
+                Properties.Settings.Default.Save();
+            }
 
             DocumentDestination = e.Destination;
             DestinationParameter = e.Parameter;
@@ -673,8 +679,10 @@ namespace NortaLor
         }
         private void Allocation_Activated(object sender, EventArgs e)
         {
-            // Every activation reloads the outstanding list, so unsaved ticks are cleared except
-            // in detail mode.
+            // The first activation loads the outstanding list; later activations keep unsaved
+            // ticks.
+            if (sender is Form frm)
+                frm.Activated -= Allocation_Activated;
             this.xpPanel_AccountSelected(this.xpPanel, EventArgs.Empty);
         }
         private void xpPanel_AccountSelected(object sender, EventArgs e)

@@ -238,6 +238,14 @@ namespace NortaLor.Tests
             System.IO.File.WriteAllText(report, "<Report><Table Name=\"CHQ_Header\" Location=\"CHQ_Header\"/></Report>");
             Harness.Sql("DELETE FROM [Purch_Prefers] WHERE [CompanyRecNo] = @p0", Co);
             Harness.Sql("INSERT INTO [Purch_Prefers] ([CompanyRecNo], [Cheq_Doc]) VALUES (@p0, @p1)", Co, report);
+            // The destination last chosen for cheques is the one the screen opens with next time.
+            Func<EntryPack> sendType = () => Get<EntryPack>(Get<ReportDestination>(Get<Allocation>(Open("btnCheques_Click"), "allocation"), "reportDestination1"), "cboSendType");
+            sendType().SelectedIndex = (int)EventClasses.DocDestination.Email;
+            CloseAll();
+            EntryPack chosen = sendType();
+            Assert.Equal((int)EventClasses.DocDestination.Email, chosen.SelectedIndex);
+            chosen.SelectedIndex = (int)EventClasses.DocDestination.Print;
+            CloseAll();
             int printed = Harness.PrintedPages();
             Control screen = Open("btnCheques_Click");
             Allocation allocation = Get<Allocation>(screen, "allocation");
