@@ -247,7 +247,10 @@ namespace NortaLor
 					this.scheduledTasks1_UserTaskRequested(this.scheduledTasks1, EventArgs.Empty);
 				}
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				ex.HandleError();
+			}
 		}
 
 		private void pa_AppointmentDeleted(object sender, System.ComponentModel.CancelEventArgs e)
@@ -292,7 +295,10 @@ namespace NortaLor
 				}
 
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				ex.HandleError();
+			}
 		}
 
 		private void pa_SnoozeReminder(object sender, EventArgs e)
