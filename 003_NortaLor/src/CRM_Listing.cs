@@ -351,6 +351,10 @@ namespace NortaLor
                 //default controls
                 this.ultraDockManager1.ControlPanes[1].Show();
 
+                if (_propertyEditor != null)
+                    this._propertyEditor.RowsUpdated -= new EventHandler(_propertyEditor_RowsUpdated);
+                _propertyEditor = null;
+
                 switch (_listType)
                 {
                     case CRM_ListingTypes.Prospective:
