@@ -17,6 +17,7 @@ namespace NortaLor
         /// CAL_ keys, each of which reloads it.
         /// </summary>
         private CRM_Calendar _calendar;
+        private bool _calendarActiveProjects;
         private CRM_Listing _tasks;
         private CRM_Listing _contacts;
         private CRM_Listing _leads;
@@ -200,7 +201,7 @@ namespace NortaLor
                     if (_calendar == null)
                         _calendar = new CRM_Calendar();
                     _calendar.CRM_CompanyCode = "";
-                    DisplayControl(_calendar); _calendar.LoadActiveProjects();
+                    DisplayControl(_calendar); _calendar.LoadActiveProjects(); _calendarActiveProjects = true;
                     this.ContainsDataList = false; this.SavingEnabled = false; this.CreatingEnabled = false;
                     break;
 
@@ -208,7 +209,7 @@ namespace NortaLor
                     if (_calendar == null)
                         _calendar = new CRM_Calendar();
                     _calendar.CRM_CompanyCode = "";
-                    DisplayControl(_calendar); _calendar.LoadAppointments();
+                    DisplayControl(_calendar); _calendar.LoadAppointments(); _calendarActiveProjects = false;
                     this.ContainsDataList = false; this.SavingEnabled = false; this.CreatingEnabled = false;
                     break;
 
@@ -303,7 +304,7 @@ namespace NortaLor
                             if (_calendar == null)
                                 _calendar = new CRM_Calendar();
                             _calendar.CRM_CompanyCode = tsKEY[1];
-                            DisplayControl(_calendar); _calendar.LoadAppointments();
+                            DisplayControl(_calendar); _calendar.LoadAppointments(); _calendarActiveProjects = false;
                             this.ContainsDataList = false; this.SavingEnabled = false; this.CreatingEnabled = false;
                             break;
 
@@ -647,6 +648,8 @@ namespace NortaLor
                     ((FAP_LayoutDesigner)ctl).LoadLayout();
                 else if (ctl is CRM_Workflow)
                     ((CRM_Workflow)ctl).LoadWorkLayout();
+                else if (ctl is CRM_Calendar && _calendarActiveProjects)
+                    ((CRM_Calendar)ctl).LoadActiveProjects();
                 else if (ctl is CRM_Calendar)
                     ((CRM_Calendar)ctl).LoadAppointments();
                 else if (ctl is Dashboard)

@@ -197,6 +197,11 @@ namespace NortaLor.Tests
             var tasks = Harness.Field<WrapperLibrary2008.ScheduledTasks>(calendar, "scheduledTasks1");
             Assert.Contains(tasks.UserTasks.Tables[0].Rows.Cast<DataRow>(), r => (string)r["Subject"] == "Book launch" && (string)r["OwnerKey"] == "Events");
             Assert.Contains(Harness.Field<ListView>(tasks, "_list").Items.Cast<ListViewItem>(), i => i.Text == "Book launch");
+
+            // The active projects calendar, refreshed, still shows the projects, not the events.
+            Node(crm, "ACTIVECAL1");
+            crm.ReLoadRecord();
+            Assert.DoesNotContain(tasks.UserTasks.Tables[0].Rows.Cast<DataRow>(), r => (string)r["Subject"] == "Book launch");
             Assert.DoesNotContain("Exception", Harness.LoggedSince(log));
         }
 
