@@ -43,12 +43,18 @@ namespace NortaLor
             // Each instance joins the shared reload, so a record created from one drop-down shows
             // up in all open ones.
             CRM_Object_Dropdown.LoadRequested += new EventHandler(CRM_Contact_Dropdown_LoadRequested);
+            this.Disposed += new EventHandler(CRM_Contact_Dropdown_Disposed);
             this.BeforeDropDown += new System.ComponentModel.CancelEventHandler(cboEditor_BeforeDropDown);
         }
 
         void CRM_Contact_Dropdown_LoadRequested(object sender, EventArgs e)
         {
             this.FillCombo();
+        }
+
+        private void CRM_Contact_Dropdown_Disposed(object sender, EventArgs e)
+        {
+            CRM_Object_Dropdown.LoadRequested -= new EventHandler(CRM_Contact_Dropdown_LoadRequested);
         }
 
         internal string CRM_CompanyUsed
