@@ -107,8 +107,8 @@ namespace NortaLor
                                         // of the loop body.
                                         string Value = mrLines.getRowValue(iRow, 1).ToString();
 
-                                        x += "<" + "AddressMap" + " fromline=\"" + Value + 
-                                        "\" tofield=\"" + Key + 
+                                        x += "<" + "AddressMap" + " fromline=\"" + Utilities.SharedRoutines.HTMLEncode(Value) + 
+                                        "\" tofield=\"" + Utilities.SharedRoutines.HTMLEncode(Convert.ToString(Key)) + 
                                         "\" />"; 
 
                                         iRow+=1;
