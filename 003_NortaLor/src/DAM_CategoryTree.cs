@@ -30,15 +30,24 @@ namespace NortaLor
             // raised by any instance, including itself.
             Static_CategoryAdded += new System.EventHandler<DAM_CategoryEvent>(DAM_CategoryTree_Static_CategoryAdded);
             Static_CategoryDeleted += new System.EventHandler<DAM_CategoryEvent>(DAM_CategoryTree_Static_CategoryDeleted);
+            this.Disposed += new EventHandler(DAM_CategoryTree_Disposed);
+        }
+        private void DAM_CategoryTree_Disposed(object sender, EventArgs e)
+        {
+            Static_CategoryAdded -= new System.EventHandler<DAM_CategoryEvent>(DAM_CategoryTree_Static_CategoryAdded);
+            Static_CategoryDeleted -= new System.EventHandler<DAM_CategoryEvent>(DAM_CategoryTree_Static_CategoryDeleted);
         }
         private UltraTreeNode _rightClickedNode;
         private IDAM_Interface dam;
         private void tvCatg_BeforeExpand(object sender, CancelableNodeEventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
-            // Children are loaded when a node expands, using the node key as the parent ID. A null
+            // Children are loaded when a node expands, using the node key as the parent ID, or the
+            // shared category for the root when one is used. A null
             // dataset makes FillCategories query dam synchronously here.
-            FillCategories(e.TreeNode.Key, e.TreeNode.Nodes,null);
+            e.TreeNode.Nodes.Clear();
+            string parentID = (e.TreeNode.Parent == null && dam.UseSameCategory) ? "[ASSETS]" : e.TreeNode.Key;
+            FillCategories(parentID, e.TreeNode.Nodes,null);
             this.Cursor = Cursors.Default;
         }
         void DAM_CategoryTree_Static_CategoryDeleted(object sender, DAM_CategoryEvent e)
@@ -237,6 +246,11 @@ namespace NortaLor
         /// </summary>
         void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                CommonRoutines.HandleError(e.Error);
+                return;
+            }
             LoadCategories_Called((System.Data.DataSet)e.Result);
         }
 
