@@ -675,7 +675,7 @@ namespace NortaLor
         private XeroHelperApi.Model.XeroInvoice BuildXeroInvoiceWithFilter(string tableName, string sqlFilterClause, string orgId)
         {
             string query = $@"SELECT [Account], Cust_Ref, DOC_Description, Details, Nominal, t.Discount, Unit_Price, Stock_Qty,FX_Amount, FX_TaxAmt, FX_Total, INV_Disc,Date,DOC_Ref,FX_Rate,FX_Code,Date,Due_Date, a.XeroCode as AccountCode, d.XeroCode as ContactCode, b.XeroCode as CurrencyCode, c.XeroCode as TaxRateCode, Type FROM {tableName} t
-                          inner join dbo.Dealers d on t.Account = d.Code
+                          inner join dbo.Dealers d on t.Account = d.Code and d.CompanyRecNo = t.CompanyRecNo
                           outer apply(select top(1) XeroCode from {XeroAccountMapView}  x where x.FAPCode <> '' and t.Nominal = x.FAPCode and x.OrgId = '{orgId.AsSQLQuoted()}' ) a
                           outer apply(select top(1) XeroCode from {XeroCurrencyMapView} x where x.FAPCode <> '' and t.FX_Code = x.FAPCode and x.OrgId = '{orgId.AsSQLQuoted()}' ) b
                           outer apply(select top(1) XeroCode from {XeroTaxRateMapView}  x where x.FAPCode <> '' and t.TaxCode = x.FAPCode and x.OrgId = '{orgId.AsSQLQuoted()}' ) c
@@ -756,7 +756,7 @@ namespace NortaLor
         private XeroHelperApi.Model.XeroCreditNote BuildXeroCreditNoteWithFilter(string tableName, string sqlFilterClause, string orgId)
         {
             string query = $@"SELECT [Account], Cust_Ref, DOC_Description, Details, Nominal, t.Discount, Unit_Price, Stock_Qty,FX_Amount, FX_TaxAmt, FX_Total, INV_Disc,Date,DOC_Ref,FX_Rate,FX_Code,Date,Due_Date, a.XeroCode as AccountCode, d.XeroCode as ContactCode, b.XeroCode as CurrencyCode, c.XeroCode as TaxRateCode, Type FROM {tableName} t
-                          inner join dbo.Dealers d on t.Account = d.Code
+                          inner join dbo.Dealers d on t.Account = d.Code and d.CompanyRecNo = t.CompanyRecNo
                           outer apply(select top(1) XeroCode from {XeroAccountMapView} x where x.FAPCode <> '' and t.Nominal = x.FAPCode and x.OrgId = '{orgId.AsSQLQuoted()}' ) a
                           outer apply(select top(1) XeroCode from {XeroCurrencyMapView} x where x.FAPCode <> '' and t.FX_Code = x.FAPCode and x.OrgId = '{orgId.AsSQLQuoted()}' ) b
                           outer apply(select top(1) XeroCode from {XeroTaxRateMapView} x where x.FAPCode <> '' and t.TaxCode = x.FAPCode and x.OrgId = '{orgId.AsSQLQuoted()}' ) c
@@ -1034,7 +1034,7 @@ namespace NortaLor
 						  outer apply(select top(1) XeroCode from {XeroAccountMapView}  x where x.FAPCode <> '' and Sales_Ord_Detail.Nominal = x.FAPCode and x.OrgId = '{orgId.AsSQLQuoted()}' ) a
                           outer apply(select top(1) XeroCode from {XeroCurrencyMapView} x where x.FAPCode <> '' and Sales_Ord_Head.CurrencyCode = x.FAPCode and x.OrgId = '{orgId.AsSQLQuoted()}' ) b
                           outer apply(select top(1) XeroCode from {XeroTaxRateMapView}  x where x.FAPCode <> '' and Sales_Ord_Detail.TaxCode = x.FAPCode and x.OrgId = '{orgId.AsSQLQuoted()}' ) c
-                          outer apply(select top(1) XeroCode from dbo.Dealers x where Sales_Ord_Head.Cust_Code = x.Code) d
+                          outer apply(select top(1) XeroCode from dbo.Dealers x where Sales_Ord_Head.Cust_Code = x.Code and x.CompanyRecNo = Sales_Ord_Head.CompanyRecNo) d
 					where (a.XeroCode is null or b.XeroCode is null or c.XeroCode is null or d.XeroCode is null){query}
                     group by 
 					Sales_Ord_Head.Cust_Code, d.XeroCode, Sales_Ord_Head.CurrencyCode, b.XeroCode, 
@@ -1053,7 +1053,7 @@ namespace NortaLor
                         outer apply(select top(1) XeroCode from {XeroCurrencyMapView} x where x.FAPCode <> '' and DL.CurrencyCode = x.FAPCode and x.OrgId = '{orgId.AsSQLQuoted()}' ) b
                         outer apply(select top(1) XeroCode from {XeroTaxRateMapView}  x where x.FAPCode <> '' and '{taxCode?.AsSQLQuoted()}' = x.FAPCode		and x.OrgId = '{orgId.AsSQLQuoted()}' ) c
                     where (a.XeroCode is null or b.XeroCode is null or c.XeroCode is null or DL.XeroCode is null or a.XeroCode = '' or b.XeroCode  = '' or c.XeroCode  = '' or DL.XeroCode  = '') 
-                    and DL.Code = '{acctCode?.AsSQLQuoted()}'
+                    and DL.Code = '{acctCode?.AsSQLQuoted()}' and DL.CompanyRecNo = {DatabaseHandlers.CompanyCode}
                     Group By DL.Code, DL.XeroCode , DL.CurrencyCode , b.XeroCode ,DL.Tax , c.XeroCode , d.AcctCode , a.XeroCode 
                     ";
 
@@ -1070,7 +1070,7 @@ namespace NortaLor
                         outer apply(select top(1) XeroCode from {XeroCurrencyMapView} x where x.FAPCode <> '' and DL.CurrencyCode = x.FAPCode   and x.OrgId = '{orgId.AsSQLQuoted()}' ) b
                         outer apply(select top(1) XeroCode from {XeroTaxRateMapView}  x where x.FAPCode <> '' and DL.Tax = x.FAPCode			and x.OrgId = '{orgId.AsSQLQuoted()}' ) c
                     where (a.XeroCode is null or b.XeroCode is null or c.XeroCode is null or DL.XeroCode is null or a.XeroCode = '' or b.XeroCode  = '' or c.XeroCode  = '' or DL.XeroCode  = '') 
-                    and DL.Code IN ('{string.Join("','", acctCodes.Select(x => x?.AsSQLQuoted()))}')
+                    and DL.Code IN ('{string.Join("','", acctCodes.Select(x => x?.AsSQLQuoted()))}') and DL.CompanyRecNo = {DatabaseHandlers.CompanyCode}
                     Group By DL.Code, DL.XeroCode , DL.CurrencyCode , b.XeroCode ,DL.Tax , c.XeroCode , d.AcctCode , a.XeroCode ";
 
             this.ThrowIfNonCompliantWithXero(query);
@@ -1320,11 +1320,11 @@ namespace NortaLor
                             (
                                 select a.Transaction_ID from
                                 (
-                                    select Alloc_Hist, Transaction_ID from Sales_Trans where DocType = 1 and Type = 1 and UnAllocated = 0 and Period = {0} and	Year = 	{1}
+                                    select Alloc_Hist, Transaction_ID from {3} where CompanyRecNo = {2} and DocType = 1 and Type = 1 and UnAllocated = 0 and Period = {0} and	Year = 	{1}
                                 ) a                               
                                 inner join                        
                                 (                                 
-                                    select Alloc_Hist, Transaction_ID from Sales_Trans where DocType = 3 and Type = 1 and UnAllocated = 0 and Period = {0} and	Year = 	{1}
+                                    select Alloc_Hist, Transaction_ID from {3} where CompanyRecNo = {2} and DocType = 3 and Type = 1 and UnAllocated = 0 and Period = {0} and	Year = 	{1}
                                 ) b
                                 ON a.Alloc_Hist = b.Alloc_Hist
                             ) 

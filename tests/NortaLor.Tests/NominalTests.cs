@@ -364,7 +364,9 @@ namespace NortaLor.Tests
             string api = XeroApiUrl(), org = "ORG-" + Guid.NewGuid().ToString("N");
             Harness.Sql("INSERT INTO [XeroTokens] ([CompanyRecNo], [Name], [Value]) VALUES (@p0, 'TenantId', @p1), (@p0, 'AccessToken', 'token'), (@p0, 'ApiUrl', @p2), (@p0, 'ExpiresAt', @p3)",
                 Company, org, api, DateTime.Now.AddHours(1).ToString("s"));
-            Harness.Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [Email], [XeroCode]) VALUES (@p0, 'CUS1', 'Book Shop Ltd', 'shop@example.com', 'XC-CUS1')", Company);
+            // Another company of the database has a customer of the same code.
+            Harness.Sql("INSERT INTO [Dealers] ([CompanyRecNo], [Code], [Company], [Email], [XeroCode]) VALUES (@p0, 'CUS1', 'Book Shop Ltd', 'shop@example.com', 'XC-CUS1'), " +
+                "(@p1, 'CUS1', 'Other Shop', 'other@example.com', 'XC-OTHER')", Company, Company + 1);
             Harness.Sql("INSERT INTO [XeroAccountMap] ([CompanyRecNo], [XeroCode], [FAPCode], [OrgId]) VALUES (@p0, '200', '4000;4100', @p1)", Company, org);
             Harness.Sql("INSERT INTO [XeroTaxRateMap] ([CompanyRecNo], [XeroCode], [FAPCode], [OrgId]) VALUES (@p0, 'OUTPUT', 'T1', @p1)", Company, org);
             Harness.Sql("INSERT INTO [Sales_Trans] ([CompanyRecNo], [Transaction_ID], [DocType], [Type], [Account], [DOC_Ref], [Cust_Ref], [Nominal], [Details], [TaxCode], [Stock_Qty], " +
@@ -398,6 +400,7 @@ namespace NortaLor.Tests
                     var line = (System.Collections.Generic.Dictionary<string, object>)((System.Collections.ArrayList)invoice["LineItems"])[0];
                     Assert.Equal(new object[] { "ACCREC", "1001", 120m, "Book Shop Ltd" }, new[] { invoice["Type"], invoice["InvoiceNumber"], invoice["Total"], contact["Name"] });
                     Assert.Equal(contact["ContactID"], ((System.Collections.Generic.Dictionary<string, object>)invoice["Contact"])["ContactID"]);
+                    Assert.Single((System.Collections.ArrayList)invoice["LineItems"]);
                     Assert.Equal(new object[] { "200", "OUTPUT", "Books", 100m }, new[] { line["AccountCode"], line["TaxType"], line["Description"], line["LineAmount"] });
                     Assert.False(string.IsNullOrEmpty(invoice["InvoiceID"] as string));
                 }
@@ -405,6 +408,7 @@ namespace NortaLor.Tests
             finally
             {
                 xero.Utility = null;
+                Harness.Wipe(Company + 1);
             }
         }
     }
