@@ -479,13 +479,14 @@ namespace NortaLor
 
                                         string[] sRecNos = this.SelectedRecNos;
 
+                                        bool printed = true;
                                         if (labelType == STAGE_LABELS.COURIER_DOCS)
-                                            PrintCourierDocuments(sRecNos, lr);
+                                            printed = PrintCourierDocuments(sRecNos, lr);
                                         else
                                             PrintLabel(ds, lr.LabelFileName, lr.PrinterName);
 
                                         //mark as actioned
-                                        bool allGood = Distr.MarkAsActioned(sRecNos, labelType == STAGE_LABELS.COURIER_DOCS ? StagePrintActions.COURIER_DOCS : StagePrintActions.LABELS);
+                                        bool allGood = printed && Distr.MarkAsActioned(sRecNos, labelType == STAGE_LABELS.COURIER_DOCS ? StagePrintActions.COURIER_DOCS : StagePrintActions.LABELS);
                                         
                                         return;
                                     }
@@ -699,19 +700,20 @@ namespace NortaLor
             {
                 string[] sRecNos = this.SelectedRecNos;
                 bool allgood = this.PrintStageDocument(sRecNos, ORDER_STAGES.PROFORMA_PICK_PRINT);
-                bool allacted = Distr.MarkAsActioned(sRecNos, StagePrintActions.PICKTICKETS);
+                bool allacted = allgood && Distr.MarkAsActioned(sRecNos, StagePrintActions.PICKTICKETS);
             }
             else if (this.Stage == ORDER_STAGES.POSTED_INVOICE)
             {
                 string[] sRecNos = this.SelectedRecNos;
                 bool allgood = this.PrintStageDocument(this.SelectedRecNos, ORDER_STAGES.POSTED_INVOICE);
-                Distr.MarkAsActioned(sRecNos, StagePrintActions.CREDITNOTES_DRAFT_PRINTED);
+                if (allgood)
+                    Distr.MarkAsActioned(sRecNos, StagePrintActions.CREDITNOTES_DRAFT_PRINTED);
             }
             else if (this.Stage == ORDER_STAGES.PROFORMA_NOTES_PRINT)
             {
                 string[] sRecNos = this.SelectedRecNos;
-                this.PrintStageDocument(this.SelectedRecNos, ORDER_STAGES.PROFORMA_NOTES_PRINT);
-                bool allacted = Distr.MarkAsActioned(sRecNos, StagePrintActions.NOTES_PRINTED);
+                bool allgood = this.PrintStageDocument(this.SelectedRecNos, ORDER_STAGES.PROFORMA_NOTES_PRINT);
+                bool allacted = allgood && Distr.MarkAsActioned(sRecNos, StagePrintActions.NOTES_PRINTED);
             }
         }
 

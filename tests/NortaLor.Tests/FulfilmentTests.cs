@@ -224,6 +224,11 @@ namespace NortaLor.Tests
             Harness.Answering("Yes", () => Harness.Call(console, "tvStages_NodeDragDropped", tree, new NodeDragEventArgs("O_SHP", drop)));
             Assert.Equal(new[] { 101, 102 }, Orders(Stage(console, "O_SHP")));
 
+            // Despatch details cancelled: nothing was printed, so moving on asks for the courier documents first.
+            Stage(console, "O_SHP", 101);
+            Harness.WhileModal("Despatch data...", f => { }, () => Harness.Click(staged, "btnPrintCourier"));
+            Assert.Contains(Harness.Answering("No", () => Harness.Click(staged, "btnMoveNext")), s => s.Contains("not been printed"));
+
             // Shipping: the courier's despatch details of each order, its CityLink label file, then on to issue.
             foreach (int order in new[] { 101, 102 })
             {
