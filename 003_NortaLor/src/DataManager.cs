@@ -708,8 +708,10 @@ namespace NortaLor
 
                     if (s.Trim() != "")
                     {
-                        // An existing file of that name is attached as it stands. Only a missing
-                        // one is written from the current query text.
+                        // Any existing file of that name is replaced, so the attachment always
+                        // holds the current query text.
+                        if (System.IO.File.Exists(s))
+                            System.IO.File.Delete(s);
                         if (!System.IO.File.Exists(s))
                         {
                             string text = ((Uniformity)this.tabDataMgr.SelectedTab.AttachedControl).AccountCode;
