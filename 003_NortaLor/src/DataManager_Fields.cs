@@ -225,6 +225,7 @@ namespace NortaLor
 				{
 					foreach (DataManager_SubQuery c in flowLayoutPanel1.Controls)
 					{
+						if (c.ForAddingOnly) continue;
 						items.Add(c.SubQueryExpression);
 					}
 				}
