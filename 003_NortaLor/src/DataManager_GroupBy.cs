@@ -255,26 +255,19 @@ namespace NortaLor
           string[] temp = fields.Split(new string[] { ";" }, 
                                        StringSplitOptions.RemoveEmptyEntries);
 
-          if (temp.Length > 0)
-            cboField1.ControlText = temp[0];
+          cboField1.ControlText = temp.Length > 0 ? temp[0] : "";
 
-          if (temp.Length > 1)
-            cboField2.ControlText = temp[1];
+          cboField2.ControlText = temp.Length > 1 ? temp[1] : "";
 
-          if (temp.Length > 2)
-            cboField3.ControlText = temp[2];
+          cboField3.ControlText = temp.Length > 2 ? temp[2] : "";
 
-          if (temp.Length > 3)
-            cboField4.ControlText = temp[3];
+          cboField4.ControlText = temp.Length > 3 ? temp[3] : "";
 
-          if (temp.Length > 4)
-            cboField5.ControlText = temp[4];
+          cboField5.ControlText = temp.Length > 4 ? temp[4] : "";
 
-          if (temp.Length > 5)
-            cboField6.ControlText = temp[5];
+          cboField6.ControlText = temp.Length > 5 ? temp[5] : "";
 
-          if (temp.Length > 6)
-            cboField7.ControlText = temp[6];
+          cboField7.ControlText = temp.Length > 6 ? temp[6] : "";
         }
       }
     }
