@@ -402,7 +402,7 @@ namespace NortaLor
 					dataManager_Fields1.ValueXML +
 					dataManager_SubTotal1.ValueXML +
 					dataManager_SortBy1.ValueXML +
-					"<FIELD_VALUES>" + this.UpdateFieldsSet + "</FIELD_VALUES>" +
+					"<FIELD_VALUES>" + System.Security.SecurityElement.Escape(this.UpdateFieldsSet) + "</FIELD_VALUES>" +
 					"</ADV_MGR>";
 
 				return _QuerySettingsValueXML;

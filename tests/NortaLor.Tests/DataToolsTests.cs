@@ -265,6 +265,18 @@ namespace NortaLor.Tests
             Assert.Contains(said, t => t.Contains("2 record(s) affected"));
             Assert.Equal(new[] { "C1|Renamed", "C2|Renamed", "C3|C", "S1|D" },
                 Harness.Rows("SELECT [Code], [Company] FROM [Dealers] WHERE [CompanyRecNo] = @p0 ORDER BY [Code]", Company).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+
+            // Saved with an ampersand in its value, the update query comes back from the library.
+            Harness.Field<TreeRecorder>(update, "mrUpdates").setRowValue(0, 1, "Smith & Co");
+            SaveQuery(manager, "Rename", null, false);
+            manager.FindForm().Close();
+            ClickAnswering("OK", main, "btnAdvDataMgr_Click");
+            manager = Screen("DataManager");
+            object renameId = Harness.Value("SELECT [QueryID] FROM [DM_QueryStore] WHERE [CompanyRecNo] = @p0 AND [QueryTitle] = 'Rename'", Company);
+            Harness.Answering("No", () => Harness.Call(manager, "tvStore_NodeLinkClicked", null, new Tupple(renameId, "Rename")));
+            TreeRecorder updates = Harness.Field<TreeRecorder>(Harness.Field<DevComponents.DotNetBar.TabControl>(manager, "tabDataMgr").SelectedTab.AttachedControl, "mrUpdates");
+            Assert.Equal(1, updates.RowCount);
+            Assert.Contains("Smith & Co", (string)updates.getRowValue(0, 1));
         }
 
         [Fact]
