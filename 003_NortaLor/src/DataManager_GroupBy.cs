@@ -297,7 +297,7 @@ namespace NortaLor
       }
       set
       {
-        // Malformed XML, a missing attribute or an ITEM with no text throws and is swallowed here.
+        // Malformed XML or a missing attribute throws and is swallowed here.
         // Anything applied before the failing step stays applied.
         try
         {
@@ -323,7 +323,7 @@ namespace NortaLor
           {
             if (scn.Name.ToUpperInvariant() == "ITEM")
             {
-              mrFields.AddRow(new string[] { scn.ChildNodes[0].Value,
+              mrFields.AddRow(new string[] { scn.InnerText,
                                                   scn.Attributes["function"].Value});
             }
           }

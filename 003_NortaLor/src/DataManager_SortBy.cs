@@ -147,7 +147,7 @@ namespace NortaLor
 						if (node.Name.ToUpperInvariant() == "ITEM")
 						{
 							int rw = mrFields.AddRow(new string[] {
-								node.ChildNodes[0].Value, node.Attributes["direction"].Value});
+								node.InnerText, node.Attributes["direction"].Value});
 						}
 				}
 				catch (Exception) {}
