@@ -284,11 +284,11 @@ namespace NortaLor
             get { return _caption; }
             set 
             { 
-                // Quotes and ampersands are stripped because the caption goes unencoded into the
+                // Quotes, ampersands and '<' are stripped because the caption goes unencoded into the
                 // caption='…' attribute of ValueXML. An empty caption falls back to the alias plus
                 // "_Value", or just "_Value" when there is no alias.
                 this._caption = String.IsNullOrEmpty(value) ?
-                    this._aliasName + "_Value" : value.Replace("'", "").Replace("&", "").Replace("\"", "");
+                    this._aliasName + "_Value" : value.Replace("'", "").Replace("&", "").Replace("\"", "").Replace("<", "");
                 if (this._caption.Trim() == "")
                 {
                     this._caption = this._aliasName + "_Value";
