@@ -128,8 +128,9 @@ namespace NortaLor
                 if (subscriptions != null)
                 {
                     // A live register already has its tab, so return to avoid adding a second one.
-                    // A disposed register falls through and is rebuilt on a new tab.
-                    if (!subscriptions.IsDisposed ) { return; }
+                    // A disposed register falls through and is rebuilt on a new tab. Setting the code
+                    // reloads the register, so it is set only when the code was changed.
+                    if (!subscriptions.IsDisposed ) { if (subscriptions.AccountCode != this.mskCode.Value.ToString()) subscriptions.AccountCode = this.mskCode.Value.ToString(); return; }
                 }
                 
                     subscriptions = new Subscription_Register();
