@@ -17,6 +17,7 @@ namespace NortaLor
             // as edited. The flag is saved here and restored after the try, so opening a tab never
             // leaves the record looking unsaved.
             var test = ValueModified;
+            var building = false;
             try
             {
                 epTitle.TitleText = title;
@@ -25,6 +26,7 @@ namespace NortaLor
                 if (!tabSections.Tabs.Exists(key))
                 {
                     this.Cursor = Cursors.WaitCursor;
+                    building = true;
                     var tab = tabSections.Tabs.Add(key);
                     switch (key)
                     {
@@ -221,7 +223,12 @@ namespace NortaLor
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                this.Cursor = Cursors.Default;
+                if (building && tabSections.Tabs.Exists(key)) tabSections.Tabs.Remove(tabSections.Tabs[key]);
+                CommonRoutines.HandleError(ex, false);
+            }
             ValueModified = test;
         }
  
