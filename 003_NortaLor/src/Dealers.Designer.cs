@@ -1000,7 +1000,7 @@ namespace NortaLor
             this.cboPosition.CodeType = Utilities.MiscCodeTypes.JobPositionCode;
             this.cboPosition.ContentOrientation = Library.Orientation.Horizontal;
             this.cboPosition.Customizable = false;
-            this.cboPosition.DataFieldName = "Country";
+            this.cboPosition.DataFieldName = "Position";
             this.cboPosition.DataFieldType = FocusFAPInterfaces.FieldType.Text;
             this.cboPosition.DataTableName = "";
             this.cboPosition.DecimalPlaces = 2;
