@@ -262,6 +262,7 @@ internal sealed partial class Dealers : UserControl, RecordBrowser
 					
 					dealerAccountHandler = new QueryHandler("DealerAccts", FocusFAPInterfaces.QueryType.UpdateOnly);
 					dealerAccountHandler.AddWhereClause(FocusFAPInterfaces.Relation.None, FocusFAPInterfaces.Brackets.None, "Code", FocusFAPInterfaces.Condition.Equal, txtCode.Value.ToString(), FocusFAPInterfaces.Brackets.None, FocusFAPInterfaces.FieldType.Char);
+					dealerAccountHandler.AddWhereClause(FocusFAPInterfaces.Relation.AND, FocusFAPInterfaces.Brackets.None, "CompanyRecNo", FocusFAPInterfaces.Condition.Equal, DatabaseHandlers.CompanyCode, FocusFAPInterfaces.Brackets.None, FocusFAPInterfaces.FieldType.Numeric);
 					dealerAccountHandler.AddParameter("Name", txtCompany.Value, FocusFAPInterfaces.FieldType.Char);
 					dealerAccountHandler.AddParameter("AcctType", accountType, FocusFAPInterfaces.FieldType.Char);
 					dealerAccountHandler.AddParameter("CompanyRecNo", DatabaseHandlers.CompanyCode, FocusFAPInterfaces.FieldType.Numeric);

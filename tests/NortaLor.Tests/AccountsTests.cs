@@ -144,11 +144,15 @@ namespace NortaLor.Tests
             Control terms = Field<Control>(Field<Control>(dealers, "dealerDefaults"), "dealer_Terms1");
             terms.GetType().GetProperty("Day_Index").SetValue(terms, 30);
             Field<EntryPack>(dealers, "txtCompany").Text = "Beta Library Services";
+            // Another company's account of the same code is left as it is.
+            Harness.Wipe(Co + 1);
+            Sql("INSERT INTO [DealerAccts] ([CompanyRecNo], [Code], [Name], [AcctType]) VALUES (@p0, 'C002', 'Elsewhere', 'PL')", Co + 1);
             Call(dealers, "SaveRecord");
             row = Dealer("C002");
             Assert.Equal(new object[] { "Beta Library Services", "0299", 30, "30 days from the date of invoice.", "ACCT" },
                 new[] { "Company", "Phone", "PmtDueDay", "CreditTerms", "UpdatedBy" }.Select(c => row[c]));
             Assert.Equal("Beta Library Services", Harness.Value("SELECT [Name] FROM [DealerAccts] WHERE [CompanyRecNo] = @p0 AND [Code] = 'C002'", Co));
+            Assert.Equal("Elsewhere|PL", Harness.Value("SELECT CONCAT([Name], '|', [AcctType]) FROM [DealerAccts] WHERE [CompanyRecNo] = @p0 AND [Code] = 'C002'", Co + 1));
             Field<EntryPack>(dealers, "txtCompany").Text = "not saved";
             Call(dealers, "ReLoadRecord");
             Assert.Equal("Beta Library Services", Field<EntryPack>(dealers, "txtCompany").Text);
