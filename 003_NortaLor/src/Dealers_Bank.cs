@@ -78,13 +78,13 @@ namespace NortaLor
         {
             if (acctCode == null || acctCode.Trim() == "")
                 return;
-            // Any failure part-way, such as a missing column or control, is ignored. Fields filled
-            // before the failure keep their new values.
+            // Any failure part-way, such as a missing column or control, is reported to the user.
+            // Fields filled before the failure keep their new values.
             try
             {
                 DataSet ds = ControlLedger.getDealerRecord(acctCode);
                 // With no table or no row, every control keeps the previous account's values.
-                // LoadBankRecord behaves the same way.
+                // LoadBankRecord instead clears its fields first.
                 if (ds.Tables.Count > 0)
                     if (ds.Tables[0].Rows.Count > 0)
                     {
@@ -93,7 +93,7 @@ namespace NortaLor
                         txtFname.Text = dr["Fact_Company"].ToString();
                         // This depends on gbFactor holding controls named txtFaddr1 to txtFaddr5
                         // and on columns Fact_Address1 to Fact_Address5. A missing control yields
-                        // null, and its exception is swallowed by the catch.
+                        // null, and its exception is reported by the catch.
                         for (int i = 1; i <= 5; i++)
                         {
                             gbFactor.Controls["txtFaddr" + i.ToString()].Text = dr["Fact_Address" + i.ToString()].ToString();
@@ -106,14 +106,23 @@ namespace NortaLor
                         DD_SetDate.Value = dr["DD_SetDate"].ToString();
                     }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Commons.CommonRoutines.HandleError(ex);
             }
         }
 
         private void LoadBankRecord(Utilities.Ledger lg)
         {
             DataSet ds = ControlLedger.getDealerBankRec(acctCode);
+            txtbnkName.Text = "";
+            txtbnkAddr.Text = "";
+            txtbnkTown.Text = "";
+            txtbnkCounty.Text = "";
+            txtbnkPost.Text = "";
+            txtbnkAcctName.Text = "";
+            txtbnkAcctNo.Text = "";
+            txtbnkSort.Text = "";
             if (ds.Tables.Count > 0)
             {
                 if (ds.Tables[0].Rows.Count > 0)

@@ -205,6 +205,12 @@ namespace NortaLor.Tests
             Call(dealers, "ReLoadRecord");
             Assert.Equal("HIS", Field<TreeRecorder>(Field<Control>(dealers, "dealers_Subjects"), "mrSubjects").getRowValue(0, 0));
             Assert.Equal("Lee", Field<TreeRecorder>(rights, "tvPeople").getRowValue(0, 2));
+
+            // A supplier with no bank row shows no bank details, and saving it stores none of the first one's.
+            NewAccount(dealers, "S002", "Tau Binders", null, "0707", "7 Fold Lane");
+            Assert.Equal("", Field<Control>(bank, "txtbnkName").Text);
+            Call(dealers, "SaveRecord");
+            Assert.Equal("", Harness.Value("SELECT [bnkName] FROM [DealerBanks] WHERE [CompanyRecNo] = @p0 AND [DealerCode] = 'S002'", Co));
         }
 
         /// <summary>A customer and a supplier with two invoices and a receipt each side (the receipt settling 50 of the older invoice).</summary>
