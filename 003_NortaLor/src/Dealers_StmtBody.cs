@@ -15,6 +15,7 @@ namespace NortaLor
     {
         private Ledger ControlLedger;
         string acctCode = "";
+        bool loadFailed = false;
 
         private IContainer components = null;
         private DevComponents.DotNetBar.Controls.TextBoxX txtStmtBody;
@@ -96,6 +97,7 @@ namespace NortaLor
         void LoadRecord()
         {
             btnDuplicate.Enabled = false;
+            loadFailed = false;
             // Clearing and reloading the text raises ValueChanged even though the user has edited
             // nothing.
             txtStmtBody.Text = "";
@@ -117,7 +119,11 @@ namespace NortaLor
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                loadFailed = true;
+                ErrorLogger.Prompt("Failed to load the statement email body.\r\n" + ex.Message);
+            }
         }
 
         internal void FillInsertHandlers(List<QueryHandler> qhs)
@@ -125,6 +131,8 @@ namespace NortaLor
             // Throwing here stops the caller before an update with a bad body is queued.
             if (!ValidateStmtBody())
                 throw new Exception("A function error was found in the statement email body.");
+            if (loadFailed)
+                throw new Exception("The statement email body could not be loaded.");
 
             QueryHandler qh = new QueryHandler("Dealers", FocusFAPInterfaces.QueryType.Update);
             // The update is limited to the current company and this account code.
