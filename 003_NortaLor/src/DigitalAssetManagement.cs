@@ -243,14 +243,14 @@ namespace NortaLor
         void RecordBrowser.NewRecord()
         {
 
-            SelectedSite.ConsumeFiles();
+            if (SelectedSite != null) SelectedSite.ConsumeFiles();
 
 
         }
 
         public void SaveRecord()
         {
-            if (SelectedSite.SaveRecords())
+            if (SelectedSite != null && SelectedSite.SaveRecords())
             {
                 Modified = false;
                 ErrorLogger.ShowTip("Assets were saved successfully.", this.tabAreas);
@@ -260,12 +260,12 @@ namespace NortaLor
 
         void RecordBrowser.ReLoadRecord()
         {
-            SelectedSite.LoadAssets();
+            if (SelectedSite != null) SelectedSite.LoadAssets();
         }
 
         void RecordBrowser.DeleteRecord()
         {
-            SelectedSite.DeleteRecords();
+            if (SelectedSite != null) SelectedSite.DeleteRecords();
         }
 
         void RecordBrowser.FirstRecord()
@@ -290,28 +290,28 @@ namespace NortaLor
 
         void RecordBrowser.Print_DataList()
         {
-            SelectedSite.Print_DataList();
+            if (SelectedSite != null) SelectedSite.Print_DataList();
         }
 
         void RecordBrowser.Preview_DataList()
         {
-            SelectedSite.Preview_DataList();
+            if (SelectedSite != null) SelectedSite.Preview_DataList();
         }
 
         void RecordBrowser.PDF_DataList()
         {
 
-            SelectedSite.PDF_DataList();
+            if (SelectedSite != null) SelectedSite.PDF_DataList();
         }
 
         void RecordBrowser.Excel_DataList()
         {
-            SelectedSite.Excel_DataList();
+            if (SelectedSite != null) SelectedSite.Excel_DataList();
         }
 
         void RecordBrowser.CSV_DataList()
         {
-            SelectedSite.CSV_DataList();
+            if (SelectedSite != null) SelectedSite.CSV_DataList();
         }
 
         event EventHandler<Tupple> RecordBrowser.AccountAccessed
