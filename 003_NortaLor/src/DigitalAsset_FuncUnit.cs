@@ -243,9 +243,9 @@ namespace NortaLor
 
         internal void SaveSettings()
         {
-            // Only the body is encoded, so its RTF markup is stored as element text. LoadSettings
-            // gets it back decoded through InnerText.
-            string _txt = string.Format("<?xml version=\"1.0\"?><SETTINGS><EMAILS>{0}</EMAILS><BODY>{1}</BODY></SETTINGS>", txtRecipient.Text, SharedRoutines.HTMLEncode(htmlEntryBox1.ValueRTF));
+            // Both values are encoded, so the recipients and the RTF markup are stored as element
+            // text. LoadSettings gets them back decoded through InnerText.
+            string _txt = string.Format("<?xml version=\"1.0\"?><SETTINGS><EMAILS>{0}</EMAILS><BODY>{1}</BODY></SETTINGS>", System.Security.SecurityElement.Escape(txtRecipient.Text), SharedRoutines.HTMLEncode(htmlEntryBox1.ValueRTF));
             CommonRoutines.WriteToFile(SettingsFile, _txt, false);
         }
 
