@@ -221,14 +221,20 @@ namespace NortaLor
         {
             try
             {
-                // Cleared first so the list holds only this run's files. If the export throws, the
-                // names recorded before the failure stay in the list and the caller carries on
-                // with them.
+                // Cleared first so the list holds only this run's files. If the export throws or a
+                // file is not written, the user is told and the list is emptied so nothing partial
+                // is sent.
                 this._filesExported.Clear();
                 this.digitalAsset_Preview1.ExportAllTo(folder);
+                if (this._filesExported.Count < this.digitalAsset_Preview1.Assets.Count)
+                {
+                    throw new Exception("Some of the selected digital files could not be exported.");
+                }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                this._filesExported.Clear();
+                ErrorLogger.Prompt(ex.Message);
             }
         }
         private void ConsumeFiles()
