@@ -1255,16 +1255,20 @@ namespace NortaLor
 			folderSplit = foldersCategoryID.Split(new char[] { ',' });
 
 			List<string> newCategories = new List<string>();
+			string[] parentNames = categoryNames.Split(new char[] { ',' });
+			int parentIndex = 0;
 			try
 			{
 				foreach (string folderPath in folderSplit)
 				{
+					string parentName = parentIndex < parentNames.Length ? parentNames[parentIndex] : categoryNames;
+					parentIndex++;
 					// foreach took the array from folderSplit once at the start, so reusing the
 					// variable here for the "/" split does not change which paths are visited.
 					folderSplit = folderPath.Split(new string[] { "/" }, StringSplitOptions.RemoveEmptyEntries);
 					if (dam.InsertCategory(folderSplit[folderSplit.Length - 1], Guid.NewGuid().ToString(), folderCategoryName))
 					{
-						newCategories.Add(categoryNames + "/" + folderCategoryName);
+						newCategories.Add(parentName + "/" + folderCategoryName);
 					}
 				}
 
@@ -1415,7 +1419,7 @@ namespace NortaLor
 		private delegate void SetProgress_CallBack(int max, int val, string caption);
 		private void SetProgress(int max, int val, string caption)
 		{
-			if (progressBar1.InvokeRequired) new SetProgress_CallBack(SetProgress_Called).Invoke(max, val, caption);
+			if (progressBar1.InvokeRequired) progressBar1.BeginInvoke(new SetProgress_CallBack(SetProgress_Called), max, val, caption);
 			else SetProgress_Called(max, val, caption);
 		}
 

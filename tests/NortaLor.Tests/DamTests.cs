@@ -190,6 +190,18 @@ namespace NortaLor.Tests
             Assert.Equal(new[] { "blue" }, List(title).Items.Cast<ListViewItem>().Select(i => i.Text));
             Assert.Equal(0L, Harness.Value("SELECT COUNT(*) FROM [DAM_CategoryAssets] WHERE [CompanyRecNo] = @p0 AND [Asset_ID] = @p1", Company, red.AssetID));
             Assert.False(File.Exists(Path.Combine(SharedRoutines.DAM_PreviewPath, red.AssetID + DAM_Controller.THUMBNAIL_SUFFIX + ".png")));
+
+            // A folder (its path as Windows gives it) imported under two categories becomes a category under each, holding its files.
+            Harness.Sql("INSERT INTO [DAM_Categories] ([CompanyRecNo], [Item_ID], [Item_Name], [Parent_Item]) VALUES (@p0, 'backs', 'Backs', @p1)", Company, Area);
+            string summer = Path.Combine(dir, "Summer");
+            Directory.CreateDirectory(summer);
+            File.Move(Picture("sun", Color.Yellow, 20, 20), Path.Combine(summer, "sun.png"));
+            bool imported = false;
+            title.FolderImportFinished += delegate { imported = true; };
+            Through<DAM_DeviceProperty>((p, f) => { }, () => Harness.Call(title, "ImportFolderFiles", summer.Replace('/', '\\'), "Assets/Covers,Assets/Backs"));
+            Until(() => imported);
+            Assert.Equal(new[] { "Assets/Backs/Summer", "Assets/Covers/Summer" }, Harness.Rows("SELECT c.[Category_NamePath] FROM [DAM_CategoryAssets] c JOIN [DAM_Assets] a " +
+                "ON a.[Asset_ID] = c.[Asset_ID] AND a.[CompanyRecNo] = c.[CompanyRecNo] WHERE c.[CompanyRecNo] = @p0 AND a.[AssetTitle] = 'sun' ORDER BY 1", Company).Rows.Cast<DataRow>().Select(r => r[0].ToString()));
         }
 
         [Fact]
