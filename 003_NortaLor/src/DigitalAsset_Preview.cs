@@ -109,9 +109,10 @@ namespace NortaLor
                     var ndx = item.Index + 1;
                     if (ndx >= assetPanel.Items.Count && prevUI.Repeat) ndx = 0;
 
-                    // With Repeat set, this loop exits only through a successful preview. Without
-                    // Repeat, it stops after the last item.
-                    while (ndx < assetPanel.Items.Count)
+                    // With Repeat set, this loop exits through a successful preview or after trying
+                    // every item once. Without Repeat, it stops after the last item.
+                    var tries = 0;
+                    while (ndx < assetPanel.Items.Count && tries++ < assetPanel.Items.Count)
                     {
                         item = assetPanel.Items[ndx];
                         if (dam.IsMultiMediaOrMusic(item.Key))
@@ -271,8 +272,8 @@ namespace NortaLor
         {
             try
             {
-                // Items are appended and never cleared, so a second list adds to the items already
-                // shown.
+                // Items from a previous list are cleared, so the panel shows only the current list.
+                assetPanel.Items.Clear();
                 foreach (var asset in _assets)
                 {
                     AddDigitalFile(asset);
