@@ -127,6 +127,8 @@ namespace DraraNo
             _format = props._format;
             _owner = props._owner;
             _restrictions = props._restrictions;
+            _version = props._version;
+            _expireDate = props._expireDate;
             _acctCode = props._acctCode;
             _stockCode = props._stockCode;
             // The modified state is copied as well, so a copy of an edited asset will still save.
@@ -858,6 +860,8 @@ namespace DraraNo
         {
             get
             {
+                if (FileFormat == null)
+                    return false;
                 if (DAM_Controller.VIDEO_FILE_TYPES.IndexOf(FileFormat.ToLowerInvariant()) >= 0)
                 {
                     return true;
@@ -871,6 +875,8 @@ namespace DraraNo
         {
             get
             {
+                if (FileFormat == null)
+                    return false;
                 return DAM_Controller.PDF_FILE_TYPES.IndexOf(FileFormat.ToLowerInvariant()) >= 0;
             }
         }
@@ -879,6 +885,8 @@ namespace DraraNo
         {
             get
             {
+                if (FileFormat == null)
+                    return false;
                 return DAM_Controller.BROWSER_FILE_TYPES.IndexOf(FileFormat.ToLowerInvariant()) >= 0;
             }
         }
@@ -886,6 +894,8 @@ namespace DraraNo
         {
             get
             {                
+                if (FileFormat == null)
+                    return false;
                 if (DAM_Controller.EXCEL_FILE_TYPES.IndexOf(FileFormat.ToLowerInvariant()) >= 0)
                 {
                     return true;
