@@ -54,6 +54,12 @@ namespace DraraNo
                     EditValueChanged(this, e);
             }
 
+            protected override void OnTextChanged(EventArgs e)
+            {
+                base.OnTextChanged(e);
+                OnEditValueChanged(e);
+            }
+
             public void FocusEditor()
             {
                 this.Focus();
