@@ -292,7 +292,7 @@ namespace NortaLor
             defn_ColumnHeader.DecimalPlaces = 2;
             defn_ColumnHeader.DropdownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             defn_ColumnHeader.DropdownValues = ((Infragistics.Win.ValueListItemsCollection)(resources.GetObject("columnHeader3.DropdownValues")));
-            defn_ColumnHeader.Editor = EventClasses.EditControl.CheckBox;
+            defn_ColumnHeader.Editor = EventClasses.EditControl.DropDownEdit;
             defn_ColumnHeader.Enabled = true;
             defn_ColumnHeader.FinderType = EventClasses.FinderPadType.Plain;
             defn_ColumnHeader.HasDecimalPlaces = false;

@@ -178,6 +178,17 @@ namespace NortaLor.Tests
                 Assert.Equal(0, tree.getChildNodeCount("EDI"));
             });
             Assert.Equal(0, Convert.ToInt32(Harness.Value("SELECT COUNT(*) FROM [EDI_FileDefinition] WHERE [CompanyRecNo] = @p0", Company)));
+
+            // A partner opened on the options' Partners tab shows the invoice definition it keeps in its EDI Definition drop-down.
+            Harness.Sql("INSERT INTO [EDI_FileDefinition] ([CompanyRecNo], [DefinitionID], [DefinitionTitle], [SectionIndex], [SettingsValue]) VALUES (@p0, 'INV1', 'Invoices', @p1, '')",
+                Company, (int)EDISectionTypes.Invoice);
+            Harness.Sql("UPDATE [EDI_Partners] SET [INV_Layout] = 'INV1' WHERE [CompanyRecNo] = @p0 AND [Code] = 'BOOKS1'", Company);
+            Harness.WhileDialog<EDI_Partners>(partners =>
+            {
+                Harness.Call(partners, "tvPartners_NodeLinkClicked", null, new EventClasses.Tupple("BOOKS1", "BOOKS1"));
+                Control partner = Harness.Field<DevComponents.DotNetBar.TabControl>(partners, "tabSubscr").SelectedTab.AttachedControl;
+                Assert.Equal("INV1", Harness.Field<TreeRecorder>(Harness.Field<EDI_MessageToSend>(partner, "edI_MessageToSend1"), "mrSegment").getRowValue(1, 2));
+            }, () => Harness.Call(screen, "buttonItem29_Click", null, EventArgs.Empty));
         }
 
         [Fact]
