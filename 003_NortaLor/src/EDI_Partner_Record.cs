@@ -283,7 +283,10 @@ namespace NortaLor
         {
             List<QueryHandler> qhs = new List<QueryHandler>();
             FillUpdateHandler(qhs);
-            bool y = edi.DATABASE.ExecuteTransaction(qhs);
+            if (!edi.DATABASE.ExecuteTransaction(qhs))
+            {
+                throw new Exception("The partner's entries could not be saved. The edi file was not re-created.");
+            }
         }
 
     }
