@@ -233,6 +233,8 @@ namespace NortaLor
 
                         qh.AddParameter("CompanyRecNo", DatabaseHandlers.CompanyCode, FieldType.Int);
                     }
+                    else
+                        qh.AddParameter(codeField, codeValue, FieldType.TextField);
                 }
             }
 
