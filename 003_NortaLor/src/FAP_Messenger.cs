@@ -227,7 +227,8 @@ namespace NortaLor
                                 {
 
                                     ss = ss.Substring(pos, ss.Length - pos);
-                                    ss = ss.Split(new string[] { " ", "\\par" }, StringSplitOptions.None)[2];
+                                    string[] parts = ss.Split(new string[] { " ", "\\par" }, StringSplitOptions.None);
+                                    ss = parts.Length > 2 ? parts[2] : "";
 
                                     f = ss.Split('\n')[0];
 
@@ -235,7 +236,7 @@ namespace NortaLor
 
                                 string subj = r["subject"].ToString().Trim() == "" ? "Network Message" : r["Subject"].ToString();
 
-                                AddMessage_Called(r["RecNo"].ToString(), f.ToUpperInvariant(), SharedRoutines.ToDateTime(r["sDate"].ToString().Replace(" 00:00:00", "") + " " + r["Time"].ToString()), rtfval, subj);
+                                AddMessage(r["RecNo"].ToString(), f.ToUpperInvariant(), SharedRoutines.ToDateTime(r["sDate"].ToString().Replace(" 00:00:00", "") + " " + r["Time"].ToString()), rtfval, subj);
                                 cnt++;
                                 _lastRecNo =r["RecNo"].ToString().ToLong();
 
@@ -267,7 +268,7 @@ namespace NortaLor
             if (this.elementHost1.InvokeRequired)
             {
 
-                new AddMessage_Callback(this.AddMessage_Called).Invoke(messageID, messageSender, messageDate, messageText, subject);
+                this.elementHost1.Invoke(new AddMessage_Callback(this.AddMessage_Called), messageID, messageSender, messageDate, messageText, subject);
 
             }
             else
