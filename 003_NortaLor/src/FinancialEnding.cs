@@ -897,6 +897,10 @@ namespace NortaLor
                                 STK_PostValuation = false;
                                 Enable_STK_Valuation = false;
                             }
+                            else
+                            {
+                                throw new Exception("Sorry, the stock valuation could not be posted.");
+                            }
                         }
                     }
                 }
@@ -920,6 +924,10 @@ namespace NortaLor
                                 WIP_PostValuation = false;
                                 Enable_WIP_Valuation = false;
                             }
+                            else
+                            {
+                                throw new Exception("Sorry, the WIP valuation could not be posted.");
+                            }
                         }
                     }
                 }
@@ -934,6 +942,8 @@ namespace NortaLor
                 if (SL_PeriodEnd)
                 {
                     sl.RunPeriodEnd();
+                    SL_PeriodEnd = false;
+                    Enable_SL_PeriodEnd = false;
                 }
 
                 //Close the year @ Sales ...
@@ -946,6 +956,7 @@ namespace NortaLor
                 if (PL_PeriodEnd)
                 {
                     pl.RunPeriodEnd();
+                    PL_PeriodEnd = false;
                 }
 
                 //Close the year @ Purchase ...
