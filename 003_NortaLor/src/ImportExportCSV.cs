@@ -736,7 +736,8 @@ namespace NortaLor
             {
                 // Selected processes are asked to stop before being marked Deleted. The list
                 // reloads only when the status update succeeds.
-                StopSelected();
+                foreach (string id in ids)
+                    CSV_Handler.Stop_Async(id);
                 if (csvMain.SetProcessStatus(ids, ProcessStatus.Deleted))
                    ((RecordBrowser)this).ReLoadRecord();
             }
