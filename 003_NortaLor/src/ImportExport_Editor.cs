@@ -518,7 +518,7 @@ namespace NortaLor
 
                 // The extra attribute appears only once getTypePrompt has run. LoadSettings reads
                 // a blurb attribute from TABLE for BLURB routines.
-                xml += string.Format("<TABLE name='{0}' csv='{1}' add='{2}'{3}>", dataTable, csvFile.HTMLEncode(), mrTables.getRowValue(i, 2),
+                xml += string.Format("<TABLE name='{0}' csv='{1}' add='{2}'{3}>", dataTable.HTMLEncode(), csvFile.HTMLEncode(), mrTables.getRowValue(i, 2),
                     _csvTypePrompt == null ? "" : string.Format(" {0}='{1}'", _csvTypePrompt.CodeName,_csvTypePrompt.Value));
                                                                                                               
                 xml += string.Format("<CRITERIA>{0}</CRITERIA>", mrTables.getRowValue(i, 3).ToString().HTMLEncode());

@@ -214,6 +214,18 @@ namespace NortaLor.Tests
             Assert.Equal("Aborted", Harness.Value("SELECT [Status] FROM [CSV_Process] WHERE [ID] = @p0", ids[1]));
             Assert.Contains("Line 3 of " + bad + " has 3 values where its first line names 2 fields.", (string)Harness.Value("SELECT [Remarks] FROM [CSV_Process] WHERE [ID] = @p0", ids[1]));
             Assert.Equal(0L, Harness.Value("SELECT COUNT(*) FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [Code] = 'C3'", Company));
+
+            // A routine of the CIT files, whose preset table is "CUSTOMERS & SALES", is saved as a process too.
+            Harness.WhileModal("Set up new Import routine.", form =>
+            {
+                ImportExport_New setup = Find<ImportExport_New>(form);
+                Harness.Field<Infragistics.Win.UltraWinTree.UltraTree>(setup, "tvCSV").Nodes[0].Nodes[0].Nodes.Cast<Infragistics.Win.UltraWinTree.UltraTreeNode>().First(n => n.Text == "CIT files (JKP)").Selected = true;
+                ImportExport_Editor editor = Harness.Field<ImportExport_Editor>(Harness.Field<ImportExport_Type>(setup, "importExport_Type1"), "importExport_Editor1");
+                Harness.Field<TreeRecorder>(editor, "mrTables").setRowValue(0, 1, customers);
+                Find<TextBox>(Harness.Field<EntryPack>(editor, "txtTitle")).Text = "CIT";
+                Harness.Answering("Yes", () => Harness.Call(editor, "FinishClick"));
+            }, () => Harness.Call(screen, "btnImport_Click", null, EventArgs.Empty));
+            Assert.Equal(1L, Harness.Value("SELECT COUNT(*) FROM [CSV_Process] WHERE [CompanyRecNo] = @p0 AND [Title] = 'CIT'", Company));
         }
 
         [Fact]
