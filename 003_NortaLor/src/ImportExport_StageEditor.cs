@@ -7,6 +7,7 @@ using Commons;
 using EventClasses;
 using System.Linq;
 using System.Xml;
+using System.Security;
 using Utilities;
 
 namespace NortaLor
@@ -109,7 +110,8 @@ namespace NortaLor
                                              row[1].ToString().Trim() != "")
                                .Select(row =>
                                    string.Format("<condition fromstage='{0}' status='{1}' />",
-                                        row[0], row[1])).ToArray()));
+                                        SecurityElement.Escape(row[0].ToString()),
+                                        SecurityElement.Escape(row[1].ToString()))).ToArray()));
             xb.Append("</conditions>");
 
             return xb.ToString();
