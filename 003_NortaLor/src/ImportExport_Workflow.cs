@@ -271,7 +271,11 @@ namespace NortaLor
             
             // Saving first means the run uses the layout as currently edited. Old result markers
             // are cleared before the new run starts adding its own.
-            this.Save();
+            if (!this.Save())
+            {
+                Utilities.ErrorLogger.Prompt("The workflow could not be saved.");
+                return;
+            }
             this.workLayout.RemoveMarkers();
             // Raise the event in case the main form is listening to it.
             RaiseWorkflowStarted();
