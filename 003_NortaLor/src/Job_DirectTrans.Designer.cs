@@ -178,7 +178,7 @@ namespace NortaLor
             columnHeader3.AutoSearchFields = null;
             columnHeader3.Compulsory = true;
             columnHeader3.CustomEditor = null;
-            columnHeader3.DataFieldName = "";
+            columnHeader3.DataFieldName = "Details";
             columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.NOSPACESTRING;
             columnHeader3.DateDefault = "01/01/1900 00:00:00";
             columnHeader3.DecimalPlaces = 2;
@@ -213,7 +213,7 @@ namespace NortaLor
             columnHeader4.AutoSearchFields = null;
             columnHeader4.Compulsory = false;
             columnHeader4.CustomEditor = null;
-            columnHeader4.DataFieldName = "Details";
+            columnHeader4.DataFieldName = "Quantity";
             columnHeader4.DataFieldType = FocusFAPInterfaces.FieldType.NOSPACESTRING;
             columnHeader4.DateDefault = "01/01/1900 00:00:00";
             columnHeader4.DecimalPlaces = 2;
