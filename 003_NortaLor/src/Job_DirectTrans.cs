@@ -140,10 +140,15 @@ namespace NortaLor
 		}
 		public void SaveRecord()
 		{
-			WellValidated = true;
-
-			if (!WellValidated)
+			try
+			{
+				mrTransactions.ValidateCompulsoryFieldsAndThrow();
+			}
+			catch (InvalidOperationException ex)
+			{
+				ErrorLogger.ShowTip(ex.Message, mrTransactions);
 				return;
+			}
 
             List<QueryHandler> Queries = new List<QueryHandler>();
 

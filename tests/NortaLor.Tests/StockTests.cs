@@ -321,6 +321,11 @@ namespace NortaLor.Tests
             Assert.Equal(1250.0, Convert.ToDouble(lines.getRowValue(0, 5)));
             lines.AddRow(new[] { "BK1", "EDIT", "Copy-editing", "1", "250", "250" });
             lines.AddRow(new[] { "BK1", "PARTY", "Launch", "1", "400", "400" });
+            // A line whose compulsory details are cleared is refused, and nothing is saved until they are given again.
+            Type(lines, 2, 2, "");
+            Save(direct);
+            Assert.Equal(0L, Value("SELECT COUNT(*) FROM [Job_Trans] WHERE [CompanyRecNo] = @p0", Company));
+            Type(lines, 2, 2, "Launch");
             Save(direct);
             Assert.Equal(0, lines.RowCount);
             Assert.Equal(1900m, Value("SELECT SUM([Amount]) FROM [Job_Trans] WHERE [CompanyRecNo] = @p0 AND [Stock_Code] = 'BK1' AND [Type] = 1 AND [Period] = 3", Company));
