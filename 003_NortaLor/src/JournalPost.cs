@@ -434,14 +434,19 @@ namespace NortaLor
 
             string nominalCode, analysis, details, reference;
             decimal debitAmt, creditAmt, DebitAmt, CreditAmt;
+            decimal runDebit = 0, runCredit = 0, postedDebit = 0, postedCredit = 0;
             // Period and year come from the control ledger, not from the panel's period.
             int period = jPanel.ControlLedger.Period, year = jPanel.ControlLedger.Year;
             for (int i = 0; i < this.mrTransactions.RowCount; i++)
             {
                 DebitAmt = Convert.ToDecimal(this.mrTransactions.getRowValue(i, _DEBIT_INDEX));
                 CreditAmt = Convert.ToDecimal(this.mrTransactions.getRowValue(i, _CREDIT_INDEX));
-                debitAmt = SharedRoutines.Round(DebitAmt / (decimal)rate, 2);
-                creditAmt = SharedRoutines.Round(CreditAmt / (decimal)rate, 2);
+                runDebit += DebitAmt;
+                runCredit += CreditAmt;
+                debitAmt = SharedRoutines.Round(runDebit / (decimal)rate, 2) - postedDebit;
+                creditAmt = SharedRoutines.Round(runCredit / (decimal)rate, 2) - postedCredit;
+                postedDebit += debitAmt;
+                postedCredit += creditAmt;
                 nominalCode = mrTransactions.getRowValue(i, _NOMINAL_INDEX).ToString();
 
                 analysis = mrTransactions.getRowValue(i, _ANALYSIS_INDEX).ToString();

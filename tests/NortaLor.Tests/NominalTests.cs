@@ -104,6 +104,15 @@ namespace NortaLor.Tests
             Assert.Equal(new object[] { "7000", "", "Stationery", "INV1 [Journal: 1]", "0.0000", "100.0000" }, Enumerable.Range(0, 6).Select(c => lines.getRowValue(0, c)));
             ((RecordBrowser)post).SaveRecord();
             Assert.Equal(new object[] { 0m, 100m, 100m, 0m }, Journal(2).Rows.Cast<DataRow>().SelectMany(r => new[] { r["DB_Amount"], r["CR_Amount"] }));
+            // A dollar debit split over three credits at 1.25 posts home debits and credits that still balance.
+            Harness.Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(panel, "cboCurrency").Value = "USD";
+            Enter(lines, new[] { "7000", "", "Stationery", "INV2", "100", "0" }, new[] { "2100", "", "Part 1", "INV2", "0", "33.33" },
+                new[] { "2100", "", "Part 2", "INV2", "0", "33.33" }, new[] { "2100", "", "Part 3", "INV2", "0", "33.34" });
+            ((RecordBrowser)post).SaveRecord();
+            DataTable dollars = Journal(3);
+            Assert.Equal(4, dollars.Rows.Count);
+            Assert.Equal(80m, dollars.Rows.Cast<DataRow>().Sum(r => (decimal)r["CR_Amount"]));
+            Assert.Equal(80m, dollars.Rows.Cast<DataRow>().Sum(r => (decimal)r["DB_Amount"]));
 
             // A date before the open years, or outside the period chosen, gives way to the period's date; "Last Period 4" is
             // period 4 of last year.
