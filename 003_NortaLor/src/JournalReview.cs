@@ -546,7 +546,7 @@ namespace NortaLor
         private void btnHistory_Click(object sender, EventArgs e)
         {
             tabJNRvw.Tabs[1].Selected = true;
-            LoadReviewData();
+            LoadHistory();
         }
 
         private void multipleRecorder1_Load(object sender, EventArgs e)
