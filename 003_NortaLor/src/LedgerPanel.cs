@@ -315,10 +315,9 @@ namespace NortaLor
             try
             {
                 // References is one list shared by the invoice, order and payment groups and keyed
-                // by text alone. If "INV100" was added under invoices and is then picked under
-                // payments, no new box is made; only the payments group is searched, nothing
-                // matches, and false is returned.
-                if (References.IndexOf(value) < 0)
+                // by reference type and text, so the same number picked under another group gets
+                // its own box.
+                if (References.IndexOf(type + ":" + value) < 0)
                 {
                     // Add the check box
                     DevComponents.DotNetBar.CheckBoxItem chk = new DevComponents.DotNetBar.CheckBoxItem();
@@ -332,7 +331,7 @@ namespace NortaLor
 
                     // The text stays in References even if a subscriber cancels the selection, so
                     // a later pick re-checks the existing box instead of adding another.
-                    References.Add(value);
+                    References.Add(type + ":" + value);
 
                     chk.Checked = true;
 
