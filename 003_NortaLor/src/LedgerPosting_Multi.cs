@@ -104,6 +104,7 @@ namespace NortaLor
 			{
 				Commons.CommonRoutines.HandleError(ex, false);
 				ErrorLogger.Prompt(ex.Message);
+				_modified = true;
 			}
 		}
 
@@ -403,7 +404,7 @@ namespace NortaLor
 			// Postings are always rebuilt before saving, whether or not the modified flag is set.
 			UpdatePostValues();
 			// after update we can now post all the transactions
-			if(_manager.PostTransactions()) ReLoadRecord();
+			if(!_modified && _manager.PostTransactions()) ReLoadRecord();
 		}
 
 		internal void SetFocus()
