@@ -1157,6 +1157,9 @@ namespace NortaLor {
       NominalLedger nl = new NominalLedger();
       long _JournalNo;
 
+      TransTaxCodes.Clear();
+      TransTaxValues.Clear();
+
       if (_UpdateNominal) {
         _JournalNo = nl.NextJournalNumber(true);
       }
