@@ -72,6 +72,8 @@ namespace Library
         {
             set
             {
+                if (_bodyCTRL != null)
+                    _bodyCTRL.Dispose();
                 panel1.Controls.Clear();
                 if (_isRSS)
                 {
