@@ -263,7 +263,9 @@ namespace NortaLor
                     {
                         // A failed save returns before the flag is cleared, so the unsaved entries
                         // and the modified state are kept.
+                        string requested = campTitle;
                         if (!SaveCampaign()) return;
+                        campTitle = requested;
                     }
                 }
 

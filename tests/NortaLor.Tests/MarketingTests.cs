@@ -137,6 +137,14 @@ namespace NortaLor.Tests
             campaign.CampaignResult = CAMPAIGN_RESULTS.SALES_SUMMARY;
             Assert.Equal(new[] { "A1 2 20", "B2 6 85" }, Harness.Field<GridReport>(campaign, "gridReport1").DataSource.Tables[0].Rows.Cast<DataRow>()
                 .Select(r => r["Account"] + " " + r["Quantity"] + " " + Convert.ToDecimal(r["Value"]).ToString("0")));
+
+            // A new campaign left unsaved is saved when the user accepts the prompt on picking AUTUMN, and AUTUMN then loads.
+            campaign.CampaignTitle = "";
+            Harness.Field<EntryPack>(campaign, "txtTitle").Value = "WINTER";
+            Harness.Answering("OK", () => campaign.CampaignTitle = "AUTUMN");
+            Assert.Equal(1L, Convert.ToInt64(Harness.Value("SELECT COUNT(*) FROM [Campaign] WHERE [CompanyRecNo] = @p0 AND [Title] = 'WINTER'", Company)));
+            Assert.Equal("AUTUMN", Harness.Field<EntryPack>(campaign, "txtTitle").Value);
+            Assert.Equal(2, Harness.Field<TreeRecorder>(campaign, "mrStockList").RowCount);
         }
 
         [Fact]
