@@ -187,7 +187,7 @@ namespace NortaLor
             };
             worker.DoWork += (s, e) =>
             {
-                InitFieldNames_Called();
+                this.Invoke(new InitFieldNames_Callback(InitFieldNames_Called));
             };
             worker.RunWorkerAsync();
         }
