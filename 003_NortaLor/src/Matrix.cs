@@ -84,7 +84,9 @@ namespace NortaLor
                 string selectedOptionOnly = InputPrompts.InputBoolean(pt, string.Format("{0}\r\n\r\n(Tick the checkbox below to copy only selected rows)", messageEditor), "1", "Update 'SortKey5' accounts...");
                 bool result = false;
                 if (selectedOptionOnly != null) {
-                    SaveAccountMatrix();
+                    if (!SaveAccountMatrix()) {
+                        throw new Exception("The matrix could not be saved, so nothing was copied.");
+                    }
                     // A null ids array means the whole matrix is copied with the overwrite call.
                     // An empty array means selected-only was ticked with nothing selected, which
                     // is refused.
@@ -511,7 +513,7 @@ namespace NortaLor
         /// Clearing ActiveControl moves focus off the editor so a pending edit is committed before
         /// the XML is extracted. The success tip shows only when the transaction succeeds.
         /// </summary>
-        private void SaveAccountMatrix()
+        private bool SaveAccountMatrix()
         {
             this.ActiveControl = null;
             List<QueryHandler> qhs = new List<QueryHandler>();
@@ -519,7 +521,9 @@ namespace NortaLor
             if (ControlLedger.DATABASE.ExecuteTransaction(qhs)) {
                 bool result = ControlLedger.RemoveRedundantMatrixQty();
                 ErrorLogger.ShowTip("Entries were successfully saved.", xpPanel);
+                return true;
             }
+            return false;
         }
 
         /// <summary>
