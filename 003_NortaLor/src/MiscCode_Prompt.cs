@@ -18,6 +18,7 @@ namespace NortaLor
         #region Fields
 
         private MiscCodeTypes _codeType;
+        private string _lastCode;
         #endregion
         #region Constructors
         public MiscCode_Prompt()
@@ -58,9 +59,10 @@ namespace NortaLor
         void txtCode_ValueChanged(object sender, EventArgs e)
         {
             RaiseValueChanged();
-            // Each change to the code overwrites the description with the code, so any description
-            // typed earlier is lost.
-            this.txtDescription.Value = this.txtCode.Value;
+            // The description follows the code until the user types a description of their own.
+            if (string.IsNullOrEmpty(this.txtDescription.Value) || this.txtDescription.Value == _lastCode)
+                this.txtDescription.Value = this.txtCode.Value;
+            _lastCode = this.txtCode.Value;
         }
         #region RaiseEvents
         private void RaiseValueChanged()
