@@ -731,6 +731,8 @@ namespace NortaLor
 
 
                 bool ok = DataController.DATABASE.ExecuteTransaction(qrs);
+                if (!ok)
+                    return false;
                 // If no rules exist for this release after the save, for example because every row
                 // was deleted, default rules are added and the screen reloads.
                 if (!DataController.RecipientRulesExists(AccountCode, onixRelease.getReleaseType()))
