@@ -267,7 +267,7 @@ namespace NortaLor
             {
                 int index = mrDetails.AddRow(new string[] { stockCodes[i], ControlStock.getStockTitle(stockCodes[i]), "", defCost, 
                     (defCost.Trim() == "") ? ControlStock.getStock_SUPPFXRRP(stockCodes[i]).ToString() : pop.JOB.getCodeUnitRate(defCost, ControlStock.getStockTotalPages(stockCodes[i])).ToString(), 
-                    stockQuantities[i].ToString(), discount, ControlStock.getStockWeight(stockCodes[i]).ToString(), DateTime.Today.ToString().Substring(0, 10) });
+                    stockQuantities[i].ToString(), discount, (ControlStock.getStockWeight(stockCodes[i]) * stockQuantities[i]).ToString(), DateTime.Today.ToString().Substring(0, 10) });
             }
 
             tabOrder.Tabs[0].Selected = true;

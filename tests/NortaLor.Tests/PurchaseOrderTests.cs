@@ -160,6 +160,20 @@ namespace NortaLor.Tests
             string today = dates.Nodes.Cast<TreeNode>().Single().Name;
             schedule.ExpandGroup(today);
             Assert.Equal(string.Format("PO {0}: 10 x River Songs (BK1);PO {0}: 4 x Hill Walks (BK2)", reference), schedule.getSubItemTitles(today));
+
+            // Quick ordering: 4 of Hill Walks picked from the list weigh 4 x 0.25 kg on the line and in the preview.
+            Supplier(order, "PRINT1");
+            Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(order, "tabOrder");
+            tabs.Tabs[2].Selected = true;
+            Application.DoEvents();
+            Control quick = Harness.Field<Control>(order, "stock_AutoInsert1");
+            ((DataGridView)Harness.Field<Library.GridEditor>(quick, "gridEditor1").Grid).Rows.Cast<DataGridViewRow>().Single(r => "BK2".Equals(r.Cells[1].Value)).Selected = true;
+            Harness.Field<DevComponents.DotNetBar.BaseItem>(quick, "txtQty").Text = "4";
+            Harness.Click(quick, "btnSetQty");
+            Harness.Answering("Yes", () => Harness.Click(quick, "btnCreate"));
+            Assert.Equal(1d, Convert.ToDouble(grid.getRowValue(grid.RowCount - 1, 7)));
+            tabs.Tabs[1].Selected = true;
+            Assert.Contains("text='1kg'", Harness.Field<Library.DocumentPreviewer>(order, "documentPreviewer1").XMLDataValues);
         }
 
         [Fact]
