@@ -46,7 +46,7 @@ namespace NortaLor
 				                                            new GridEditorColumn(1, dsCountries == null || dsCountries.Tables.Count <= 0 || dsCountries.Tables[0].Rows.Count <= 0 ? InputPrompt.EntryType.TextBox: InputPrompt.EntryType.Misc, dsCountries, FocusFAPInterfaces.FieldType.String, 0, 50, "ccode", true),
 				                                            new GridEditorColumn(2, InputPrompt.EntryType.TextBox, null, FocusFAPInterfaces.FieldType.String, 0, 3, "Symbol", true),
 				                                            new GridEditorColumn(3, InputPrompt.EntryType.Boolean, null, FocusFAPInterfaces.FieldType.Boolean, 0, 0, "native", false),
-				                                            new GridEditorColumn(4, InputPrompt.EntryType.Decimal, null, FocusFAPInterfaces.FieldType.Integer, 0, 999999999, "rates", true, 8),
+				                                            new GridEditorColumn(4, InputPrompt.EntryType.Decimal, null, FocusFAPInterfaces.FieldType.Decimal, 0, 999999999, "rates", true, 8),
 				                                            new GridEditorColumn(5, InputPrompt.EntryType.Misc, new Utilities.NominalLedger().getBankNominalRecord(), FocusFAPInterfaces.FieldType.String, 0, 0, "BankNC", false),
                                                             new GridEditorColumn(6, InputPrompt.EntryType.Misc, new Utilities.ONIX2_1().getONIXCodeList(96), FocusFAPInterfaces.FieldType.String, 0, 3, "BIC_Code", false)};
             // Hook-up editor events
