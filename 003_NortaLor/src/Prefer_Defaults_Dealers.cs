@@ -271,6 +271,7 @@ namespace NortaLor {
             try {
                 DataSet ds;
                 if (_acctCode == null || _acctCode.Trim() == "") {
+                    if (SharedRoutines.ApplyGDPRCompliance) { chkRecvEmail.Enabled = false; chkRecvMail.Enabled = false; }
                     ds = this.lg.getDefaultsALL();
                 } else {
                     // Consent boxes are disabled in InitializeOthers under GDPR. They are enabled
