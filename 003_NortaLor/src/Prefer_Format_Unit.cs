@@ -136,12 +136,12 @@ namespace NortaLor
         #region Public Methods
 
         /// <summary>
-        /// Runs the system click on load so the button text, checked items, cType and panels agree,
+        /// Re-applies the current format type on load so the button text, checked items, cType and panels agree,
         /// and raises FormatTypeChanged once.
         /// </summary>
         private void Prefer_Format_Unit_Load(object sender, EventArgs e)
         {
-            this.btnSys_Click(this.btnSys, EventArgs.Empty);
+            this.FormatType = this.cType;
         }
 
         public void SetFocus()
