@@ -233,7 +233,7 @@ namespace NortaLor
             {
                 if (tabSects.SelectedTab != null)
                 {
-                    return tabSects.SelectedTab.Index;
+                    return tabSects.SelectedTab.Index + 1;
                 }
                 return 0;
             }
