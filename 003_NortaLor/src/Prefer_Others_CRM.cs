@@ -48,7 +48,7 @@ namespace NortaLor
             {
                 // Returns 0 when no tab is selected.
                 if (this.tabSects.SelectedTab != null)
-                    return this.tabSects.SelectedTab.Index;
+                    return this.tabSects.SelectedTab.Index + 1;
                 else
                     return 0;
             }

@@ -71,7 +71,7 @@ namespace NortaLor {
 		
 		public int SectionCount { get { return this.tabSects.Tabs.Count; } }
 		public int SectionIndex {
-			get { return (this.tabSects.SelectedTab == null) ? 0 : this.tabSects.SelectedTab.Index; }
+			get { return (this.tabSects.SelectedTab == null) ? 0 : this.tabSects.SelectedTab.Index + 1; }
 			// The setter takes a 1-based position, so 1 selects the first tab. Zero, negatives and
 			// values above SectionCount are ignored.
 			set { if (value > 0 && value <= SectionCount) this.tabSects.Tabs[value - 1].Selected = true; }

@@ -189,8 +189,8 @@ namespace NortaLor
 
 		public int SectionIndex
 		{
-			// Reads back the selected tab's Index, or 0 when no tab is selected.
-			get { return ( this.tabSects.SelectedTab == null )? 0 : this.tabSects.SelectedTab.Index; }
+			// Reads back the selected tab's 1-based number, or 0 when no tab is selected.
+			get { return ( this.tabSects.SelectedTab == null )? 0 : this.tabSects.SelectedTab.Index + 1; }
 			set
 			{
 				// Tabs are selected by a 1-based number: 1 picks the first tab, and 0, negatives

@@ -29,10 +29,10 @@ namespace NortaLor
             get { return tabSects.TabPages.Count; }
         }
 
-        /// <summary>The 1-based section shown; other values are ignored. Reads back the 0-based tab index.</summary>
+        /// <summary>The 1-based section shown; other values are ignored. Reads back the 1-based section, 0 when none.</summary>
         public int SectionIndex
         {
-            get { return tabSects.SelectedIndex < 0 ? 0 : tabSects.SelectedIndex; }
+            get { return tabSects.SelectedIndex < 0 ? 0 : tabSects.SelectedIndex + 1; }
             set
             {
                 if (value > 0 && value <= SectionCount)

@@ -341,15 +341,15 @@ namespace NortaLor
         }
 
         /// <summary>
-        /// The getter returns the selected tab's 0-based Index, but the setter takes a 1-based
-        /// position. Setting 1 selects Tabs[0], which the getter then reports as 0.
+        /// The getter returns the selected tab's 1-based position, as the setter takes it, or 0
+        /// when no tab is selected.
         /// </summary>
         public int SectionIndex
         {
             get
             {
                 if (tabSects.SelectedTab != null)
-                    return tabSects.SelectedTab.Index;
+                    return tabSects.SelectedTab.Index + 1;
                 else return 0;
             }
             set

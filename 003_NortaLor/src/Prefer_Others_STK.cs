@@ -313,14 +313,14 @@ namespace NortaLor
         {
             get
             {
-                // Returns 0 when no tab is selected, the same value as the first tab.
-                return (this.tabSects.SelectedTab != null) ? this.tabSects.SelectedTab.Index : 0;
+                // Returns the selected tab's 1-based position, or 0 when no tab is selected.
+                return (this.tabSects.SelectedTab != null) ? this.tabSects.SelectedTab.Index + 1 : 0;
             }//get
 
             set
             {
-                // The setter is 1-based while the getter returns the 0-based tab index. Values
-                // outside 1..SectionCount are ignored.
+                // The setter is 1-based, as the getter. Values outside 1..SectionCount are
+                // ignored.
                 if (value <= 0)
                     return;
                 if (value > this.SectionCount)

@@ -68,7 +68,7 @@ namespace NortaLor
             get
             {
                 if (this.tabSects.SelectedTab != null)
-                    return this.tabSects.SelectedTab.Index;
+                    return this.tabSects.SelectedTab.Index + 1;
 
                 return 0;
             }
