@@ -49,10 +49,10 @@ namespace NortaLor
         {
             get
             {
-                // Returns the selected tab's own Index as the tab control reports it, or 0 when no
+                // Returns the selected tab's 1-based position, matching the setter, or 0 when no
                 // tab is selected.
                 if (this.tabSects.SelectedTab != null)
-                    return this.tabSects.SelectedTab.Index;
+                    return this.tabSects.SelectedTab.Index + 1;
                 else
                     return 0;
             }
