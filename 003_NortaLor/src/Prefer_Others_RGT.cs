@@ -52,9 +52,9 @@ namespace NortaLor
         {
             get
             {
-                // Returns the selected tab's own Index, or 0 when no tab is selected.
+                // Returns the selected tab's one-based position, or 0 when no tab is selected.
                 if (this.tabSects.SelectedTab != null)
-                    return (tabSects.SelectedTab.Index);
+                    return (tabSects.SelectedTab.Index + 1);
                 else
                     return 0;
 
