@@ -48,11 +48,11 @@ namespace NortaLor {
                 }
             }
             get {
-                // Returns 0 when no tab is selected, otherwise the selected tab's own Index.
+                // Returns 0 when no tab is selected, otherwise the selected tab's 1-based position.
                 if (tabSects.SelectedTab is null)
                     return 0;
                 else
-                    return tabSects.SelectedTab.Index;
+                    return tabSects.SelectedTab.Index + 1;
             }
         }
 
