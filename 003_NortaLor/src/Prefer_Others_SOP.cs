@@ -192,8 +192,8 @@ namespace NortaLor
         {
             get
             {
-                // The getter returns the tab's zero-based Index, or 0 when no tab is selected.
-                return tabSects.SelectedTab != null ? tabSects.SelectedTab.Index : 0;
+                // The getter returns the tab's 1-based position, or 0 when no tab is selected.
+                return tabSects.SelectedTab != null ? tabSects.SelectedTab.Index + 1 : 0;
             }
             set
             {
