@@ -185,8 +185,8 @@ namespace NortaLor
 
         public void LoadRecord()
         {
-            // Any exception here ends the load silently. The remaining steps are skipped, so later
-            // grids and statuses can stay unfilled.
+            // Any exception here ends the load and is reported. The remaining steps are skipped,
+            // so later grids and statuses can stay unfilled.
             try
             {
                 this.isbN_Allocator1.LoadRecords();
@@ -233,8 +233,9 @@ namespace NortaLor
                     }//next i
                 }//if no maps set yet
             }//try
-            catch
+            catch (Exception ex)
             {
+                Commons.CommonRoutines.HandleError(ex);
             }//catch
         }//LoadRecord
 
