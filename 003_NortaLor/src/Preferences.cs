@@ -287,6 +287,7 @@ namespace NortaLor
 		public void SaveRecord()
 		{
 			bool saved = false;
+			bool unsaved = false;
 
 			//also validate any textbox that will be awkward to update...
 			this.ActiveControl = null;
@@ -297,16 +298,19 @@ namespace NortaLor
 				if (this.tabPrefers.Tabs[i].TabPage.Controls.Count > 0)
 				{
 					Library.Uniformity user = (Library.Uniformity)this.tabPrefers.Tabs[i].TabPage.Controls[0];
+					bool modified = user.IsModified;
 
 					// With short-circuit evaluation only modified pages are saved; the star is
 					// cleared only if the page reports no changes after saving.
-					if (user.IsModified && user.SaveRecord())
+					if (modified && user.SaveRecord())
 					{
 						if (!user.IsModified)
 							tabPrefers.Tabs[i].Text = tabPrefers.Tabs[i].Text.Replace("*", "");
 
 						saved = true;
 					}
+					else if (modified)
+						unsaved = true;
 				}
 			}
 
@@ -319,8 +323,9 @@ namespace NortaLor
 				if(prefer_Company1.LogoModified && LogoChangedEvent != null)
 					LogoChangedEvent(this, EventArgs.Empty);
 
-				// Clears every page except the first, including pages that were not saved.
-				ClearTabControls();
+				// Clears every page except the first, unless a modified page was not saved.
+				if (!unsaved)
+					ClearTabControls();
 			}
 		}
 
