@@ -113,7 +113,9 @@ namespace NortaLor
             // both time boxes; writing the time last keeps the real value. Whichever of ApptStart
             // or ApptEnd is set last decides the flag.
             set { txtStart.Value = value.ToString("dd MMMM yyyy");
+                  var endT = txtEndT.Value;
                   chkAllDay.Value = value.ToString("HH:mm") == "00:00" ? "1" : "0";
+                  txtEndT.Value = endT;
                   txtStartT.Value = value.ToString("HH:mm"); }
         }
 
@@ -121,7 +123,9 @@ namespace NortaLor
         {
             get { return System.DateTime.Parse(string.Format("{0} {1}", txtEnd.Value, txtEndT.Value)); }
             set { txtEnd.Value = value.ToString("dd MMMM yyyy");
+                  var startT = txtStartT.Value;
                   chkAllDay.Value = value.ToString("HH:mm") == "00:00" ? "1" : "0";
+                  txtStartT.Value = startT;
                   txtEndT.Value = value.ToString("HH:mm");
             }
         }
