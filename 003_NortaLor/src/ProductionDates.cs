@@ -111,6 +111,9 @@ namespace NortaLor
 
                         msg.AppendLine("<br/><br/>Proceed?");
 
+                        if (!ErrorLogger.ConfirmTrue(msg.ToString()))
+                            return;
+
                         if (pubDates.Item1.HasValue)
                             cboPub_Orig.Value = pubDates.Item1.Value.ToString();
 
