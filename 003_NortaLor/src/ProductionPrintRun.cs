@@ -137,6 +137,11 @@ namespace NortaLor
                     // Column 0 of the area grid holds the area code used as the row key.
                     string areaCode = magr.getRowValue(e.RowIndex, 0).ToString();
                     bool isSaved = prod.UpdateProfileBudgets(e.FieldName, e.ColumnValue, areaCode, this.stock_code, formCode, this.ProfileID);
+                    if (!isSaved)
+                    {
+                        e.Cancel = true;
+                        Utilities.ErrorLogger.Prompt("<b>Sorry, unable to save this value.</b>");
+                    }
 
                 }
         }
