@@ -160,14 +160,15 @@ namespace NortaLor
             if (gridProfile != null)
             {
                 gridProfile.DataSource = null;
+                bool res = true;
                 if (Modified)
                 {
-                    bool res = SaveProfile();
+                    res = SaveProfile();
                 }
                 gridProfile.DataSource = _prod.getProductProfile(stock_code, SelectedProfileID);
                 gridProfile.DocumentTitle = "Budgeted Profit and Loss";
                 if (prodAdded != null) prodAdded.ProfileID = SelectedProfileID;
-                Modified = false;
+                if (res) Modified = false;
             }
         }
 
@@ -555,7 +556,7 @@ namespace NortaLor
                 if (_contractDateIsChanged)
                 {
                     // Schedule dates follow contract date changes only for the active profile.
-                    if (_prod.IsActiveProfile(SelectedProfileID))
+                    if (_prod.IsActiveProfile(LastProfileID))
                     {
                         productionDates1.UpdateScheduleDates();
                     }
@@ -853,7 +854,11 @@ namespace NortaLor
                     productionPrintRun1.ProfileID = LastProfileID;
                 }
 
-                if (productionSpec1 != null) productionSpec1.ProfileID = LastProfileID;
+                if (productionSpec1 != null)
+                {
+                    productionSpec1.StockCode = StockCode;
+                    productionSpec1.ProfileID = LastProfileID;
+                }
                 if (txtNotes != null) txtNotes.Value = _prod.getProfileNotes(StockCode, LastProfileID);
                 if (prodAdded != null) prodAdded.ProfileID = LastProfileID;
                 if (productionEstimates1 != null) productionEstimates1.ProfileID = LastProfileID;

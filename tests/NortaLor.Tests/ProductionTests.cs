@@ -314,6 +314,11 @@ namespace NortaLor.Tests
             Assert.Equal(new[] { "EDIT SEA 600", "PRINT SEA-HB 2000", "PRINT SEA-PB 2900" }, Harness.Rows("SELECT CostCode, ProdForm_Code, CostAmt FROM Prod_Costs " +
                 "WHERE CompanyRecNo = @p0 ORDER BY CostCode, ProdForm_Code", Company).Rows.Cast<DataRow>().Select(r => string.Format("{0} {1} {2:0}", r[0], r[1], r[2])));
             Assert.Equal(5500m, Value("SELECT EstimateCosts FROM Prod_Profile WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company));
+            // An edit left unsaved when the profit and loss is opened is still offered for saving when the project closes.
+            Harness.Call(estimates, "pc_ValueModified", printing, EventArgs.Empty);
+            Harness.Answering("Cancel", () => Section(profile, "PNL"));
+            UltraTabControl tabs = Harness.Field<UltraTabControl>(screen, "tabCTRL");
+            Assert.Contains("Entries were modified...", string.Join(" ", Harness.Answering("No", () => tabs.CloseTab(tabs.Tabs["SEA"]))));
         }
 
         [Fact]
