@@ -509,11 +509,10 @@ namespace NortaLor { partial class ProductionReminder : System.Windows.Forms.Use
     }
     private void btnDismissAll_Click(object sender, EventArgs e)
     {
-        // Reads row 0 on each pass because a successful DismissItem removes that row and moves the
-        // next one to index 0.
-        while (_source.Tables[0].Rows.Count > 0)
+        // Takes all IDs once up front, so a row that cannot be dismissed stays listed and the
+        // loop still ends.
+        foreach (string id in _source.Tables[0].Rows.Cast<System.Data.DataRow>().Select(x => x["ID"].ToString()).ToArray())
         {
-            string id = _source.Tables[0].Rows[0]["ID"].ToString();
             DismissItem(id);
         }
         CloseForm();
