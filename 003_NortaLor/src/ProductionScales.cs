@@ -242,8 +242,11 @@ namespace NortaLor
 
 			mr.setRowValue(e.OriginatorIndex, 0, pageEnd);
 			// The initial and run-on copy counts are carried over from the previous band.
-			mr.setRowValue(e.OriginatorIndex, 1, mr.getRowValue(e.OriginatorIndex-1, 1));
-			mr.setRowValue(e.OriginatorIndex, 2, mr.getRowValue(e.OriginatorIndex-1, 2));
+			if (e.OriginatorIndex > 0)
+			{
+				mr.setRowValue(e.OriginatorIndex, 1, mr.getRowValue(e.OriginatorIndex-1, 1));
+				mr.setRowValue(e.OriginatorIndex, 2, mr.getRowValue(e.OriginatorIndex-1, 2));
+			}
 		}
 		#endregion
 
