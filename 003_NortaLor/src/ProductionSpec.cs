@@ -121,11 +121,11 @@ namespace NortaLor
 
         void txtWordPerPg_ValueChanged(object sender, EventArgs e)
         {
-            // Pages are words divided by words per page, rounded up by checking the text for a "."
-            // separator. For example, 1000 / 300 = 3.33 becomes 4, and 900 / 300 = 3 stays 3. A
+            // Pages are words divided by words per page, rounded up when the result has a fractional
+            // part. For example, 1000 / 300 = 3.33 becomes 4, and 900 / 300 = 3 stays 3. A
             // zero words-per-page count gives 1, and zero words is raised to 1.
             double words = txtWordPerPg.NumericValue > 0 ? (double)this.txtNumOfWords.NumericValue / txtWordPerPg.NumericValue : 1;
-            if(words.ToString().IndexOf(".") != -1)
+            if(words != Math.Floor(words))
             {
                 words ++;
             }
