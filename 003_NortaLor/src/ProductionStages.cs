@@ -400,6 +400,7 @@ namespace NortaLor
         private void Clear()
         {
             _ignoreEvent = true;
+            modifiedNodes.Clear();
             ClearNodes(tvStages.Nodes);
             _ignoreEvent = false;
         }
@@ -410,6 +411,11 @@ namespace NortaLor
             {
 
                 node.CheckedState = CheckState.Unchecked;
+                if (node.Parent != null)
+                {
+                    node.Tag = setAttributeValue("done", false.ToString(), node.Tag.ToString());
+                    node.Tag = setAttributeValue("date", "", node.Tag.ToString());
+                }
                 ClearNodes(node.Nodes);
             }
         }
