@@ -213,9 +213,12 @@ namespace NortaLor
                     }
                     else
                     {
-                        Utilities.ErrorLogger.Prompt("Errors occurred while saving. Please view error log.");
-                        e.Cancel = true;
-                        return;
+                        if (!SaveNewTimeSheets())
+                        {
+                            Utilities.ErrorLogger.Prompt("Errors occurred while saving. Please view error log.");
+                            e.Cancel = true;
+                            return;
+                        }
                     }
                 }
                 else
