@@ -115,6 +115,7 @@ namespace NortaLor
         private void FillTreeNodes(UltraTreeNode parNode, DataSet ds)
         {
             if (parNode == null) return;
+            parNode.Nodes.Clear();
 
             // A missing or empty result shows a single disabled "None" child.
             if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
@@ -124,7 +125,7 @@ namespace NortaLor
                 return;
             }
 
-            // Children are appended, and existing ones are kept. A row whose first column is
+            // Children are appended after existing ones are cleared. A row whose first column is
             // Reprint shows as "Reprint" schedule.
             foreach (DataRow row in ds.Tables[0].Rows)
             {
