@@ -56,13 +56,13 @@ namespace NortaLor
 		internal DateTime FromDate
 		{
 			get { return this.lblFrom.DateValue; }
-			set { this.lblFrom.Value = value.ToString().Substring(0, 10); }
+			set { this.lblFrom.Value = value.ToShortDateString(); }
 		}
 
 		internal DateTime ToDate
 		{
 			get { return this.lblTo.DateValue; }
-			set { this.lblTo.Value = value.ToString().Substring(0, 10); }
+			set { this.lblTo.Value = value.ToShortDateString(); }
 		}
 
 		void btnOk_Click(object sender, EventArgs e)
