@@ -261,8 +261,9 @@ namespace NortaLor
         /// <param name="tabTitles"></param>
         void CloseSelectedTabs(List<string> tabTitles)
         {
-                // Keeps removing matching tabs while any stock or schedule tab remains open.
+                // Keeps removing matching tabs while any chosen stock or schedule tab remains open.
                 while (tabCTRL.Tabs.Cast<Infragistics.Win.UltraWinTabControl.UltraTab>().Any(x =>
+                    tabTitles.Contains(x.Text) &&
                     x.TabPage.Controls.Count > 0 &&
                     ((x.TabPage.Controls[0] is ProductionStock) ||
                     (x.TabPage.Controls[0] is ProductionSchedules)
@@ -412,7 +413,7 @@ namespace NortaLor
                 }
 
                 // When the active tab does not host a ProductionStock, ProjectCode is set to null.
-                _PLSheetController.ProjectCode = (tabCTRL.ActiveTab?.TabPage.Controls[0] as ProductionStock)?.StockCode;
+                _PLSheetController.ProjectCode = (tabCTRL.ActiveTab?.TabPage.Controls.Cast<Control>().FirstOrDefault() as ProductionStock)?.StockCode;
                 _PLSheetController.PrinterUsed = printerBox1.PrinterSetting;
 
                 return _PLSheetController;

@@ -123,6 +123,17 @@ namespace NortaLor.Tests
             Assert.Equal(2L, Convert.ToInt64(Value("SELECT COUNT(*) FROM Project_Rec WHERE CompanyRecNo = @p0", Company)));
             Harness.Sql("UPDATE Pwd_Levels SET CanUseProductionProposal = 1 WHERE Level_No = @p0 * 10", Company);
             Assert.Equal("PRJ00003", Code(NewProject(screen, "Third Light")));
+            // Saving with "Save & Close Tab" for one of the open projects saves and closes that tab only.
+            bool saved = false;
+            Harness.WhileModal("Saving multiple tabs...", f =>
+            {
+                ListBox list = Harness.Field<ListBox>(f, "listBox1");
+                list.SetSelected(0, false);
+                list.SetSelected(1, false);
+                Harness.Click(f, "btnSaveClose");
+            }, () => saved = (bool)Harness.Call(screen, "SaveAllRecords"));
+            Assert.True(saved);
+            Assert.Equal(new[] { "The Sea Road", "Winter Light" }, Harness.Field<UltraTabControl>(screen, "tabCTRL").Tabs.Cast<UltraTab>().Select(t => t.Text));
         }
 
         [Fact]
