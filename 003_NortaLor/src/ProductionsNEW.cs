@@ -224,6 +224,7 @@ namespace NortaLor
         {
             // A page with no controls leaves ContainsDataList unchanged. Only a ProductionStock
             // page counts as a data list.
+            if (e.Tab == null) return;
             var selectedPage = e.Tab.TabPage; var hasDataList = selectedPage.Controls.Count > 0 ? selectedPage.Controls[0] : null;
 
             if (hasDataList != null)
