@@ -107,9 +107,9 @@ namespace NortaLor
 
         private void tvFiles_BeforeExpand(object sender, CancelableNodeEventArgs e)
         {
-            // Only nodes with children are reloaded. Folders get one placeholder child and report
-            // files get none, so expanding a file does nothing.
-            if (e.TreeNode.Nodes.Count > 0)
+            // Only folders still holding their placeholder child are loaded. Folders get one placeholder
+            // child and report files get none, so expanding a file does nothing.
+            if (e.TreeNode.Nodes.Count == 1 && e.TreeNode.Nodes[0].Tag == null)
             {
                 LoadFolderContents(e.TreeNode.Tag.ToString(), e.TreeNode.Nodes);
             }
