@@ -338,10 +338,10 @@ namespace NortaLor
                     break;
                 case System_Reports.SOP_Error_Log:
                     DateTime fDate =SharedRoutines.ToDateTime(customWin1.getEntryValue("fromDate"));
-                    DateTime tDate =SharedRoutines.ToDateTime(customWin1.getEntryValue("toDate"));
-                    // Dates are quoted as ToDateTimeSQL produces them, and both ends of the range
-                    // are inclusive.
-                    string sqlErr = string.Format("Date >= '{0}' and Date <= '{1}'", SharedRoutines.ToDateTimeSQL(fDate), SharedRoutines.ToDateTimeSQL(tDate));
+                    DateTime tDate =SharedRoutines.ToDateTime(customWin1.getEntryValue("toDate")).Date.AddDays(1);
+                    // Dates are quoted as ToDateTimeSQL produces them, and the range covers the
+                    // from-date through the whole of the to-date day.
+                    string sqlErr = string.Format("Date >= '{0}' and Date < '{1}'", SharedRoutines.ToDateTimeSQL(fDate), SharedRoutines.ToDateTimeSQL(tDate));
                     ReportData=(new SalesOrderProcess(true).getErrorLog(sqlErr));
                     break;
                 case System_Reports.Activity_Listing:
