@@ -120,7 +120,7 @@ namespace NortaLor
             try {
                 if (string.IsNullOrWhiteSpace(stockCode)) throw new Exception("Unspecified stock code.");
 
-                if (!Confirm("About to overwrite rights allowed with the selected template." + Environment.NewLine + "Proceed?")) return false;
+                if (!Confirm("About to overwrite rights allowed with the selected template." + Environment.NewLine + "Proceed?", true)) return false;
 
                 var settings = _AppSettings.GetValue(settingsId);
                 XmlDocument xDoc = settings.ToXmlDocument();
