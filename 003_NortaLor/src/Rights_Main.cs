@@ -789,6 +789,7 @@ namespace NortaLor
                                 displayRightsTitle(itms[1], e.Text);
                                 break;
                             case "NEW":
+                                displayRightsTitle(string.Empty, e.Text);
                                 break;
                             case "PM":
                                 displayPermission(itms[1], e.Text);

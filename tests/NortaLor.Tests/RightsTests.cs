@@ -121,6 +121,8 @@ namespace NortaLor.Tests
                 Assert.Equal("T1", Harness.Field<RecordFinder>(title, "txtStockCode").Text);
                 Assert.Equal("C-R-1", Harness.Field<WrappedLibraryWPF.Rights.Views.RightsDataView>(title, "rightsDataView1").Details[0]["Contract_Ref"]);
             }, () => rights.displayRightsTitle("R-1", ""));
+            // The account's "Add New Interest" link starts a new interest.
+            Harness.WhileModal("New Rights Details...", f => Assert.Contains(Descendants(f), c => c is Rights_Accounts_Title), () => Link("NEW_A_LIC1"));
 
             // By title: the title's contract and the rights left.
             Tree.setNodeText("find_stk", "T1");
