@@ -253,6 +253,7 @@ namespace NortaLor
 
                         // append the new transactions to the grid
                         writeImportTrans();
+                        _modified = true;
                         if (ErrorLogger.ConfirmTrue("Would you like to save to database now?"))
                         {
                             bool bResult = SaveRecord();
@@ -383,6 +384,7 @@ namespace NortaLor
                 ErrorLogger.Prompt(ex.Message);
                 // cancel the import
                 e.Cancel = true;
+                eSalesDS = null;
             }
         }
 

@@ -171,6 +171,16 @@ namespace NortaLor.Tests
             royaltiesIn.AccountCode = "LIC1";
             Assert.Equal(1, Harness.Field<TreeRecorder>(royaltiesIn, "mrContracts").RowCount);
             string file = Path.Combine(Path.GetTempPath(), "esales1902.csv");
+            // A file whose middle line has no number is refused whole: none of it is summed or offered for saving.
+            File.WriteAllText(file, "9780000000011,5,10\n9780000000011,five,10\n9780000000011,7,10\n");
+            string[] asked = Harness.Answering("No", () => Harness.WhileModal("Electronic Sales...", f =>
+            {
+                Rights_ePrompt prompt = Descendants(f).OfType<Rights_ePrompt>().First();
+                prompt.GetType().GetProperty("FileNames", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(prompt, new[] { file });
+                Harness.Call(prompt, "btnImport_Click", null, EventArgs.Empty);
+            }, () => Harness.Click(royaltiesIn, "btnImport")));
+            Assert.DoesNotContain(asked, a => a.Contains("Would you like to save to database now?"));
+            Assert.Equal("0", Harness.Field<TreeRecorder>(royaltiesIn, "mrContracts").getRowValue(0, 0).ToString());
             File.WriteAllText(file, "9780000000011,100,250.50\n9780000000028,20,40\n");
             Harness.Answering("Yes", () => Harness.WhileModal("Electronic Sales...", f =>
             {
