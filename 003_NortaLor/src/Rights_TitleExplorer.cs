@@ -136,7 +136,7 @@ namespace NortaLor
             // cells and the parent's tag, which was set on expand.
             if ((e.Node != null) && (this._explorerType == TitleExplorer_Types.RIGHTS))
             {
-                if (e.Node.Cells[3].Text.Contains("OPTION to"))
+                if ((e.Node.Parent != null) && (e.Node.Cells.Count > 3) && e.Node.Cells[3].Text.Contains("OPTION to"))
                 {
                     string optionsRefNo = this.rgt.getOptionsRefNo(e.Node.Parent.TagString, e.Node.Cells[0].Text, e.Node.Cells[1].Text, e.Node.Cells[2].Text);
                     this.RaiseOpenRightsRequest(e.Node, optionsRefNo);

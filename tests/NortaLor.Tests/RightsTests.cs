@@ -133,6 +133,11 @@ namespace NortaLor.Tests
             DevComponents.AdvTree.AdvTree contracted = (DevComponents.AdvTree.AdvTree)Harness.Field<Control>(explorer, "_ctrUI");
             contracted.Nodes[0].Expand();
             Assert.Equal("TRANS FR FR Contracted", string.Join(" ", contracted.Nodes[0].Nodes[0].Cells.Cast<DevComponents.AdvTree.Cell>().Take(4).Select(c => c.Text)));
+            // In rights mode, Enter on the title's own row opens nothing.
+            Link("ST_0_T1");
+            DevComponents.AdvTree.AdvTree all = (DevComponents.AdvTree.AdvTree)Harness.Field<Control>(explorer, "_ctrUI");
+            all.SelectedNode = all.Nodes[0];
+            Harness.Call(explorer, "tvRights_KeyPress", all, new KeyPressEventArgs('\r'));
 
             // The deals report of contracted deals.
             Tree.setNodeText("DealsRpt_1", "True");
