@@ -20,6 +20,8 @@ namespace NortaLor
     {
         private bool _RoyaltyMailingStarted = false;
 
+        private string _mailSubject = string.Empty;
+
         private StockLedger stk = new StockLedger();
 
         #region CTOR
@@ -220,6 +222,7 @@ namespace NortaLor
                 #endregion
                 // The body is read here on the UI thread and passed to each worker.
                 var body = txtBody.Value;
+                _mailSubject = txtSubject.Value;
                 lblProgressCaption.Text = "";
                 #endregion
 
@@ -278,7 +281,7 @@ namespace NortaLor
 
                     SetProgressValue(null, "Sending to " + payee + "...");
                     // Rows are marked as sent only when Send reports success.
-                    if (mailer.Send(payee, "", "", txtSubject.Value, mailBdy, isHtml, new string[] { royaltyPDF, statementPDF }))
+                    if (mailer.Send(payee, "", "", _mailSubject, mailBdy, isHtml, new string[] { royaltyPDF, statementPDF }))
                     {
                         // UPDATE THE ROYALTIES TABLE TO STORE THE EMAIL ADDRESS AND/OR CONFIRM THE SEND TRANSACTION
                         bool SentModeSet = stk.UpdateRoyaltyEmailSent(string.Join("', '", royaltyDocNumbers.Select(n => n.Replace("'", "''")).ToArray()), multiTitleMode, true);
@@ -300,7 +303,12 @@ namespace NortaLor
                         recordsNotSent.AppendLine(spoolKey + "|" + emailAddress + "|" + suppStatementId + "|" + string.Join(",", royaltyDocNumbers.ToArray()));
                 }
             }
-            catch (Exception exc) { CommonRoutines.HandleError(exc, false); }
+            catch (Exception exc)
+            {
+                CommonRoutines.HandleError(exc, false);
+                lock (recordsNotSent)
+                    recordsNotSent.AppendLine(spoolKey + "|" + emailAddress + "|" + suppStatementId + "|" + string.Join(",", royaltyDocNumbers.ToArray()));
+            }
         }
         #endregion
         #endregion
@@ -339,7 +347,7 @@ namespace NortaLor
         //</summary>
         private void SetProgressValue(int? value, string label)
         {
-            if (pBar.InvokeRequired) new SetProgressValueCallback(SetProgressValueCalled).Invoke(value, label);
+            if (pBar.InvokeRequired) pBar.BeginInvoke(new SetProgressValueCallback(SetProgressValueCalled), value, label);
             else SetProgressValueCalled(value, label);
         }
         private delegate void SetProgressValueCallback(int? value, string label);
