@@ -280,7 +280,7 @@ namespace NortaLor
                         for (int i = 0; i < values.Length; i++)
                             if (SharedRoutines.IsNumeric(values[i]))
                             {
-                                if (i > 0)
+                                if (tem != "")
                                     tem += " Or ";
 
                                 tem += " Sales_Ord_Head.Ord_Ref = " + SqlNumber(values[i]);
@@ -306,7 +306,7 @@ namespace NortaLor
                         {
                             if (values[i].Trim() != "")
                             {
-                                if (i > 0)
+                                if (tem != "")
                                     tem += " Or ";
 
                                 tem += " Sales_Ord_Detail.Stock_Code = '" + SqlText(values[i]) + "'";
