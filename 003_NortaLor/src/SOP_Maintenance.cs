@@ -213,7 +213,7 @@ namespace NortaLor {
                         // list is not added again. Any exception yields "", which every caller
                         // treats as nothing selected.
                         string tmp = grdOrders.SelectedRows[i].Cells[0].Value.ToString() + ";";
-                        if (selOrders.IndexOf(tmp) < 0) {
+                        if ((";" + selOrders).IndexOf(";" + tmp) < 0) {
                             selOrders += tmp;
                         }
                     }

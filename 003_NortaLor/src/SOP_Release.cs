@@ -702,7 +702,7 @@ namespace NortaLor
                     // LOG holds the references already updated, each followed by ";". A repeated
                     // reference is then not updated again, and a non-numeric reference is never
                     // updated.
-                    if (LOG.IndexOf(ORD_REF + ";") < 0 && long.TryParse(ORD_REF, out orderReference))
+                    if ((";" + LOG).IndexOf(";" + ORD_REF + ";") < 0 && long.TryParse(ORD_REF, out orderReference))
                     {
                         // Quotes are doubled inside the text values, and the reference goes in as
                         // a parsed number.

@@ -230,6 +230,14 @@ namespace NortaLor.Tests
             Harness.Answering("OK", () => ((RecordBrowser)maintenance).DeleteRecord());
             Assert.Equal("", Rows("SELECT [Ord_Ref] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1", Company, invoice));
             Assert.Equal("0", Rows("SELECT [Reserved_Qty] FROM [Locn_Qty] WHERE [CompanyRecNo] = @p0 AND [Stock_Code] = 'BK2'", Company));
+
+            // Two orders whose numbers end alike (7 and 17) are both deleted.
+            Sql("INSERT INTO [Sales_Ord_Head] ([CompanyRecNo], [Ord_Ref], [Cust_Code], [DocType], [Status], [Recvd_Date]) VALUES (@p0, 7, 'CUST1', 0, 'Active', CURDATE()), (@p0, 17, 'CUST1', 0, 'Active', CURDATE())", Company);
+            Sql("INSERT INTO [Sales_Ord_Detail] ([CompanyRecNo], [Ord_Ref], [Cust_Code], [Stock_Code], [Quantity], [Location], [Status], [DocType_Det]) VALUES (@p0, 7, 'CUST1', 'BK1', 1, 'MAIN', 'Active', 0), (@p0, 17, 'CUST1', 'BK1', 1, 'MAIN', 'Active', 0)", Company);
+            ((RecordBrowser)maintenance).ReLoadRecord();
+            SelectOrders(maintenance, 7, 17);
+            Harness.Answering("OK", () => ((RecordBrowser)maintenance).DeleteRecord());
+            Assert.Equal("", Rows("SELECT [Ord_Ref] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] IN (7, 17)", Company));
         }
 
         [Fact]
