@@ -80,7 +80,7 @@ namespace NortaLor
 
                     // A disallowed or blank stock code clears the cell and cancels the edit, and
                     // the rest of the line stays as it was.
-                    if (SharedDialogs.StockDisallowed(e.ColumnValue.ToString()) || String.IsNullOrWhiteSpace(e.ColumnValue?.ToString()))
+                    if (String.IsNullOrWhiteSpace(e.ColumnValue?.ToString()) || SharedDialogs.StockDisallowed(e.ColumnValue.ToString()))
                     {
                         e.ColumnValue = "";
                         e.Cancel = true;
