@@ -87,7 +87,7 @@ namespace NortaLor
                 this.UnitPrice = (decimal)sop.getCampaignPrice(this.StockCode, this.Campaign);
             else
                 this.UnitPrice = (decimal)sop.getMatrixValues(_acctCode, this.StockCode, this.Quantity, PriceNumber).Price;
-            this.DiscountRate = sop.getMatrixValues(_acctCode, this.StockCode, this.Quantity).Discount;
+            this.DiscountRate = (this.Campaign.Trim() == "" ? sop.getMatrixValues(_acctCode, this.StockCode, this.Quantity).Discount : 0);
             this.CalculateValues();
         }
         private void chk_CheckedChanging(object sender, DevComponents.DotNetBar.Controls.CheckBoxXChangeEventArgs e)

@@ -80,15 +80,11 @@ namespace DraraNo
         /// written directly so the UnitPrice and DiscountRate setters do not clear the campaign
         /// just chosen.
         /// </summary>
-        void ResolveMatrixValues(bool applyCampaignDiscount)
+        void ResolveMatrixValues()
         {
             _UnitPrice = string.IsNullOrWhiteSpace(CampaignCode) ? (decimal)_sop.getMatrixValues(AccountCode, StockCode, Quantity, PriceNumber).Price : (decimal)_sop.getCampaignPrice(StockCode, CampaignCode);
-            // On a campaign change a campaign line gets zero discount. On a quantity change the
-            // matrix discount applies even when a campaign is set.
-            if (applyCampaignDiscount)
-                _DiscountRate = string.IsNullOrWhiteSpace(CampaignCode) ? _sop.getMatrixValues(AccountCode, StockCode, Quantity).Discount : 0;
-            else
-                _DiscountRate = _sop.getMatrixValues(AccountCode, StockCode, Quantity).Discount;
+            // A campaign line gets zero discount.
+            _DiscountRate = string.IsNullOrWhiteSpace(CampaignCode) ? _sop.getMatrixValues(AccountCode, StockCode, Quantity).Discount : 0;
 
             // Raised by hand because the fields were written without their setters.
             RaisePropertyChanged("UnitPrice");
@@ -205,7 +201,7 @@ namespace DraraNo
                 RaisePropertyChanged("CampaignCode");
                 // Setting a campaign reprices the line. Clearing it to blank returns to the matrix
                 // price and discount.
-                ResolveMatrixValues(true);
+                ResolveMatrixValues();
             }
         }
         [Category("B. Order line entries")]
@@ -238,7 +234,7 @@ namespace DraraNo
                 UpdateComponentsAvailability(false);
                 // Repriced on every quantity change because the matrix price and discount depend
                 // on quantity.
-                ResolveMatrixValues(false);
+                ResolveMatrixValues();
             }
         }        
         [Category("C. Order line amounts")]
