@@ -319,6 +319,12 @@ namespace NortaLor
             {
                 this.chkDelvAddr.Value = "False";
             }
+            // The address tick above can reset don't-merge, so the stored flag is applied again
+            // while the box is unlocked.
+            if (!partLoad && chkDontMerge.Enabled)
+            {
+                this.chkDontMerge.Value = dr["DontMerge"].ToString();
+            }
             this.cboSaleType.Value = dr["SaleType"].ToString();
 
             // A blank stored account type keeps the current one.
