@@ -267,14 +267,20 @@ namespace NortaLor
 		}
         private void UpdateReturns()
         {
+            bool allOK = true;
             foreach (Infragistics.Win.UltraWinListView.UltraListViewItem item in lvCredit.Items)
             {
                 // item.Text is the Actual Qty main column. A non-integer value is sent through
                 // ToInteger.
                 bool IsOK = sop.UpdateReturnsDetail(item.SubItems["RecNo"].Text, Utilities.SharedRoutines.ToInteger(item.Text));
+                if (!IsOK)
+                    allOK = false;
             }
 
-            Utilities.ErrorLogger.ShowTip("Existing Returns", "Record(s)... Sucessfully Saved.", this);
+            if (allOK)
+                Utilities.ErrorLogger.ShowTip("Existing Returns", "Record(s)... Sucessfully Saved.", this);
+            else
+                Utilities.ErrorLogger.Prompt("One or more returns details could not be saved.");
         }
         /// <summary>
         /// Both validation calls run before anything is written, and a failure there goes straight
@@ -289,6 +295,7 @@ namespace NortaLor
                 soP_ReturnsSEL1.ValidateQuantities();
 
                 List<Database.QueryHandler> lste;
+                List<string> failedAccts = new List<string>();
                 
                 foreach (string acct in SelectedAccounts)
                 {
@@ -352,6 +359,8 @@ namespace NortaLor
                                         break;
                                 }
                             }
+                            else
+                                failedAccts.Add(accountId);
                         }
                     }
                 }
@@ -361,7 +370,10 @@ namespace NortaLor
                 // above has already read SelectedAccounts.
                 ClearAll();
                 ReLoadRecord();
-                Utilities.ErrorLogger.ShowTip("New Returns", "Record(s)... Sucessfully Saved.", this);
+                if (failedAccts.Count > 0)
+                    Utilities.ErrorLogger.Prompt("Returns could not be saved for account(s): " + string.Join(", ", failedAccts.ToArray()));
+                else
+                    Utilities.ErrorLogger.ShowTip("New Returns", "Record(s)... Sucessfully Saved.", this);
             }
             catch (Exception ex)
             {
@@ -573,6 +585,8 @@ namespace NortaLor
 						// Reloading after the commit makes the list reflect the returns as now
 						// flagged against the new sales order.
 						LoadReturnsDetails();
+						btnDelAppr.Enabled = false;
+						btnSaveSOP.Enabled = false;
 						Utilities.ErrorLogger.ShowTip("DB Update Handler", "Credit Order(s)... Sucessfully Saved.", this);
 					}
 				}

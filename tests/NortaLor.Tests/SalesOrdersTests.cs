@@ -424,6 +424,8 @@ namespace NortaLor.Tests
             code.Value = letter;
             Harness.Call(returns, "txtRetnsCode_ItemSelected", null, EventArgs.Empty);
             Harness.Answering("OK", () => Harness.Call(returns, "btnSaveSOP_Click", null, EventArgs.Empty));
+            // The letter has its credit note order now, so a second one can not be made from it.
+            Assert.False(Harness.Field<DevComponents.DotNetBar.ButtonItem>(returns, "btnSaveSOP").Enabled);
             Assert.Equal("2 CUST1 Active", Rows("SELECT [DocType], [Cust_Code], [Status] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0", Company));
             Assert.Equal(Value("SELECT [Ord_Ref] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0", Company).ToString(), Value("SELECT [Ord_Ref] FROM [Retns_Ord_Head] WHERE [CompanyRecNo] = @p0", Company).ToString());
             Assert.Equal("BK1 2 10.00 10.00 S DAMAGED|BK2 1 20.00 10.00 Z DAMAGED", Rows("SELECT [Stock_Code], [Quantity], [Price_Amt], [Disc_Rate], [TaxCode], [Reason_Code] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 ORDER BY [RecNo]", Company));
