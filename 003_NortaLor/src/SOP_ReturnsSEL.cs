@@ -216,7 +216,10 @@ namespace NortaLor
                 _selOrders = gridEditor1.DataEntries;
                 ValidateEntries();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                ErrorLogger.Prompt(ex.Message.Trim());
+            }
         }
 
         private void gridEditor1_EditorValidated(object sender, EventClasses.RecLine_Event e)
@@ -233,7 +236,10 @@ namespace NortaLor
                 _selOrders = gridEditor1.DataEntries;
                 ValidateEntries();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                ErrorLogger.Prompt(ex.Message.Trim());
+            }
             #endregion
         }
 
