@@ -218,6 +218,10 @@ namespace NortaLor
                 MultipleRecorder rec = (MultipleRecorder)sender;
                 e.Cancel = !acc.DATABASE.Delete_DBRecord(rec.DataTable, rec.PrimaryKey, e.RowKey, FieldType.MONEY);
             }
+            else
+            {
+                e.Cancel = true;
+            }
         }
 
         void mr_AfterNewLineAdded(object sender, LineAdded_Event e)

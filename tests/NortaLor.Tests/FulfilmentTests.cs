@@ -125,6 +125,10 @@ namespace NortaLor.Tests
             Type(cover, 0, 0, "Group");
             Type(cover, 0, 1, "FIC");
             Assert.Equal(2L, Convert.ToInt64(Value("SELECT COUNT(*) FROM [Reps_Attached] WHERE [CompanyRecNo] = @p0 AND ([AcctClassValue] = 'NORTH' OR [StockClassValue] = 'FIC')", Company)));
+            // Removing R2's title group answered with Cancel keeps it on the screen, as it stays saved.
+            Harness.Field<DataGridView>(cover, "Grid").CurrentCell = Harness.Field<DataGridView>(cover, "Grid")[1, 0];
+            Harness.Answering("Cancel", () => cover.DeleteRows());
+            Assert.Equal(1, Harness.Field<DataGridView>(cover, "Grid").Rows.Count);
 
             // The commission of January: R1 10% of CUST1's 100, R2 5% of fiction's 200 less its 20 credited.
             Harness.WhileModal("Commission Builder", f =>
