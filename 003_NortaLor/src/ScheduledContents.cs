@@ -120,6 +120,9 @@ namespace NortaLor
                         continue;
                     }
 
+                    if (cn.NodeType != XmlNodeType.Element)
+                        continue;
+
                     // A fresh GUID per element keeps keys unique even when sibling elements share
                     // a name.
                     Guid ig = new Guid();
