@@ -70,10 +70,6 @@ namespace NortaLor
         {
             try
             {
-                using (RichTextBox rtb = new RichTextBox())
-                {
-                    rtb.Rtf = sbHTMLDoc;
-                }                
                 using (WebBrowser wb = new WebBrowser())
                 {
                     wb.CreateControl();
@@ -655,14 +651,15 @@ namespace NortaLor
                 return;
 
             BackgroundWorker w = new BackgroundWorker();
-            w.DoWork += PreviewDoc_DoWork;
-            w.RunWorkerAsync(new object[] { docNos, docType });
+            object[] args = new object[] { docNos, docType };
+            w.RunWorkerCompleted += (s, e) => PreviewDoc_DoWork(s, new DoWorkEventArgs(args));
+            w.RunWorkerAsync();
         }
 
         private static void PreviewDoc_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Runs on the worker's thread-pool thread. An empty report source for the document
-            // type ends the work with nothing shown.
+            // Runs on the calling thread's synchronization context once the worker completes. An
+            // empty report source for the document type ends the work with nothing shown.
             object[] param = (object[])e.Argument;
 
             string[] orderNos = Array.ConvertAll((int[])param[0], n => n.ToString());
