@@ -83,8 +83,14 @@ namespace NortaLor
             {
                 this.cboExpire.Value = DateTime.Today.ToString();
             }
-            this.cboFrom.Value = "0";
-            this.cboType.Value = "0";
+            if (this.cboFrom.Value.Trim() == "")
+            {
+                this.cboFrom.Value = "0";
+            }
+            if (this.cboType.Value.Trim() == "")
+            {
+                this.cboType.Value = "0";
+            }
             this.cboExpire.Focus();
         }
 

@@ -450,6 +450,7 @@ namespace NortaLor.Tests
             categories.Items[0].CheckState = CheckState.Checked;
             categories.Items[1].Value = "5";
             categories.Items[1].CheckState = CheckState.Checked;
+            Harness.Field<EntryPack>(unit, "cboType").Value = "1";
             Harness.Field<ToolStripButton>(standing, "btnSave").PerformClick();
             Assert.Equal("CUST1 Poets 3 0|CUST1 Travel 5 0", Rows("SELECT [AcctCode], [Description], [Qty], [stkClass] FROM [Stand_Ord_Cust] WHERE [CompanyRecNo] = @p0 ORDER BY [Description]", Company));
 
@@ -460,6 +461,9 @@ namespace NortaLor.Tests
             accounts.SelectedIndex = 0;
             Application.DoEvents();
             Assert.Equal("3|5", string.Join("|", categories.Items.Cast<Infragistics.Win.UltraWinListView.UltraListViewItem>().Select(item => item.Text)));
+            // Its proforma order type comes back too, so saving it again keeps the type.
+            Harness.Field<ToolStripButton>(standing, "btnSave").PerformClick();
+            Assert.Equal("1|1", Rows("SELECT [DocType] FROM [Stand_Ord_Cust] WHERE [CompanyRecNo] = @p0 ORDER BY [Description]", Company));
         }
     }
 }
