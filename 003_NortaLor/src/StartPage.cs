@@ -613,6 +613,7 @@ namespace NortaLor
                 DatabaseHandlers.DatabaseName = "";
                 DatabaseHandlers.USERID = "";
                 DatabaseHandlers.DirectConnectionString = "";
+                SharedRoutines.IsLoggedOn = false;
 
                 enableControls(true);
 

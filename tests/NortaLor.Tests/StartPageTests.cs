@@ -346,6 +346,7 @@ namespace NortaLor.Tests
                 Assert.True((bool)Call(page, "CloseUserSession"));
 
                 Assert.True(loggedOff);
+                Assert.False(SharedRoutines.IsLoggedOn);
                 DataTable rows = Sessions("SP_ANNA");
                 Assert.False(SharedRoutines.ToBoolean(rows.Rows[0]["LoggedOn"]));
                 Assert.NotEqual(DBNull.Value, rows.Rows[0]["LogOffTime"]);
