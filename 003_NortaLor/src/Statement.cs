@@ -110,10 +110,24 @@ namespace NortaLor
 		{
 			get
 			{ return lg.ForSalesLedger;}
-			// Every assignment builds a new Ledger. Handlers attached in the constructor stay on
-			// whichever instance existed at that moment.
+			// Every assignment builds a new Ledger. Handlers attached in the constructor are moved
+			// from the previous instance to the new one.
 			set
-			{ lg = new Ledger(value);}
+			{
+				Ledger old = lg;
+				lg = new Ledger(value);
+				if (old != null)
+				{
+					old.ReleaseStart -= new EventHandler<EventClasses.Tupple>(lg_ReleaseStart);
+					old.ReleaseEnd -= new EventHandler(lg_ReleaseEnd);
+					old.ReleaseInProgress -= new EventHandler<EventClasses.ProgressEvent>(lg_ReleaseInProgress);
+					old.ReleaseAlert -= new EventHandler<EventClasses.Tupple>(lg_ReleaseAlert);
+					lg.ReleaseStart += new EventHandler<EventClasses.Tupple>(lg_ReleaseStart);
+					lg.ReleaseEnd += new EventHandler(lg_ReleaseEnd);
+					lg.ReleaseInProgress += new EventHandler<EventClasses.ProgressEvent>(lg_ReleaseInProgress);
+					lg.ReleaseAlert += new EventHandler<EventClasses.Tupple>(lg_ReleaseAlert);
+				}
+			}
 		}
         #region RecordBrowser Members
         public void NewRecord()
