@@ -133,6 +133,8 @@ namespace NortaLor
         {
             // Turns a net cost back into the gross one. Example: after-write-down 17 at 15% gives
             // 17 / 0.85 = 20, rounded to 4 places as the cost fields show.
+            // At a full write-down the gross cost cannot be derived, so it is left as it is.
+            if ((1.0 - (this.uneWriteDN.NumericValue / 100.0)) == 0.0) { return; }
             string str_value = Math.Round((this.uneCost2.NumericValue / (1.0 - (this.uneWriteDN.NumericValue / 100.0))), 4).ToString();
             // Writes only when the text differs, so a round trip that yields the same figure
             // leaves the field untouched.

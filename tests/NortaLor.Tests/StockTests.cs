@@ -453,6 +453,11 @@ namespace NortaLor.Tests
             Assert.Equal("BK1_1.png", Path.GetFileName(images.Single()));
             File.Delete(images[0]);
             File.Delete(picture);
+            // With a full write-down, fetching the component costs leaves the gross cost as it was.
+            string gross = Harness.Field<EntryPack>(general, "uneCost1").Value;
+            Harness.Field<EntryPack>(general, "uneWriteDN").Value = "100";
+            Harness.Call(general, "lnkGetCosts_LinkClicked", null, EventArgs.Empty);
+            Assert.Equal(gross, Harness.Field<EntryPack>(general, "uneCost1").Value);
             string said = Harness.LoggedSince(log);
             Assert.Contains("Record has been Sucessfully Saved.", said);
             Assert.DoesNotContain("Exception", said);
