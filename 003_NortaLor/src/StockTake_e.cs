@@ -346,8 +346,9 @@ namespace NortaLor
                 if (values.Length < 2)
                 {
                     dr["Remarks"] = " - does not have at least 2 columns at line " + Convert.ToString(i + 1);
+                    dr["IsValid"] = false;
                     dtDT.Rows.Add(dr);
-                    return false;
+                    continue;
                 }
                 // In ISBN mode the first column is turned into a stock code, and that code is what
                 // gets stored and posted.

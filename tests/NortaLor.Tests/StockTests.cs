@@ -207,7 +207,8 @@ namespace NortaLor.Tests
             string folder = Path.Combine(Path.GetTempPath(), "stocktake-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             // An adjustment file adds its (signed) quantities instead.
-            File.WriteAllLines(Path.Combine(folder, "adjust.csv"), new[] { "9780306406157,-5", "9781861972712,2" });
+            // A blank line between them is refused alone, and the lines after it are still posted.
+            File.WriteAllLines(Path.Combine(folder, "adjust.csv"), new[] { "9780306406157,-5", "", "9781861972712,2" });
             RunStockTakeFiles("btneAdjust_Click", "Electronic Stock Adjustment", folder);
             Assert.Equal(45, Qty("BK1", "MAIN"));
             Assert.Equal(32, Qty("BK2", "MAIN"));
