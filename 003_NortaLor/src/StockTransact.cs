@@ -454,11 +454,10 @@ namespace NortaLor
                                     if (string.IsNullOrWhiteSpace(email2))
                                     {
                                         ErrorLogger.Prompt("No specified email address for account.");
-                                        return;
                                     }
 
 
-                                    if (jPanel.PromptB4Email)
+                                    else if (jPanel.PromptB4Email)
                                     {
                                         //2. Email Journal to The Supplier Account or prompt for email:
                                         SharedDialogs.EmailDocuments(new string[] { invNo.ToString() }, DocumentTypes.STOCK_GRN, email2, jPanel.Header + " Note", "GRN_");

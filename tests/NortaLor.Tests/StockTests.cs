@@ -675,6 +675,15 @@ namespace NortaLor.Tests
             Assert.Contains("Insufficient stock of 'BK1' at location 'MAIN': 90 held, 500 wanted.", Harness.LoggedSince(log));
             Assert.Equal(new object[] { 100, 40, -10 }, Harness.Rows("SELECT [Qty] FROM [Stock_Trans] WHERE [CompanyRecNo] = @p0 ORDER BY [RecNo]", Company).Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
             Assert.Equal(90m, Value("SELECT [ActualStock] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company));
+            // A goods-in note to be emailed to an account with no address: the posted lines are cleared all the same.
+            Sql("UPDATE [OtherPrefers] SET [UseGOODSIN_Doc] = 1 WHERE [CompanyRecNo] = @p0", Company);
+            DevComponents.DotNetBar.ComboBoxItem mode = Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(panel, "cboDocMode");
+            mode.SelectedIndex = 1;
+            lines.AddRow(new[] { "MAIN", "BK2", "Second Title", "5", "3", "Z", "0" });
+            Save(received);
+            mode.SelectedIndex = 0;
+            Assert.Contains("No specified email address for account.", Harness.LoggedSince(log));
+            Assert.Equal(0, lines.RowCount);
         }
     }
 }
