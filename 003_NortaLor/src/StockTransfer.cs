@@ -333,6 +333,7 @@ namespace NortaLor
             // below are the committed ones.
             ActiveControl = null;
             bool valid = FindForm().Validate();  // global valdation check
+            if(!valid) return false;
             // Problems are collected into one message so the user sees every faulty line at once.
             // Line numbers in the text count from 1.
             string msg = "";
