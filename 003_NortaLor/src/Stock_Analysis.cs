@@ -97,6 +97,8 @@ namespace NortaLor
 		private void AnalyseStockSales()
 		{
 			Tupple filter = cboAnalysis.SelectedItem as Tupple;
+			if (filter == null)
+				return;
 			Int32 analysiskey = filter.Key.ToInteger();
 			DateTime fromdate = txtFromDate.DateValue;
 			DateTime todate = txtToDate.DateValue;

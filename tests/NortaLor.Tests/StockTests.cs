@@ -527,6 +527,9 @@ namespace NortaLor.Tests
             Assert.Equal(DateTime.Today.AddMonths(-2).ToString("yyyy-MM") + ":5|" + DateTime.Today.AddMonths(-1).ToString("yyyy-MM") + ":3", plotted());
             Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(chart, "cboAnalysis").SelectedIndex = 2;
             Assert.Equal("CON1:8", plotted());
+            // Text that matches no analysis leaves the chart as it was.
+            Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(chart, "cboAnalysis").SelectedIndex = -1;
+            Assert.Equal("CON1:8", plotted());
         }
 
         [Fact]
