@@ -331,11 +331,12 @@ namespace NortaLor
 		{
 			// The stock code is quoted with single quotes doubled, so O'Neil becomes O''Neil. A
 			// null code becomes an empty string.
-			string sql = @"Select {0} from {1} where DocType <= 2 and Type = 2 and Stock_Code = '{2}' and Date >= '{3}' and Date <= '{3}' group by Year, Period order by Year desc, Period desc";
+			string sql = @"Select {0} from {1} where DocType <= 2 and Type = 2 and Stock_Code = '{2}' and Date >= '{4}' and Date <= '{3}' group by Year, Period order by Year desc, Period desc";
 			// CONVERT to char(2) pads one-digit periods, so period 3 shows as "Period 3 /"
 			// followed by the four-digit year.
 			sql = string.Format(sql, "('Period ' + CONVERT(char(2), Period) + '/' + CONVERT(char(4), Year)) as [Period/Year], "
-				+ "SUM(Stock_Qty) as Qty", "Sales_Trans", (stockCode ?? "").Replace("'", "''"), SharedRoutines.ToDateTimeSQL(System.DateTime.Today));
+				+ "SUM(Stock_Qty) as Qty", "Sales_Trans", (stockCode ?? "").Replace("'", "''"), SharedRoutines.ToDateTimeSQL(System.DateTime.Today),
+				SharedRoutines.ToDateTimeSQL(System.DateTime.Today.AddYears(-1)));
 			DataSet dsResults = sop.DATABASE.GetRecordset(sql);
 			grdTrans.DataSource = dsResults;
 
