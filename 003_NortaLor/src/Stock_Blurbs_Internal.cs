@@ -75,7 +75,10 @@ namespace NortaLor
                     _modified = false;
                     if (btnInternal.Items.Count > 0)
                     {
-                        btnInternal.SelectedIndex = 0;
+                        if (btnInternal.SelectedIndex == 0)
+                            SelectedIndex = btnInternal.SelectedItem?.DataValue.ToInteger() ?? 0;
+                        else
+                            btnInternal.SelectedIndex = 0;
                     }
                 }
             }

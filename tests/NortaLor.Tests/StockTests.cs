@@ -424,6 +424,8 @@ namespace NortaLor.Tests
             Stock("BK1", "MAIN", 70);
             Stock("BK1", "SHOP", 20);
             Sql("INSERT INTO [Stock_Forms] ([CompanyRecNo], [MainStock], [RelateStock], [starterform]) VALUES (@p0, 'BK1', 'BK2', '0')", Company);
+            Sql("INSERT INTO [BlurbTypes_Internal] ([CompanyRecNo], [ID_Code], [Description]) VALUES (@p0, 1, 'Sales notes')", Company);
+            Sql("INSERT INTO [Stock_Biblio] ([CompanyRecNo], [StockCode], [BlurbType], [Blurb_RTF]) VALUES (@p0, 'BK1', 1, 'First notes'), (@p0, 'BK2', 1, 'Second notes')", Company);
             Control stock = OpenProductWindow("BK1");
             Assert.Contains("Product Window", Harness.Windows(main));
             Assert.Equal("First Title", Harness.Field<EntryPack>(stock, "txtTitle").Text);
@@ -462,6 +464,9 @@ namespace NortaLor.Tests
             string said = Harness.LoggedSince(log);
             Assert.Contains("Record has been Sucessfully Saved.", said);
             Assert.DoesNotContain("Exception", said);
+            // Another title shows its own internal blurb.
+            stock.GetType().GetProperty("AccountCode").SetValue(stock, "BK2");
+            Assert.Equal("Second notes", Harness.Field<Control>(Harness.Field<Control>(stock, "stock_Internal1"), "epBlurbs").Text);
             // Another screen asking for a product opens a window of its own on it.
             ((IWindowLoader)main).OpenWindowAndLoad(LoaderWindowType.Stock, "BK2", "Product Window");
             Application.DoEvents();
