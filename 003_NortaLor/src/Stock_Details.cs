@@ -370,8 +370,10 @@ namespace NortaLor {
                         unePages.NumericMask = sg;
 					}
 				}
-			} catch {
-				// Do Nothing.
+			} catch (Exception ex) {
+				// Reported here, so a partly loaded record is not saved back unnoticed and the
+				// other panels still load.
+				Commons.CommonRoutines.HandleError(ex);
 			}
 		}
 
@@ -470,10 +472,10 @@ namespace NortaLor {
 				q.AddParameter("ReadingAgeFrom", txtReadingAge1.Value, FieldType.Number);
 				q.AddParameter("ReadingAgeTo", txtReadingAge2.Value, FieldType.Number);
 
-				// Keeps the first ten characters of the date-time's default string form, which is
-				// the date part without the time. Unlike the other date columns, it is stored as
+				// Keeps the short date form of the date-time, which is the date part of its default
+				// string form without the time. Unlike the other date columns, it is stored as
 				// text.
-				q.AddParameter("AvailDate", cboAvailDate.DateValue.ToString().Substring(0, 10), FieldType.Text);
+				q.AddParameter("AvailDate", cboAvailDate.DateValue.ToShortDateString(), FieldType.Text);
 				q.AddParameter("HasEnclosedCD", chkMixed.BooleanValue, FieldType.Logical);
 				q.AddParameter("MainItemFormCode", cboFormM.Value, FieldType.Text);
 				q.AddParameter("EnclosedFormCode", cboForm.Value, FieldType.Text);
