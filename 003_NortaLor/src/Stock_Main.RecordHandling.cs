@@ -243,7 +243,6 @@ namespace NortaLor
 				if(stock_Supplier1 != null) stock_Supplier1.FillQueryHandlers(queryHandlers);
 				if(stock_Royalty1 != null) stock_Royalty1.FillQueryHandlers(queryHandlers);
 				if(stock_SpecialPrices1 != null) stock_SpecialPrices1.FillQueryHandlers(queryHandlers);
-				if(stock_Supplier1 != null) stock_Supplier1.FillQueryHandlers(queryHandlers);
 
 				#endregion
 
