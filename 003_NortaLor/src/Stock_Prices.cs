@@ -49,6 +49,7 @@ namespace NortaLor
             //
             InitializeComponent();
             chkUnpriced.ValueChanged +=new EventHandler(chkUnpriced_ValueChanged);
+            txtPrice1.Validated += new EventHandler(txtPrice1_Validated);
         }
 
         #region Events
