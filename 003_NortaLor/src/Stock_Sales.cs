@@ -98,7 +98,7 @@ namespace NortaLor
                             // The month is stored as its position in the list PopulateMonths
                             // fills, and is saved back the same way, so that list's order must
                             // stay fixed or saved months will shift.
-                            this.cboAniversary.SelectedIndex = Convert.ToInt32(row["AniversaryMth"]);
+                            this.cboAniversary.SelectedIndex = Utilities.SharedRoutines.ToInteger(row["AniversaryMth"]);
                             this.txtInvComment.Text = row["INV_Comment"].ToString();
                             this.unePackQty.Value = row["Pack_Qty"].ToString();
                             this.uneSuppPackQty.Value = row["Supp_Pack_Qty"].ToString();
@@ -110,8 +110,9 @@ namespace NortaLor
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Commons.CommonRoutines.HandleError(ex);
             }
         }
         /// <summary>

@@ -464,9 +464,11 @@ namespace NortaLor.Tests
             string said = Harness.LoggedSince(log);
             Assert.Contains("Record has been Sucessfully Saved.", said);
             Assert.DoesNotContain("Exception", said);
-            // Another title shows its own internal blurb.
+            // Another title shows its own internal blurb and sales details, also with no anniversary month set.
+            Sql("UPDATE [Stock_Rec] SET [AniversaryMth] = NULL, [ContractNo] = 'C2' WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK2'", Company);
             stock.GetType().GetProperty("AccountCode").SetValue(stock, "BK2");
             Assert.Equal("Second notes", Harness.Field<Control>(Harness.Field<Control>(stock, "stock_Internal1"), "epBlurbs").Text);
+            Assert.Equal("C2", Harness.Field<EntryPack>(Harness.Field<Control>(stock, "stock_Sales1"), "txtContractNo").Text);
             // Another screen asking for a product opens a window of its own on it.
             ((IWindowLoader)main).OpenWindowAndLoad(LoaderWindowType.Stock, "BK2", "Product Window");
             Application.DoEvents();
