@@ -69,7 +69,7 @@ namespace NortaLor
 						{
 							// The match is an exact, case-sensitive string comparison. The other
 							// row is blanked, so the row just picked keeps the campaign.
-							if (e.ColumnValue.ToString() == mrSpecial.getRowValue(i, 0).ToString())  
+							if (e.ColumnValue.ToString() == Convert.ToString(mrSpecial.getRowValue(i, 0)))  
 							{
 								mrSpecial.setRowValue(i, 0, "");
 								ErrorLogger.ShowTip("Sorry, duplicate campaign titles are not allowed.", mrSpecial);
