@@ -215,7 +215,7 @@ namespace NortaLor
 
         private void LoadRecords()
         {
-            // Any exception ends loading where it happens, with nothing reported. Fields filled
+            // Any exception ends loading where it happens and is shown to the user. Fields filled
             // before it keep their new values, and later fields, the local cost and the grid stay
             // as they were.
             try
@@ -291,8 +291,9 @@ namespace NortaLor
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Commons.CommonRoutines.HandleError(ex);
             }
         }
 
