@@ -66,8 +66,11 @@ namespace NortaLor
         {
             DataSet rsSubr = subs.getSubscriberRecord(_acctCode);
 
-            // With no subscriber row, the start, renewal and quantity fields keep whatever they
-            // already held.
+            // With no subscriber row, the start, renewal and quantity fields go back to their
+            // defaults.
+            cboInsuranceStart.Value = "0";
+            cboInsuranceRenewal.Value = "0";
+            txtOrderQty.Value = "1";
             if (rsSubr != null)
             {
                 if (rsSubr.Tables.Count > 0)
