@@ -229,6 +229,11 @@ namespace NortaLor
         void taskSchedule1_TaskItemAdded(object sender, Tupple e)
         {
            bool rs= InsertToDoTask(ultraCalendarInfo1.ActiveDay.Date, e.Code.ToString(), e.Text);
+           if (!rs)
+           {
+               taskSchedule1.RemoveTask(e.Code.ToString());
+               Utilities.ErrorLogger.Prompt("The " + _todoTitle + " item could not be saved.");
+           }
         }
 
         private DataSet getToDoList(int LastMonthSel)
