@@ -322,7 +322,7 @@ namespace NortaLor.Views
             }
             if (bi.SubItems.Count > 0)
             {
-                MenuStr = string.Format("<MENU name='{0}' title='{1}'>\r\n", bi.Name, bi.Text);
+                MenuStr = string.Format("<MENU name='{0}' title='{1}'>\r\n", bi.Name, SharedRoutines.HTMLEncode(bi.Text.Replace("<br/>", " ").Replace("&&", "&")));
                 CommonRoutines.WriteToFile(MenuFile, MenuStr, true);
 
                 CreateMenuFile(MenuFile, bi.SubItems);
