@@ -472,7 +472,7 @@ namespace NortaLor.Views
 
             // The search runs depth-first in document order, so when names are duplicated the
             // first match wins.
-            foreach (XmlElement ctrlX in thisNode.ChildNodes) {
+            foreach (XmlElement ctrlX in thisNode.ChildNodes.OfType<XmlElement>()) {
                 System.Xml.XmlNode tmpObj = getMenuXmlNode(ctrlX, menuName);
                 if (tmpObj != null)
                     return tmpObj;
