@@ -42,7 +42,7 @@ namespace NortaLor.WPF.Model
         {
             get
             {
-                string[] s = _url.Split('/');
+                string[] s = _url.Split('?', '#')[0].TrimEnd('/').Split('/');
                 return s[s.Length - 1];
             }
         }
@@ -141,15 +141,16 @@ namespace NortaLor.WPF.Model
         private void client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
             // Errors set a remark but raise no DownloadFinished.
-            DownloadProgress = 100;
             if (e.Error != null)
             {
                 _remarks = "Error: " + e.Error.Message;
+                DownloadProgress = 100;
             }
             else
             {
                 // Set before the event so subscribers receive it as the default remark.
                 _remarks = "Successfully downloaded.";
+                DownloadProgress = 100;
                 OnDownloadFinished();
             }
         }
