@@ -46,7 +46,7 @@ namespace NortaLor
                 this.FormBorderStyle = FormBorderStyle.SizableToolWindow;
 
                 string signature = Utilities.SharedRoutines.getUserEmailSignature(Database.DatabaseHandlers.USERID);
-                signature = ParseSignature(signature);
+                signature = ParseSignature(signature?.Replace("{", "{{").Replace("}", "}}"));
 
                 // MessageBody and BodySuffix are read only here, so they must be set before the
                 // form loads.
@@ -93,8 +93,8 @@ namespace NortaLor
                     else
                     {
                         // Walks each run between a '>' and the next '<'. The placeholder goes
-                        // before the first run that has text. If every run is blank, the signature
-                        // comes back without a placeholder.
+                        // before the first run that has text. If every run is blank, the placeholder
+                        // goes before the whole signature.
                         while (iStart < iEnd)
                         {
                             //p stands for processing...
@@ -113,6 +113,10 @@ namespace NortaLor
                             // either search ends the loop.
                             iStart = value.IndexOf(">", iEnd, StringComparison.OrdinalIgnoreCase);
                             iEnd = iStart < 0 ? -1 : value.IndexOf("<", iStart, StringComparison.OrdinalIgnoreCase);
+                        }
+                        if (iEnd < 0)
+                        {
+                            value = "{0}<br/><br/>" + value;
                         }
                     }
                 }
