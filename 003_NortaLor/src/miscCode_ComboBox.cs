@@ -179,6 +179,7 @@ namespace NortaLor
 
         protected override void Dispose(bool disposing)
         {
+            LoadRequested -= MiscCode_ComboBox_LoadRequested;
             if (disposing && (components != null))
             {
                 components.Dispose();
