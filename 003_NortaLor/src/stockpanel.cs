@@ -304,7 +304,10 @@ namespace NortaLor
                 txtCode.Value = value;
                 // A blank code clears the finder without loading a dealer.
                 if (!String.IsNullOrWhiteSpace(value))
-                    LoadDealer();
+                {
+                    try { LoadDealer(); }
+                    catch (Exception r) { }
+                }
             }
         }
         public string AccountName
@@ -506,8 +509,8 @@ namespace NortaLor
 
         private void LoadDealer()
         {
-            // Rows[0] throws when the code matches no dealer. The ItemSelected path catches this,
-            // but the AccountCode setter does not.
+            // Rows[0] throws when the code matches no dealer. The ItemSelected path and the
+            // AccountCode setter both catch this.
             DataRow r = ACCOUNT.getDealerRecord(txtCode.Value.ToString()).Tables[0].Rows[0];
             txtName.Text = ACCOUNT.BuildAddress(txtCode.Value.ToString(), false);
             AcctLocation = r["StockistLocation"].ToString();
