@@ -54,18 +54,18 @@ namespace Utilities
 
         /// <summary>
         /// The categories under parentKey ("" for the areas, the default area first) as Item_Name, Item_ID, by name:
-        /// only those whose name holds <paramref name="value"/> when one is given; with <paramref name="value2"/>, not
+        /// only those whose name holds <paramref name="nameFilter"/> when one is given; with <paramref name="checkPermissions"/>, not
         /// those the signed-on user's password level has no access to.
         /// </summary>
-        public DataSet getCategories(string parentKey, string @value, bool @value2)
+        public DataSet getCategories(string parentKey, string nameFilter, bool checkPermissions)
         {
             string sql = "SELECT [Item_Name], [Item_ID] FROM [DAM_Categories] WHERE [CompanyRecNo] = @p0 AND IFNULL([Parent_Item], '') = @p1 " +
                 "AND [Item_ID] <> @p2 AND (@p3 = '' OR [Item_Name] LIKE CONCAT('%', @p3, '%')) " +
                 "AND (@p4 = 0 OR NOT EXISTS (SELECT 1 FROM [DAM_Permissions] p WHERE p.[CompanyRecNo] = @p0 AND p.[Parent_Item] = [DAM_Categories].[Item_ID] " +
                 "AND p.[PwdLevel] = @p5 AND p.[Permission] = @p6)) ORDER BY [Item_Name]";
-            DataTable rows = SharedRoutines.MainRows(sql, CompanyCode, parentKey ?? "", DEFAULT_AREA, @value ?? "", @value2 ? 1 : 0,
+            DataTable rows = SharedRoutines.MainRows(sql, CompanyCode, parentKey ?? "", DEFAULT_AREA, nameFilter ?? "", checkPermissions ? 1 : 0,
                 SharedRoutines.UserPasswordLevel, PERMISSION_NONE);
-            if (string.IsNullOrEmpty(parentKey) && string.IsNullOrEmpty(@value))
+            if (string.IsNullOrEmpty(parentKey) && string.IsNullOrEmpty(nameFilter))
             {
                 DataRow area = rows.NewRow();
                 area["Item_Name"] = DEFAULT_AREA_NAME;

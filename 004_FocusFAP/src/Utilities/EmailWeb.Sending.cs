@@ -125,27 +125,27 @@ namespace Utilities
         /// Sends a calendar invitation (an iCalendar VEVENT: the subject, description, start, end, location and recurrence
         /// rule) to the attendees, and keeps it in the sent log; throws when it can not be sent.
         /// </summary>
-        public void SendCalendar(string @value, string testExp, string findForm, object taskTitle, object selectedDate, object addSeconds, string @value2, string calRecurrence = default)
+        public void SendCalendar(string senderAddress, string attendees, string subject, object description, object startTime, object endTime, string location, string calRecurrence = default)
         {
-            if (!string.IsNullOrWhiteSpace(@value)) SenderEmailAddress = @value;
-            DateTime start = SharedRoutines.ToDateTime(selectedDate), end = SharedRoutines.ToDateTime(addSeconds);
+            if (!string.IsNullOrWhiteSpace(senderAddress)) SenderEmailAddress = senderAddress;
+            DateTime start = SharedRoutines.ToDateTime(startTime), end = SharedRoutines.ToDateTime(endTime);
             var ics = new StringBuilder();
             ics.AppendLine("BEGIN:VCALENDAR").AppendLine("PRODID:-//NortaLor//CRM//EN").AppendLine("VERSION:2.0").AppendLine("METHOD:REQUEST").AppendLine("BEGIN:VEVENT");
             ics.AppendLine("UID:" + Guid.NewGuid()).AppendLine("DTSTAMP:" + DateTime.UtcNow.ToString("yyyyMMdd'T'HHmmss'Z'"));
             ics.AppendLine("DTSTART:" + start.ToString("yyyyMMdd'T'HHmmss")).AppendLine("DTEND:" + end.ToString("yyyyMMdd'T'HHmmss"));
             if (!string.IsNullOrWhiteSpace(calRecurrence)) ics.AppendLine(calRecurrence.StartsWith("RRULE:") ? calRecurrence : "RRULE:" + calRecurrence);
-            ics.AppendLine("SUMMARY:" + IcsText(findForm)).AppendLine("DESCRIPTION:" + IcsText(Convert.ToString(taskTitle))).AppendLine("LOCATION:" + IcsText(@value2));
+            ics.AppendLine("SUMMARY:" + IcsText(subject)).AppendLine("DESCRIPTION:" + IcsText(Convert.ToString(description))).AppendLine("LOCATION:" + IcsText(location));
             ics.AppendLine("ORGANIZER:MAILTO:" + SenderEmailAddress);
-            foreach (string a in Addresses(testExp)) ics.AppendLine("ATTENDEE;RSVP=TRUE:MAILTO:" + a);
+            foreach (string a in Addresses(attendees)) ics.AppendLine("ATTENDEE;RSVP=TRUE:MAILTO:" + a);
             ics.AppendLine("END:VEVENT").AppendLine("END:VCALENDAR");
-            using (MailMessage message = NewMessage(testExp, "", "", findForm))
+            using (MailMessage message = NewMessage(attendees, "", "", subject))
             {
-                message.Body = Convert.ToString(taskTitle) ?? "";
+                message.Body = Convert.ToString(description) ?? "";
                 var calendar = AlternateView.CreateAlternateViewFromString(ics.ToString(), new System.Net.Mime.ContentType("text/calendar; method=REQUEST"));
                 message.AlternateViews.Add(calendar);
                 Deliver(message);
             }
-            Log(testExp, "", "", findForm, Convert.ToString(taskTitle), new string[0]);
+            Log(attendees, "", "", subject, Convert.ToString(description), new string[0]);
         }
 
         private static string IcsText(string text)

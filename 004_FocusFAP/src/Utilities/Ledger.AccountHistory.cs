@@ -87,32 +87,32 @@ namespace Utilities
         /// meeting the filter (an SQL condition on the transactions) when one is given. A filter the ledger can not
         /// apply (not a condition on its columns) is logged and left out.
         /// </summary>
-        public DataSet getProfile_AllTrans(string txtCode, object @value, double docType, object @value2, string txtFilter)
+        public DataSet getProfile_AllTrans(string txtCode, object unsettledOnly, double docType, object withLines, string txtFilter)
         {
             if (!string.IsNullOrWhiteSpace(txtFilter))
             {
                 try
                 {
-                    return AllTrans(txtCode, @value, docType, @value2, txtFilter);
+                    return AllTrans(txtCode, unsettledOnly, docType, withLines, txtFilter);
                 }
                 catch (Exception ex)
                 {
                     ErrorLogger.LogError("The transactions' filter '" + txtFilter + "' was left out: " + ex.Message);
                 }
             }
-            return AllTrans(txtCode, @value, docType, @value2, "");
+            return AllTrans(txtCode, unsettledOnly, docType, withLines, "");
         }
 
-        private DataSet AllTrans(string txtCode, object @value, double docType, object @value2, string txtFilter)
+        private DataSet AllTrans(string txtCode, object unsettledOnly, double docType, object withLines, string txtFilter)
         {
             string sql = "SELECT t.[RecNo], t.[Transaction_ID], t.[Type], t.[DocType], t.[Date], t.[DOC_Ref] AS [Reference], " +
                 "IF(t.[DocType] IN (3, 4), t.[DOC_Ref], '') AS [Receipt No], t.[Cust_Ref] AS [Your Ref], t.[Details], t.[Stock_Code] AS [Stock], " +
                 "t.[Stock_Qty] AS [Qty], t.[FX_Amount] AS [Net], t.[FX_TaxAmt] AS [Tax], t.[FX_Total] AS [Total], IFNULL(t.[Allocated_FX], 0) AS [Allocated], " +
                 "IF(t.[Type] = 1, " + Outstanding + ", 0) AS [Outstanding], t.[FX_Code] AS [Currency], t.[Due_Date] AS [Due Date], t.[Alloc_Ref] AS [Alloc Ref], " +
                 "t.[TXStatus] AS [Transact. Status], t.[Period], t.[Year] FROM [" + TransTable + "] t WHERE t.[Account] = @p0 AND t.[CompanyRecNo] = @p1 " +
-                (SharedRoutines.ToBoolean(@value2) ? "" : "AND t.[Type] = 1 ") +
+                (SharedRoutines.ToBoolean(withLines) ? "" : "AND t.[Type] = 1 ") +
                 (docType > 0 ? "AND t.[DocType] = @p2 " : "") +
-                (SharedRoutines.ToBoolean(@value) ? "AND t.[Transaction_ID] IN (SELECT [Transaction_ID] FROM [" + TransTable + "] t WHERE t.[Account] = @p0 AND " +
+                (SharedRoutines.ToBoolean(unsettledOnly) ? "AND t.[Transaction_ID] IN (SELECT [Transaction_ID] FROM [" + TransTable + "] t WHERE t.[Account] = @p0 AND " +
                     "t.[CompanyRecNo] = @p1 AND t.[Type] = 1 AND " + Outstanding + " <> 0) " : "") +
                 (string.IsNullOrWhiteSpace(txtFilter) ? "" : "AND (" + txtFilter + ") ") +
                 "ORDER BY t.[Date] DESC, t.[Transaction_ID] DESC, t.[Type], t.[RecNo]";

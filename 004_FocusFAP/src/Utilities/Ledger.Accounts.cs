@@ -168,24 +168,24 @@ namespace Utilities
         /// company (else the contact's names), the address lines, town, post code and country; on one line, separated by
         /// commas, for an export.
         /// </summary>
-        public string BuildAddress(string txtCode, bool @value = default, bool @value2 = default)
+        public string BuildAddress(string txtCode, bool withContact = default, bool onOneLine = default)
         {
             DataRow r = DealerRow(txtCode);
             if (r == null) { return ""; }
             List<string> lines = new List<string>();
             string names = string.Join(" ", new[] { Text(r["Title"]), Text(r["OtherNames"]), Text(r["SurName"]) }.Where(s => s.Trim() != ""));
-            if (@value)
+            if (withContact)
             {
                 string contact = Text(r["MailName"]).Trim();
                 lines.Add(contact != "" ? contact : names);
             }
             // An account with no company name goes by its contact's names.
-            lines.Add(Text(r["Company"]) != "" || @value ? Text(r["Company"]) : names);
+            lines.Add(Text(r["Company"]) != "" || withContact ? Text(r["Company"]) : names);
             foreach (string f in new[] { "Address1", "Address2", "Address3", "Address4", "Address5", "Town", "PostCode", "Country" })
             {
                 lines.Add(Text(r[f]));
             }
-            return string.Join(@value2 ? ", " : "\r\n", lines.Select(s => s.Trim()).Where(s => s != "").Distinct());
+            return string.Join(onOneLine ? ", " : "\r\n", lines.Select(s => s.Trim()).Where(s => s != "").Distinct());
         }
 
         /// <summary>Stores the account's label address (name, company and address lines) for letters and statements.</summary>
@@ -269,7 +269,7 @@ namespace Utilities
         /// Creates the account: its Dealers record of this ledger (category, type, name and address) and, for a category
         /// with a ledger account (below Contacts), its DealerAccts row, in one transaction.
         /// </summary>
-        public bool InsertNewAccount(string mskCode, string txtCompany, object integerValue, string cboTypeCode, string cboTitle, string txtLast, string txtOther, string @value, string @value2, string @value3, string @value4, string @value5, string txtPost, string cboCountry, bool forRights = default)
+        public bool InsertNewAccount(string mskCode, string txtCompany, object integerValue, string cboTypeCode, string cboTitle, string txtLast, string txtOther, string address1, string address2, string address3, string address4, string address5, string txtPost, string cboCountry, bool forRights = default)
         {
             int category = SharedRoutines.ToInteger(integerValue);
             QueryHandler dealer = new QueryHandler("Dealers", QueryType.Insert);
@@ -282,11 +282,11 @@ namespace Utilities
             dealer.AddParameter("Title", cboTitle ?? "", FieldType.Text);
             dealer.AddParameter("SurName", txtLast ?? "", FieldType.Text);
             dealer.AddParameter("OtherNames", txtOther ?? "", FieldType.Text);
-            dealer.AddParameter("Address1", @value ?? "", FieldType.Text);
-            dealer.AddParameter("Address2", @value2 ?? "", FieldType.Text);
-            dealer.AddParameter("Address3", @value3 ?? "", FieldType.Text);
-            dealer.AddParameter("Address4", @value4 ?? "", FieldType.Text);
-            dealer.AddParameter("Address5", @value5 ?? "", FieldType.Text);
+            dealer.AddParameter("Address1", address1 ?? "", FieldType.Text);
+            dealer.AddParameter("Address2", address2 ?? "", FieldType.Text);
+            dealer.AddParameter("Address3", address3 ?? "", FieldType.Text);
+            dealer.AddParameter("Address4", address4 ?? "", FieldType.Text);
+            dealer.AddParameter("Address5", address5 ?? "", FieldType.Text);
             dealer.AddParameter("PostCode", txtPost ?? "", FieldType.Text);
             dealer.AddParameter("Country", cboCountry ?? "", FieldType.Text);
             dealer.AddParameter("IsRightsAcct", forRights, FieldType.Boolean);

@@ -82,10 +82,10 @@ namespace Utilities
         /// Adds to qhs the head of the consignment document on the consignee's account (Sales_Trans DocType 4, Type 1):
         /// its number, dates, account, where it was sent from, currency and rate, period and year.
         /// </summary>
-        public void FillHeaderConsignmentHandler(List<QueryHandler> qhs, string invNo, DateTime transDate, DateTime dueDate, string acctCode, string @value, string stkLocn, string foreignCur, object period, object year, string @value2)
+        public void FillHeaderConsignmentHandler(List<QueryHandler> qhs, string invNo, DateTime transDate, DateTime dueDate, string acctCode, string reference, string fromLocation, string foreignCur, object period, object year, string nominal)
         {
-            QueryHandler qh = ConsignmentRow(1, invNo, transDate, dueDate, acctCode, @value, stkLocn, foreignCur, SharedRoutines.getForexRate(foreignCur), period, year);
-            qh.AddParameter("Nominal", ConsText(@value2));
+            QueryHandler qh = ConsignmentRow(1, invNo, transDate, dueDate, acctCode, reference, fromLocation, foreignCur, SharedRoutines.getForexRate(foreignCur), period, year);
+            qh.AddParameter("Nominal", ConsText(nominal));
             qhs.Add(qh);
         }
 
@@ -93,11 +93,11 @@ namespace Utilities
         /// The line of the consignment document for one title (Sales_Trans DocType 4, Type 2): the title sent, its
         /// quantity and tax code, the nominal its sale goes to and where it went from and to.
         /// </summary>
-        public QueryHandler getDetailConsignmentHandler(string invNo, DateTime transDate, DateTime dueDate, string acctCode, object transactionReference, string title, string foreignCur, double forexRate, object period, object year, string @value, double @value2, object stkCode, string stkCode2, double qty, string toLocation, string tax, string stkLocn, string toLocation2)
+        public QueryHandler getDetailConsignmentHandler(string invNo, DateTime transDate, DateTime dueDate, string acctCode, object reference, string details, string foreignCur, double forexRate, object period, object year, string @value, double @value2, object nominal, string stockCode, double qty, string toLocation, string tax, string stkLocn, string toLocation2)
         {
-            QueryHandler qh = ConsignmentRow(2, invNo, transDate, dueDate, acctCode, ConsText(transactionReference), title, foreignCur, forexRate, period, year);
-            qh.AddParameter("Nominal", ConsText(stkCode));
-            qh.AddParameter("Stock_Code", ConsText(stkCode2));
+            QueryHandler qh = ConsignmentRow(2, invNo, transDate, dueDate, acctCode, ConsText(reference), details, foreignCur, forexRate, period, year);
+            qh.AddParameter("Nominal", ConsText(nominal));
+            qh.AddParameter("Stock_Code", ConsText(stockCode));
             qh.AddParameter("Stock_Qty", (int)Math.Round(qty), FieldType.Integer);
             qh.AddParameter("TaxCode", tax ?? "");
             qh.AddParameter("Cust_Ref2", string.Format("{0} ({1} > {2})", toLocation, stkLocn, toLocation2));

@@ -434,7 +434,7 @@ namespace Utilities
         /// in the transaction's currency, and the change of the account's balance; allocated in full under alloc_Ref when
         /// _Allocate (an invoice paid as it is entered). Gives the document's Transaction_ID.
         /// </summary>
-        public string FillHeaderInsertHandler(object qhs, bool isInvoice, string txtDocNo, object transactionDate, object transactionDueDate, object accountCode, string txtRef, string txtDescr, object transactionCurrency, object transactionPeriod, object transactionYear, string cboAnalysis, decimal net, object tax, bool _Allocate, object alloc_Ref, bool isFWDTrans, bool isBWDTrans, double @value, string @value2, string @value3, string _SaleType)
+        public string FillHeaderInsertHandler(object qhs, bool isInvoice, string txtDocNo, object transactionDate, object transactionDueDate, object accountCode, string txtRef, string txtDescr, object transactionCurrency, object transactionPeriod, object transactionYear, string cboAnalysis, decimal net, object tax, bool _Allocate, object alloc_Ref, bool isFWDTrans, bool isBWDTrans, double invoiceDiscount, string custRef2, string @value3, string _SaleType)
         {
             List<QueryHandler> list = (List<QueryHandler>)qhs;
             int doc = isInvoice ? DocInvoice : DocCredit;
@@ -449,8 +449,8 @@ namespace Utilities
                 txtRef, txtDescr, currency, rate, SharedRoutines.ToInteger(transactionPeriod), SharedRoutines.ToInteger(transactionYear), cboAnalysis);
             FillAmounts(qh, netFX, taxFX, netLocal, taxLocal);
             qh.AddParameter("Details", txtDescr ?? "", FieldType.Text);
-            qh.AddParameter("INV_Disc", @value, FieldType.Numeric);
-            qh.AddParameter("Cust_Ref2", @value2 ?? "", FieldType.Text);
+            qh.AddParameter("INV_Disc", invoiceDiscount, FieldType.Numeric);
+            qh.AddParameter("Cust_Ref2", custRef2 ?? "", FieldType.Text);
             qh.AddParameter("SaleType", _SaleType ?? "", FieldType.Text);
             qh.AddParameter("IsFWD", isFWDTrans, FieldType.Boolean);
             qh.AddParameter("IsBWD", isBWDTrans, FieldType.Boolean);
@@ -514,52 +514,57 @@ namespace Utilities
 
         /// <summary>
         /// Adds to rows a payment (forRefunds true; a payment adjustment, a refund, when false) of the account: its
-        /// ledger row (allocated in full under <paramref name="@value7"/> when <paramref name="@value6"/>), the change of
-        /// the account's balance and, when <paramref name="@value5"/>, its postings to the nominal ledger in journal
+        /// ledger row (allocated in full under <paramref name="allocRef"/> when <paramref name="allocate"/>), the change of
+        /// the account's balance and, when <paramref name="postToNominal"/>, its postings to the nominal ledger in journal
         /// <paramref name="allocId"/>: the bank, the settlement discount, the bank and other charges, the exchange
         /// difference and the debtors or creditors control. A sales receipt goes to the receipt's destination when
         /// receipts are printed. Gives the payment's Transaction_ID.
         /// </summary>
         /// <param name="transId">The payment's reference.</param>
-        /// <param name="value">Its details.</param>
-        /// <param name="value2">Its analysis code.</param>
+        /// <param name="details">Its details.</param>
+        /// <param name="analysis">Its analysis code.</param>
         /// <param name="fapAccountCode">The bank's nominal code.</param>
-        /// <param name="value3">The code (title or project) of a royalty advance.</param>
-        /// <param name="getPaymentID">Its description.</param>
-        /// <param name="amt">The amount paid; value4 the settlement discount.</param>
-        /// <param name="value8">Whether the allocation is a forward one; value9 and value10 a forward or backward transaction.</param>
-        /// <param name="value11">The payment method; value12 to value15 the bank and other charges A, B and C.</param>
-        /// <param name="amt2">The bank total; value16 the exchange difference.</param>
-        /// <param name="value17">Where a sales receipt goes; value18 what emails it.</param>
-        public string FillPaymentInsertHandler(List<QueryHandler> rows, bool forRefunds, string transId, DateTime transactionDate, string dealerAcctCode, string @value, int period, int year, string @value2, string fapAccountCode, string @value3, string getPaymentID, CurrencyValue amt, CurrencyValue @value4, bool @value5, long allocId, bool @value6, string @value7, bool @value8, bool @value9, bool @value10, string @value11, CurrencyValue @value12, CurrencyValue @value13, CurrencyValue @value14, CurrencyValue @value15, CurrencyValue amt2, CurrencyValue @value16, EventClasses.DocDestinationEventArgs @value17 = default, Action<EventClasses.DocDestinationEventArgs, long, string> @value18 = default)
+        /// <param name="advanceCode">The code (title or project) of a royalty advance.</param>
+        /// <param name="description">Its description.</param>
+        /// <param name="amt">The amount paid.</param>
+        /// <param name="discount">The settlement discount.</param>
+        /// <param name="isForwardAllocation">Whether the allocation is a forward one.</param>
+        /// <param name="isFWDTrans">Whether it is a forward transaction; <paramref name="isBWDTrans"/> a backward one.</param>
+        /// <param name="payMethod">The payment method.</param>
+        /// <param name="bankCharges">The bank charges; <paramref name="otherChargeA"/> to <paramref name="otherChargeC"/> the other charges A, B and C.</param>
+        /// <param name="bankTotal">The bank total.</param>
+        /// <param name="exchangeDifference">The exchange difference.</param>
+        /// <param name="receiptDestination">Where a sales receipt goes.</param>
+        /// <param name="emailReceipt">What emails it.</param>
+        public string FillPaymentInsertHandler(List<QueryHandler> rows, bool forRefunds, string transId, DateTime transactionDate, string dealerAcctCode, string details, int period, int year, string analysis, string fapAccountCode, string advanceCode, string description, CurrencyValue amt, CurrencyValue discount, bool postToNominal, long allocId, bool allocate, string allocRef, bool isForwardAllocation, bool isFWDTrans, bool isBWDTrans, string payMethod, CurrencyValue bankCharges, CurrencyValue otherChargeA, CurrencyValue otherChargeB, CurrencyValue otherChargeC, CurrencyValue bankTotal, CurrencyValue exchangeDifference, EventClasses.DocDestinationEventArgs receiptDestination = default, Action<EventClasses.DocDestinationEventArgs, long, string> emailReceipt = default)
         {
             int doc = forRefunds ? DocPayment : DocAdjustment;
             // Payments reduce what the account owes (or is owed); adjustments add to it.
             int sign = forRefunds ? -1 : 1;
             string currency = amt == null ? SharedRoutines.DefaultCurrency : amt.CurrencyCode;
             decimal amountFX = amt == null ? 0 : amt.ForeignAmount, amount = amt == null ? 0 : amt.LocalAmount;
-            decimal discFX = @value4 == null ? 0 : @value4.ForeignAmount, disc = @value4 == null ? 0 : @value4.LocalAmount;
+            decimal discFX = discount == null ? 0 : discount.ForeignAmount, disc = discount == null ? 0 : discount.LocalAmount;
             double rate = amount != 0 && amountFX != 0 ? (double)(amountFX / amount) : SharedRoutines.getForexRate(currency);
             string id = TransactionId(doc, transId);
 
-            QueryHandler qh = NewRow(doc, TypeDocument, transId, id, transactionDate, transactionDate, dealerAcctCode, "", getPaymentID, currency, rate, period, year, @value2);
+            QueryHandler qh = NewRow(doc, TypeDocument, transId, id, transactionDate, transactionDate, dealerAcctCode, "", description, currency, rate, period, year, analysis);
             qh.AddParameter("FX_Amount", sign * amountFX, FieldType.Numeric);
             qh.AddParameter("FX_PmtDisc", sign * discFX, FieldType.Numeric);
             qh.AddParameter("FX_Total", sign * (amountFX + discFX), FieldType.Numeric);
             qh.AddParameter("Amount", sign * amount, FieldType.Numeric);
             qh.AddParameter("Pmt_Disc", sign * disc, FieldType.Numeric);
             qh.AddParameter("Total", sign * (amount + disc), FieldType.Numeric);
-            qh.AddParameter("Details", @value ?? "", FieldType.Text);
+            qh.AddParameter("Details", details ?? "", FieldType.Text);
             qh.AddParameter("Nominal", fapAccountCode ?? "", FieldType.Text);
-            qh.AddParameter("Stock_Code", @value3 ?? "", FieldType.Text);
-            qh.AddParameter("PayMethod", @value11 ?? "", FieldType.Text);
-            qh.AddParameter("IsFWD", @value9, FieldType.Boolean);
-            qh.AddParameter("IsBWD", @value10, FieldType.Boolean);
-            qh.AddParameter("NC_Posted", @value5, FieldType.Boolean);
-            qh.AddParameter("Journal_Num", @value5 ? allocId : 0, FieldType.Integer);
-            if (@value6)
+            qh.AddParameter("Stock_Code", advanceCode ?? "", FieldType.Text);
+            qh.AddParameter("PayMethod", payMethod ?? "", FieldType.Text);
+            qh.AddParameter("IsFWD", isFWDTrans, FieldType.Boolean);
+            qh.AddParameter("IsBWD", isBWDTrans, FieldType.Boolean);
+            qh.AddParameter("NC_Posted", postToNominal, FieldType.Boolean);
+            qh.AddParameter("Journal_Num", postToNominal ? allocId : 0, FieldType.Integer);
+            if (allocate)
             {
-                FillAllocatedInsert(rows, qh, doc, dealerAcctCode, sign * (amountFX + discFX), sign * (amount + disc), @value7, @value8, transactionDate, @value);
+                FillAllocatedInsert(rows, qh, doc, dealerAcctCode, sign * (amountFX + discFX), sign * (amount + disc), allocRef, isForwardAllocation, transactionDate, details);
             }
             else
             {
@@ -568,15 +573,15 @@ namespace Utilities
             }
             FillBalanceHandlers(rows, dealerAcctCode, sign * (amount + disc), false);
 
-            if (@value5)
+            if (postToNominal)
             {
-                FillPaymentNominalHandlers(rows, allocId, transactionDate, dealerAcctCode, transId, getPaymentID, @value ?? "", @value2 ?? "", period, year, currency, rate,
-                    fapAccountCode, amt, @value4, new[] { @value12, @value13, @value14, @value15 }, amt2, forRefunds);
+                FillPaymentNominalHandlers(rows, allocId, transactionDate, dealerAcctCode, transId, description, details ?? "", analysis ?? "", period, year, currency, rate,
+                    fapAccountCode, amt, discount, new[] { bankCharges, otherChargeA, otherChargeB, otherChargeC }, bankTotal, forRefunds);
             }
 
-            if (forRefunds && CanPrintReceipt && @value17 != null)
+            if (forRefunds && CanPrintReceipt && receiptDestination != null)
             {
-                IssueReceipt(@value17, @value18, SharedRoutines.ToLong(transId), dealerAcctCode);
+                IssueReceipt(receiptDestination, emailReceipt, SharedRoutines.ToLong(transId), dealerAcctCode);
             }
             return id;
         }
@@ -949,22 +954,22 @@ namespace Utilities
         #region Tax summaries
 
         /// <summary>
-        /// The ledger's tax summary. Accrual based (<paramref name="selectedIndex"/> 0): the invoices' and credit notes'
-        /// lines of the periods <paramref name="integerValue"/> of year offset <paramref name="integerValue3"/> (0 this
-        /// year, -1 last year) to <paramref name="integerValue2"/> of year offset <paramref name="integerValue4"/>. Cash
+        /// The ledger's tax summary. Accrual based (<paramref name="summaryType"/> 0): the invoices' and credit notes'
+        /// lines of the periods <paramref name="fromPeriod"/> of year offset <paramref name="fromYearOffset"/> (0 this
+        /// year, -1 last year) to <paramref name="toPeriod"/> of year offset <paramref name="toYearOffset"/>. Cash
         /// based: the share of each document paid (allocated) between the two dates. Only EU accounts (those of the
-        /// countries of the EU VAT territory) with <paramref name="@value"/>, only the others with
-        /// <paramref name="@value2"/>. Tables: the totals by tax code, the EC sales list (with <paramref name="@value4"/>),
-        /// the VAT return's boxes and the transactions themselves ("TX", with <paramref name="@value5"/>).
+        /// countries of the EU VAT territory) with <paramref name="euOnly"/>, only the others with
+        /// <paramref name="nonEUOnly"/>. Tables: the totals by tax code, the EC sales list (with <paramref name="withECSales"/>),
+        /// the VAT return's boxes and the transactions themselves ("TX", with <paramref name="withTransactions"/>).
         /// </summary>
-        public DataSet getTaxSummaries(object selectedIndex, object integerValue, object integerValue2, object integerValue3, object integerValue4, object dateValue, object dateValue2, object @value, object @value2, bool @value3, object @value4, object @value5)
+        public DataSet getTaxSummaries(object summaryType, object fromPeriod, object toPeriod, object fromYearOffset, object toYearOffset, object fromDate, object toDate, object euOnly, object nonEUOnly, bool @value3, object withECSales, object withTransactions)
         {
-            bool cash = SharedRoutines.ToInteger(selectedIndex) == (int)TAX_SUMMARY_TYPE.CashBased;
-            int from = (Year + SharedRoutines.ToInteger(integerValue3)) * 100 + SharedRoutines.ToInteger(integerValue);
-            int to = (Year + SharedRoutines.ToInteger(integerValue4)) * 100 + SharedRoutines.ToInteger(integerValue2);
+            bool cash = SharedRoutines.ToInteger(summaryType) == (int)TAX_SUMMARY_TYPE.CashBased;
+            int from = (Year + SharedRoutines.ToInteger(fromYearOffset)) * 100 + SharedRoutines.ToInteger(fromPeriod);
+            int to = (Year + SharedRoutines.ToInteger(toYearOffset)) * 100 + SharedRoutines.ToInteger(toPeriod);
             string eu = "d.[Country] IN (SELECT tc.[BIC_Code] FROM [Territ_Cntry] tc WHERE tc.[CompanyRecNo] = @p0 AND tc.[Territory] = " +
                 "(SELECT sp.[EU_VAT_Territory] FROM [Sales_Prefers] sp WHERE sp.[CompanyRecNo] = @p0 LIMIT 1))";
-            string filter = SharedRoutines.ToBoolean(@value) ? " AND " + eu : SharedRoutines.ToBoolean(@value2) ? " AND NOT (" + eu + ")" : "";
+            string filter = SharedRoutines.ToBoolean(euOnly) ? " AND " + eu : SharedRoutines.ToBoolean(nonEUOnly) ? " AND NOT (" + eu + ")" : "";
             // Each line with the share of it that counts: all of it (accrual), or the part of its document paid in the dates (cash).
             string lines = "SELECT l.[Date], l.[DOC_Ref], l.[Account], IFNULL(d.[Company], '') AS [Company], IFNULL(d.[VAT_No], '') AS [VAT_No], IFNULL(d.[Country], '') AS [Country], " +
                 "(CASE WHEN " + eu + " THEN 1 ELSE 0 END) AS [IsEU], l.[Details], l.[TaxCode], " +
@@ -975,7 +980,7 @@ namespace Utilities
                         "ON p.[Trans_RecNo] = h.[RecNo] " : "") +
                 "WHERE l.[CompanyRecNo] = @p0 AND l.[Type] = 2 AND l.[DocType] IN (1, 2)" +
                 (cash ? "" : " AND l.[Year] * 100 + l.[Period] >= @p2 AND l.[Year] * 100 + l.[Period] <= @p3") + filter;
-            object[] args = { Company, Source, from, to, SharedRoutines.ToDateTime(dateValue).Date, SharedRoutines.ToDateTime(dateValue2).Date };
+            object[] args = { Company, Source, from, to, SharedRoutines.ToDateTime(fromDate).Date, SharedRoutines.ToDateTime(toDate).Date };
 
             DataSet ds = new DataSet("Tax");
             DataTable summary = SharedRoutines.MainRows("SELECT x.[TaxCode] AS [Tax Code], IFNULL(MAX(t.[Title]), '') AS [Title], IFNULL(MAX(t.[Rate]), 0) AS [Rate], " +
@@ -986,7 +991,7 @@ namespace Utilities
 
             DataTable ec = SharedRoutines.MainRows("SELECT x.[Account], MAX(x.[Company]) AS [Company], MAX(x.[VAT_No]) AS [VAT No], MAX(x.[Country]) AS [Country], " +
                 "CAST(SUM(x.[Net]) AS DECIMAL(18,2)) AS [Net] FROM (" + lines + ") x WHERE x.[IsEU] = 1 AND @p6 GROUP BY x.[Account] ORDER BY x.[Account]",
-                args.Concat(new object[] { ForSalesLedger && SharedRoutines.ToBoolean(@value4) }).ToArray());
+                args.Concat(new object[] { ForSalesLedger && SharedRoutines.ToBoolean(withECSales) }).ToArray());
             ec.TableName = "EC";
             ds.Tables.Add(ec);
 
@@ -1013,7 +1018,7 @@ namespace Utilities
 
             DataTable tx = SharedRoutines.MainRows("SELECT DATE_FORMAT(x.[Date], '%Y-%m-%d') AS [Date], x.[DOC_Ref] AS [Reference], x.[Account], x.[Details], x.[TaxCode] AS [Tax Code], " +
                 "CAST(x.[Net] AS DECIMAL(18,2)) AS [Net], CAST(x.[Tax] AS DECIMAL(18,2)) AS [Tax] FROM (" + lines + ") x WHERE @p6 ORDER BY x.[Date], x.[DOC_Ref]",
-                args.Concat(new object[] { SharedRoutines.ToBoolean(@value5) }).ToArray());
+                args.Concat(new object[] { SharedRoutines.ToBoolean(withTransactions) }).ToArray());
             tx.TableName = "TX";
             ds.Tables.Add(tx);
             return ds;

@@ -365,7 +365,7 @@ namespace Utilities
         /// journal's currency (at rate units to one home unit), its period and year, source, the ledger account it
         /// concerns (entity_code), a memo, and AllocateCR set on the lines of a provision.
         /// </summary>
-        public void FillNomTransInsertHandler(object qhs, long journalNo, string description, object transactionDate, string nominalCode, string analysis, string details, string refNo, object debit, object credit, object Trans_Prd, object Trans_Year, bool AllocateCR, object txn_source, object entity_code, object txn_currency, decimal debit_fx, decimal credit_fx, double rate, string @value3 = default)
+        public void FillNomTransInsertHandler(object qhs, long journalNo, string description, object transactionDate, string nominalCode, string analysis, string details, string refNo, object debit, object credit, object Trans_Prd, object Trans_Year, bool AllocateCR, object txn_source, object entity_code, object txn_currency, decimal debit_fx, decimal credit_fx, double rate, string memo = default)
         {
             QueryHandler h = new QueryHandler("Nom_Trans", QueryType.INSERT);
             h.AddParameter("CompanyRecNo", Company, FieldType.NUMERIC);
@@ -387,7 +387,7 @@ namespace Utilities
             h.AddParameter("FX_Debit", debit_fx, FieldType.NUMERIC);
             h.AddParameter("FX_Credit", credit_fx, FieldType.NUMERIC);
             h.AddParameter("FX_Rate", rate == 0 ? 1 : rate, FieldType.NUMERIC);
-            h.AddParameter("Memo", Text(@value3), FieldType.STRING);
+            h.AddParameter("Memo", Text(memo), FieldType.STRING);
             h.AddParameter("UserID", DatabaseHandlers.USERID, FieldType.STRING);
             h.AddParameter("Posted", DateTime.Now, FieldType.DateTime);
             ((List<QueryHandler>)qhs).Add(h);

@@ -75,7 +75,7 @@ namespace Utilities
         }
 
         /// <summary>Stores the user's own calendar item (new or changed); its reminder interval and unit.</summary>
-        public bool UpdateToDoItem(string newID, object apptStart, object apptEnd, object apptSubject, object apptDescription, object apptLocation, object @value, double @value2, object allDayEvent)
+        public bool UpdateToDoItem(string newID, object apptStart, object apptEnd, object apptSubject, object apptDescription, object apptLocation, object reminderInterval, double reminderType, object allDayEvent)
         {
             if (string.IsNullOrWhiteSpace(newID)) { return false; }
             if (Rows("SELECT 1 FROM [Prod_Tasks] WHERE [CompanyRecNo] = @p0 AND [TaskID] = @p1", Company, newID).Rows.Count == 0)
@@ -85,7 +85,7 @@ namespace Utilities
             }
             return Execute("UPDATE [Prod_Tasks] SET [WorkStart] = @p0, [EndTime] = @p1, [Subject] = @p2, [Description] = @p3, [Location] = @p4, [ReminderInterval] = @p5, " +
                 "[ReminderType] = @p6, [AllDay] = @p7, [Task] = IF([SchedType] = 'TO_DO', @p2, [Task]) WHERE [CompanyRecNo] = @p8 AND [TaskID] = @p9",
-                DateOrNull(apptStart), DateOrNull(apptEnd), Text(apptSubject), Text(apptDescription), Text(apptLocation), SharedRoutines.ToInteger(@value), (int)@value2,
+                DateOrNull(apptStart), DateOrNull(apptEnd), Text(apptSubject), Text(apptDescription), Text(apptLocation), SharedRoutines.ToInteger(reminderInterval), (int)reminderType,
                 SharedRoutines.ToBoolean(allDayEvent), Company, newID) > 0;
         }
 

@@ -285,11 +285,11 @@ namespace Utilities
         }
 
         /// <summary>Records a transition the project took; returns its history id.</summary>
-        public object InsertTransitionHistory(string stock_code, string fromStageId, string toStageId, object transitionId, string @value, string @value2)
+        public object InsertTransitionHistory(string stock_code, string fromStageId, string toStageId, object transitionId, string title, string details)
         {
             Execute("INSERT INTO [Prod_TransitionHistory] ([CompanyRecNo], [StockCode], [FromStageId], [ToStageId], [TransitionID], [Title], [Details], [RunDate], [RunByUser]) " +
-                "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, NOW(), @p7)", Company, stock_code ?? "", fromStageId ?? "", toStageId ?? "", Text(transitionId), @value ?? "",
-                @value2 ?? "", DatabaseHandlers.USERID);
+                "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, NOW(), @p7)", Company, stock_code ?? "", fromStageId ?? "", toStageId ?? "", Text(transitionId), title ?? "",
+                details ?? "", DatabaseHandlers.USERID);
             return SharedRoutines.ToLong(Value("SELECT MAX([HistoryID]) FROM [Prod_TransitionHistory] WHERE [CompanyRecNo] = @p0 AND [StockCode] = @p1", Company, stock_code ?? ""));
         }
 

@@ -37,10 +37,10 @@ namespace Utilities
         /// <summary>
         /// Adds an order line: the quantity of the stock at the unit price less the discount (%), for the cost code and
         /// location, needed by the date. A production order's line adds its value and weight to the totals given; a print
-        /// instruction's (<paramref name="@value4"/>) amounts are totals already and are kept on the line as they are.
+        /// instruction's (<paramref name="isInstruction"/>) amounts are totals already and are kept on the line as they are.
         /// </summary>
-        public void FillDetailHandler(object handlers, object purchOrder, string @value, string vendorAc, string content, string luProduct, string @value2, string @value3, string costCode,
-            object del_Total, object unitCost, double d, object luProduct2, DateTime luToDate, bool @value4, string @value5, ref decimal poAmount, ref decimal depitAmount,
+        public void FillDetailHandler(object handlers, object purchOrder, string location, string vendorAc, string delivAddress, string stockCode, string suppRef, string description, string costCode,
+            object del_Total, object unitCost, double discount, object unitWeight, DateTime dateRequired, bool isInstruction, string comment, ref decimal poAmount, ref decimal depitAmount,
             string luSendTo = default, string luEdition = default, bool luFilms = default, bool luProofs = default, bool luBromide = default, bool luPDF = default, string luProdec = default,
             string row = default, string row2 = default, string row3 = default, string luSpine = default, double luCoverPages = default, object del_PrintKind = default,
             DateTime luArtworkDate = default, bool luTextProofs = default, bool luTextPDFd = default, bool luTextCRC = default, string luISBN = default, double totalPages = default,
@@ -51,30 +51,30 @@ namespace Utilities
         {
             int quantity = SharedRoutines.ToInteger(del_Total);
             decimal price = (decimal)SharedRoutines.ToDouble(unitCost);
-            decimal line = Math.Round(quantity * price * (100 - (decimal)d) / 100, 2);
+            decimal line = Math.Round(quantity * price * (100 - (decimal)discount) / 100, 2);
             // A print instruction gives the unit weight; an order's line (POP_Order) its line's weight already.
-            decimal weight = (decimal)(SharedRoutines.ToDouble(luProduct2) * (@value4 ? quantity : 1));
+            decimal weight = (decimal)(SharedRoutines.ToDouble(unitWeight) * (isInstruction ? quantity : 1));
             QueryHandler q = Insert("Purch_Ord_Detail");
             q.AddParameter("Ord_Ref", SharedRoutines.ToLong(purchOrder), FieldType.Int);
-            q.AddParameter("Location", @value ?? "", FieldType.Text);
+            q.AddParameter("Location", location ?? "", FieldType.Text);
             q.AddParameter("VendorCode", vendorAc ?? "", FieldType.Text);
-            q.AddParameter("Deliv_Address", content ?? "", FieldType.Text);
-            q.AddParameter("StockCode", luProduct ?? "", FieldType.Text);
-            q.AddParameter("Supp_Ref", @value2 ?? "", FieldType.Text);
-            q.AddParameter("Description", @value3 ?? "", FieldType.Text);
-            q.AddParameter("BKTitle", new StockLedger().getStockTitle(luProduct ?? ""), FieldType.Text);
+            q.AddParameter("Deliv_Address", delivAddress ?? "", FieldType.Text);
+            q.AddParameter("StockCode", stockCode ?? "", FieldType.Text);
+            q.AddParameter("Supp_Ref", suppRef ?? "", FieldType.Text);
+            q.AddParameter("Description", description ?? "", FieldType.Text);
+            q.AddParameter("BKTitle", new StockLedger().getStockTitle(stockCode ?? ""), FieldType.Text);
             q.AddParameter("CostCode", costCode ?? "", FieldType.Text);
             q.AddParameter("Quantity", quantity, FieldType.Int);
             q.AddParameter("UnitPrice", price, FieldType.Numeric);
-            q.AddParameter("Discount", d, FieldType.Numeric);
+            q.AddParameter("Discount", discount, FieldType.Numeric);
             q.AddParameter("Weight", weight, FieldType.Numeric);
-            q.AddParameter("Date_Required", DateOrNull(luToDate), FieldType.Date);
-            q.AddParameter("IsInstruction", @value4, FieldType.Boolean);
-            q.AddParameter("Comment", @value5 ?? "", FieldType.Text);
-            q.AddParameter("Line_Amount", @value4 ? poAmount : line, FieldType.Numeric);
-            q.AddParameter("Forex_Amount", @value4 ? depitAmount : line, FieldType.Numeric);
+            q.AddParameter("Date_Required", DateOrNull(dateRequired), FieldType.Date);
+            q.AddParameter("IsInstruction", isInstruction, FieldType.Boolean);
+            q.AddParameter("Comment", comment ?? "", FieldType.Text);
+            q.AddParameter("Line_Amount", isInstruction ? poAmount : line, FieldType.Numeric);
+            q.AddParameter("Forex_Amount", isInstruction ? depitAmount : line, FieldType.Numeric);
             ((List<QueryHandler>)handlers).Add(q);
-            if (!@value4)
+            if (!isInstruction)
             {
                 poAmount += line;
                 depitAmount += weight;

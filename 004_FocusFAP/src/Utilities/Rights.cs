@@ -601,16 +601,16 @@ namespace Utilities
         }
 
         /// <summary>Places an interest (an option when of that type, expiring the days given after its date) in the rights of a title.</summary>
-        public bool InsertRightsInterest(string accountCode, string stkCode, object rightsCode, object language, object territory, string @value, string @value2, object interestType, object dateValue, object integerValue, object @value3, object @value4, object @value5)
+        public bool InsertRightsInterest(string accountCode, string stkCode, object rightsCode, object language, object exclusiveTerritories, string nonExclusiveTerritories, string excludedTerritories, object interestType, object interestDate, object optionDays, object comments, object subAgent, object season)
         {
             string requestId = Guid.NewGuid().ToString();
             if (!CreateRightsRecord(requestId, stkCode, accountCode)) { return false; }
-            DateTime date = SharedRoutines.ToDateTime(dateValue);
+            DateTime date = SharedRoutines.ToDateTime(interestDate);
             bool option = Text(interestType).Equals("Option", StringComparison.OrdinalIgnoreCase);
-            return UpdateDeal(requestId, "RightsCode", Text(rightsCode), FieldType.Text, "Language", Text(language), FieldType.Text, "Exclusive_Tertry", Text(territory), FieldType.Text,
-                "NonExclu_Tertry", @value ?? "", FieldType.Text, "Excluded_Tertry", @value2 ?? "", FieldType.Text, "SUBM_Type", Text(interestType), FieldType.Text,
-                "Interest_Date", date, FieldType.Date, "Option_ExpireDate", option ? (object)date.AddDays(SharedRoutines.ToInteger(integerValue)) : null, FieldType.Date,
-                "Comments", Text(@value3), FieldType.Text, "SubAgent", Text(@value4), FieldType.Text, "Season", Text(@value5), FieldType.Text);
+            return UpdateDeal(requestId, "RightsCode", Text(rightsCode), FieldType.Text, "Language", Text(language), FieldType.Text, "Exclusive_Tertry", Text(exclusiveTerritories), FieldType.Text,
+                "NonExclu_Tertry", nonExclusiveTerritories ?? "", FieldType.Text, "Excluded_Tertry", excludedTerritories ?? "", FieldType.Text, "SUBM_Type", Text(interestType), FieldType.Text,
+                "Interest_Date", date, FieldType.Date, "Option_ExpireDate", option ? (object)date.AddDays(SharedRoutines.ToInteger(optionDays)) : null, FieldType.Date,
+                "Comments", Text(comments), FieldType.Text, "SubAgent", Text(subAgent), FieldType.Text, "Season", Text(season), FieldType.Text);
         }
 
         public bool UpdateInterestGeneral(string requestId, DateTime interestDate, string interestType, DateTime optionExpiryDate, string rightsCode, string language, string season, string @value, string exclusive, string nonExclusive, string excluding, bool useRevised, string exclusiveRevised, string nonExclusiveRevised, string excludingRevised, bool dontNotifyMyOption, bool dontNotifyOtherOption, bool dontNotifyMyContract, string subAgent)

@@ -25,13 +25,13 @@ namespace Utilities
         /// reference, {7} the company, {8} the invoice number, {9} the despatch date, {10} the customer's reference, {11}
         /// the tracking number. A template with any other placeholder throws.
         /// </summary>
-        public string ResolveTrackStatus(string txtStatus_ORD, double @value, DateTime today, double @value2, DateTime today2, string @value3, object today3, string @value4, string @value5, string @value6)
+        public string ResolveTrackStatus(string template, double orderNo, DateTime orderDate, double invoiceNo, DateTime invoiceDate, string despatchRef, object despatchDate, string customerName, string customerRef, string trackingNo)
         {
             CultureInfo c = CultureInfo.CurrentCulture;
-            string despatched = today3 is DateTime ? ((DateTime)today3).ToString("d", c) : Convert.ToString(today3, c) ?? "";
-            return string.Format(c, txtStatus_ORD ?? "", DateTime.Today.ToString("d", c), @value.ToString("0", c), @value4 ?? "", today.ToString("d", c),
-                (@value2 > 0 ? @value2 : @value).ToString("0", c), today2.ToString("d", c), @value3 ?? "", SharedRoutines.CompanyName, @value2.ToString("0", c),
-                despatched, @value5 ?? "", @value6 ?? "");
+            string despatched = despatchDate is DateTime ? ((DateTime)despatchDate).ToString("d", c) : Convert.ToString(despatchDate, c) ?? "";
+            return string.Format(c, template ?? "", DateTime.Today.ToString("d", c), orderNo.ToString("0", c), customerName ?? "", orderDate.ToString("d", c),
+                (invoiceNo > 0 ? invoiceNo : orderNo).ToString("0", c), invoiceDate.ToString("d", c), despatchRef ?? "", SharedRoutines.CompanyName, invoiceNo.ToString("0", c),
+                despatched, customerRef ?? "", trackingNo ?? "");
         }
 
         #endregion

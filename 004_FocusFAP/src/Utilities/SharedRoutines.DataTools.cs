@@ -119,11 +119,11 @@ namespace Utilities
         /// the key in the table are replaced by one a value of the list; null is returned. Otherwise the first argument
         /// is a list separated by the second: one row a value (column Value), blanks left out.
         /// </summary>
-        public static DataSet ExplodeValues(string srcTable, string @value, string selCode = default, string @value2 = default, object epTerr = default)
+        public static DataSet ExplodeValues(string srcTable, string keyField, string key = default, string valueField = default, object list = default)
         {
-            string[] parts = (@value2 == null ? srcTable : Convert.ToString(epTerr)).Split(new[] { @value2 == null ? (@value ?? ",") : "," }, StringSplitOptions.RemoveEmptyEntries)
+            string[] parts = (valueField == null ? srcTable : Convert.ToString(list)).Split(new[] { valueField == null ? (keyField ?? ",") : "," }, StringSplitOptions.RemoveEmptyEntries)
                 .Select(p => p.Trim()).Where(p => p.Length > 0).ToArray();
-            if (@value2 == null)
+            if (valueField == null)
             {
                 DataSet ds = new DataSet();
                 DataTable table = ds.Tables.Add("Values");
@@ -131,10 +131,10 @@ namespace Utilities
                 foreach (string part in parts) { table.Rows.Add(part); }
                 return ds;
             }
-            MainExecute("DELETE FROM [" + srcTable + "] WHERE [CompanyRecNo] = @p0 AND [" + @value + "] = @p1", Company, selCode ?? "");
+            MainExecute("DELETE FROM [" + srcTable + "] WHERE [CompanyRecNo] = @p0 AND [" + keyField + "] = @p1", Company, key ?? "");
             foreach (string part in parts)
             {
-                MainExecute("INSERT INTO [" + srcTable + "] ([CompanyRecNo], [" + @value + "], [" + @value2 + "]) VALUES (@p0, @p1, @p2)", Company, selCode ?? "", part);
+                MainExecute("INSERT INTO [" + srcTable + "] ([CompanyRecNo], [" + keyField + "], [" + valueField + "]) VALUES (@p0, @p1, @p2)", Company, key ?? "", part);
             }
             return null;
         }

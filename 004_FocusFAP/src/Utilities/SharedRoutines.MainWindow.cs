@@ -258,22 +258,22 @@ namespace Utilities
                 "ORDER BY [DateCreated] DESC LIMIT @p2", Company, DatabaseHandlers.USERID, Math.Max(maxRecent, 0)));
         }
 
-        /// <summary>Makes the record the latest one the user opened in the window titled <paramref name="value"/>.</summary>
-        public static bool InsertRecentCode(string @value, string stockCode, string title)
+        /// <summary>Makes the record the latest one the user opened in the window titled <paramref name="winTitle"/>.</summary>
+        public static bool InsertRecentCode(string winTitle, string accountCode, string title)
         {
             MainExecute("DELETE FROM [RecentCodes] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1 AND [WinTitle] = @p2 AND [AccountCode] = @p3",
-                Company, DatabaseHandlers.USERID, @value ?? "", stockCode ?? "");
+                Company, DatabaseHandlers.USERID, winTitle ?? "", accountCode ?? "");
             return MainExecute("INSERT INTO [RecentCodes] ([CompanyRecNo], [UserID], [WinTitle], [AccountCode], [AccountTitle], [DateCreated]) VALUES (@p0, @p1, @p2, @p3, @p4, NOW(6))",
-                Company, DatabaseHandlers.USERID, @value ?? "", stockCode ?? "", title ?? "") > 0;
+                Company, DatabaseHandlers.USERID, winTitle ?? "", accountCode ?? "", title ?? "") > 0;
         }
 
         /// <summary>The records latest opened in the window, newest first (AccountCode, AccountTitle), those the filter keeps.</summary>
-        public static DataSet getRecentList(string @value, int @value2, Func<string, bool> @value3 = null)
+        public static DataSet getRecentList(string winTitle, int count, Func<string, bool> keep = null)
         {
             DataTable t = MainRows("SELECT [AccountCode], [AccountTitle], [DateCreated] FROM [RecentCodes] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1 " +
-                "AND [WinTitle] = @p2 ORDER BY [DateCreated] DESC", Company, DatabaseHandlers.USERID, @value ?? "");
+                "AND [WinTitle] = @p2 ORDER BY [DateCreated] DESC", Company, DatabaseHandlers.USERID, winTitle ?? "");
             DataTable kept = t.Clone();
-            foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => @value3 == null || @value3(Text(r["AccountCode"]))).Take(Math.Max(@value2, 0)))
+            foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => keep == null || keep(Text(r["AccountCode"]))).Take(Math.Max(count, 0)))
             {
                 kept.ImportRow(r);
             }
@@ -459,9 +459,9 @@ namespace Utilities
         }
 
         /// <summary>Asks (or stops asking) the user to join the chat in the forum; the product police passes it on.</summary>
-        public static bool SetNotifyToChat(string @value, object forum_ID, bool @value2)
+        public static bool SetNotifyToChat(string user, object forum_ID, bool notify)
         {
-            return SetChatFlag(@value, forum_ID, "NotifyChat", @value2);
+            return SetChatFlag(user, forum_ID, "NotifyChat", notify);
         }
 
         public static bool SetStartedChat(string uSERID, object forum_ID, bool @value)

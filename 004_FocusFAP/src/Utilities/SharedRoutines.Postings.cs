@@ -106,15 +106,15 @@ namespace Utilities
         }
 
         /// <summary>
-        /// The tax on <paramref name="value"/> units of <paramref name="columnValue"/> less <paramref name="value2"/>
-        /// per cent discount, at the rate of the tax code, to two places; with <paramref name="value3"/> the amount
+        /// The tax on <paramref name="quantity"/> units of <paramref name="price"/> less <paramref name="discountRate"/>
+        /// per cent discount, at the rate of the tax code, to two places; with <paramref name="taxInclusive"/> the amount
         /// already holds the tax. An unknown code gives 0.
         /// </summary>
-        public static decimal CalculateTax(string _TAX_INDEX, object @value, object columnValue, object @value2, string stockCode, string acctCode, bool @value3 = default)
+        public static decimal CalculateTax(string _TAX_INDEX, object quantity, object price, object discountRate, string stockCode, string acctCode, bool taxInclusive = default)
         {
             decimal rate = ToDecimal(MainValue("SELECT [Rate] FROM [Taxes] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1", Company, _TAX_INDEX ?? ""));
-            decimal amount = ToDecimal(@value) * ToDecimal(columnValue) * (1 - ToDecimal(@value2) / 100);
-            return Round(@value3 ? amount - amount / (1 + rate / 100) : amount * rate / 100, 2);
+            decimal amount = ToDecimal(quantity) * ToDecimal(price) * (1 - ToDecimal(discountRate) / 100);
+            return Round(taxInclusive ? amount - amount / (1 + rate / 100) : amount * rate / 100, 2);
         }
 
         #endregion

@@ -33,12 +33,12 @@ namespace Utilities
         /// Exports the documents (all in one file) to a PDF file in the sales spool folder named by the prefix and the first
         /// number; gives its path ("" when nothing was exported).
         /// </summary>
-        public static string ExportDocuments(object purchOrder, object proformaInvoice, string @value)
+        public static string ExportDocuments(object documentNumbers, object documentType, string filePrefix)
         {
-            string[] numbers = ((System.Collections.IEnumerable)purchOrder).Cast<object>().Select(Text).ToArray();
+            string[] numbers = ((System.Collections.IEnumerable)documentNumbers).Cast<object>().Select(Text).ToArray();
             if (numbers.Length == 0) { return ""; }
-            string file = Path.Combine(SalesSpoolPath, string.Format("{0}{1}.pdf", @value ?? "", string.Join("_", numbers.Take(3))));
-            DocumentViewer viewer = new DocumentViewer { DocumentType = (DocumentTypes)proformaInvoice, DocumentNumbers = numbers };
+            string file = Path.Combine(SalesSpoolPath, string.Format("{0}{1}.pdf", filePrefix ?? "", string.Join("_", numbers.Take(3))));
+            DocumentViewer viewer = new DocumentViewer { DocumentType = (DocumentTypes)documentType, DocumentNumbers = numbers };
             viewer.ExportToPDF(file, "");
             return File.Exists(file) ? file : "";
         }

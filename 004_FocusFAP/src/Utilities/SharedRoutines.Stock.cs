@@ -101,9 +101,9 @@ namespace Utilities
         #region Sums
 
         /// <summary>The value of the quantity at the price less the discount percent, to 2 places (the flag is not used).</summary>
-        public static decimal CalculateGross(object numCopies, object taxableAmount, object @value, bool @value2 = default)
+        public static decimal CalculateGross(object quantity, object price, object discountRate, bool @value2 = default)
         {
-            return Math.Round(ToDecimal(numCopies) * ToDecimal(taxableAmount) * (1 - ToDecimal(@value) / 100), 2, MidpointRounding.AwayFromZero);
+            return Math.Round(ToDecimal(quantity) * ToDecimal(price) * (1 - ToDecimal(discountRate) / 100), 2, MidpointRounding.AwayFromZero);
         }
 
         /// <summary>The line's value with its tax: the gross (less the discount percent) and the tax of the tax code on it (with the flag the price already holds the tax: the gross).</summary>
@@ -162,15 +162,15 @@ namespace Utilities
         /// starting with the prefix) and mailed through the company's mail server (OtherPrefers.Mail_*), the document type's
         /// email text as the body. False, with a prompt, when the file could not be made or the mail could not be sent.
         /// </summary>
-        public static bool EmailDocuments(string[] refs, DocumentTypes cRNOTE, string strEmailAddress, string @value, string @value2)
+        public static bool EmailDocuments(string[] refs, DocumentTypes documentType, string emailAddress, string subject, string filePrefix)
         {
-            string file = ExportDocuments(refs, cRNOTE, @value2 ?? "");
+            string file = ExportDocuments(refs, documentType, filePrefix ?? "");
             if (string.IsNullOrWhiteSpace(file) || !File.Exists(file))
             {
                 ErrorLogger.Prompt("Failed to build report file.");
                 return false;
             }
-            string body = getDocumentEmailBody(cRNOTE);
+            string body = getDocumentEmailBody(documentType);
             DataTable mail = MainRows("SELECT * FROM [OtherPrefers] WHERE [CompanyRecNo] = @p0 LIMIT 1", DatabaseHandlers.CompanyCode);
             if (mail.Rows.Count == 0 || Text(mail.Rows[0]["Mail_Server"]) == "")
             {
@@ -181,7 +181,7 @@ namespace Utilities
             try
             {
                 using (System.Net.Mail.SmtpClient client = new System.Net.Mail.SmtpClient(Text(m["Mail_Server"]), ToInteger(m["Mail_OutPort"]) > 0 ? ToInteger(m["Mail_OutPort"]) : 25))
-                using (System.Net.Mail.MailMessage message = new System.Net.Mail.MailMessage(Text(m["Mail_Sender"]), Text(strEmailAddress), @value ?? "", string.IsNullOrWhiteSpace(body) ? "Please see attached file." : body))
+                using (System.Net.Mail.MailMessage message = new System.Net.Mail.MailMessage(Text(m["Mail_Sender"]), Text(emailAddress), subject ?? "", string.IsNullOrWhiteSpace(body) ? "Please see attached file." : body))
                 {
                     if (ToBoolean(m["Mail_Authenticate"])) { client.Credentials = new System.Net.NetworkCredential(Text(m["Mail_UserName"]), Text(m["Mail_Password"])); }
                     client.EnableSsl = Text(m["Mail_Security"]).IndexOf("SSL", StringComparison.OrdinalIgnoreCase) >= 0 || Text(m["Mail_Security"]).IndexOf("TLS", StringComparison.OrdinalIgnoreCase) >= 0;

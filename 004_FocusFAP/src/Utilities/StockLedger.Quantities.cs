@@ -134,18 +134,18 @@ namespace Utilities
         /// SalesOrder for a sale: out of it) of one line. False, with _STOCKERRORS, for an unknown stock code, a blank location, or an issue of more than
         /// the location holds.
         /// </summary>
-        public bool PostStockTrans(List<QueryHandler> qhs, STK_TRANSTYPE stkTranType, object transactionDate, string stkCode, double qty, decimal price, decimal taxAmt, string @value, object accountCode, object transactionReference, string details, string taxCode, string stkLocation, decimal grossValue, double @value2)
+        public bool PostStockTrans(List<QueryHandler> qhs, STK_TRANSTYPE stkTranType, object transactionDate, string stkCode, double qty, decimal price, decimal taxAmt, string docNo, object accountCode, object transactionReference, string details, string taxCode, string stkLocation, decimal grossValue, double @value2)
         {
             int quantity = (int)Math.Round(qty);
             bool outward = stkTranType == STK_TRANSTYPE.STKTRANSTYPE_OUT || stkTranType == STK_TRANSTYPE.SalesOrder;
             if (!CanMove(stkCode, stkLocation, outward ? quantity : 0)) { return false; }
             if (IsNonStock(stkCode))
             {
-                qhs.Add(MovementRow(stkTranType, transactionDate, stkCode, stkLocation, outward ? -quantity : quantity, price, taxCode, taxAmt, grossValue, accountCode, transactionReference, details, @value, 0));
+                qhs.Add(MovementRow(stkTranType, transactionDate, stkCode, stkLocation, outward ? -quantity : quantity, price, taxCode, taxAmt, grossValue, accountCode, transactionReference, details, docNo, 0));
                 return true;
             }
             FillMovement(qhs, stkTranType, transactionDate, stkCode, stkLocation, outward ? -quantity : quantity, price, taxCode, taxAmt, grossValue,
-                accountCode, transactionReference, details, @value, 0);
+                accountCode, transactionReference, details, docNo, 0);
             return true;
         }
 
