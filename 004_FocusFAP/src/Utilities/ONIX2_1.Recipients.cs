@@ -60,17 +60,17 @@ namespace Utilities
         }
 
         /// <summary>Saves the recipient's settings (see the recipient section).</summary>
-        public bool UpdateRecipient(object accountCode, object cboFolder, string file_Prefix, string file_Extension, bool file_Sequential, bool file_JulianDated, bool file_CalendarDated, object integerValue, object integerValue2, object txtDate, object integerValue3, object ftpAddress, object ftpFolder, object ftpUserName, object ftpPassword, bool @value, bool @value2, bool @value3, string cboEncode, object @value4, object booleanValue, object integerValue4, object booleanValue2, object txtEmailBody, bool file_OrdinalDated)
+        public bool UpdateRecipient(object accountCode, object folder, string file_Prefix, string file_Extension, bool file_Sequential, bool file_JulianDated, bool file_CalendarDated, object fileSeqNo, object repeatNo, object fileDate, object tagStyle, object ftpAddress, object ftpFolder, object ftpUserName, object ftpPassword, bool zipFile, bool copyToFolder, bool noHeader, string isoSetName, object onixLive, object substituteAccents, object transmissionMethod, object leaveFile, object emailBody, bool file_OrdinalDated)
         {
             return SharedRoutines.MainExecute("UPDATE [ONIX_Recipients] SET [Folder] = @p2, [FilePefix] = @p3, [FileSuffix] = @p4, [PadSeqNo] = @p5, [UseJulianDate] = @p6, [UseCalendar] = @p7, " +
                 "[FileSeqNo] = @p8, [RepeatNo] = @p9, [FileDate] = @p10, [TagStyle] = @p11, [ftpAddress] = @p12, [ftpFolder] = @p13, [ftpUserID] = @p14, [ftpPassword] = @p15, " +
                 "[ZipFile] = @p16, [CopyToFolder] = @p17, [NoHeader] = @p18, [ISO_Set_Name] = @p19, [Onix_Live] = @p20, [SubstituteAccents] = @p21, [TransmissionMethod] = @p22, " +
                 "[LeaveFile] = @p23, [EmailBody] = @p24, [UseOrdinal] = @p25 WHERE [CompanyRecNo] = @p0 AND [AcctCode] = @p1",
-                OnixCompany, Convert.ToString(accountCode) ?? "", Convert.ToString(cboFolder) ?? "", file_Prefix ?? "", file_Extension ?? "", file_Sequential, file_JulianDated, file_CalendarDated,
-                SharedRoutines.ToInteger(integerValue), SharedRoutines.ToInteger(integerValue2), Convert.ToString(txtDate) ?? "", SharedRoutines.ToInteger(integerValue3),
-                Convert.ToString(ftpAddress) ?? "", Convert.ToString(ftpFolder) ?? "", Convert.ToString(ftpUserName) ?? "", Convert.ToString(ftpPassword) ?? "", @value, @value2, @value3,
-                cboEncode ?? "", SharedRoutines.ToBoolean(@value4), SharedRoutines.ToBoolean(booleanValue), SharedRoutines.ToInteger(integerValue4), SharedRoutines.ToBoolean(booleanValue2),
-                Convert.ToString(txtEmailBody) ?? "", file_OrdinalDated) > 0;
+                OnixCompany, Convert.ToString(accountCode) ?? "", Convert.ToString(folder) ?? "", file_Prefix ?? "", file_Extension ?? "", file_Sequential, file_JulianDated, file_CalendarDated,
+                SharedRoutines.ToInteger(fileSeqNo), SharedRoutines.ToInteger(repeatNo), Convert.ToString(fileDate) ?? "", SharedRoutines.ToInteger(tagStyle),
+                Convert.ToString(ftpAddress) ?? "", Convert.ToString(ftpFolder) ?? "", Convert.ToString(ftpUserName) ?? "", Convert.ToString(ftpPassword) ?? "", zipFile, copyToFolder, noHeader,
+                isoSetName ?? "", SharedRoutines.ToBoolean(onixLive), SharedRoutines.ToBoolean(substituteAccents), SharedRoutines.ToInteger(transmissionMethod), SharedRoutines.ToBoolean(leaveFile),
+                Convert.ToString(emailBody) ?? "", file_OrdinalDated) > 0;
         }
 
         /// <summary>Sets the recipient's tag style: 0 short tags, 1 long reference names.</summary>

@@ -26,7 +26,7 @@ namespace Utilities
         /// project's title, contributors and publishing details, linked to the project (its starter form when it is the
         /// first), as one transaction; false when the code is taken or the database refused.
         /// </summary>
-        public bool CreateProductForm(DataRow row, string mskCode, object integerValue, object @value, bool @value2)
+        public bool CreateProductForm(DataRow row, string mskCode, object coverType, object @value, bool @value2)
         {
             string code = (mskCode ?? "").Trim();
             if (row == null || code == "" || new StockLedger().CodeExists(code)) { return false; }
@@ -43,7 +43,7 @@ namespace Utilities
                 object v = row[field];
                 stock.AddParameter(field, v, v is DateTime ? FieldType.DateTime : v is bool ? FieldType.Boolean : v is string ? FieldType.Text : FieldType.Numeric);
             }
-            stock.AddParameter("CoverType", SharedRoutines.ToInteger(integerValue), FieldType.Numeric);
+            stock.AddParameter("CoverType", SharedRoutines.ToInteger(coverType), FieldType.Numeric);
             stock.AddParameter("ProdFormLink", project);
             stock.AddParameter("DateCreated", DateTime.Today, FieldType.Date);
             stock.AddParameter("CreatedBy", DatabaseHandlers.USERID);

@@ -154,24 +154,24 @@ namespace Utilities
         }
 
         /// <summary>Creates the stock record with its title, form, series, subject, seven prices, ISBNs and non-stock flag.</summary>
-        public bool InsertNewAccount(string mskCode, string txtTitle, string txtSubTitle, object cboForm, string @value, object cboSeries, object cboSubject, object prices, object prices2, object prices3, object prices4, object prices5, object prices6, object prices7, object txtISBN13, object txtISBN10, object booleanValue, object @value2)
+        public bool InsertNewAccount(string mskCode, string title, string subTitle, object coverType, string @value, object series, object subject, object sellPrice0, object sellPrice1, object sellPrice2, object sellPrice3, object sellPrice4, object sellPrice5, object sellPrice6, object isbn13, object isbn10, object isNonStock, object @value2)
         {
             QueryHandler qh = new QueryHandler("Stock_Rec", QueryType.Insert);
             qh.AddParameter("CompanyRecNo", StkCompany, FieldType.Integer);
             qh.AddParameter("Code", StkText(mskCode));
-            qh.AddParameter("BKTitle", txtTitle ?? "");
-            qh.AddParameter("SubTitle", txtSubTitle ?? "");
-            qh.AddParameter("CoverType", SharedRoutines.ToDouble(cboForm), FieldType.Numeric);
-            qh.AddParameter("Series_Title", StkText(cboSeries));
-            qh.AddParameter("Subject", StkText(cboSubject));
-            object[] sell = { prices, prices2, prices3, prices4, prices5, prices6, prices7 };
+            qh.AddParameter("BKTitle", title ?? "");
+            qh.AddParameter("SubTitle", subTitle ?? "");
+            qh.AddParameter("CoverType", SharedRoutines.ToDouble(coverType), FieldType.Numeric);
+            qh.AddParameter("Series_Title", StkText(series));
+            qh.AddParameter("Subject", StkText(subject));
+            object[] sell = { sellPrice0, sellPrice1, sellPrice2, sellPrice3, sellPrice4, sellPrice5, sellPrice6 };
             for (int i = 0; i < sell.Length; i++)
             {
                 qh.AddParameter("Sell_Price" + i.ToString(CultureInfo.InvariantCulture), SharedRoutines.ToDecimal(sell[i]), FieldType.Numeric);
             }
-            qh.AddParameter("ISBN", StkText(txtISBN13));
-            qh.AddParameter("ISBN_10", StkText(txtISBN10));
-            qh.AddParameter("IsNonStock", SharedRoutines.ToBoolean(booleanValue), FieldType.Boolean);
+            qh.AddParameter("ISBN", StkText(isbn13));
+            qh.AddParameter("ISBN_10", StkText(isbn10));
+            qh.AddParameter("IsNonStock", SharedRoutines.ToBoolean(isNonStock), FieldType.Boolean);
             qh.AddParameter("DateCreated", DateTime.Today, FieldType.Date);
             qh.AddParameter("CreatedBy", DatabaseHandlers.USERID);
             qh.AddParameter("DateUpdated", DateTime.Today, FieldType.Date);
