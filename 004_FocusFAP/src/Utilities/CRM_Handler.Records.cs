@@ -295,14 +295,14 @@ namespace Utilities
         }
 
         /// <summary>Adds an action to a record's history, with its files.</summary>
-        public bool InsertHistoryAction(object txtDetails, object cboBY, object dateValue, object parentID, object parentType, object parentTitle, object cboType, object attachedFiles)
+        public bool InsertHistoryAction(object txtDetails, object cboBY, object actionDate, object parentID, object parentType, object parentTitle, object cboType, object attachedFiles)
         {
-            return SaveHistoryAction(Guid.NewGuid().ToString(), true, txtDetails, cboBY, dateValue, parentID, parentType, parentTitle, cboType, attachedFiles);
+            return SaveHistoryAction(Guid.NewGuid().ToString(), true, txtDetails, cboBY, actionDate, parentID, parentType, parentTitle, cboType, attachedFiles);
         }
 
-        public bool UpdateHistoryAction(object recordID, object txtDetails, object cboBY, object dateValue, object parentID, object parentType, object parentTitle, object cboType, object attachedFiles)
+        public bool UpdateHistoryAction(object recordID, object txtDetails, object cboBY, object actionDate, object parentID, object parentType, object parentTitle, object cboType, object attachedFiles)
         {
-            return SaveHistoryAction(Text(recordID), false, txtDetails, cboBY, dateValue, parentID, parentType, parentTitle, cboType, attachedFiles);
+            return SaveHistoryAction(Text(recordID), false, txtDetails, cboBY, actionDate, parentID, parentType, parentTitle, cboType, attachedFiles);
         }
 
         private bool SaveHistoryAction(string id, bool isNew, object details, object by, object date, object parentID, object parentType, object parentTitle, object type, object files)

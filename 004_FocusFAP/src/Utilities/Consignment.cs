@@ -116,7 +116,7 @@ namespace Utilities
         /// one transaction. Gives the credit note's and the invoice's numbers ("0" for a document not raised), or null when
         /// nothing could be posted (with the reasons through ProcessAlert).
         /// </summary>
-        public List<string> ImportConsignment(DataSet data, string txtCode, string cboLocation, bool booleanValue, string cboTaxCode)
+        public List<string> ImportConsignment(DataSet data, string txtCode, string cboLocation, bool addBack, string cboTaxCode)
         {
             List<DataRow> rows = data == null ? new List<DataRow>() : data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).ToList();
             List<DataRow> sold = rows.Where(r => SharedRoutines.ToInteger(r["QUANTITY"]) > 0).ToList();
@@ -141,7 +141,7 @@ namespace Utilities
             long creditNo = returned.Count == 0 ? 0 : SharedRoutines.getNextReference(ReferenceTypes.SalesCredit, true);
             long invoiceNo = sold.Count == 0 ? 0 : SharedRoutines.getNextReference(ReferenceTypes.INVOICES, true);
             DateTime date = ACCOUNT.TransactionDate;
-            if (returned.Count > 0) { FillDocument(qhs, CreditDoc, creditNo, returned, txtCode, cboLocation, booleanValue, cboTaxCode, date); }
+            if (returned.Count > 0) { FillDocument(qhs, CreditDoc, creditNo, returned, txtCode, cboLocation, addBack, cboTaxCode, date); }
             if (sold.Count > 0) { FillDocument(qhs, InvoiceDoc, invoiceNo, sold, txtCode, cboLocation, true, cboTaxCode, date); }
             bool done = ACCOUNT.DATABASE.ExecuteTransaction(qhs);
             ProcessEnd?.Invoke(this, EventArgs.Empty);

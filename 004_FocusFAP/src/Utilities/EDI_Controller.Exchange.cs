@@ -265,9 +265,9 @@ namespace Utilities
         }
 
         /// <summary>Writes again the partner's file of that generation number (its documents as kept), as a new outbox message.</summary>
-        public void ReCreateOutput(string acctCode, object integerValue, EDISectionTypes tag)
+        public void ReCreateOutput(string acctCode, object generationNo, EDISectionTypes tag)
         {
-            int fgn = SharedRoutines.ToInteger(integerValue);
+            int fgn = SharedRoutines.ToInteger(generationNo);
             object file = SharedRoutines.MainValue("SELECT [FileName] FROM [eCommerce_Messages] WHERE [CompanyRecNo] = @p0 AND [Controller] = 'EDI' AND [Partner] = @p1 AND [SectionName] = @p2 " +
                 "AND [FGN] = @p3 ORDER BY [RecNo] DESC LIMIT 1", Company, acctCode ?? "", SectionName(tag), fgn);
             if (file == null)

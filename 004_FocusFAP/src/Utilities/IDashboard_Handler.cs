@@ -12,7 +12,7 @@ namespace Utilities
         bool DeleteDashboard(string sCodeName);
         bool DeleteUserGadget(object gadget_ID);
         DataSet GetRecordset(object queryString);
-        bool InsertDashboard(string _dashBoardID, object txtName, object booleanValue, object booleanValue2, object defaultDashboardLayout);
+        bool InsertDashboard(string _dashBoardID, object txtName, object allowAccess, object allowUpdate, object defaultDashboardLayout);
         bool IsGadgetTestSuccess(object gadget_Table, object gadget_IdField, object gadget_TitleField, object gadget_OtherField, object gadget_Filter);
         string LastDashboardKeyName { get; }
         bool SaveDashboardLayout(string sCodeName, object valueSettings);

@@ -134,10 +134,10 @@ namespace Utilities
         }
 
         /// <summary>Changes the job transaction's document, details, quantity and amount; false when it is not found.</summary>
-        public bool UpdateJobTrans(object _recID, object txtRefNo, object txtDescr, object integerValue, object numericValue)
+        public bool UpdateJobTrans(object _recID, object txtRefNo, object txtDescr, object quantity, object amount)
         {
             return SharedRoutines.MainExecute("UPDATE [Job_Trans] SET [Doc_No] = @p0, [Details] = @p1, [Qty] = @p2, [Amount] = @p3 WHERE [RecNo] = @p4 AND [CompanyRecNo] = @p5",
-                JobText(txtRefNo), JobText(txtDescr), SharedRoutines.ToInteger(integerValue), SharedRoutines.ToDecimal(numericValue), SharedRoutines.ToLong(_recID), JobCompany) > 0;
+                JobText(txtRefNo), JobText(txtDescr), SharedRoutines.ToInteger(quantity), SharedRoutines.ToDecimal(amount), SharedRoutines.ToLong(_recID), JobCompany) > 0;
         }
 
         #endregion

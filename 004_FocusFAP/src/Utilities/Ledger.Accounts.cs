@@ -269,9 +269,9 @@ namespace Utilities
         /// Creates the account: its Dealers record of this ledger (category, type, name and address) and, for a category
         /// with a ledger account (below Contacts), its DealerAccts row, in one transaction.
         /// </summary>
-        public bool InsertNewAccount(string mskCode, string txtCompany, object integerValue, string cboTypeCode, string cboTitle, string txtLast, string txtOther, string address1, string address2, string address3, string address4, string address5, string txtPost, string cboCountry, bool forRights = default)
+        public bool InsertNewAccount(string mskCode, string txtCompany, object categoryCode, string cboTypeCode, string cboTitle, string txtLast, string txtOther, string address1, string address2, string address3, string address4, string address5, string txtPost, string cboCountry, bool forRights = default)
         {
-            int category = SharedRoutines.ToInteger(integerValue);
+            int category = SharedRoutines.ToInteger(categoryCode);
             QueryHandler dealer = new QueryHandler("Dealers", QueryType.Insert);
             dealer.AddParameter("CompanyRecNo", Company, FieldType.Integer);
             dealer.AddParameter("Code", mskCode, FieldType.Text);

@@ -111,10 +111,10 @@ namespace Utilities
         }
 
         /// <summary>The first and last days of a period of a financial year.</summary>
-        public void getPeriodBoundaryDates(object integerValue, object integerValue2, ref DateTime sd, ref DateTime ed)
+        public void getPeriodBoundaryDates(object periodNo, object year, ref DateTime sd, ref DateTime ed)
         {
-            int period = Math.Min(Math.Max(SharedRoutines.ToInteger(integerValue), 1), 12);
-            sd = new DateTime(SharedRoutines.ToInteger(integerValue2), StartMonth, 1).AddMonths(period - 1);
+            int period = Math.Min(Math.Max(SharedRoutines.ToInteger(periodNo), 1), 12);
+            sd = new DateTime(SharedRoutines.ToInteger(year), StartMonth, 1).AddMonths(period - 1);
             ed = sd.AddMonths(1).AddDays(-1);
         }
 

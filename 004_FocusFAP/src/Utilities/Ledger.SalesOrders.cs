@@ -18,11 +18,11 @@ namespace Utilities
         /// Whether an order of the amount takes the account over its credit limit: the limit of its sponsor when it has
         /// one (0 for none) is not above its balance and the amount.
         /// </summary>
-        public bool IsCreditLimited(string txtCode, object numericValue)
+        public bool IsCreditLimited(string txtCode, object orderValue)
         {
             string sponsor = getDealerSponsor(txtCode).Trim();
             decimal limit = getDealerCredLimit(sponsor == "" ? txtCode : sponsor);
-            return limit != 0 && limit <= SharedRoutines.ToDecimal(numericValue) + getDealerBalance(txtCode);
+            return limit != 0 && limit <= SharedRoutines.ToDecimal(orderValue) + getDealerBalance(txtCode);
         }
 
         /// <summary>Whether the account's orders carry no postage.</summary>

@@ -46,9 +46,9 @@ namespace Utilities
         /// date and its age bands: aged backward from the date of each document, or forward by when it falls due
         /// (not yet due is current). Only accounts with a balance when asked; grouped by geographical area or country.
         /// </summary>
-        public DataSet getAgedAnalysis(object dateValue, object balancesOnly, object grouping, object direction, object acctFilter)
+        public DataSet getAgedAnalysis(object asAtDate, object balancesOnly, object grouping, object direction, object acctFilter)
         {
-            DateTime asAt = SharedRoutines.ToDateTime(dateValue).Date;
+            DateTime asAt = SharedRoutines.ToDateTime(asAtDate).Date;
             AGEING_GROUP group = (AGEING_GROUP)Convert.ToInt32(grouping, CultureInfo.InvariantCulture);
             bool byDueDate = (AGEING_DIRECTION)Convert.ToInt32(direction, CultureInfo.InvariantCulture) == AGEING_DIRECTION.Forward;
             string filter = Text(acctFilter).Trim();
@@ -89,25 +89,25 @@ namespace Utilities
         /// condition on Dealers): with every document to the date when asked, else only those outstanding; only for
         /// accounts with a balance when asked. Reports each account to the progress. Gives the batch number (0: none made).
         /// </summary>
-        public int CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, Action<int?, string> progress)
+        public int CreateStatements(object asAtDate, object withAllDocuments, object withBalancesOnly, string filt, Action<int?, string> progress)
         {
-            return CreateStatements(dateValue, booleanValue, booleanValue2, filt, false, null, false, progress);
+            return CreateStatements(asAtDate, withAllDocuments, withBalancesOnly, filt, false, null, false, progress);
         }
 
         /// <summary>
         /// As above, for the accounts chosen (a table of their codes, when given), e-mailing the statements made when
         /// asked, and raising the release events as it goes when asked.
         /// </summary>
-        public int CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, bool email, DataSet chosen, bool raiseEvents)
+        public int CreateStatements(object asAtDate, object withAllDocuments, object withBalancesOnly, string filt, bool email, DataSet chosen, bool raiseEvents)
         {
-            return CreateStatements(dateValue, booleanValue, booleanValue2, filt, email, chosen, raiseEvents, null);
+            return CreateStatements(asAtDate, withAllDocuments, withBalancesOnly, filt, email, chosen, raiseEvents, null);
         }
 
-        private int CreateStatements(object dateValue, object booleanValue, object booleanValue2, string filt, bool email, DataSet chosen, bool raiseEvents, Action<int?, string> progress)
+        private int CreateStatements(object asAtDate, object withAllDocuments, object withBalancesOnly, string filt, bool email, DataSet chosen, bool raiseEvents, Action<int?, string> progress)
         {
-            DateTime asAt = SharedRoutines.ToDateTime(dateValue).Date;
-            bool allDocuments = SharedRoutines.ToBoolean(booleanValue);
-            bool onlyBalances = SharedRoutines.ToBoolean(booleanValue2);
+            DateTime asAt = SharedRoutines.ToDateTime(asAtDate).Date;
+            bool allDocuments = SharedRoutines.ToBoolean(withAllDocuments);
+            bool onlyBalances = SharedRoutines.ToBoolean(withBalancesOnly);
             string filter = (filt ?? "").Trim();
             List<string> codes = Rows("SELECT d.[Code] FROM [Dealers] d WHERE d.[CompanyRecNo] = @p0 AND (d.[AcctType] = @p1 OR d.[AcctType] = 'CT') AND d.[BizRelate] < 2 " +
                 (filter == "" ? "" : "AND d.[Code] IN (SELECT [Code] FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND (" + filter + ")) ") + "ORDER BY d.[Code]",

@@ -18,15 +18,15 @@ namespace Utilities
         private readonly int port;
         private readonly NetMailSecurity security;
 
-        public NetMail(object txtServerOUT, object booleanValue, object txtUser, object txtPass, object txtSenderAddr, object integerValue, object integerValue2)
+        public NetMail(object txtServerOUT, object useAuthentication, object txtUser, object txtPass, object txtSenderAddr, object portNo, object securityType)
         {
             server = Convert.ToString(txtServerOUT) ?? "";
-            authenticate = SharedRoutines.ToBoolean(booleanValue);
+            authenticate = SharedRoutines.ToBoolean(useAuthentication);
             user = Convert.ToString(txtUser) ?? "";
             password = Convert.ToString(txtPass) ?? "";
             sender = Convert.ToString(txtSenderAddr) ?? "";
-            port = SharedRoutines.ToInteger(integerValue);
-            security = (NetMailSecurity)SharedRoutines.ToInteger(integerValue2);
+            port = SharedRoutines.ToInteger(portNo);
+            security = (NetMailSecurity)SharedRoutines.ToInteger(securityType);
         }
 
         /// <summary>Sends a plain-text message to the addresses (each list separated by ';' or ','); throws when the server refuses it.</summary>

@@ -68,7 +68,7 @@ namespace Utilities
         }
 
         /// <summary>Stores a new chart (false when the name is taken); as the default, the others stop being it.</summary>
-        public bool InsertNominalLayout(string cboLayouts, object booleanValue)
+        public bool InsertNominalLayout(string cboLayouts, object isCurrentChart)
         {
             string name = Text(cboLayouts);
             if (name == "" || SharedRoutines.MainValue("SELECT 1 FROM [Acct_Charts] WHERE [CompanyRecNo] = @p0 AND [ChartName] = @p1 LIMIT 1", Company, name) != null)
@@ -78,12 +78,12 @@ namespace Utilities
             QueryHandler chart = new QueryHandler("Acct_Charts", QueryType.INSERT);
             chart.AddParameter("CompanyRecNo", Company, FieldType.NUMERIC);
             chart.AddParameter("ChartName", name, FieldType.STRING);
-            chart.AddParameter("CurrentChart", SharedRoutines.ToBoolean(booleanValue), FieldType.BOOLEAN);
-            return DATABASE.ExecuteTransaction(DefaultChartHandlers(booleanValue, chart));
+            chart.AddParameter("CurrentChart", SharedRoutines.ToBoolean(isCurrentChart), FieldType.BOOLEAN);
+            return DATABASE.ExecuteTransaction(DefaultChartHandlers(isCurrentChart, chart));
         }
 
         /// <summary>Sets whether the chart is the default (the others stop being it); false when there is no such chart.</summary>
-        public bool UpdateNominalLayout(string cboLayouts, object booleanValue)
+        public bool UpdateNominalLayout(string cboLayouts, object isCurrentChart)
         {
             string name = Text(cboLayouts);
             if (SharedRoutines.MainValue("SELECT 1 FROM [Acct_Charts] WHERE [CompanyRecNo] = @p0 AND [ChartName] = @p1 LIMIT 1", Company, name) == null)
@@ -91,10 +91,10 @@ namespace Utilities
                 return false;
             }
             QueryHandler chart = new QueryHandler("Acct_Charts", QueryType.UPDATE);
-            chart.AddParameter("CurrentChart", SharedRoutines.ToBoolean(booleanValue), FieldType.BOOLEAN);
+            chart.AddParameter("CurrentChart", SharedRoutines.ToBoolean(isCurrentChart), FieldType.BOOLEAN);
             chart.AddWhereClause(Relation.NONE, Brackets.NONE, "CompanyRecNo", Condition.EQUAL_TO, Company, Brackets.NONE, FieldType.NUMERIC);
             chart.AddWhereClause(Relation.AND, Brackets.NONE, "ChartName", Condition.EQUAL_TO, name, Brackets.NONE, FieldType.STRING);
-            return DATABASE.ExecuteTransaction(DefaultChartHandlers(booleanValue, chart));
+            return DATABASE.ExecuteTransaction(DefaultChartHandlers(isCurrentChart, chart));
         }
 
         /// <summary>The chart's own handler, after one that unsets every chart of the company when it becomes the default.</summary>

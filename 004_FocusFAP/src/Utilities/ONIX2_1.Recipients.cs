@@ -74,10 +74,10 @@ namespace Utilities
         }
 
         /// <summary>Sets the recipient's tag style: 0 short tags, 1 long reference names.</summary>
-        public bool UpdateRecipientTagStyle(object accountCode, object integerValue)
+        public bool UpdateRecipientTagStyle(object accountCode, object tagStyle)
         {
             return SharedRoutines.MainExecute("UPDATE [ONIX_Recipients] SET [TagStyle] = @p2 WHERE [CompanyRecNo] = @p0 AND [AcctCode] = @p1", OnixCompany, Convert.ToString(accountCode) ?? "",
-                SharedRoutines.ToInteger(integerValue)) > 0;
+                SharedRoutines.ToInteger(tagStyle)) > 0;
         }
 
         public object getRecipient_TagStyle(object accountCode)

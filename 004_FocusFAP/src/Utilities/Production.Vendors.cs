@@ -60,20 +60,20 @@ namespace Utilities
         /// The spine width of the extent by the vendor's formula for the product form and paper: extent times the
         /// multiplier, divided by the divisor, plus the addition (0 when the vendor has no such formula).
         /// </summary>
-        public object getSpineWidth(object txtVendor, object cboCover, object cboPaper, object integerValue)
+        public object getSpineWidth(object txtVendor, object cboCover, object cboPaper, object pageExtent)
         {
             string formula = Text(Value("SELECT [Formula] FROM [Prod_SpineFormula] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = @p1 AND [ProductForm] = @p2 AND [PaperType] = @p3",
                 Company, Text(txtVendor), Text(cboCover), Text(cboPaper)));
             string[] n = formula.Split(';');
             if (n.Length < 3) { return 0d; }
             double divide = SharedRoutines.ToDouble(n[1]);
-            return SharedRoutines.Round(SharedRoutines.ToDouble(integerValue) * SharedRoutines.ToDouble(n[0]) / (divide == 0 ? 1 : divide) + SharedRoutines.ToDouble(n[2]), 2);
+            return SharedRoutines.Round(SharedRoutines.ToDouble(pageExtent) * SharedRoutines.ToDouble(n[0]) / (divide == 0 ? 1 : divide) + SharedRoutines.ToDouble(n[2]), 2);
         }
 
         /// <summary>The vendor's nearest page extent at or above the pages (the pages themselves when the vendor has none above).</summary>
-        public string getNearestPageExtent(object txtVendor, object integerValue)
+        public string getNearestPageExtent(object txtVendor, object pageExtent)
         {
-            int pages = SharedRoutines.ToInteger(integerValue);
+            int pages = SharedRoutines.ToInteger(pageExtent);
             object extent = Value("SELECT MIN([Page_Extent]) FROM [Prod_ScaleCosts] WHERE [CompanyRecNo] = @p0 AND [AcctCode] = @p1 AND [Page_Extent] >= @p2",
                 Company, Text(txtVendor), pages);
             return (extent == null ? pages : SharedRoutines.ToInteger(extent)).ToString();

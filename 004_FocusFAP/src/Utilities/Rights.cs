@@ -877,14 +877,14 @@ namespace Utilities
         }
 
         /// <summary>The insert of a royalty in reported by the licensee on a contract (none when neither quantity nor amount).</summary>
-        public QueryHandler getRoyaltyINHandler(object txtCode, object objContractNum, long quantity, double amount, object dateValue, string txtStmtNo, object txtNarration, string pubID, string resID, string langID, string exclusive)
+        public QueryHandler getRoyaltyINHandler(object txtCode, object objContractNum, long quantity, double amount, object transDate, string txtStmtNo, object txtNarration, string pubID, string resID, string langID, string exclusive)
         {
             if (quantity == 0 && amount == 0) { return null; }
             QueryHandler q = new QueryHandler("Rights_Trans", QueryType.Insert);
             q.AddParameter("CompanyRecNo", Company, FieldType.Integer);
             q.AddParameter("Acct_Code", Text(txtCode), FieldType.Text);
             q.AddParameter("Request_Ref", Text(objContractNum), FieldType.Text);
-            q.AddParameter("Trans_Date", dateValue, FieldType.Date);
+            q.AddParameter("Trans_Date", transDate, FieldType.Date);
             q.AddParameter("Statement_No", txtStmtNo ?? "", FieldType.Text);
             q.AddParameter("Narration", Text(txtNarration), FieldType.Text);
             q.AddParameter("ISBN", pubID ?? "", FieldType.Text);
@@ -940,12 +940,12 @@ namespace Utilities
         }
 
         /// <summary>The insert of one title's electronic sales of a licensee's statement.</summary>
-        public QueryHandler geteSalesHandler(string txtStmtNo, object dateValue, string isbn, object quantity, object amount)
+        public QueryHandler geteSalesHandler(string txtStmtNo, object transDate, string isbn, object quantity, object amount)
         {
             QueryHandler q = new QueryHandler("Rights_eSales", QueryType.Insert);
             q.AddParameter("CompanyRecNo", Company, FieldType.Integer);
             q.AddParameter("Statement_No", txtStmtNo ?? "", FieldType.Text);
-            q.AddParameter("Trans_Date", dateValue, FieldType.Date);
+            q.AddParameter("Trans_Date", transDate, FieldType.Date);
             q.AddParameter("ISBN", isbn ?? "", FieldType.Text);
             q.AddParameter("Quantity", quantity, FieldType.Integer);
             q.AddParameter("Amount", amount, FieldType.Numeric);

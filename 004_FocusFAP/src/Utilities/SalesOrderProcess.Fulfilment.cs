@@ -59,13 +59,13 @@ namespace Utilities
         /// quantities given, priced and taxed as the title is, to be sent from the location by the date; gives its
         /// reference (0 when there are no lines or the account is not known).
         /// </summary>
-        public object AutoSaveOrder(string acct, List<string> stockCodes, List<int> quantities, List<string> order_refs, object cboLocn, object dateValue, object defaultOrderSource, object @value, DateTime today)
+        public object AutoSaveOrder(string acct, List<string> stockCodes, List<int> quantities, List<string> order_refs, object cboLocn, object requiredBy, object defaultOrderSource, object @value, DateTime today)
         {
             DataTable dealer = SharedRoutines.MainRows("SELECT [AcctType], [JournType], [CurrencyCode], [Label_Address] FROM [Dealers] WHERE [CompanyRecNo] = @p0 AND [Code] = @p1 LIMIT 1", SopCompany, acct ?? "");
             if (dealer.Rows.Count == 0 || stockCodes == null || stockCodes.Count == 0) return 0L;
             long floor = SharedRoutines.ToLong(SharedRoutines.MainValue("SELECT IFNULL(MAX([Ord_Ref]), 0) FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0", SopCompany));
             long order = SharedRoutines.NextNumber(ReferenceTypes.Sales_Orders.ToString(), true, floor);
-            DateTime reqBy = SharedRoutines.ToDateTime(dateValue) <= SharedRoutines.ZeroDate ? today : SharedRoutines.ToDateTime(dateValue);
+            DateTime reqBy = SharedRoutines.ToDateTime(requiredBy) <= SharedRoutines.ZeroDate ? today : SharedRoutines.ToDateTime(requiredBy);
             List<QueryHandler> qhs = new List<QueryHandler>();
             QueryHandler head = new QueryHandler("Sales_Ord_Head", QueryType.Insert);
             head.AddParameter("CompanyRecNo", SopCompany, FieldType.Integer);

@@ -137,9 +137,9 @@ namespace Utilities
         }
 
         /// <summary>Whether the order takes the account over its credit limit (the limit of its sponsor when it has one; 0 for none).</summary>
-        public bool IsCreditLimited(string txtCode, object numericValue)
+        public bool IsCreditLimited(string txtCode, object orderValue)
         {
-            return ACCOUNT.IsCreditLimited(txtCode, numericValue);
+            return ACCOUNT.IsCreditLimited(txtCode, orderValue);
         }
 
         #endregion

@@ -115,19 +115,19 @@ namespace Utilities
         /// supply stay due, and hold their whole document unless released with dues. The documents are spooled to the
         /// printer or to files. False when any order could not be released (see the error log of the release).
         /// </summary>
-        public bool ReleaseOrders(object docType, PaperTypes orderType, object integerValue, object integerValue2, object dateValue, object booleanValue, object dateValue2, object booleanValue2, object booleanValue3, string sQL, bool subscribersOnly, object printerSetting, object booleanValue4, object integerValue3, bool @value, object mANUAL)
+        public bool ReleaseOrders(object docType, PaperTypes orderType, object integerValue, object spoolType, object releaseDate, object useDueDate, object dueDate, object includeSubscriptions, object booleanValue3, string sQL, bool subscribersOnly, object printerSetting, object releaseWithDues, object integerValue3, bool @value, object mANUAL)
         {
             int orderDocType = SharedRoutines.ToInteger(docType);
             int paper = orderType == PaperTypes.Picking_Note ? DocPicking : orderType == PaperTypes.Delivery_Note || orderType == PaperTypes.SHIPPING_NOTICE ? DocDelivery
                 : orderDocType == 1 ? DocProforma : orderDocType == 2 ? DocCredit : DocInvoice;
             bool singleOrders = SharedRoutines.ToInteger(integerValue) == 0 || SharedRoutines.ToInteger(integerValue3) == 0;
-            DateTime date = SharedRoutines.ToDateTime(dateValue) == SharedRoutines.ZeroDate ? TransactionDate : SharedRoutines.ToDateTime(dateValue).Date;
+            DateTime date = SharedRoutines.ToDateTime(releaseDate) == SharedRoutines.ZeroDate ? TransactionDate : SharedRoutines.ToDateTime(releaseDate).Date;
             bool ok = true;
             if (ReleaseStart != null) { ReleaseStart(this, EventArgs.Empty); }
             try
             {
-                DataTable lines = ReleaseLines(orderDocType, paper, sQL, SharedRoutines.ToBoolean(booleanValue), SharedRoutines.ToDateTime(dateValue2),
-                    SharedRoutines.ToBoolean(booleanValue2), subscribersOnly);
+                DataTable lines = ReleaseLines(orderDocType, paper, sQL, SharedRoutines.ToBoolean(useDueDate), SharedRoutines.ToDateTime(dueDate),
+                    SharedRoutines.ToBoolean(includeSubscriptions), subscribersOnly);
                 var documents = lines.Rows.Cast<DataRow>().GroupBy(r => singleOrders || SharedRoutines.ToBoolean(r["DontMerge"])
                     ? SopText(r["Cust_Code"]) + "\n" + SopText(r["CurrencyCode"]) + "\n" + SopText(r["Ord_Ref"])
                     : SopText(r["Cust_Code"]) + "\n" + SopText(r["CurrencyCode"])).ToList();
@@ -137,7 +137,7 @@ namespace Utilities
                 foreach (var document in documents)
                 {
                     string number = ReleaseDocument(paper, document.OrderBy(r => SharedRoutines.ToLong(r["Ord_Ref"])).ThenBy(r => SharedRoutines.ToLong(r["RecNo"])).ToList(),
-                        date, SharedRoutines.ToBoolean(booleanValue4));
+                        date, SharedRoutines.ToBoolean(releaseWithDues));
                     if (number == null) { ok = false; }
                     else
                     {
@@ -160,7 +160,7 @@ namespace Utilities
                 }
                 foreach (KeyValuePair<int, List<string>> kind in released)
                 {
-                    ok &= SpoolDocuments(kind.Key, kind.Value.ToArray(), SharedRoutines.ToInteger(integerValue2), printerSetting);
+                    ok &= SpoolDocuments(kind.Key, kind.Value.ToArray(), SharedRoutines.ToInteger(spoolType), printerSetting);
                 }
             }
             catch (Exception ex)

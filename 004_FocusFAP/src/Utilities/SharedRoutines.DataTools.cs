@@ -223,10 +223,10 @@ namespace Utilities
         /// The groups of the company's data update log since the date, for the table and record given (all when blank):
         /// by date, hour or user; Key, then Description (the group and its number of changes).
         /// </summary>
-        public static DataSet getMonitorLogGroups(string _logTable, string _logAcct, object _logGroup, object dateValue)
+        public static DataSet getMonitorLogGroups(string _logTable, string _logAcct, object _logGroup, object fromDate)
         {
             string where;
-            object[] values = MonitorFilter(_logTable, _logAcct, dateValue, out where);
+            object[] values = MonitorFilter(_logTable, _logAcct, fromDate, out where);
             string key = MonitorGroupKey((MonitorLog_Groups)SharedRoutines.ToInteger(_logGroup));
             DataTable rows = MainRows("SELECT " + key + " AS [GroupKey], COUNT(*) AS [Changes], MIN([LogDate]) AS [FirstDate] FROM [MonitorLog] WHERE " + where +
                 " GROUP BY " + key + " ORDER BY " + key, values);
@@ -245,10 +245,10 @@ namespace Utilities
         }
 
         /// <summary>The changes of one group of the log (its key from getMonitorLogGroups): RecNo, user, date, time and the statement run.</summary>
-        public static DataSet getMonitorLogDetails(string _logTable, string _logAcct, object _logGroup, object dateValue, object rowKey)
+        public static DataSet getMonitorLogDetails(string _logTable, string _logAcct, object _logGroup, object fromDate, object rowKey)
         {
             string where;
-            object[] values = MonitorFilter(_logTable, _logAcct, dateValue, out where);
+            object[] values = MonitorFilter(_logTable, _logAcct, fromDate, out where);
             values = values.Concat(new object[] { Convert.ToString(rowKey) }).ToArray();
             DataTable rows = MainRows("SELECT [RecNo], [UserID], [LogDate], [SQLText], [LogTable], [LogAcct] FROM [MonitorLog] WHERE " + where + " AND " +
                 MonitorGroupKey((MonitorLog_Groups)ToInteger(_logGroup)) + " = @p" + (values.Length - 1) + " ORDER BY [LogDate], [RecNo]", values);
@@ -268,10 +268,10 @@ namespace Utilities
             return ds;
         }
 
-        private static object[] MonitorFilter(string table, string account, object dateValue, out string where)
+        private static object[] MonitorFilter(string table, string account, object fromDate, out string where)
         {
             where = "[CompanyRecNo] = @p0 AND [LogDate] >= @p1";
-            System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object> { Company, ToDateTime(dateValue).Date };
+            System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object> { Company, ToDateTime(fromDate).Date };
             if (!string.IsNullOrWhiteSpace(table)) { where += " AND [LogTable] = @p" + values.Count; values.Add(table.Trim()); }
             if (!string.IsNullOrWhiteSpace(account)) { where += " AND [LogAcct] = @p" + values.Count; values.Add(account.Trim()); }
             return values.ToArray();

@@ -313,9 +313,9 @@ namespace Utilities
         }
 
         /// <summary>Sends the message to every user of the password level, or of every level for -1.</summary>
-        public static bool SendMessageToGroup(object integerValue, object rtfMessage)
+        public static bool SendMessageToGroup(object passwordLevel, object rtfMessage)
         {
-            int level = ToInteger(integerValue);
+            int level = ToInteger(passwordLevel);
             DataTable users = (level < 0 ? getUserList() : getUserList(level)).Tables[0];
             return SendNetworkMessage(users, rtfMessage);
         }

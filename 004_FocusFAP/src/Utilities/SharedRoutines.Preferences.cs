@@ -21,9 +21,9 @@ namespace Utilities
         #region Company, control accounts, code formats, periods and currencies
 
         /// <summary>Saves the company's details (its OpnCompany row; the code given, else the signed-in company's).</summary>
-        public static bool UpdateCompany(object integerValue, object txtCompany, object txtAddr1, object txtAddr2, object txtAddr3, object txtAddr4, object txtAddr5, object txtTel, object txtFax, object txtTaxReg, object txtWareID, object numericValue, object imageFileName, object txtCompRegNo, object txtCompNotes, object txtWebsite, object txtEmail, object txtContactPerson, object txtbnkAcctName, object txtbnkAcctNo, object txtbnkSortCode, object txtbnkSwiftCode, object txtbnkIBANCode, object txtBankName, object txtBankAddress, object booleanValue)
+        public static bool UpdateCompany(object companyCode, object txtCompany, object txtAddr1, object txtAddr2, object txtAddr3, object txtAddr4, object txtAddr5, object txtTel, object txtFax, object txtTaxReg, object txtWareID, object versionNo, object imageFileName, object txtCompRegNo, object txtCompNotes, object txtWebsite, object txtEmail, object txtContactPerson, object txtbnkAcctName, object txtbnkAcctNo, object txtbnkSortCode, object txtbnkSwiftCode, object txtbnkIBANCode, object txtBankName, object txtBankAddress, object isMTDLive)
         {
-            int code = ToInteger(integerValue) > 0 ? ToInteger(integerValue) : Company;
+            int code = ToInteger(companyCode) > 0 ? ToInteger(companyCode) : Company;
             try
             {
                 MainExecute("UPDATE [OpnCompany] SET [CompanyName] = @p0, [Address1] = @p1, [Address2] = @p2, [Address3] = @p3, [Address4] = @p4, " +
@@ -32,9 +32,9 @@ namespace Utilities
                     "[bnkAcctNo] = @p18, [bnkSortCode] = @p19, [bnkSwiftCode] = @p20, [bnkIBANCode] = @p21, [BankName] = @p22, [BankAddress] = @p23, " +
                     "[IsMTDLive] = @p24 WHERE [CompanyCode] = @p25",
                     Text(txtCompany), Text(txtAddr1), Text(txtAddr2), Text(txtAddr3), Text(txtAddr4), Text(txtAddr5), Text(txtTel), Text(txtFax),
-                    Text(txtTaxReg), Text(txtWareID), ToDecimal(numericValue), Text(imageFileName), Text(txtCompRegNo), Text(txtCompNotes),
+                    Text(txtTaxReg), Text(txtWareID), ToDecimal(versionNo), Text(imageFileName), Text(txtCompRegNo), Text(txtCompNotes),
                     Text(txtWebsite), Text(txtEmail), Text(txtContactPerson), Text(txtbnkAcctName), Text(txtbnkAcctNo), Text(txtbnkSortCode),
-                    Text(txtbnkSwiftCode), Text(txtbnkIBANCode), Text(txtBankName), Text(txtBankAddress), ToBoolean(booleanValue), code);
+                    Text(txtbnkSwiftCode), Text(txtbnkIBANCode), Text(txtBankName), Text(txtBankAddress), ToBoolean(isMTDLive), code);
                 return true;
             }
             catch (Exception ex)

@@ -27,10 +27,10 @@ namespace Utilities
         /// The categories of the kind (0 the series titles of the company's stock, 1 its stock groups, 2 its subjects)
         /// to take a quantity of: Qty (0), Description and Code (the description, the key of a standing order's row).
         /// </summary>
-        public object getCategoryListing(object integerValue)
+        public object getCategoryListing(object kind)
         {
             string categories;
-            switch (SharedRoutines.ToInteger(integerValue))
+            switch (SharedRoutines.ToInteger(kind))
             {
                 case 1:
                     categories = "SELECT [Description] AS [Category] FROM [Stock_Grp] WHERE [CompanyRecNo] = @p0";

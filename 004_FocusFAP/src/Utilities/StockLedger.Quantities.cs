@@ -176,7 +176,7 @@ namespace Utilities
         /// the quantity counted. A physical count is kept as the last count and moves the stock by the difference (a
         /// StockAdjustments movement). popNumber is the purchase order the count belongs to (0 for none).
         /// </summary>
-        public bool DoStockTaking(List<QueryHandler> qhs, QTY_TYPE on_Hand, string code, double quantity, double popNumber, object cboLocation, object dateValue, string @value)
+        public bool DoStockTaking(List<QueryHandler> qhs, QTY_TYPE on_Hand, string code, double quantity, double popNumber, object cboLocation, object transDate, string reference)
         {
             string location = StkText(cboLocation);
             if (!CodeExists(code) || location == "") { return false; }
@@ -188,13 +188,13 @@ namespace Utilities
                 qhs.Add(LocationChange(code, location, column, difference));
                 return true;
             }
-            qhs.Add(MovementRow(STK_TRANSTYPE.StockAdjustments, dateValue, code, location, difference, getStockCostPrice(code), "", 0, 0, "", @value,
+            qhs.Add(MovementRow(STK_TRANSTYPE.StockAdjustments, transDate, code, location, difference, getStockCostPrice(code), "", 0, 0, "", reference,
                 string.Format("Stock-take: {0} counted", counted), "", (long)popNumber));
             qhs.Add(LocationChange(code, location, "Qty", difference));
             qhs.Add(TotalChange(code, difference));
             QueryHandler count = new QueryHandler("Locn_Qty", QueryType.Update);
             count.AddParameter("StockTake_Qty", counted, FieldType.Integer);
-            count.AddParameter("StockTake_Date", SharedRoutines.ToDateTime(dateValue), FieldType.DateTime);
+            count.AddParameter("StockTake_Date", SharedRoutines.ToDateTime(transDate), FieldType.DateTime);
             count.AddWhereClause(Relation.None, "CompanyRecNo", Condition.Equals, StkCompany, FieldType.Integer);
             count.AddWhereClause(Relation.And, "Stock_Code", Condition.Equals, StkText(code));
             count.AddWhereClause(Relation.And, "Location", Condition.Equals, location);
@@ -206,7 +206,7 @@ namespace Utilities
         /// Adds to qhs a stock adjustment: the signed quantity is added to the location's figure of the action (for the
         /// physical figure as a StockAdjustments movement). popNumber is the purchase order it belongs to (0 for none).
         /// </summary>
-        public bool DoStockAdjustment(List<QueryHandler> qhs, QTY_TYPE on_Hand, string code, double quantity, double popNumber, object cboLocation, object dateValue, string @value)
+        public bool DoStockAdjustment(List<QueryHandler> qhs, QTY_TYPE on_Hand, string code, double quantity, double popNumber, object cboLocation, object transDate, string reference)
         {
             string location = StkText(cboLocation);
             if (!CodeExists(code) || location == "") { return false; }
@@ -217,7 +217,7 @@ namespace Utilities
                 qhs.Add(LocationChange(code, location, column, change));
                 return true;
             }
-            qhs.Add(MovementRow(STK_TRANSTYPE.StockAdjustments, dateValue, code, location, change, getStockCostPrice(code), "", 0, 0, "", @value,
+            qhs.Add(MovementRow(STK_TRANSTYPE.StockAdjustments, transDate, code, location, change, getStockCostPrice(code), "", 0, 0, "", reference,
                 "Stock adjustment", "", (long)popNumber));
             qhs.Add(LocationChange(code, location, "Qty", change));
             qhs.Add(TotalChange(code, change));
