@@ -26,7 +26,7 @@ namespace Utilities
         /// and those of the other values that are given (status, type, priority, purpose, company, tags, assignee, related
         /// contact, parent, campaign figures, attendees and shared users); who changed it when.
         /// </summary>
-        public bool UpdateAppointment(string guid, object apptStart, object apptEnd, object apptSubject, object apptDescription, object apptLocation, object allDayEvent, object calType, object cRM_Status = default, object cRM_Type = default, object cRM_Priority = default, object cRM_Purpose = default, object cRM_Company = default, object cRM_Tags = default, object cRM_AssignedEmployee = default, object cRM_RelatedContact = default, string @value = default, object cRMObjectType = default, object cRM_Distributions = default, object cRM_Response_Budget = default, object cRM_Response_Actual = default, object cRM_Cost_Budget = default, object cRM_Cost_Actual = default, object cRM_Revenue_Budget = default, object cRM_Revenue_Actual = default, object cRM_Attendees = default, object cRM_SharedUsers = default)
+        public bool UpdateAppointment(string guid, object apptStart, object apptEnd, object apptSubject, object apptDescription, object apptLocation, object allDayEvent, object calType, object status = default, object taskType = default, object priority = default, object purpose = default, object company = default, object tags = default, object assignedEmployee = default, object relatedContact = default, string @value = default, object parentType = default, object distributions = default, object responseBudget = default, object responseActual = default, object costBudget = default, object costActual = default, object revenueBudget = default, object revenueActual = default, object attendees = default, object sharedUsers = default)
         {
             if (string.IsNullOrWhiteSpace(guid)) return false;
             string[] source = AppointmentSource(calType);
@@ -34,12 +34,12 @@ namespace Utilities
             {
                 Pair("StartDateTime", apptStart), Pair("EndDateTime", apptEnd), Pair("Subject", Text(apptSubject)), Pair("Description", Text(apptDescription)),
                 Pair("Location", Text(apptLocation)), Pair("AllDayEvent", SharedRoutines.ToBoolean(allDayEvent)),
-                Pair("Status", cRM_Status), Pair("TaskType", cRM_Type), Pair("Priority", cRM_Priority), Pair("Purpose", cRM_Purpose), Pair("CRM_Company", cRM_Company),
-                Pair("Tags", cRM_Tags), Pair("AssignToEmployee", cRM_AssignedEmployee), Pair("RelatedToContact", cRM_RelatedContact), Pair("ParentID", @value),
-                Pair("ParentType", cRMObjectType == null ? null : (object)Convert.ToInt32(cRMObjectType)), Pair("Distributions", cRM_Distributions),
-                Pair("Response_Budget", cRM_Response_Budget), Pair("Response_Actuals", cRM_Response_Actual), Pair("Cost_Budget", cRM_Cost_Budget),
-                Pair("Cost_Actuals", cRM_Cost_Actual), Pair("Revenue_Budget", cRM_Revenue_Budget), Pair("Revenue_Actuals", cRM_Revenue_Actual),
-                Pair("Attendees", cRM_Attendees), Pair("SharedUsers", cRM_SharedUsers), Pair("UpdatedBy", DatabaseHandlers.USERID), Pair("UpdatedDate", DateTime.Now)
+                Pair("Status", status), Pair("TaskType", taskType), Pair("Priority", priority), Pair("Purpose", purpose), Pair("CRM_Company", company),
+                Pair("Tags", tags), Pair("AssignToEmployee", assignedEmployee), Pair("RelatedToContact", relatedContact), Pair("ParentID", @value),
+                Pair("ParentType", parentType == null ? null : (object)Convert.ToInt32(parentType)), Pair("Distributions", distributions),
+                Pair("Response_Budget", responseBudget), Pair("Response_Actuals", responseActual), Pair("Cost_Budget", costBudget),
+                Pair("Cost_Actuals", costActual), Pair("Revenue_Budget", revenueBudget), Pair("Revenue_Actuals", revenueActual),
+                Pair("Attendees", attendees), Pair("SharedUsers", sharedUsers), Pair("UpdatedBy", DatabaseHandlers.USERID), Pair("UpdatedDate", DateTime.Now)
             }.Where(p => p.Value != null).ToList();
             bool exists = Any(string.Format("SELECT 1 FROM [{0}] WHERE [CompanyRecNo] = @p0 AND [{1}] = @p1", source[0], source[1]), Company, guid);
             if (!exists)
@@ -140,14 +140,14 @@ namespace Utilities
         #region Campaign waves
 
         /// <summary>Replaces the campaign's waves.</summary>
-        public void SaveCampaignWaves(string guid, object cRM_Waves)
+        public void SaveCampaignWaves(string guid, object waves)
         {
             var queries = new List<QueryHandler>();
             QueryHandler q = new QueryHandler("CRM_Campaign_Waves", FocusFAPInterfaces.QueryType.Delete);
             q.AddWhereClause(FocusFAPInterfaces.Relation.None, "CompanyRecNo", FocusFAPInterfaces.Condition.Equals, Company, FocusFAPInterfaces.FieldType.Integer);
             q.AddWhereClause(FocusFAPInterfaces.Relation.And, "CampaignID", FocusFAPInterfaces.Condition.Equals, guid ?? "", FocusFAPInterfaces.FieldType.Text);
             queries.Add(q);
-            foreach (CRM_CampaignWave w in (cRM_Waves as IEnumerable<CRM_CampaignWave>) ?? new CRM_CampaignWave[0])
+            foreach (CRM_CampaignWave w in (waves as IEnumerable<CRM_CampaignWave>) ?? new CRM_CampaignWave[0])
             {
                 q = new QueryHandler("CRM_Campaign_Waves", FocusFAPInterfaces.QueryType.Insert);
                 q.AddParameter("CompanyRecNo", Company, FocusFAPInterfaces.FieldType.Integer);

@@ -74,19 +74,19 @@ namespace Utilities
         }
 
         /// <summary>The user's layout XML ("" when the user has none).</summary>
-        public string getLayoutSettings(string uSERID)
+        public string getLayoutSettings(string userId)
         {
             return Convert.ToString(SharedRoutines.MainValue("SELECT [LayoutSettings] FROM [CRM_Layouts] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1",
-                DatabaseHandlers.CompanyCode, uSERID ?? ""));
+                DatabaseHandlers.CompanyCode, userId ?? ""));
         }
 
-        public bool setLayoutSettings(string uSERID, object layoutSettings)
+        public bool setLayoutSettings(string userId, object layoutSettings)
         {
             try
             {
-                SharedRoutines.MainExecute("DELETE FROM [CRM_Layouts] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1", DatabaseHandlers.CompanyCode, uSERID ?? "");
+                SharedRoutines.MainExecute("DELETE FROM [CRM_Layouts] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1", DatabaseHandlers.CompanyCode, userId ?? "");
                 return SharedRoutines.MainExecute("INSERT INTO [CRM_Layouts] ([CompanyRecNo], [UserID], [LayoutSettings]) VALUES (@p0, @p1, @p2)",
-                    DatabaseHandlers.CompanyCode, uSERID ?? "", Convert.ToString(layoutSettings)) > 0;
+                    DatabaseHandlers.CompanyCode, userId ?? "", Convert.ToString(layoutSettings)) > 0;
             }
             catch (Exception ex)
             {

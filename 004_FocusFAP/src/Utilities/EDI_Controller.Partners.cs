@@ -117,11 +117,11 @@ namespace Utilities
         }
 
         /// <summary>The file generation numbers of the files made for the partner in the section: FGN and a title.</summary>
-        public DataSet getEDI_FGNs(string acctCode, EDISectionTypes oUT_INV)
+        public DataSet getEDI_FGNs(string acctCode, EDISectionTypes section)
         {
             return SharedRoutines.CompanyRows("SELECT [FGN], CONCAT([FGN], ' - ', DATE_FORMAT([Created], '%d/%m/%Y %H:%i')) AS [Title] FROM [eCommerce_Messages] " +
                 "WHERE [CompanyRecNo] = @p0 AND [Controller] = 'EDI' AND [Partner] = @p1 AND [SectionName] = @p2 AND [FGN] > 0 ORDER BY [FGN] DESC",
-                acctCode ?? "", SectionName(oUT_INV));
+                acctCode ?? "", SectionName(section));
         }
 
         #endregion

@@ -17,9 +17,9 @@ namespace Utilities
         string LayoutFieldNamePrefix { get; }
         string LayoutTableName { get; }
         bool UpdateLayouts_Field(object fieldName, object fieldLabel, object entryType, object dropdownType, object whoCanUpdateEntry);
-        string getLayoutSettings(string uSERID);
+        string getLayoutSettings(string userId);
         FAP_LayoutFieldArgs getLayouts_Field(string field);
         DataSet getLayouts_Fields();
-        bool setLayoutSettings(string uSERID, object layoutSettings);
+        bool setLayoutSettings(string userId, object layoutSettings);
     }
 }

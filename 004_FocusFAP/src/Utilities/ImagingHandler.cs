@@ -31,9 +31,9 @@ namespace Utilities
         public object PictureType { get; set; }
 
         /// <summary>Takes every photo the camera holds, as it is.</summary>
-        public void ReadCameraImages(object wIADeviceID)
+        public void ReadCameraImages(object deviceId)
         {
-            Retrieve(Convert.ToString(wIADeviceID), false);
+            Retrieve(Convert.ToString(deviceId), false);
         }
 
         /// <summary>Scans every page in the feeder of the device (WIADeviceID) with the scan settings.</summary>

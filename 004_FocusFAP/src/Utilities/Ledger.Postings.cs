@@ -918,30 +918,30 @@ namespace Utilities
         /// the last valuation moves from the balance sheet stock account to opening stock, the new one from closing stock
         /// to the balance sheet; the accounts, figure, criteria, date and user are kept as the last valuation.
         /// </summary>
-        public bool PostValuation(object sTK_Opening_NC, object sTK_Closing_NC, object sTK_Balance_NC, object sTK_ValuationCriteria, object sTK_LastValuation, decimal newValue, bool @value)
+        public bool PostValuation(object openingNominal, object closingNominal, object balanceNominal, object stockCriteria, object lastValuation, decimal newValue, bool @value)
         {
             NominalLedger nl = ControlNominal;
             List<QueryHandler> qhs = new List<QueryHandler>();
             long journal = nl.NextJournalNumber(true);
             string currency = SharedRoutines.DefaultCurrency, what = @value ? "WIP valuation" : "Stock valuation";
-            decimal last = SharedRoutines.ToDecimal(sTK_LastValuation);
+            decimal last = SharedRoutines.ToDecimal(lastValuation);
             DateTime date = TransactionDate;
             Action<object, decimal, decimal, string> post = (code, debit, credit, details) =>
                 nl.FillNomTransInsertHandler(qhs, journal, what, date, Text(code), "", details, "VAL", debit, credit, Period, Year, false, "ST", "", currency, debit, credit, 1);
             if (last != 0)
             {
-                post(sTK_Opening_NC, last, 0, "Opening " + what.ToLowerInvariant());
-                post(sTK_Balance_NC, 0, last, "Opening " + what.ToLowerInvariant());
+                post(openingNominal, last, 0, "Opening " + what.ToLowerInvariant());
+                post(balanceNominal, 0, last, "Opening " + what.ToLowerInvariant());
             }
-            post(sTK_Balance_NC, newValue, 0, "Closing " + what.ToLowerInvariant());
-            post(sTK_Closing_NC, 0, newValue, "Closing " + what.ToLowerInvariant());
+            post(balanceNominal, newValue, 0, "Closing " + what.ToLowerInvariant());
+            post(closingNominal, 0, newValue, "Closing " + what.ToLowerInvariant());
             string pre = @value ? "WIP_" : "STK_";
             QueryHandler keep = new QueryHandler("ControlAccts", QueryType.Update);
-            keep.AddParameter(pre + "Opening", Text(sTK_Opening_NC), FieldType.Text);
-            keep.AddParameter(pre + "Closing", Text(sTK_Closing_NC), FieldType.Text);
-            keep.AddParameter(pre + "Balance", Text(sTK_Balance_NC), FieldType.Text);
+            keep.AddParameter(pre + "Opening", Text(openingNominal), FieldType.Text);
+            keep.AddParameter(pre + "Closing", Text(closingNominal), FieldType.Text);
+            keep.AddParameter(pre + "Balance", Text(balanceNominal), FieldType.Text);
             keep.AddParameter(pre + "LastValue", newValue, FieldType.Numeric);
-            keep.AddParameter(pre + "LastCriteria", Text(sTK_ValuationCriteria), FieldType.Text);
+            keep.AddParameter(pre + "LastCriteria", Text(stockCriteria), FieldType.Text);
             keep.AddParameter(pre + "LastDate", DateTime.Now.ToString("yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture), FieldType.Text);
             keep.AddParameter(pre + "LastBy", DatabaseHandlers.USERID, FieldType.Text);
             keep.AddWhereClause(Relation.And, "CompanyRecNo", Condition.Equals, Company, FieldType.Integer);

@@ -142,10 +142,10 @@ namespace Utilities
         /// the products (after a change of tag style), those of both releases. The products' defaults report a title with
         /// no ISBN and leave it out of the file; the header has none.
         /// </summary>
-        public void AddDefaultRules(object accountCode, object hEADER)
+        public void AddDefaultRules(object accountCode, object screenType)
         {
             string code = Convert.ToString(accountCode) ?? "";
-            OnixScreenType kind = (OnixScreenType)SharedRoutines.ToInteger(hEADER);
+            OnixScreenType kind = (OnixScreenType)SharedRoutines.ToInteger(screenType);
             bool header = kind == OnixScreenType.HEADER;
             OnixScreenType[] releases = kind == OnixScreenType.HEADER || kind == OnixScreenType.PRODUCTS ? new[] { OnixScreenType.R21, OnixScreenType.Release_3_0 } : new[] { Release(kind) };
             bool shortTags = SharedRoutines.ToInteger(getRecipient_TagStyle(code)) == 0;

@@ -169,10 +169,10 @@ namespace Utilities
         }
 
         /// <summary>Adds a dated memo (Prod_Memos) to the project, by the user and department given.</summary>
-        public bool InsertComment(object stock_code, object nONE, DateTime today, object txtWhy)
+        public bool InsertComment(object stock_code, object department, DateTime today, object txtWhy)
         {
             return Execute("INSERT INTO [Prod_Memos] ([CompanyRecNo], [StockCode], [Dept], [MemoDate], [Memo], [UserID]) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
-                Company, Text(stock_code), Convert.ToInt32(nONE), today, Text(txtWhy), DatabaseHandlers.USERID) > 0;
+                Company, Text(stock_code), Convert.ToInt32(department), today, Text(txtWhy), DatabaseHandlers.USERID) > 0;
         }
 
         /// <summary>The project's dated memos (Prod_Memos), oldest first.</summary>

@@ -41,10 +41,10 @@ namespace Utilities
         }
 
         /// <summary>The person's (@p1's) project tasks overdue, to come, or finished.</summary>
-        private static string PersonalTasks(PERSONAL_TASKS oVERDUE_TASKS)
+        private static string PersonalTasks(PERSONAL_TASKS taskKind)
         {
             string when;
-            switch (oVERDUE_TASKS)
+            switch (taskKind)
             {
                 case PERSONAL_TASKS.OVERDUE_TASKS: when = _outstanding + " AND IFNULL([ExpectedFinish], [WorkStart]) < CURDATE()"; break;
                 case PERSONAL_TASKS.FORTHCOMING_TASKS: when = _outstanding + " AND IFNULL([ExpectedFinish], [WorkStart]) >= CURDATE()"; break;
@@ -54,9 +54,9 @@ namespace Utilities
         }
 
         /// <summary>The number of the person's tasks overdue, to come, or finished.</summary>
-        public object countPersonalTasks(string code, PERSONAL_TASKS oVERDUE_TASKS)
+        public object countPersonalTasks(string code, PERSONAL_TASKS taskKind)
         {
-            return SharedRoutines.ToInteger(Value("SELECT COUNT(*)" + PersonalTasks(oVERDUE_TASKS), Company, code ?? ""));
+            return SharedRoutines.ToInteger(Value("SELECT COUNT(*)" + PersonalTasks(taskKind), Company, code ?? ""));
         }
 
         /// <summary>The person's tasks overdue, to come, or finished: their project and its title, the task, its dates and days.</summary>

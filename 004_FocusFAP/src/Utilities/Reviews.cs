@@ -87,13 +87,13 @@ namespace Utilities
         }
 
         /// <summary>Writes a field (Recvd, Comments...) of the review documents.</summary>
-        public bool UpdateReviewHistory(string @value, object txtComment, object cHAR_TYPE, object selectedDocumentNos)
+        public bool UpdateReviewHistory(string @value, object txtComment, object fieldType, object selectedDocumentNos)
         {
             if (!DATABASE.FieldExists("Review_Head", @value)) return false;
             foreach (string doc in (selectedDocumentNos as IEnumerable<string>) ?? new string[0])
             {
                 SharedRoutines.MainExecute(string.Format("UPDATE [Review_Head] SET [{0}] = @p2 WHERE [CompanyRecNo] = @p0 AND [RecNo] = @p1", @value), Company, SharedRoutines.ToInteger(doc),
-                    (FieldType)Convert.ToInt32(cHAR_TYPE) == FieldType.Boolean ? (object)SharedRoutines.ToBoolean(txtComment) : Convert.ToString(txtComment));
+                    (FieldType)Convert.ToInt32(fieldType) == FieldType.Boolean ? (object)SharedRoutines.ToBoolean(txtComment) : Convert.ToString(txtComment));
             }
             return true;
         }

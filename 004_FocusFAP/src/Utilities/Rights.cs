@@ -657,14 +657,14 @@ namespace Utilities
             return UpdateDeal(requestId, "Fee_Specs", feeSpecifications, FieldType.Text, "Fee_Terms", feePaymentTerms, FieldType.Text, "Fee_Total", feeTotal, FieldType.Text);
         }
 
-        public object UpdateContractGeneral(string requestId, string alternativeTitle, DateTime effectiveFromDate, DateTime expiryDate, string durationType, double licenseYears, string licenseStartPoint, double firstPubDeadlineMonths, DateTime manuscriptDueDate, DateTime manuscriptRecvDate, DateTime publicationDueDate, DateTime publicationActualDate, DateTime reversionDueDate, DateTime reversionActualDate, DateTime completeCopiesDueDate, DateTime completeCopiesRecvDate, double numberOfCompleteCopies, double copyrightYear, string iSBN, string doReversionFrom)
+        public object UpdateContractGeneral(string requestId, string alternativeTitle, DateTime effectiveFromDate, DateTime expiryDate, string durationType, double licenseYears, string licenseStartPoint, double firstPubDeadlineMonths, DateTime manuscriptDueDate, DateTime manuscriptRecvDate, DateTime publicationDueDate, DateTime publicationActualDate, DateTime reversionDueDate, DateTime reversionActualDate, DateTime completeCopiesDueDate, DateTime completeCopiesRecvDate, double numberOfCompleteCopies, double copyrightYear, string isbn, string doReversionFrom)
         {
             return UpdateDeal(requestId, "Alt_BKTitle", alternativeTitle, FieldType.Text, "FromDate", effectiveFromDate, FieldType.Date, "ToDate", expiryDate, FieldType.Date,
                 "Duration_Type", durationType, FieldType.Text, "Licence_Years", licenseYears, FieldType.Numeric, "Licence_Start", licenseStartPoint, FieldType.Text,
                 "FirstPub_Months", firstPubDeadlineMonths, FieldType.Numeric, "MS_Due", manuscriptDueDate, FieldType.Date, "MS_Recv", manuscriptRecvDate, FieldType.Date,
                 "Pub_Due", publicationDueDate, FieldType.Date, "Pub_Actual", publicationActualDate, FieldType.Date, "Reversion_Due", reversionDueDate, FieldType.Date,
                 "Reversion_Actual", reversionActualDate, FieldType.Date, "Copies_Due", completeCopiesDueDate, FieldType.Date, "Copies_Recv", completeCopiesRecvDate, FieldType.Date,
-                "Copies_Qty", numberOfCompleteCopies, FieldType.Numeric, "Copyright_Year", copyrightYear, FieldType.Numeric, "Contract_ISBN", iSBN, FieldType.Text,
+                "Copies_Qty", numberOfCompleteCopies, FieldType.Numeric, "Copyright_Year", copyrightYear, FieldType.Numeric, "Contract_ISBN", isbn, FieldType.Text,
                 "Reversion_From", doReversionFrom, FieldType.Text);
         }
 

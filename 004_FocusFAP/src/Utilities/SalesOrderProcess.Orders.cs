@@ -318,7 +318,7 @@ namespace Utilities
         /// when one is) whose weight range takes the weight, the first band at or above the weight. Gives the courier
         /// and band chosen; 0 when none takes it.
         /// </summary>
-        public double DetectMinPostageWT(object cboAreas, object postalWeight, ref string courier, ref string wT_Band)
+        public double DetectMinPostageWT(object cboAreas, object postalWeight, ref string courier, ref string weightBand)
         {
             double weight = SharedRoutines.ToDouble(postalWeight);
             DataTable t = SharedRoutines.MainRows("SELECT b.[Courier_Code], b.[WT_Band], b.[Charge] FROM [Courier_Bands] b JOIN [Courier_Codes] c ON c.[Code] = b.[Courier_Code] AND c.[CompanyRecNo] = @p0 " +
@@ -328,7 +328,7 @@ namespace Utilities
                 SopCompany, SopText(cboAreas), weight, courier ?? "");
             if (t.Rows.Count == 0) { return 0; }
             courier = SopText(t.Rows[0]["Courier_Code"]);
-            wT_Band = SopText(t.Rows[0]["WT_Band"]);
+            weightBand = SopText(t.Rows[0]["WT_Band"]);
             return SharedRoutines.ToDouble(t.Rows[0]["Charge"]);
         }
 

@@ -186,10 +186,10 @@ namespace Utilities
         /// The batch summed by reps, customers or titles (the first table), each with the batch's lines under it (the
         /// second table, related by the first column).
         /// </summary>
-        public DataSet getCommissionReport(object bY_REPS, string cboBatch)
+        public DataSet getCommissionReport(object reportKind, string cboBatch)
         {
             string key, head;
-            switch ((SALESREP_REPORTS)bY_REPS)
+            switch ((SALESREP_REPORTS)reportKind)
             {
                 case SALESREP_REPORTS.BY_CUSTOMERS:
                     key = "Account";

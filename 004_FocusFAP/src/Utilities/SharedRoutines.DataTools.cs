@@ -335,9 +335,9 @@ namespace Utilities
         }
 
         /// <summary>The e-mail address of the user of the company ("" when none).</summary>
-        public static string getUserEmail(string uSERID)
+        public static string getUserEmail(string userId)
         {
-            return Text(MainValue("SELECT [EmailAddress] FROM [User_Pass] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1", Company, uSERID ?? ""));
+            return Text(MainValue("SELECT [EmailAddress] FROM [User_Pass] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1", Company, userId ?? ""));
         }
 
         #endregion

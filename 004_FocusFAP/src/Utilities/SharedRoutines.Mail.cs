@@ -18,9 +18,9 @@ namespace Utilities
         }
 
         /// <summary>The signature (HTML) the user's e-mails end with ("" when none is kept).</summary>
-        public static string getUserEmailSignature(string uSERID)
+        public static string getUserEmailSignature(string userId)
         {
-            return Text(MainValue("SELECT [EmailSignature] FROM [User_Pass] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1 LIMIT 1", Company, uSERID ?? ""));
+            return Text(MainValue("SELECT [EmailSignature] FROM [User_Pass] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1 LIMIT 1", Company, userId ?? ""));
         }
 
         /// <summary>

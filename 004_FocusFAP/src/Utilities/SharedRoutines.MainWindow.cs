@@ -385,19 +385,19 @@ namespace Utilities
         }
 
         /// <summary>Puts a feed item in the user's messages (from "RSS").</summary>
-        public static bool InsertNetworkMessage(string uSERID, object publishDate, string rtf, object title, object link, object itemId, object url)
+        public static bool InsertNetworkMessage(string userId, object publishDate, string rtf, object title, object link, object itemId, object url)
         {
             DateTime d = ToDateTime(publishDate) == ZeroDate ? DateTime.Now : ToDateTime(publishDate);
             return MainExecute("INSERT INTO [NetworkMessages] ([CompanyRecNo], [MsgFrom], [MsgTo], [Subject], [MessageRTF], [sDate], [Time], [IsRSS], [Link], [ItemId], [FeedUrl]) " +
-                "VALUES (@p0, 'RSS', @p1, @p2, @p3, @p4, @p5, 1, @p6, @p7, @p8)", Company, uSERID ?? "", Text(title), rtf ?? "", d.Date, d.ToString("HH:mm:ss"),
+                "VALUES (@p0, 'RSS', @p1, @p2, @p3, @p4, @p5, 1, @p6, @p7, @p8)", Company, userId ?? "", Text(title), rtf ?? "", d.Date, d.ToString("HH:mm:ss"),
                 Text(link), Text(itemId), Text(url)) > 0;
         }
 
         /// <summary>Deletes the user's feed messages older than the given days.</summary>
-        public static void DeleteRssMessages(double rSS_LimitDays)
+        public static void DeleteRssMessages(double limitDays)
         {
             MainExecute("DELETE FROM [NetworkMessages] WHERE [CompanyRecNo] = @p0 AND [MsgTo] = @p1 AND [IsRSS] <> 0 AND [sDate] < @p2",
-                Company, DatabaseHandlers.USERID, DateTime.Today.AddDays(-rSS_LimitDays));
+                Company, DatabaseHandlers.USERID, DateTime.Today.AddDays(-limitDays));
         }
 
         #endregion
@@ -439,11 +439,11 @@ namespace Utilities
         }
 
         /// <summary>Whether the user belongs to the forum (its own level, or named in ForumUsers).</summary>
-        public static bool IsForumMember(string code, string uSERID)
+        public static bool IsForumMember(string code, string userId)
         {
-            if (ToInteger(MainValue("SELECT [Level_NO] FROM [User_Pass] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1", Company, uSERID ?? "")).ToString() == Text(code)) { return true; }
+            if (ToInteger(MainValue("SELECT [Level_NO] FROM [User_Pass] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1", Company, userId ?? "")).ToString() == Text(code)) { return true; }
             DataTable t = getChatForum(code).Tables[0];
-            return t.Rows.Count > 0 && Text(t.Rows[0]["ForumUsers"]).Split(';').Any(u => u.Trim().Equals(Text(uSERID), StringComparison.OrdinalIgnoreCase));
+            return t.Rows.Count > 0 && Text(t.Rows[0]["ForumUsers"]).Split(';').Any(u => u.Trim().Equals(Text(userId), StringComparison.OrdinalIgnoreCase));
         }
 
         private static bool SetChatFlag(string user, object forum, string flag, bool on)
@@ -464,9 +464,9 @@ namespace Utilities
             return SetChatFlag(user, forum_ID, "NotifyChat", notify);
         }
 
-        public static bool SetStartedChat(string uSERID, object forum_ID, bool @value)
+        public static bool SetStartedChat(string userId, object forum_ID, bool @value)
         {
-            return SetChatFlag(uSERID, forum_ID, "StartedChat", @value);
+            return SetChatFlag(userId, forum_ID, "StartedChat", @value);
         }
 
         public static bool StartedChat(string userID, object forum_ID)
@@ -488,10 +488,10 @@ namespace Utilities
         }
 
         /// <summary>The forum the user has been asked to join ("" for none); the request is then taken as delivered.</summary>
-        public static string getNotifyingForum(string uSERID)
+        public static string getNotifyingForum(string userId)
         {
-            string forum = Text(MainValue("SELECT [Forum_ID] FROM [Chat_Users] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1 AND [NotifyChat] <> 0 LIMIT 1", Company, uSERID ?? ""));
-            if (forum != "") { SetNotifyToChat(uSERID, forum, false); }
+            string forum = Text(MainValue("SELECT [Forum_ID] FROM [Chat_Users] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1 AND [NotifyChat] <> 0 LIMIT 1", Company, userId ?? ""));
+            if (forum != "") { SetNotifyToChat(userId, forum, false); }
             return forum;
         }
 

@@ -74,10 +74,10 @@ namespace Utilities
         #region Miscellaneous codes
 
         /// <summary>The company's miscellaneous codes of a type (MiscCodes.Type): code (Description) and title (Description2).</summary>
-        public static DataSet getMiscCodeList(object cRM_Contact_Groups)
+        public static DataSet getMiscCodeList(object codeType)
         {
             return AsDataSet(MainRows("SELECT [Description], [Description2] FROM [MiscCodes] WHERE [CompanyRecNo] = @p0 AND [Type] = @p1 ORDER BY [Description]",
-                Company, ToInteger(cRM_Contact_Groups)));
+                Company, ToInteger(codeType)));
         }
 
         /// <summary>

@@ -30,9 +30,9 @@ namespace Utilities
         }
 
         /// <summary>The user's password level (User_Pass.Level_NO; 0 when the user is not the company's).</summary>
-        public static int getUserLevel(string uSERID)
+        public static int getUserLevel(string userId)
         {
-            return ToInteger(MainValue("SELECT [Level_NO] FROM [User_Pass] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1", Company, uSERID ?? ""));
+            return ToInteger(MainValue("SELECT [Level_NO] FROM [User_Pass] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1", Company, userId ?? ""));
         }
 
         /// <summary>A production right of the user's password level (always for an administrator's).</summary>

@@ -113,10 +113,10 @@ namespace Utilities
         }
 
         /// <summary>true for a valid password of a user whose password level is an administrator's.</summary>
-        public static bool IsAdminPass(string uSERID, object uSERPWD)
+        public static bool IsAdminPass(string userId, object password)
         {
-            DataRow row = UserRow(uSERID);
-            return row != null && ToBoolean(row["IsAdmin"]) && IsValidPass(uSERID, uSERPWD);
+            DataRow row = UserRow(userId);
+            return row != null && ToBoolean(row["IsAdmin"]) && IsValidPass(userId, password);
         }
 
         /// <summary>

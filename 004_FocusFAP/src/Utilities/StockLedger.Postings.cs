@@ -30,15 +30,15 @@ namespace Utilities
         }
 
         /// <summary>
-        /// The stock valuations to post: table "PUB" (published stock, when <paramref name="sTK_PostValuation"/>) and
-        /// "WIP" (work in progress, when <paramref name="wIP_PostValuation"/>), each one row of the stock in hand at cost
+        /// The stock valuations to post: table "PUB" (published stock, when <paramref name="postStockValuation"/>) and
+        /// "WIP" (work in progress, when <paramref name="postWipValuation"/>), each one row of the stock in hand at cost
         /// of the titles matching its criteria (an SQL condition on Stock_Rec; blank for all).
         /// </summary>
-        public DataSet getValuationList(object sTK_PostValuation, object wIP_PostValuation, object sTK_ValuationCriteria, object wIP_ValuationCriteria)
+        public DataSet getValuationList(object postStockValuation, object postWipValuation, object stockCriteria, object wipCriteria)
         {
             DataSet ds = new DataSet("Valuation");
-            ds.Tables.Add(Valuation("PUB", SharedRoutines.ToBoolean(sTK_PostValuation), StockText(sTK_ValuationCriteria)));
-            ds.Tables.Add(Valuation("WIP", SharedRoutines.ToBoolean(wIP_PostValuation), StockText(wIP_ValuationCriteria)));
+            ds.Tables.Add(Valuation("PUB", SharedRoutines.ToBoolean(postStockValuation), StockText(stockCriteria)));
+            ds.Tables.Add(Valuation("WIP", SharedRoutines.ToBoolean(postWipValuation), StockText(wipCriteria)));
             return ds;
         }
 

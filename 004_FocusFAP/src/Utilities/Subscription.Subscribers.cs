@@ -89,14 +89,14 @@ namespace Utilities
         }
 
         /// <summary>Adds to the queries the account's history note (CRM_History: the action, by whom, when).</summary>
-        public void InsertHistoryAction(object qhs, string @value, string uSERID, DateTime now, object accountCode, object accountCode2)
+        public void InsertHistoryAction(object qhs, string @value, string userId, DateTime now, object accountCode, object accountCode2)
         {
             QueryHandler qh = new QueryHandler("CRM_History", QueryType.Insert);
             qh.AddParameter("CompanyRecNo", SubsCompany, FieldType.Integer);
             qh.AddParameter("ActionID", Convert.ToString(accountCode, CultureInfo.InvariantCulture), FieldType.Text);
             qh.AddParameter("Action", string.Format("{0} ({1})", @value, accountCode2), FieldType.Text);
             qh.AddParameter("Type", "SUBSCRIPTION", FieldType.Text);
-            qh.AddParameter("ActionBy", uSERID ?? "", FieldType.Text);
+            qh.AddParameter("ActionBy", userId ?? "", FieldType.Text);
             qh.AddParameter("ActionDate", now, FieldType.DateTime);
             ((List<QueryHandler>)qhs).Add(qh);
         }
