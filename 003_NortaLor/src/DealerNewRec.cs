@@ -40,30 +40,30 @@ namespace NortaLor
             InitializeOthers();
         }
 
-        private EventHandler rv;
+        private EventHandler newRecordCreated;
         public event EventHandler NewRecordCreated
         {
             add
             {
-                EventHandler handler = rv;
+                EventHandler handler = newRecordCreated;
                 EventHandler comparand;
-                // This is a lock-free subscribe. The swap succeeds only if rv still equals the
+                // This is a lock-free subscribe. The swap succeeds only if newRecordCreated still equals the
                 // copy it was combined from. Otherwise it retries with the value another thread
                 // stored.
                 do
                 {
                     comparand = handler;
-                    handler = System.Threading.Interlocked.CompareExchange(ref rv, comparand + value, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref newRecordCreated, comparand + value, comparand);
                 } while ((object)handler != (object)comparand);
             }
             remove
             {
-                var handler = rv;
+                var handler = newRecordCreated;
                 EventHandler comparand;
                 do
                 {
                     comparand = handler;
-                    handler = System.Threading.Interlocked.CompareExchange(ref rv, comparand - value, comparand);
+                    handler = System.Threading.Interlocked.CompareExchange(ref newRecordCreated, comparand - value, comparand);
                 } while ((object)handler != (object)comparand);
             }
         }
@@ -185,10 +185,10 @@ namespace NortaLor
 
         void RaiseNewRecordCreated()
         {
-            // With no subscribers rv is null. Invoking it without this check would throw.
-            if (rv != null)
+            // With no subscribers newRecordCreated is null. Invoking it without this check would throw.
+            if (newRecordCreated != null)
             {
-                this.rv(this, EventArgs.Empty);
+                this.newRecordCreated(this, EventArgs.Empty);
             }
         }
 

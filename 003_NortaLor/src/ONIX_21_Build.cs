@@ -26,12 +26,12 @@ namespace NortaLor
             DataController.ReleaseInProgress += new EventHandler<ProgressEvent>(DataController_ReleaseInProgress);
         }
 
-        EventHandler sx;
+        EventHandler buildNowClicked;
         /// <summary>
         /// Lock-free add and remove: each retries the combine until no other thread has swapped the
         /// handler list between the read and the CompareExchange.
         /// </summary>
-        public event EventHandler BuildNowClicked { add { EventHandler handler = sx; EventHandler handler2; do { handler2 = handler; EventHandler handler3 = (EventHandler)System.Delegate.Combine(handler2, value); handler = System.Threading.Interlocked.CompareExchange(ref sx, handler3, handler2); } while (handler != handler2); } remove { EventHandler handler = sx; EventHandler handler2; do { handler2 = handler; EventHandler handler3 = (EventHandler)System.Delegate.Remove(handler2, value); handler = System.Threading.Interlocked.CompareExchange(ref sx, handler3, handler2); } while (handler != handler2); } }
+        public event EventHandler BuildNowClicked { add { EventHandler handler = buildNowClicked; EventHandler original; do { original = handler; EventHandler updated = (EventHandler)System.Delegate.Combine(original, value); handler = System.Threading.Interlocked.CompareExchange(ref buildNowClicked, updated, original); } while (handler != original); } remove { EventHandler handler = buildNowClicked; EventHandler original; do { original = handler; EventHandler updated = (EventHandler)System.Delegate.Remove(original, value); handler = System.Threading.Interlocked.CompareExchange(ref buildNowClicked, updated, original); } while (handler != original); } }
 
         internal Utilities.OnixScreenType OnixType {
             get { return _onixType; }
@@ -119,13 +119,13 @@ namespace NortaLor
                 return;
             // With no BuildNowClicked subscriber this control builds the files itself; otherwise
             // the host gets the request and this form closes without building.
-            if (sx == null)
+            if (buildNowClicked == null)
             {
                 DataController.BuildOnixFiles(onxRecipients, stockFilter, oniX_Specifier1.ModifiedOnly, _onixType);
             }
             else
             {
-                sx(this, System.EventArgs.Empty);
+                buildNowClicked(this, System.EventArgs.Empty);
                 CloseForm();
             }
         }

@@ -24,7 +24,7 @@ namespace NortaLor
         private Onix_Action _ruleAction;
         private string selectedHREF = "";
 
-        private EventHandler sy;
+        private EventHandler valueChanged;
         Database.DatabaseHandlers db;
         private bool _ignoreEvent;
         #region "Constructors"
@@ -58,8 +58,8 @@ namespace NortaLor
                 EventHandler lastValue;
                 do
                 {
-                    ev = this.sy;
-                    lastValue = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.sy, (EventHandler)Delegate.Combine(ev, value), ev);
+                    ev = this.valueChanged;
+                    lastValue = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.valueChanged, (EventHandler)Delegate.Combine(ev, value), ev);
                 }
                 while ((object)lastValue != (object)ev);
             }
@@ -69,8 +69,8 @@ namespace NortaLor
                 EventHandler lastValue;
                 do
                 {
-                    ev = sy;
-                    lastValue = System.Threading.Interlocked.CompareExchange<EventHandler>(ref sy, (EventHandler)Delegate.Remove(ev, value), ev);
+                    ev = valueChanged;
+                    lastValue = System.Threading.Interlocked.CompareExchange<EventHandler>(ref valueChanged, (EventHandler)Delegate.Remove(ev, value), ev);
                 }
                 while ((object)lastValue != (object)ev);
             }
@@ -400,9 +400,9 @@ namespace NortaLor
         }
         private void RaiseValueChanged()
         {
-            if (sy != null)
+            if (valueChanged != null)
             {
-                if (!_ignoreEvent) sy(this, EventArgs.Empty);
+                if (!_ignoreEvent) valueChanged(this, EventArgs.Empty);
             }
         }
         private void btnIGNO_Click(object sender, EventArgs e)

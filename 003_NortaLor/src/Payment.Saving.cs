@@ -564,15 +564,15 @@ namespace NortaLor
 
         #region ITabbedContent
 
-        private EventHandler yr;
+        private EventHandler propertyValueChanged;
         public event EventHandler PropertyValueChanged
         {
             add
             {
-                EventHandler handler = this.yr;
+                EventHandler handler = this.propertyValueChanged;
                 EventHandler comparand_;
                 
-                // Swaps the combined delegate into yr only if yr still holds the one read. If
+                // Swaps the combined delegate into propertyValueChanged only if propertyValueChanged still holds the one read. If
                 // another thread changed it meanwhile, the loop retries with the newer value, so
                 // no subscription is lost.
                 do
@@ -580,14 +580,14 @@ namespace NortaLor
                     comparand_ = handler;
                     EventHandler newValue = (EventHandler)Delegate.Combine(comparand_, value);
 
-                    handler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.yr, newValue, comparand_);
+                    handler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.propertyValueChanged, newValue, comparand_);
                 }
                 while ((object)handler != (object)comparand_);
             }
 
             remove
             {
-                EventHandler handler = this.yr;
+                EventHandler handler = this.propertyValueChanged;
                 EventHandler comparand_;
 
                 // Same retry pattern as add, using Delegate.Remove.
@@ -596,7 +596,7 @@ namespace NortaLor
                     comparand_ = handler;
                     EventHandler newValue = (EventHandler)Delegate.Remove(comparand_, value);
 
-                    handler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.yr, newValue, comparand_);
+                    handler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.propertyValueChanged, newValue, comparand_);
                 }
                 while ((object)handler != (object)comparand_);
             }

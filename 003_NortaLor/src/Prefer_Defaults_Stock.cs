@@ -58,27 +58,27 @@ namespace NortaLor
         {
             add
             {
-                EventHandler handler2;
+                EventHandler original;
                 EventHandler entryModified_r = this.EntryModified_r;
                 do
                 {
-                    handler2 = entryModified_r;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    entryModified_r = Interlocked.CompareExchange<EventHandler>(ref this.EntryModified_r, handler3, handler2);
+                    original = entryModified_r;
+                    EventHandler updated = (EventHandler) Delegate.Combine(original, value);
+                    entryModified_r = Interlocked.CompareExchange<EventHandler>(ref this.EntryModified_r, updated, original);
                 }
-                while (entryModified_r != handler2);
+                while (entryModified_r != original);
             }
             remove
             {
-                EventHandler handler2;
+                EventHandler original;
                 EventHandler entryModified_r = this.EntryModified_r;
                 do
                 {
-                    handler2 = entryModified_r;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    entryModified_r = Interlocked.CompareExchange<EventHandler>(ref this.EntryModified_r, handler3, handler2);
+                    original = entryModified_r;
+                    EventHandler updated = (EventHandler) Delegate.Remove(original, value);
+                    entryModified_r = Interlocked.CompareExchange<EventHandler>(ref this.EntryModified_r, updated, original);
                 }
-                while (entryModified_r != handler2);
+                while (entryModified_r != original);
             }
         }
 
@@ -89,27 +89,27 @@ namespace NortaLor
         {
             add
             {
-                EventHandler handler2;
+                EventHandler original;
                 EventHandler taxCodeChanged_r = this.TaxCodeChanged_r;
                 do
                 {
-                    handler2 = taxCodeChanged_r;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    taxCodeChanged_r = Interlocked.CompareExchange<EventHandler>(ref this.TaxCodeChanged_r, handler3, handler2);
+                    original = taxCodeChanged_r;
+                    EventHandler updated = (EventHandler) Delegate.Combine(original, value);
+                    taxCodeChanged_r = Interlocked.CompareExchange<EventHandler>(ref this.TaxCodeChanged_r, updated, original);
                 }
-                while (taxCodeChanged_r != handler2);
+                while (taxCodeChanged_r != original);
             }
             remove
             {
-                EventHandler handler2;
+                EventHandler original;
                 EventHandler taxCodeChanged_r = this.TaxCodeChanged_r;
                 do
                 {
-                    handler2 = taxCodeChanged_r;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    taxCodeChanged_r = Interlocked.CompareExchange<EventHandler>(ref this.TaxCodeChanged_r, handler3, handler2);
+                    original = taxCodeChanged_r;
+                    EventHandler updated = (EventHandler) Delegate.Remove(original, value);
+                    taxCodeChanged_r = Interlocked.CompareExchange<EventHandler>(ref this.TaxCodeChanged_r, updated, original);
                 }
-                while (taxCodeChanged_r != handler2);
+                while (taxCodeChanged_r != original);
             }
         }
 

@@ -511,40 +511,40 @@ namespace NortaLor
 
         #region IRecordBrowser Members
 
-        System.EventHandler ih;
+        System.EventHandler propertyValueChanged;
 
         /// <summary>
         /// Lock-free add and remove. Each attempt builds a new delegate from the current value of
-        /// ih and swaps it in only if ih has not changed meanwhile; otherwise it retries with the
+        /// propertyValueChanged and swaps it in only if propertyValueChanged has not changed meanwhile; otherwise it retries with the
         /// newer value.
         /// </summary>
         public event EventHandler PropertyValueChanged
         {
             add
             {
-                System.EventHandler _PropertyValueChanged = ih;
-                System.EventHandler fp = default(System.EventHandler);
+                System.EventHandler handler = propertyValueChanged;
+                System.EventHandler original = default(System.EventHandler);
                 do
                 {
-                    fp = _PropertyValueChanged;
-                    System.EventHandler fq = (System.EventHandler)System.Delegate.Combine(fp, value);
-                    // CompareExchange returns the value that was actually in ih; a mismatch with
-                    // fp means another thread got there first.
-                    _PropertyValueChanged = System.Threading.Interlocked.CompareExchange(ref ih, fq, fp);
+                    original = handler;
+                    System.EventHandler updated = (System.EventHandler)System.Delegate.Combine(original, value);
+                    // CompareExchange returns the value that was actually in propertyValueChanged; a mismatch with
+                    // original means another thread got there first.
+                    handler = System.Threading.Interlocked.CompareExchange(ref propertyValueChanged, updated, original);
                 }
-                while (_PropertyValueChanged != fp);
+                while (handler != original);
             }
             remove
             {
-                System.EventHandler _PropertyValueChanged = ih;
-                System.EventHandler fp = default(System.EventHandler);
+                System.EventHandler handler = propertyValueChanged;
+                System.EventHandler original = default(System.EventHandler);
                 do
                 {
-                    fp = _PropertyValueChanged;
-                    System.EventHandler fq = (System.EventHandler)System.Delegate.Remove(fp, value);
-                    _PropertyValueChanged = System.Threading.Interlocked.CompareExchange(ref ih, fq, fp);
+                    original = handler;
+                    System.EventHandler updated = (System.EventHandler)System.Delegate.Remove(original, value);
+                    handler = System.Threading.Interlocked.CompareExchange(ref propertyValueChanged, updated, original);
                 }
-                while (_PropertyValueChanged != fp);
+                while (handler != original);
             }
         }
 

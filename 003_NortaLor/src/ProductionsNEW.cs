@@ -244,7 +244,7 @@ namespace NortaLor
         /// </summary>
         private void OnCurrentTabChanged(EventArgs e)
         {
-            EventHandler handler = ih;
+            EventHandler handler = propertyValueChanged;
             if (handler != null) handler(this, e);
         }
 

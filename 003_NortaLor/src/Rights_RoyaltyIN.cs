@@ -22,7 +22,7 @@ namespace NortaLor
 
         private Utilities.eSalesTypes eSalesType = Utilities.eSalesTypes.eRights;
 
-        private EventHandler ui;
+        private EventHandler entryModified;
 
         private System.ComponentModel.IContainer components;
         private Panel panel1;
@@ -81,33 +81,33 @@ namespace NortaLor
         {
             add
             {
-                EventHandler uiHandler = ui;
-                EventHandler f;
+                EventHandler handler = entryModified;
+                EventHandler original;
 
                 // Lock-free add: delegates are immutable, so a new combined delegate is built and
-                // swapped in only if ui still holds the one that was read; if another thread
+                // swapped in only if entryModified still holds the one that was read; if another thread
                 // changed it in between, the loop retries with the newer value.
                 do
                 {
-                    f = uiHandler;
-                    EventHandler udpate = System.Delegate.Combine(f, value) as EventHandler;
-                    uiHandler = System.Threading.Interlocked.CompareExchange(ref ui, udpate, f);
+                    original = handler;
+                    EventHandler updated = System.Delegate.Combine(original, value) as EventHandler;
+                    handler = System.Threading.Interlocked.CompareExchange(ref entryModified, updated, original);
                 }
-                while (uiHandler != f);
+                while (handler != original);
 
             }
             // Same compare-and-swap retry as add, using Delegate.Remove.
             remove            {
-                EventHandler uiHandler = ui;
-                EventHandler f;
+                EventHandler handler = entryModified;
+                EventHandler original;
 
                 do
                 {
-                    f = uiHandler;
-                    EventHandler udpate = System.Delegate.Remove(f, value) as EventHandler;
-                    uiHandler = System.Threading.Interlocked.CompareExchange(ref ui, udpate, f);
+                    original = handler;
+                    EventHandler updated = System.Delegate.Remove(original, value) as EventHandler;
+                    handler = System.Threading.Interlocked.CompareExchange(ref entryModified, updated, original);
                 }
-                while (uiHandler != f);
+                while (handler != original);
             }
         }
 
@@ -119,9 +119,9 @@ namespace NortaLor
         {
             // signal changes to the backbone
             _modified = true;
-            if (ui != null)
+            if (entryModified != null)
             {
-                ui(this, new EventArgs());
+                entryModified(this, new EventArgs());
             }
         }
 

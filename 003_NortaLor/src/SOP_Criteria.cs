@@ -51,12 +51,12 @@ namespace NortaLor
         {
             // The handler is copied to a local so that a subscriber removed between the null check
             // and the call cannot cause a null call. Nothing happens when no one is subscribed.
-            EventHandler eventHandler1 = this.ExecuteQuery;
+            EventHandler handler = this.ExecuteQuery;
 
-            if (eventHandler1 == null)
+            if (handler == null)
                 return;
 
-            eventHandler1(this, EventArgs.Empty);
+            handler(this, EventArgs.Empty);
         }
 
         private void SOP_Criteria_Load(object sender, EventArgs e)
