@@ -185,8 +185,8 @@ namespace NortaLor
 
         public void LoadRecord()
         {
-            // Any exception here ends the load silently. The remaining steps are skipped, so later
-            // grids and statuses can stay unfilled.
+            // Any exception here ends the load and is reported. The remaining steps are skipped,
+            // so later grids and statuses can stay unfilled.
             try
             {
                 this.isbN_Allocator1.LoadRecords();
@@ -233,8 +233,9 @@ namespace NortaLor
                     }//next i
                 }//if no maps set yet
             }//try
-            catch
+            catch (Exception ex)
             {
+                Commons.CommonRoutines.HandleError(ex);
             }//catch
         }//LoadRecord
 
@@ -313,14 +314,14 @@ namespace NortaLor
         {
             get
             {
-                // Returns 0 when no tab is selected, the same value as the first tab.
-                return (this.tabSects.SelectedTab != null) ? this.tabSects.SelectedTab.Index : 0;
+                // Returns the selected tab's 1-based position, or 0 when no tab is selected.
+                return (this.tabSects.SelectedTab != null) ? this.tabSects.SelectedTab.Index + 1 : 0;
             }//get
 
             set
             {
-                // The setter is 1-based while the getter returns the 0-based tab index. Values
-                // outside 1..SectionCount are ignored.
+                // The setter is 1-based, as the getter. Values outside 1..SectionCount are
+                // ignored.
                 if (value <= 0)
                     return;
                 if (value > this.SectionCount)

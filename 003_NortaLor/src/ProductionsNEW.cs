@@ -224,6 +224,7 @@ namespace NortaLor
         {
             // A page with no controls leaves ContainsDataList unchanged. Only a ProductionStock
             // page counts as a data list.
+            if (e.Tab == null) return;
             var selectedPage = e.Tab.TabPage; var hasDataList = selectedPage.Controls.Count > 0 ? selectedPage.Controls[0] : null;
 
             if (hasDataList != null)
@@ -243,7 +244,7 @@ namespace NortaLor
         /// </summary>
         private void OnCurrentTabChanged(EventArgs e)
         {
-            EventHandler handler = ih;
+            EventHandler handler = propertyValueChanged;
             if (handler != null) handler(this, e);
         }
 

@@ -125,6 +125,10 @@ namespace NortaLor.Tests
             Type(cover, 0, 0, "Group");
             Type(cover, 0, 1, "FIC");
             Assert.Equal(2L, Convert.ToInt64(Value("SELECT COUNT(*) FROM [Reps_Attached] WHERE [CompanyRecNo] = @p0 AND ([AcctClassValue] = 'NORTH' OR [StockClassValue] = 'FIC')", Company)));
+            // Removing R2's title group answered with Cancel keeps it on the screen, as it stays saved.
+            Harness.Field<DataGridView>(cover, "Grid").CurrentCell = Harness.Field<DataGridView>(cover, "Grid")[1, 0];
+            Harness.Answering("Cancel", () => cover.DeleteRows());
+            Assert.Equal(1, Harness.Field<DataGridView>(cover, "Grid").Rows.Count);
 
             // The commission of January: R1 10% of CUST1's 100, R2 5% of fiction's 200 less its 20 credited.
             Harness.WhileModal("Commission Builder", f =>
@@ -223,6 +227,11 @@ namespace NortaLor.Tests
             drop.SetData(typeof(Infragistics.Win.UltraWinGrid.SelectedRowsCollection), grid.SelectedRows);
             Harness.Answering("Yes", () => Harness.Call(console, "tvStages_NodeDragDropped", tree, new NodeDragEventArgs("O_SHP", drop)));
             Assert.Equal(new[] { 101, 102 }, Orders(Stage(console, "O_SHP")));
+
+            // Despatch details cancelled: nothing was printed, so moving on asks for the courier documents first.
+            Stage(console, "O_SHP", 101);
+            Harness.WhileModal("Despatch data...", f => { }, () => Harness.Click(staged, "btnPrintCourier"));
+            Assert.Contains(Harness.Answering("No", () => Harness.Click(staged, "btnMoveNext")), s => s.Contains("not been printed"));
 
             // Shipping: the courier's despatch details of each order, its CityLink label file, then on to issue.
             foreach (int order in new[] { 101, 102 })

@@ -123,6 +123,17 @@ namespace NortaLor.Tests
             Assert.Equal(2L, Convert.ToInt64(Value("SELECT COUNT(*) FROM Project_Rec WHERE CompanyRecNo = @p0", Company)));
             Harness.Sql("UPDATE Pwd_Levels SET CanUseProductionProposal = 1 WHERE Level_No = @p0 * 10", Company);
             Assert.Equal("PRJ00003", Code(NewProject(screen, "Third Light")));
+            // Saving with "Save & Close Tab" for one of the open projects saves and closes that tab only.
+            bool saved = false;
+            Harness.WhileModal("Saving multiple tabs...", f =>
+            {
+                ListBox list = Harness.Field<ListBox>(f, "listBox1");
+                list.SetSelected(0, false);
+                list.SetSelected(1, false);
+                Harness.Click(f, "btnSaveClose");
+            }, () => saved = (bool)Harness.Call(screen, "SaveAllRecords"));
+            Assert.True(saved);
+            Assert.Equal(new[] { "The Sea Road", "Winter Light" }, Harness.Field<UltraTabControl>(screen, "tabCTRL").Tabs.Cast<UltraTab>().Select(t => t.Text));
         }
 
         [Fact]
@@ -314,6 +325,11 @@ namespace NortaLor.Tests
             Assert.Equal(new[] { "EDIT SEA 600", "PRINT SEA-HB 2000", "PRINT SEA-PB 2900" }, Harness.Rows("SELECT CostCode, ProdForm_Code, CostAmt FROM Prod_Costs " +
                 "WHERE CompanyRecNo = @p0 ORDER BY CostCode, ProdForm_Code", Company).Rows.Cast<DataRow>().Select(r => string.Format("{0} {1} {2:0}", r[0], r[1], r[2])));
             Assert.Equal(5500m, Value("SELECT EstimateCosts FROM Prod_Profile WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company));
+            // An edit left unsaved when the profit and loss is opened is still offered for saving when the project closes.
+            Harness.Call(estimates, "pc_ValueModified", printing, EventArgs.Empty);
+            Harness.Answering("Cancel", () => Section(profile, "PNL"));
+            UltraTabControl tabs = Harness.Field<UltraTabControl>(screen, "tabCTRL");
+            Assert.Contains("Entries were modified...", string.Join(" ", Harness.Answering("No", () => tabs.CloseTab(tabs.Tabs["SEA"]))));
         }
 
         [Fact]

@@ -121,6 +121,8 @@ namespace NortaLor.Tests
                 Assert.Equal("T1", Harness.Field<RecordFinder>(title, "txtStockCode").Text);
                 Assert.Equal("C-R-1", Harness.Field<WrappedLibraryWPF.Rights.Views.RightsDataView>(title, "rightsDataView1").Details[0]["Contract_Ref"]);
             }, () => rights.displayRightsTitle("R-1", ""));
+            // The account's "Add New Interest" link starts a new interest.
+            Harness.WhileModal("New Rights Details...", f => Assert.Contains(Descendants(f), c => c is Rights_Accounts_Title), () => Link("NEW_A_LIC1"));
 
             // By title: the title's contract and the rights left.
             Tree.setNodeText("find_stk", "T1");
@@ -131,6 +133,11 @@ namespace NortaLor.Tests
             DevComponents.AdvTree.AdvTree contracted = (DevComponents.AdvTree.AdvTree)Harness.Field<Control>(explorer, "_ctrUI");
             contracted.Nodes[0].Expand();
             Assert.Equal("TRANS FR FR Contracted", string.Join(" ", contracted.Nodes[0].Nodes[0].Cells.Cast<DevComponents.AdvTree.Cell>().Take(4).Select(c => c.Text)));
+            // In rights mode, Enter on the title's own row opens nothing.
+            Link("ST_0_T1");
+            DevComponents.AdvTree.AdvTree all = (DevComponents.AdvTree.AdvTree)Harness.Field<Control>(explorer, "_ctrUI");
+            all.SelectedNode = all.Nodes[0];
+            Harness.Call(explorer, "tvRights_KeyPress", all, new KeyPressEventArgs('\r'));
 
             // The deals report of contracted deals.
             Tree.setNodeText("DealsRpt_1", "True");
@@ -169,6 +176,16 @@ namespace NortaLor.Tests
             royaltiesIn.AccountCode = "LIC1";
             Assert.Equal(1, Harness.Field<TreeRecorder>(royaltiesIn, "mrContracts").RowCount);
             string file = Path.Combine(Path.GetTempPath(), "esales1902.csv");
+            // A file whose middle line has no number is refused whole: none of it is summed or offered for saving.
+            File.WriteAllText(file, "9780000000011,5,10\n9780000000011,five,10\n9780000000011,7,10\n");
+            string[] asked = Harness.Answering("No", () => Harness.WhileModal("Electronic Sales...", f =>
+            {
+                Rights_ePrompt prompt = Descendants(f).OfType<Rights_ePrompt>().First();
+                prompt.GetType().GetProperty("FileNames", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(prompt, new[] { file });
+                Harness.Call(prompt, "btnImport_Click", null, EventArgs.Empty);
+            }, () => Harness.Click(royaltiesIn, "btnImport")));
+            Assert.DoesNotContain(asked, a => a.Contains("Would you like to save to database now?"));
+            Assert.Equal("0", Harness.Field<TreeRecorder>(royaltiesIn, "mrContracts").getRowValue(0, 0).ToString());
             File.WriteAllText(file, "9780000000011,100,250.50\n9780000000028,20,40\n");
             Harness.Answering("Yes", () => Harness.WhileModal("Electronic Sales...", f =>
             {

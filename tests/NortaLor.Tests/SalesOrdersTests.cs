@@ -230,6 +230,14 @@ namespace NortaLor.Tests
             Harness.Answering("OK", () => ((RecordBrowser)maintenance).DeleteRecord());
             Assert.Equal("", Rows("SELECT [Ord_Ref] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] = @p1", Company, invoice));
             Assert.Equal("0", Rows("SELECT [Reserved_Qty] FROM [Locn_Qty] WHERE [CompanyRecNo] = @p0 AND [Stock_Code] = 'BK2'", Company));
+
+            // Two orders whose numbers end alike (7 and 17) are both deleted.
+            Sql("INSERT INTO [Sales_Ord_Head] ([CompanyRecNo], [Ord_Ref], [Cust_Code], [DocType], [Status], [Recvd_Date]) VALUES (@p0, 7, 'CUST1', 0, 'Active', CURDATE()), (@p0, 17, 'CUST1', 0, 'Active', CURDATE())", Company);
+            Sql("INSERT INTO [Sales_Ord_Detail] ([CompanyRecNo], [Ord_Ref], [Cust_Code], [Stock_Code], [Quantity], [Location], [Status], [DocType_Det]) VALUES (@p0, 7, 'CUST1', 'BK1', 1, 'MAIN', 'Active', 0), (@p0, 17, 'CUST1', 'BK1', 1, 'MAIN', 'Active', 0)", Company);
+            ((RecordBrowser)maintenance).ReLoadRecord();
+            SelectOrders(maintenance, 7, 17);
+            Harness.Answering("OK", () => ((RecordBrowser)maintenance).DeleteRecord());
+            Assert.Equal("", Rows("SELECT [Ord_Ref] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0 AND [Ord_Ref] IN (7, 17)", Company));
         }
 
         [Fact]
@@ -416,6 +424,8 @@ namespace NortaLor.Tests
             code.Value = letter;
             Harness.Call(returns, "txtRetnsCode_ItemSelected", null, EventArgs.Empty);
             Harness.Answering("OK", () => Harness.Call(returns, "btnSaveSOP_Click", null, EventArgs.Empty));
+            // The letter has its credit note order now, so a second one can not be made from it.
+            Assert.False(Harness.Field<DevComponents.DotNetBar.ButtonItem>(returns, "btnSaveSOP").Enabled);
             Assert.Equal("2 CUST1 Active", Rows("SELECT [DocType], [Cust_Code], [Status] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0", Company));
             Assert.Equal(Value("SELECT [Ord_Ref] FROM [Sales_Ord_Head] WHERE [CompanyRecNo] = @p0", Company).ToString(), Value("SELECT [Ord_Ref] FROM [Retns_Ord_Head] WHERE [CompanyRecNo] = @p0", Company).ToString());
             Assert.Equal("BK1 2 10.00 10.00 S DAMAGED|BK2 1 20.00 10.00 Z DAMAGED", Rows("SELECT [Stock_Code], [Quantity], [Price_Amt], [Disc_Rate], [TaxCode], [Reason_Code] FROM [Sales_Ord_Detail] WHERE [CompanyRecNo] = @p0 ORDER BY [RecNo]", Company));
@@ -440,6 +450,7 @@ namespace NortaLor.Tests
             categories.Items[0].CheckState = CheckState.Checked;
             categories.Items[1].Value = "5";
             categories.Items[1].CheckState = CheckState.Checked;
+            Harness.Field<EntryPack>(unit, "cboType").Value = "1";
             Harness.Field<ToolStripButton>(standing, "btnSave").PerformClick();
             Assert.Equal("CUST1 Poets 3 0|CUST1 Travel 5 0", Rows("SELECT [AcctCode], [Description], [Qty], [stkClass] FROM [Stand_Ord_Cust] WHERE [CompanyRecNo] = @p0 ORDER BY [Description]", Company));
 
@@ -450,6 +461,9 @@ namespace NortaLor.Tests
             accounts.SelectedIndex = 0;
             Application.DoEvents();
             Assert.Equal("3|5", string.Join("|", categories.Items.Cast<Infragistics.Win.UltraWinListView.UltraListViewItem>().Select(item => item.Text)));
+            // Its proforma order type comes back too, so saving it again keeps the type.
+            Harness.Field<ToolStripButton>(standing, "btnSave").PerformClick();
+            Assert.Equal("1|1", Rows("SELECT [DocType] FROM [Stand_Ord_Cust] WHERE [CompanyRecNo] = @p0 ORDER BY [Description]", Company));
         }
     }
 }

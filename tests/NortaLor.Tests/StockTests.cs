@@ -207,7 +207,8 @@ namespace NortaLor.Tests
             string folder = Path.Combine(Path.GetTempPath(), "stocktake-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             // An adjustment file adds its (signed) quantities instead.
-            File.WriteAllLines(Path.Combine(folder, "adjust.csv"), new[] { "9780306406157,-5", "9781861972712,2" });
+            // A blank line between them is refused alone, and the lines after it are still posted.
+            File.WriteAllLines(Path.Combine(folder, "adjust.csv"), new[] { "9780306406157,-5", "", "9781861972712,2" });
             RunStockTakeFiles("btneAdjust_Click", "Electronic Stock Adjustment", folder);
             Assert.Equal(45, Qty("BK1", "MAIN"));
             Assert.Equal(32, Qty("BK2", "MAIN"));
@@ -321,6 +322,11 @@ namespace NortaLor.Tests
             Assert.Equal(1250.0, Convert.ToDouble(lines.getRowValue(0, 5)));
             lines.AddRow(new[] { "BK1", "EDIT", "Copy-editing", "1", "250", "250" });
             lines.AddRow(new[] { "BK1", "PARTY", "Launch", "1", "400", "400" });
+            // A line whose compulsory details are cleared is refused, and nothing is saved until they are given again.
+            Type(lines, 2, 2, "");
+            Save(direct);
+            Assert.Equal(0L, Value("SELECT COUNT(*) FROM [Job_Trans] WHERE [CompanyRecNo] = @p0", Company));
+            Type(lines, 2, 2, "Launch");
             Save(direct);
             Assert.Equal(0, lines.RowCount);
             Assert.Equal(1900m, Value("SELECT SUM([Amount]) FROM [Job_Trans] WHERE [CompanyRecNo] = @p0 AND [Stock_Code] = 'BK1' AND [Type] = 1 AND [Period] = 3", Company));
@@ -418,6 +424,8 @@ namespace NortaLor.Tests
             Stock("BK1", "MAIN", 70);
             Stock("BK1", "SHOP", 20);
             Sql("INSERT INTO [Stock_Forms] ([CompanyRecNo], [MainStock], [RelateStock], [starterform]) VALUES (@p0, 'BK1', 'BK2', '0')", Company);
+            Sql("INSERT INTO [BlurbTypes_Internal] ([CompanyRecNo], [ID_Code], [Description]) VALUES (@p0, 1, 'Sales notes')", Company);
+            Sql("INSERT INTO [Stock_Biblio] ([CompanyRecNo], [StockCode], [BlurbType], [Blurb_RTF]) VALUES (@p0, 'BK1', 1, 'First notes'), (@p0, 'BK2', 1, 'Second notes')", Company);
             Control stock = OpenProductWindow("BK1");
             Assert.Contains("Product Window", Harness.Windows(main));
             Assert.Equal("First Title", Harness.Field<EntryPack>(stock, "txtTitle").Text);
@@ -448,9 +456,19 @@ namespace NortaLor.Tests
             Assert.Equal("BK1_1.png", Path.GetFileName(images.Single()));
             File.Delete(images[0]);
             File.Delete(picture);
+            // With a full write-down, fetching the component costs leaves the gross cost as it was.
+            string gross = Harness.Field<EntryPack>(general, "uneCost1").Value;
+            Harness.Field<EntryPack>(general, "uneWriteDN").Value = "100";
+            Harness.Call(general, "lnkGetCosts_LinkClicked", null, EventArgs.Empty);
+            Assert.Equal(gross, Harness.Field<EntryPack>(general, "uneCost1").Value);
             string said = Harness.LoggedSince(log);
             Assert.Contains("Record has been Sucessfully Saved.", said);
             Assert.DoesNotContain("Exception", said);
+            // Another title shows its own internal blurb and sales details, also with no anniversary month set.
+            Sql("UPDATE [Stock_Rec] SET [AniversaryMth] = NULL, [ContractNo] = 'C2' WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK2'", Company);
+            stock.GetType().GetProperty("AccountCode").SetValue(stock, "BK2");
+            Assert.Equal("Second notes", Harness.Field<Control>(Harness.Field<Control>(stock, "stock_Internal1"), "epBlurbs").Text);
+            Assert.Equal("C2", Harness.Field<EntryPack>(Harness.Field<Control>(stock, "stock_Sales1"), "txtContractNo").Text);
             // Another screen asking for a product opens a window of its own on it.
             ((IWindowLoader)main).OpenWindowAndLoad(LoaderWindowType.Stock, "BK2", "Product Window");
             Application.DoEvents();
@@ -515,6 +533,9 @@ namespace NortaLor.Tests
             };
             Assert.Equal(DateTime.Today.AddMonths(-2).ToString("yyyy-MM") + ":5|" + DateTime.Today.AddMonths(-1).ToString("yyyy-MM") + ":3", plotted());
             Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(chart, "cboAnalysis").SelectedIndex = 2;
+            Assert.Equal("CON1:8", plotted());
+            // Text that matches no analysis leaves the chart as it was.
+            Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(chart, "cboAnalysis").SelectedIndex = -1;
             Assert.Equal("CON1:8", plotted());
         }
 
@@ -664,6 +685,15 @@ namespace NortaLor.Tests
             Assert.Contains("Insufficient stock of 'BK1' at location 'MAIN': 90 held, 500 wanted.", Harness.LoggedSince(log));
             Assert.Equal(new object[] { 100, 40, -10 }, Harness.Rows("SELECT [Qty] FROM [Stock_Trans] WHERE [CompanyRecNo] = @p0 ORDER BY [RecNo]", Company).Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
             Assert.Equal(90m, Value("SELECT [ActualStock] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company));
+            // A goods-in note to be emailed to an account with no address: the posted lines are cleared all the same.
+            Sql("UPDATE [OtherPrefers] SET [UseGOODSIN_Doc] = 1 WHERE [CompanyRecNo] = @p0", Company);
+            DevComponents.DotNetBar.ComboBoxItem mode = Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(panel, "cboDocMode");
+            mode.SelectedIndex = 1;
+            lines.AddRow(new[] { "MAIN", "BK2", "Second Title", "5", "3", "Z", "0" });
+            Save(received);
+            mode.SelectedIndex = 0;
+            Assert.Contains("No specified email address for account.", Harness.LoggedSince(log));
+            Assert.Equal(0, lines.RowCount);
         }
     }
 }

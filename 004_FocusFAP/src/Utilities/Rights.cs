@@ -601,16 +601,16 @@ namespace Utilities
         }
 
         /// <summary>Places an interest (an option when of that type, expiring the days given after its date) in the rights of a title.</summary>
-        public bool InsertRightsInterest(string accountCode, string stkCode, object rightsCode, object language, object territory, string @value, string @value2, object interestType, object dateValue, object integerValue, object @value3, object @value4, object @value5)
+        public bool InsertRightsInterest(string accountCode, string stkCode, object rightsCode, object language, object exclusiveTerritories, string nonExclusiveTerritories, string excludedTerritories, object interestType, object interestDate, object optionDays, object comments, object subAgent, object season)
         {
             string requestId = Guid.NewGuid().ToString();
             if (!CreateRightsRecord(requestId, stkCode, accountCode)) { return false; }
-            DateTime date = SharedRoutines.ToDateTime(dateValue);
+            DateTime date = SharedRoutines.ToDateTime(interestDate);
             bool option = Text(interestType).Equals("Option", StringComparison.OrdinalIgnoreCase);
-            return UpdateDeal(requestId, "RightsCode", Text(rightsCode), FieldType.Text, "Language", Text(language), FieldType.Text, "Exclusive_Tertry", Text(territory), FieldType.Text,
-                "NonExclu_Tertry", @value ?? "", FieldType.Text, "Excluded_Tertry", @value2 ?? "", FieldType.Text, "SUBM_Type", Text(interestType), FieldType.Text,
-                "Interest_Date", date, FieldType.Date, "Option_ExpireDate", option ? (object)date.AddDays(SharedRoutines.ToInteger(integerValue)) : null, FieldType.Date,
-                "Comments", Text(@value3), FieldType.Text, "SubAgent", Text(@value4), FieldType.Text, "Season", Text(@value5), FieldType.Text);
+            return UpdateDeal(requestId, "RightsCode", Text(rightsCode), FieldType.Text, "Language", Text(language), FieldType.Text, "Exclusive_Tertry", Text(exclusiveTerritories), FieldType.Text,
+                "NonExclu_Tertry", nonExclusiveTerritories ?? "", FieldType.Text, "Excluded_Tertry", excludedTerritories ?? "", FieldType.Text, "SUBM_Type", Text(interestType), FieldType.Text,
+                "Interest_Date", date, FieldType.Date, "Option_ExpireDate", option ? (object)date.AddDays(SharedRoutines.ToInteger(optionDays)) : null, FieldType.Date,
+                "Comments", Text(comments), FieldType.Text, "SubAgent", Text(subAgent), FieldType.Text, "Season", Text(season), FieldType.Text);
         }
 
         public bool UpdateInterestGeneral(string requestId, DateTime interestDate, string interestType, DateTime optionExpiryDate, string rightsCode, string language, string season, string @value, string exclusive, string nonExclusive, string excluding, bool useRevised, string exclusiveRevised, string nonExclusiveRevised, string excludingRevised, bool dontNotifyMyOption, bool dontNotifyOtherOption, bool dontNotifyMyContract, string subAgent)
@@ -657,14 +657,14 @@ namespace Utilities
             return UpdateDeal(requestId, "Fee_Specs", feeSpecifications, FieldType.Text, "Fee_Terms", feePaymentTerms, FieldType.Text, "Fee_Total", feeTotal, FieldType.Text);
         }
 
-        public object UpdateContractGeneral(string requestId, string alternativeTitle, DateTime effectiveFromDate, DateTime expiryDate, string durationType, double licenseYears, string licenseStartPoint, double firstPubDeadlineMonths, DateTime manuscriptDueDate, DateTime manuscriptRecvDate, DateTime publicationDueDate, DateTime publicationActualDate, DateTime reversionDueDate, DateTime reversionActualDate, DateTime completeCopiesDueDate, DateTime completeCopiesRecvDate, double numberOfCompleteCopies, double copyrightYear, string iSBN, string doReversionFrom)
+        public object UpdateContractGeneral(string requestId, string alternativeTitle, DateTime effectiveFromDate, DateTime expiryDate, string durationType, double licenseYears, string licenseStartPoint, double firstPubDeadlineMonths, DateTime manuscriptDueDate, DateTime manuscriptRecvDate, DateTime publicationDueDate, DateTime publicationActualDate, DateTime reversionDueDate, DateTime reversionActualDate, DateTime completeCopiesDueDate, DateTime completeCopiesRecvDate, double numberOfCompleteCopies, double copyrightYear, string isbn, string doReversionFrom)
         {
             return UpdateDeal(requestId, "Alt_BKTitle", alternativeTitle, FieldType.Text, "FromDate", effectiveFromDate, FieldType.Date, "ToDate", expiryDate, FieldType.Date,
                 "Duration_Type", durationType, FieldType.Text, "Licence_Years", licenseYears, FieldType.Numeric, "Licence_Start", licenseStartPoint, FieldType.Text,
                 "FirstPub_Months", firstPubDeadlineMonths, FieldType.Numeric, "MS_Due", manuscriptDueDate, FieldType.Date, "MS_Recv", manuscriptRecvDate, FieldType.Date,
                 "Pub_Due", publicationDueDate, FieldType.Date, "Pub_Actual", publicationActualDate, FieldType.Date, "Reversion_Due", reversionDueDate, FieldType.Date,
                 "Reversion_Actual", reversionActualDate, FieldType.Date, "Copies_Due", completeCopiesDueDate, FieldType.Date, "Copies_Recv", completeCopiesRecvDate, FieldType.Date,
-                "Copies_Qty", numberOfCompleteCopies, FieldType.Numeric, "Copyright_Year", copyrightYear, FieldType.Numeric, "Contract_ISBN", iSBN, FieldType.Text,
+                "Copies_Qty", numberOfCompleteCopies, FieldType.Numeric, "Copyright_Year", copyrightYear, FieldType.Numeric, "Contract_ISBN", isbn, FieldType.Text,
                 "Reversion_From", doReversionFrom, FieldType.Text);
         }
 
@@ -877,14 +877,14 @@ namespace Utilities
         }
 
         /// <summary>The insert of a royalty in reported by the licensee on a contract (none when neither quantity nor amount).</summary>
-        public QueryHandler getRoyaltyINHandler(object txtCode, object objContractNum, long quantity, double amount, object dateValue, string txtStmtNo, object txtNarration, string pubID, string resID, string langID, string exclusive)
+        public QueryHandler getRoyaltyINHandler(object txtCode, object objContractNum, long quantity, double amount, object transDate, string txtStmtNo, object txtNarration, string pubID, string resID, string langID, string exclusive)
         {
             if (quantity == 0 && amount == 0) { return null; }
             QueryHandler q = new QueryHandler("Rights_Trans", QueryType.Insert);
             q.AddParameter("CompanyRecNo", Company, FieldType.Integer);
             q.AddParameter("Acct_Code", Text(txtCode), FieldType.Text);
             q.AddParameter("Request_Ref", Text(objContractNum), FieldType.Text);
-            q.AddParameter("Trans_Date", dateValue, FieldType.Date);
+            q.AddParameter("Trans_Date", transDate, FieldType.Date);
             q.AddParameter("Statement_No", txtStmtNo ?? "", FieldType.Text);
             q.AddParameter("Narration", Text(txtNarration), FieldType.Text);
             q.AddParameter("ISBN", pubID ?? "", FieldType.Text);
@@ -940,12 +940,12 @@ namespace Utilities
         }
 
         /// <summary>The insert of one title's electronic sales of a licensee's statement.</summary>
-        public QueryHandler geteSalesHandler(string txtStmtNo, object dateValue, string isbn, object quantity, object amount)
+        public QueryHandler geteSalesHandler(string txtStmtNo, object transDate, string isbn, object quantity, object amount)
         {
             QueryHandler q = new QueryHandler("Rights_eSales", QueryType.Insert);
             q.AddParameter("CompanyRecNo", Company, FieldType.Integer);
             q.AddParameter("Statement_No", txtStmtNo ?? "", FieldType.Text);
-            q.AddParameter("Trans_Date", dateValue, FieldType.Date);
+            q.AddParameter("Trans_Date", transDate, FieldType.Date);
             q.AddParameter("ISBN", isbn ?? "", FieldType.Text);
             q.AddParameter("Quantity", quantity, FieldType.Integer);
             q.AddParameter("Amount", amount, FieldType.Numeric);

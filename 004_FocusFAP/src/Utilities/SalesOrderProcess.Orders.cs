@@ -137,9 +137,9 @@ namespace Utilities
         }
 
         /// <summary>Whether the order takes the account over its credit limit (the limit of its sponsor when it has one; 0 for none).</summary>
-        public bool IsCreditLimited(string txtCode, object numericValue)
+        public bool IsCreditLimited(string txtCode, object orderValue)
         {
-            return ACCOUNT.IsCreditLimited(txtCode, numericValue);
+            return ACCOUNT.IsCreditLimited(txtCode, orderValue);
         }
 
         #endregion
@@ -318,7 +318,7 @@ namespace Utilities
         /// when one is) whose weight range takes the weight, the first band at or above the weight. Gives the courier
         /// and band chosen; 0 when none takes it.
         /// </summary>
-        public double DetectMinPostageWT(object cboAreas, object postalWeight, ref string courier, ref string wT_Band)
+        public double DetectMinPostageWT(object cboAreas, object postalWeight, ref string courier, ref string weightBand)
         {
             double weight = SharedRoutines.ToDouble(postalWeight);
             DataTable t = SharedRoutines.MainRows("SELECT b.[Courier_Code], b.[WT_Band], b.[Charge] FROM [Courier_Bands] b JOIN [Courier_Codes] c ON c.[Code] = b.[Courier_Code] AND c.[CompanyRecNo] = @p0 " +
@@ -328,7 +328,7 @@ namespace Utilities
                 SopCompany, SopText(cboAreas), weight, courier ?? "");
             if (t.Rows.Count == 0) { return 0; }
             courier = SopText(t.Rows[0]["Courier_Code"]);
-            wT_Band = SopText(t.Rows[0]["WT_Band"]);
+            weightBand = SopText(t.Rows[0]["WT_Band"]);
             return SharedRoutines.ToDouble(t.Rows[0]["Charge"]);
         }
 
@@ -549,20 +549,20 @@ namespace Utilities
         /// tracking number, status and source, invoice and delivery addresses, shipper, dates (input, amended, received,
         /// required by), postage by weight, notes, payment, totals, weight, currency, information and courier.
         /// </summary>
-        public void InsertOrderHeader(object lst, double orderNumber, string sopNumber, string dealer, object dealer2, object dealer3, object journalTypes, string @value, string @value2, string @value3, object defaultOrderSource, object dealer4, bool @value4, object dealer5, object dealer6, DateTime today, DateTime today2, DateTime today3, object dealer7, string @value5, double @value6, string @value7, string @value8, string @value9, string @value10, string @value11, bool @value12, object @value13, string @value14, string @value15, string @value16, bool @value17, decimal d_gross, object d_tax, object d_net, double d_weight, bool @value18, string curcode, string @value19, object value40 = default, object value41 = default)
+        public void InsertOrderHeader(object lst, double docType, string orderReference, string accountCode, object saleType, object accountType, object journalType, string @value, string trackNumber, string status, object source, object invoiceAddress, bool isAddressChanged, object deliveryAddress, object shipper, DateTime inputDate, DateTime amendDate, DateTime receivedDate, object requiredBy, string weightCourier, double weightPostage, string weightArea, string weightBand, string inlineText, string footNote, string footNote2, bool isPaymentReceived, object paymentAmount, string paymentMethod, string paymentDescription, string paymentBank, bool isDontMerge, decimal gross, object tax, object net, double weight, bool ignoreCreditLimit, string currency, string @value19, object aboutOrder = default, object courierType = default)
         {
-            ((List<QueryHandler>)lst).Add(OrderHead(QueryType.Insert, orderNumber, sopNumber, dealer, dealer2, dealer3, journalTypes, @value2, @value3, defaultOrderSource, dealer4, @value4,
-                dealer5, dealer6, today, today2, today3, dealer7, @value5, @value6, @value7, @value8, @value9, @value10, @value11, @value12, @value13, @value14, @value15, @value16,
-                @value17, d_gross, d_tax, d_net, d_weight, @value18, curcode, value40, value41));
+            ((List<QueryHandler>)lst).Add(OrderHead(QueryType.Insert, docType, orderReference, accountCode, saleType, accountType, journalType, trackNumber, status, source, invoiceAddress, isAddressChanged,
+                deliveryAddress, shipper, inputDate, amendDate, receivedDate, requiredBy, weightCourier, weightPostage, weightArea, weightBand, inlineText, footNote, footNote2, isPaymentReceived, paymentAmount, paymentMethod, paymentDescription, paymentBank,
+                isDontMerge, gross, tax, net, weight, ignoreCreditLimit, currency, aboutOrder, courierType));
         }
 
         /// <summary>Adds to qhs the update of an order's head with the values an insert takes (its reference and input date kept).</summary>
-        public void UpdateOrderHeader(object qhs, object docType, string orderReference, object order_Ref, object orderSaleType, object orderAccountType, object journalType, string @value, object orderTrackNumber, object orderStatus, object orderSource, object addressBody, object isAddressChanged, object orderDeliveryAddress, object cboShipper, DateTime now, DateTime now2, object orderReceivedDate, object dateValue, object weight_Courier, object weight_Postage, object weight_Area, object weight_Band, object orderInlineText, object orderFootNote, object orderFootNote2, object isPaymentReceived, object paymentAmount, object paymentMethod, object paymentDescription, object paymentBank, object isDontMerge, decimal gross_Total, decimal tax_Amnt, decimal net_Total, object numericValue, object ignoreCreditLimit, object curr_Code, string @value2, object orderInformation, object cboCourierType)
+        public void UpdateOrderHeader(object qhs, object docType, string orderReference, object accountCode, object saleType, object accountType, object journalType, string @value, object trackNumber, object status, object source, object invoiceAddress, object isAddressChanged, object deliveryAddress, object shipper, DateTime inputDate, DateTime amendDate, object receivedDate, object requiredBy, object weight_Courier, object weight_Postage, object weight_Area, object weight_Band, object inlineText, object footNote, object footNote2, object isPaymentReceived, object paymentAmount, object paymentMethod, object paymentDescription, object paymentBank, object isDontMerge, decimal gross_Total, decimal tax_Amnt, decimal net_Total, object weight, object ignoreCreditLimit, object currency, string @value2, object aboutOrder, object courierType)
         {
-            ((List<QueryHandler>)qhs).Add(OrderHead(QueryType.Update, docType, orderReference, order_Ref, orderSaleType, orderAccountType, journalType, orderTrackNumber, orderStatus,
-                orderSource, addressBody, isAddressChanged, orderDeliveryAddress, cboShipper, now, now2, orderReceivedDate, dateValue, weight_Courier, weight_Postage, weight_Area,
-                weight_Band, orderInlineText, orderFootNote, orderFootNote2, isPaymentReceived, paymentAmount, paymentMethod, paymentDescription, paymentBank, isDontMerge, gross_Total,
-                tax_Amnt, net_Total, numericValue, ignoreCreditLimit, curr_Code, orderInformation, cboCourierType));
+            ((List<QueryHandler>)qhs).Add(OrderHead(QueryType.Update, docType, orderReference, accountCode, saleType, accountType, journalType, trackNumber, status,
+                source, invoiceAddress, isAddressChanged, deliveryAddress, shipper, inputDate, amendDate, receivedDate, requiredBy, weight_Courier, weight_Postage, weight_Area,
+                weight_Band, inlineText, footNote, footNote2, isPaymentReceived, paymentAmount, paymentMethod, paymentDescription, paymentBank, isDontMerge, gross_Total,
+                tax_Amnt, net_Total, weight, ignoreCreditLimit, currency, aboutOrder, courierType));
         }
 
         /// <summary>The values of an order line to insert or update (their order as its callers pass them).</summary>

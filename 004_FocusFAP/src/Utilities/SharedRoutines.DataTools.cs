@@ -119,11 +119,11 @@ namespace Utilities
         /// the key in the table are replaced by one a value of the list; null is returned. Otherwise the first argument
         /// is a list separated by the second: one row a value (column Value), blanks left out.
         /// </summary>
-        public static DataSet ExplodeValues(string srcTable, string @value, string selCode = default, string @value2 = default, object epTerr = default)
+        public static DataSet ExplodeValues(string srcTable, string keyField, string key = default, string valueField = default, object list = default)
         {
-            string[] parts = (@value2 == null ? srcTable : Convert.ToString(epTerr)).Split(new[] { @value2 == null ? (@value ?? ",") : "," }, StringSplitOptions.RemoveEmptyEntries)
+            string[] parts = (valueField == null ? srcTable : Convert.ToString(list)).Split(new[] { valueField == null ? (keyField ?? ",") : "," }, StringSplitOptions.RemoveEmptyEntries)
                 .Select(p => p.Trim()).Where(p => p.Length > 0).ToArray();
-            if (@value2 == null)
+            if (valueField == null)
             {
                 DataSet ds = new DataSet();
                 DataTable table = ds.Tables.Add("Values");
@@ -131,10 +131,10 @@ namespace Utilities
                 foreach (string part in parts) { table.Rows.Add(part); }
                 return ds;
             }
-            MainExecute("DELETE FROM [" + srcTable + "] WHERE [CompanyRecNo] = @p0 AND [" + @value + "] = @p1", Company, selCode ?? "");
+            MainExecute("DELETE FROM [" + srcTable + "] WHERE [CompanyRecNo] = @p0 AND [" + keyField + "] = @p1", Company, key ?? "");
             foreach (string part in parts)
             {
-                MainExecute("INSERT INTO [" + srcTable + "] ([CompanyRecNo], [" + @value + "], [" + @value2 + "]) VALUES (@p0, @p1, @p2)", Company, selCode ?? "", part);
+                MainExecute("INSERT INTO [" + srcTable + "] ([CompanyRecNo], [" + keyField + "], [" + valueField + "]) VALUES (@p0, @p1, @p2)", Company, key ?? "", part);
             }
             return null;
         }
@@ -223,10 +223,10 @@ namespace Utilities
         /// The groups of the company's data update log since the date, for the table and record given (all when blank):
         /// by date, hour or user; Key, then Description (the group and its number of changes).
         /// </summary>
-        public static DataSet getMonitorLogGroups(string _logTable, string _logAcct, object _logGroup, object dateValue)
+        public static DataSet getMonitorLogGroups(string _logTable, string _logAcct, object _logGroup, object fromDate)
         {
             string where;
-            object[] values = MonitorFilter(_logTable, _logAcct, dateValue, out where);
+            object[] values = MonitorFilter(_logTable, _logAcct, fromDate, out where);
             string key = MonitorGroupKey((MonitorLog_Groups)SharedRoutines.ToInteger(_logGroup));
             DataTable rows = MainRows("SELECT " + key + " AS [GroupKey], COUNT(*) AS [Changes], MIN([LogDate]) AS [FirstDate] FROM [MonitorLog] WHERE " + where +
                 " GROUP BY " + key + " ORDER BY " + key, values);
@@ -245,10 +245,10 @@ namespace Utilities
         }
 
         /// <summary>The changes of one group of the log (its key from getMonitorLogGroups): RecNo, user, date, time and the statement run.</summary>
-        public static DataSet getMonitorLogDetails(string _logTable, string _logAcct, object _logGroup, object dateValue, object rowKey)
+        public static DataSet getMonitorLogDetails(string _logTable, string _logAcct, object _logGroup, object fromDate, object rowKey)
         {
             string where;
-            object[] values = MonitorFilter(_logTable, _logAcct, dateValue, out where);
+            object[] values = MonitorFilter(_logTable, _logAcct, fromDate, out where);
             values = values.Concat(new object[] { Convert.ToString(rowKey) }).ToArray();
             DataTable rows = MainRows("SELECT [RecNo], [UserID], [LogDate], [SQLText], [LogTable], [LogAcct] FROM [MonitorLog] WHERE " + where + " AND " +
                 MonitorGroupKey((MonitorLog_Groups)ToInteger(_logGroup)) + " = @p" + (values.Length - 1) + " ORDER BY [LogDate], [RecNo]", values);
@@ -268,10 +268,10 @@ namespace Utilities
             return ds;
         }
 
-        private static object[] MonitorFilter(string table, string account, object dateValue, out string where)
+        private static object[] MonitorFilter(string table, string account, object fromDate, out string where)
         {
             where = "[CompanyRecNo] = @p0 AND [LogDate] >= @p1";
-            System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object> { Company, ToDateTime(dateValue).Date };
+            System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object> { Company, ToDateTime(fromDate).Date };
             if (!string.IsNullOrWhiteSpace(table)) { where += " AND [LogTable] = @p" + values.Count; values.Add(table.Trim()); }
             if (!string.IsNullOrWhiteSpace(account)) { where += " AND [LogAcct] = @p" + values.Count; values.Add(account.Trim()); }
             return values.ToArray();
@@ -335,9 +335,9 @@ namespace Utilities
         }
 
         /// <summary>The e-mail address of the user of the company ("" when none).</summary>
-        public static string getUserEmail(string uSERID)
+        public static string getUserEmail(string userId)
         {
-            return Text(MainValue("SELECT [EmailAddress] FROM [User_Pass] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1", Company, uSERID ?? ""));
+            return Text(MainValue("SELECT [EmailAddress] FROM [User_Pass] WHERE [CompanyRecNo] = @p0 AND [UserID] = @p1", Company, userId ?? ""));
         }
 
         #endregion
