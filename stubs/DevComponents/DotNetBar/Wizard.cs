@@ -201,9 +201,10 @@ namespace DevComponents.DotNetBar
             page.Dock = DockStyle.Fill;
             Controls.Add(page);
             page.BringToFront();
-            // The first page shows at once, without a page-change event.
+            // The first page shows at once, without a page-change event; each page added may enable Next.
             if (selected == null) Show(page);
             else page.Visible = false;
+            UpdateButtons();
         }
 
         private void UpdateButtons()
