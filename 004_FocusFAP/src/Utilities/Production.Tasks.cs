@@ -192,13 +192,13 @@ namespace Utilities
 
         /// <summary>
         /// The working days of the project tasks the filter selects (on Prod_Tasks: taskID, Personnel, ProjectCode,
-        /// CompanyRecNo), a row a day: Prev_Done (1 when the day is on the time sheet already), a tick, Date, TaskID,
+        /// CompanyRecNo), a row a day: Prev_Done (1 when the day is on the time sheet already), Curr_Done (the tick, 0), Date, TaskID,
         /// Task, Schedule, Stock Code (the project), Supplier (the person) and Cost Code.
         /// </summary>
         public DataSet getTimeSheet(string taskFilter)
         {
             DataTable t = new DataTable("TimeSheet");
-            foreach (string c in new[] { "Prev_Done", "Selected", "Date", "TaskID", "Task", "Schedule", "Stock Code", "Supplier", "Cost Code" }) { t.Columns.Add(c); }
+            foreach (string c in new[] { "Prev_Done", "Curr_Done", "Date", "TaskID", "Task", "Schedule", "Stock Code", "Supplier", "Cost Code" }) { t.Columns.Add(c, c.EndsWith("_Done") ? typeof(int) : typeof(string)); }
             string where = "[CompanyRecNo] = @p0 AND [ProjectCode] <> '' AND [SchedType] <> 'TO_DO' AND [WorkStart] IS NOT NULL";
             if (!string.IsNullOrWhiteSpace(taskFilter)) { where += " AND (" + taskFilter + ")"; }
             WorkCalendar cal = Calendar();
@@ -212,7 +212,7 @@ namespace Utilities
                 DateTime day = cal.From(SharedRoutines.ToDateTime(r["WorkStart"]));
                 for (int i = 0; i < Math.Max(1, SharedRoutines.ToInteger(r["Duration"])); i++)
                 {
-                    t.Rows.Add(done.Contains(day) ? "1" : "0", "0", day.ToString("yyyy-MM-dd"), id, r["Task"], r["SchedType"], r["ProjectCode"], r["Personnel"], costCode);
+                    t.Rows.Add(done.Contains(day) ? 1 : 0, 0, day.ToString("yyyy-MM-dd"), id, r["Task"], r["SchedType"], r["ProjectCode"], r["Personnel"], costCode);
                     day = cal.After(day, 1);
                 }
             }
