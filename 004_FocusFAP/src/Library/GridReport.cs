@@ -205,7 +205,7 @@ namespace Library
             else WriteCell(Cell(row, column), value);
         }
         public void SetCellValue(int column, int row, object value) { WriteCell(Cell(row, column), value); }
-        public bool IsEnabled(int column, int row) => !Cell(row, column).ReadOnly;
+        public bool IsEnabled(int column, int row) => !Cell(row, column).ReadOnly && _grid.Rows[row].Cells[column].Activation != Activation.Disabled;
 
         private static void WriteCell(DataGridViewCell cell, object value)
         {
