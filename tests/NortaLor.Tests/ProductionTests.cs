@@ -449,6 +449,43 @@ namespace NortaLor.Tests
             Assert.Equal(new DateTime(2027, 3, 12), ((DataSet)prod.getHolidays()).Tables[0].Rows.Count == 1 ? prod.getLeadDate("", "Editorial", new DateTime(2027, 3, 10), DateTime.MinValue) : DateTime.MinValue);
         }
 
+        /// <summary>
+        /// The time-sheet wizard from the window's tree: a supplier's task days listed, the first marked done with the
+        /// "Yes, done" button and saved at its cost code's rate; marking the next day later saves only that day.
+        /// </summary>
+        [Fact]
+        public void TheTimeSheetWizardSavesTheDaysMarkedDone()
+        {
+            Harness.Sql("INSERT INTO Prod_Tasks (CompanyRecNo, ProjectCode, StockCode, SchedType, TaskID, Task, Personnel, Duration, WorkStart) " +
+                "VALUES (@p0, 'SEA', 'SEA', 'Editorial', 'T1', 'Typeset', 'S1', 2, '2026-03-02')", Company);
+            Harness.Sql("INSERT INTO Dealers (CompanyRecNo, Code, Company, AcctType, BizRelate, IsProdnPerson) VALUES (@p0, 'S1', 'Setters Ltd', 'PL', 0, 1)", Company);
+            Harness.Sql("INSERT INTO TaskCostCodes (CompanyRecNo, TaskCode, CostCode) VALUES (@p0, 'Typeset', 'TYPE')", Company);
+            Harness.Sql("INSERT INTO Job_Costs (CompanyRecNo, Code, Unit_Rate) VALUES (@p0, 'TYPE', 40)", Company);
+            ProductionsNEW screen = OpenProduction();
+            string[] asked = null;
+            Harness.WhileDialog<ProductionTimeSheet>(sheet =>
+            {
+                Button next = Harness.Field<Button>(Harness.Field<DevComponents.DotNetBar.Wizard>(sheet, "wizard1"), "next");
+                Harness.Field<Library.RecordFinder>(sheet, "txtCode").Text = "S1";
+                Harness.Answering("Yes", () => next.PerformClick());
+                Library.GridReport grid = Harness.Field<Library.GridReport>(sheet, "mrTasks");
+                Assert.Equal(2, grid.RowCount);
+                grid.SelectedIndex = 0;
+                Application.DoEvents();
+                Harness.Click(sheet, "btnYES");
+                asked = Harness.Answering("Yes", () => next.PerformClick());
+                // Entering more: the day saved is on the sheet already and is not saved again with the next one.
+                Harness.Answering("Yes", () => next.PerformClick());
+                grid.SelectedIndex = 1;
+                Application.DoEvents();
+                Harness.Click(sheet, "btnYES");
+                Harness.Answering("Yes", () => next.PerformClick());
+            }, () => Harness.Call(screen, "tvSett_NodeLinkClicked", null, new EventClasses.Tupple("SHEET", "Time Sheets")));
+            Assert.Contains("About to process new time sheet entries. Proceed?", asked[0]);
+            Assert.Equal("T1 2026-03-02 Typeset S1 TYPE 40.0000|T1 2026-03-03 Typeset S1 TYPE 40.0000", string.Join("|", Harness.Rows("SELECT CONCAT(TaskID, ' ', DATE(Date), ' ', " +
+                "Task, ' ', Personnel, ' ', CostCode, ' ', Amount) FROM Prod_TimeSheet WHERE CompanyRecNo = @p0 ORDER BY Date", Company).Rows.Cast<DataRow>().Select(r => r[0])));
+        }
+
         [Fact]
         public void ProfilesDuplicateAndDeleteAndRightsAndReportsFollowTheirRules()
         {
