@@ -708,15 +708,10 @@ namespace NortaLor
 
                     if (s.Trim() != "")
                     {
-                        // Any existing file of that name is replaced, so the attachment always
-                        // holds the current query text.
-                        if (System.IO.File.Exists(s))
-                            System.IO.File.Delete(s);
-                        if (!System.IO.File.Exists(s))
-                        {
-                            string text = ((Uniformity)this.tabDataMgr.SelectedTab.AttachedControl).AccountCode;
-                            CommonRoutines.WriteToFile(s, text);
-                        }
+                        // WriteToFile replaces any existing file of that name, so the attachment
+                        // always holds the current query text.
+                        string text = ((Uniformity)this.tabDataMgr.SelectedTab.AttachedControl).AccountCode;
+                        CommonRoutines.WriteToFile(s, text);
                         SharedDialogs.ShowEmailForm("", "Advanced Data Manager", new string[] { s }, "Please see attached file.");
                     }
                 }
