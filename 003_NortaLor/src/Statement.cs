@@ -18,13 +18,8 @@ namespace NortaLor
 		internal Statement()
 		{
 			InitializeComponent();
-			// This must stay ahead of the subscriptions below, because the ForSales setter is what
-			// creates lg.
+			// The ForSales setter creates lg and attaches its release handlers.
 			ForSales = true;
-            lg.ReleaseStart += new EventHandler<EventClasses.Tupple>(lg_ReleaseStart);
-            lg.ReleaseEnd += new EventHandler(lg_ReleaseEnd);
-            lg.ReleaseInProgress += new EventHandler<EventClasses.ProgressEvent>(lg_ReleaseInProgress);
-            lg.ReleaseAlert += new EventHandler<EventClasses.Tupple>(lg_ReleaseAlert);
             cboBatch.SelectedIndexChanged += new EventHandler(cboBatch_SelectedIndexChanged);
             grdStmts.RowSelectionChanged += new EventHandler(grdStmts_RowSelectionChanged);
 		}
@@ -110,8 +105,8 @@ namespace NortaLor
 		{
 			get
 			{ return lg.ForSalesLedger;}
-			// Every assignment builds a new Ledger. Handlers attached in the constructor are moved
-			// from the previous instance to the new one.
+			// Every assignment builds a new Ledger. The release handlers are moved from the previous
+			// instance to the new one.
 			set
 			{
 				Ledger old = lg;
@@ -122,11 +117,11 @@ namespace NortaLor
 					old.ReleaseEnd -= new EventHandler(lg_ReleaseEnd);
 					old.ReleaseInProgress -= new EventHandler<EventClasses.ProgressEvent>(lg_ReleaseInProgress);
 					old.ReleaseAlert -= new EventHandler<EventClasses.Tupple>(lg_ReleaseAlert);
-					lg.ReleaseStart += new EventHandler<EventClasses.Tupple>(lg_ReleaseStart);
-					lg.ReleaseEnd += new EventHandler(lg_ReleaseEnd);
-					lg.ReleaseInProgress += new EventHandler<EventClasses.ProgressEvent>(lg_ReleaseInProgress);
-					lg.ReleaseAlert += new EventHandler<EventClasses.Tupple>(lg_ReleaseAlert);
 				}
+				lg.ReleaseStart += new EventHandler<EventClasses.Tupple>(lg_ReleaseStart);
+				lg.ReleaseEnd += new EventHandler(lg_ReleaseEnd);
+				lg.ReleaseInProgress += new EventHandler<EventClasses.ProgressEvent>(lg_ReleaseInProgress);
+				lg.ReleaseAlert += new EventHandler<EventClasses.Tupple>(lg_ReleaseAlert);
 			}
 		}
         #region RecordBrowser Members
