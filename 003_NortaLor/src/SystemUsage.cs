@@ -83,12 +83,11 @@ namespace NortaLor
             {
                 string ret1 = InputPrompt.InputPrompts.InputBoolean(new Library.EntryPack {LabelText = "Forcefully log user off.", FieldType = InputPrompt.EntryType.OptCheckbox, Size = new System.Drawing.Size(100, 21)}, string.Format("Sorry, but the user '{0}'... <br/>currently appears to be <b>Running a Critical Process!</b><br/><br/>You may check the button below to force user off the system...<br/>but be aware that this may result in some data loss.", user), "False", "");
              
-                // A blank answer means the prompt was cancelled. Any other answer confirms the
-                // log-off even if the box is unchecked, but only a true answer clears the critical
-                // flags first.
+                // A blank answer means the prompt was cancelled. Only a true answer (the force box
+                // checked) confirms the log-off, clearing the critical flags first.
                 if (!string.IsNullOrWhiteSpace(ret1))
                 {
-                    conf = true;
+                    conf = ret1.ToBoolean();
                     
                     if (ret1.ToBoolean() == true)
                     {

@@ -169,6 +169,28 @@ namespace NortaLor.Tests
         }
 
         [Fact]
+        public void SystemUsageLogsACriticalSessionOffOnlyWhenForceIsTicked()
+        {
+            Sql("INSERT INTO [SecurityLog] ([CompanyRecNo], [UserID], [LoggedOn], [LogOnTime], [Workstation], [Critical]) VALUES (1, 'MWOTHER', 1, NOW(), 'MW-PC2', 1)");
+            Harness.WhileModal("System Usage...", f =>
+            {
+                GridReport grid = (GridReport)f.Controls.Find("gridReport1", true)[0];
+                DataTable rows = grid.DataSource.Tables[0];
+                Control usage = grid.Parent;
+                foreach (bool force in new[] { false, true })
+                {
+                    grid.SelectedIndex = rows.Rows.IndexOf(rows.Rows.Cast<DataRow>().Single(r => (string)r["User"] == "MWOTHER"));
+                    Harness.WhileDialog<EntryPack>(ep =>
+                    {
+                        Harness.Descendants(ep).OfType<CheckBox>().Single().Checked = force;
+                        ((Button)ep.FindForm().AcceptButton).PerformClick();
+                    }, () => Harness.Click(usage, "btnLog"));
+                    Assert.Equal(!force, SharedRoutines.IsUserIdInUse("MWOTHER"));
+                }
+            }, () => Field<ButtonItem>("btnUsage").RaiseClick());
+        }
+
+        [Fact]
         public void ABroadcastIsWrittenForEachUserAndReadInTheMessenger()
         {
             Type senderType = typeof(frmMainNew).Assembly.GetType("NortaLor.MessageSender");
