@@ -176,8 +176,8 @@ namespace NortaLor
             {
                 this.cboExpired.SelectedIndex = 0;
                 this.ResultsButtonsEnabled = true;
-                this.marketCampaign1.CampaignTitle = this.cboActive.SelectedItem.ToString();
                 this.tabMarket.Tabs[0].Selected = true;
+                this.marketCampaign1.CampaignTitle = this.cboActive.SelectedItem.ToString();
                 this.btnNew.Checked = false;
                 this.cboActive.Focus();
             }

@@ -148,6 +148,21 @@ namespace NortaLor.Tests
         }
 
         [Fact]
+        public void ACampaignPickedFromItsListOnTheSearchTabShownAtLoadOpensOnTheCampaignTab()
+        {
+            Harness.Sql("INSERT INTO [Campaign] ([CompanyRecNo], [Title], [End_Date]) VALUES (@p0, 'RUNNING', '2099-12-31')", Company);
+            foreach (string list in new[] { "cboActive" })
+            {
+                Control marketing = OpenMarketing();
+                Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(marketing, list).SelectedIndex = 1;
+                Assert.Equal(0, Harness.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(marketing, "tabMarket").SelectedTab.Index);
+                Assert.Equal(Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(marketing, list).SelectedItem.ToString(),
+                    Harness.Field<EntryPack>(Harness.Field<MarketCampaign>(marketing, "marketCampaign1"), "txtTitle").Value);
+                marketing.FindForm().Close();
+            }
+        }
+
+        [Fact]
         public void AQuestionnaireOnAnInspectionCopyTakesTheAccountsNamesAndItsInstitutionsAddress()
         {
             Harness.Sql("UPDATE [Dealers] SET [OtherNames] = 'Ann', [SurName] = 'Smith' WHERE [CompanyRecNo] = @p0 AND [Code] = 'A1'", Company);
