@@ -162,8 +162,8 @@ namespace NortaLor
             if (this.cboExpired.SelectedIndex > 0)
             {
                 this.cboActive.SelectedIndex = 0;
-                this.marketCampaign1.CampaignTitle = this.cboExpired.SelectedItem.ToString();
                 this.tabMarket.Tabs[0].Selected = true;
+                this.marketCampaign1.CampaignTitle = this.cboExpired.SelectedItem.ToString();
                 this.btnNew.Checked = false;
                 this.ResultsButtonsEnabled = true;
                 this.cboExpired.Focus();

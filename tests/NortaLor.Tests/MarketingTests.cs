@@ -150,8 +150,8 @@ namespace NortaLor.Tests
         [Fact]
         public void ACampaignPickedFromItsListOnTheSearchTabShownAtLoadOpensOnTheCampaignTab()
         {
-            Harness.Sql("INSERT INTO [Campaign] ([CompanyRecNo], [Title], [End_Date]) VALUES (@p0, 'RUNNING', '2099-12-31')", Company);
-            foreach (string list in new[] { "cboActive" })
+            Harness.Sql("INSERT INTO [Campaign] ([CompanyRecNo], [Title], [End_Date]) VALUES (@p0, 'RUNNING', '2099-12-31'), (@p0, 'ENDED', '2001-12-31')", Company);
+            foreach (string list in new[] { "cboActive", "cboExpired" })
             {
                 Control marketing = OpenMarketing();
                 Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(marketing, list).SelectedIndex = 1;
