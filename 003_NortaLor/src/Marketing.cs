@@ -707,11 +707,12 @@ namespace NortaLor
                     {
                         if (this.market.deleteCampaign(strName))
                         {
-                            // The name is removed from both combos because either one may hold it.
+                            // The name is removed from both combos because either one may hold it,
+                            // found by its text as the loaded items are not strings.
                             // Clicking New afterwards resets the selection and turns off the
                             // result buttons.
-                            this.cboExpired.ComboBoxEx.Items.Remove(strName);
-                            this.cboActive.ComboBoxEx.Items.Remove(strName);
+                            if (this.cboExpired.ComboBoxEx.FindStringExact(strName) > 0) this.cboExpired.ComboBoxEx.Items.RemoveAt(this.cboExpired.ComboBoxEx.FindStringExact(strName));
+                            if (this.cboActive.ComboBoxEx.FindStringExact(strName) > 0) this.cboActive.ComboBoxEx.Items.RemoveAt(this.cboActive.ComboBoxEx.FindStringExact(strName));
                             this.btnNew.RaiseClick();
                         }
                     }

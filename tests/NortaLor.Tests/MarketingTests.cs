@@ -163,6 +163,18 @@ namespace NortaLor.Tests
         }
 
         [Fact]
+        public void ADeletedCampaignLeavesItsList()
+        {
+            Harness.Sql("INSERT INTO [Campaign] ([CompanyRecNo], [Title], [End_Date]) VALUES (@p0, 'RUNNING', '2099-12-31'), (@p0, 'OTHER', '2099-12-31')", Company);
+            Control marketing = OpenMarketing();
+            DevComponents.DotNetBar.ComboBoxItem active = Harness.Field<DevComponents.DotNetBar.ComboBoxItem>(marketing, "cboActive");
+            active.SelectedIndex = 2;
+            Assert.Contains("About to delete 'RUNNING' campaign... Proceed?", Harness.Answering("Yes", () => Harness.Call(marketing, "btnDel_Click", null, EventArgs.Empty)));
+            Assert.Equal(0L, Convert.ToInt64(Harness.Value("SELECT COUNT(*) FROM [Campaign] WHERE [CompanyRecNo] = @p0 AND [Title] = 'RUNNING'", Company)));
+            Assert.Equal(new[] { "", "OTHER" }, active.Items.Cast<object>().Select(i => i.ToString()));
+        }
+
+        [Fact]
         public void AQuestionnaireOnAnInspectionCopyTakesTheAccountsNamesAndItsInstitutionsAddress()
         {
             Harness.Sql("UPDATE [Dealers] SET [OtherNames] = 'Ann', [SurName] = 'Smith' WHERE [CompanyRecNo] = @p0 AND [Code] = 'A1'", Company);
