@@ -172,7 +172,10 @@ namespace NortaLor
             if (e.OldPage.Equals(wizardPage3) && e.NewPage.Equals(wizardPage4))
             {
                 if (!ErrorLogger.ConfirmTrue("About to load data... Proceed?"))
+                {
+                    e.Cancel = true;
                     return;
+                }
 
                 lblTotal.Text = "0.00";
                 rtfRemarks.Text = "";

@@ -306,6 +306,30 @@ namespace NortaLor.Tests
         }
 
         [Fact]
+        public void ConsignmentSalesImportStaysOnItsFilesWhenTheLoadIsDeclined()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "consign-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllLines(Path.Combine(folder, "sales.csv"), new[] { "9780306406157,3,9.99" });
+            Harness.Answering("No", () => Harness.WhileModal("Consignment import...", f =>
+            {
+                Control import = All(f).First(c => c.GetType().Name == "ConsignImport");
+                DevComponents.DotNetBar.Wizard wizard = Harness.Field<DevComponents.DotNetBar.Wizard>(import, "wizard1");
+                wizard.NavigateNext();
+                Harness.Field<EntryPack>(import, "txtCode").Value = "CON1";
+                Harness.Field<EntryPack>(import, "cboLocation").Value = "CONS";
+                Harness.Field<EntryPack>(import, "cboFolder").Value = folder;
+                Harness.Field<EntryPack>(import, "cboFolder").RaiseValueChanged();
+                wizard.NavigateNext();
+                Harness.Field<CheckedListBox>(Harness.Field<FileListBox>(import, "fileListBox1"), "_list").SetItemChecked(0, true);
+                // Declining the load keeps the wizard on the files, with nothing loaded to finish with.
+                wizard.NavigateNext();
+                Assert.Same(Harness.Field<DevComponents.DotNetBar.WizardPage>(import, "wizardPage3"), wizard.SelectedPage);
+            }, () => Harness.Call(main, "btnConsImport_Click", main, EventArgs.Empty)));
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
         public void DirectJobTransactionsGiveTheRecalculatedUnitCost()
         {
             Sql("INSERT INTO [Job_Costs] ([CompanyRecNo], [Code], [Description], [Category], [Unit_Rate], [Inc_Calc], [IsPrinting]) VALUES " +
