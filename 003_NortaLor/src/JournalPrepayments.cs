@@ -314,7 +314,15 @@ namespace NortaLor
         {
             this.ActiveControl = null;
             this.FindForm().Validate();
-            WellValidated = true;
+            try
+            {
+                mrTransactions.ValidateCompulsoryFieldsAndThrow();
+            }
+            catch (InvalidOperationException ex)
+            {
+                ErrorLogger.ShowTip(ex.Message, mrTransactions);
+                return;
+            }
             // A currency is required before any row is checked, because postings use its rate.
             if (jPanel.TransactionCurrency.Trim() == "")
             {

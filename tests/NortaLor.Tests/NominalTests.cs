@@ -155,7 +155,11 @@ namespace NortaLor.Tests
         {
             Control prepay = Open("btnPrepay_Click", "JournalPrepayments");
             TreeRecorder lines = Harness.Field<TreeRecorder>(prepay, "mrTransactions");
-            Enter(lines, new[] { "7000", "", "1100", "Insurance", "12", "1200", "" });
+            // A line whose amounts are left blank is refused, and nothing is posted until they are given.
+            Enter(lines, new[] { "7000", "", "1100", "Insurance", "12", "", "" });
+            ((RecordBrowser)prepay).SaveRecord();
+            Assert.Equal(0L, Harness.Value("SELECT COUNT(*) FROM [Nom_Trans] WHERE [CompanyRecNo] = @p0", Company));
+            lines.setRowValue(0, 5, "1200");
             lines.ValidateAll();
             ((RecordBrowser)prepay).SaveRecord();
             DataTable rows = Journal(1);
