@@ -501,7 +501,7 @@ namespace NortaLor
         void AddRecentVendor(string acctCode, string title, bool insertDB)
         {
             if (tvProd.InvokeRequired == true)
-                new AddRecentVendor_CallBack(this.AddRecentVendor_Called).Invoke (acctCode, title, insertDB);
+                tvProd.Invoke(new AddRecentVendor_CallBack(this.AddRecentVendor_Called), acctCode, title, insertDB);
             else
                 AddRecentVendor_Called(acctCode, title, insertDB);
         }

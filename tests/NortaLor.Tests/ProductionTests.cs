@@ -137,6 +137,23 @@ namespace NortaLor.Tests
         }
 
         [Fact]
+        public void TheRecentVendorsAreListedInTheProductionTree()
+        {
+            Harness.Sql("INSERT INTO Dealers (CompanyRecNo, Code, Company, AcctType) VALUES (@p0, 'PRN1', 'Print House', 'PL')", Company);
+            Harness.Sql("INSERT INTO RecentCodes (CompanyRecNo, UserID, WinTitle, AccountCode, AccountTitle, DateCreated) VALUES (@p0, @p1, 'Vendors', 'PRN1', 'Print House', NOW())", Company, User);
+            // The recents are read on a background thread; the tree is touched on its own thread alone (checked as Windows does).
+            Control.CheckForIllegalCrossThreadCalls = true;
+            Library.TreeViewEx tree;
+            try
+            {
+                tree = Harness.Field<Library.TreeViewEx>(OpenProduction(), "tvProd");
+                for (int i = 0; i < 100 && tree.getTreeNode("V_PRN1") == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            }
+            finally { Control.CheckForIllegalCrossThreadCalls = false; }
+            Assert.Equal(new[] { "Vendor Scale", "Spine-width Formula" }, tree.getTreeNode("V_PRN1")?.Nodes.Cast<TreeNode>().Select(n => n.Text));
+        }
+
+        [Fact]
         public void ANewProjectsFirstTargetDateIsSavedAndItsISBNOpensTheProduct()
         {
             ProductionsNEW screen = OpenProduction();
