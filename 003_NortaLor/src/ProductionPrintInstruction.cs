@@ -583,7 +583,7 @@ namespace NortaLor
                 // default customs file" box.
                 if (cboDestin.IntegerValue == 1)
                 {
-                    SharedRoutines.PrintDocuments(new string[] { purchOrder.ToString() }, DocumentTypes.ProformaInvoice, printerBox1.PrinterSetting);
+                    SharedRoutines.PrintDocuments(new string[] { purchOrder.ToString() }, DocumentTypes.PRINT_INSTRUCTION, printerBox1.PrinterSetting);
 
                     //Merge customs file using specified printer
                     if (!string.IsNullOrWhiteSpace(customFileName))
@@ -609,7 +609,7 @@ namespace NortaLor
                     };
                     // The exported instruction document is attached first. Merged customs letters
                     // are then handed the same emailer and carry the CustomsInvoice_ prefix.
-                    email.AddFileName(SharedRoutines.ExportDocuments(new string[] { purchOrder.ToString() }, DocumentTypes.ProformaInvoice, "PrintInstruction_"));
+                    email.AddFileName(SharedRoutines.ExportDocuments(new string[] { purchOrder.ToString() }, DocumentTypes.PRINT_INSTRUCTION, "PrintInstruction_"));
 
                     //Merge customs file using email
                     if (!string.IsNullOrWhiteSpace(customFileName))

@@ -406,6 +406,43 @@ namespace NortaLor.Tests
         }
 
         [Fact]
+        public void APrintInstructionEmailedWithoutACustomsLetterSendsTheInstructionToThePrinter()
+        {
+            string inbox;
+            int port = Harness.MailServer(out inbox);
+            Harness.Sql("INSERT INTO OtherPrefers (CompanyRecNo, Mail_Server, Mail_OutPort, Mail_Sender, Mail_Security) VALUES (@p0, '127.0.0.1', @p1, 'production@example.com', '0')", Company, port);
+            string report = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "PrintInstruction" + Company + ".rpt");
+            System.IO.File.WriteAllText(report, "<Report><Table Name=\"Purch_Ord_Header\" Location=\"Purch_Ord_Header\"/><Table Name=\"Purch_Ord_Detail\" Location=\"Purch_Ord_Detail\"/></Report>");
+            Harness.Sql("INSERT INTO Purch_Prefers (CompanyRecNo, POP_Doc) VALUES (@p0, @p1)", Company, report);
+            Printing();
+            ProjectRows("SEA", "The Sea Road", new DateTime(2027, 9, 1));
+            TwoForms("SEA");
+            Harness.Sql("UPDATE Dealers SET Email = 'jobs@printhouse.example' WHERE CompanyRecNo = @p0 AND Code = 'PRN1'", Company);
+            Harness.Sql("UPDATE Prod_Profile SET Vendor = 'PRN1' WHERE CompanyRecNo = @p0 AND StockCode = 'SEA'", Company);
+            ProductionProfile profile = Profile(OpenProject(OpenProduction(), "SEA"));
+            string pdf = System.IO.Path.Combine(SharedRoutines.SalesSpoolPath, "PrintInstruction_1.pdf");
+            System.IO.File.Delete(pdf);
+            // Emailed after saving, with no customs letter template; the window keeps the choice for the next instruction.
+            var settings = (System.Configuration.ApplicationSettingsBase)typeof(ProductionsNEW).Assembly.GetType("NortaLor.Properties.Settings").GetProperty("Default").GetValue(null);
+            try
+            {
+                Harness.WhileModal("Print Instruction ...", f =>
+                {
+                    Control instruction = Descendants(f).First(c => c.GetType().Name == "ProductionPrintInstruction");
+                    Harness.Call(instruction, "timer1_Tick", null, EventArgs.Empty);
+                    Library.TreeViewEx tree = Harness.Field<Library.TreeViewEx>(instruction, "tree_View1");
+                    tree.setNodeText("txdate", "2027-06-01");
+                    tree.setNodeText("coverdate", "2027-05-15");
+                    Harness.Field<Library.EntryPack>(instruction, "cboDestin").Value = "2";
+                    Harness.Answering("Yes", () => Harness.Click(instruction, "btnOk"));
+                }, () => Harness.Call(profile, "PrintInstruction_Click", null, EventArgs.Empty));
+            }
+            finally { settings["PrintInstrDestination"] = 0; settings.Save(); }
+            // The document sent is the instruction's own (the company's first order), from the purchase order report.
+            Assert.Contains("{Purch_Ord_Header.Ord_Ref} in [1]", System.IO.File.ReadAllText(pdf));
+        }
+
+        [Fact]
         public void AWorkflowTransitionFiresItsActionAndIsRecorded()
         {
             ProductionsNEW screen = OpenProduction();
