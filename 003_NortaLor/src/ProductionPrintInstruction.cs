@@ -623,6 +623,7 @@ namespace NortaLor
 
                         _ = _mailMerger.StartMerging(email);
                     }
+                    else { email.ProcessFiles(); }
                 }
 
                 // Inform parent form

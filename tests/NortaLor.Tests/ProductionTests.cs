@@ -440,6 +440,15 @@ namespace NortaLor.Tests
             finally { settings["PrintInstrDestination"] = 0; settings.Save(); }
             // The document sent is the instruction's own (the company's first order), from the purchase order report.
             Assert.Contains("{Purch_Ord_Header.Ord_Ref} in [1]", System.IO.File.ReadAllText(pdf));
+            // It waits in the email editor, to the printer's address with the document attached, and goes when sent.
+            frmEmailEditor form = Application.OpenForms.OfType<frmEmailEditor>().SingleOrDefault();
+            Assert.NotNull(form);
+            long since = DateTime.UtcNow.Ticks;
+            Harness.Field<ToolStripButton>(Harness.Field<Design.Editor>(form, "editor1"), "_btnSend").PerformClick();
+            form.Close();
+            string mail = Harness.MailsSince(inbox, since).Single(m => m.Contains("Print Instruction"));
+            Assert.Contains("jobs@printhouse.example", mail);
+            Assert.Contains("PrintInstruction_1.pdf", mail);
         }
 
         [Fact]
