@@ -20,7 +20,7 @@ namespace NortaLor
             int parseqno = ClassExtensions.ToInteger(((EventClasses.MultipleRecorder)sender).ParentKey);
             int topseqno = ClassExtensions.ToInteger(((EventClasses.MultipleRecorder)sender).ParentGrandKey);
             int mostseqno = ClassExtensions.ToInteger(((EventClasses.MultipleRecorder)sender).ParentGrandGrandKey);
-            int topmostseqno = ClassExtensions.ToInteger(((EventClasses.MultipleRecorder)sender).ParentGrandGrandKey);
+            int topmostseqno = ClassExtensions.ToInteger(((EventClasses.MultipleRecorder)sender).ParentGrandGrandGrandKey);
             int? blockIndex = ((EventClasses.MultipleRecorder)sender).BlockIndex;
 
             // The child table name comes from the parent grid. For example, a parent grid bound to

@@ -180,6 +180,39 @@ namespace NortaLor.Tests
         }
 
         [Fact]
+        public void AQuantityUnderAReissuePricesConditionIsKeptUnderItsSupplyDetail()
+        {
+            // An e-book (product form 41): supply detail 1, its reissue 2, the reissue's price 3 and the price's condition 4.
+            Harness.Sql("UPDATE [Stock_Rec] SET [CoverType] = 41 WHERE [CompanyRecNo] = @p0 AND [Code] = 'T1'", Company);
+            Harness.Sql("INSERT INTO [ONIX_CODES] ([CompanyRecNo], [ListNo], [Code], [Title]) VALUES (@p0, 'List168', '01', 'Maximum'), (@p0, 'List169', '07', 'Copies')", Company);
+            Harness.Sql("INSERT INTO [ONIX_P26] ([CompanyRecNo], [StockCode], [BlockIndex], [Rec_Seq_No], [Availability]) VALUES (@p0, 'T1', 1, 1, '21')", Company);
+            Harness.Sql("INSERT INTO [ONIX_PR24_ReIssue] ([CompanyRecNo], [StockCode], [BlockIndex], [Par_Seq_No], [Rec_Seq_No], [Date]) VALUES (@p0, 'T1', 1, 1, 2, '20240101')", Company);
+            Harness.Sql("INSERT INTO [ONIX_PR24_ReIssue_Price] ([CompanyRecNo], [StockCode], [BlockIndex], [Par_Seq_No], [Top_Seq_No], [Rec_Seq_No], [TypeCode], [PriceAmount]) " +
+                "VALUES (@p0, 'T1', 1, 2, 1, 3, '02', 9.99)", Company);
+            Harness.Sql("INSERT INTO [ONIX_PR24_ReIssue_Price_Condition] ([CompanyRecNo], [StockCode], [BlockIndex], [Par_Seq_No], [Top_Seq_No], [Most_Seq_No], [Rec_Seq_No], [Condition]) " +
+                "VALUES (@p0, 'T1', 1, 3, 2, 1, 4, '01')", Company);
+            object release = New("Onix_Release_30");
+            release.GetType().GetProperty("StockCode").SetValue(release, "T1");
+            Func<EventClasses.MultipleRecorder> quantities = () =>
+            {
+                EventClasses.MultipleRecorder supply = (EventClasses.MultipleRecorder)Harness.Call(release, "get_P26_Entry", 1);
+                EventClasses.MultipleRecorder reissues = supply.getRowEditor(0).getRowEditor(supply.getRowEditor(0).getRowIndex("7"));
+                EventClasses.MultipleRecorder prices = reissues.getRowEditor(0).getRowEditor(reissues.getRowEditor(0).getRowIndex("0"));
+                EventClasses.MultipleRecorder conditions = prices.getRowEditor(0).getRowEditor(prices.getRowEditor(0).getRowIndex("8"));
+                return conditions.getRowEditor(0).getRowEditor(0);
+            };
+            EventClasses.MultipleRecorder lines = quantities();
+            int line = lines.AddRow(new string[0], null);
+            lines.setRowValue(line, 0, "01");
+            lines.setRowValue(line, 1, "5");
+            lines.setRowValue(line, 2, "07");
+            Assert.True(lines.ValidateAll());
+            Assert.Equal("4 3 2 1", string.Join("|", Harness.Rows("SELECT [Par_Seq_No], [Top_Seq_No], [Most_Seq_No], [TopMost_Seq_No] FROM [ONIX_PR24_ReIssue_Price_Condition_Qty] WHERE [CompanyRecNo] = @p0", Company)
+                .Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray))));
+            Assert.Equal(1, quantities().RowCount);
+        }
+
+        [Fact]
         public void TheSenderAndLanguageTypedOnTheMessageHeaderPageAreSavedAndGoInTheFeedsHeader()
         {
             Harness.Sql("INSERT INTO [ONIX_CODES] ([CompanyRecNo], [ListNo], [Code], [Title]) VALUES (@p0, 'List74', 'eng', 'English'), (@p0, 'List74', 'fre', 'French')", Company);
