@@ -89,7 +89,7 @@ namespace NortaLor
                 qry.AddWhereClause(Relation.AND, Brackets.None, "Code", Condition.Equals, Stock_Code, Brackets.None, FieldType.WCHAR);
 
                 qry.AddParameter("RoyQtyPaid", this.txtQuantity.IntegerValue, FieldType.INTEGER);
-                qry.AddParameter("RoyNetPaid", this.txtAmount.NumericValue, FieldType.INTEGER);
+                qry.AddParameter("RoyNetPaid", this.txtAmount.NumericValue, FieldType.NUMERIC);
 
                 lst.Add(qry);
             }
@@ -205,7 +205,7 @@ namespace NortaLor
             columnHeader2.Width = 150;
             columnHeader3.Compulsory = false;
             columnHeader3.DataFieldName = "RoyNetPaid";
-            columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.INTEGER;
+            columnHeader3.DataFieldType = FocusFAPInterfaces.FieldType.NUMERIC;
             columnHeader3.DateDefault = "";
             columnHeader3.DecimalPlaces = 2;
             columnHeader3.DropdownStyle = Infragistics.Win.DropDownStyle.Default;

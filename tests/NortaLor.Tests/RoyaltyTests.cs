@@ -152,7 +152,7 @@ namespace NortaLor.Tests
                 single.Rows.Cast<DataRow>().Select(r => r["Account"] + " " + r["Title"] + " " + r["Royalty"]).ToArray());
             DataTable multi = Statements(true);
             Assert.Equal("AUTH1 1508.0000 820.5000", string.Join("|", multi.Rows.Cast<DataRow>().Select(r => r["Account"] + " " + r["Quantity"] + " " + r["Royalty"])));
-            Assert.Equal("1500 7500", string.Join("", Harness.Rows("SELECT [RoyQtyPaid], [RoyNetPaid] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'T2'", Company)
+            Assert.Equal("1500 7500.0000", string.Join("", Harness.Rows("SELECT [RoyQtyPaid], [RoyNetPaid] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'T2'", Company)
                 .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1])));
             Assert.Equal(1, Convert.ToInt32(Harness.Value("SELECT COUNT(*) FROM [Sales_Trans] WHERE [CompanyRecNo] = @p0 AND [Royal_Paid] = 0", Company)));
         }
@@ -267,6 +267,20 @@ namespace NortaLor.Tests
             int printed = Harness.PrintedPages();
             Harness.WhileModal("Print", f => Descendants(f).OfType<Button>().First(b => b.Text == "OK").PerformClick(), () => Harness.Click(royalty, "btnPrint"));
             Assert.Equal(printed + 1, Harness.PrintedPages(printed));
+        }
+
+        [Fact]
+        public void ANetAmountWithPenceTypedOnTheNetValuesTabIsSavedAndShownAgain()
+        {
+            Title("T1");
+            Control net = Harness.Field<Control>(royalty, "royalty_NetValues1");
+            Harness.Field<EntryPack>(net, "txtAmount").Value = "12.34";
+            Harness.Field<EntryPack>(net, "txtQuantity").Value = "7";
+            Harness.Call(royalty, "SaveRecord");
+            Assert.Equal(12.34m, Convert.ToDecimal(Harness.Value("SELECT [RoyNetPaid] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'T1'", Company)));
+            Title("T2");
+            Title("T1");
+            Assert.Equal("12.34", Harness.Field<EntryPack>(net, "txtAmount").Value);
         }
     }
 }
