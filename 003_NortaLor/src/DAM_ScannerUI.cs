@@ -252,7 +252,7 @@ namespace NortaLor
 
         public DAM_DeviceTypes Type
         {
-            get { return DAM_DeviceTypes.Camera; }
+            get { return DAM_DeviceTypes.Scanner; }
         }
 
         public DAM_DeviceStages Stage

@@ -332,6 +332,7 @@ namespace NortaLor.Tests
             try
             {
                 DAM_ScannerUI scanner = new DAM_ScannerUI();
+                Assert.Equal(DAM_DeviceTypes.Scanner, scanner.Type);
                 ImagingHandler handler = new ImagingHandler { WIADeviceID = "scanner1", DPIResolution = 150, PictureType = ScannerPictureType.GrayscalePicture };
                 handler.AfterImageRetrieved += (s, e) => scanner.AddImage(e);
                 scanner.DeviceHandler = handler;
