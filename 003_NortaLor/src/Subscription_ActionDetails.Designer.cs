@@ -536,7 +536,7 @@ namespace NortaLor
             this.cboLocn.BackColor = System.Drawing.Color.Transparent;
             this.cboLocn.Canceled = false;
             this.cboLocn.CheckList = false;
-            this.cboLocn.CodeType = Utilities.MiscCodeTypes.DebtStatus;
+            this.cboLocn.CodeType = Utilities.MiscCodeTypes.Locations;
             this.cboLocn.Customizable = false;
             this.cboLocn.DataFieldName = "Location";
             this.cboLocn.DataFieldType = FocusFAPInterfaces.FieldType.Text;

@@ -415,6 +415,23 @@ namespace NortaLor.Tests
                 Control actions = Descendants(f).OfType<Subscription_Actions>().Single();
                 Assert.Contains("Unspecified customer reference.", string.Join(" ", Harness.Answering("Yes", () => Harness.Click(actions, "btnRun"))));
                 Harness.Field<EntryPack>(details, "txtCustRef").Value = "RENEWAL";
+                // A location added through the box's own new-code button is kept as a stock location.
+                Button add = Descendants(Harness.Field<Control>(details, "cboLocn")).OfType<Button>().Single(b => Equals(b.Tag, "new"));
+                Form first = null;
+                Timer prompts = new Timer { Interval = 200 };
+                prompts.Tick += delegate
+                {
+                    MiscCode_Prompt prompt = Application.OpenForms.Cast<Form>().Where(p => p.Visible && p != first).SelectMany(Descendants).OfType<MiscCode_Prompt>().FirstOrDefault();
+                    if (prompt == null) { return; }
+                    if (first != null) { prompt.FindForm().Close(); prompts.Stop(); return; }
+                    first = prompt.FindForm();
+                    Harness.Field<EntryPack>(prompt, "txtCode").Value = "EAST";
+                    Descendants(first).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                };
+                prompts.Start();
+                Harness.Answering("OK", () => add.PerformClick());
+                prompts.Dispose();
+                Assert.Equal((int)Utilities.MiscCodeTypes.Locations, Convert.ToInt32(Value("SELECT [Type] FROM [MiscCodes] WHERE [CompanyRecNo] = @p0 AND [Description] = 'EAST'", Company)));
                 Harness.Field<EntryPack>(details, "cboLocn").Value = "MAIN";
                 Harness.Answering("Yes", () => Harness.Click(actions, "btnRun"));
             }, () => Harness.Call(gadget, "mnuActions_Click", null, EventArgs.Empty));
