@@ -449,6 +449,13 @@ namespace NortaLor.Tests
             string mail = Harness.MailsSince(inbox, since).Single(m => m.Contains("Print Instruction"));
             Assert.Contains("jobs@printhouse.example", mail);
             Assert.Contains("PrintInstruction_1.pdf", mail);
+            // Viewed again from the profile's instructions: a window shows the instruction through the purchase order report.
+            var instructions = Harness.Field<DevComponents.DotNetBar.ButtonItem>(profile, "btnInstruction");
+            Harness.Call(profile, "btnInstruction_PopupOpen", instructions, null);
+            instructions.SubItems[0].SubItems.Cast<DevComponents.DotNetBar.BaseItem>().First(b => b.Text == "View Document").RaiseClick();
+            Form shown = Application.OpenForms.Cast<Form>().Last();
+            Assert.Contains("{Purch_Ord_Header.Ord_Ref} in [1]", shown.Controls[0].Text);
+            shown.Close();
         }
 
         [Fact]

@@ -102,7 +102,8 @@ namespace Utilities
 
         private bool IsPurchaseOrder
         {
-            get { return DocumentType == DocumentTypes.PURCHASE_ORDERS || DocumentType == DocumentTypes.PURCHASE_ORDER || DocumentType == DocumentTypes.PRINT_INSTRUCTION; }
+            get { return DocumentType == DocumentTypes.PURCHASE_ORDERS || DocumentType == DocumentTypes.PURCHASE_ORDER || DocumentType == DocumentTypes.PRINT_INSTRUCTION
+                || DocumentType == DocumentTypes.PROD_POINST || DocumentType == DocumentTypes.PROD_POORDER; }
         }
 
         private bool IsRoyalty
