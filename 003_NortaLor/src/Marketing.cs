@@ -711,8 +711,11 @@ namespace NortaLor
                             // found by its text as the loaded items are not strings.
                             // Clicking New afterwards resets the selection and turns off the
                             // result buttons.
-                            if (this.cboExpired.ComboBoxEx.FindStringExact(strName) > 0) this.cboExpired.ComboBoxEx.Items.RemoveAt(this.cboExpired.ComboBoxEx.FindStringExact(strName));
-                            if (this.cboActive.ComboBoxEx.FindStringExact(strName) > 0) this.cboActive.ComboBoxEx.Items.RemoveAt(this.cboActive.ComboBoxEx.FindStringExact(strName));
+                            foreach (DevComponents.DotNetBar.ComboBoxItem cbo in new[] { this.cboExpired, this.cboActive })
+                            {
+                                int index = cbo.ComboBoxEx.FindStringExact(strName);
+                                if (index > 0) cbo.ComboBoxEx.Items.RemoveAt(index);
+                            }
                             this.btnNew.RaiseClick();
                         }
                     }
