@@ -394,9 +394,8 @@ namespace NortaLor
                         break;
 
                     case CRITERIA_TYPE.Inv_InputDate:
-                        // Only the first ten characters of the From text are compared, as a plain
-                        // string. A value shorter than ten characters makes Substring throw.
-                        sql = "(Invoice_Head.Inv_Date  = '" + SqlText(epFrom.Value.Substring(0, 10)) + "')";
+                        // Any time of day on the From date matches.
+                        sql = String.Format("(Invoice_Head.Inv_Date >= '{0}' and Invoice_Head.Inv_Date < '{1}')", SharedRoutines.ToDateTimeSQL(epFrom.DateValue.Date), SharedRoutines.ToDateTimeSQL(epFrom.DateValue.Date.AddDays(1)));
                         break;
 
                     case CRITERIA_TYPE.Inv_Sponsor:
