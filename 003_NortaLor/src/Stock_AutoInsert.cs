@@ -358,12 +358,12 @@ namespace NortaLor
                 try
                 {
                     // Any exception from the handler, including the one raised when no handler is
-                    // attached, is swallowed. The selection is then left in place.
+                    // attached, is reported. The selection is then left in place.
                     CreateAnOrder(this, EventArgs.Empty);
                     // The selection is cleared only after the handler returns normally.
                     ClearSelected();
                 }
-                catch (Exception) { }
+                catch (Exception ex) { Commons.CommonRoutines.HandleError(ex); }
             }
 		}
 		#endregion
