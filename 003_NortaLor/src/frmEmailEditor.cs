@@ -31,7 +31,7 @@ namespace NortaLor
 
         private void frmEmailEditor_Load(object sender, EventArgs e)
         {
-            // Any failure here is swallowed, so the form still opens with whichever fields were
+            // Any failure here is reported, and the form still opens with whichever fields were
             // set before it.
             try
             {
@@ -54,8 +54,9 @@ namespace NortaLor
 
                 editor1.BodyHtml = signature + "<br/>" + BodySuffix;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Commons.CommonRoutines.HandleError(ex);
             }
         }
         /// <summary>
