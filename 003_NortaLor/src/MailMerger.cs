@@ -574,7 +574,7 @@ namespace NortaLor
 
         }
 
-        private void CreateMergeFile(MailDataSourceTypes srcType, string fileName)
+        private bool CreateMergeFile(MailDataSourceTypes srcType, string fileName)
         {
             MergeParameter parameters;
             // Only five rows are needed to give the new document its merge field layout. For CSV
@@ -601,8 +601,10 @@ namespace NortaLor
                     writeRemark("\r\nA new letter has been generated ...");
                     writeRemark("Please select the new Word file from Taskbar...");
                     writeRemark("Edit the file and place the Merge fields as required.");
+                    return true;
                 }
             }
+            return false;
         }
         #endregion
 
@@ -1112,16 +1114,20 @@ namespace NortaLor
                 try
                 {
                     Cursor = Cursors.WaitCursor;
+                    bool created = false;
                     if (cboSource.Value.ToString() == "SQL")
                     {
-                        CreateMergeFile(MailDataSourceTypes.SQL_PASS_THROUGH, z);
+                        created = CreateMergeFile(MailDataSourceTypes.SQL_PASS_THROUGH, z);
                     }
                     else if (cboSource.Value.ToString() == "CSV")
                     {
-                        CreateMergeFile(MailDataSourceTypes.CSV, z);
+                        created = CreateMergeFile(MailDataSourceTypes.CSV, z);
                     }
-                    // The newly created document becomes the current template.
-                    txtOldfile.Value = z;
+                    // The newly created document becomes the current template; none made, no path is returned.
+                    if (created)
+                        txtOldfile.Value = z;
+                    else
+                        z = "";
                     Cursor = Cursors.Default;
                 }
                 catch (Exception ex)

@@ -52,6 +52,15 @@ namespace NortaLor.Tests
             Application.DoEvents();
         }
 
+        private static readonly string NoFolderLetter = Path.Combine(Path.GetTempPath(), "no-such-folder", "letter.htm");
+
+        /// <summary>Names the file in Mono's save dialog and clicks Save.</summary>
+        private static void SaveAs(Form dialog, string file)
+        {
+            Harness.Descendants(dialog).OfType<ComboBox>().ElementAt(1).Text = file;
+            Harness.Descendants(dialog).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+        }
+
         [Fact]
         public void AQueryFindsTheCustomersWhoBoughtATitleTheyAreMailMergedAndTheChartsRankThem()
         {
@@ -79,6 +88,11 @@ namespace NortaLor.Tests
             long since = DateTime.UtcNow.Ticks;
             Harness.WhileDialog<MailMergerWord>(merger =>
             {
+                // A new letter named in a folder that does not exist is not made (its error logged), and is not taken as the template.
+                Assert.DoesNotContain("Exception", Harness.LoggedSince(log));
+                Harness.WhileModal("Create new mail-merge file...", d => SaveAs(d, NoFolderLetter), () => Harness.Call(merger, "lnkCreate_LinkClicked", null, null));
+                Assert.Equal("", Harness.Field<EntryPack>(merger, "txtTemplate").Value);
+                log = Harness.LogLength();
                 Harness.Field<EntryPack>(merger, "txtTemplate").Value = letter;
                 Harness.Field<EntryPack>(merger, "txtSubject").Value = "Spring news for «Company»";
                 Harness.Field<EntryPack>(merger, "cboCampaign").Value = "SPRING";
@@ -218,6 +232,9 @@ namespace NortaLor.Tests
             tree.setNodeText("STK", "Code = 'T1'");
             tree.setNodeText("MMG", "True");
             tree.setNodeLabel("FIL", letter);
+            // A new letter named in a folder that does not exist is not made, and the letter chosen stays.
+            Harness.WhileModal("Create new mail-merge file...", d => SaveAs(d, NoFolderLetter), () => Harness.Call(review, "treeViewEx1_NodeLinkClicked", tree, new Tupple("NEW", "")));
+            Assert.Equal(letter, tree.getNodeLabel("FIL"));
 
             // Without the reviews account of Other Preferences nothing is built.
             string[] said = Harness.Answering("OK", () => Harness.Call(review, "treeViewEx1_NodeLinkClicked", tree, new Tupple("BUILD", "")));

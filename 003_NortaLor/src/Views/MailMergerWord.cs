@@ -421,8 +421,10 @@ namespace NortaLor.Views
                 try
                 {
                     Cursor = Cursors.WaitCursor;
-                    CreateMergeFile(MailDataSourceTypes.CSV, fileName);
-                    TemplateFile = fileName;
+                    if (CreateMergeFile(MailDataSourceTypes.CSV, fileName))
+                        TemplateFile = fileName;
+                    else
+                        fileName = "";
                     Cursor = Cursors.Default;
                 }
                 catch (Exception ex)
@@ -435,7 +437,7 @@ namespace NortaLor.Views
             return fileName;
         }
 
-        private void CreateMergeFile(MailDataSourceTypes srcType, string fileName)
+        private bool CreateMergeFile(MailDataSourceTypes srcType, string fileName)
         {
             // The new template is built from at most five sample rows, matching numberOfRecords.
             string selectStmt = string.Format("Select TOP 5 {1} from {0}", RecordTable, SelectedFields);
@@ -469,6 +471,7 @@ namespace NortaLor.Views
                 var fm = new MailMerge(mailParam);
                 ref_value = fm.CreateMergeFile(mailParam);
             }
+            return ref_value;
         }
 
         private string SelectedFields
