@@ -176,12 +176,12 @@ namespace NortaLor
             qh.AddWhereClause(Relation.FirstItem, Brackets.NoneStart, "Code", Condition.IsEqualTo, this.Stock_Code, Brackets.NoneEnd, FieldType.GeneralText);
             qh.AddWhereClause(Relation.ContinueItem, Brackets.NoneStart, "CompanyRecNo", Condition.IsEqualTo, DatabaseHandlers.CompanyCode, Brackets.NoneEnd, FieldType.NumericWhole);
             qh.AddParameter("Supplier", this.txtSupplier.Text, FieldType.GeneralText);
-            qh.AddParameter("SUPP_FXRRP", this.txtRRP.Text, FieldType.NumericWhole);
-            qh.AddParameter("SUPP_VAT", this.txtVAT.Value, FieldType.NumericWhole);
-            qh.AddParameter("SUPP_Discount", this.txtDISC.Value, FieldType.NumericWhole);
-            qh.AddParameter("SUPP_FXCost", this.txtCost_FX.Value, FieldType.NumericWhole);
+            qh.AddParameter("SUPP_FXRRP", this.txtRRP.Text, FieldType.Numeric);
+            qh.AddParameter("SUPP_VAT", this.txtVAT.Value, FieldType.Numeric);
+            qh.AddParameter("SUPP_Discount", this.txtDISC.Value, FieldType.Numeric);
+            qh.AddParameter("SUPP_FXCost", this.txtCost_FX.Value, FieldType.Numeric);
             qh.AddParameter("SUPP_FXCode", this.txtFXcode.Value, FieldType.GeneralText);
-            qh.AddParameter("SUPP_FXRate", this.txtFXrate.Value, FieldType.NumericWhole);
+            qh.AddParameter("SUPP_FXRate", this.txtFXrate.Value, FieldType.Numeric);
             // The back-to-back flag is saved even when the check box is hidden for non-publishing
             // companies.
             qh.AddParameter("IsBackToBack", this.chkPOD.Value, FieldType.Boolean);

@@ -470,12 +470,20 @@ namespace NortaLor.Tests
             string picture = Path.Combine(Path.GetTempPath(), "cover-" + Guid.NewGuid().ToString("N") + ".png");
             using (System.Drawing.Bitmap cover = new System.Drawing.Bitmap(20, 30)) { cover.Save(picture); }
             Harness.Call(Harness.Field<Control>(stock, "stock_Images1"), "AddImage", picture);
+            // The supplier tab keeps the supplier's fractional price, rate and discounted cost.
+            Sql("INSERT INTO [CurrencyNotes] ([CompanyRecNo], [ccode], [native], [rates]) VALUES (@p0, 'USD', 0, 1.25)", Company);
+            Sql("UPDATE [Dealers] SET [CurrencyCode] = 'USD', [Discount] = 10 WHERE [CompanyRecNo] = @p0 AND [Code] = 'SUP1'", Company);
+            Control supplier = Harness.Field<Control>(stock, "stock_Supplier1");
+            Harness.Field<EntryPack>(supplier, "txtSupplier").Value = "SUP1";
+            Harness.Call(supplier, "txtSupplier_ItemSelected", null, EventArgs.Empty);
+            Harness.Field<EntryPack>(supplier, "txtRRP").Value = "12.99";
             Harness.Field<EntryPack>(stock, "txtTitle").Text = "First Title, Revised";
             Save(stock);
             Save(stock);
             Assert.Equal("First Title, Revised", Value("SELECT [BKTitle] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company));
             Assert.Equal(1L, Value("SELECT COUNT(*) FROM [StockKwds] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1' AND [Keyword] = 'history'", Company));
             Assert.Equal(2, Value("SELECT [InvQty] FROM [Components] WHERE [CompanyRecNo] = @p0 AND [MainCode] = 'BK1' AND [Component] = 'BK2'", Company));
+            Assert.Equal("12.9900 1.2500 11.6900", string.Join(" ", Harness.Rows("SELECT [SUPP_FXRRP], [SUPP_FXRate], [SUPP_FXCost] FROM [Stock_Rec] WHERE [CompanyRecNo] = @p0 AND [Code] = 'BK1'", Company).Rows[0].ItemArray));
             string[] images = new Utilities.StockLedger().getStockImageFiles("BK1");
             Assert.Equal("BK1_1.png", Path.GetFileName(images.Single()));
             File.Delete(images[0]);
@@ -493,6 +501,8 @@ namespace NortaLor.Tests
             stock.GetType().GetProperty("AccountCode").SetValue(stock, "BK2");
             Assert.Equal("Second notes", Harness.Field<Control>(Harness.Field<Control>(stock, "stock_Internal1"), "epBlurbs").Text);
             Assert.Equal("C2", Harness.Field<EntryPack>(Harness.Field<Control>(stock, "stock_Sales1"), "txtContractNo").Text);
+            stock.GetType().GetProperty("AccountCode").SetValue(stock, "BK1");
+            Assert.Equal("12.99 1.25 11.69", string.Join(" ", new[] { "txtRRP", "txtFXrate", "txtCost_FX" }.Select(n => Harness.Field<EntryPack>(supplier, n).NumericValue)));
             // Another screen asking for a product opens a window of its own on it.
             ((IWindowLoader)main).OpenWindowAndLoad(LoaderWindowType.Stock, "BK2", "Product Window");
             Application.DoEvents();
