@@ -473,8 +473,8 @@ namespace NortaLor
                         // from invoices leave the column empty.
                         if(SharedRoutines.ToLong(duesRecNo) > 0)
                         {
-                           // DeleteConsignDues is not given qhs.
-                           bool FlagDuesAsDelivered = soProcess.ACCOUNT.DeleteConsignDues(duesRecNo);
+                           // Queued on qhs, so the dues stay open if the save's transaction fails.
+                           soProcess.ACCOUNT.DeleteConsignDues(qhs, duesRecNo);
                         }
                      }
                   }

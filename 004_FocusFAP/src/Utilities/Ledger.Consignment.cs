@@ -143,10 +143,14 @@ namespace Utilities
                 ConsText(stkCode), (int)Math.Round(qty), price, vat, ConsText(_STOCKERRORS)) > 0;
         }
 
-        /// <summary>Marks the consignment dues record as sent (delivered), at once.</summary>
-        public bool DeleteConsignDues(object duesRecNo)
+        /// <summary>Adds to qhs the marking of the consignment dues record as sent (delivered), so it is kept with the rest of the save.</summary>
+        public void DeleteConsignDues(List<QueryHandler> qhs, object duesRecNo)
         {
-            return SharedRoutines.MainExecute("UPDATE [Consign_Dues] SET [Delivered] = 1 WHERE [RecNo] = @p0 AND [CompanyRecNo] = @p1", SharedRoutines.ToLong(duesRecNo), ConsCompany) > 0;
+            QueryHandler qh = new QueryHandler("Consign_Dues", QueryType.Update);
+            qh.AddParameter("Delivered", true, FieldType.Boolean);
+            qh.AddWhereClause(Relation.None, "RecNo", Condition.Equals, SharedRoutines.ToLong(duesRecNo), FieldType.Integer);
+            qh.AddWhereClause(Relation.And, "CompanyRecNo", Condition.Equals, ConsCompany, FieldType.Integer);
+            qhs.Add(qh);
         }
 
         #endregion
